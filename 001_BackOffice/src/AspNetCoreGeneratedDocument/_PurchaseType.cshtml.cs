@@ -1,0 +1,172 @@
+#pragma warning disable 1591
+
+namespace AspNetCoreGeneratedDocument
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Threading.Tasks;
+    using global::Microsoft.AspNetCore.Mvc;
+    using global::Microsoft.AspNetCore.Mvc.Rendering;
+    using global::Microsoft.AspNetCore.Mvc.ViewFeatures;
+#nullable restore
+#line 1 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+
+#nullable disable
+#nullable restore
+#line 2 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using Kendo.Mvc.Foundation;
+
+#nullable disable
+#nullable restore
+#line 3 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using Kendo.Mvc.UI;
+
+#nullable disable
+#nullable restore
+#line 4 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using Kendo.Mvc.Extensions;
+
+#nullable disable
+#nullable restore
+#line 5 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::Common.DTO;
+
+#nullable disable
+#nullable restore
+#line 6 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.UsersAggregate;
+
+#nullable disable
+#nullable restore
+#line 7 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.DocumentsAggregate;
+
+#nullable disable
+#nullable restore
+#line 8 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.WorkflowAggregate;
+
+#nullable disable
+#nullable restore
+#line 9 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.OutsourcingAggregate;
+
+#nullable disable
+#nullable restore
+#line 10 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.OrderAggregate;
+
+#nullable disable
+#nullable restore
+#line 11 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.ProjectAggregate;
+
+#nullable disable
+#nullable restore
+#line 12 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.PipelineAggregate;
+
+#nullable disable
+#nullable restore
+#line 13 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Domain.AttributesAggregate;
+
+#nullable disable
+#nullable restore
+#line 14 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::Common.Enums;
+
+#nullable disable
+#nullable restore
+#line 15 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models.Queries;
+
+#nullable disable
+#nullable restore
+#line 16 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Extensions;
+
+#nullable disable
+#nullable restore
+#line 17 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Infrastructure.Filtration;
+
+#nullable disable
+#nullable restore
+#line 18 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::BackOffice.Models;
+
+#nullable disable
+#nullable restore
+#line 19 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::CALVIREL.Common.Extensions;
+
+#nullable disable
+#nullable restore
+#line 20 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::Utils.Tables;
+
+#nullable disable
+#nullable restore
+#line 21 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+using global::Kendo.Mvc.UI;
+
+#nullable disable
+    /// <summary>
+    /// Razor view for purchase types: a plain two-column dictionary grid with a delete prompt and
+    /// no custom client events.
+    /// </summary>
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"59fb3901c48347a2a3abf3f9f66dd263ab86cad47be6598baf34fbe6b8fa88f2", @"/Views/Dictionary/Dicts/_PurchaseType.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"f4b2d977d2f7c33b0926753148e91e9605347eb4be6ebe6b32787cccf4ceb6c5", @"/Views/_ViewImports.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Views/Dictionary/Dicts/_PurchaseType.cshtml")]
+    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+    internal sealed class Views_Dictionary_Dicts__PurchaseType : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
+    {
+        #line hidden
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IModelExpressionProvider ModelExpressionProvider { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IUrlHelper Url { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IViewComponentHelper Component { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IJsonHelper Json { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<dynamic> Html { get; private set; } = default!;
+        #pragma warning disable 1998
+        /// <summary>
+        /// Writes the grid and then the getConfirmText script. The shared grid script calls that
+        /// function when a row is deleted.
+        /// </summary>
+        public override async Task ExecuteAsync()
+        {
+            WriteLiteral("<div>\r\n    ");
+#nullable restore
+#line 24 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+// DictsGrid is called with only (null, true), so sorting, height and the remaining options fall
+// back to the helper's defaults.
+Write(Html.Kendo().Grid<PurchaseTypeDto>().DictsGrid<PurchaseTypeDto>(null, true)
+        .Columns(columns =>
+        {
+            // A fixed 60 px Id column keeps it narrow, leaving the rest of the width to Name.
+            columns.Bound(m => m.Id).Width(60);
+            columns.Bound(m => m.Name);
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line 28 "/Views/Dictionary/Dicts/_PurchaseType.cshtml"
+    }));
+
+#line default
+#line hidden
+#nullable disable
+            // The prompt text is the generic "object will be deleted" wording shared with the
+            // quality department status page.
+            WriteLiteral("\r\n</div>\r\n\r\n<script>\r\n    function getConfirmText() {\r\n        return \"Выбранный объект будет удален. Продолжить?\";\r\n    }\r\n</script>\r\n");
+        }
+        #pragma warning restore 1998
+    }
+}
+#pragma warning restore 1591

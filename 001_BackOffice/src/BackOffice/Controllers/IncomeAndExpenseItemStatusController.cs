@@ -1,0 +1,17 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Controllers.ApiClientExtensions;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Контроллер для Статусов статей доходов и расходов
+    /// </summary>
+    public class IncomeAndExpenseItemStatusController : PopupEditableDictionaryController<IncomeAndExpenseItemStatusDto, BaseFilterDto>
+    {
+        public IncomeAndExpenseItemStatusController(IApiService apiService) : base(apiService)
+        {
+        }
+    }
+}

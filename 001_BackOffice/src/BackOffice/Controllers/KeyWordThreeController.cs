@@ -1,0 +1,14 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+
+namespace BackOffice.Controllers;
+
+/// <summary>
+/// All list and popup editing behaviour is inherited; only the DTO type differs.
+/// </summary>
+public class KeyWordThreeController : PopupEditableDictionaryController<KeyWordThreeDto, BaseFilterDto>
+{
+    public KeyWordThreeController(IApiService apiService) : base(apiService)
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// All list, edit and delete actions come from the generic popup dictionary base.
+    /// </summary>
+    public class LanguageWorldController(IApiService apiService) : PopupEditableDictionaryController<LanguageWorldDto, BaseFilterDto>(apiService)
+    {
+    }
+}

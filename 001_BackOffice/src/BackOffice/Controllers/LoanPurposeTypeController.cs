@@ -1,0 +1,11 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+
+namespace BackOffice.Controllers;
+
+/// <summary>
+/// All list, edit and delete actions come from the generic popup dictionary base.
+/// </summary>
+public class LoanPurposeTypeController(IApiService apiService) : PopupEditableDictionaryController<LoanPurposeTypeDto, BaseFilterDto>(apiService)
+{
+}

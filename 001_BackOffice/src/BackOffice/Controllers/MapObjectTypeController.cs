@@ -1,0 +1,15 @@
+using Microsoft.AspNetCore.Mvc;
+using Kendo.Mvc;
+using Kendo.Mvc.UI;
+using Common.DTO;
+using BackOffice.API.Client.Abstractions;
+using Utils.Kendo;
+
+namespace BackOffice.Controllers;
+
+/// <summary>
+/// All behaviour comes from the popup-editable dictionary base.
+/// </summary>
+public class MapObjectTypeController(IApiService apiService) 
+    : PopupEditableDictionaryController<MapObjectTypeDto, BaseFilterDto>(apiService) {
+}

@@ -1,0 +1,24 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Code;
+using BackOffice.Filters;
+using BackOffice.Services.Interfaces;
+using Common.Code;
+using Common.DTO;
+using Common.DTO.Schemes;
+using Kendo.Mvc.Infrastructure;
+using Kendo.Mvc.UI;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Serilog;
+using Utils.Kendo;
+
+namespace BackOffice.Controllers;
+
+/// <summary>
+/// Permission function reference list; all actions are inherited.
+/// </summary>
+[Authorize]
+[PreserveDashboard]
+public class PermissionFunctionController(IApiService apiService) : PopupEditableDictionaryController<PermissionFunctionDto, BaseFilterDto>(apiService)
+{
+}

@@ -1,0 +1,10 @@
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Relies entirely on the generic popup dictionary behaviour.
+    /// </summary>
+    public class QualityAssessmentChecklistVersionUnitController(IApiService apiService) : PopupEditableDictionaryController<QualityAssessmentChecklistVersionUnitDto, QualityAssessmentChecklistVersionUnitFilterDto>(apiService)
+    {
+
+    }
+}

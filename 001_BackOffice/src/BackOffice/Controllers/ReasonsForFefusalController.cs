@@ -1,0 +1,10 @@
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Relies entirely on the generic popup dictionary behaviour.
+    /// </summary>
+    public class ReasonsForFefusalController(IApiService apiService) : PopupEditableDictionaryController<ReasonsForFefusalDto, BaseFilterDto>(apiService)
+    {
+
+    }
+}

@@ -1,0 +1,32 @@
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Combobox entries are added in a different order from the difficulty list: "do not count",
+    /// then "all specified", then "all".
+    /// </summary>
+    public class RecommendedLandAndRealEstateController(IApiService apiService) : PopupEditableDictionaryController<RecommendedLandAndRealEstateDto, BaseFilterDto>(apiService)
+    {
+        /// <summary>
+        /// Unlike the base combobox, this one has no cache attribute, so each request reaches the
+        /// backend.
+        /// </summary>
+        public override async Task<IActionResult> GetForCombobox(CancellationToken cancellationToken, bool withAll = false, bool withNone = false, bool onlyExisting = false)
+        {
+            var items = (await ApiService.RecommendedLandAndRealEstate().GetForCombobox()).Data;
+            if (withNone == true)
+            {
+                items.AddNullItem(nameof(SimpleDto.Name), "Не учитывать", -2);
+            }
+            if (onlyExisting == true)
+            {
+                items.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", -3);
+            }
+            if (withAll == true)
+            {
+                items.AddItem(nameof(SimpleDto.Name), "Все", -1);
+            }
+
+            return Json(items);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Relies entirely on the generic popup dictionary behaviour.
+    /// </summary>
+    public class RecruitmentChannelController(IApiService apiService) : PopupEditableDictionaryController<RecruitmentChannelDto, BaseFilterDto>(apiService)
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BackOffice.Controllers
+{
+    /// <summary>
+    /// Relies entirely on the generic popup dictionary behaviour.
+    /// </summary>
+    public class RegionWorldController(IApiService apiService) : PopupEditableDictionaryController<RegionWorldDto, BaseFilterDto>(apiService)
+    {
+    }
+}

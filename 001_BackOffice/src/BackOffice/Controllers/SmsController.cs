@@ -1,0 +1,51 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Filters;
+using Common.DTO;
+using Kendo.Mvc.UI;
+using Microsoft.AspNetCore.Mvc;
+
+namespace BackOffice.Controllers;
+
+public class SmsController(IApiService apiService)
+    : BaseController(apiService)
+{
+    [TypeFilter(typeof(CheckRoles))]
+    [TypeFilter(typeof(SetPageDescription))]
+    public IActionResult Send()
+    {
+        return View();
+    }
+
+    public IActionResult _NewSmsPopup()
+    {
+        return PartialView();
+    }
+
+    public async Task<IActionResult> GetFiltered([DataSourceRequest] DataSourceRequest request, SmsFilterDto filters)
+    {
+        filters.Request = request.FromKendo();
+        var response = await ApiService.Sms().GetFiltered(filters);
+
+        // Total is the API's full match count, so paging spans every message and not only the
+        // current page.
+        DataSourceResult dataSource = new()
+        {
+            Data = response.Data,
+            Total = response.DataCount
+        };
+        return Json(dataSource);
+    }
+
+    public async Task<IActionResult> New([FromBody] SmsDto sms)
+    {
+        await ApiService.Sms().Put(sms);
+        // Answers true once Put completes; nothing from the API result is forwarded.
+        return Json(true);
+    }
+    
+    public async Task<IActionResult> GetTextByType([FromBody] SmsTextFilterDto model)
+    {
+        var response = await ApiService.Sms().GetTextByType(model);
+        return Json(response);
+    }
+}

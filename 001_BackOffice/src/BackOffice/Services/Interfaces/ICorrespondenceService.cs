@@ -1,0 +1,12 @@
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace BackOffice.Services.Interfaces;
+
+/// <summary>
+/// Starts a connection that the token can cancel while it starts.
+/// </summary>
+public interface ICorrespondenceService
+{
+    Task StartConnectionAsync(CancellationToken cancellationToken);
+}

@@ -1,0 +1,15 @@
+global using System;
+global using System.Net.Http;
+global using System.Collections.Generic;
+global using System.Linq;
+global using System.Text;
+global using System.Text.Encodings.Web;
+global using System.Text.RegularExpressions;
+global using System.Threading.Tasks;
+global using Microsoft.AspNetCore.Mvc;
+global using Microsoft.AspNetCore.Mvc.Rendering;
+global using Kendo.Mvc.UI;
+global using Kendo.Mvc.Extensions;
+global using Common.Enums;
+global using BackOffice.Extensions;
+global using BackOffice.API.Client;

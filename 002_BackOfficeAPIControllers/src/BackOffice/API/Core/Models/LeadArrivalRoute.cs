@@ -1,0 +1,19 @@
+namespace BackOffice.API.Core.Models
+{
+    public class LeadArrivalRoute : BaseReferenceModel
+    {
+#region Properties
+        private ICollection<LeadAcquisitionChannel> _leadAcquisitionChannels;
+        #endregion
+
+#region Navigation
+        public ICollection<LeadAcquisitionChannel> LeadAcquisitionChannels
+        {
+            // The getter goes through LazyLoader, so the channels are fetched only when first
+            // read, not when the route is loaded.
+            get => LazyLoader.Load(this, ref _leadAcquisitionChannels);
+            set => _leadAcquisitionChannels = value;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Net;
+using System.Text.Json;
+using AutoMapper;
+using BackOffice.API.Core.Extensions;
+using BackOffice.API.Core.Helpers;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Models;
+using Common.Code;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// Base for API controllers: successful replies and errors are wrapped in ApiResponse, and outgoing
+/// data is shifted to the caller's time zone.
+/// </summary>
+[ProducesResponseType(typeof(ApiResponse<string>), StatusCodes.Status400BadRequest)]
+[ProducesResponseType(StatusCodes.Status401Unauthorized)]
+[ProducesResponseType(StatusCodes.Status500InternalServerError)]
+[Route("api/[controller]")]
+[Produces("application/json")]
+[ApiController]
+public class BaseController : ControllerBase
+{
+    protected BaseController(IMapper mapper, IBaseDeleteValidationHelper baseDeleteValidationHelper = null)
+    {
+        Mapper = mapper;
+        _baseDeleteValidationHelper = baseDeleteValidationHelper;
+    }
+
+    protected IMapper Mapper { get; }
+
+    private readonly IBaseDeleteValidationHelper _baseDeleteValidationHelper;
+
+
+    protected double? UserTimeZone
+    {
+        get
+        {
+            // Dots become commas before parsing, so "3.5" parses as 3.5 only where the current
+            // culture uses a comma decimal separator; a missing, blank or unparsable header yields
+            // null.
+            var header = Request.Headers["X-Timezone"].ToString().Replace(".", ",");
+            if (string.IsNullOrWhiteSpace(header))
+                return null;
+
+            if (double.TryParse(header, out var tz))
+                return tz;
+
+            return null;
+        }
+    }
+
+    protected new OkObjectResult Ok<T>(T sourceObject)
+    {
+        return Ok<T>(sourceObject, 0);
+    }
+    /// <summary>
+    /// Replies whose payload is not already T are mapped to T through AutoMapper. When dataCount is
+    /// 0, the count falls back to the list length for IList payloads and otherwise stays 0.
+    /// </summary>
+    protected OkObjectResult Ok<T>(object sourceObject, int dataCount = 0)
+    {
+        // A null payload goes out as a bare 200 with no envelope and no time-zone shift.
+        if (sourceObject == null)
+            return base.Ok(null);
+
+        T resultObject;
+        if (sourceObject is T typedObject) resultObject = typedObject;
+        else resultObject = sourceObject.MapTo<T>(Mapper);
+
+        TimeZoneHelper.ApplyTimeZoneShift(resultObject, UserTimeZone);
+
+        var result = new ApiResponse<T>
+        {
+            Code = HttpStatusCode.OK,
+            Data = resultObject,
+            DataCount = dataCount == 0
+                ? sourceObject is System.Collections.IList list
+                    ? list.Count
+                    : 0
+                : dataCount
+        };
+
+        return base.Ok(result);
+    }
+
+    protected BadRequestObjectResult BadRequest<T>(T error, HttpStatusCode code)
+    {
+        // A string passes through as the message; any other error object is serialized to JSON
+        // text.
+        var message = (error as string) ?? JsonSerializer.Serialize(error);
+        var apiResponse = new ApiResponse<T>
+        {
+            Code = code,
+            Message = message
+        };
+        return base.BadRequest(apiResponse);
+    }
+
+    /// <summary>
+    /// Routes plain BadRequest calls through the envelope with status 400.
+    /// </summary>
+    public override BadRequestObjectResult BadRequest(object error)
+    {
+        return BadRequest(error, HttpStatusCode.BadRequest);
+    }
+
+    /// <summary>
+    /// Deletion is always allowed when no validation helper was supplied; otherwise a non-empty
+    /// linked-entities text blocks it and becomes the error message.
+    /// </summary>
+    protected virtual async Task<(bool, string)> DeleteValidation<T>(int id, params Type[] exceptionEntities) where T : BaseModel
+    {
+        if (_baseDeleteValidationHelper == null)
+            return (true, string.Empty);
+
+        var linkedEntities = await _baseDeleteValidationHelper.GetLinkedEntities<T>(id, exceptionEntities);
+        if (!string.IsNullOrEmpty(linkedEntities))
+            return (false, linkedEntities);
+
+        return (true, string.Empty);
+    }
+
+    /// <summary>
+    /// Builds a 403 reply in the same envelope, since ControllerBase has no helper that carries a
+    /// body for this status.
+    /// </summary>
+    protected ObjectResult NoPermission(string error = "Недостаточно прав.")
+    {
+        var result = new ApiResponse<string>
+        {
+            Code = HttpStatusCode.Forbidden,
+            Message = error
+        };
+
+        return new ObjectResult(result)
+        {
+            StatusCode = (int)result.Code
+        };
+    }
+}

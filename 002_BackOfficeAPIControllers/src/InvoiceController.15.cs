@@ -1,0 +1,8 @@
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+
+namespace BackOffice.API.Controllers;
+
+public partial class InvoiceController : BaseController
+{
+}

@@ -1,0 +1,6 @@
+#nullable enable
+namespace BackOffice.API.Controllers;
+
+public partial class KnowledgeBaseDocumentController : BaseController
+{
+}

@@ -1,0 +1,86 @@
+using BackOffice.API.Configuration.Utils.Mapping.Core;
+using BackOffice.API.Core.Constants;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Mapping.Dtos;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services;
+using Common;
+using Common.Convertor;
+using Common.DTO;
+using Common.DTO.Calculation.Filter;
+using Common.DTO.Calculation.Response;
+using Common.DTO.Deal;
+using Common.DTO.Filters;
+using Common.DTO.RouteUnit.Filters;
+using Common.Enums;
+using CALVIREL.Common.Extensions.ListExtensions;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate;
+using System.Linq.Expressions;
+using Utils.Converter;
+using static BackOffice.API.Controllers.RoutePackController;
+using ConstRouteUnit = BackOffice.API.Core.Models.ConstRouteUnit;
+using DeliveryRouteUnit = BackOffice.API.Core.Models.DeliveryRouteUnit;
+using RoutePackDto = Common.DTO.RoutePackDto;
+using TelemarketingDeliveryRouteUnit = BackOffice.API.Core.Models.TelemarketingDeliveryRouteUnit;
+
+namespace BackOffice.API.Controllers
+{
+    public partial class RoutePackController : BaseController
+    {
+        /// <summary>
+        /// Each active filter narrows the query further, so the filters combine with AND. A filter
+        /// that NeedFiltering rejects leaves the query as it is.
+        /// </summary>
+        internal static IQueryable<T> Filter<T>(IQueryable<T> query, Common.DTO.BaseRouteUnitFilterDto filter) where T : Core.Models.BaseRouteUnit
+        {
+            if (filter.Names.NeedFiltering())
+            {
+                // One list serves both text search and numbers: an entry matches either the unit's
+                // name or its Id written as text.
+                query = query.Where(i => filter.Names.Contains(i.Name) || filter.Names.Contains(i.Id.ToString()));
+            }
+
+            if (filter.Colors.NeedFiltering())
+            {
+                query = query.Where(i => filter.Colors.Contains(i.Color.Id));
+            }
+
+            if (filter.Clusters.NeedFiltering())
+            {
+                query = query.Where(i => filter.Clusters.Contains(i.Cluster.Id));
+            }
+
+            if (filter.DatesStart.NeedFiltering())
+            {
+                // Convert.ToDateTime throws FormatException on a string it cannot parse, so one
+                // bad entry fails the whole request.
+                var dates = filter.DatesStart.Select(Convert.ToDateTime).ToList();
+
+                var minutes = dates.ConvertAll(e => e.Minute);
+
+                var hours = dates.ConvertAll(e => e.Hour);
+
+                var days = dates.ConvertAll(e => e.Day);
+
+                var months = dates.ConvertAll(e => e.Month);
+
+                var years = dates.ConvertAll(e => e.Year);
+
+                // Each part is matched against the list separately, so seconds are ignored and
+                // parts may come from different entries. For example, 10:15 on 1 Jan and 11:30 on
+                // 2 Feb together also match 10:30 on 2 Jan.
+                query = query.Where(i =>
+                    minutes.Contains(i.DtStart.Value.Minute) &&
+                    hours.Contains(i.DtStart.Value.Hour) &&
+                    days.Contains(i.DtStart.Value.Day) &&
+                    months.Contains(i.DtStart.Value.Month) &&
+                    years.Contains(i.DtStart.Value.Year)
+                );
+            }
+
+            return query;
+        }
+    }
+}

@@ -1,0 +1,336 @@
+using System.Web;
+using AutoMapper;
+using BackOffice.API.Code.Attributes;
+using BackOffice.API.Core.Extensions;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using BackOffice.API.Core.Validation.Interfaces;
+using Common.Code;
+using Common.DTO;
+using Common.Enums;
+using Common.Extensions;
+using Common.Helpers;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+
+namespace BackOffice.API.Controllers;
+
+public abstract class TicketCommonController : BaseController
+{
+    private readonly IValidator<Ticket> _ticketValidator;
+    protected IRepository<BaseTicket> BaseTicketRepository { get; }
+    protected IKendoHelper KendoHelper { get; }
+    protected IRepository<TicketComment> TicketCommentRepository { get; }
+    protected IRepository<TicketStatusLog> TicketStatusLogRepository { get; }
+    protected IRepository<Employee> EmployeeRepository { get; }
+    protected IRepository<TicketProject> TicketProjectRepository { get; }
+    protected IRepository<FileEntity> FileEntityRepository { get; }
+    protected IRepository<MailTicket> MailTicketRepository { get; }
+    protected IEmployeeService EmployeeService { get; }
+    protected ISlackApiService SlackApiService { get; }
+    protected ITicketHelper TicketHelper { get; }
+    protected IBaseTicketHelper BaseTicketHelper { get; }
+    protected IVariableService VariableService { get; }
+    protected IPipelineStatusHelper PipelineStatusHelper { get; }
+    protected ITicketCostHelper TicketCostHelper { get; }
+    protected IRepository<Ticket> TicketRepository { get; }
+    protected ITicketEmailHelper TicketEmailHelper { get; }
+    protected IRepository<FileEntityHistory> FileEntityHistoryRepository { get; }
+    protected IRepository<ConversationTopic> ConversationTopicRepository { get; }
+    private readonly IGitlabService _gitlabService;
+    private readonly IMobileNotificationHelper _mobileNotificationHelper;
+
+    protected TicketCommonController(
+        IRepository<BaseTicket> baseTicketRepository,
+        IRepository<TicketComment> ticketCommentRepository,
+        IRepository<Employee> employeeRepository,
+        IRepository<TicketProject> ticketProjectRepository,
+        IRepository<FileEntity> fileEntityRepository,
+        IRepository<TicketStatusLog> ticketStatusLogRepository,
+        IMapper mapper,
+        IKendoHelper kendoHelper,
+        IEmployeeService employeeService,
+        ITicketHelper ticketHelper,
+        IBaseTicketHelper baseTicketHelper,
+        IVariableService variableService,
+        IRepository<MailTicket> mailTicketRepository,
+        IPipelineStatusHelper pipelineStatusHelper,
+        ITicketCostHelper ticketCostHelper,
+        IValidator<Ticket> ticketValidator,
+        IRepository<Ticket> ticketRepository,
+        ITicketEmailHelper ticketEmailHelper,
+        IRepository<FileEntityHistory> fileEntityHistoryRepository,
+        IBaseDeleteValidationHelper baseDeleteValidationHelper, IRepository<ConversationTopic> conversationTopicRepository, ISlackApiService slackApiService, IGitlabService gitlabService, IMobileNotificationHelper mobileNotificationHelper) : base(mapper, baseDeleteValidationHelper)
+    {
+        BaseTicketRepository = baseTicketRepository;
+        TicketCommentRepository = ticketCommentRepository;
+        EmployeeRepository = employeeRepository;
+        TicketProjectRepository = ticketProjectRepository;
+        FileEntityRepository = fileEntityRepository;
+        TicketStatusLogRepository = ticketStatusLogRepository;
+        KendoHelper = kendoHelper;
+        EmployeeService = employeeService;
+        TicketHelper = ticketHelper;
+        BaseTicketHelper = baseTicketHelper;
+        VariableService = variableService;
+        MailTicketRepository = mailTicketRepository;
+        PipelineStatusHelper = pipelineStatusHelper;
+        TicketCostHelper = ticketCostHelper;
+        TicketRepository = ticketRepository;
+        _ticketValidator = ticketValidator;
+        TicketEmailHelper = ticketEmailHelper;
+        FileEntityHistoryRepository = fileEntityHistoryRepository;
+        ConversationTopicRepository = conversationTopicRepository;
+        SlackApiService = slackApiService;
+        _gitlabService = gitlabService;
+        _mobileNotificationHelper = mobileNotificationHelper;
+    }
+
+    /// <summary>
+    ///     Поиск задачи по необязательному ID задачи и подстроке,
+    ///     в поиске подстрока и подстрока с инвертированным layout сравнение по нечёткой логике
+    /// </summary>
+    [HttpGet]
+    [Route("LoadDynamic")]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
+    public async Task<IActionResult> GetLoadDynamic([FromHeader(Name = "f-text")] string text)
+    {
+        text = HttpUtility.UrlDecode(text);
+        int.TryParse(text, out var id);
+        var inverted = CommonHelper.ChangeLayoutText(text);
+        return Ok<List<SimpleDto>>(await BaseTicketRepository.Query()
+            .Where(i => i.Id == id || i.Name.Contains(text) || i.Name.Contains(inverted))
+            .Select(c => new BaseTicket { Id = c.Id, Name = c.Name }).Take(10).ToListAsync());
+    }
+
+    /// <summary>
+    ///     Удаление задачи
+    /// </summary>
+    /// <param name="id">id задачи</param>
+    [HttpDelete]
+    [Route("delete/{id}")]
+    [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
+    public virtual async Task<IActionResult> Delete(int id)
+    {
+        var ticket = await BaseTicketRepository.GetByIdAsync(id);
+        if (ticket == null)
+        {
+            return Ok(true);
+        }
+
+        // Запуск валидации
+        var (canDelete, validationMessage) = await DeleteValidation<BaseTicket>(id, typeof(FileEntity),
+            typeof(FileEntityHistory), typeof(TicketStatusLog), typeof(TicketComment),
+            typeof(Ticket), typeof(ConversationTopic));
+        if (!canDelete)
+        {
+            return BadRequest(validationMessage);
+        }
+
+        // Удаление всех файлов
+        var files = await FileEntityRepository.Query().Where(t => t.Ticket.Id == id).Select(t => t.Id).ToListAsync();
+        // Удаление файлов
+        await FileEntityHistoryRepository.Query().Where(t => t.EntityId == id && files.Contains(t.FileEntity.Id))
+            .DeleteAsync();
+        await FileEntityRepository.Query().Where(t => t.Ticket.Id == id).DeleteAsync();
+        await TicketStatusLogRepository.Query().Where(t => t.Ticket.Id == id).DeleteAsync();
+        var comments = await TicketCommentRepository.Query().Where(t => t.Ticket.Id == id).ToListAsync();
+        foreach (var comment in comments)
+        {
+            comment.ReadBy.Clear();
+            await TicketCommentRepository.DeleteAsync(comment);
+        }
+
+        (await TicketRepository.Query().Where(t => t.PreviousTickets.Contains(ticket)).ToListAsync())
+            .ForEach(t => { t.PreviousTickets.Remove(ticket); });
+        (await TicketRepository.Query().Where(t => t.FutureTickets.Contains(ticket)).ToListAsync())
+            .ForEach(t => { t.FutureTickets.Remove(ticket); });
+        (await ConversationTopicRepository.Query().Where(t => t.Tickets.Contains(ticket)).ToListAsync())
+            .ForEach(t => { t.Tickets.Remove(ticket); });
+
+        await BaseTicketRepository.DeleteAsync(ticket);
+        return Ok(true);
+    }
+
+    /// <summary>
+    ///     Добавление комментария
+    /// </summary>
+    [HttpPut]
+    [Route("Comment")]
+    [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
+    public virtual async Task<IActionResult> PutComment(TicketCommentDto commentDto)
+    {
+        if (commentDto.Ticket == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var ticket = await TicketRepository.GetByIdAsync(commentDto.Ticket.Id);
+        if (ticket == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var (canEdit, canEditMessage) = await _ticketValidator.ValidateAsync(ticket);
+        if (!canEdit)
+        {
+            return BadRequest(canEditMessage);
+        }
+
+        var currentEmployee = await EmployeeService.GetCurrentAsync();
+        if (!string.IsNullOrWhiteSpace(commentDto.TextChangeCurrentTicketCosts) &&
+            commentDto.CurrentTicketCosts > 0)
+        {
+            var updatedInformation = commentDto.MapTo<TicketComment>(Mapper);
+            updatedInformation.CommentType = TicketCommentType.CommentSystem;
+            updatedInformation.CreatedBy = currentEmployee;
+            updatedInformation.Text =
+                !string.IsNullOrWhiteSpace(commentDto.TextChangeForecastUntilEndTicketCosts) &&
+                commentDto.ForecastUntilEndTicketCosts >= 0
+                    ? $"{commentDto.TextChangeForecastUntilEndTicketCosts}</br>{commentDto.TextChangeCurrentTicketCosts}"
+                    : commentDto.TextChangeCurrentTicketCosts ?? "";
+            ticket.Comments.Add(updatedInformation);
+        }
+
+        if (commentDto.CurrentTicketCosts > 0)
+        {
+            await TicketCostHelper.AddNewTicketCost(commentDto.Ticket.Id, commentDto.CurrentTicketCosts);
+        }
+
+        var comment = commentDto.MapTo<TicketComment>(Mapper);
+        comment.CreatedBy = currentEmployee;
+        ticket.Comments.Add(comment);
+        comment.Ticket = await TicketRepository.GetByIdAsync(comment.Ticket.Id);
+        // проверка, что такой тикет вообще есть
+        if (comment.Ticket == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        if (comment.CommentType == TicketCommentType.CommentSystem)
+            return Ok(true);
+
+        _gitlabService.CreateComment(comment);
+
+        if (commentDto.ForecastUntilEndTicketCosts.HasValue &&
+            commentDto.ForecastUntilEndTicketCosts != 0)
+        {
+            comment.Ticket.ForecastUntilEndTicketCosts =
+                TimeSpan.FromMinutes((long)commentDto.ForecastUntilEndTicketCosts!.Value);
+            await TicketRepository.SaveAsync(comment.Ticket);
+        }
+
+        var changedFields = new List<ChangedField> { ChangedField.TicketObservers };
+        var mail = await MailTicketRepository.Query()
+            .FirstOrDefaultAsync(x => x.ToSend && x.ChangedFields.Any(z => changedFields.Contains(z)));
+
+        if (mail is { Header: not null, Sender: not null })
+        {
+            var header = mail.Header.Reflection(comment.Ticket, '<', '>');
+            var sender = mail.Sender.Reflection(comment.Ticket, '<', '>');
+            var subject = ticket.TicketType == TicketType.TechnicalSupport ? "Инцидент:" : sender;
+            TicketEmailHelper.SendEmailOnTicketChange(comment.Ticket!, comment.Ticket!, comment.CreatedBy, false,
+                header, subject, comment, changedFields);
+        }
+
+        //Отправка на телефон меседжа
+        if (comment.Ticket.TicketType == TicketType.BackOfficeRequest &&
+            comment.Ticket.Responsible != null && comment.CreatedBy != null &&
+            comment.Ticket.Responsible.Id != comment.CreatedBy.Id)
+        {
+            await _mobileNotificationHelper.CreateTicketNotification((TransportTicket)comment.Ticket, comment.Ticket.Responsible);
+        }
+
+        SlackApiService.SendSlackMessageOnAddComment(comment);
+        BaseTicketHelper.TryAddObservers(comment.Ticket, comment.Ticket.Responsible);
+        return Ok(true);
+    }
+
+    /// <summary>
+    ///     Делегирование задачи
+    /// </summary>
+    [HttpPut]
+    [Route("Delegate")]
+    [ProducesResponseType(typeof(ApiResponse<BaseTicketDto>), 200)]
+    public virtual async Task<IActionResult> Delegate(BaseTicketDto dto, CancellationToken cancellationToken)
+    {
+        var newContractorDto = dto.Responsible;
+        var id = dto.Id;
+        var ticket = await BaseTicketRepository.GetByIdAsync(id, cancellationToken);
+        if (ticket == null || newContractorDto == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var newContractor = await EmployeeRepository.GetByIdAsync(newContractorDto.Id, cancellationToken);
+        if (newContractor == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+
+        var currentEmployee = await EmployeeService.GetCurrentAsync(cancellationToken);
+        var currentTicket = ticket.MapTo<BaseTicketDto>(Mapper);
+        currentTicket.Responsible = newContractor.MapTo<EmployeeShortDto>(Mapper);
+
+        SlackApiService.SendSlackMessageOnTicketChange((Ticket)ticket,
+            currentTicket.MapTo<Ticket>(Mapper), currentEmployee);
+        ticket.Responsible = newContractor;
+
+        await BaseTicketRepository.SaveAsync(ticket, cancellationToken);
+        return Ok<BaseTicketDto>(ticket);
+    }
+
+    /// <summary>
+    ///     Получить данные по комментариям тикета по id комментария
+    /// </summary>
+    /// <param name="id">id комметария</param>
+    [HttpGet]
+    [Route("Comment/{id}")]
+    [ProducesResponseType(typeof(ApiResponse<TicketCommentDto>), 200)]
+    public virtual async Task<IActionResult> GetComments(int id, CancellationToken cancellationToken)
+    {
+        var currentEmployee = await EmployeeService.GetCurrentAsync(cancellationToken);
+        if (currentEmployee == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var model = await TicketCommentRepository.Query().Where(c => c.Ticket.Id == id)
+            .Select(c => new TicketComment
+            {
+                Id = c.Id,
+                CreatedOn = c.CreatedOn,
+                CommentType = c.CommentType,
+                Text = c.Text,
+                CreatedBy = new Employee { Id = c.CreatedBy.Id, Client = new Client { Name = c.CreatedBy.Client.Name }, Login = c.CreatedBy.Login },
+                Ticket = new Ticket { Id = c.Ticket.Id }
+            }).ToListAsync(cancellationToken);
+
+        return Ok<List<TicketCommentDto>>(model);
+    }
+
+    /// <summary>
+    ///     Получить данные по задаче по id
+    /// </summary>
+    /// <param name="id">id тикета</param>
+    [HttpGet]
+    [Route("{id}")]
+    [ProducesResponseType(typeof(ApiResponse<BaseTicketDto>), 200)]
+    public virtual async Task<IActionResult> Get(int id)
+    {
+        var m = await BaseTicketRepository.GetByIdAsync(id);
+        if (m == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var model = m.MapTo<BaseTicketDto>(Mapper);
+        var isload = model.Initiator != null && model.Responsible != null && !string.IsNullOrWhiteSpace(model.Name);
+        model.ForEdit = !isload;
+        return Ok(model);
+    }
+}

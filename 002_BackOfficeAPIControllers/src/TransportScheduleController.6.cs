@@ -1,0 +1,7 @@
+using BackOffice.API.Core.Controllers.Base;
+
+namespace BackOffice.API.Controllers;
+
+public partial class TransportScheduleController : BaseController
+{
+}

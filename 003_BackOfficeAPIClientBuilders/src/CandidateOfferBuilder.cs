@@ -1,0 +1,11 @@
+using BackOffice.API.Client.Abstractions;
+
+using Common.DTO;
+
+namespace BackOffice.API.Client.Builders;
+
+/// <summary>
+/// All standard dictionary operations are inherited for candidate offers with the base filter.
+/// </summary>
+public class CandidateOfferBuilder(IApiQuery apiQuery) : DictionaryBuilder<CandidateOfferDto, BaseFilterDto>(apiQuery)
+{}

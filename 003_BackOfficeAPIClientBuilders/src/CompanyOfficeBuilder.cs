@@ -1,0 +1,12 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+
+namespace BackOffice.API.Client.Builders;
+
+/// <summary>
+/// Standard reference list operations, filtered by office filter.
+/// </summary>
+public class CompanyOfficeBuilder(IApiQuery apiQuery) : DictionaryBuilder<CompanyOfficeDto, CompanyOfficeFilterDto>(apiQuery)
+{
+
+}

@@ -1,0 +1,11 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+using Common.Enums;
+
+namespace BackOffice.API.Client.Builders;
+
+/// <summary>
+/// Every operation comes from the dictionary base class; this type only fixes the DTO and filter
+/// types.
+/// </summary>
+public class FinMeasurementUnitBuilder(IApiQuery apiQuery) : DictionaryBuilder<FinMeasurementUnitDto, BaseFilterDto>(apiQuery);

@@ -1,0 +1,15 @@
+using BackOffice.API.Client.Abstractions;
+using Common;
+using Common.DTO;
+
+namespace BackOffice.API.Client.Builders;
+
+/// <summary>
+/// Adds nothing to the dictionary base beyond fixing the DTO and filter types.
+/// </summary>
+public class KeyWordTwoBuilder : DictionaryBuilder<KeyWordTwoDto, BaseFilterDto>
+{
+    public KeyWordTwoBuilder(IApiQuery apiQuery) : base(apiQuery)
+    {
+    }
+}

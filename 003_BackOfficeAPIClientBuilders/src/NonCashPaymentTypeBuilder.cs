@@ -1,0 +1,11 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+
+namespace BackOffice.API.Client.Builders;
+
+/// <summary>
+/// Plain dictionary over the base filter.
+/// </summary>
+public class NonCashPaymentTypeBuilder(IApiQuery apiQuery) : DictionaryBuilder<NonCashPaymentTypeDto, BaseFilterDto>(apiQuery)
+{
+}

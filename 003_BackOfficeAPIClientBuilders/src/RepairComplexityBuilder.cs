@@ -1,0 +1,20 @@
+using BackOffice.API.Client.Abstractions;
+using Common;
+using Common.Code;
+using Common.DTO;
+
+namespace BackOffice.API.Client.Builders
+{
+    /// <inheritdoc cref="IRepairComplexityBuilder"/>
+    public class RepairComplexityBuilder : DictionaryBuilder<RepairComplexityDto, BaseFilterDto>, IRepairComplexityBuilder
+    {
+        /// <inheritdoc />
+        public RepairComplexityBuilder(IApiQuery apiQuery) : base(apiQuery)
+        {
+        }
+
+        /// <inheritdoc />
+        public Task<ApiResponse<List<RepairComplexityDto>>> GetForList(CancellationToken cancellationToken = default)
+            => ApiQuery.ExecuteAsync<List<RepairComplexityDto>, RepairComplexityDto>(ApiPath.GetForList<ApiPath.RepairComplexity>(), cancellationToken: cancellationToken);
+    }
+}

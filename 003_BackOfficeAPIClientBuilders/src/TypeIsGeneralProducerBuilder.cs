@@ -1,0 +1,18 @@
+using BackOffice.API.Client.Abstractions;
+
+using Common;
+using Common.Code;
+using Common.DTO;
+using Common.Enums;
+
+
+using System.Net.Http;
+
+namespace BackOffice.API.Client.Builders
+{
+    /// <summary>
+    /// Builder for this reference list; every operation comes from DictionaryBuilder.
+    /// </summary>
+    public class TypeIsGeneralProducerBuilder(Abstractions.IApiQuery apiQuery) : DictionaryBuilder<TypeIsGeneralProducerDto, BaseFilterDto>(apiQuery)
+    { }
+}

@@ -1,0 +1,239 @@
+#pragma warning disable 1591
+
+namespace AspNetCoreGeneratedDocument
+{
+    using System;
+    using System.Linq;    
+    using Microsoft.AspNetCore.Mvc.ViewFeatures;
+    using Microsoft.AspNetCore.Mvc.Rendering;
+    using Microsoft.AspNetCore.Mvc;
+    #line 1 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using Codex.Mvc;
+    
+    #line default
+    #line hidden
+    #line 2 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using Kendo.Mvc.Extensions;
+    
+    #line default
+    #line hidden
+    #line 3 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using Kendo.Mvc.UI;
+    
+    #line default
+    #line hidden
+    #line 4 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.Consts;
+    
+    #line default
+    #line hidden
+    #line 5 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.Extensions;
+    
+    #line default
+    #line hidden
+    #line 6 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.DataBase.DTO;
+    
+    #line default
+    #line hidden
+    #line 7 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.API.Clients;
+    
+    #line default
+    #line hidden
+    #line 8 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.Models;
+    
+    #line default
+    #line hidden
+    #line 9 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
+    using CMS.DTO;
+    
+    #line default
+    #line hidden
+#nullable restore
+#line 1 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+using CMS.Consts;
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+using CMS.DTO;
+
+#line default
+#line hidden
+#nullable disable
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"c44ae13f9bfb43f43b76a8d83ad766db13dcffa18ed34126d6a46e696e9074e8", @"/Views/Shared/_SiteDictLinks.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"c41d10bc46e6f3307404b2351709f17d0be560c1b3834c8c30336483fd2637f2", @"/Views/_ViewImports.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Views/Shared/_SiteDictLinks.cshtml")]
+    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+    #nullable restore
+    internal sealed class Views_Shared__SiteDictLinks : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<int>
+    #nullable disable
+    {
+        #pragma warning disable 1998
+        /// <summary>
+        /// Model is a site id. Renders a "Ссылки" button with a five-item menu. Each item opens a
+        /// list in a new window, filtered to this site through the same query string.
+        /// </summary>
+        public async override global::System.Threading.Tasks.Task ExecuteAsync()
+        {
+            WriteLiteral("\r\n");
+#nullable restore
+#line (11,5)-(11,111) 1 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+  
+    // Example: Model = 42 gives
+    // "?IsFilter=0&siteOrNetworkFilter_cbEntityType=5&siteOrNetworkFilter_cbSiteDynamic=42". Model
+    // is an int, so the value needs no escaping. The same string is appended to all five links.
+    var query = $"?IsFilter=0&siteOrNetworkFilter_cbEntityType=5&siteOrNetworkFilter_cbSiteDynamic={Model}";
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral("<div class=\"ms-1\">\r\n\r\n    ");
+#nullable restore
+#line (14,5)-(14,37) 1 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+// The names btLinks and cmLinks are fixed, and _SiteNetworkDictLinks uses the same ones. Only one
+// of these menus can sit on a page, or the element ids and script functions collide.
+Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => e.Click("btLinks_onClick")));
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral("\r\n    ");
+#nullable restore
+#line (15,5)-(23,6) 1 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+   // The menu is attached to #btLinks. btLinks_onClick opens it on a normal click as well.
+   Write(Html.Kendo().ContextMenu().Name("cmLinks").Target("#btLinks").Items(i =>
+    {
+        // cmLinks_onSelect matches on these exact captions, so any change to an item's text must
+        // be made in the switch too.
+        i.Add().Text("Транспорт");
+        i.Add().Text("Страницы");
+        i.Add().Text("Клиенты");
+        i.Add().Text("Типы кейсов");
+        i.Add().Text("Кейсы");
+    })
+    .Events(e => e.Select("cmLinks_onSelect")));
+
+#line default
+#line hidden
+#nullable disable
+            // The selected item is identified by the text of its .k-link child. Text that matches
+            // no case falls through the switch and opens nothing.
+            WriteLiteral("\r\n</div>\r\n\r\n<script>  \r\n    function btLinks_onClick() {\r\n        $(\'#cmLinks\').data(\'kendoContextMenu\').open();\r\n    }\r\n\r\n    function cmLinks_onSelect(e) {\r\n        const selectedItem = $(e.item).children(\".k-link\").text();\r\n        \r\n        switch(selectedItem){\r\n            case \"Транспорт\":\r\n                window.open(formatUrl(\'");
+#nullable restore
+#line (35,40)-(35,91) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                               // Action and controller share one name here, so a link resolves to
+                               // e.g. TransportModels/TransportModels before the query is
+                               // appended.
+                               Write(Url.Action(nameof(ControllerName.TransportModels), nameof(ControllerName.TransportModels)));
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (35,93)-(35,98) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                                                         // The query is written inside a single-quoted script
+                                                         // string. It holds only fixed keys and an int, so it
+                                                         // contains no quote.
+                                                         Write(query);
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"'));
+                break;
+            case ""Страницы"":
+                window.open(formatUrl('");
+#nullable restore
+#line (38,39)-(38,78) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                               Write(Url.Action(nameof(ControllerName.Pages), nameof(ControllerName.Pages)));
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (38,80)-(38,85) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                                               Write(query);
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"'));
+                break;
+            case ""Клиенты"":
+                window.open(formatUrl('");
+#nullable restore
+#line (41,39)-(41,80) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                               Write(Url.Action(nameof(ControllerName.Clients), nameof(ControllerName.Clients)));
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (41,82)-(41,87) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                                                Write(query);
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"'));
+                break;
+            case ""Типы кейсов"":
+                window.open(formatUrl('");
+#nullable restore
+#line (44,39)-(44,92) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                               Write(Url.Action(nameof(ControllerName.PortfolioTypes), nameof(ControllerName.PortfolioTypes)));
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (44,94)-(44,99) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                                                     Write(query);
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"'));
+                break;
+            case ""Кейсы"":
+                window.open(formatUrl('");
+#nullable restore
+#line (47,39)-(47,84) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                               Write(Url.Action(nameof(ControllerName.Portfolios), nameof(ControllerName.Portfolios)));
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (47,86)-(47,91) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
+                                                  Write(query);
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"'));
+                break;   
+        }
+    }
+</script>");
+        }
+        #pragma warning restore 1998
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IModelExpressionProvider ModelExpressionProvider { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IUrlHelper Url { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IViewComponentHelper Component { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IJsonHelper Json { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<int> Html { get; private set; } = default!;
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,9 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using global::System.Threading.Tasks;
+using global::Microsoft.AspNetCore.Razor;
+using global::Microsoft.AspNetCore.Html;
+using global::Microsoft.AspNetCore.Mvc;
+using global::Microsoft.AspNetCore.Mvc.Rendering;
+using global::Microsoft.AspNetCore.Mvc.ViewFeatures;

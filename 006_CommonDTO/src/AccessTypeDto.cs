@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Common.DTO
+{
+    /// <summary>
+    /// Adds no members of its own; Name is inherited from SimpleDto.
+    /// </summary>
+    public class AccessTypeDto: SimpleDto
+    {
+
+    }
+}

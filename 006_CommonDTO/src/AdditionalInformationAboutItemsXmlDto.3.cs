@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace Common.DTO;
+
+/// <summary>
+/// Holds one text value, read from or written as a Name or Number element.
+/// </summary>
+public class AdditionalInformationAboutItemsXmlDto
+{
+    [XmlElement("Name")]
+    [XmlElement("Number")]
+    public string Value { get; set; }
+}

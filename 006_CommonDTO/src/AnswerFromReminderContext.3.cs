@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO;
+[JsonSerializable(typeof(List<AnswerFromReminderDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class AnswerFromReminderContext : JsonSerializerContext { }

@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.ApplicationForRecruitmentDto))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ApplicationForRecruitmentContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Common.DTO;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<BankPaymentLinkDto>))]
+    internal sealed partial class BankPaymentLinkContext : JsonSerializerContext;
+}

@@ -1,0 +1,13 @@
+using CALVIREL.Common.DTO.Entities;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<BankPaymentLinkDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class BankPaymentLinkContext : JsonSerializerContext
+    {
+    }
+}

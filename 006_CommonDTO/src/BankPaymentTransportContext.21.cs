@@ -1,0 +1,6 @@
+using System.Text.Json.Serialization;
+namespace Common.DTO;
+
+[JsonSerializable(typeof(BankPaymentTransportDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class BankPaymentTransportContext : JsonSerializerContext { }

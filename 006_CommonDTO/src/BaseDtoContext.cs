@@ -1,0 +1,5 @@
+namespace Common.DTO
+{
+
+
+}

@@ -1,0 +1,20 @@
+using Common.DTO.Code;
+using Common.Interfaces;
+
+using System.Text.Json.Serialization;
+
+namespace Common.DTO {
+  public class BaseFilterDto(): IHasId, IContextSerializable {
+    public int Id { get; set; }
+
+    public static JsonSerializerContext GetContext() {
+      return BaseFilterContext.Default;
+    }
+
+    /// <summary>
+    /// Initializers keep Request and Columns non-null unless null is assigned later.
+    /// </summary>
+    public FiltersRequest Request { get; set; } = new FiltersRequest();
+    public string[] Columns { get; set; } = [];
+  }
+}

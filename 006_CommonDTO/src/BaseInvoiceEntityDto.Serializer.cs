@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using static Common.DTO.PropertyNames;
+
+#nullable disable
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<BaseInvoiceEntityDto>))]
+    internal sealed partial class BaseInvoiceEntityDtoContext : JsonSerializerContext;
+}

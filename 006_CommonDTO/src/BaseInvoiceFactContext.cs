@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+[JsonSerializable(typeof(List<BaseInvoiceFactDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class BaseInvoiceFactContext : JsonSerializerContext { }

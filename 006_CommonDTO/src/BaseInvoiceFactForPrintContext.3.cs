@@ -1,0 +1,13 @@
+using Common.DTO.StaffUnit.WorkSchedule;
+using System.Collections.Generic;
+using System.Diagnostics.Tracing;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<BaseInvoiceFactForPrintDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class BaseInvoiceFactForPrintContext : JsonSerializerContext
+    {
+    }
+}

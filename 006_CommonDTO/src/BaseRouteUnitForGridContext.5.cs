@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.Enums;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(List<BaseRouteUnitForGridDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal partial class BaseRouteUnitForGridContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,12 @@
+namespace Common.DTO
+{
+    using System.Collections.Generic;
+    using System.Text.Json.Serialization;
+
+    [JsonSourceGenerationOptions(
+        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<BaseRouteUnitForGridDto>))]
+    internal sealed partial class BaseRouteUnitForGridContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CALVIREL.Common.DTO;
+
+/// <summary>
+/// Lets employee and department records be handled through Id alone.
+/// </summary>
+public interface IDto
+{
+    int Id { get; set; }
+}

@@ -1,0 +1,8 @@
+#nullable enable
+namespace Common.DTO;
+
+[global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.CalculationRequestDto>))]
+[global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class CalculationRequestContext : global::System.Text.Json.Serialization.JsonSerializerContext
+{
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<CalculationRequestForEgalmezaDto>))]
+internal sealed partial class CalculationRequestForEgalmezaContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.CalculationRequestTransportDto))]
+    internal sealed partial class CalculationRequestTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Kernel.DTO.Extensions.DtoHelpers;
+
+namespace Common.DTO;
+
+public partial class ChildrenRideTransportDto
+{
+}

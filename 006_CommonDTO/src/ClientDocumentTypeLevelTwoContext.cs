@@ -1,0 +1,11 @@
+using Common.DTO;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(List<Common.DTO.ClientDocumentTypeLevelTwoDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class ClientDocumentTypeLevelTwoContext : JsonSerializerContext
+{
+}

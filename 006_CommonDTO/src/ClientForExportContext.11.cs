@@ -1,0 +1,9 @@
+#pragma warning disable CS9113 // Parameter is unread.
+
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(ClientForExportDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class ClientForExportContext : JsonSerializerContext;

@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+using Common.DTO;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(ClientForExportDto))]
+internal sealed partial class ClientForExportContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,7 @@
+namespace Common.DTO;
+
+[global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.ClientNeedDto>))]
+[global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class ClientNeedContext : global::System.Text.Json.Serialization.JsonSerializerContext
+{
+}

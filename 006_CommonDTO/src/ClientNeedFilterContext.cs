@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+using Common.DTO.Code;
+using Common.DTO.Validates;
+using Common.Enums;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(
+    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(ClientNeedFilterDto))]
+internal sealed partial class ClientNeedFilterContext : JsonSerializerContext { }

@@ -1,0 +1,10 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.ClientStatusMovementFilterDto))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(
+        DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ClientStatusMovementFilterContext
+        : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO {
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<ClusterTransportVehicleDto>))]
+    internal sealed partial class ClusterTransportVehicleContext : JsonSerializerContext {
+    }
+}

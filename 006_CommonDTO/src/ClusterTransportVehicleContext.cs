@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<ClusterTransportVehicleDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ClusterTransportVehicleContext : JsonSerializerContext
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.DTO;
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<VacancyStatsTransportDto>))]
+    internal sealed partial class VacancyStatsTransportContext : JsonSerializerContext
+    {
+    }
+}

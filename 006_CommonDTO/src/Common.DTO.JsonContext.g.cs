@@ -1,0 +1,11 @@
+namespace Common.DTO
+{
+    using System.Collections.Generic;
+    using System.Text.Json.Serialization;
+
+    [JsonSerializable(typeof(List<InvoiceForPrintDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class InvoiceForPrintContext : JsonSerializerContext
+    {
+    }
+}

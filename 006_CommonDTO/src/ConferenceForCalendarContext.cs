@@ -1,0 +1,12 @@
+using Common.DTO;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<ConferenceForCalendarDto>))]
+    internal sealed partial class ConferenceForCalendarContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using Common.Interfaces;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    public class ConsolidatedClientMonthDebtTransportDto : IContextSerializable
+    {
+        public static JsonSerializerContext GetContext() =>
+            ConsolidatedClientMonthDebtTransportContext.Default;
+
+        public List<ConsolidatedClientMonthDebtReportDto> Items { get; set; } =
+            [];
+
+        /// <summary>
+        /// Per-month totals over Items. Nothing here recomputes them, so they must be updated
+        /// whenever Items change.
+        /// </summary>
+        public Dictionary<string, decimal> Sums { get; set; } = new();
+    }
+}

@@ -1,0 +1,28 @@
+using Common.Attributes;
+using Common.DTO.Abstractions;
+using Common.Enums;
+
+namespace Common.DTO;
+
+public partial class ConstOrderForEditDto
+{
+    #region FailureReasonDto subtype
+
+    [DisplayOrder(11)]
+    public class FailureReasonDto : SimpleDto
+    {
+        [DisplayOrder(10)]
+        public bool IsFailure { get; set; } = false;
+
+        [DisplayOrder(11)]
+        public FailureReasonObjectionGroup? ObjectionGroup { get; set; }
+
+        /// <summary>
+        /// System.Text.Json skips the private setter when reading JSON, so this stays null.
+        /// </summary>
+        [DisplayOrder(1)]
+        public string? ObjectionGroupName { get; private set; }
+    }
+
+    #endregion
+}

@@ -1,0 +1,7 @@
+namespace Common.DTO {
+  [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+  [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.ContactInfoShortDto>))]
+  internal sealed partial class ContactInfoShortContext : global::System.Text.Json.Serialization.JsonSerializerContext
+  {
+  }
+}

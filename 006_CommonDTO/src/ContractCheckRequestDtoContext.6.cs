@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<ContractCheckRequestDto>))]
+internal sealed partial class ContractCheckRequestDtoContext : JsonSerializerContext;

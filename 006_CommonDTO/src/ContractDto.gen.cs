@@ -1,0 +1,11 @@
+using Common.Enums;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO {
+    [JsonSerializable(typeof(ContractDto))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ContractContext : JsonSerializerContext {
+    }
+}

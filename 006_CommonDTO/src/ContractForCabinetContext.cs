@@ -1,0 +1,9 @@
+#nullable enable
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.ContractForCabinetDto>))]
+    internal sealed partial class ContractForCabinetContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

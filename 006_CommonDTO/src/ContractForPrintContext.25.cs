@@ -1,0 +1,11 @@
+using Common.DTO;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(ContractForPrintDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class ContractForPrintContext : JsonSerializerContext
+{
+
+}

@@ -1,0 +1,161 @@
+namespace Common.DTO
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Text.Encodings.Web;
+    using System.Text.Json;
+    using System.Text.Json.Nodes;
+    using System.Text.Json.Serialization;
+    using System.Text.Json.Serialization.Metadata;
+
+    [System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.CreateLeadTicketDto>))]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.36612")]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class CreateLeadTicketContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions()
+        {
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
+        };
+
+        public static global::Common.DTO.CreateLeadTicketContext Default { get; } = new global::Common.DTO.CreateLeadTicketContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
+
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Client = global::System.Text.Json.JsonEncodedText.Encode("Client");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Pipeline = global::System.Text.Json.JsonEncodedText.Encode("Pipeline");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LegalEntity = global::System.Text.Json.JsonEncodedText.Encode("LegalEntity");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Creator = global::System.Text.Json.JsonEncodedText.Encode("Creator");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Manager = global::System.Text.Json.JsonEncodedText.Encode("Manager");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HasParking = global::System.Text.Json.JsonEncodedText.Encode("HasParking");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RemoteManager = global::System.Text.Json.JsonEncodedText.Encode("RemoteManager");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Inn = global::System.Text.Json.JsonEncodedText.Encode("Inn");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_KeyCabinet = global::System.Text.Json.JsonEncodedText.Encode("KeyCabinet");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_OrganisationType = global::System.Text.Json.JsonEncodedText.Encode("OrganisationType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Payments = global::System.Text.Json.JsonEncodedText.Encode("Payments");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CommentDescription = global::System.Text.Json.JsonEncodedText.Encode("CommentDescription");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_NameContains = global::System.Text.Json.JsonEncodedText.Encode("NameContains");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Type = global::System.Text.Json.JsonEncodedText.Encode("Type");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Site = global::System.Text.Json.JsonEncodedText.Encode("Site");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Segment = global::System.Text.Json.JsonEncodedText.Encode("Segment");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientProps = global::System.Text.Json.JsonEncodedText.Encode("ClientProps");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientType = global::System.Text.Json.JsonEncodedText.Encode("ClientType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TransportWayType = global::System.Text.Json.JsonEncodedText.Encode("TransportWayType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Priority = global::System.Text.Json.JsonEncodedText.Encode("Priority");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LicenseType = global::System.Text.Json.JsonEncodedText.Encode("LicenseType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MainContactHavePhone = global::System.Text.Json.JsonEncodedText.Encode("MainContactHavePhone");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Mds = global::System.Text.Json.JsonEncodedText.Encode("Mds");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MdsTransport = global::System.Text.Json.JsonEncodedText.Encode("MdsTransport");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Producer = global::System.Text.Json.JsonEncodedText.Encode("Producer");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Rating = global::System.Text.Json.JsonEncodedText.Encode("Rating");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmsSendPossible = global::System.Text.Json.JsonEncodedText.Encode("SmsSendPossible");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_PipelineStatus = global::System.Text.Json.JsonEncodedText.Encode("PipelineStatus");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TransportCompany = global::System.Text.Json.JsonEncodedText.Encode("TransportCompany");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CustomerType = global::System.Text.Json.JsonEncodedText.Encode("CustomerType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Status = global::System.Text.Json.JsonEncodedText.Encode("Status");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsProducer = global::System.Text.Json.JsonEncodedText.Encode("IsProducer");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MonthlyIncomePotentialFrom = global::System.Text.Json.JsonEncodedText.Encode("MonthlyIncomePotentialFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MonthlyIncomePotentialTo = global::System.Text.Json.JsonEncodedText.Encode("MonthlyIncomePotentialTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DateStart = global::System.Text.Json.JsonEncodedText.Encode("DateStart");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DateEnd = global::System.Text.Json.JsonEncodedText.Encode("DateEnd");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DatePeriodType = global::System.Text.Json.JsonEncodedText.Encode("DatePeriodType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Contact = global::System.Text.Json.JsonEncodedText.Encode("Contact");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Tags = global::System.Text.Json.JsonEncodedText.Encode("Tags");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SalesManager = global::System.Text.Json.JsonEncodedText.Encode("SalesManager");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Holding = global::System.Text.Json.JsonEncodedText.Encode("Holding");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsPartHolding = global::System.Text.Json.JsonEncodedText.Encode("IsPartHolding");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_OrderTypes = global::System.Text.Json.JsonEncodedText.Encode("OrderTypes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountOrdersFrom = global::System.Text.Json.JsonEncodedText.Encode("CountOrdersFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountOrdersTo = global::System.Text.Json.JsonEncodedText.Encode("CountOrdersTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SiteFill = global::System.Text.Json.JsonEncodedText.Encode("SiteFill");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DealTypes = global::System.Text.Json.JsonEncodedText.Encode("DealTypes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DealCreatedBy = global::System.Text.Json.JsonEncodedText.Encode("DealCreatedBy");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountDealsFrom = global::System.Text.Json.JsonEncodedText.Encode("CountDealsFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountDealsTo = global::System.Text.Json.JsonEncodedText.Encode("CountDealsTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CalculationRequestTypes = global::System.Text.Json.JsonEncodedText.Encode("CalculationRequestTypes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountCalculationRequestsFrom = global::System.Text.Json.JsonEncodedText.Encode("CountCalculationRequestsFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountCalculationRequestsTo = global::System.Text.Json.JsonEncodedText.Encode("CountCalculationRequestsTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadWayTypes = global::System.Text.Json.JsonEncodedText.Encode("LeadWayTypes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountLeadsFrom = global::System.Text.Json.JsonEncodedText.Encode("CountLeadsFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountLeadsTo = global::System.Text.Json.JsonEncodedText.Encode("CountLeadsTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HasEnititesDays = global::System.Text.Json.JsonEncodedText.Encode("HasEnititesDays");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HasEnitites = global::System.Text.Json.JsonEncodedText.Encode("HasEnitites");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientFilterEntity = global::System.Text.Json.JsonEncodedText.Encode("ClientFilterEntity");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientHaveDelivery = global::System.Text.Json.JsonEncodedText.Encode("ClientHaveDelivery");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RideTypes = global::System.Text.Json.JsonEncodedText.Encode("RideTypes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountRidesFrom = global::System.Text.Json.JsonEncodedText.Encode("CountRidesFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountRidesTo = global::System.Text.Json.JsonEncodedText.Encode("CountRidesTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountVehicleFrom = global::System.Text.Json.JsonEncodedText.Encode("CountVehicleFrom");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CountVehicleTo = global::System.Text.Json.JsonEncodedText.Encode("CountVehicleTo");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DecisionMakerFilled = global::System.Text.Json.JsonEncodedText.Encode("DecisionMakerFilled");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DecisionMakerHasPhone = global::System.Text.Json.JsonEncodedText.Encode("DecisionMakerHasPhone");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientNeedsFilled = global::System.Text.Json.JsonEncodedText.Encode("ClientNeedsFilled");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DecisionMakerLastChangedBy = global::System.Text.Json.JsonEncodedText.Encode("DecisionMakerLastChangedBy");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsCompetitorInteresting = global::System.Text.Json.JsonEncodedText.Encode("IsCompetitorInteresting");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_UsersHiredTransportForDeliveries = global::System.Text.Json.JsonEncodedText.Encode("UsersHiredTransportForDeliveries");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_PipelineStatusGroups = global::System.Text.Json.JsonEncodedText.Encode("PipelineStatusGroups");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FromStatusGroups = global::System.Text.Json.JsonEncodedText.Encode("FromStatusGroups");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FromStatus = global::System.Text.Json.JsonEncodedText.Encode("FromStatus");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Country = global::System.Text.Json.JsonEncodedText.Encode("Country");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Macroregion = global::System.Text.Json.JsonEncodedText.Encode("Macroregion");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Microregion = global::System.Text.Json.JsonEncodedText.Encode("Microregion");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_City = global::System.Text.Json.JsonEncodedText.Encode("City");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CityType = global::System.Text.Json.JsonEncodedText.Encode("CityType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ChildrenTransportation = global::System.Text.Json.JsonEncodedText.Encode("ChildrenTransportation");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_QualityDepartmentStatus = global::System.Text.Json.JsonEncodedText.Encode("QualityDepartmentStatus");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HaveActiveDealDelivery = global::System.Text.Json.JsonEncodedText.Encode("HaveActiveDealDelivery");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadStatus = global::System.Text.Json.JsonEncodedText.Encode("LeadStatus");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadStatusFilterType = global::System.Text.Json.JsonEncodedText.Encode("LeadStatusFilterType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HaveOwnPlacements = global::System.Text.Json.JsonEncodedText.Encode("HaveOwnPlacements");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HaveOwnVehicle = global::System.Text.Json.JsonEncodedText.Encode("HaveOwnVehicle");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientClassLevelOne = global::System.Text.Json.JsonEncodedText.Encode("ClientClassLevelOne");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientClass = global::System.Text.Json.JsonEncodedText.Encode("ClientClass");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DealStatusGroup = global::System.Text.Json.JsonEncodedText.Encode("DealStatusGroup");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TypeSupplierSparePartAndService = global::System.Text.Json.JsonEncodedText.Encode("TypeSupplierSparePartAndService");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FaultCategory = global::System.Text.Json.JsonEncodedText.Encode("FaultCategory");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FaultType = global::System.Text.Json.JsonEncodedText.Encode("FaultType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientWabaResult = global::System.Text.Json.JsonEncodedText.Encode("ClientWabaResult");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DateFromWaba = global::System.Text.Json.JsonEncodedText.Encode("DateFromWaba");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DateToWaba = global::System.Text.Json.JsonEncodedText.Encode("DateToWaba");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DealCountType = global::System.Text.Json.JsonEncodedText.Encode("DealCountType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientFilterActualizedLpr = global::System.Text.Json.JsonEncodedText.Encode("ClientFilterActualizedLpr");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsSupplierSparePartAndService = global::System.Text.Json.JsonEncodedText.Encode("IsSupplierSparePartAndService");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FactAddress = global::System.Text.Json.JsonEncodedText.Encode("FactAddress");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HasDeliveryRouteUnits = global::System.Text.Json.JsonEncodedText.Encode("HasDeliveryRouteUnits");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Id = global::System.Text.Json.JsonEncodedText.Encode("Id");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Request = global::System.Text.Json.JsonEncodedText.Encode("Request");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Columns = global::System.Text.Json.JsonEncodedText.Encode("Columns");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Page = global::System.Text.Json.JsonEncodedText.Encode("Page");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_PageSize = global::System.Text.Json.JsonEncodedText.Encode("PageSize");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Sorts = global::System.Text.Json.JsonEncodedText.Encode("Sorts");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Member = global::System.Text.Json.JsonEncodedText.Encode("Member");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SortDirection = global::System.Text.Json.JsonEncodedText.Encode("SortDirection");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadResponsible = global::System.Text.Json.JsonEncodedText.Encode("LeadResponsible");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_WayType = global::System.Text.Json.JsonEncodedText.Encode("WayType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadAcquisitionChannel = global::System.Text.Json.JsonEncodedText.Encode("LeadAcquisitionChannel");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LeadProductionMethod = global::System.Text.Json.JsonEncodedText.Encode("LeadProductionMethod");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ClientFilter = global::System.Text.Json.JsonEncodedText.Encode("ClientFilter");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ExcludedStatuses = global::System.Text.Json.JsonEncodedText.Encode("ExcludedStatuses");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsActive = global::System.Text.Json.JsonEncodedText.Encode("IsActive");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Schedule = global::System.Text.Json.JsonEncodedText.Encode("Schedule");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CreateAt = global::System.Text.Json.JsonEncodedText.Encode("CreateAt");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CreatedByCardUrlLink = global::System.Text.Json.JsonEncodedText.Encode("CreatedByCardUrlLink");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CreatedOn = global::System.Text.Json.JsonEncodedText.Encode("CreatedOn");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Text = global::System.Text.Json.JsonEncodedText.Encode("Text");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EntityLink = global::System.Text.Json.JsonEncodedText.Encode("EntityLink");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EntityUrl = global::System.Text.Json.JsonEncodedText.Encode("EntityUrl");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ScheduleType = global::System.Text.Json.JsonEncodedText.Encode("ScheduleType");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryDayInterval = global::System.Text.Json.JsonEncodedText.Encode("EveryDayInterval");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryDayWorkDays = global::System.Text.Json.JsonEncodedText.Encode("EveryDayWorkDays");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryWeekInterval = global::System.Text.Json.JsonEncodedText.Encode("EveryWeekInterval");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryWeekDaysOfWeek = global::System.Text.Json.JsonEncodedText.Encode("EveryWeekDaysOfWeek");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryMonthInterval = global::System.Text.Json.JsonEncodedText.Encode("EveryMonthInterval");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryMonthWorkingDay = global::System.Text.Json.JsonEncodedText.Encode("EveryMonthWorkingDay");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryMonthFromEndOfMonth = global::System.Text.Json.JsonEncodedText.Encode("EveryMonthFromEndOfMonth");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryQuarterInterval = global::System.Text.Json.JsonEncodedText.Encode("EveryQuarterInterval");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryYearInterval = global::System.Text.Json.JsonEncodedText.Encode("EveryYearInterval");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_EveryWeekDaysOfWeekEnumList = global::System.Text.Json.JsonEncodedText.Encode("EveryWeekDaysOfWeekEnumList");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_FullName = global::System.Text.Json.JsonEncodedText.Encode("FullName");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_WeekIntervalDays = global::System.Text.Json.JsonEncodedText.Encode("WeekIntervalDays");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Name = global::System.Text.Json.JsonEncodedText.Encode("Name");
+    }
+}

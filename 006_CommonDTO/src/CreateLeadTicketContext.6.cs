@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<CreateLeadTicketDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class CreateLeadTicketContext : JsonSerializerContext, IJsonTypeInfoResolver
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.DTO;
+
+namespace Common.DTO;
+
+
+[JsonSerializable(typeof(List<CrmCallEventDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class CrmCallEventContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<CrmGmailDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class CrmGmailContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,561 @@
+#nullable disable
+
+namespace Common.DTO
+{
+    internal sealed partial class CrmGmailContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] EmployeeShortDtoPropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[20];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).Name,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).Name = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
+
+            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).Login,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).Login = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Login",
+                JsonPropertyName = null
+            };
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info1);
+
+            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).Email,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).Email = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Email",
+                JsonPropertyName = null
+            };
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info2);
+
+            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).IsActive,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).IsActive = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsActive",
+                JsonPropertyName = null
+            };
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info3);
+
+            var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Common.DTO.DepartmentShortDto>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).PostDepartment,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).PostDepartment = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PostDepartment",
+                JsonPropertyName = null
+            };
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info4);
+
+            var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).InternalNumber,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).InternalNumber = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "InternalNumber",
+                JsonPropertyName = null
+            };
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info5);
+
+            var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).DepartmentName,
+                Setter = null,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "DepartmentName",
+                JsonPropertyName = null
+            };
+            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info6);
+
+            var info7 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).DepartmentId,
+                Setter = null,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "DepartmentId",
+                JsonPropertyName = null
+            };
+            properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info7);
+
+            var info8 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).Initials,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).Initials = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Initials",
+                JsonPropertyName = null
+            };
+            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info8);
+
+            var info9 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).NameWithLogin,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).NameWithLogin = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "NameWithLogin",
+                JsonPropertyName = null
+            };
+            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info9);
+
+            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int?>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).PostId,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).PostId = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PostId",
+                JsonPropertyName = null
+            };
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info10);
+
+            var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).SlackLogin,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).SlackLogin = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "SlackLogin",
+                JsonPropertyName = null
+            };
+            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info11);
+
+            var info12 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).TypeEmployeeNeedTicketProject,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).TypeEmployeeNeedTicketProject = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "TypeEmployeeNeedTicketProject",
+                JsonPropertyName = null
+            };
+            properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info12);
+
+            var info13 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.EmployeeShortDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.EmployeeShortDto)obj).CardUrlLink,
+                Setter = static (obj, value) => ((global::Common.DTO.EmployeeShortDto)obj).CardUrlLink = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "CardUrlLink",
+                JsonPropertyName = null
+            };
+            properties[13] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info13);
+
+            var info14 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.BaseDto)obj).Id,
+                Setter = static (obj, value) => ((global::Common.DTO.BaseDto)obj).Id = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Id",
+                JsonPropertyName = null
+            };
+            properties[14] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info14);
+
+            var info15 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.BaseDto)obj).Text,
+                Setter = null,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Text",
+                JsonPropertyName = null
+            };
+            properties[15] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info15);
+
+            var info16 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.Always,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IdToString",
+                JsonPropertyName = null
+            };
+            properties[16] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info16);
+
+            var info17 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.BaseDto)obj).EntityLink,
+                Setter = static (obj, value) => ((global::Common.DTO.BaseDto)obj).EntityLink = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EntityLink",
+                JsonPropertyName = null
+            };
+            properties[17] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info17);
+
+            var info18 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = static obj => ((global::Common.DTO.BaseDto)obj).EntityUrl,
+                Setter = static (obj, value) => ((global::Common.DTO.BaseDto)obj).EntityUrl = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EntityUrl",
+                JsonPropertyName = null
+            };
+            properties[18] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info18);
+
+            var info19 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Common.DTO.BaseDto),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.Always,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsNew",
+                JsonPropertyName = null
+            };
+            properties[19] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info19);
+            return properties;
+        }
+
+        private void EmployeeShortDtoSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Common.DTO.EmployeeShortDto? value)
+        {
+            if (value is null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            {
+                string? valueName = value.Name;
+                if (valueName != null)
+                {
+                    writer.WriteString(PropName_Name, valueName);
+                }
+            }
+
+            {
+                string? valueLogin = value.Login;
+                if (valueLogin != null)
+                {
+                    writer.WriteString(PropName_Login, valueLogin);
+                }
+            }
+
+            {
+                string? valueEmail = value.Email;
+                if (valueEmail != null)
+                {
+                    writer.WriteString(PropName_Email, valueEmail);
+                }
+            }
+
+            {
+                bool valueIsActive = value.IsActive;
+                if (global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(default, valueIsActive) != true)
+                {
+                    writer.WriteBoolean(PropName_IsActive, valueIsActive);
+                }
+            }
+
+            {
+                global::Common.DTO.DepartmentShortDto? valuePostDepartment = value.PostDepartment;
+                if (valuePostDepartment != null)
+                {
+                    writer.WritePropertyName(PropName_PostDepartment);
+                    DepartmentShortDtoSerializeHandler(writer, valuePostDepartment);
+                }
+            }
+
+            {
+                string? valueInternalNumber = value.InternalNumber;
+                if (valueInternalNumber != null)
+                {
+                    writer.WriteString(PropName_InternalNumber, valueInternalNumber);
+                }
+            }
+
+            {
+                string? valueDepartmentName = value.DepartmentName;
+                if (valueDepartmentName != null)
+                {
+                    writer.WriteString(PropName_DepartmentName, valueDepartmentName);
+                }
+            }
+
+            {
+                int valueDepartmentId = value.DepartmentId;
+                if (global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(default, valueDepartmentId) != true)
+                {
+                    writer.WriteNumber(PropName_DepartmentId, valueDepartmentId);
+                }
+            }
+
+            {
+                string? valueInitials = value.Initials;
+                if (valueInitials != null)
+                {
+                    writer.WriteString(PropName_Initials, valueInitials);
+                }
+            }
+
+            {
+                string? valueNameWithLogin = value.NameWithLogin;
+                if (valueNameWithLogin != null)
+                {
+                    writer.WriteString(PropName_NameWithLogin, valueNameWithLogin);
+                }
+            }
+
+            {
+                int? valuePostId = value.PostId;
+                if (valuePostId.HasValue)
+                {
+                    writer.WritePropertyName(PropName_PostId);
+                    global::System.Text.Json.JsonSerializer.Serialize(writer, valuePostId, NullableInt32);
+                }
+            }
+
+            {
+                string? valueSlackLogin = value.SlackLogin;
+                if (valueSlackLogin != null)
+                {
+                    writer.WriteString(PropName_SlackLogin, valueSlackLogin);
+                }
+            }
+
+            {
+                bool valueTypeEmployeeNeedTicketProject = value.TypeEmployeeNeedTicketProject;
+                if (global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(default, valueTypeEmployeeNeedTicketProject) != true)
+                {
+                    writer.WriteBoolean(PropName_TypeEmployeeNeedTicketProject, valueTypeEmployeeNeedTicketProject);
+                }
+            }
+
+            {
+                string? valueCardUrlLink = value.CardUrlLink;
+                if (valueCardUrlLink != null)
+                {
+                    writer.WriteString(PropName_CardUrlLink, valueCardUrlLink);
+                }
+            }
+
+            {
+                int valueId = value.Id;
+                if (global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(default, valueId) != true)
+                {
+                    writer.WriteNumber(PropName_Id, valueId);
+                }
+            }
+
+            {
+                string? valueText = value.Text;
+                if (valueText != null)
+                {
+                    writer.WriteString(PropName_Text, valueText);
+                }
+            }
+
+            {
+                string? valueEntityLink = value.EntityLink;
+                if (valueEntityLink != null)
+                {
+                    writer.WriteString(PropName_EntityLink, valueEntityLink);
+                }
+            }
+
+            {
+                string? valueEntityUrl = value.EntityUrl;
+                if (valueEntityUrl != null)
+                {
+                    writer.WriteString(PropName_EntityUrl, valueEntityUrl);
+                }
+            }
+
+            writer.WriteEndObject();
+        }
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Common.DTO.FileEntityDto> FileEntityDto
+        {
+            get => _FileEntityDto ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Common.DTO.FileEntityDto>)Options.GetTypeInfo(typeof(global::Common.DTO.FileEntityDto));
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Common.DTO.FileEntityDto> Create_FileEntityDto(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Common.DTO.FileEntityDto>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Common.DTO.FileEntityDto> jsonTypeInfo))
+            {
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Common.DTO.FileEntityDto>
+                {
+                    ObjectCreator = () => new global::Common.DTO.FileEntityDto(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => FileEntityDtoPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = FileEntityDtoSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Common.DTO.FileEntityDto>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.DTO.Menu;
+using Common.Extensions;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<CrmMeetingEventForGridDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class CrmMeetingEventForGridContext : JsonSerializerContext
+    {
+    }
+}

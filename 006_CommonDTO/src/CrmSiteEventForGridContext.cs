@@ -1,0 +1,10 @@
+#nullable enable
+
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.CrmSiteEventForGridDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class CrmSiteEventForGridContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

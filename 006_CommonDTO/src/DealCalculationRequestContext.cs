@@ -1,0 +1,10 @@
+#nullable enable
+
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<DealCalculationRequestDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class DealCalculationRequestContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

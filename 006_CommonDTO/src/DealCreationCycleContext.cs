@@ -1,0 +1,12 @@
+using Common.Enums;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<DealCreationCycleDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class DealCreationCycleContext : JsonSerializerContext
+    {
+    }
+}

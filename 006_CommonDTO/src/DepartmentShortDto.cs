@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Short department
+/// </summary>
+public class DepartmentShortDto : BaseActiveDto
+{
+}

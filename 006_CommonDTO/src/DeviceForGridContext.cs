@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.DeviceForGridDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class DeviceForGridContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Common.DTO;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(DocumentLogTransportDto))]
+    internal sealed partial class DocumentLogTransportDtoContext : JsonSerializerContext
+    {
+    }
+}

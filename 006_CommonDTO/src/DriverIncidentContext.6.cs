@@ -1,0 +1,9 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(
+        DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.DriverReadinessDto>))]
+    internal sealed partial class DriverIncidentContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(DriverIncidentDriverDto))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class DriverIncidentDriverContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.Enums;
+using Common.Utils;
+
+namespace Common.DTO {
+
+    [JsonSerializable(typeof(List<EmployeeForGridDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class EmployeeForGridContext : JsonSerializerContext { }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<EmployeeWorkTimeReportDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class EmployeeWorkTimeReportContext : JsonSerializerContext;
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace Common.DTO;
+
+public class ExciseTaxXmlDto
+{
+    /// <summary>
+    /// XmlText writes the rate as the element's own text, not a child element.
+    /// </summary>
+    [XmlText] public string Value { get; set; } = null!;
+}

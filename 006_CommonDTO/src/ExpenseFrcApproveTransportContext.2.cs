@@ -1,0 +1,84 @@
+using Common.Domains.HierarchicalSelect.Dto;
+using Common.Dto.Auth;
+using Common.Dto.Bank;
+using Common.Dto.Dictionaries.BankProduct;
+using Common.Dto.Dictionaries.BankProductCalnefen;
+using Common.Dto.Dictionaries.BankProductPartner;
+using Common.Dto.Dictionaries.CardType;
+using Common.Dto.Dictionaries.Category;
+using Common.Dto.Dictionaries.Client;
+using Common.Dto.Dictionaries.CurrencyType;
+using Common.Dto.Dictionaries.DepartmentUnit;
+using Common.Dto.Dictionaries.DepartmentUnitGroup;
+using Common.Dto.Dictionaries.DepositRenewal;
+using Common.Dto.Dictionaries.Direction;
+using Common.Dto.Dictionaries.Employee;
+using Common.Dto.Dictionaries.EmployeeApi;
+using Common.Dto.Dictionaries.EmployeeGroupType;
+using Common.Dto.Dictionaries.External;
+using Common.Dto.Dictionaries.GroupProject;
+using Common.Dto.Dictionaries.Indicator;
+using Common.Dto.Dictionaries.Indicators;
+using Common.Dto.Dictionaries.Calnefens.LinkCalnefens;
+using Common.Dto.Dictionaries.MessageNotifyTemplate;
+using Common.Dto.Dictionaries.MessageNotifyToUser;
+using Common.Dto.Dictionaries.NotificationCardType;
+using Common.Dto.Dictionaries.NotificationCardType.Dto;
+using Common.Dto.Dictionaries.NotificationCardTypeGroup;
+using Common.Dto.Dictionaries.NotificationCardTypeGroup.Dto;
+using Common.Dto.Dictionaries.OrderCurrencyAck;
+using Common.Dto.Dictionaries.OrderCurrencyWay;
+using Common.Dto.Dictionaries.Orders.OrdersExpenseStatementType;
+using Common.Dto.Dictionaries.Orders.OrdersImplTransactionStatementType;
+using Common.Dto.Dictionaries.Orders.OrdersOwnerTransactionStatementType;
+using Common.Dto.Dictionaries.Orders.OrdersSpisokCategoriesReportType;
+using Common.Dto.Dictionaries.Orders.OrdersSpisokCategoryExpenditureReport;
+using Common.Dto.Dictionaries.Orders.OrdersStatementType;
+using Common.Dto.Dictionaries.Orders.OrdersTypeIncomeReport;
+using Common.Dto.Dictionaries.PaymentFinancialResult;
+using Common.Dto.Dictionaries.PaymentNuance;
+using Common.Dto.Dictionaries.PaymentNuanceCoefficient;
+using Common.Dto.Dictionaries.PaymentNuancePartnerRatio;
+using Common.Dto.Dictionaries.PaymentPurpose;
+using Common.Dto.Dictionaries.PaymentType;
+using Common.Dto.Dictionaries.Permissions.Rights;
+using Common.Dto.Dictionaries.Permissions.WebApp;
+using Common.Dto.Dictionaries.PhoneNotification;
+using Common.Dto.Dictionaries.PlanningStatement.Dto;
+using Common.Dto.Dictionaries.PostBoss;
+using Common.Dto.Dictionaries.PostEmployee;
+using Common.Dto.Dictionaries.PostExpensesRequestViewer;
+using Common.Dto.Dictionaries.Project;
+using Common.Dto.Dictionaries.ProjectLink;
+using Common.Dto.Dictionaries.PurseType;
+using Common.Dto.Dictionaries.SmsNotification;
+using Common.Dto.Dictionaries.Tasks.TaskStatus;
+using Common.Dto.Dictionaries.TypeDealAction;
+using Common.Dto.Dictionaries.TypeImportBankStatement;
+using Common.Dto.Dictionaries.TypeTransitPayment;
+using Common.Dto.Dictionaries.TypeTransitPayment.Dto;
+using Common.Dto.Dictionaries.UpbMarginOrderCurrency;
+using Common.Dto.Filters;
+using Common.Dto.Internal;
+using Common.Dto.Messengers.Slack;
+using Common.Dto.Modules.Accounting;
+using Common.Dto.Modules.Accounting.TransactionCosts;
+using Common.Dto.Modules.BankClientIntegrations;
+using Common.Dto.PermissionsExceptions;
+using Common.Dto.TableFilters;
+using Common.Dto.TableHeader;
+using Common.Dto.Tasks;
+using Common.Dto.ViewModels;
+using Common.Models.HH.AdminUnit;
+using Common.Models.HH.Area;
+using Common.Models.HH.Schedule;
+using System.Diagnostics.CodeAnalysis;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(ExpenseFrcApproveTransportDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class ExpenseFrcApproveTransportContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,10 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Common.DTO.FileEntityFilterDto))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(
+        DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class FileEntityFilterContext :
+        global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

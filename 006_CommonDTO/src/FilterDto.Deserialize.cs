@@ -1,0 +1,13 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Common.DTO.Code;
+using Common.Enums;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(ProjectTemplateFilterDto))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ProjectTemplateFilterContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Common.FuelCard;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<FuelCardVehicleDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class FuelCardVehicleContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.DTO
+{
+    internal sealed partial class GoodsOrganizationContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

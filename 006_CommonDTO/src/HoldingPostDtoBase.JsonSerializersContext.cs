@@ -1,0 +1,12 @@
+namespace Common.DTO
+{
+    using System.Collections.Generic;
+    using System.Text.Json.Serialization;
+
+    [JsonSerializable(typeof(List<HoldingPostDto>))]
+    [JsonSourceGenerationOptions(
+        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class HoldingPostContext : JsonSerializerContext
+    {
+    }
+}

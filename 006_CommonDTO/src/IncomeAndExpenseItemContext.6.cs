@@ -1,0 +1,12 @@
+using Common.DTO.RP.IncomeAndExpenseItem;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<IncomeAndExpenseItemDto>))]
+    internal sealed partial class IncomeAndExpenseItemContext : JsonSerializerContext
+    {
+    }
+}

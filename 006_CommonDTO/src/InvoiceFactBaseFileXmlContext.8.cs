@@ -1,0 +1,8 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(InvoiceFactBaseFileXmlDto))]
+    internal sealed partial class InvoiceFactBaseFileXmlContext : JsonSerializerContext;
+}

@@ -1,0 +1,9 @@
+namespace Common.DTO
+{
+    /// <summary>
+    /// Основание формирования документа 
+    /// </summary>
+	public class InvoiceFactXmlDto
+	{
+	}
+}

@@ -1,0 +1,15 @@
+#nullable disable
+
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using Common.Enums;
+using static Common.DTO.PropertyNames;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<InvoiceForMerchandiceDto>))]
+    internal sealed partial class InvoiceForMerchandiceDtoContext : JsonSerializerContext;
+}

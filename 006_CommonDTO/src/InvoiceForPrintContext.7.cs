@@ -1,0 +1,10 @@
+namespace Common.DTO;
+
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<InvoiceForPrintDto>))]
+internal sealed partial class InvoiceForPrintContext : JsonSerializerContext
+{
+}

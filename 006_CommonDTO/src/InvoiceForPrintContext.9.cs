@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.DTO;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<InvoiceForPrintDto>))]
+    internal partial class InvoiceForPrintContext : JsonSerializerContext
+    {
+    }
+}

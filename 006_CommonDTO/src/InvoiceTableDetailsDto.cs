@@ -1,0 +1,9 @@
+namespace Common.DTO
+{
+    /// <summary>
+    /// Список товаров
+    /// </summary>
+	public class InvoiceTableDetailsDto
+	{
+	}
+}

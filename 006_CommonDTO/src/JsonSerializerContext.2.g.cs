@@ -1,0 +1,5 @@
+#nullable enable
+
+namespace Common.DTO
+{
+}

@@ -1,0 +1,11 @@
+namespace Common.DTO;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+[JsonSourceGenerationOptions(
+    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+
+[JsonSerializable(typeof(List<KeyWordOneDto>))]
+internal sealed partial class KeyWordOneContext : JsonSerializerContext
+{
+}

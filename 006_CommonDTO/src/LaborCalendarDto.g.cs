@@ -1,0 +1,7 @@
+namespace Common.DTO {
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.LaborCalendarDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class LaborCalendarContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

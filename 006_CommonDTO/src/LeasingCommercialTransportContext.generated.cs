@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.LeasingCommercialTransportDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class LeasingCommercialTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

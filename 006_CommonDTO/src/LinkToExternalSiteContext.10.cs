@@ -1,0 +1,11 @@
+using Common.Enums;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<LinkToExternalSiteDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class LinkToExternalSiteContext : JsonSerializerContext
+    {
+    }
+}

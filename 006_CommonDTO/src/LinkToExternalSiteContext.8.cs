@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Common.DTO;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<LinkToExternalSiteDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class LinkToExternalSiteContext : JsonSerializerContext
+    {
+    }
+
+
+
+}

@@ -1,0 +1,14 @@
+using Common.DTO;
+using Common.Enums;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Common.DTO.LoadBankPaymentsBaseDto))]
+    internal sealed partial class LoadBankPaymentsBaseContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

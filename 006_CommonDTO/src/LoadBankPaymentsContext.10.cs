@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+using Common.DTO;
+
+namespace Common.DTO
+{
+	[JsonSerializable(typeof(LoadBankPaymentsDto))]
+	[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+	internal sealed partial class LoadBankPaymentsContext : JsonSerializerContext {
+	}
+}

@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+
+[JsonSerializable(typeof(LoadBankPaymentsDto))]
+[JsonSourceGenerationOptions(WriteIndented = false, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class LoadBankPaymentsContext : JsonSerializerContext
+{
+
+}

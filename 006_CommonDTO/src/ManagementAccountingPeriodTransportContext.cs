@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.ManagementAccountingPeriodTransportDto))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ManagementAccountingPeriodTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+using Common.DTO.Code;
+using Common.Enums;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(MicroregionFilterDto))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class MicroregionFilterContext : JsonSerializerContext
+    {
+
+    }
+}

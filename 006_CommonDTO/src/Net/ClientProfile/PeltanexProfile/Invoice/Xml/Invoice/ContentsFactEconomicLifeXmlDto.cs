@@ -1,0 +1,17 @@
+using CALVIREL.Net.Logging.Trace.Attr;
+using System.Xml.Serialization;
+
+namespace Common.DTO.Net.ClientProfile.PeltanexProfile.Invoice.Xml.Invoice
+{
+    [XmlType("file")]
+    [XmlRoot(ElementName = "file", IsNullable = false)]
+    [Log]
+    public partial class ContentsFactEconomicLifeXmlDto
+    {
+        /// <summary>
+        /// The shipment date is kept as an unparsed string attribute.
+        /// </summary>
+        [XmlAttribute("DateShipment")]
+        public string DateShipment { get; set; }
+    }
+}

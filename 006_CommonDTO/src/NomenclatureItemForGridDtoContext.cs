@@ -1,0 +1,13 @@
+using Common.DTO.Nomenclature;
+using CALVIREL.Common.DTO.Nomenclature;
+using System.Text.Json.Serialization;
+using System.Collections.Generic;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<NomenclatureItemForGridDto>))]
+    internal sealed partial class NomenclatureItemForGridDtoContext : JsonSerializerContext
+    {
+    }
+}

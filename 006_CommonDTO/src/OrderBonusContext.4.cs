@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<OrderBonusDto>))]
+internal sealed partial class OrderBonusContext : JsonSerializerContext;

@@ -1,0 +1,23 @@
+namespace Common.DTO
+{
+    using System.Text.Json.Serialization;
+
+    using Common.Enums;
+    using Common.Interfaces;
+
+    /// <summary>
+    /// GetContext is static, so the JSON setup is reachable without a filter instance.
+    /// </summary>
+    public class OrderExpendMoneyByInvoiceFilterDto : BaseFilterDto, IContextSerializable
+    {
+        public bool Presave { get; set; }
+
+		/// <summary>Возвращает контекст для сериализации в формат JSON.</summary>
+		/// <remarks>В случаи изменения объекта автоматически обновиться при следующем запуске.</remarks>
+		public static JsonSerializerContext GetContext()
+		{
+			// Hands back the generated context rather than building serializer options per call.
+			return OrderExpendMoneyByInvoiceFilterContext.Default;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<OrderExpendMoneyDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class OrderExpendMoneyContext : JsonSerializerContext, IJsonTypeInfoResolver
+    {
+    }
+}

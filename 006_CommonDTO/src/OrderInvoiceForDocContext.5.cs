@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+	[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+	[JsonSerializable(typeof(List<OrderInvoiceForDocDto>))]
+	internal sealed partial class OrderInvoiceForDocContext : JsonSerializerContext
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using Common.Attributes;
+using CALVIREL.Common.Attributes;
+
+namespace Common.DTO {
+    /// <summary>
+    /// Ownsoftware
+    /// </summary>
+    public class OwnSoftwareDto: BaseDto {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Common.DTO;
+
+internal sealed partial class PackingActContext : JsonSerializerContext, IJsonTypeInfoResolver
+{
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<PersonalTicketDto>))]
+    internal sealed partial class PersonalTicketContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using CALVIREL.Module.Infrastructure.BaseDTO;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<ProjectGroupDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ProjectGroupContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using Common.Interfaces;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    public class RecruitersDailyPlanForFillPlanDto :BaseDto, IContextSerializable
+    {
+        /// <summary>
+        /// Starts empty, so a payload without this field deserializes to an empty list, not null.
+        /// </summary>
+        public List<int> ApplicationForRecruitments { get; set; } = new List<int>();
+        public DateTime? PlanDateFrom { get; set; }
+        public DateTime? PlanDateTo { get; set; }
+        public bool SaveOnlyUniqueValue { get; set; }
+
+
+        /// <summary>
+        /// Exposes the pre-generated serialization context for this type.
+        /// </summary>
+        public static JsonSerializerContext GetContext()
+        {
+            return RecruitersDailyPlanForFillPlanContext.Default;
+        }
+
+        public RecruitersDailyPlanForFillPlanDto()
+        {
+
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.DTO;
+
+[global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+[global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Common.DTO.RenterFilterDto))]
+internal sealed partial class RenterFilterContext : global::System.Text.Json.Serialization.JsonSerializerContext
+{
+}

@@ -1,0 +1,13 @@
+using Common.Enums;
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<RetailRouteUnitDto>))]
+    internal sealed partial class RetailRouteUnitContext : JsonSerializerContext
+    {
+    }
+}

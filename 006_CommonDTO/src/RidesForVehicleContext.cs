@@ -1,0 +1,12 @@
+namespace Common.DTO
+{
+    using System.Collections.Generic;
+    using System.Text.Json;
+    using System.Text.Json.Serialization;
+
+    [JsonSerializable (typeof (List<RidesForVehicleDto>))]
+    [JsonSourceGenerationOptions (DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class RidesForVehicleContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Common.DTO
+{
+
+    /// <summary>
+    /// Adds no members of its own; Name is inherited from SimpleDto.
+    /// </summary>
+    public class RouteConnectionRouteDto: SimpleDto
+    {
+            
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.DTO
+{
+    using System.Text.Json.Serialization;
+
+    [JsonSerializable(typeof(SalesPlanTransportDto))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class SalesPlanTransportContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using PELRILOR.Common.Types;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<ServiceReceiptActDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class ServiceReceiptActContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,40 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Common.DTO
+{
+    /// <summary>
+    /// Базовый объект для доступа к данным списка на стороне клиента
+    /// </summary>
+    public class SimpleDto : BaseDto
+    {
+        [DataType(DataType.Text)][Display(Name="Имя")]
+        public virtual string Name { get; set; }
+    }
+
+
+    public class SimpleDtoNullable : SimpleDto
+    {
+        [DataType(DataType.Text)][Display(Name="Имя")]
+        public override string Name
+        {
+            // Assigned values are discarded; the getter below decides what is shown.
+            set { }
+            get
+            {
+                if (Id == 0)
+                {
+                    return "-";
+                }
+                else if (base.Name == null)
+                {
+                    // Id 7 with no base name shows "- Id 7", while Id 0 always shows "-".
+                    return "- Id " + Id.ToString();
+                }
+                else
+                {
+                    return base.Name;
+                }
+            }
+        }
+    }
+}

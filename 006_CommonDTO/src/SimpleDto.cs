@@ -1,0 +1,9 @@
+namespace Common.DTO;
+
+public class SimpleDto : BaseDto
+{
+    /// <summary>
+    /// Virtual so subclasses can override it; BaseFinReferenceDto hides it instead.
+    /// </summary>
+    public virtual string Name { get; set; }
+}

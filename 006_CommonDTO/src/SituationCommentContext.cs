@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO {
+
+  [JsonSourceGenerationOptions( DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault )]
+  [JsonSerializable( typeof( List<SituationCommentDto> ) )]
+  internal sealed partial class SituationCommentContext : JsonSerializerContext {
+  }
+
+}

@@ -1,0 +1,9 @@
+#nullable disable annotations
+
+namespace Common.DTO;
+
+[global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.SpamNumberDto>))]
+[global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class SpamNumberContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }

@@ -1,0 +1,12 @@
+using Common.Utils.Tree;
+
+namespace Common.DTO.StatusEmployee
+{
+    public interface IStatusEmployeeDtoFactory
+    {
+        /// <summary>
+        /// Creates a StatusEmployeeDto without source data; the caller populates its fields.
+        /// </summary>
+        StatusEmployeeDto Create();
+    }
+}

@@ -1,0 +1,9 @@
+using Common.Enums;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<TelemarketingDeliveryRouteUnitDto>))]
+internal sealed partial class TelemarketingDeliveryRouteUnitContext;

@@ -1,0 +1,14 @@
+#pragma warning disable
+
+namespace Common.DTO
+{
+    using System.Collections.Generic;
+    using System.Text.Json.Serialization;
+
+    [JsonSourceGenerationOptions(
+        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<RetailRouteUnitDto>))]
+    internal sealed partial class RetailRouteUnitContext : JsonSerializerContext
+    {
+    }
+}

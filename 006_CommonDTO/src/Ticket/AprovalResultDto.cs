@@ -1,0 +1,6 @@
+namespace Common.DTO.Ticket;
+
+public partial class AprovalResultDto : SimpleDto
+{
+
+}

@@ -1,0 +1,7 @@
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
+namespace Common.DTO {
+    [JsonSerializable(typeof(List<TicketAllForGridDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class TicketAllForGridContext : JsonSerializerContext { }
+}

@@ -1,0 +1,7 @@
+namespace Common.DTO;
+
+[global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+[global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Common.DTO.TicketCostTransportDto))]
+internal sealed partial class TicketCostTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+{
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+using Common.Enums;
+
+using CALVIREL.Common;
+
+namespace Common.DTO
+{
+    [JsonSerializable(typeof(List<TicketForGraphsDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class TicketForGraphsContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using Common.Interfaces;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    public class TicketProjectShortDto : SimpleDto, IContextSerializable
+    {
+        /// <summary>
+        /// Starts empty rather than null on new instances.
+        /// </summary>
+        public string ResponsibleInitials { get; set; } = string.Empty;
+
+        public virtual int? TicketProjectTypeId { get; set; }
+        public virtual int? TicketProjectGroupId { get; set; }
+
+        /// <summary>
+        /// Supplies this type's serializer context for IContextSerializable.
+        /// </summary>
+        public static JsonSerializerContext GetContext()
+        {
+            return TicketProjectShortContext.Default;
+        }
+    }
+}

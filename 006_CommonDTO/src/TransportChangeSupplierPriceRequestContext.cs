@@ -1,0 +1,17 @@
+using Common.DTO;
+using Common.Interfaces;
+using Common.Interfaces.DTO;
+using Common.Interfaces.UseCases;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
+using CALVIREL.Common.DTO;
+using Common.Enums;
+
+namespace Common.DTO {
+   [JsonSerializable(typeof(TransportChangeSupplierPriceRequestDto))]
+
+   [JsonSourceGenerationOptions(
+            DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+   internal sealed partial class TransportChangeSupplierPriceRequestContext : JsonSerializerContext {
+   }
+}

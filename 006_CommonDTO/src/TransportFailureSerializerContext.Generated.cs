@@ -1,0 +1,7 @@
+namespace Common.DTO {
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.TransportFailureDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class TransportFailureContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

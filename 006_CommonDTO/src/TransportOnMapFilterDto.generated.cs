@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Common.DTO.TransportOnMapFilterDto))]
+    internal sealed partial class TransportOnMapFilterContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,10 @@
+#nullable enable
+
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.TransportOperationalIndicatorsDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class TransportOperationalIndicatorsContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.TransportReadinessFilterDto))]
+    internal sealed partial class TransportReadinessFilterContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

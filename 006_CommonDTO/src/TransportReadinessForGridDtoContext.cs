@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(
+        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<TransportReadinessForGridDto>))]
+    internal sealed partial class TransportReadinessForGridDtoContext : JsonSerializerContext
+    {
+    }
+}

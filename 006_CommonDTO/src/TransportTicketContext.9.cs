@@ -1,0 +1,10 @@
+#nullable disable
+
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.TransportTicketDto>))]
+    internal sealed partial class TransportTicketContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Common.DTO.Code;
+using Common.Enums;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(TransportVehiclesFilterDto))]
+    internal sealed partial class TransportVehiclesFilterContext: JsonSerializerContext
+    { }
+}

@@ -1,0 +1,4 @@
+namespace Common.DTO;
+public partial class TypeBankAccountDto : BaseFinReferenceDto
+{
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<TypeFeatureTransportWayTypeDto>))]
+    internal sealed partial class TypeFeatureTransportWayTypeContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.DTO {
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::Common.DTO.TypeMoneyFlowItemDto>))]
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    internal sealed partial class TypeMoneyFlowItemContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

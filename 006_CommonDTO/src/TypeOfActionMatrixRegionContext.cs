@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO
+{
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<TypeOfActionMatrixRegionDto>))]
+    internal sealed partial class TypeOfActionMatrixRegionContext : JsonSerializerContext
+    {
+        
+    }
+}

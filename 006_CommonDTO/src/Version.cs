@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("2024.10.15.0")]
+
+namespace Common.DTO;

@@ -1,0 +1,8 @@
+namespace Common.DTO
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::Common.DTO.WorkWithFaultCategoryDto>))]
+    internal sealed partial class WorkWithFaultCategoryContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

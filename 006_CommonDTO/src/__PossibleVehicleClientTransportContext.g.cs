@@ -1,0 +1,7 @@
+namespace Common.DTO;
+
+[System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.PossibleVehicleClientTransportDto))]
+[System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class PossibleVehicleClientTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext
+{
+}

@@ -1,0 +1,60 @@
+using CMS.API.Client.Abstractions;
+using CMS.Common;
+using CMS.DTO;
+using System.Net.Http;
+
+namespace CMS.API.Client.Builders;
+
+public class ServiceBuilder : DictionaryBuilder<ServiceDto, BaseFilterDto>
+{
+    public ServiceBuilder(ICmsApiQuery restQuery) : base(restQuery)
+    {
+    }
+    public async Task<CmsApiResponse<List<ServiceDto>>> GetServiceBySiteIdAsync(int siteId)
+    {
+        var response = await ApiQuery
+            .ExecuteAsync<List<ServiceDto>>(ApiPath.Service.GetServiceBySiteId(siteId),
+                HttpMethod.Get, null, true);
+        return response;
+    }
+    /// <summary>
+    /// PUT of the full view DTO; the cache flag is true as in the other update calls.
+    /// </summary>
+    public async Task<CmsApiResponse<ServiceViewDto>> UpdateServiceAsync(ServiceViewDto dto)
+    {
+        var response = await ApiQuery
+            .ExecuteAsync<ServiceViewDto, ServiceViewDto>(ApiPath.Put<ApiPath.Service>(),
+                HttpMethod.Put, dto, null, true);
+        return response;
+    }
+
+    /// <summary>
+    /// All three ids form the route; not cached since the selectable services depend on the current
+    /// combination.
+    /// </summary>
+    public async Task<CmsApiResponse<List<ServiceDto>>> GetServicesOnSiteForSelectAsync(int siteId, int serviceId, int siteNetworkId)
+    {
+        var response = await ApiQuery
+            .ExecuteAsync<List<ServiceDto>>(ApiPath.Service.GetForComboboxByIdAndSite(siteId, serviceId, siteNetworkId), HttpMethod.Get, null, false);
+        return response;
+    }
+
+    public async Task<CmsApiResponse<ServiceViewDto>> GetAsync(int id)
+    {
+        var response = await ApiQuery
+            .ExecuteAsync<ServiceViewDto>(ApiPath.Get<ApiPath.Service>(id), HttpMethod.Get, null, false);
+        return response;
+    }
+
+    /// <summary>
+    /// Filtered grid query whose result is cached, so repeated filters reuse the stored answer.
+    /// </summary>
+    public async Task<CmsApiResponse<List<TransportToServiceContentDto>>> GetForServiceGridAsync(
+        BaseFilterDto filter)
+    {
+        var response = await ApiQuery
+            .ExecuteAsync<List<TransportToServiceContentDto>, BaseFilterDto>(
+                ApiPath.GetFiltered<ApiPath.Service>(), HttpMethod.Post, filter, null, true);
+        return response;
+    }
+}

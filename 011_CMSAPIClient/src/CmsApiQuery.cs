@@ -1,0 +1,240 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Text.Json;
+using CMS.API.Client.Abstractions;
+using CMS.API.Client.Extensions;
+using CMS.API.Client.Helpers;
+using CMS.Common;
+using CMS.Common.Extensions;
+using Common.Extensions;
+using Microsoft.Extensions.Caching.Memory;
+
+
+namespace CMS.API.Client;
+
+/// <summary>
+/// Sends requests to the content web service, adds the user id header and bearer token, and can
+/// answer from or fill an in-memory cache.
+/// </summary>
+public class CmsApiQuery : ICmsApiQuery
+{
+    private readonly ICmsApiOptions _apiOptions;
+    private readonly bool _useCache;
+    private readonly IMemoryCache _cache;
+    private readonly CacheHelper _helper;
+    private readonly List<string> _cacheKeys = [];
+
+    public CmsApiQuery(ICmsApiOptions apiOptions, IMemoryCache cache, CacheHelper helper)
+    {
+        _apiOptions = apiOptions;
+        _useCache = apiOptions.UseCache();
+        _helper = helper;
+        _cache = cache;
+    }
+
+    public async Task<CmsApiResponse<TReturn>> ExecuteAsync<TReturn>(string resource, HttpMethod method,
+        Dictionary<string, string>? headers = null, bool? useCacheForRequest = true,
+        CancellationToken cancellationToken = new())
+    {
+        var apiRequest = GenerateRequest(resource, method, headers);
+
+        try
+        {
+            // A null flag allows caching only for GET; an explicit true allows it for any method,
+            // and the default argument is true, so callers opt out with false.
+            var allowCache = (method == HttpMethod.Get && !useCacheForRequest.HasValue) ||
+                             useCacheForRequest.GetValueOrDefault();
+
+            // The read key is the resource plus header values, while ProceedResponse saves under
+            // path and query plus the reply body, so a saved entry is found only where those two
+            // keys happen to match.
+            var cached = _helper.GetCached<TReturn>(_cache, resource, headers, allowCache, _useCache);
+
+            if (cached != null)
+                return cached;
+
+            var response = await ExecuteInternal<TReturn>(apiRequest, cancellationToken);
+
+            return response;
+        }
+        finally
+        {
+            // Runs even when a cached reply is returned, so the request built above is always
+            // released.
+            apiRequest?.Dispose();
+        }
+    }
+
+    public async Task<CmsApiResponse<TReturn>> ExecuteAsync<TReturn, TContent>(string resource, HttpMethod method,
+        TContent? content, Dictionary<string, string>? headers = null, bool? useCacheForRequest = true,
+        CancellationToken cancellationToken = new())
+    {
+        var apiRequest = GenerateRequest(resource, method, headers);
+
+
+        try
+        {
+            // A null body sends the request with no content at all.
+            if (content is not null)
+                apiRequest.Content = content.ToStringContent(CmsContext.Default);
+
+
+            var allowCache = (method == HttpMethod.Get && !useCacheForRequest.HasValue) ||
+                             useCacheForRequest.GetValueOrDefault();
+
+            // Lookup comes after the body is attached, but the body is not part of the lookup key.
+            var cached = _helper.GetCached<TReturn>(_cache, resource, headers, allowCache, _useCache);
+
+            if (cached != null)
+                return cached;
+
+
+            var response = await ExecuteInternal<TReturn>(apiRequest, cancellationToken);
+
+            return response;
+        }
+        finally
+        {
+            apiRequest?.Dispose();
+        }
+    }
+
+
+    private async Task<CmsApiResponse<TReturn>> ExecuteInternal<TReturn>(HttpRequestMessage apiRequest,
+        CancellationToken cancellationToken)
+    {
+        HttpResponseMessage response;
+
+        try
+        {
+            // The client comes from GetHttpClient on every call, so base address, token and
+            // timeout are reapplied each time.
+            response = await GetHttpClient().SendAsync(apiRequest, cancellationToken);
+        }
+        catch (Exception ex) when (ex is HttpRequestException { InnerException: System.Net.Sockets.SocketException }
+                                       or TaskCanceledException)
+        {
+            // Socket failures and cancellations or timeouts come back as a 503 result carrying the
+            // exception text instead of throwing; other exceptions still propagate.
+            response = new HttpResponseMessage
+            {
+                StatusCode = HttpStatusCode.ServiceUnavailable,
+                ReasonPhrase = ex.Message,
+            };
+        }
+
+        var result = await ProceedResponse<TReturn>(response, cancellationToken);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Header pairs with an empty key or value are skipped; "u-id" from the options is added only
+    /// when the caller did not supply that key.
+    /// </summary>
+    private HttpRequestMessage GenerateRequest(string resource, HttpMethod method, Dictionary<string, string>? headers = null)
+    {
+        headers ??= [];
+
+        var apiRequest = new HttpRequestMessage(method, resource);
+
+
+        void AddHeader(string key, string value)
+        {
+            if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(value))
+                apiRequest.Headers.Add(key, value);
+        }
+
+        foreach (var (key, value) in headers)
+        {
+            AddHeader(key, value);
+        }
+
+        if (!headers.ContainsKey("u-id"))
+            AddHeader("u-id", _apiOptions.GetUserId());
+
+        return apiRequest;
+    }
+
+    public void InvalidateCache()
+    {
+        _helper.InvalidateCache(_cache, _cacheKeys);
+    }
+
+    public void RemoveCacheByKey(string url)
+    {
+        _helper.RemoveCacheByKey(_cache, _cacheKeys, url);
+    }
+
+
+    /// <summary>
+    /// Status and reason are copied first, so an empty body still yields a result with code and
+    /// message but no data.
+    /// </summary>
+    private async Task<CmsApiResponse<TReturn>> ProceedResponse<TReturn>(HttpResponseMessage response,
+        CancellationToken cancellationToken)
+    {
+        var result = new CmsApiResponse<TReturn>
+        {
+            Code = response.StatusCode,
+            Message = response.ReasonPhrase ?? "Данные не получены"
+        };
+
+
+        var content = await response.Content.ReadAsStringAsync(cancellationToken);
+
+        if (string.IsNullOrWhiteSpace(content))
+            return result;
+
+        try
+        {
+            // The envelope is read first, then its Data payload is deserialized a second time into
+            // TReturn.
+            var raw = (CmsApiResponse)JsonSerializer.Deserialize(content, typeof(CmsApiResponse), CmsContext.Default);
+
+            result = CmsApiResponse<TReturn>.FromRaw(raw!);
+
+            if (raw?.Data is not null)
+                result.Data = (TReturn)JsonSerializer.Deserialize(raw.Data, typeof(TReturn), CmsContext.Default)!;
+
+            // With caching off nothing is stored, but RawJson is still set by the finally block.
+            if (!_useCache)
+                return result;
+
+            var url = response.RequestMessage!.RequestUri!.PathAndQuery.TrimStart('/');
+
+            var key = _helper.GetCacheKey(url, content);
+
+            _helper.SaveToCache(_cache, _cacheKeys, key, content);
+        }
+        catch (Exception ex)
+        {
+            // Parse or cache errors are appended to the message instead of thrown, so callers must
+            // check Message as well as Code.
+            result.Message += $"{Environment.NewLine}Exception: {ex.Message}";
+        }
+        finally
+        {
+            result.RawJson = content;
+        }
+
+
+        return result;
+    }
+
+    private HttpClient GetHttpClient()
+    {
+        var httpClient = _apiOptions.GetHttpClient();
+
+        httpClient.BaseAddress = _apiOptions.GetApiURL();
+        httpClient.DefaultRequestHeaders.Authorization =
+            new AuthenticationHeaderValue("Bearer", _apiOptions.GetToken());
+
+        // 100 seconds is the HttpClient default, so only an untouched timeout is raised to five
+        // minutes; a custom value is kept.
+        if (httpClient.Timeout == TimeSpan.FromSeconds(100))
+            httpClient.Timeout = TimeSpan.FromMinutes(5);
+
+        return httpClient;
+    }
+}

@@ -1,0 +1,50 @@
+using AutoMapper;
+using Common.DTO;
+using Common.Extensions;
+using CMS.API.Core.Models;
+using CMS.DTO;
+using SimpleDto = CMS.DTO.SimpleDto;
+
+namespace CMS.API.Core.AutoMapper.Profiles
+{
+	/// <summary>
+	/// Сотрудник
+	/// </summary>
+	public class EmployeeProfile : Profile
+	{
+		/// <summary>
+		/// Конструктор класса
+		/// </summary>
+		public EmployeeProfile()
+		{
+			// Only the name survives the reverse mapping: it becomes a new BackOfficeClient
+			// holding just that name, and every other Client field keeps its default.
+			CreateMap<SimpleDto, Employee>()
+				.ForMember(x => x.Client, d => d.MapFrom(f => new BackOfficeClient() { Name = f.Name }));
+
+			CreateMap<Employee, EmployeeComboboxDto>()
+				.ForMember(x => x.Initials, d =>
+				{
+					// When Client is null the member is skipped and Initials keeps its default, so
+					// no null dereference is attempted.
+					d.PreCondition(s => s.Client != null);
+					d.MapFrom(f => f.Client.Initials());
+				})
+				.ForMember(x => x.Name, d =>
+				{
+					d.PreCondition(s => s.Client != null);
+					d.MapFrom(f => f.Client.Name);
+				});
+
+			CreateMap<Employee, SimpleDto>()
+				.ForMember(x => x.Name, d =>
+				{
+					// Without Client the Name is left at its default rather than mapped.
+					d.PreCondition(s => s.Client != null);
+					d.MapFrom(f => f.Client.Name);
+				});
+
+			CreateMap<Employee, EmployeeDto>();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace CMS.API.Core.Models
+{
+    /// <summary>
+    /// группа кастомных цен
+    /// </summary>
+    public class CustomPriceGroup : BaseAuditableModel
+    {
+        /// <summary>
+        /// Название
+        /// </summary>
+        public virtual string Name { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using CMS.Common.Enums;
+using CMS.Common.Infrastructure;
+
+
+namespace CMS.DTO
+{
+    /// <summary>
+    /// Adds no members; it exists as its own type over SimpleDto.
+    /// </summary>
+    public class HoldingPostDto : SimpleDto
+    {
+    }
+}

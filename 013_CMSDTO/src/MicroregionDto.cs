@@ -1,0 +1,13 @@
+using CMS.Common.Infrastructure;
+using CMS.DTO;
+using CMS.DTO.Interfaces;
+
+namespace CMS.DTO
+{
+    /// <summary>
+    /// DTO микрорегиона страны
+    /// </summary>
+    public class MicroregionDto : SimpleDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CMS.DTO.PricePage
+{
+    /// <summary>
+    /// Фильтр на страницу цен
+    /// </summary>
+    public class PricePageFilterDto : BaseFilterDto
+    {
+    }
+}

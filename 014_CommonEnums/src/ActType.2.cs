@@ -1,0 +1,26 @@
+using CALVIREL.Common.Attributes;
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// The display order puts AdvanceAct (3) first. The numeric values are independent of that order.
+/// </summary>
+public enum ActType
+{
+    [EnumOrder(2)]
+    [Description("Акт оказанных услуг")]
+    ServiceAcceptanceAct = 0,
+
+    [EnumOrder(3)]
+    [Description("Акт полученных услуг")]
+    ServiceReceiptAct = 1,
+
+    [EnumOrder(4)]
+    [Description("Товарная накладная полученная")]
+    PackingAct = 2,
+
+    [EnumOrder(1)]
+    [Description("Авансовый отчет")]
+    AdvanceAct = 3,
+}

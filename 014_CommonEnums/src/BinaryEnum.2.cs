@@ -1,0 +1,22 @@
+using CALVIREL.Common.Attributes;
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// A tri-state filter. All = -1 means no filter, and Yes is listed before No.
+/// </summary>
+public enum BinaryEnum
+{
+    [EnumOrder(1)]
+    [Description("Все")]
+    All = -1,
+
+    [EnumOrder(3)]
+    [Description("Нет")]
+    No = 0,
+
+    [EnumOrder(2)]
+    [Description("Да")]
+    Yes = 1,
+}

@@ -1,0 +1,18 @@
+using NetEscapades.EnumGenerators;
+
+namespace Common.Enums;
+/// <summary>
+/// Перечисление для выбора текста SMS для услуг.
+/// </summary>
+[EnumExtensions]
+public enum CommonPrivateType
+{
+	/// <summary>
+	/// Общий
+	/// </summary>
+	Common,
+	/// <summary>
+	/// Приватный
+	/// </summary>
+	Private
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Active is 0, so an unset status filter shows current orders.
+/// </summary>
+public enum ConstOrdersStatus
+{
+    [Description("Текущие")]
+    Active = 0,
+    [Description("Завершенные")]
+    Complete = 1,
+    [Description("Потенциальные")]
+    Potential = 2,
+    [Description("Незакрытые")]
+    Unclosed = 3,
+    [Description("Тестовые")]
+    Test = 4,
+}

@@ -1,0 +1,32 @@
+using CALVIREL.Common.Attributes;
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+
+/// <summary>
+/// Values are 1, 3 and 4 with no 2. EnumOrder shows Delivery, TelemarketingDelivery, then Retail.
+/// </summary>
+public enum DealType
+{
+    /// <summary>
+    /// Доставка
+    /// </summary>
+    [Description("Доставка")]
+    [EnumOrder(1)]
+    Delivery = 1,
+
+    /// <summary>
+    /// Разовые
+    /// </summary>
+    [Description("Разовые")]
+    [EnumOrder(3)]
+    Retail = 3,
+
+    /// <summary>
+    /// Доставка (телемаркетинг)
+    /// </summary>
+    [Description("Доставка (телемаркетинг)")]
+    [EnumOrder(2)]
+    TelemarketingDelivery = 4
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Values start at 9, not 0; the numbers are fixed, so changing them breaks any stored values.
+/// </summary>
+public enum DocumentType
+{
+	[Description("Акт оказанных услуг")]
+	ServiceAcceptanceAct = 9,
+	[Description("Акт полученных услуг")]
+	ServiceReceiptAct = 10,
+	[Description("Счет-фактура выставленная")]
+	InvoiceFact = 11,
+	[Description("Счет-фактура полученная")]
+	InvoiceReceived = 12,
+	[Description("Товарная накладная")]
+	PackingAct = 13
+}

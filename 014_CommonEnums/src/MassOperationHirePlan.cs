@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+///     Тип операции над множеством планов  найма
+/// </summary>
+public enum MassOperationHirePlan
+{
+    /// <summary>
+    ///     Изменить статус плана
+    /// </summary>
+    [Description("Изменить статус плана")] ChangeStatusHirePlan,
+
+    /// <summary>
+    ///     Изменить статус заявки
+    /// </summary>
+    [Description("Изменить статус заявки")] ChangeStatusApplicationForRecruitment
+}

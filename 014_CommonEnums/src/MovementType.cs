@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Income is 0 and expense is 1; stored values depend on this.
+/// </summary>
+public enum MovementType
+{
+    /// <summary>
+    ///     Доход
+    /// </summary>
+    [Description("Доход")] Income = 0,
+
+    /// <summary>
+    ///     Расход
+    /// </summary>
+    [Description("Расход")] Consumption = 1
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel;
+using Common.Attributes;
+
+namespace Common.Enums;
+
+/// <summary>
+///     Тип заказа
+/// </summary>
+[Description("Тип заказа")]
+public enum OrderType
+{
+    /// <summary>
+    ///     Прочее
+    /// </summary>
+    [Description("Прочее")] NotSpecified = 0,
+
+    /// <summary>
+    ///     Регулярные
+    /// </summary>
+    [Description("Доставка")]
+    [ColorCode("#B7E0CD")]
+    Const = 3,
+
+    /// <summary>
+    ///     Разовые
+    /// </summary>
+    [Description("Розница")]
+    [ColorCode("#F4C7C1")]
+    Single
+}

@@ -1,0 +1,479 @@
+#pragma warning disable 1591
+namespace Common.Enums;
+
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+[GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
+public static class OrderTypeExtensions
+{
+    /// <summary>
+    /// The number of members in OrderType.
+    /// </summary>
+    public const int Length = 3;
+    /// <summary>
+    /// Converts the OrderType to a string.
+    /// PERF: Non-boxing version of `((Enum) value).ToString()`.
+    /// </summary>
+    public static string ToStringFast(this global::Common.Enums.OrderType value)
+    {
+        return value switch
+        {
+            global::Common.Enums.OrderType.NotSpecified => "Прочее",
+            global::Common.Enums.OrderType.Const => "Доставка",
+            global::Common.Enums.OrderType.Single => "Розница",
+            _ => value.ToString(),
+        };
+    }
+
+    /// <summary>
+    /// Returns if the value is defined.
+    /// </summary>
+    public static bool IsDefined(global::Common.Enums.OrderType value)
+    {
+        return value switch
+        {
+            global::Common.Enums.OrderType.NotSpecified  => true,
+            global::Common.Enums.OrderType.Const  => true,
+            global::Common.Enums.OrderType.Single  => true,
+            _ => false,
+        };
+    }
+
+    /// <summary>
+    /// Returns if a constant with the specified name is defined.
+    /// </summary>
+    public static bool IsDefined(string name) => IsDefined(name, false);
+
+    /// <summary>
+    /// Returns if a constant with the specified name is defined.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static bool IsDefined(string name, bool allowMatchingMetadataAttribute)
+    {
+        bool findMatchingMetadataAttribute = false;
+        if (allowMatchingMetadataAttribute)
+        {
+            findMatchingMetadataAttribute = name switch
+            {
+                "Прочее" => true,
+                "Доставка" => true,
+                "Розница" => true,
+                _ => false,
+            };
+        }
+        if (findMatchingMetadataAttribute)
+        {
+            return true;
+        }
+        return name switch
+        {
+            nameof(global::Common.Enums.OrderType.NotSpecified) => true,
+            nameof(global::Common.Enums.OrderType.Const) => true,
+            nameof(global::Common.Enums.OrderType.Single) => true,
+            _ => false,
+        };
+    }
+
+    /// <summary>
+    /// Returns if a constant with the specified name is defined.
+    /// </summary>
+    public static bool IsDefined(in ReadOnlySpan<char> name) => IsDefined(name, false);
+
+    /// <summary>
+    /// Returns if a constant with the specified name is defined.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static bool IsDefined(in ReadOnlySpan<char> name, bool allowMatchingMetadataAttribute)
+    {
+        bool findMatchingMetadataAttribute = false;
+        if (allowMatchingMetadataAttribute)
+        {
+            findMatchingMetadataAttribute = name switch
+            {
+                "Прочее" => true,
+                "Доставка" => true,
+                "Розница" => true,
+                _ => false,
+            };
+        }
+        if (findMatchingMetadataAttribute)
+        {
+            return true;
+        }
+        return name switch
+        {
+            nameof(global::Common.Enums.OrderType.NotSpecified) => true,
+            nameof(global::Common.Enums.OrderType.Const) => true,
+            nameof(global::Common.Enums.OrderType.Single) => true,
+            _ => false,
+        };
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] string name)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, false, false))
+        {
+            return ThrowValueNotFound(name);
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    ///  You can specify whether the operation is case-sensitive.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] string name, bool ignoreCase)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, ignoreCase, false))
+        {
+            return ThrowValueNotFound(name);
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    /// You can specify whether the operation is case-sensitive.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] string name, bool ignoreCase, bool allowMatchingMetadataAttribute)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, ignoreCase, allowMatchingMetadataAttribute))
+        {
+            return ThrowValueNotFound(name);
+        }
+        return result;
+    }
+
+    [DoesNotReturn]
+    private static global::Common.Enums.OrderType ThrowValueNotFound(string name)
+    {
+        throw new ArgumentException("Requested value '" + name + "' was not found.");
+    }
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// <see langword="false"/> is returned when there is no corresponding constant value.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] string name, out global::Common.Enums.OrderType value) => TryParse(name, out value, false, false);
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// <see langword="false"/> is returned when there is no corresponding constant value.
+    /// You can specify whether the operation is case-sensitive.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] string name, out global::Common.Enums.OrderType value, bool ignoreCase) => TryParse(name, out value, ignoreCase, false);
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// <see langword="false"/> is returned when there is no corresponding constant value.
+    /// You can specify whether the operation is case-sensitive.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] string name, out global::Common.Enums.OrderType value, bool ignoreCase, bool allowMatchingMetadataAttribute)
+    {
+        if (!ignoreCase)
+        {
+            return TryParseWithCase(name, out value, allowMatchingMetadataAttribute);
+        }
+
+        return TryParseIgnoreCase(name, out value, allowMatchingMetadataAttribute);
+    }
+
+    private static bool TryParseIgnoreCase([NotNullWhen(true)] string name, out global::Common.Enums.OrderType value, bool allowMatchingMetadataAttribute)
+    {
+        if (allowMatchingMetadataAttribute)
+        {
+            switch (name)
+            {
+                case string s1 when s1.Equals("Прочее", System.StringComparison.OrdinalIgnoreCase):
+                {
+                    value = global::Common.Enums.OrderType.NotSpecified;
+                    return true;
+                }
+                case string s2 when s2.Equals("Доставка", System.StringComparison.OrdinalIgnoreCase):
+                {
+                    value = global::Common.Enums.OrderType.Const;
+                    return true;
+                }
+                case string s3 when s3.Equals("Розница", System.StringComparison.OrdinalIgnoreCase):
+                {
+                    value = global::Common.Enums.OrderType.Single;
+                    return true;
+                }
+            }
+        }
+        switch (name)
+        {
+            case string value1 when value1.Equals(nameof(global::Common.Enums.OrderType.NotSpecified), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.NotSpecified;
+                return true;
+            }
+            case string value2 when value2.Equals(nameof(global::Common.Enums.OrderType.Const), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Const;
+                return true;
+            }
+            case string value3 when value3.Equals(nameof(global::Common.Enums.OrderType.Single), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Single;
+                return true;
+            }
+            case var stringValue:
+                if (int.TryParse(name, out int intValue))
+                {
+                    value = (global::Common.Enums.OrderType)intValue;
+                    return true;
+                }
+                break;
+        }
+        value = global::Common.Enums.OrderType.NotSpecified;
+        return false;
+    }
+
+    private static bool TryParseWithCase([NotNullWhen(true)] string name, out global::Common.Enums.OrderType value, bool allowMatchingMetadataAttribute)
+    {
+        if (allowMatchingMetadataAttribute)
+        {
+            switch (name)
+            {
+                case "Прочее":
+                {
+                    value = global::Common.Enums.OrderType.NotSpecified;
+                    return true;
+                }
+                case "Доставка":
+                {
+                    value = global::Common.Enums.OrderType.Const;
+                    return true;
+                }
+                case "Розница":
+                {
+                    value = global::Common.Enums.OrderType.Single;
+                    return true;
+                }
+            }
+        }
+        switch (name)
+        {
+            case nameof(global::Common.Enums.OrderType.NotSpecified):
+            {
+                value = global::Common.Enums.OrderType.NotSpecified;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Const):
+            {
+                value = global::Common.Enums.OrderType.Const;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Single):
+            {
+                value = global::Common.Enums.OrderType.Single;
+                return true;
+            }
+            case var stringValue:
+                if (int.TryParse(name, out int intValue))
+                {
+                    value = (global::Common.Enums.OrderType)intValue;
+                    return true;
+                }
+                break;
+        }
+        value = global::Common.Enums.OrderType.NotSpecified;
+        return false;
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    /// The use of ReadOnlySpan avoids unnecessary string allocations when doing the enum lookups.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] in ReadOnlySpan<char> name)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, false, false))
+        {
+            return ThrowValueNotFound(name.ToString());
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    /// The use of ReadOnlySpan avoids unnecessary string allocations when doing the enum lookups.
+    ///  You can specify whether the operation is case-sensitive.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] in ReadOnlySpan<char> name, bool ignoreCase)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, ignoreCase, false))
+        {
+            return ThrowValueNotFound(name.ToString());
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Retrieves the constant with the specified name.
+    /// The use of ReadOnlySpan avoids unnecessary string allocations when doing the enum lookups.
+    /// You can specify whether the operation is case-sensitive.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static global::Common.Enums.OrderType Parse([NotNullWhen(true)] in ReadOnlySpan<char> name, bool ignoreCase, bool allowMatchingMetadataAttribute)
+    {
+        if (!TryParse(name, out global::Common.Enums.OrderType result, ignoreCase, allowMatchingMetadataAttribute))
+        {
+            return ThrowValueNotFound(name.ToString());
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] in ReadOnlySpan<char> name, out global::Common.Enums.OrderType value) => TryParse(name, out value, false, false);
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// You can specify whether the operation is case-sensitive.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] in ReadOnlySpan<char> name, out global::Common.Enums.OrderType value, bool ignoreCase) => TryParse(name, out value, ignoreCase, false);
+
+    /// <summary>
+    /// Tries to retrieve the constant with the specified name.
+    /// You can specify whether the operation is case-sensitive.
+    /// You can specify whether attributes are examined.
+    /// </summary>
+    public static bool TryParse([NotNullWhen(true)] in ReadOnlySpan<char> name, out global::Common.Enums.OrderType result, bool ignoreCase, bool allowMatchingMetadataAttribute)
+    {
+        if (!ignoreCase)
+        {
+            return TryParseWithCase(name, out result, allowMatchingMetadataAttribute);
+        }
+
+        return TryParseIgnoreCase(name, out result, allowMatchingMetadataAttribute);
+    }
+
+    private static bool TryParseIgnoreCase([NotNullWhen(true)] in ReadOnlySpan<char> name, out global::Common.Enums.OrderType result, bool allowMatchingMetadataAttribute)
+    {
+        if (allowMatchingMetadataAttribute)
+        {
+            if (name.Equals("Прочее".AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.OrderType.NotSpecified;
+                return true;
+            }
+            else if (name.Equals("Доставка".AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.OrderType.Const;
+                return true;
+            }
+            else if (name.Equals("Розница".AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.OrderType.Single;
+                return true;
+            }
+        }
+        if (name.Equals(nameof(global::Common.Enums.OrderType.NotSpecified).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.NotSpecified;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Const).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Const;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Single).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Single;
+            return true;
+        }
+        else
+        {
+            if (int.TryParse(name, out int intValue))
+            {
+                result = (global::Common.Enums.OrderType)intValue;
+                return true;
+            }
+        }
+        result = global::Common.Enums.OrderType.NotSpecified;
+        return false;
+    }
+
+    private static bool TryParseWithCase([NotNullWhen(true)] in ReadOnlySpan<char> name, out global::Common.Enums.OrderType result, bool allowMatchingMetadataAttribute)
+    {
+        if (allowMatchingMetadataAttribute)
+        {
+            if (name.Equals("Прочее".AsSpan(), System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.OrderType.NotSpecified;
+                return true;
+            }
+            else if (name.Equals("Доставка".AsSpan(), System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.OrderType.Const;
+                return true;
+            }
+            else if (name.Equals("Розница".AsSpan(), System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.OrderType.Single;
+                return true;
+            }
+        }
+        if (name.Equals(nameof(global::Common.Enums.OrderType.NotSpecified).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.NotSpecified;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Const).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Const;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Single).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Single;
+            return true;
+        }
+        else
+        {
+            if (int.TryParse(name, out int intValue))
+            {
+                result = (global::Common.Enums.OrderType)intValue;
+                return true;
+            }
+        }
+        result = global::Common.Enums.OrderType.NotSpecified;
+        return false;
+    }
+
+    /// <summary>
+    /// Retrieves an array of the values of the constants in a specified enumeration.
+    /// </summary>
+    public static global::Common.Enums.OrderType[] GetValues()
+    {
+        return new global::Common.Enums.OrderType[]
+        {
+            global::Common.Enums.OrderType.NotSpecified,
+            global::Common.Enums.OrderType.Const,
+            global::Common.Enums.OrderType.Single
+        };
+    }
+
+    /// <summary>
+    /// Retrieves an array of the names of the constants in a specified enumeration.
+    /// </summary>
+    public static string[] GetNames()
+    {
+        return new string[]
+        {
+            nameof(global::Common.Enums.OrderType.NotSpecified),
+            nameof(global::Common.Enums.OrderType.Const),
+            nameof(global::Common.Enums.OrderType.Single)
+        };
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Типы разрешений
+/// </summary>
+[Flags]
+public enum PermissionTypes
+{
+    /// <summary>
+    /// Не установлено
+    /// </summary>
+    [Description("Не установлено")]
+        None = 0,
+
+        /// <summary>
+        /// Просмотр
+        /// </summary>
+    [Description("Просмотр")]
+        Read = 1,
+        
+        /// <summary>
+        /// Создание
+        /// </summary>
+    [Description("Создание")]
+        Create = 2,
+        
+        /// <summary>
+        /// Редактирование
+        /// </summary>
+    [Description("Редактирование")]
+        Edit = 4,
+        
+        /// <summary>
+        /// Удаление
+        /// </summary>
+    [Description("Удаление")]
+        Delete = 8,
+        
+        /// <summary>
+        /// Выполнение
+        /// </summary>
+    [Description("Выполнение")]
+        Execute = 16
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+public enum SemanticCoreMatch
+{
+    /// <summary>
+    /// Explicit 1 to 3, so a default 0 is no match result.
+    /// </summary>
+    [Description("Точное совпадение")]
+    FullMatch = 1,
+    [Description("Более короткий запрос")]
+    ShortMatch = 2,
+    [Description("Нет совпадения")]
+    NoMatch = 3
+}

@@ -1,0 +1,8 @@
+namespace Common.Enums
+{
+    public enum ShiftStatus
+    {
+        Active,
+        Archive
+    }
+}

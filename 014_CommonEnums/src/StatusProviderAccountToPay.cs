@@ -1,0 +1,18 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// The type's caption is separate from the captions of its members.
+/// </summary>
+[Description("Учетная запись поставщика статуса для оплаты")]
+public enum StatusProviderAccountToPay
+{
+    /// <summary>
+    /// Starts at 1, so Paid is 2.
+    /// </summary>
+    [Description("Не оплачен")]
+    NotPaid = 1,
+    [Description("Оплачен")]
+    Paid
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Тип маршрута
+/// </summary>
+public enum TemplateType
+{
+    /// <summary>
+    /// Шаблон
+    /// </summary>
+    [Description("Шаблон")]
+    Template = 1,
+
+    /// <summary>
+    /// Цикл
+    /// </summary>
+    [Description("Цикл")]
+    Cycle,
+}

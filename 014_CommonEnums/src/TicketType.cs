@@ -1,0 +1,119 @@
+using CALVIREL.Common.Attributes;
+using System.ComponentModel;
+
+namespace Common.Enums;
+
+/// <summary>
+/// Ticket is 1 and the members after it count up to DeliveryCalculationRequest at 8. 9 is not used.
+/// Situation is set to 10 and everything after it follows on, so TaxiTicket is 18. Any member
+/// inserted before the end shifts those stored numbers. Only six members have an EnumOrder, from 0
+/// to 5, and these set which types come first in sorted lists. The other members have no order set.
+/// QuickTicket sits between EnumOrder 1 and 2 in declaration order but carries no EnumOrder of its
+/// own. Situation is captioned as a request for approval.
+/// </summary>
+public enum TicketType
+{
+    /// <summary>
+    /// простая задача
+    /// </summary>
+    [Description("Простая задача"), EnumOrder(0)]
+    Ticket = 1,
+
+    /// <summary>
+    /// инцидент
+    /// </summary>
+    [Description("Инцидент"), EnumOrder(1)]
+    IncidentTicket,
+
+    /// <summary>
+    /// быстрая задача
+    /// </summary>
+    [Description("Быстрая задача")]
+    QuickTicket,
+
+    /// <summary>
+    /// разработка
+    /// </summary>
+    [Description("Разработка софта"), EnumOrder(2)]
+    // ReSharper disable once IdentifierTypo
+    DeveloperTicket,
+
+    /// <summary>
+    /// согласование договора
+    /// </summary>
+    [Description("Заявка на согласование договора")]
+    ContractCheckRequest,
+
+    /// <summary>
+    /// запрос в бухгалтерию
+    /// </summary>
+    [Description("Запрос в бухгалтерию")]
+    AccountRequest,
+
+    /// <summary>
+    /// розница
+    /// </summary>
+    [Description("Розница")]
+    SingleCalculationRequest,
+
+    /// <summary>
+    /// доставка
+    /// </summary>
+    [Description("Доставка")]
+    DeliveryCalculationRequest,
+
+    /// <summary>
+    /// проблема
+    /// </summary>
+    [Description("Запрос на утверждение"), EnumOrder(3)]
+    Situation = 10,
+
+    /// <summary>
+    /// заявка на передачу
+    /// </summary>
+    [Description("Заявка на передачу")]
+    CustomerTransferRequest,
+
+    /// <summary>
+    /// заявка на отток
+    /// </summary>
+    [Description("Заявка на отток")]
+    CustomerOutflowRequest,
+
+    /// <summary>
+    /// Личная задача
+    /// </summary>
+    [Description("Личная задача")]
+    // ReSharper disable once InconsistentNaming
+    PersonalTicket,
+
+    /// <summary>
+    /// Заявка на выдачу ТК
+    /// </summary>
+    [Description("Заявка на выдачу ТК")]
+    FuelCardIssueRequest,
+
+    /// <summary>
+    /// Заявка на подбор персонала 
+    /// </summary>
+    [Description("Заявка на подбор персонала")]
+    ApplicationForRecruitment,
+
+    /// <summary>
+    /// Заявка на взыскание долга
+    /// </summary>
+    [Description("Заявка на взыскание долга")]
+    DebtCollectionRequest,
+
+    /// <summary>
+    /// Задача организации трансфера
+    /// </summary>
+    [Description("Задача АТП"), EnumOrder(4)]
+    TransportTicket,
+
+    /// <summary>
+    /// Задача планирования послеполетного такси
+    /// </summary>
+    [Description("Задача Таксопарка"), EnumOrder(5)]
+    TaxiTicket
+}
