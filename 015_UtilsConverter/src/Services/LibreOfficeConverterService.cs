@@ -1,4 +1,5 @@
 using CALVIREL.Common.Extensions;
+using Microsoft.Extensions.Configuration;
 using System;
 using System.IO;
 using System.Net.Sockets;
@@ -12,12 +13,21 @@ namespace Utils.Converter.Services
     /// </summary>
     public class LibreOfficeConverterService : IConverterService
     {
+        private readonly string _host;
+        private readonly int _port;
+
+        public LibreOfficeConverterService(IConfiguration configuration)
+        {
+            _host = configuration["Converter:Host"] ?? "converter.service.example";
+            _port = int.TryParse(configuration["Converter:Port"], out var port) ? port : 55555;
+        }
+
         public async Task<(bool, byte[])> ToPDF(byte[] input)
         {
             // Frame size is the payload plus its 4-byte prefix, e.g. a 1000-byte document gives
             // 1004.
             var bufsize = input.Length + 4;
-            using (TcpClient tcpClient = new TcpClient("converter.service.example", 55555))
+            using (TcpClient tcpClient = new TcpClient(_host, _port))
             {
                 tcpClient.SendBufferSize = bufsize;
                 tcpClient.ReceiveBufferSize = bufsize * 10;

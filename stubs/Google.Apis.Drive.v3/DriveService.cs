@@ -1,0 +1,29 @@
+// Stand-in for the Google.Apis.Drive.v3 package (not served by NuGet) and the Google Drive server it calls:
+// only the members Utils.Tables calls; files and their permissions are kept in this process's memory.
+using Google.Apis.Services;
+
+namespace Google.Apis.Drive.v3;
+
+public class DriveService : BaseClientService
+{
+    public DriveService(Initializer initializer) : base(initializer)
+    {
+        Files = new FilesResource();
+        Permissions = new PermissionsResource();
+    }
+
+    public virtual FilesResource Files { get; }
+    public virtual PermissionsResource Permissions { get; }
+
+    public override string Name => "drive";
+    public override string BaseUri => "https://www.googleapis.com/drive/v3/";
+    public override string BasePath => "drive/v3/";
+    public override IList<string> Features => Array.Empty<string>();
+
+    public static class Scope
+    {
+        public const string Drive = "https://www.googleapis.com/auth/drive";
+        public const string DriveFile = "https://www.googleapis.com/auth/drive.file";
+        public const string DriveMetadataReadonly = "https://www.googleapis.com/auth/drive.metadata.readonly";
+    }
+}
