@@ -75,9 +75,9 @@ public class WabaGrpcClient : IWabaGrpcClient
             {
                 Format = e.Format switch
                 {
-                    WabaTemplateFormatComponent.IMAGE => "IMAGE",
-                    WabaTemplateFormatComponent.DOCUMENT => "DOCUMENT",
-                    WabaTemplateFormatComponent.VIDEO => "VIDEO",
+                    WabaTemplateFormatComponent.Image => "IMAGE",
+                    WabaTemplateFormatComponent.Document => "DOCUMENT",
+                    WabaTemplateFormatComponent.Video => "VIDEO",
                     _ => "TEXT",
                 },
                 Text = e.Text,

@@ -27,5 +27,11 @@ namespace Calvirel.Messenger.Common.Enums
         Document,
         [Description("Стикер")]
         Sticker,
+        [Description("Неизвестно")]
+        Unknown,
+        [Description("Голосовое")]
+        Voice,
+        [Description("Локальное")]
+        Local,
     }
 }

@@ -23,6 +23,9 @@ namespace Calvirel.Messenger.Common.Enums
         Failed,
 
         [Display(Name = "Удалено")]
-        Deleted
+        Deleted,
+
+        [Display(Name = "Неизвестно")]
+        Unknown
     }
 }
