@@ -413,94 +413,94 @@ namespace Common.Enums
                 {
                     case null:
                         break;
-                    case _ when name.Equals("Требуется проверка", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Требуется проверка", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.NeedTesting;
                         return true;
-                    case _ when name.Equals("Статус", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Статус", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Status;
                         return true;
-                    case _ when name.Equals("Название", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Название", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Name;
                         return true;
-                    case _ when name.Equals("Постановщик", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Постановщик", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Initiator;
                         return true;
-                    case _ when name.Equals("Исполнитель", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Исполнитель", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Contractor;
                         return true;
-                    case _ when name.Equals("Наблюдатели", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Наблюдатели", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Observers;
                         return true;
-                    case _ when name.Equals("Приоритет", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Приоритет", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Priority;
                         return true;
-                    case _ when name.Equals("Проекты", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Проекты", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.TicketProjects;
                         return true;
-                    case _ when name.Equals("Подразделение", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Подразделение", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Department;
                         return true;
-                    case _ when name.Equals("Дата начала", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Дата начала", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.DtStart;
                         return true;
-                    case _ when name.Equals("Дата окончания", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Дата окончания", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.DtEnd;
                         return true;
-                    case _ when name.Equals("Предыдущие задачи", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Предыдущие задачи", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.PreviousTickets;
                         return true;
-                    case _ when name.Equals("Следующие задачи", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Следующие задачи", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.FutureTickets;
                         return true;
-                    case _ when name.Equals("Прогноз трудозатрат постановщика", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Прогноз трудозатрат постановщика", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.InitiatorForecastCosts;
                         return true;
-                    case _ when name.Equals("Прогноз трудозатрат исполнителя", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Прогноз трудозатрат исполнителя", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.ContractorForecastCosts;
                         return true;
-                    case _ when name.Equals("Прогноз до окончания", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Прогноз до окончания", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.ForecastUntilEndTicketCosts;
                         return true;
-                    case _ when name.Equals("Tрудозатраты", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Tрудозатраты", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.CurrentTicketCost;
                         return true;
-                    case _ when name.Equals("Штраф", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Штраф", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Penalty;
                         return true;
-                    case _ when name.Equals("Результат", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Результат", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Result;
                         return true;
-                    case _ when name.Equals("Описание", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Описание", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Description;
                         return true;
-                    case _ when name.Equals("Комментарий", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Комментарий", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Comment;
                         return true;
-                    case _ when name.Equals("Создание циклической задачи", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Создание циклической задачи", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.CreateCycle;
                         return true;
-                    case _ when name.Equals("Создание задачи из слака", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Создание задачи из слака", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.CreateSlack;
                         return true;
-                    case _ when name.Equals("Инциденты областей", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Инциденты областей", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.IncidentRouting;
                         return true;
-                    case _ when name.Equals("Инциденты результатов", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Инциденты результатов", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.ResultIncident;
                         return true;
-                    case _ when name.Equals("Инциденты причин", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Инциденты причин", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.ReasonIncident;
                         return true;
-                    case _ when name.Equals("Тип задачи", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Тип задачи", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.QuickTicketType;
                         return true;
-                    case _ when name.Equals("Предлагаемое решение", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Предлагаемое решение", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.Decision;
                         return true;
-                    case _ when name.Equals("Варианты решений", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Варианты решений", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.DecisionVariants;
                         return true;
-                    case _ when name.Equals("Чек-лист", StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Чек-лист", StringComparison.OrdinalIgnoreCase):
                         value = ChangedField.CheckListUnits;
                         return true;
                 }
@@ -511,94 +511,94 @@ namespace Common.Enums
                 case null:
                     value = ChangedField.NeedTesting;
                     return false;
-                case _ when name.Equals(nameof(ChangedField.NeedTesting), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.NeedTesting), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.NeedTesting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Status), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Status), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Status;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Name), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Name), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Name;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Initiator), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Initiator), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Initiator;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Contractor), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Contractor), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Contractor;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Observers), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Observers), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Observers;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Priority), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Priority), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Priority;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.TicketProjects), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.TicketProjects), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.TicketProjects;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Department), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Department), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Department;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtStart), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DtStart), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.DtStart;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtEnd), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DtEnd), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.DtEnd;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.PreviousTickets), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.PreviousTickets), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.PreviousTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.FutureTickets), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.FutureTickets), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.FutureTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.InitiatorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ContractorForecastCosts), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ContractorForecastCosts), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.ContractorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.ForecastUntilEndTicketCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CurrentTicketCost), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CurrentTicketCost), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.CurrentTicketCost;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Penalty), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Penalty), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Penalty;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Result), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Result), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Result;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Description), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Description), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Description;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Comment), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Comment), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Comment;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateCycle), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CreateCycle), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.CreateCycle;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateSlack), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CreateSlack), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.CreateSlack;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.IncidentRouting), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.IncidentRouting), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.IncidentRouting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ResultIncident), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ResultIncident), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.ResultIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ReasonIncident), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ReasonIncident), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.ReasonIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.QuickTicketType), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.QuickTicketType), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.QuickTicketType;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Decision), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Decision), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.Decision;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DecisionVariants), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DecisionVariants), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.DecisionVariants;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CheckListUnits), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CheckListUnits), StringComparison.OrdinalIgnoreCase):
                     value = ChangedField.CheckListUnits;
                     return true;
                 default:
@@ -1087,94 +1087,94 @@ namespace Common.Enums
 
             switch (name)
             {
-                case _ when name.Equals(nameof(ChangedField.NeedTesting).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.NeedTesting).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.NeedTesting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Status).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Status).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Status;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Name).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Name).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Name;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Initiator).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Initiator).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Initiator;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Contractor).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Contractor).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Contractor;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Observers).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Observers).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Observers;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Priority).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Priority).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Priority;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.TicketProjects).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.TicketProjects).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.TicketProjects;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Department).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Department).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Department;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtStart).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DtStart).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.DtStart;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtEnd).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DtEnd).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.DtEnd;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.PreviousTickets).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.PreviousTickets).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.PreviousTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.FutureTickets).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.FutureTickets).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.FutureTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.InitiatorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ContractorForecastCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ContractorForecastCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.ContractorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.ForecastUntilEndTicketCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CurrentTicketCost).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CurrentTicketCost).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.CurrentTicketCost;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Penalty).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Penalty).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Penalty;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Result).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Result).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Result;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Description).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Description).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Description;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Comment).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Comment).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Comment;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateCycle).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CreateCycle).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.CreateCycle;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateSlack).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CreateSlack).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.CreateSlack;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.IncidentRouting).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.IncidentRouting).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.IncidentRouting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ResultIncident).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ResultIncident).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.ResultIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ReasonIncident).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.ReasonIncident).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.ReasonIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.QuickTicketType).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.QuickTicketType).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.QuickTicketType;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Decision).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.Decision).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.Decision;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DecisionVariants).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.DecisionVariants).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.DecisionVariants;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CheckListUnits).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(ChangedField.CheckListUnits).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = ChangedField.CheckListUnits;
                     return true;
                 default:
@@ -1347,94 +1347,94 @@ namespace Common.Enums
 
             switch (name)
             {
-                case _ when name.Equals(nameof(ChangedField.NeedTesting).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.NeedTesting).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.NeedTesting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Status).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Status).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Status;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Name).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Name).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Name;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Initiator).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Initiator).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Initiator;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Contractor).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Contractor).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Contractor;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Observers).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Observers).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Observers;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Priority).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Priority).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Priority;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.TicketProjects).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.TicketProjects).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.TicketProjects;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Department).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Department).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Department;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtStart).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.DtStart).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.DtStart;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DtEnd).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.DtEnd).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.DtEnd;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.PreviousTickets).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.PreviousTickets).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.PreviousTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.FutureTickets).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.FutureTickets).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.FutureTickets;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.InitiatorForecastCosts).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.InitiatorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ContractorForecastCosts).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.ContractorForecastCosts).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.ContractorForecastCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.ForecastUntilEndTicketCosts).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.ForecastUntilEndTicketCosts;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CurrentTicketCost).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.CurrentTicketCost).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.CurrentTicketCost;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Penalty).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Penalty).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Penalty;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Result).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Result).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Result;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Description).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Description).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Description;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Comment).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Comment).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Comment;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateCycle).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.CreateCycle).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.CreateCycle;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CreateSlack).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.CreateSlack).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.CreateSlack;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.IncidentRouting).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.IncidentRouting).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.IncidentRouting;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ResultIncident).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.ResultIncident).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.ResultIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.ReasonIncident).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.ReasonIncident).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.ReasonIncident;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.QuickTicketType).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.QuickTicketType).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.QuickTicketType;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.Decision).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.Decision).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.Decision;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.DecisionVariants).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.DecisionVariants).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.DecisionVariants;
                     return true;
-                case _ when name.Equals(nameof(ChangedField.CheckListUnits).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(ChangedField.CheckListUnits).AsSpan(), StringComparison.Ordinal):
                     result = ChangedField.CheckListUnits;
                     return true;
                 default:

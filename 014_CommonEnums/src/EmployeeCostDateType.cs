@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using EnumGenerators;
+using Common.Json;
+using NetEscapades.EnumGenerators;
 
 namespace Common.Enums;
 

@@ -1,12 +1,8 @@
-using PELRILOR.Framework.Common;
-using PELRILOR.Framework.Entity;
-using CALVIREL.Module.Entity;
 using System;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Common.Enums
 {
-    [System.CodeDom.Compiler.GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static partial class EntityTypeExtensions
     {
         /// <summary>

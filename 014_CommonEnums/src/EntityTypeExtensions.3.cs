@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 
 namespace Common.Enums;
 
-[GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
 public static partial class EntityTypeExtensions
 {
     private static bool TryParseWithCase(

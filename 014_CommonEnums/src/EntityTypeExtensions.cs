@@ -298,7 +298,7 @@ namespace Common.Enums
         /// <returns><c>true</c> if the value is defined; otherwise, <c>false</c></returns>
         public static bool IsDefined(string name)
         {
-            return IsDefined(name, ignoreCase: false);
+            return IsDefined(name, false);
         }
     }
 }

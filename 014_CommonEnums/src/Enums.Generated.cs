@@ -407,85 +407,85 @@ namespace Common.Enums
             {
                 switch (name)
                 {
-                    case _ when name.Equals("Функция", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PermissionFunction; return true;
-                    case _ when name.Equals("Страница", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SiteMapNode; return true;
-                    case _ when name.Equals("Лид", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Lead; return true;
-                    case _ when name.Equals("Сделка", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseDeal; return true;
-                    case _ when name.Equals("Заказ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Order; return true;
-                    case _ when name.Equals("Постоянный заказ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstOrder; return true;
-                    case _ when name.Equals("Запрос в бухгалтерию", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AccountRequest; return true;
-                    case _ when name.Equals("Запрос на проверку договора", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractCheckRequest; return true;
-                    case _ when name.Equals("Запрос на трансфер контрагента", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerTransferRequest; return true;
-                    case _ when name.Equals("Запрос на расчёт", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseCalculationRequest; return true;
-                    case _ when name.Equals("Заявка на отток", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerOutflowRequest; return true;
-                    case _ when name.Equals("План продаж", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SalesPlan; return true;
-                    case _ when name.Equals("Рекламный канал", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertismentChannel; return true;
-                    case _ when name.Equals("Событие", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CrmBaseEvent; return true;
-                    case _ when name.Equals("Рекламные затраты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertisingCost; return true;
-                    case _ when name.Equals("Тег", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Tag; return true;
-                    case _ when name.Equals("Бонус", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.OrderBonus; return true;
-                    case _ when name.Equals("Причина отказа", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ReasonsForFefusal; return true;
-                    case _ when name.Equals("Вид компетенций", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CompetenceType; return true;
-                    case _ when name.Equals("Постоянные маршруты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstRoute; return true;
-                    case _ when name.Equals("Типы различных бизнес показателей", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypesOfDifferentBusinessIndicators; return true;
-                    case _ when name.Equals("Тип процессов должности", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypeHoldingPostProcess; return true;
-                    case _ when name.Equals("Фильтр Seldon", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SeldonFilter; return true;
-                    case _ when name.Equals("Статусы договоров", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractStatus; return true;
-                    case _ when name.Equals("Причины провала заказов", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FailureReason; return true;
-                    case _ when name.Equals("Версия чек-листов оценки качества данных", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.QualityAssessmentChecklistVersion; return true;
-                    case _ when name.Equals("Справочник сайты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Site; return true;
-                    case _ when name.Equals("Воронки", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Pipeline; return true;
-                    case _ when name.Equals("Движение по воронкам", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineWorkFlow; return true;
-                    case _ when name.Equals("Статусы воронок", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatus; return true;
-                    case _ when name.Equals("Группы статусов воронок", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatusGroup; return true;
-                    case _ when name.Equals("Модели транспорта", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TransportModel; return true;
-                    case _ when name.Equals("Контроль поездок. Связанные подразделения", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.RideControlDepartment; return true;
-                    case _ when name.Equals("Документы БЗ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.KnowledgeBaseDocuments; return true;
-                    case _ when name.Equals("Модификатор почты сотрудников", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.EmployeeMailModifier; return true;
-                    case _ when name.Equals("Топливная карта", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FuelCard; return true;
-                    case _ when name.Equals("Заправка", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PetrolPlusTransaction; return true;
+                    case var _ when name.Equals("Функция", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PermissionFunction; return true;
+                    case var _ when name.Equals("Страница", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SiteMapNode; return true;
+                    case var _ when name.Equals("Лид", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Lead; return true;
+                    case var _ when name.Equals("Сделка", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseDeal; return true;
+                    case var _ when name.Equals("Заказ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Order; return true;
+                    case var _ when name.Equals("Постоянный заказ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstOrder; return true;
+                    case var _ when name.Equals("Запрос в бухгалтерию", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AccountRequest; return true;
+                    case var _ when name.Equals("Запрос на проверку договора", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractCheckRequest; return true;
+                    case var _ when name.Equals("Запрос на трансфер контрагента", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerTransferRequest; return true;
+                    case var _ when name.Equals("Запрос на расчёт", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseCalculationRequest; return true;
+                    case var _ when name.Equals("Заявка на отток", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerOutflowRequest; return true;
+                    case var _ when name.Equals("План продаж", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SalesPlan; return true;
+                    case var _ when name.Equals("Рекламный канал", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertismentChannel; return true;
+                    case var _ when name.Equals("Событие", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CrmBaseEvent; return true;
+                    case var _ when name.Equals("Рекламные затраты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertisingCost; return true;
+                    case var _ when name.Equals("Тег", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Tag; return true;
+                    case var _ when name.Equals("Бонус", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.OrderBonus; return true;
+                    case var _ when name.Equals("Причина отказа", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ReasonsForFefusal; return true;
+                    case var _ when name.Equals("Вид компетенций", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CompetenceType; return true;
+                    case var _ when name.Equals("Постоянные маршруты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstRoute; return true;
+                    case var _ when name.Equals("Типы различных бизнес показателей", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypesOfDifferentBusinessIndicators; return true;
+                    case var _ when name.Equals("Тип процессов должности", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypeHoldingPostProcess; return true;
+                    case var _ when name.Equals("Фильтр Seldon", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SeldonFilter; return true;
+                    case var _ when name.Equals("Статусы договоров", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractStatus; return true;
+                    case var _ when name.Equals("Причины провала заказов", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FailureReason; return true;
+                    case var _ when name.Equals("Версия чек-листов оценки качества данных", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.QualityAssessmentChecklistVersion; return true;
+                    case var _ when name.Equals("Справочник сайты", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Site; return true;
+                    case var _ when name.Equals("Воронки", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Pipeline; return true;
+                    case var _ when name.Equals("Движение по воронкам", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineWorkFlow; return true;
+                    case var _ when name.Equals("Статусы воронок", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatus; return true;
+                    case var _ when name.Equals("Группы статусов воронок", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatusGroup; return true;
+                    case var _ when name.Equals("Модели транспорта", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TransportModel; return true;
+                    case var _ when name.Equals("Контроль поездок. Связанные подразделения", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.RideControlDepartment; return true;
+                    case var _ when name.Equals("Документы БЗ", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.KnowledgeBaseDocuments; return true;
+                    case var _ when name.Equals("Модификатор почты сотрудников", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.EmployeeMailModifier; return true;
+                    case var _ when name.Equals("Топливная карта", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FuelCard; return true;
+                    case var _ when name.Equals("Заправка", StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PetrolPlusTransaction; return true;
                 }
             }
             switch (name)
             {
-                case _ when name.Equals(nameof(PermissionObjectType.PermissionFunction), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PermissionFunction; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.SiteMapNode), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SiteMapNode; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.Lead), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Lead; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.BaseDeal), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseDeal; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.Order), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Order; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.ConstOrder), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstOrder; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.AccountRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AccountRequest; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.ContractCheckRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractCheckRequest; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.CustomerTransferRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerTransferRequest; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.BaseCalculationRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseCalculationRequest; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.CustomerOutflowRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerOutflowRequest; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.SalesPlan), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SalesPlan; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.AdvertismentChannel), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertismentChannel; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.CrmBaseEvent), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CrmBaseEvent; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.AdvertisingCost), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertisingCost; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.Tag), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Tag; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.OrderBonus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.OrderBonus; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.ReasonsForFefusal), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ReasonsForFefusal; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.CompetenceType), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CompetenceType; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.ConstRoute), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstRoute; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.TypesOfDifferentBusinessIndicators), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypesOfDifferentBusinessIndicators; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.TypeHoldingPostProcess), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypeHoldingPostProcess; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.SeldonFilter), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SeldonFilter; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.ContractStatus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractStatus; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.FailureReason), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FailureReason; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.QualityAssessmentChecklistVersion), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.QualityAssessmentChecklistVersion; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.Site), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Site; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.Pipeline), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Pipeline; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.PipelineWorkFlow), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineWorkFlow; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.PipelineStatus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatus; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.PipelineStatusGroup), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatusGroup; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.TransportModel), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TransportModel; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.RideControlDepartment), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.RideControlDepartment; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.KnowledgeBaseDocuments), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.KnowledgeBaseDocuments; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.EmployeeMailModifier), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.EmployeeMailModifier; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.FuelCard), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FuelCard; return true;
-                case _ when name.Equals(nameof(PermissionObjectType.PetrolPlusTransaction), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PetrolPlusTransaction; return true;
-                case _:
+                case var _ when name.Equals(nameof(PermissionObjectType.PermissionFunction), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PermissionFunction; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.SiteMapNode), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SiteMapNode; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.Lead), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Lead; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.BaseDeal), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseDeal; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.Order), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Order; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.ConstOrder), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstOrder; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.AccountRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AccountRequest; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.ContractCheckRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractCheckRequest; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.CustomerTransferRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerTransferRequest; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.BaseCalculationRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.BaseCalculationRequest; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.CustomerOutflowRequest), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CustomerOutflowRequest; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.SalesPlan), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SalesPlan; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.AdvertismentChannel), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertismentChannel; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.CrmBaseEvent), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CrmBaseEvent; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.AdvertisingCost), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.AdvertisingCost; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.Tag), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Tag; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.OrderBonus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.OrderBonus; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.ReasonsForFefusal), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ReasonsForFefusal; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.CompetenceType), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.CompetenceType; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.ConstRoute), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ConstRoute; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.TypesOfDifferentBusinessIndicators), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypesOfDifferentBusinessIndicators; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.TypeHoldingPostProcess), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TypeHoldingPostProcess; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.SeldonFilter), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.SeldonFilter; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.ContractStatus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.ContractStatus; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.FailureReason), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FailureReason; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.QualityAssessmentChecklistVersion), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.QualityAssessmentChecklistVersion; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.Site), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Site; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.Pipeline), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.Pipeline; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.PipelineWorkFlow), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineWorkFlow; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.PipelineStatus), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatus; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.PipelineStatusGroup), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PipelineStatusGroup; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.TransportModel), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.TransportModel; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.RideControlDepartment), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.RideControlDepartment; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.KnowledgeBaseDocuments), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.KnowledgeBaseDocuments; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.EmployeeMailModifier), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.EmployeeMailModifier; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.FuelCard), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.FuelCard; return true;
+                case var _ when name.Equals(nameof(PermissionObjectType.PetrolPlusTransaction), StringComparison.OrdinalIgnoreCase): value = PermissionObjectType.PetrolPlusTransaction; return true;
+                case var _:
                     if (int.TryParse(name, out int numericResult))
                     {
                         value = (PermissionObjectType)numericResult;
@@ -580,7 +580,7 @@ namespace Common.Enums
                 case nameof(PermissionObjectType.EmployeeMailModifier): value = PermissionObjectType.EmployeeMailModifier; return true;
                 case nameof(PermissionObjectType.FuelCard): value = PermissionObjectType.FuelCard; return true;
                 case nameof(PermissionObjectType.PetrolPlusTransaction): value = PermissionObjectType.PetrolPlusTransaction; return true;
-                case _:
+                case var _:
                     if (int.TryParse(name, out int numericResult))
                     {
                         value = (PermissionObjectType)numericResult;

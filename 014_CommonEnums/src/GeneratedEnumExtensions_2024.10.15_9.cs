@@ -7,7 +7,6 @@ using global::System.Diagnostics;
 using global::System.Diagnostics.CodeAnalysis;
 using global::System.ComponentModel;
 
-[global::System.CodeDom.Compiler.GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
 public static partial class RideStatusEnumExtensions
 {
 

@@ -540,43 +540,43 @@ namespace Common.Enums
             {
                 switch (name)
                 {
-                    case _ when name.Equals("Без фильтра".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Без фильтра".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.NoFilter;
                         return true;
-                    case _ when name.Equals("Без клиента".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Без клиента".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.WithoutClient;
                         return true;
-                    case _ when name.Equals("Завершенные со статусом \"В процессе\"".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Завершенные со статусом \"В процессе\"".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.BeyondEndDate;
                         return true;
-                    case _ when name.Equals("Без маршрутов".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Без маршрутов".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.WithoutRoutes;
                         return true;
-                    case _ when name.Equals("Не до конца обработанные".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Не до конца обработанные".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.NotDone;
                         return true;
-                    case _ when name.Equals("В процессе".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("В процессе".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.InProcess;
                         return true;
-                    case _ when name.Equals("Не указана категория заказа".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Не указана категория заказа".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.WithoutWayType;
                         return true;
-                    case _ when name.Equals("Не указаны машины".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Не указаны машины".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.WithoutVehicles;
                         return true;
-                    case _ when name.Equals("Указаны машины".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Указаны машины".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.WithVehicles;
                         return true;
-                    case _ when name.Equals("Выполненные".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Выполненные".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.Done;
                         return true;
-                    case _ when name.Equals("Выполненные без машин".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Выполненные без машин".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.DoneWithoutVehicles;
                         return true;
-                    case _ when name.Equals("Полностью проведены взаиморасчеты".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Полностью проведены взаиморасчеты".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.FullyPayed;
                         return true;
-                    case _ when name.Equals("Не полностью проведены взаиморасчеты".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    case var _ when name.Equals("Не полностью проведены взаиморасчеты".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = OrderAdditionalFilter.NotFullyPayed;
                         return true;
 
@@ -585,43 +585,43 @@ namespace Common.Enums
     
             switch (name)
             {
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NoFilter).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NoFilter).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.NoFilter;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutClient).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutClient).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.WithoutClient;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.BeyondEndDate).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.BeyondEndDate).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.BeyondEndDate;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutRoutes).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutRoutes).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.WithoutRoutes;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NotDone).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NotDone).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.NotDone;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.InProcess).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.InProcess).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.InProcess;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutWayType).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutWayType).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.WithoutWayType;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.WithoutVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.WithVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.Done).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.Done).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.Done;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.DoneWithoutVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.DoneWithoutVehicles).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.DoneWithoutVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.FullyPayed).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.FullyPayed).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.FullyPayed;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NotFullyPayed).AsSpan(), StringComparison.OrdinalIgnoreCase):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NotFullyPayed).AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = OrderAdditionalFilter.NotFullyPayed;
                     return true;
                 default:
@@ -641,43 +641,43 @@ namespace Common.Enums
             {
                 switch (name)
                 {
-                    case _ when name.Equals("Без фильтра".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Без фильтра".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.NoFilter;
                         return true;
-                    case _ when name.Equals("Без клиента".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Без клиента".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.WithoutClient;
                         return true;
-                    case _ when name.Equals("Завершенные со статусом \"В процессе\"".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Завершенные со статусом \"В процессе\"".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.BeyondEndDate;
                         return true;
-                    case _ when name.Equals("Без маршрутов".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Без маршрутов".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.WithoutRoutes;
                         return true;
-                    case _ when name.Equals("Не до конца обработанные".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Не до конца обработанные".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.NotDone;
                         return true;
-                    case _ when name.Equals("В процессе".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("В процессе".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.InProcess;
                         return true;
-                    case _ when name.Equals("Не указана категория заказа".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Не указана категория заказа".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.WithoutWayType;
                         return true;
-                    case _ when name.Equals("Не указаны машины".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Не указаны машины".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.WithoutVehicles;
                         return true;
-                    case _ when name.Equals("Указаны машины".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Указаны машины".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.WithVehicles;
                         return true;
-                    case _ when name.Equals("Выполненные".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Выполненные".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.Done;
                         return true;
-                    case _ when name.Equals("Выполненные без машин".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Выполненные без машин".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.DoneWithoutVehicles;
                         return true;
-                    case _ when name.Equals("Полностью проведены взаиморасчеты".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Полностью проведены взаиморасчеты".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.FullyPayed;
                         return true;
-                    case _ when name.Equals("Не полностью проведены взаиморасчеты".AsSpan(), StringComparison.Ordinal):
+                    case var _ when name.Equals("Не полностью проведены взаиморасчеты".AsSpan(), StringComparison.Ordinal):
                         result = OrderAdditionalFilter.NotFullyPayed;
                         return true;
 
@@ -686,43 +686,43 @@ namespace Common.Enums
     
             switch (name)
             {
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NoFilter).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NoFilter).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.NoFilter;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutClient).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutClient).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.WithoutClient;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.BeyondEndDate).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.BeyondEndDate).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.BeyondEndDate;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutRoutes).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutRoutes).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.WithoutRoutes;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NotDone).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NotDone).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.NotDone;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.InProcess).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.InProcess).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.InProcess;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutWayType).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutWayType).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.WithoutWayType;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithoutVehicles).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithoutVehicles).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.WithoutVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.WithVehicles).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.WithVehicles).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.WithVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.Done).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.Done).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.Done;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.DoneWithoutVehicles).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.DoneWithoutVehicles).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.DoneWithoutVehicles;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.FullyPayed).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.FullyPayed).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.FullyPayed;
                     return true;
-                case _ when name.Equals(nameof(OrderAdditionalFilter.NotFullyPayed).AsSpan(), StringComparison.Ordinal):
+                case var _ when name.Equals(nameof(OrderAdditionalFilter.NotFullyPayed).AsSpan(), StringComparison.Ordinal):
                     result = OrderAdditionalFilter.NotFullyPayed;
                     return true;
                 default:

@@ -387,14 +387,14 @@ public static partial class PermissionFunctionEnumExtensions
             // member it maps to is spelled as shown.
             if (MemoryExtensions.Equals(name, "Разрешает выставлять счета от ООО \"Магистраль\"".AsSpan(), StringComparison.OrdinalIgnoreCase))
             {
-                result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexId;
+                result = PermissionFunctionEnum.AllowToCreateFromOooMagistralId;
                 return true;
             }
             // The long form with the calendar-year clause maps to a different member than the
             // short form above. An exact whole-text match keeps them apart.
             if (MemoryExtensions.Equals(name, "Разрешает создание счета от ООО Магистраль для клиента имеющего счета за последний календарный год".AsSpan(), StringComparison.OrdinalIgnoreCase))
             {
-                result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexIdWithInvoiceLastYear;
+                result = PermissionFunctionEnum.AllowToCreateFromOooMagistralIdWithInvoiceLastYear;
                 return true;
             }
             if (MemoryExtensions.Equals(name, "Может удалять заезды в сервисы".AsSpan(), StringComparison.OrdinalIgnoreCase))
@@ -789,14 +789,14 @@ public static partial class PermissionFunctionEnumExtensions
             result = PermissionFunctionEnum.AllowEditFinActNumber;
             return true;
         }
-        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooBrivomexId", StringComparison.OrdinalIgnoreCase))
+        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooMagistralId", StringComparison.OrdinalIgnoreCase))
         {
-            result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexId;
+            result = PermissionFunctionEnum.AllowToCreateFromOooMagistralId;
             return true;
         }
-        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooBrivomexIdWithInvoiceLastYear", StringComparison.OrdinalIgnoreCase))
+        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooMagistralIdWithInvoiceLastYear", StringComparison.OrdinalIgnoreCase))
         {
-            result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexIdWithInvoiceLastYear;
+            result = PermissionFunctionEnum.AllowToCreateFromOooMagistralIdWithInvoiceLastYear;
             return true;
         }
         if (MemoryExtensions.Equals(name, "AllowToDeleteRepairAreaVisit", StringComparison.OrdinalIgnoreCase))

@@ -287,13 +287,13 @@ public enum PermissionFunctionEnum
     /// Разрешает выставлять счета от ООО "Магистраль"
     /// </summary>
     [Description("Разрешает выставлять счета от ООО \"Магистраль\"")]
-    AllowToCreateFromOooBrivomexId = 70,
+    AllowToCreateFromOooMagistralId = 70,
 
     /// <summary>
     /// Разрешает создание счета от ООО Магистраль для клиента имеющего счета за последний календарный год
     /// </summary>
     [Description("Разрешает создание счета от ООО Магистраль для клиента имеющего счета за последний календарный год")]
-    AllowToCreateFromOooBrivomexIdWithInvoiceLastYear = 71,
+    AllowToCreateFromOooMagistralIdWithInvoiceLastYear = 71,
 
     /// <summary>
     /// Может удалять заезды в сервисы

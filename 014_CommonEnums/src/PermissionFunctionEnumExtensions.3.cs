@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 namespace Common.Enums
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static partial class PermissionFunctionEnumExtensions
     {
         /// <summary>

@@ -363,12 +363,12 @@ public static partial class PermissionFunctionEnumExtensions
             }
             if (MemoryExtensions.Equals(span, "Разрешает выставлять счета от ООО \"Zaltenor\"".AsSpan(), StringComparison.Ordinal))
             {
-                result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexId;
+                result = PermissionFunctionEnum.AllowToCreateFromOooMagistralId;
                 return true;
             }
             if (MemoryExtensions.Equals(span, "Разрешает создание счета от ООО Zaltenor для клиента имеющего счета за последний календарный год".AsSpan(), StringComparison.Ordinal))
             {
-                result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexIdWithInvoiceLastYear;
+                result = PermissionFunctionEnum.AllowToCreateFromOooMagistralIdWithInvoiceLastYear;
                 return true;
             }
             if (MemoryExtensions.Equals(span, "Может удалять заезды в сервисы".AsSpan(), StringComparison.Ordinal))
@@ -760,14 +760,14 @@ public static partial class PermissionFunctionEnumExtensions
             result = PermissionFunctionEnum.AllowEditFinActNumber;
             return true;
         }
-        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooBrivomexId".AsSpan(), StringComparison.Ordinal))
+        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooMagistralId".AsSpan(), StringComparison.Ordinal))
         {
-            result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexId;
+            result = PermissionFunctionEnum.AllowToCreateFromOooMagistralId;
             return true;
         }
-        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooBrivomexIdWithInvoiceLastYear".AsSpan(), StringComparison.Ordinal))
+        if (MemoryExtensions.Equals(name, "AllowToCreateFromOooMagistralIdWithInvoiceLastYear".AsSpan(), StringComparison.Ordinal))
         {
-            result = PermissionFunctionEnum.AllowToCreateFromOooBrivomexIdWithInvoiceLastYear;
+            result = PermissionFunctionEnum.AllowToCreateFromOooMagistralIdWithInvoiceLastYear;
             return true;
         }
         if (MemoryExtensions.Equals(name, "AllowToDeleteRepairAreaVisit".AsSpan(), StringComparison.Ordinal))

@@ -215,7 +215,7 @@ public enum PipelineStatusEnum
 	/// tender was agreed.
 	/// </summary>
 	[Description("Тендер согласован с Петровым П.П.")]
-	TenderAgreedByKalashnikov = 70,
+	TenderAgreedBySyvarex = 70,
 
 	/// <summary>Тип воронки: Тендер холдинг, этап: Подались на тендер</summary>
 	[Description("Подались на тендер")]

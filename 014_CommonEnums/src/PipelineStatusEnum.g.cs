@@ -2,7 +2,6 @@
 
 namespace Common.Enums
 {
-    [System.CodeDom.Compiler.GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static partial class PipelineStatusEnumExtensions
     {
         public static bool IsDefined(global::Common.Enums.PipelineStatusEnum value)
@@ -53,7 +52,7 @@ namespace Common.Enums
                 PipelineStatusEnum.TenderIsNotInteresting => true,
                 PipelineStatusEnum.TenderIsInteresting => true,
                 PipelineStatusEnum.TenderAgreed => true,
-                PipelineStatusEnum.TenderAgreedByKalashnikov => true,
+                PipelineStatusEnum.TenderAgreedBySyvarex => true,
                 PipelineStatusEnum.TenderSubmitted => true,
                 PipelineStatusEnum.TenderLost => true,
                 PipelineStatusEnum.DeveloperTicketHasEstimate => true,
@@ -357,7 +356,7 @@ namespace Common.Enums
             };
 
         public static bool IsDefined(string name)
-            => IsDefined(name, ignoreCase: false);
+            => IsDefined(name, false);
     }
 }
 #pragma warning restore

@@ -11,8 +11,7 @@ using System;
 
 namespace Common.Enums;
 
-[System.CodeDom.Compiler.GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
 public static partial class PipelineStatusEnumExtensions
 {
-    public static bool IsDefined(in ReadOnlySpan<char> name) => IsDefined(in name, ignoreCase: false);
+    public static bool IsDefined(in ReadOnlySpan<char> name) => IsDefined(name.ToString(), false);
 }

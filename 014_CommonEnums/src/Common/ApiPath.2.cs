@@ -10,7 +10,7 @@ namespace Common
         /// ApiPrefix and a controller segment. A renamed constant changes the address its helper
         /// builds, so the two must be kept in step.
         /// </summary>
-        public struct Candidate
+        public partial struct Candidate
         {
             /// <summary>
             /// Fixed segment with no placeholder, so the helper appends it unchanged.

@@ -815,13 +815,6 @@ public static partial class ApiPath
 		public static string GetCandidatesNotScreened() =>
 			$"{ApiPrefix}/{nameof(Candidate)}/{CandidatesNotScreened}";
 
-		/// <summary>
-		/// CandidatesNotAnswered and CandidateWabaHistory are route texts only; no method in this
-		/// struct builds an address from them.
-		/// </summary>
-		public const string CandidatesNotAnswered = "CandidatesNotAnswered";
-
-		public const string CandidateWabaHistory = "GetCandidateWabaHistory/{id}";
 		
 		/// <summary>
 		/// The action text is "MassOperationRoute", including the word "Route".

@@ -12,19 +12,17 @@ public static class EntityTypeExtensions
         or EntityType.Tender
         or EntityType.EventLead
         or EntityType.TelemarketingLead
-        or EntityType.TaxiLead
-        or EntityType.TourismLead;
+        or EntityType.TaxiLead;
 
     public static bool IsCalculationRequest(this EntityType entityType) => entityType is EntityType.DeliveryCalculationRequest
         or EntityType.SingleCalculationRequest;
     
-    public static bool IsOrder(this EntityType entityType) => entityType is EntityType.VerifiedOrder
-        or EntityType.Order;
+    public static bool IsOrder(this EntityType entityType) => entityType is EntityType.Order;
 
     /// <summary>
     /// TelemarketingDeliveryDeal counts as a deal, not a lead, although TelemarketingLead is a
     /// lead.
     /// </summary>
-    public static bool IsDeal(this EntityType entityType) => entityType is EntityType.ClientDelivery
-        or EntityType.CourierDelivery or EntityType.TelemarketingDeliveryDeal;
+    public static bool IsDeal(this EntityType entityType) => entityType is EntityType.DeliveryDeal
+        or EntityType.RetailDeal or EntityType.TelemarketingDeliveryDeal;
 }

@@ -8,7 +8,7 @@ namespace Common.Extensions
     /// <summary>
     /// Методы-расширения для перечислений
     /// </summary>
-    public static class EnumExtensions
+    public static partial class EnumExtensions
     {
         /// <summary>
         /// Получить значение отображения перечисления, полученного по атрибуту Description

@@ -5,7 +5,7 @@ using CALVIREL.Common.Extensions;
 
 namespace Common.Extensions;
 
-public static class EnumExtensions
+public static partial class EnumExtensions
 {
     /// <summary>
     /// Returns an empty string when value is null or has no ColorCodeAttribute.

@@ -4,7 +4,7 @@ namespace Common.Extensions;
 /// Обёртка над <see cref="GetDescription"/>
 /// </summary>
 [AttributeUsage(AttributeTargets.Field)]
-public class EnumFormatterAttribute(string description) : Attribute
+public class EnumFormatterAttribute(string description) : System.Attribute
 {
     /// <summary>
     /// Read by StringExt.GetDescription, where it takes precedence over a Description attribute on

@@ -1,0 +1,8 @@
+namespace CALVIREL.Common.Attributes.AccessField;
+
+/// <summary>
+/// The field's note shows its default value.
+/// </summary>
+public sealed class DisplayNoteDefaultValueAttribute : Attribute
+{
+}

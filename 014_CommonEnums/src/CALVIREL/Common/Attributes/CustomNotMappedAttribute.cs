@@ -1,0 +1,8 @@
+namespace CALVIREL.Common.Attributes;
+
+/// <summary>
+/// The property is not mapped to the entity.
+/// </summary>
+public sealed class CustomNotMappedAttribute : Attribute
+{
+}

@@ -1,0 +1,8 @@
+namespace CALVIREL.Common.Attributes;
+
+/// <summary>
+/// The property is not read from POSTed JSON.
+/// </summary>
+public sealed class JsonPOSTIgnoreAttribute : Attribute
+{
+}

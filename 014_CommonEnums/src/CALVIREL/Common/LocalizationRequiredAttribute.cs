@@ -1,0 +1,8 @@
+namespace CALVIREL.Common;
+
+/// <summary>
+/// The text must be localized.
+/// </summary>
+public sealed class LocalizationRequiredAttribute : Attribute
+{
+}

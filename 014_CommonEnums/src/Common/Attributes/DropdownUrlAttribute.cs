@@ -1,0 +1,14 @@
+namespace Common.Attributes;
+
+/// <summary>
+/// Address that a dropdown editor loads its options from.
+/// </summary>
+public sealed class DropdownUrlAttribute : Attribute
+{
+    public DropdownUrlAttribute(string url)
+    {
+        Url = url;
+    }
+
+    public string Url { get; }
+}

@@ -1,0 +1,8 @@
+namespace Common;
+
+/// <summary>
+/// A TypeScript interface is exported for the DTO.
+/// </summary>
+public sealed class ExportTypeScriptInterfaceAttribute : Attribute
+{
+}

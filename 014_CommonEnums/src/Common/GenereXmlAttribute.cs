@@ -1,0 +1,8 @@
+namespace Common;
+
+/// <summary>
+/// The property is written to the generated XML document.
+/// </summary>
+public sealed class GenereXmlAttribute : Attribute
+{
+}

@@ -1,0 +1,8 @@
+namespace Common.Interfaces.Attributes;
+
+/// <summary>
+/// Client grid text filter, named by ClientColAttribute and ClientFilterAttribute.
+/// </summary>
+public sealed class TextFilter
+{
+}

@@ -1,0 +1,11 @@
+namespace Common.Interfaces.Attributes;
+
+/// <summary>
+/// Kind of client form that a DTO is described for.
+/// </summary>
+public enum UiType
+{
+    List,
+    Filter,
+    Edit,
+}
