@@ -1,5 +1,4 @@
 using CMS.Common.Enums;
-using CALVIREL.Common.Infrastructure;
 
 
 namespace CMS.DTO

@@ -1,4 +1,3 @@
-using CMS.Common.Infrastructure;
 
 namespace CMS.DTO
 {

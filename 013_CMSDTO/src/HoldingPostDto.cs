@@ -1,5 +1,4 @@
 using CMS.Common.Enums;
-using CMS.Common.Infrastructure;
 
 
 namespace CMS.DTO

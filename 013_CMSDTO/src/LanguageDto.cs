@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using CMS.Common.Infrastructure;
 
 
 namespace CMS.DTO

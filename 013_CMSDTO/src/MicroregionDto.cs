@@ -1,4 +1,3 @@
-using CMS.Common.Infrastructure;
 using CMS.DTO;
 using CMS.DTO.Interfaces;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using CMS.Common.Enums;
-using CMS.Common.Infrastructure;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -1,0 +1,9 @@
+namespace CALVIREL.Common.Extensions;
+
+public static class BoolExtensions
+{
+    public static string ToRusString(this bool value)
+    {
+        return value ? "Да" : "Нет";
+    }
+}

@@ -1,0 +1,9 @@
+namespace CMS.Common.Enums;
+
+/// <summary>
+/// Date the client filter period applies to.
+/// </summary>
+public enum ClientPeriodType
+{
+    CreatedOn = 1,
+}

@@ -1,0 +1,8 @@
+namespace CMS.Common.Enums;
+
+/// <summary>
+/// Estimate chosen in a sent form.
+/// </summary>
+public enum EstimateType
+{
+}

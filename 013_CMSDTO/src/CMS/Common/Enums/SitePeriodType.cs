@@ -1,0 +1,9 @@
+namespace CMS.Common.Enums;
+
+/// <summary>
+/// Date the site filter period applies to.
+/// </summary>
+public enum SitePeriodType
+{
+    CreatedOn = 1,
+}

@@ -1,0 +1,8 @@
+namespace CMS.DTO.Interfaces;
+
+/// <summary>
+/// Page view whose values fill the page macros (transport models, class and service names).
+/// </summary>
+public interface IMacrosDto
+{
+}
