@@ -74,7 +74,7 @@ namespace CMS.API.Core.DAL;
                      // Up to 100 statements are sent to the server in one batch.
                      d.BatchSize = 100;
                  })
-             .SetProperty(Environment.UseReflectionOptimizer, $"{true}")
+             .SetProperty(Environment.PropertyUseReflectionOptimizer, $"{true}")
              .SetProperty(Environment.CommandTimeout, TimeSpan.FromMinutes(5).TotalSeconds.ToString(CultureInfo.InvariantCulture))
              .SetProperty(Environment.BatchFetchStyle, BatchFetchStyle.Dynamic.ToString())
              .Cache(

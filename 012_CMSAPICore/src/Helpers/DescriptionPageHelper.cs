@@ -6,6 +6,7 @@ using CMS.DTO;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
 using NHibernate.Linq;
+using DescriptionPageInfoDto = CMS.DTO.DescriptionPageInfoDto;
 
 namespace CMS.API.Core.Helpers
 {

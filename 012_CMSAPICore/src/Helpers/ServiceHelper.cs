@@ -1,7 +1,6 @@
 using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using CMS.API.Core.Models.Extensions;
 using CMS.API.Core.Repository.Interfaces;
 using CMS.Common.Enums;
 using CMS.DTO;

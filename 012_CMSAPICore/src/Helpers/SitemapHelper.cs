@@ -1,10 +1,9 @@
 using AutoMapper;
-using CMS.API.Core.Constants;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
 using CMS.DTO;
-using Common.Constants.Url;
+using CMS.Common.Enums;
 using NHibernate.Linq;
 using System;
 using System.Collections.Generic;
@@ -146,8 +145,8 @@ public class SitemapHelper : ISiteMapHelper
 
         // Service and custom-autonumbering pages are excluded here, as are pages that block
         // navigation. Service URLs still resolve to other page types that share them.
-        var allPages = await _pageRepository.Query().Where(i => i.PageType != PageTypes.CustomAutonumbering &&
-                                                                i.PageType != PageTypes.Service &&
+        var allPages = await _pageRepository.Query().Where(i => i.PageType != PageType.CustomAutonumbering &&
+                                                                i.PageType != PageType.Service &&
                                                                 !i.IsPreventNavigationToPage &&
                                                                 (i.SiteId == siteId ||
                                                                  i.SiteNetworkId == site.SiteNetworkId)).ToListAsync();

@@ -1,6 +1,5 @@
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using Common.Constants.Url;
 using Microsoft.Extensions.Logging;
 using NHibernate.Linq;
 using System;

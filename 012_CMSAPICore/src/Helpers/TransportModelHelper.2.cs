@@ -6,7 +6,7 @@ using AutoMapper;
 using CMS.API.Core.Extensions;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using CMS.DAL.Repositories.Interfaces;
+using CMS.API.Core.Repository.Interfaces;
 using CMS.DTO;
 using NHibernate.Linq;
 

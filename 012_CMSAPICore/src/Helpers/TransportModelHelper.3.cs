@@ -1,8 +1,7 @@
 using System.Linq.Expressions;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using CMS.API.Core.Models.Filters;
-using CMS.API.Core.Repositories;
+using CMS.API.Core.Repository;
 using CMS.DTO;
 using NHibernate.Linq;
 

@@ -1,6 +1,5 @@
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using CMS.API.Core.ModelsMapping;
 using CMS.DTO;
 using System;
 using System.Collections.Generic;

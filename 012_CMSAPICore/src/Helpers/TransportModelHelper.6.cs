@@ -2,7 +2,7 @@ using System.Linq.Expressions;
 using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
-using CMS.API.Core.Repositories.Interfaces;
+using CMS.API.Core.Repository.Interfaces;
 using CMS.Common.Enums;
 using CMS.DTO;
 using CALVIREL.Common.Extensions;

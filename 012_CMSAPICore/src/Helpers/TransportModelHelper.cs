@@ -12,7 +12,7 @@ using CMS.API.Core.Helpers.Interfaces;
 
 namespace CMS.API.Core.Helpers;
 
-public class TransportModelHelper : ITransportModelHelper
+public partial class TransportModelHelper : ITransportModelHelper
 {
     private readonly IRepository<CustomPrice> _customPriceRepository;
     private readonly IMapper _mapper;

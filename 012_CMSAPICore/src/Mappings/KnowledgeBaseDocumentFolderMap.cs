@@ -14,14 +14,14 @@ public class KnowledgeBaseDocumentFolderMap : BaseBackOfficeMap<KnowledgeBaseDoc
         // and Update are off so each column is not emitted twice.
         Property(x => x.ChildId, m =>
         {
-            m.Column(column: "knowledgebasedocument_child_id");
+            m.Column("knowledgebasedocument_child_id");
             m.Insert(false);
             m.Update(false);
         });
         
         Property(x => x.ParentId, m =>
         {
-            m.Column(column: "knowledgebasedocument_parent_id");
+            m.Column("knowledgebasedocument_parent_id");
             m.Insert(false);
             m.Update(false);
         });
@@ -30,7 +30,7 @@ public class KnowledgeBaseDocumentFolderMap : BaseBackOfficeMap<KnowledgeBaseDoc
         // here.
         Property(x => x.LearningSequence, m =>
         {
-            m.Column(column: "learning_sequence");
+            m.Column("learning_sequence");
         });
         
         Property(x => x.Required, m =>
@@ -45,12 +45,12 @@ public class KnowledgeBaseDocumentFolderMap : BaseBackOfficeMap<KnowledgeBaseDoc
         
         ManyToOne(x => x.Parent, m =>
         {
-            m.Column(column: "knowledgebasedocument_parent_id");
+            m.Column("knowledgebasedocument_parent_id");
         });
         
         ManyToOne(x => x.Child, m =>
         {
-            m.Column(column: "knowledgebasedocument_child_id");
+            m.Column("knowledgebasedocument_child_id");
         });
     }
 }

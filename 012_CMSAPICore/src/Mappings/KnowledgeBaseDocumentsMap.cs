@@ -16,7 +16,7 @@ public class KnowledgeBaseDocumentsMap : BaseBackOfficeMap<KnowledgeBaseDocument
         // property is never written.
         Property(x => x.PipelineStatusId, m =>
         {
-            m.Column(column: "pipeline_status_id");
+            m.Column("pipeline_status_id");
             m.Insert(false);
             m.Update(false);
         });
@@ -24,14 +24,14 @@ public class KnowledgeBaseDocumentsMap : BaseBackOfficeMap<KnowledgeBaseDocument
         // Read-only mirror of responsible_id; assign Responsible instead.
         Property(x => x.ResponsibleId, m =>
         {
-            m.Column(column: "responsible_id");
+            m.Column("responsible_id");
             m.Insert(false);
             m.Update(false);
         });
         
         Property(x => x.Name, m =>
         {
-            m.Column(column: "name");
+            m.Column("name");
             m.Length(1024);
         });
 
@@ -46,29 +46,29 @@ public class KnowledgeBaseDocumentsMap : BaseBackOfficeMap<KnowledgeBaseDocument
 
         ManyToOne(x => x.Responsible, m =>
         {
-            m.Column(column: "responsible_id");
+            m.Column("responsible_id");
         });
         
         ManyToOne(x => x.PipelineStatus, m =>
         {
-            m.Column(column: "pipeline_status_id");
+            m.Column("pipeline_status_id");
         });
         
         ManyToOne(x => x.TypeDocument, m =>
         {
-            m.Column(column: "type_document_id");
+            m.Column("type_document_id");
         });
         
         // Childs holds folder rows whose parent is this document; Parents holds rows where it is
         // the child.
         Bag(i => i.Childs, m =>
         {
-            m.Key(k => k.Column(column: "knowledgebasedocument_parent_id"));
+            m.Key(k => k.Column("knowledgebasedocument_parent_id"));
         }, rel => { rel.OneToMany(); });
         
         Bag(i => i.Parents, m =>
         {
-            m.Key(k => k.Column(column: "knowledgebasedocument_child_id"));
+            m.Key(k => k.Column("knowledgebasedocument_child_id"));
         }, rel => { rel.OneToMany(); });
         
         // History rows are shared across entity types, so entity_type filters them and no foreign

@@ -1,4 +1,3 @@
-using CMS.API.Core.Implementations;
 using CALVIREL.Common.Extensions;
 
 namespace CMS.API.Core.Models

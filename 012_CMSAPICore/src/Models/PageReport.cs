@@ -110,5 +110,10 @@ namespace CMS.API.Core.Models
         public virtual Country Country { get; set; }
 
         public virtual ICollection<BackOfficeSemanticCore> SemanticCores { get; set; } = new List<BackOfficeSemanticCore>();
+
+        /// <summary>
+        /// Ids of the semantic cores, comma separated.
+        /// </summary>
+        public virtual string BackSemanticCoresToString => string.Join(",", SemanticCores.Select(i => i.Id));
     }
 }

@@ -4,6 +4,8 @@ using Common.Extensions;
 using CMS.API.Core.Models;
 using CMS.DTO;
 using SimpleDto = CMS.DTO.SimpleDto;
+using Employee = CMS.API.Core.Models.Employee;
+using EmployeeDto = CMS.DTO.EmployeeDto;
 
 namespace CMS.API.Core.AutoMapper.Profiles
 {

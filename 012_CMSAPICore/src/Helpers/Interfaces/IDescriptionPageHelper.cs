@@ -2,6 +2,7 @@ using System.Linq.Expressions;
 using CMS.DTO;
 using Common.DTO;
 using CMS.API.Core.Models;
+using DescriptionPageInfoDto = CMS.DTO.DescriptionPageInfoDto;
 
 namespace CMS.API.Core.Helpers.Interfaces;
 
@@ -18,6 +19,6 @@ public interface IDescriptionPageHelper
     /// accepts.
     /// </summary>
     Task<List<KnowledgeBaseDocumentForTreeListDto>> FormTreeListItems(List<KnowledgeBaseDocumentForTreeListDto> treeListDtos);
-    (Expression<Func<KnowledgeBaseDocuments, KnowledgeBaseDocuments>>, KendoSelectorData[]) CreateSelector();
+    (Expression<Func<KnowledgeBaseDocuments, KnowledgeBaseDocuments>> Expression, KendoSelectorData[] SelectorData) CreateSelector();
 
 }

@@ -13,14 +13,14 @@ public interface IKendoHelper
     /// <summary>
     /// Returns the page of mapped items together with the total count before paging.
     /// </summary>
-    Task<(List<T1>, int)> ToDataSourceResultAsync<T, T1>(IQueryable<T> query, FiltersRequest request,
+    Task<(List<T1> Items, int Count)> ToDataSourceResultAsync<T, T1>(IQueryable<T> query, FiltersRequest request,
         Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null
         ,CancellationToken cancellationToken = default) where T : IHasId;
 
     /// <summary>
     /// In-memory overload; it takes no collection selectors.
     /// </summary>
-    Task<(List<T1>, int)> ToDataSourceResultAsync<T, T1>(IEnumerable<T> list, FiltersRequest request,
+    Task<(List<T1> Items, int Count)> ToDataSourceResultAsync<T, T1>(IEnumerable<T> list, FiltersRequest request,
         Expression<Func<T, T>> selector = null,
         CancellationToken cancellationToken = default) where T : IHasId;
 
@@ -36,7 +36,7 @@ public interface IKendoHelper
     /// <param name="collectionSelectors">Свойства-коллекции, которые буду добавлены к результату query</param>
     /// <param name="cancellationToken"></param>
     /// <returns></returns>
-    Task<(List<T1>, int)>
+    Task<(List<T1> Items, int Count)>
         ToDataSourceResultAsync<T, T1, TRemap>(IQueryable<T> query,
             FiltersRequest request,
             Expression<Func<T, T>> selector = null,

@@ -1,0 +1,65 @@
+using CALVIREL.Common.Services.Interfaces;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Primitives;
+
+namespace CALVIREL.Common.Services;
+
+/// <summary>
+/// Cache over the shared <see cref="IMemoryCache"/>. Every entry is tied to one invalidation
+/// token, so <see cref="Invalidate"/> drops all entries this service has set.
+/// </summary>
+public class CacheService : ICacheService
+{
+    private static readonly TimeSpan DefaultExpiration = TimeSpan.FromMinutes(30);
+
+    private readonly IMemoryCache _memoryCache;
+    private readonly bool _expireByDefault;
+    private CancellationTokenSource _invalidation = new();
+
+    /// <param name="memoryCache">The shared memory cache.</param>
+    /// <param name="expireByDefault">Entries set without options expire after 30 minutes when
+    /// true, and stay until removed or invalidated when false.</param>
+    public CacheService(IMemoryCache memoryCache, bool expireByDefault)
+    {
+        _memoryCache = memoryCache;
+        _expireByDefault = expireByDefault;
+    }
+
+    public T Get<T>(string key) where T : new()
+    {
+        return _memoryCache.TryGetValue(key, out var value) && value is T typed ? typed : default;
+    }
+
+    public async Task<T> GetOrCreateAsync<T>(string key, Func<Task<T>> factory, MemoryCacheEntryOptions options = default!) where T : new()
+    {
+        if (_memoryCache.TryGetValue(key, out var value) && value is T typed)
+        {
+            return typed;
+        }
+
+        var created = await factory();
+        Set(key, created, options);
+        return created;
+    }
+
+    public void Set(string key, object obj, MemoryCacheEntryOptions options = default!)
+    {
+        options ??= _expireByDefault
+            ? new MemoryCacheEntryOptions { AbsoluteExpirationRelativeToNow = DefaultExpiration }
+            : new MemoryCacheEntryOptions();
+        options.AddExpirationToken(new CancellationChangeToken(_invalidation.Token));
+        _memoryCache.Set(key, obj, options);
+    }
+
+    public void Remove(string key)
+    {
+        _memoryCache.Remove(key);
+    }
+
+    public void Invalidate()
+    {
+        var previous = Interlocked.Exchange(ref _invalidation, new CancellationTokenSource());
+        previous.Cancel();
+        previous.Dispose();
+    }
+}

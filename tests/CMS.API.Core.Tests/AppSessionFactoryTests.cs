@@ -1,0 +1,64 @@
+using CMS.API.Core.DAL;
+using CMS.API.Core.Helpers.Interfaces;
+using CMS.API.Core.Models;
+using CMS.API.Core.Repository.Interfaces;
+using CMS.Common.Enums;
+using Microsoft.Extensions.DependencyInjection;
+using MySql.Data.MySqlClient;
+using NHibernate;
+
+namespace CMS.API.Core.Tests;
+
+public class AppSessionFactoryTests(CmsDatabaseFixture fixture) : IClassFixture<CmsDatabaseFixture>
+{
+    [Fact]
+    public void Factory_builds_the_schema_of_the_mappings_on_an_empty_database()
+    {
+        fixture.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Dispose();
+
+        using var connection = new MySqlConnection(fixture.Configuration["Database:MySqlServer"]);
+        connection.Open();
+        using var command = connection.CreateCommand();
+        command.CommandText = "SELECT COUNT(*) FROM information_schema.columns WHERE " +
+                              "(table_schema = 'transport_cms' AND table_name = 'site' AND column_name = 'site_network_id') OR " +
+                              "(table_schema = 'transport_cms' AND table_name = 'page' AND column_name = 'Site_id') OR " +
+                              "(table_schema = 'gb_pelterix' AND table_name = 'employee' AND column_name = 'id')";
+        Assert.Equal(3L, Convert.ToInt64(command.ExecuteScalar()));
+    }
+
+    [Fact]
+    public async Task Site_saved_through_its_repository_is_read_back_by_the_site_helper()
+    {
+        int siteId;
+        using (var scope = fixture.Services.CreateScope())
+        {
+            var network = new SiteNetwork { Name = "Bus network", BackId = 7, NetworkType = NetworkType.Subdomain, CreatedOn = DateTime.UtcNow };
+            await scope.ServiceProvider.GetRequiredService<IRepository<SiteNetwork>>().SaveAsync(network);
+            var site = new Site { Url = "bus.example", ProjectNameForSite = "Bus", SiteNetwork = network, CreatedOn = DateTime.UtcNow };
+            await scope.ServiceProvider.GetRequiredService<IRepository<Site>>().SaveAsync(site);
+            await scope.ServiceProvider.GetRequiredService<ISession>().Commit();
+            siteId = site.Id;
+        }
+
+        using (var scope = fixture.Services.CreateScope())
+        {
+            var helper = scope.ServiceProvider.GetRequiredService<ISiteHelper>();
+            var dto = await helper.GetById(siteId);
+
+            Assert.Equal("bus.example", dto.Url);
+            Assert.Equal("Bus", dto.ProjectNameForSite);
+            Assert.Equal(NetworkType.Subdomain, dto.SiteNetworkNetworkType);
+            Assert.Equal(siteId, await helper.GetByUrl("bus.example"));
+        }
+    }
+
+    [Fact]
+    public async Task Site_helper_returns_null_for_a_site_that_is_not_there()
+    {
+        using var scope = fixture.Services.CreateScope();
+        var helper = scope.ServiceProvider.GetRequiredService<ISiteHelper>();
+
+        Assert.Null(await helper.GetById(int.MaxValue));
+        Assert.Null(await helper.GetByUrl("missing.example"));
+    }
+}
