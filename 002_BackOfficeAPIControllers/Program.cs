@@ -1,0 +1,56 @@
+using BackOffice.API.Auth;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Repositories;
+using BackOffice.API.Filters;
+using BackOffice.API.HostedServices;
+using BackOffice.API.Middlewares;
+using CALVIREL.Common.Services;
+using CALVIREL.Common.Services.Interfaces;
+using Hangfire;
+using Hangfire.PostgreSql;
+using Microsoft.AspNetCore.Authentication.JwtBearer;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.DependencyInjection.Extensions;
+using Microsoft.IdentityModel.Tokens;
+
+var builder = WebApplication.CreateBuilder(args);
+var services = builder.Services;
+var connectionString = builder.Configuration.GetConnectionString("BackOffice");
+AuthOptions.Key = builder.Configuration["Auth:Key"];
+
+services.AddControllers(o => o.Filters.Add<CloseSessionFilter>());
+services.AddHttpContextAccessor();
+services.AddMemoryCache();
+services.AddSingleton<ICacheService>(s => new CacheService(s.GetRequiredService<IMemoryCache>(), true));
+services.AddSingleton<IAppSessionFactory, AppSessionFactory>();
+services.AddScoped(s => s.GetRequiredService<IAppSessionFactory>().OpenSession());
+services.AddScoped(typeof(IRepository<>), typeof(Repository<>));
+// Each helper and service of the Core is registered for its own interfaces.
+foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericType: false }
+             && t.Namespace is "BackOffice.API.Core.Helpers" or "BackOffice.API.Core.Services"))
+    foreach (var contract in type.GetInterfaces())
+        services.TryAddScoped(contract, type);
+services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
+services.AddHostedService<StartupService>();
+services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));
+services.AddHangfireServer();
+
+// Callers send the token that the Authentication controller's Token action issues; it has no expiry.
+services.AddAuthentication(JwtBearerDefaults.AuthenticationScheme).AddJwtBearer(o => o.TokenValidationParameters = new TokenValidationParameters
+{
+    ValidIssuer = AuthOptions.Issuer,
+    ValidateAudience = false,
+    RequireExpirationTime = false,
+    IssuerSigningKey = AuthOptions.GetSymmetricSecurityKey()
+});
+services.AddAuthorization(o => o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAuthenticatedUser().Build());
+
+var app = builder.Build();
+app.UseMiddleware<ExceptionMiddleware>();
+app.UseAuthentication();
+app.UseAuthorization();
+app.MapControllers();
+app.Run();

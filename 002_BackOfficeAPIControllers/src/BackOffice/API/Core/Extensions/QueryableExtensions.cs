@@ -1,0 +1,24 @@
+using System.ComponentModel;
+using System.Linq.Expressions;
+
+namespace BackOffice.API.Core.Extensions;
+
+public static class QueryableExtensions
+{
+    /// <summary>
+    /// Orders by a dotted property path such as "Owner.Name"; thenBy appends to an existing order.
+    /// </summary>
+    public static IQueryable<T> OrderBy<T>(this IQueryable<T> query, string member, ListSortDirection direction, bool thenBy = false)
+    {
+        var parameter = Expression.Parameter(typeof(T), "i");
+        Expression body = parameter;
+        foreach (var name in member.Split('.'))
+            body = Expression.PropertyOrField(body, name);
+
+        var method = (thenBy ? "ThenBy" : "OrderBy") + (direction == ListSortDirection.Descending ? "Descending" : string.Empty);
+        var call = Expression.Call(typeof(Queryable), method, [typeof(T), body.Type], query.Expression,
+            Expression.Quote(Expression.Lambda(body, parameter)));
+
+        return query.Provider.CreateQuery<T>(call);
+    }
+}

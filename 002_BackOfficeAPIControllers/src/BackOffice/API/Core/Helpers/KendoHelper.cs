@@ -1,0 +1,119 @@
+using System.ComponentModel;
+using System.Linq.Expressions;
+using System.Reflection;
+using AutoMapper;
+using AutoMapper.Internal;
+using BackOffice.API.Core.Extensions;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+using Common.DTO.Code;
+using Kendo.Mvc.UI;
+using NHibernate;
+using ISession = NHibernate.ISession;
+using NHibernate.Linq;
+using Utils.Kendo;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
+{
+    private const string ObjectSortProperty = "Name";
+
+    public async Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel
+    {
+        request ??= new FiltersRequest();
+        RemapSorts<T, TDto>(request);
+
+        var isNh = query.Provider is INhQueryProvider;
+        var total = isNh ? await query.CountAsync(cancellationToken) : query.Count();
+
+        var paged = Sort(query, request);
+        if (request.PageSize > 0)
+            paged = paged.Skip((Math.Max(request.Page, 1) - 1) * request.PageSize).Take(request.PageSize);
+
+        if (selector != null)
+        {
+            // The page is chosen on the entity, then the projection runs over that page's ids.
+            var ids = isNh ? await paged.Select(i => i.Id).ToListAsync(cancellationToken) : paged.Select(i => i.Id).ToList();
+            paged = Sort(query.Where(i => ids.Contains(i.Id)), request).Select(selector);
+        }
+
+        var items = isNh ? await paged.ToListAsync(cancellationToken) : paged.ToList();
+
+        foreach (var data in collectionSelectors ?? [])
+            SetField(items, data);
+
+        return new DataSourceResult { Data = items.MapToListOf<TDto>(mapper), Total = total };
+    }
+
+    public async Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)
+        where T : BaseModel
+    {
+        var request = filter.Request;
+        if (request == null || request.PageSize <= 0) return query;
+
+        var ids = Sort(query, request).Select(i => i.Id);
+        var list = query.Provider is INhQueryProvider ? await ids.ToListAsync(cancellationToken) : ids.ToList();
+        var index = list.IndexOf(filter.Id);
+        if (index >= 0) request.Page = index / request.PageSize + 1;
+
+        return query;
+    }
+
+    private static IQueryable<T> Sort<T>(IQueryable<T> query, FiltersRequest request)
+    {
+        var first = true;
+        foreach (var sort in request.Sorts ?? [])
+        {
+            query = query.OrderBy(sort.Member, sort.SortDirection, !first);
+            first = false;
+        }
+
+        return query;
+    }
+
+    /// <summary>
+    /// Grid columns are named after DTO members; each sort is pointed at the entity path that
+    /// AutoMapper reads the member from, and a reference ends on its Name.
+    /// </summary>
+    private void RemapSorts<T, TDto>(FiltersRequest request)
+    {
+        var maps = mapper.ConfigurationProvider.Internal().FindTypeMapFor<T, TDto>()?.PropertyMaps.ToList();
+        foreach (var sort in request.Sorts ?? [])
+        {
+            var map = maps?.Find(m => m.DestinationName.Equals(sort.Member, StringComparison.OrdinalIgnoreCase));
+            var members = map?.SourceMembers.Where(m => m.Name != "ToString").ToList();
+            if (members == null || members.Count == 0)
+            {
+                sort.Member = typeof(T).GetProperty(sort.Member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.Name ?? sort.Member;
+                continue;
+            }
+
+            var names = members.ConvertAll(m => m.Name);
+            if (members[^1] is PropertyInfo last && last.PropertyType.GetProperty(ObjectSortProperty)?.CanWrite == true)
+                names.Add(ObjectSortProperty);
+
+            sort.Member = string.Join(".", names);
+        }
+    }
+
+    /// <summary>
+    /// Loads one property of the page's records through its selector and copies it onto them.
+    /// </summary>
+    private void SetField<T>(List<T> items, KendoSelectorData data) where T : BaseModel
+    {
+        var property = typeof(T).GetProperty(data.Property);
+        if (property == null || items.Count == 0) return;
+
+        var ids = items.Select(i => i.Id).ToList();
+        var loaded = session.Query<T>().Where(i => ids.Contains(i.Id)).Select((Expression<Func<T, T>>)data.Selector)
+            .ToList().ToDictionary(i => i.Id);
+
+        foreach (var item in items)
+            if (loaded.TryGetValue(item.Id, out var value))
+                property.SetValue(item, property.GetValue(value));
+    }
+}

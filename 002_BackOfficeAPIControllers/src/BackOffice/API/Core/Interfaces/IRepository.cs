@@ -1,0 +1,18 @@
+using System.Linq.Expressions;
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Interfaces;
+
+/// <summary>
+/// Typed repository over the request's NHibernate session.
+/// </summary>
+public interface IRepository<T> where T : BaseModel
+{
+    NHibernate.ISession Session { get; }
+    Task<T> GetByIdAsync(int? id, CancellationToken cancellationToken = default);
+    IQueryable<T> Query();
+    Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
+    Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
+    Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
+    Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
+}

@@ -1,0 +1,11 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class DebtorStatusMap : BaseMap<DebtorStatus>
+{
+    public DebtorStatusMap() : base("debtor_status")
+    {
+        Property(x => x.MaxDuration);
+    }
+}

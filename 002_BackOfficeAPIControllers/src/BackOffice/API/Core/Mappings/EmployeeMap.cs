@@ -1,0 +1,21 @@
+using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class EmployeeMap : BaseMap<Employee>
+{
+    public EmployeeMap() : base("employee")
+    {
+        Property(x => x.Login);
+        Property(x => x.Password);
+        Property(x => x.Salt);
+        Property(x => x.IsActive);
+        ManyToOne(x => x.Post);
+        Bag(x => x.Roles, c =>
+        {
+            c.Table("employee_role");
+            c.Key(k => k.Column("employee_id"));
+        }, r => r.ManyToMany(m => m.Column("role_id")));
+    }
+}

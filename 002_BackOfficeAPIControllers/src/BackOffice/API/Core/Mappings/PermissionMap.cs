@@ -1,0 +1,19 @@
+using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class PermissionMap : BaseMap<Permission>
+{
+    public PermissionMap() : base("permission")
+    {
+        ManyToOne(x => x.Post);
+        Property(x => x.ReferencedType);
+        Property(x => x.ObjectId);
+        Set(x => x.Types, c =>
+        {
+            c.Table("permission_type");
+            c.Key(k => k.Column("permission_id"));
+        }, r => r.Element(e => e.Column("type")));
+    }
+}

@@ -1,0 +1,18 @@
+using Common.Interfaces;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Base of every entity: the identifier and the links to the entity's card.
+/// </summary>
+public class BaseModel : IHasId
+{
+    public virtual int Id { get; set; }
+
+    /// <summary>
+    /// Address of the entity's card; entities that have a card override it.
+    /// </summary>
+    public virtual string EntityUrl => string.Empty;
+
+    public virtual string EntityLink => $"<a href='{EntityUrl}' target='_blank'>{Id}</a>";
+}

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class Board : BaseReferenceModel
+{
+    public virtual bool ShouldCreateLead { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class DebtorStatus : BaseModel
+{
+    public virtual int MaxDuration { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Должность
+/// </summary>
+public class HoldingPost : BaseReferenceModel
+{
+}

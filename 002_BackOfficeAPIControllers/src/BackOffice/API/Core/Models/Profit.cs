@@ -1,0 +1,14 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+public class Profit : BaseModel
+{
+    public virtual bool RevenueType { get; set; }
+
+    public virtual TaxType InvoiceType { get; set; }
+
+    public virtual double ProfitRatio { get; set; }
+
+    public virtual DateTime? StartDate { get; set; }
+}

@@ -1,0 +1,41 @@
+using System.Linq.Expressions;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using NHibernate;
+using ISession = NHibernate.ISession;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Core.Repositories;
+
+public class Repository<T>(ISession session) : IRepository<T> where T : BaseModel
+{
+    public ISession Session { get; } = session;
+
+    public async Task<T> GetByIdAsync(int? id, CancellationToken cancellationToken = default)
+    {
+        return id == null ? null : await Session.GetAsync<T>(id.Value, cancellationToken);
+    }
+
+    public IQueryable<T> Query() => Session.Query<T>();
+
+    public Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default)
+    {
+        return Query().AnyAsync(query, cancellationToken);
+    }
+
+    public async Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        await Session.SaveOrUpdateAsync(entity, cancellationToken);
+        return entity;
+    }
+
+    public Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        return Session.DeleteAsync(entity, cancellationToken);
+    }
+
+    public async Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default)
+    {
+        await DeleteAsync(await Session.LoadAsync<T>(id, cancellationToken), cancellationToken);
+    }
+}

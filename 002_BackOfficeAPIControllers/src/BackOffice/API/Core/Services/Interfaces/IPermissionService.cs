@@ -1,0 +1,19 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+
+namespace BackOffice.API.Core.Services.Interfaces;
+
+public interface IPermissionService
+{
+    /// <summary>
+    /// The kind of permission object that an API section (a controller name) stands for; false for
+    /// sections that permissions do not cover.
+    /// </summary>
+    bool TryGetObjectType(string code, out PermissionObjectType? objectType);
+
+    /// <summary>
+    /// Whether the employee (the current one when null) holds the permission of that type on that
+    /// kind of object, or on that one object when objectId is given.
+    /// </summary>
+    Task<bool> EmployeeHasPermission(Employee employee, PermissionObjectType objectType, PermissionTypes type, int? objectId = null);
+}

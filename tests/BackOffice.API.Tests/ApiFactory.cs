@@ -1,0 +1,50 @@
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Helpers;
+using BackOffice.API.Core.Models;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Npgsql;
+
+namespace BackOffice.API.Tests;
+
+/// <summary>
+/// The API from its own Program on a new, empty PostgreSQL database, with one active employee
+/// (admin / secret) in role 1.
+/// </summary>
+public sealed class ApiFactory : WebApplicationFactory<Program>
+{
+    private const string Server = "Host=127.0.0.1;Port=5432;Username=backoffice;Password=backoffice";
+    private readonly string _database = "backoffice_test_" + Guid.NewGuid().ToString("N");
+
+    public ApiFactory()
+    {
+        Execute($"CREATE DATABASE {_database}");
+        Environment.SetEnvironmentVariable("ConnectionStrings__BackOffice", $"{Server};Database={_database}");
+
+        var session = Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var salt = new byte[16];
+        var role = new RoleEmployeeModel { Name = "Admin" };
+        session.Save(role);
+        session.Save(new Employee
+        {
+            Login = "admin", IsActive = true, Salt = Convert.ToBase64String(salt),
+            Password = PasswordHelper.HashPassword("secret", salt), Roles = { role }
+        });
+        session.Commit().GetAwaiter().GetResult();
+    }
+
+    public override async ValueTask DisposeAsync()
+    {
+        await base.DisposeAsync();
+        NpgsqlConnection.ClearAllPools();
+        Execute($"DROP DATABASE IF EXISTS {_database} WITH (FORCE)");
+    }
+
+    private static void Execute(string sql)
+    {
+        using var connection = new NpgsqlConnection($"{Server};Database=postgres");
+        connection.Open();
+        using var command = new NpgsqlCommand(sql, connection);
+        command.ExecuteNonQuery();
+    }
+}
