@@ -6,9 +6,6 @@ namespace Common.DTO
     using System.Text.Json;
     using System.Text.Json.Serialization;
     using System.Text.Json.Serialization.Metadata;
-    using AbcCategoryDto = global::Common.DTO.AbcCategoryDto;
-    using BaseDto = global::Common.DTO.BaseDto;
-    using SimpleDto = global::Common.DTO.SimpleDto;
     using OrderType = global::Common.Enums.OrderType;
 
     [JsonSerializable(typeof(List<AbcCategoryDto>))]

@@ -4,34 +4,6 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    [MetadataType(typeof(BaseDto))]
-    public class BaseDto : BaseDTOClass
-    {
-        public virtual int Id { get; set; }
-        /// <summary>
-        /// Only derived types can assign Text.
-        /// </summary>
-        public virtual string Text { get; protected set; }
-
-        /// <summary>
-        /// Derived from Id, so not written to JSON.
-        /// </summary>
-        [JsonIgnore]
-        public virtual string IdToString => Id.ToString();
-        public virtual string EntityLink { get; set; }
-        public virtual string EntityUrl { get; set; }
-        /// <summary>
-        /// Zero or negative ids count as unsaved; the flag is derived from Id and excluded from
-        /// JSON.
-        /// </summary>
-        [JsonIgnore]
-        public bool IsNew => Id <= 0;
-    }
-
-    public class SimpleDto : BaseDto
-    {
-        public virtual string Name { get; set; }
-    }
 
     public class NamedDto : SimpleDto
     {

@@ -10,17 +10,7 @@ namespace Common.DTO
     using System.Text.Json.Serialization;
     using System.Text.Json.Serialization.Metadata;
     using Common;
-    using Common.Abstractions.Services;
-    using Common.CommonEntity.Dto;
-    using Common.DTO.Dictionaries;
-    using Common.Dto;
     using Common.Enums;
-    using Common.Enums.Settings;
-    using CALVIREL.Common.DTO.CompanyStructure.Abstract;
-    using CALVIREL.Common.DTO.CompanyStructure.Base;
-    using CALVIREL.Common.DTO.CompanyStructure.ForGrid;
-    using CALVIREL.Common.DTO.Constructorre;
-    using CALVIREL.Common.DTO.US;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.36612")]
     [JsonSerializable(typeof(System.Collections.Generic.List<global::Common.DTO.AccountRequestForGridDto>))]

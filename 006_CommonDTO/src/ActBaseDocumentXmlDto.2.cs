@@ -2,20 +2,16 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using System.Xml.Serialization;
 using Common.DTO;
-using CALVIREL.Common.Validator;
 
 namespace Common.DTO;
 
-[JsonSerializable(typeof(ActBaseDocumentXmlDto))]
-[JsonSourceGenerationOptions(
-    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class ActBaseDocumentXmlContext : JsonSerializerContext;
 
 /// <summary>
 /// Serialized through ActBaseDocumentXmlContext, which omits default values, so an unset Number or
 /// Type is left out.
 /// </summary>
-public class ActBaseDocumentXmlDto
+public partial class ActBaseDocumentXmlDto
 {
     [XmlElement("Number")]
     public string Number { get; set; }

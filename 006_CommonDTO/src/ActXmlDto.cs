@@ -49,4 +49,6 @@ public class ActXmlDto : IContextSerializable
     /// </summary>
     [XmlElement("ДокПодтвОтгр")]
     public ActDocumentDetailXmlDto DocumentDetails { get; set; } = new();
+
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => ActXmlContext.Default;
 }

@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// Serialized in lists through ActivityReportContext, which omits default values: null strings, a
 /// zero Id, false flags and an unset CreatedOn never appear in the JSON.
 /// </summary>
-public class ActivityReportDto : PipelineEntityDto
+public partial class ActivityReportDto : PipelineEntityDto
 {
     public string ActiveName { get; set; }
     public string EntityName { get; set; }

@@ -3,7 +3,6 @@ using Common.Attributes;
 using System.Text.Json.Serialization;
 using Common.DTO;
 using System.ComponentModel.DataAnnotations;
-using CALVIREL.Common.Enums.BillingReport;
 
 namespace Common.DTO
 {

@@ -5,7 +5,7 @@ namespace Common.DTO;
 /// <summary>
 /// Holds one text value, read from or written as a Name or Number element.
 /// </summary>
-public class AdditionalInformationAboutItemsXmlDto
+public partial class AdditionalInformationAboutItemsXmlDto
 {
     [XmlElement("Name")]
     [XmlElement("Number")]

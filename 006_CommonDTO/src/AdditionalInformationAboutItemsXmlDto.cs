@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO
 {
-    public class AdditionalInformationAboutItemsXmlDto : IContextSerializable
+    public partial class AdditionalInformationAboutItemsXmlDto : IContextSerializable
     {
         /// <summary>
         /// When НаимЕдИзм is absent, XmlSerializer leaves Name empty rather than null.

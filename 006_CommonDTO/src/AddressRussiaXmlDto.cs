@@ -8,7 +8,7 @@ namespace Common.DTO
     /// Missing Индекс, КодРегион or Город attributes leave empty strings, but missing street,
     /// house, apartment or block leave "-", so checks for absent parts must handle both.
     /// </summary>
-    public class AddressRussiaXmlDto : IContextSerializable
+    public partial class AddressRussiaXmlDto : IContextSerializable
     {
         [XmlAttribute("Индекс")]
         public string Index { get; set; } = string.Empty;

@@ -1,5 +1,4 @@
 using Common.DTO.Interfases;
-using Common.Infrastructure;
 using Common.Interfaces;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

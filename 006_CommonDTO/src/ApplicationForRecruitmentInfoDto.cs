@@ -1,4 +1,3 @@
-using Common.DTO.ClassFields;
 using Common.Enums;
 using Common.Interfaces;
 using System.ComponentModel;

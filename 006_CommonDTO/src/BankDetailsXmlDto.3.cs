@@ -3,7 +3,7 @@ namespace Common.DTO
 	/// <summary>
 	/// Банковские реквизиты
 	/// </summary>
-	public class BankDetailsXmlDto
+	public partial class BankDetailsXmlDto
 	{
 		/// <summary>
 		/// Расчетный счет

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO
 {
-    public class BankDetailsXmlDto : IContextSerializable
+    public partial class BankDetailsXmlDto : IContextSerializable
     {
         /// <summary>
         /// Uses web defaults: camelCase names, and properties equal to their type's default are

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
-using Common.DTO.BankLoanRequests;
 using Common.Enums;
 namespace Common.DTO;
 

@@ -30,7 +30,7 @@ internal sealed partial class BaseActForPrintContext : JsonSerializerContext
 /// PersonInPosition keeps its initial value, so DocumentDate becomes the time of reading. Nothing
 /// here keeps PeriodWork text in step with the two period dates.
 /// </summary>
-public class BaseActForPrintDto
+public partial class BaseActForPrintDto
 {
     /// <summary>
     ///     Серия и номер документа

@@ -8,7 +8,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class BaseActForPrintDto : BaseDto, IContextSerializable
+public partial class BaseActForPrintDto : BaseDto, IContextSerializable
 {
     /// <summary>
     /// Returns the shared Default instance of the context rather than creating a new one.

@@ -9,24 +9,3 @@ namespace Common.DTO;
 [JsonSerializable(typeof(string[]))]
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 public partial class BaseFiltersContext : JsonSerializerContext { }
-
-/// <summary>
-/// Базовый Dto для фильтров
-/// </summary>
-public record BaseFilterDto
-{
-    /// <summary>
-    /// Постоянные данные
-    /// </summary>
-    public int Id { get; set; }
-
-    /// <summary>
-    /// Параметры фильтрации информации
-    /// </summary>
-    public FiltersRequest Request { get; set; } = default!;
-
-    /// <summary>
-    /// Массив вычисляемых полей, который необходимо получить
-    /// </summary>
-    public string[]? Columns { get; set; } = default!;
-}

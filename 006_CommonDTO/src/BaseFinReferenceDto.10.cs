@@ -1,6 +1,6 @@
 namespace Common.DTO
 {
-    public class BaseFinReferenceDto : SimpleDto
+    public partial class BaseFinReferenceDto : SimpleDto
     {
         public string? InviseId { get; set; }
         /// <summary>

@@ -9,7 +9,7 @@ namespace Common.DTO
     /// <summary>
     /// Справочник 
     /// </summary>
-    public class BaseFinReferenceDto : SimpleDto, IContextSerializable
+    public partial class BaseFinReferenceDto : SimpleDto, IContextSerializable
     {
 
         [DisplayName("Код")]

@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using static System.Math;
-using static Common.DTO.PropertyNames;
 
 namespace Common.DTO
 {

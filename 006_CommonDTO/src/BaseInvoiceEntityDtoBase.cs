@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using static System.Math;
-using static Common.DTO.PropertyNames;
 
 namespace Common.DTO
 {

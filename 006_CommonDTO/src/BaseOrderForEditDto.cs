@@ -4,7 +4,6 @@ using Common.DTO.Attributes;
 using Common.DTO.Interfases;
 using Common.Enums;
 using CALVIREL.Common;
-using Common.Enums.Calculator.Logist;
 
 namespace Common.DTO;
 

@@ -1,6 +1,4 @@
-using Common.DTO.V2;
 using CALVIREL.Common.Extensions;
-using Common.Models.RouteUnit;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

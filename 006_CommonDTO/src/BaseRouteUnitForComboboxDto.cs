@@ -1,4 +1,3 @@
-using Common.DTO.V2;
 using CALVIREL.Common.Extensions;
 using Common.Interfaces;
 using System.ComponentModel;

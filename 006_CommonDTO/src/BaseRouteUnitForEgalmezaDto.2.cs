@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// Базовый класс для набора маршрутных точек
 /// </summary>
 [GeneratedCode("(De)Serializer", "1.0.0")]
-public class BaseRouteUnitForEgalmezaDto
+public partial class BaseRouteUnitForEgalmezaDto
 {
     public SimpleDto VehicleType { get; set; }
 

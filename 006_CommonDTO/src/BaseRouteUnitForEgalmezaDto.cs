@@ -10,7 +10,7 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Common.DTO;
 
-public class BaseRouteUnitForEgalmezaDto
+public partial class BaseRouteUnitForEgalmezaDto
 {
     [TimeZoneApply]
     public DateTime? DtStart { get; set; }

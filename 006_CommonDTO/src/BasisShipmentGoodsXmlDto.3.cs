@@ -4,7 +4,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class BasisShipmentGoodsXmlDto : IContextSerializable
+public partial class BasisShipmentGoodsXmlDto : IContextSerializable
 {
     public static JsonSerializerContext GetContext()
     {

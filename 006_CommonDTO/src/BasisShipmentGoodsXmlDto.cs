@@ -1,7 +1,7 @@
 namespace Common.DTO;
 
 /// <summary>(Основание для отгрузки (передачи) товаров)</summary>
-public sealed class BasisShipmentGoodsXmlDto {
+public sealed partial class BasisShipmentGoodsXmlDto {
     /// <summary>Наименование первоисточника финансово-хозяйственной операции</summary>
     public string NameFirstDocument { get; set; }
 

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.DTO.Attributes;
 using Common.Interfaces;
-using Common.JsonContext;
-using Common.Query;
 
 
 namespace Common.DTO

@@ -1,5 +1,4 @@
 using Common.Enums;
-using CALVIREL.Base.Extension;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 

@@ -1,5 +1,3 @@
-using Common.DTO.ServiceEgalmeza;
-using Common.DTO.Shablon;
 using Common.Enums;
 using Common.Interfaces;
 using System;

@@ -1,4 +1,3 @@
-using Common.Entities;
 using Common.Interfaces;
 using Common.Utils;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Common.Enums;
 using System.Collections.Generic;
 using Common.DTO.Interfases;
 using Common.Interfaces;
-using Common.Models.Geography;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 

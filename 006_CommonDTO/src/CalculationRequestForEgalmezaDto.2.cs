@@ -8,7 +8,7 @@ namespace Common.DTO;
 /// nulls, zero numbers and enums, false and DateTime.MinValue are absent from the JSON and come
 /// back as the same defaults when read.
 /// </summary>
-public class CalculationRequestForEgalmezaDto
+public partial class CalculationRequestForEgalmezaDto
 {
     public DateTime DtStart { get; set; }
     public DateTime DtEnd { get; set; }

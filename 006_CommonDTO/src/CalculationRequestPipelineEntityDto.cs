@@ -1,4 +1,3 @@
-using CALVIREL.Base.Code;
 using System;
 using System.Net;
 

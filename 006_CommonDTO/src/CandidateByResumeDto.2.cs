@@ -7,7 +7,7 @@ namespace Common.DTO
     /// <summary>
     ///     Информация о кандидате
     /// </summary>
-    public class CandidateByResumeDto : BaseDto
+    public partial class CandidateByResumeDto : BaseDto
     {
         /// <summary>
         ///     Кандидат

@@ -1,5 +1,4 @@
 #nullable disable
-using Common.Constants;
 using Common.Enums;
 using System;
 using System.Collections.Generic;

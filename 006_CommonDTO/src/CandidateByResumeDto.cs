@@ -8,12 +8,7 @@ namespace Common.DTO;
 /// <summary>
 /// Представляет объект передачи данных для кандидата на основе резюме.
 /// </summary>
-public class CandidateByResumeDto : IContextSerializable {
-
-    /// <summary>
-    /// Кандидат.
-    /// </summary>
-    public CandidateDto Candidate { get; set; }
+public partial class CandidateByResumeDto : IContextSerializable {
 
     /// <summary>
     /// Текст сообщения-ответа.

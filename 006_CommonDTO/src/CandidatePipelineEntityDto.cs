@@ -1,7 +1,4 @@
 using System.Net;
-using Common.Constants;
-using static Common.Constants.Constant;
-using static Common.Constants.Constant.GroupFieldName;
 
 namespace Common.DTO
 {

@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 
-using Common.Entities;
 using Common.Interfaces;
 
 namespace Common.DTO;

@@ -1,6 +1,4 @@
-using Common.DTO.Dictionaries;
 using Common.Enums;
-using Common.Exceptions;
 using Common.Extensions;
 using Common.Interfaces;
 using Common.Json;
@@ -10,7 +8,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 
-using static Common.DTO.IDTOMap;
 
 namespace Common.DTO
 {

@@ -1,4 +1,3 @@
-using Common.Model;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

@@ -1,3 +1,4 @@
+using Common.DTO;
 /// <summary>
 /// Задача на изменение цены поставщика
 /// </summary>

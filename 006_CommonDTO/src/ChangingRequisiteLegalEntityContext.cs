@@ -1,5 +1,3 @@
-using Common.DTO.Dictionaries.References;
-using Common.DTO.RequisiteRegistries;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO;

@@ -7,7 +7,7 @@ using Common.Interfaces;
 
 namespace Common.DTO
 {
-    public class ChangingRequisiteLegalEntityDto : BaseDto, IContextSerializable
+    public partial class ChangingRequisiteLegalEntityDto : BaseDto, IContextSerializable
     {
         public SimpleDto LegalEntity { get; set; }
 

@@ -6,15 +6,6 @@ using Common.Interfaces;
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// Сериализация Dto
-    /// </summary>
-    [SerializableType(typeof(CheckListUnitSerializable))]
-    [JsonSourceGenerationOptions(WriteIndented = true)]
-    [JsonSerializable(typeof(CheckListUnitDto))]
-    internal partial class CheckListUnitContext : JsonSerializerContext
-    {
-    }
 
     public class CheckListUnitDto : BaseDto, IContextSerializable
     {

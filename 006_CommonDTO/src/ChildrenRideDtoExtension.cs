@@ -1,6 +1,5 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Kernel.DTO.Extensions.DtoHelpers;
 
 
 namespace Common.DTO
@@ -8,10 +7,6 @@ namespace Common.DTO
     [JsonSerializable(typeof(ChildrenRideTransportDto))]
     [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
     internal sealed partial class ChildrenRideTransportContext : JsonSerializerContext
-    {
-    }
-
-    public partial class ChildrenRideDto
     {
     }
 }

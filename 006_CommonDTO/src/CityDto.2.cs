@@ -1,12 +1,5 @@
 #region
 
-using Common.DataUtils;
-using Common.DTO.Bases;
-using Common.DTO.Countries;
-using Common.DTO.Greetings;
-using Common.DTO.Partials;
-using Common.DTO.Priorities;
-using Common.DTO.Users;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

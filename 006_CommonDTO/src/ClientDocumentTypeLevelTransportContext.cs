@@ -1,4 +1,3 @@
-using Common.SystemEnums;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO

@@ -1,4 +1,3 @@
-using Common.DTO.Mobile;
 
 namespace Common.DTO
 {

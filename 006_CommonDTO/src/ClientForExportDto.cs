@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Common.DTO.Mobile;
 using System.Text.Json.Serialization;
-using Common.DTO.Mobile.Client;
 using Common.Enums;
 using Common.Interfaces;
-using Common.IoC;
 
 namespace Common.DTO
 {

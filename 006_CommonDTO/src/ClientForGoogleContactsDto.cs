@@ -1,4 +1,3 @@
-using Common.Entities;
 
 namespace Common.DTO;
 

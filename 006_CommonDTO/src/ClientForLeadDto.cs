@@ -1,4 +1,3 @@
-using Common.Entities;
 using Common.Enums;
 using Common.Interfaces;
 using System.Text.Json.Serialization;

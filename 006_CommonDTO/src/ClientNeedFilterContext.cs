@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using Common.DTO.Code;
-using Common.DTO.Validates;
 using Common.Enums;
 
 namespace Common.DTO;

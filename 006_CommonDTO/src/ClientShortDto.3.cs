@@ -4,9 +4,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-[JsonSerializable(typeof(List<ClientShortDto>))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class ClientShortContext : JsonSerializerContext
+public sealed partial class ClientShortContext : JsonSerializerContext
 {
 }
 

@@ -1,4 +1,3 @@
-using Common.Context;
 using Common.Interfaces;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

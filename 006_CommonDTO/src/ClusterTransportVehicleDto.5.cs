@@ -1,12 +1,8 @@
-using Common.Constants;
 using Common.Extensions;
 using Common.Helpers;
-using Common.Services.Api;
 using CALVIREL.Common.Enums;
 using System.Text.Json;
 using CALVIREL.Common;
-using Client.Settings;
-using CALVIREL.Common.Services.Api;
 using CALVIREL.Common.DTO;
 using System.Text.Json.Serialization.Metadata;
 using System.Text.Json.Serialization;

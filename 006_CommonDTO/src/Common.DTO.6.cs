@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using Common.Resources;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

@@ -4,7 +4,7 @@ using Common;
 
 namespace Common.DTO;
 
-public class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.IContextSerializable
+public partial class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.IContextSerializable
 {
     
     /// <summary>
@@ -23,8 +23,6 @@ public class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.IContextSer
     }
 }
 
-[JsonSerializable(typeof(List<LinkToExternalSiteShortDto>))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class LinkToExternalSiteShortContext : JsonSerializerContext
 {
 }

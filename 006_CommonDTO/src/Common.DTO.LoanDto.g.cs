@@ -8,7 +8,7 @@ using Common;
 namespace Common.DTO;
 
 [Description("Займ")]
-public class LoanDto : BaseDto, Common.Interfaces.IContextSerializable
+public partial class LoanDto : BaseDto, Common.Interfaces.IContextSerializable
 {
     
     /// <summary>

@@ -1,4 +1,3 @@
-using Common.Entities;
 using Common.Utils;
 
 namespace Common.DTO

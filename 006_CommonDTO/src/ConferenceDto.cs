@@ -59,7 +59,7 @@ namespace Common.DTO
         /// Часовой пояс
         /// </summary>
         [DisplayName("Часовой пояс")]
-        public TimeZone? TimeZone { get; set; }
+        public Common.Enums.TimeZone? TimeZone { get; set; }
 
         /// <summary>
         /// Начало

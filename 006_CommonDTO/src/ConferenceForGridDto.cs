@@ -6,7 +6,7 @@ using System.ComponentModel.DataAnnotations;
 namespace Common.DTO
 {
     [Description("Совещания")]
-    public class ConferenceForGridDto : PipelineEntityDto
+    public partial class ConferenceForGridDto : PipelineEntityDto
     {
         /// <summary>
         /// Has no initializer, so it is null unless assigned. Nothing here keeps it in step with
@@ -31,9 +31,6 @@ namespace Common.DTO
         #endregion [+] Candidate ...
 
         public int CreatedById { get; set; }
-
-        [DisplayName("Дата создания"), DisplayFormat(DataFormatString = "{0:dd.MM.yyyy HH:mm}")]
-        public DateTime? CreatedOn { get; set; }
 
         /// <summary>
         /// The text and the link for this column share one caption, and each is set on its own.

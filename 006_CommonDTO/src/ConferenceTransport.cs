@@ -10,7 +10,7 @@ namespace Common.DTO;
 /// This class is used for transporting conference data along with its related properties such as the creation date, 
 /// creator's details, location information, and references to other entities.
 /// </remarks>
-public class ConferenceForGridDto
+public partial class ConferenceForGridDto
 {
     /// <summary>
     /// Gets or sets the date and time when the conference was created.

@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using Common.JsonSerialization;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;

@@ -1,5 +1,4 @@
 using Common.Attributes;
-using Common.DTO.Abstractions;
 using Common.Enums;
 
 namespace Common.DTO;

@@ -1,4 +1,3 @@
-using Common.DTO.Abstractions;
 
 namespace Common.DTO;
 
@@ -11,7 +10,7 @@ public partial class ConstOrderForEditDto
     /// </summary>
     public new class SimpleDto : BaseDto
     {
-        public override string Name { get; set; } = string.Empty!;
+        public string Name { get; set; } = string.Empty!;
     }
 
     #endregion

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Common.Enum;
 using Common.Extensions;
 using Common.Interfaces;
 
@@ -11,7 +10,7 @@ namespace Common.DTO;
 /// Edit-time state of a recurring order; serialization goes through the context returned by
 /// GetContext.
 /// </summary>
-public class ConstOrderForEditDto : BaseOrderForEditDto, IContextSerializable
+public partial class ConstOrderForEditDto : BaseOrderForEditDto, IContextSerializable
 {
     public int LastIndication { get; set; }
     public int AddWeekdays { get; set; }

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Common.DTO.Entities.Orders;
 
 namespace Common.DTO;
 

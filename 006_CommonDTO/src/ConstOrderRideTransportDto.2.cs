@@ -1,6 +1,4 @@
 using System.Text.Json.Serialization;
-using Common.Const.OrderRide;
-using Common.DTO.UserDto;
 using Common.Enums;
 
 namespace Common.DTO;

@@ -1,4 +1,3 @@
-using Common.DTO.Contact;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO

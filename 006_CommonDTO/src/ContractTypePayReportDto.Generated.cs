@@ -4,7 +4,6 @@ namespace Common.DTO
 {
     using Common.Enums;
 
-    using CALVIREL.Common.Validators;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Text.Json.Serialization;

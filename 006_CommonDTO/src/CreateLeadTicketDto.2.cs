@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// <summary>
 /// Создать клиентскую заявку
 /// </summary>
-public class CreateLeadTicketDto
+public partial class CreateLeadTicketDto
 {
     /// <summary>
     /// Lpr информация о лице, принимающем решение/Представитель

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Common.DTO.Attributes;
 using Common.Interfaces;
-using Common.Util;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -13,7 +12,7 @@ namespace Common.DTO;
 /// Rule for creating lead tickets automatically. Pipeline, LeadResponsible and WayType are marked
 /// required only in their doc comments, and nothing in this class enforces it.
 /// </summary>
-public class CreateLeadTicketDto : BaseDto, IContextSerializable
+public partial class CreateLeadTicketDto : BaseDto, IContextSerializable
 {
     	 /// <summary>
  	/// Обязательно: Воронка

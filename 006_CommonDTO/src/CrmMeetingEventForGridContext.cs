@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
-using Common.DTO.Menu;
 using Common.Extensions;
 
 namespace Common.DTO

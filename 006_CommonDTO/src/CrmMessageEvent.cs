@@ -4,8 +4,6 @@ namespace Common.DTO
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Text.Json.Serialization;
-    using Common.DTO.Autocomplete;
-    using Common.DTO.File;
     using Common.Enums;
     using Common.Extensions;
     using Common.Interfaces;

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Exceptions;
 
 namespace Common.DTO
 {
@@ -13,12 +12,4 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// 貨幣
-    /// </summary>
-    public class CurrencyDto : SimpleDto
-    {
-
-
-    }
 }

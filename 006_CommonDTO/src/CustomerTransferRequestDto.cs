@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Text.Json.Serialization;
 using Common.DTO.Attributes;
-using Common.Enums.DTO;
 using Common.Interfaces;
 
 namespace Common.DTO;

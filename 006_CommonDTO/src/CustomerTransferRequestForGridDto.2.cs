@@ -11,7 +11,7 @@ namespace Common.DTO
     //                   JsonSerializable declarations for compilers to AHEAD OF TIME (AOT) compile the code.
 
     // Data Transfer Object for the Grid that contains INCOMING and OUTGOING customer XFER Requests.
-    public class CustomerTransferRequestForGridDto
+    public partial class CustomerTransferRequestForGridDto
     {
         /// <summary>
         /// An unset DateRequested is DateTime.MinValue, the default, so it is not written.
@@ -45,9 +45,6 @@ namespace Common.DTO
         public int? CustomerNo { get; set; }
 
     }
-
-    // SimpleDto Data Record for JSON serialization is Ahead of Time (AOT) compilation friendly.
-    public record SimpleDto(bool Status, string ErrorCode, string Message, int BatchNumber = -1, int RecordsSubmitted = -1);
 
     [JsonSerializable(typeof(CustomerTransferRequestForGridDto))]
     [JsonSerializable(typeof(SimpleDto))]

@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public class CustomerTransferRequestForGridDto : TicketAllForGridDto, IContextSerializable
+public partial class CustomerTransferRequestForGridDto : TicketAllForGridDto, IContextSerializable
 {
     public int AccountId { get; set; }
     public int InitiatorPostId { get; set; }

@@ -9,7 +9,7 @@ namespace Common.DTO
     /// Корневой элемент обмена «ЧЕРНОВИК».
     /// Содержит информацию о производстве файла и вложенные документы.
     /// </summary>
-    public class ActBaseDocumentXmlDto : IContextSerializable
+    public partial class ActBaseDocumentXmlDto : IContextSerializable
     {
         /// <summary>
         /// Функция. Обязательный атрибут. Для этого атрибута введен формат данных. Условное обозначение формата на схеме — ON_SCHFDOPPRXX_TEXT(ST_2_184).

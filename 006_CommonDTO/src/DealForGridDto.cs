@@ -7,18 +7,6 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-[JsonSourceGenerationOptions(
-   PropertyNameCaseInsensitive = true,
-   Converters = [typeof(ExpandoObjectConverter)])]
-[JsonSerializable(typeof(IQueryable<DealForGridDto>))]
-[JsonSerializable(typeof(DealForGridDto[]))]
-[JsonSerializable(typeof(string[]))]
-[JsonSerializable(typeof(List<JsonFilterRule>))]
-[JsonSerializable(typeof(List<DataSourceRequirement>))]
-public partial class DealForGridContext : JsonSerializerContext
-{
-}
-
 /// <summary>
 /// One grid row for a deal. DisplayName sets the column caption and DisplayFormat sets how the
 /// value is written. Properties without DisplayName, such as the status colour hex values, have no

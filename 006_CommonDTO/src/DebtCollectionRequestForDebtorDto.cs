@@ -1,6 +1,5 @@
 using System;
 using Common.Attributes;
-using Common.Enums.Filters;
 using Common.Interfaces;
 using System.Text.Json.Serialization;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using Common.Constants;
 using Common.DTO.Interfases;
 using Common.Enums;
 using Common.Extensions;

@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using CALVIREL.Common.Models;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
@@ -11,7 +10,7 @@ namespace Common.DTO
     /// type, so each row and the totals share the same JSON keys. Renaming a property changes the
     /// key the other side reads.
     /// </summary>
-    public class DeliveryManagerReportDto : BaseDto, IContextSerializable
+    public partial class DeliveryManagerReportDto : BaseDto, IContextSerializable
     {
         public int CallsCountSum { get; set; }
         public int UniqueCallsSum { get; set; }
@@ -67,7 +66,6 @@ namespace Common.DTO
         /// decimal.
         /// </summary>
         public double TalkTimeSum { get; set; }
-        public decimal SalesPlanSum { get; set; }
         public decimal ProfitabilityAverage { get; set; }
     }
 

@@ -9,7 +9,7 @@ namespace Common.DTO
     /// One report row per manager. Derived rates have only getters, so they are written on
     /// serialization and ignored when a row is read back.
     /// </summary>
-    public class DeliveryManagerReportDto : BaseDto, IContextSerializable
+    public partial class DeliveryManagerReportDto : BaseDto, IContextSerializable
     {
         [DisplayName("Менеджер")]
         public string EmployeeCardUrl { get; set; }

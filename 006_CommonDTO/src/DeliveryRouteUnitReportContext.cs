@@ -1,5 +1,4 @@
 using Common.Enums;
-using Common.JsonSerialization;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Net.Sockets;

@@ -1,4 +1,3 @@
-using Common.Contexts;
 using Common.Interfaces;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

@@ -7,7 +7,7 @@ namespace Common.DTO {
     /// Используется для выдачи краткой информации о подразделении в случае, когда не обходимо вывести одного ответственного по подразделению (и иерархию его родителей).
     /// Если необходимо получать список ответственных по подразделению, то необходимо использовать <see cref="DepartmentDto"/>
     /// </summary>
-    public class DepartmentShortDto: BaseDto {
+    public partial class DepartmentShortDto: BaseDto {
         /// <summary>
         /// Сотрудник
         /// </summary>

@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// Embedded twice in EmployeeShortDto, as RootDepartment and RootDepartment3.
 /// </summary>
-public class DepartmentShortDto
+public partial class DepartmentShortDto
 {
 	public Guid DepartmentGuid { get; set; }
 	public string DepartmentId { get; set; }

@@ -8,12 +8,3 @@ internal sealed partial class DepartmentShortDtoContext : JsonSerializerContext
 {
 
 }
-
-public class DepartmentShortDto : BaseDto
-{
-    public string? Name { get; set; }
-    /// <summary>
-    /// Through its context, a zero is omitted from the JSON, so an absent field reads back as zero.
-    /// </summary>
-    public int FinancialResponsibilityCenterId { get; set; }
-}

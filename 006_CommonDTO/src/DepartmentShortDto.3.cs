@@ -5,7 +5,7 @@ namespace Common.DTO
     /// <summary>
     /// DTO Укороченный Филиал
     /// </summary>
-    public class DepartmentShortDto : BaseDto
+    public partial class DepartmentShortDto : BaseDto
     {
         /// <summary>
         /// CashCenterType is a non-nullable enum that defaults to its zero member when unset.

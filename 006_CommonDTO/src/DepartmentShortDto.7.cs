@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// Подразделение короткая модель
 /// </summary>
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-public class DepartmentShortDto : BaseDto
+public partial class DepartmentShortDto : BaseDto
 {
     /// <summary>
     /// Наименование

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Common.Constants;
 
 namespace Common.DTO;
 

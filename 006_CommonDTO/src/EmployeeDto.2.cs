@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.DTO.Attributes;
-using Common.DTO.JsonConverters;
 using Common.Enums;
 using Common.Interfaces;
 using CALVIREL.Common.Extensions;

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Text.Json.Serialization;
-using Common.Database.Classes;
-using Common.Database.IntermediateModels.Employee;
 using Common.DTO.Interfases;
 using Common.Enums;
 using Common.Interfaces;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
-using Common.Model;
 
 namespace Common.DTO;
 

@@ -6,7 +6,7 @@ using Common.Interfaces;
 namespace Common.DTO;
 
 [Description("Сотрудники. Показатель 1")]
-public class EmployeeRateOneDto : SimpleDto, IContextSerializable
+public partial class EmployeeRateOneDto : SimpleDto, IContextSerializable
 {
   public static JsonSerializerContext GetContext()
   {

@@ -8,7 +8,7 @@ namespace Common.DTO;
 /// EmployeeRateThree = Показатель 3
 /// </summary>
 [Description("Сотрудники. Показатель 3")]
-public class EmployeeRateThreeDto : SimpleDto, IContextSerializable
+public partial class EmployeeRateThreeDto : SimpleDto, IContextSerializable
 {
   /// <summary>
   /// This is static, so the serialization context can be fetched without creating a record.

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public class EmployeeShortDto : BaseDto, IHasName, IContextSerializable
+public partial class EmployeeShortDto : BaseDto, IHasName, IContextSerializable
 {
     public string Name { get; set; } = string.Empty;
     public string Login { get; set; } = string.Empty;

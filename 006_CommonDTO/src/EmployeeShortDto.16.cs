@@ -1,14 +1,11 @@
 namespace Common.DTO;
 
-public class EmployeeShortDto
+public partial class EmployeeShortDto
 {
-	public string Email { get; set; }
 	public Guid EmployeeGuid { get; set; }
 	public string EmployeeId { get; set; }
-	public string FirstName { get; set; }
 	public string FullName { get; set; }
 	public string InitialsName { get; set; }
-	public string LastName { get; set; }
 	/// <summary>
 	/// Nullable, so a value never set stays null rather than false.
 	/// </summary>

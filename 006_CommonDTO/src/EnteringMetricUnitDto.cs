@@ -8,7 +8,7 @@ using CALVIREL.Common.Json;
 
 namespace Common.DTO;
 
-public record EnteringMetricUnitDto: BaseDto{
+public class EnteringMetricUnitDto: BaseDto{
 	public DateTime Date { get; set; }
 	public int ProductId { get; set; }
 

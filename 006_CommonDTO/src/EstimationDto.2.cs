@@ -8,7 +8,7 @@ using Common.Interfaces;
 namespace Common.DTO;
 
 [Description("Оценка резюме")]
-public class EstimationDto : BaseDto, IContextSerializable
+public partial class EstimationDto : BaseDto, IContextSerializable
 {
     [DisplayName("Создал")]
     public EmployeeShortDto CreatedBy { get; set; }

@@ -8,7 +8,7 @@ namespace Common.DTO
     /// <summary>
     /// Смета на тендер
     /// </summary>
-    public class EstimationTenderDto : BaseDto
+    public partial class EstimationTenderDto : BaseDto
     {
         /// <summary>
         /// Embeds the whole tender. TenderContext only covers types reachable from TenderDto, so
@@ -22,11 +22,7 @@ namespace Common.DTO
 
         public EmployeeShortDto? ApprovedBy { get; set; }
 
-        public EmployeeShortDto? CreatedBy { get; set; }
-
         public DateTime? DateCreated { get; set; }
-
-        public List<EstimationTenderUnitDto>? Units { get; set; }
 
         public string? DeadlineString { get; set; }
     }

@@ -10,7 +10,7 @@ using System.Text.Json.Serialization;
 namespace Common.DTO
 {
     [Description("Оценка тендера")]
-    public class EstimationTenderDto : BaseDto, IContextSerializable
+    public partial class EstimationTenderDto : BaseDto, IContextSerializable
     {
         /// <summary>
         /// Starts as null despite the non-nullable type, so it must be set before it is read.

@@ -4,7 +4,7 @@ using Common.Interfaces;
 
 namespace Common.DTO
 {
-    public class EstimationUnitDto : BaseDto, IContextSerializable
+    public partial class EstimationUnitDto : BaseDto, IContextSerializable
     {
         [DisplayName("Пункт чек-листа")]
         public string CheckListUnitResumeName { get; set; } = string.Empty;

@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// <summary>
 /// Строка расходов
 /// </summary>
-public class EstimationUnitDto: BaseDto
+public partial class EstimationUnitDto: BaseDto
 {
     /// <summary>
     /// Подразделение

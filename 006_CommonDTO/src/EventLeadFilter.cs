@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using Common.Enums;
-using Common.Utils.Filter.Attributes;
 
 namespace Common.DTO;
 
@@ -25,7 +24,7 @@ public class EventLeadFilterDto : LeadFilterDto
     public List<int> EventFocuses { get; set; }
 
     /// <inheritdoc />
-    public override string[] GetSkipFields()
+    public string[] GetSkipFields()
     {
         // Returns only LeadName and never calls the base method, so any base skip fields apply
         // here only if listed. A new array is built on every call.

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Common.Common;
 using Common.Interfaces;
 
 namespace Common.DTO;

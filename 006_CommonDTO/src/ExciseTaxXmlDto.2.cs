@@ -8,7 +8,7 @@ using System.Text.Json;
 
 namespace Common.DTO
 {
-    public class ExciseTaxXmlDto : IContextSerializable
+    public partial class ExciseTaxXmlDto : IContextSerializable
     {
         public static JsonSerializerContext GetContext() => ExciseTaxXmlContext.Default;
 

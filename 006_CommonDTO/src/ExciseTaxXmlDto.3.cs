@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO;
 
-public class ExciseTaxXmlDto
+public partial class ExciseTaxXmlDto
 {
     /// <summary>
     /// XmlText writes the rate as the element's own text, not a child element.

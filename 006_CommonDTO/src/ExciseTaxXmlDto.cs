@@ -6,7 +6,7 @@ namespace Common.DTO
 	/// в формате спаренного кода товара(суммы сведений, указанных в графах 2, 3
 	/// и временного учетного номера таможенной акцизной марки)
 	/// </summary>
-	public class ExciseTaxXmlDto
+	public partial class ExciseTaxXmlDto
 	{
 		/// <summary>
 		/// 1) Тип: Код 1

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Common.DTO
 {
-    public class ExpenseFrcApproveDto : BaseFinDocumentDto, IContextSerializable
+    public partial class ExpenseFrcApproveDto : BaseFinDocumentDto, IContextSerializable
     {
         /// <summary>
         /// No initializer, so this is null until assigned.

@@ -3,16 +3,6 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-[JsonSerializable(typeof(FailureDealReportTransportDto))]
-[JsonSourceGenerationOptions(DefaultBufferSize = 128,
-												 GenerationMode = JsonSourceGenerationMode.Default,
-												 PropertyNameCaseInsensitive = true,
-												 PrettyPrint = true,
-												 IgnoreReadOnlyFields = true,
-												 IgnoreReadOnlyProperties = true,
-												 IncludeFields = true)]
-public partial class FailureDealReportTransportContext : JsonSerializerContext { }
-
 public class FailureDealReportTransportDto : IContextSerializable {
 	/// <summary>
 	/// Starts empty, so JSON without Items still yields an empty list rather than null.

@@ -1,11 +1,8 @@
-using Common.Entities;
 using System.ComponentModel;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
-using Common.Identity.Entities;
 using System.ComponentModel.DataAnnotations;
 using Common.Enums;
-using Common.Norma.Entities;
 
 namespace Common.DTO
 {

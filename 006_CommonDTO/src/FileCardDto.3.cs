@@ -7,7 +7,7 @@ namespace Common.DTO
     /// Flat card that combines file entity, file card, file type and file extension fields in one
     /// object. The fields are grouped below by where they come from.
     /// </summary>
-    public class FileCardDto
+    public partial class FileCardDto
     {
         // FileEntity
         public string Name { get; set; }

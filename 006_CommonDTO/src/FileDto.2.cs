@@ -1,4 +1,3 @@
-using Common.Model;
 using System;
 using System.Collections.Generic;
 

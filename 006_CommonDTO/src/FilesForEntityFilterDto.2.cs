@@ -1,5 +1,4 @@
 using Common.Abstractions;
-using Common.Constants;
 using Common.DTO.Code;
 using Common.Enums;
 using Common.Helpers;

@@ -1,4 +1,3 @@
-using Common.DTO.Common;
 using Common.Interfaces;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using Common.FuelCard;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

@@ -7,8 +7,6 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Common.DTO
 {
-    [JsonSourceGenerationOptions( DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-    [JsonSerializable(typeof(System.Collections.Generic.List<Common.DTO.GeneratePaymentOrdersFileRequestDto>))]
     [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.36612")]
     internal sealed partial class GeneratePaymentOrdersFileRequestContext : JsonSerializerContext, IJsonTypeInfoResolver
     {

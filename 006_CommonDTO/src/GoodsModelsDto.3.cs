@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// Модели товаров
 /// </summary>
-public class GoodsModelsDto : BaseDto
+public partial class GoodsModelsDto : BaseDto
 {
     public string UUID { get; set; }
 

@@ -8,7 +8,7 @@ namespace Common.DTO
     /// Модели имущества
     /// </summary>
     [Description("Модели имущества")]
-    public class GoodsModelsDto : BaseDto, Common.Interfaces.IContextSerializable
+    public partial class GoodsModelsDto : BaseDto, Common.Interfaces.IContextSerializable
     {
         #region << Что бы был автоматически необходимый Generic тип IContextSerializable >>
         /// <summary>

@@ -10,7 +10,7 @@ namespace Common.DTO;
 /// Тип имущества (ур.1)
 /// </summary>
 [Description("Тип имущества (ур.1)")]
-public class GoodsSubtypesDto : BaseDto, IContextSerializable
+public partial class GoodsSubtypesDto : BaseDto, IContextSerializable
 {
     /// <summary>
     /// Название

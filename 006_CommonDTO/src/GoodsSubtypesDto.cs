@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// Подтипы товаров
 /// </summary>
-public class GoodsSubtypesDto : BaseDto
+public partial class GoodsSubtypesDto : BaseDto
 {
     public string UUID { get; set; }
     public int? Status { get; set; }

@@ -1,6 +1,5 @@
 using Common.Interfaces;
 using System.Collections.Generic;
-using Utilities;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 

@@ -5,7 +5,7 @@ namespace Common.DTO;
 /// <summary>
 /// Text is redeclared with new, so the item has its own settable Text.
 /// </summary>
-public record HeadHunterFilterSearchItemDto : BaseDto
+public class HeadHunterFilterSearchItemDto : BaseDto
 {
     public new string? Text { get; set; }
     public string? Logic { get; set; }

@@ -1,4 +1,3 @@
-using Common.Converters.Json;
 using Common.Enums;
 using System.Text.Json.Serialization;
 

@@ -1,3 +1,4 @@
+using Common.DTO.AdditionalDto;
 using System;
 using System.Collections.Generic;
 using Common.Interfaces;

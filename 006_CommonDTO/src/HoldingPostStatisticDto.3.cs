@@ -10,7 +10,7 @@ namespace Common.DTO
     /// Flat read model for one statistic answer of a holding post. The *ToString properties are
     /// get-only, so JSON writes them but ignores them when reading.
     /// </summary>
-    public class HoldingPostStatisticDto
+    public partial class HoldingPostStatisticDto
     {
         public SimpleDto? Product { get; set; }
 

@@ -6,7 +6,7 @@ using Common.Interfaces;
 namespace Common.DTO;
 
 [Description("Маршрутизация инцидентов")]
-public class IncidentRoutingDto: BaseDto, IContextSerializable
+public partial class IncidentRoutingDto: BaseDto, IContextSerializable
 {
     [DisplayName("Группа областей инцидентов")]
     public SimpleDto? IncidentAreaGroup { get; set; }

@@ -3,7 +3,7 @@ namespace Common.DTO
     /// <summary>
     /// Haitalı vaka bilgisini belli eden ticket entitiesi karşılığıdır.
     /// </summary>
-    public class IncidentTicketDto : TicketDto
+    public partial class IncidentTicketDto : TicketDto
     {
         /// <summary>
         /// Vakanın kayıt no'su..

@@ -5,11 +5,6 @@ using Common.Enums;
 
 namespace Common.DTO;
 
-/// <summary>
-/// Has no properties. An instance carries nothing but the fact that it is present.
-/// </summary>
-public class IncidentResultDto { }
-
 public class TicketsInfoDto
 {
     public string          ChatId    { get; set; }
@@ -26,7 +21,7 @@ public class TicketsInfoDto
 /// Reached through IncidentTicketDto.IncidentRouting, so the context's default omission applies
 /// here too. NotDispatchDay false and Entity 0 do not appear in ticket JSON.
 /// </summary>
-public class IncidentRoutingDto
+public partial class IncidentRoutingDto
 {
     public SimpleDto                TicketProject { get; set; }
     public string                   TicketProjectWorkflow { get; set; }
@@ -52,7 +47,7 @@ public class IncidentRoutingDto
 /// filling it. Deserialization depends on the implicit public parameterless constructor and the
 /// public setters.
 /// </summary>
-public class IncidentTicketDto
+public partial class IncidentTicketDto
 {
     public string                 Id { get; set; }
     /// <summary>
@@ -277,9 +272,8 @@ public class IncidentTicketDto
     public EmployeeShortDto     DepartmentDirector { get; set; }
 }
 
-public class TicketShortDto
+public partial class TicketShortDto
 {
-    public string                  Id { get; set; }
     public string                  EntityTypeName { get; set; }
     public string                  EntityName { get; set; }
     public int                     TeamTypeId { get; set; }
@@ -288,63 +282,10 @@ public class TicketShortDto
     public string                  IterationCode { get; set; }
     public PipelineStatusSimpleDto IterationPipelineStatus { get; set; }
     public int?                    Urgency { get; set; }
-    public string                  Text { get; set; }
     public string                  ContentClass { get; set; }
 }
 
-/// <summary>
-/// ExpCharge is a plain int here, unlike IncidentTicketDto.ExpCharge, so a comment cannot tell a
-/// charge of 0 from no charge.
-/// </summary>
-public class TicketCommentDto
-{
-    public string            Id { get; set; }
-    public TicketShortDto    Ticket { get; set; }
-    public string            Message { get; set; }
-    public int               ExpCharge { get; set; }
-    public string            ReasonOwnerId { get; set; }
-    public bool              IsLoadChanged { get; set; }
-    public string            DepartmentId { get; set; }
-    public int?              SourceMessageId { get; set; }
-    public DateTime?         EditedAt { get; set; }
-    public TicketCommentType ContentType { get; set; }
-    public int               WorkPlaceId { get; set; }
-}
-
-/// <summary>
-/// WaitingTime is nullable: null means no waiting time was given, while TimeSpan.Zero is a value
-/// that was set.
-/// </summary>
-public class TicketTemplateDto
-{
-    public string                 Id { get; set; }
-    public string                 Text { get; set; }
-    public string                 AttachmentsConfig { get; set; }
-    public TemplateType           TemplateType { get; set; }
-    public TimeSpan?              WaitingTime { get; set; }
-    public int?                   UrgencyId { get; set; }
-    public int?                   LeadPerson { get; set; }
-    public bool                   IsCheckListNeeded { get; set; }
-    public bool                   DispatchDay { get; set; }
-    public int                    ExpCharge { get; set; }
-    public string                 ChargeQuantitativeUnit { get; set; }
-    public string                 Name { get; set; }
-    public ICollection<CheckListUnitDto> CheckListUnits { get; set; }
-    public string                 AgreementConfig { get; set; }
-    public string                 AttachmentConstructorConfig { get; set; }
-    public string                 LegendTitle { get; set; }
-    public string                 LegendText { get; set; }
-    public string                 DepartmentSn { get; set; }
-    public string                 TicketConfig { get; set; }
-    public string                 ExcellDocumentConfig { get; set; }
-    public string                 ExcellPayrollDocumentConfig { get; set; }
-    public string                 AttachmentsConfigJson { get; set; }
-    public string                 AttachmentConstructorConfigJson { get; set; }
-    public bool                   DisableComments { get; set; }
-    public bool                   EnableExport { get; set; }
-}
-
-public class TicketProjectShortDto
+public partial class TicketProjectShortDto
 {
     public int       Suburbanite { get; set; }
     public int       Evacuation { get; set; }

@@ -8,13 +8,8 @@ namespace Common.DTO
     /// <summary>
     /// Объект представления заявки на инцидент
     /// </summary>
-    public class IncidentTicketDto : TicketDto, IContextSerializable
+    public partial class IncidentTicketDto : TicketDto, IContextSerializable
     {
-        /// <summary>
-        /// Область
-        /// </summary>
-        [DisplayName("Область")]
-        public IncidentRoutingDto IncidentRouting { get; set; }
         /// <summary>
         /// Область
         /// </summary>

@@ -1,5 +1,3 @@
-using Common.Constants;
-using Common.Filter;
 using Common.Interfaces;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

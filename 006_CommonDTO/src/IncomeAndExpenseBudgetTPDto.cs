@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using CALVIREL.Common.Models;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
@@ -7,6 +6,8 @@ using System.Text.Json.Serialization;
 namespace Common.DTO
 {
     [JsonSerializable(typeof(IncomeAndExpenseBudgetTPDto))]
+    [JsonSerializable(typeof(List<IncomeAndExpenseBudgetTPDto>))]
+    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
     public partial class IncomeAndExpenseBudgetTPContext : JsonSerializerContext { };
 
     public class IncomeAndExpenseBudgetTPDto : BaseFinDocumentDto, IContextSerializable

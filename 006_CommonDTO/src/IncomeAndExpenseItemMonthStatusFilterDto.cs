@@ -1,6 +1,4 @@
 using Common.Interfaces;
-using Common.Resources;
-using Common.Serialization;
 using Common.Utils;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO
 {
-    public class InformationAboutLegalEntitiesXmlDto : IContextSerializable
+    public partial class InformationAboutLegalEntitiesXmlDto : IContextSerializable
     {
         public static JsonSerializerContext GetContext()
         {

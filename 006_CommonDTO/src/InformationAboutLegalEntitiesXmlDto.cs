@@ -3,7 +3,7 @@ namespace Common.DTO
     /// <summary>
     /// Информация о юридическом лице
     /// </summary>
-	public class InformationAboutLegalEntitiesXmlDto
+	public partial class InformationAboutLegalEntitiesXmlDto
 	{
 		/// <summary>
 		/// Полное наименование юридического лица

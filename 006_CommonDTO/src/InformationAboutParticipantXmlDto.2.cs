@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO
 {
-    public class InformationAboutParticipantXmlDto : IContextSerializable
+    public partial class InformationAboutParticipantXmlDto : IContextSerializable
     {
         public static JsonSerializerContext GetContext()
         {

@@ -3,7 +3,7 @@ namespace Common.DTO
 	/// <summary>
 	/// Информация об участниках ВЭД
 	/// </summary>
-	public class InformationAboutParticipantXmlDto
+	public partial class InformationAboutParticipantXmlDto
     {
         /// <summary>
         /// Информация о юридическом лице

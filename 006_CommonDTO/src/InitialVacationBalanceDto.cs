@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Common.DTO.Employee;
-using Common.DTO.OrganizationStructure.Links;
-using Common.DTO.Person;
 
 namespace Common.DTO;
 

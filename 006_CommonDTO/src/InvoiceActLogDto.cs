@@ -1,6 +1,5 @@
 using Common.DTO.Attributes;
 using Common.Interfaces;
-using Common.ServiceModels;
 using System;
 
 using System.Text.Json.Serialization;

@@ -10,16 +10,4 @@ namespace Common.DTO
     internal partial class InvoiceCommentContext : JsonSerializerContext
     {
     }
-    public class InvoiceCommentDto : BaseDto
-    {
-        /// <summary>
-        /// When serialized through InvoiceCommentContext, an id of 0 is left out of the JSON.
-        /// </summary>
-        public int InvoiceId { get; set; }
-
-        /// <summary>
-        /// Null text is likewise omitted by that context.
-        /// </summary>
-        public string? Text { get; set; }
-    }
 }

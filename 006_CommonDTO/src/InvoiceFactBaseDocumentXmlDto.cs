@@ -3,7 +3,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class InvoiceFactBaseDocumentXmlDto : IContextSerializable
+public partial class InvoiceFactBaseDocumentXmlDto : IContextSerializable
 {
     [XmlAttribute("КНД")] 
     public string CodeDocument { get; set; } = "1115131";
@@ -38,4 +38,6 @@ public class InvoiceFactBaseDocumentXmlDto : IContextSerializable
 
     [XmlElement("Подписант")] 
     public InvoiceFactSignatoryXmlDto Signatory { get; set; } = new();
+
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => InvoiceFactBaseDocumentXmlContext.Default;
 }

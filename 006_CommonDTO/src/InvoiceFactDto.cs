@@ -2,9 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
-using DbService.Dtos;
 using CALVIREL.Common.Extensions;
-using Invoices.Model;
 
 namespace Common.DTO;
 

@@ -1,6 +1,5 @@
 using Common.Interfaces;
 using CALVIREL.Common.Extensions;
-using Invoices.DBService.Dtos;
 
 namespace Common.DTO;
 

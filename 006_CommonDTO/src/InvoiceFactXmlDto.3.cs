@@ -9,12 +9,3 @@ namespace Common.DTO;
 [JsonSerializable(typeof(InvoiceFactXmlDto))]
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class InvoiceFactXmlContext : JsonSerializerContext;
-
-/// <summary>
-/// XML схемы ФайлСчетФактуры_1_175.xsd - Тэг Файл; Файл документа факта хозяйственной жизни
-/// </summary>
-[XmlRootNode(RootNodeName = "Файл", RootNodeNamespace = "")]
-internal sealed class InvoiceFactXmlDto
-{
-
-}

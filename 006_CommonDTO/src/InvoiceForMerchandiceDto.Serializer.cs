@@ -5,7 +5,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using Common.Enums;
-using static Common.DTO.PropertyNames;
 
 namespace Common.DTO
 {

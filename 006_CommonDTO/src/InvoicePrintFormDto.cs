@@ -1,3 +1,5 @@
+using MongoDB.Bson.Serialization.Attributes;
+using System.Text.Json.Serialization;
 using PELRILOR.Common.Attributes;
 
 namespace Common.DTO

@@ -1,4 +1,3 @@
-using BK.DataTransferObjects;
 using Common;
 using Common.Interfaces;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Common.DTO.Employee;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

@@ -1,7 +1,5 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Common.DTO.Deliveries;
-using Common.DTO.Mapping.MassEdit;
 
 namespace Common.DTO;
 

@@ -1,4 +1,3 @@
-using Common.Prints;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

@@ -1,5 +1,4 @@
 using Common.DTO.Attributes;
-using Common.JsonContext;
 using Common.Enums;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,4 @@
-using Common.DTO.Attachment;
-using Common.DTO.Task;
 using System.Collections.Generic;
-using Common.DTO.News;
 using System;
 using Common.Enums;
 using Common.DTO.Client;

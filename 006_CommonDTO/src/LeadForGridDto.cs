@@ -51,7 +51,7 @@ namespace Common.DTO
 		/// Название лида
 		/// </summary>
 		[DisplayName("Название лида")]
-		public string Name { get; set; } = string.Empty;
+		public virtual string Name { get; set; } = string.Empty;
 		/// <summary>
 		/// Название компании
 		/// </summary>
@@ -68,12 +68,12 @@ namespace Common.DTO
 		/// Контрагент
 		/// </summary>
 		[DisplayName("Контрагент")]
-        public string ClientName { get; set; } = string.Empty;
+        public virtual string ClientName { get; set; } = string.Empty;
 		/// <summary>
 		/// Город контрагента
 		/// </summary>
 		[DisplayName("Город контрагента")]
-		public string ClientCityName { get; set; } = string.Empty;
+		public virtual string ClientCityName { get; set; } = string.Empty;
 
 		/// <summary>
 		/// Подразделение ответственного
@@ -254,13 +254,13 @@ namespace Common.DTO
 		/// Сайт контрагента
 		/// </summary>
 		[DisplayName("Сайт контрагента")]
-		public string ClientSite { get; set; } = string.Empty;
+		public virtual string ClientSite { get; set; } = string.Empty;
 
 		/// <summary>
 		/// Город лида
 		/// </summary>
 		[DisplayName("Город лида")]
-		public string CityName { get; set; } = string.Empty;
+		public virtual string CityName { get; set; } = string.Empty;
 
 		/// <summary>
 		/// Тип нецелевого лида

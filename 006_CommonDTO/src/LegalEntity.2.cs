@@ -7,7 +7,7 @@ namespace Common.DTO;
 /// <summary>
 /// Карточка юр лица
 /// </summary>
-public class LegalEntityShortDto : BaseDto
+public partial class LegalEntityShortDto : BaseDto
 {
     public ClientShortDto? Client { get; set; }
 
@@ -67,17 +67,4 @@ public class LegalEntityShortDto : BaseDto
     public DateTime? StatusChangedOn { get; set; }
 
     public string? StatusChangedBy { get; set; }
-}
-
-[JsonSerializable(typeof(bool?))]
-[JsonSerializable(typeof(ClientShortDto))]
-[JsonSerializable(typeof(LegalEntityShortDto))]
-[JsonSerializable(typeof(SimpleDto))]
-[JsonSerializable(typeof(EntityType))]
-[JsonSerializable(typeof(DateTime))]
-[JsonSerializable(typeof(DateTime?))]
-[JsonSerializable(typeof(int?))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class LegalEntityContext : JsonSerializerContext
-{
 }

@@ -11,7 +11,7 @@ using CALVIREL.Common.Extensions;
 namespace Common.DTO
 {
     [Description("Банковские счета всех юр. лиц")]
-    public class LegalEntityBankAccountDto : BaseFinReferenceDto, ICashCenter, IHasId, IContextSerializable
+    public partial class LegalEntityBankAccountDto : BaseFinReferenceDto, ICashCenter, IHasId, IContextSerializable
     {
         [Required(ErrorMessage = "Укажите тип счёта")]
         public TypeBankAccountDto TypeBankAccount { get; set; }

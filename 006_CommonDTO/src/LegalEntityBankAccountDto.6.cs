@@ -4,7 +4,7 @@ namespace Common.DTO;
 /// Under WhenWritingDefault, zero ints and null strings are left out; deserializing gives them back
 /// as defaults.
 /// </summary>
-public class LegalEntityBankAccountDto
+public partial class LegalEntityBankAccountDto
 {
   public string BankAccountBIC { get; set; }
 
@@ -21,8 +21,6 @@ public class LegalEntityBankAccountDto
   public string BankBranchCode { get; set; }
 
   public int BankId { get; set; }
-
-  public string BankName { get; set; }
 
   public int CurrencyCode { get; set; }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using Common.Enums;
 using Common.Interfaces;
-using CALVIREL.Common.SimpleClass;
 
 #endregion
 
@@ -70,7 +69,3 @@ public class LegalEntityFilterDto : BaseFilterDto, IContextSerializable
         return LegalEntityFilterContext.Default;
     }
 }
-
-[JsonSerializable(typeof(List<LegalEntityDto>))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class LegalEntityContext : JsonSerializerContext;

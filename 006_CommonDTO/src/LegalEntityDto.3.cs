@@ -1,7 +1,5 @@
 using Common.Enums;
-using CALVIREL.Common.Attribute;
 using CALVIREL.Common.DTO;
-using CALVIREL.Common.Enum;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

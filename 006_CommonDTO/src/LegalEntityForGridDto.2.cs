@@ -6,7 +6,7 @@ using CALVIREL.Common;
 namespace Common.DTO;
 
 /// <summary>DTO для грида Юр лица</summary>
-public class LegalEntityForGridDto : BaseDto
+public partial class LegalEntityForGridDto : BaseDto
 {
     /// <summary>Тип организации</summary>
     public string? OrganisationTypeName { get; set; }
@@ -85,8 +85,8 @@ public class LegalEntityForGridDto : BaseDto
     public bool? HasNds { get; set; }
 
     /// <inheritdoc />
-    public override DateTime CreatedOn { get; set; }
+    public DateTime CreatedOn { get; set; }
 
     /// <inheritdoc />
-    public override string? CreatedBy { get; set; }
+    public string? CreatedBy { get; set; }
 }

@@ -3,7 +3,7 @@ namespace Common.DTO
     /// <summary>
     /// DTO Справочник всех организаций
     /// </summary>
-    public class LegalEntityShortDto : BaseDto
+    public partial class LegalEntityShortDto : BaseDto
     {
         /// <summary>
         /// LegalEntityId and ClientId are nullable and stay null when unset.

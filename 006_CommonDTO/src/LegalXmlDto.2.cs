@@ -1,4 +1,3 @@
-using Common.Files.CALVIREL.InternalBridge.InternalCALVIREL;
 
 namespace Common.DTO;
 
@@ -12,7 +11,7 @@ namespace Common.DTO;
 /// <param name="HoldingPost">Должность физлица, которое заключает договор (обязательно на ЮЛ)</param>
 /// <param name="Name">Наименование юридического лица</param>
 /// <param name="FullName">ФИО физлица, которое заключает договор (обязательно на ЮЛ)</param>
-public class LegalXmlDto(string? Inn, string HoldingPost, string Name, FullNameXmlDto FullName)
+public partial class LegalXmlDto(string? Inn, string HoldingPost, string Name, FullNameXmlDto FullName)
 {
     /// <inheritdoc cref="LegalXmlDto"/>
     public string? Inn { get; set; } = Inn;

@@ -3,12 +3,8 @@ namespace Common.DTO
     /// <summary>
     /// Юридическое лицо
     /// </summary>
-	public class LegalXmlDto
+	public partial class LegalXmlDto
 	{
-		/// <summary>
-		/// Полное наименование юридического лица
-		/// </summary>
-		public string Name { get; set; }
 
 		/// <summary>
 		/// ИНН

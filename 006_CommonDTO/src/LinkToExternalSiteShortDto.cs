@@ -1,14 +1,12 @@
-using Common.Constants;
 using Common.Enums;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using static Common.Constants.Constants;
 
 namespace Common.DTO;
 
 public partial class LinkToExternalSiteShortDto : BaseDto
 {
-    public override EntityType EntityType => EntityType.LinkToExternalSiteShort;
+    public EntityType EntityType => EntityType.LinkToExternalSiteShort;
 
     public override string Text => ExternalSiteAddress;
 

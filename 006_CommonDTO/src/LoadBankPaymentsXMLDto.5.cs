@@ -15,7 +15,7 @@ namespace Common.DTO;
 /// property holding its default value. A missing key therefore means null for strings and nullable
 /// members, and 0 for DocumentNumber.
 /// </summary>
-public class LoadBankPaymentsXMLDto()
+public partial class LoadBankPaymentsXMLDto()
 {
     public string FullName { get; set; }
     public string Bic { get; set; }

@@ -12,12 +12,4 @@ namespace Common.DTO
         {
         }
     }
-
-    public class LoanForGridDto : BaseDto
-    {
-
- public SimpleDto? Borrower { get; set; }
-
-        public LoanForGridDto() { }
-    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json.Serialization;
-using Exceptions;
 
 namespace Common.DTO
 {
@@ -27,12 +26,8 @@ namespace Common.DTO
     /// tiny PurchaseAmount against a large ApprovedAmount can still make the decimal division throw
     /// OverflowException.
     /// </summary>
-    public class LoanDto : BaseDto
+    public partial class LoanDto : BaseDto
     {
-        /// <summary>
-        /// 和同
-        /// </summary>
-        public ContractForComboDto Contract { get; set; }
         /// <summary>
         /// 貨幣
         /// </summary>
@@ -45,14 +40,6 @@ namespace Common.DTO
         /// 貸款用戶
         /// </summary>
         public SimpleDto User { get; set; }
-        /// <summary>
-        /// 貸款類型
-        /// </summary>
-        public LoanTypeDto LoanType { get; set; }
-        /// <summary>
-        /// 貸款用途
-        /// </summary>
-        public LoanPurposeTypeDto LoanPurpose { get; set; }
         /// <summary>
         /// 單位
         /// </summary>

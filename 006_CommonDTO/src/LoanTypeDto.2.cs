@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
-using Common.JsonConverters;
 using CALVIREL.Common.Extensions;
 
 namespace Common.DTO;

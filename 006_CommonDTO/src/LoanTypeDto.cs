@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Exceptions;
 
 namespace Common.DTO
 {
@@ -13,10 +12,4 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// 貸款類型
-    /// </summary>
-    public class LoanTypeDto : SimpleDto
-    {
-    }
 }

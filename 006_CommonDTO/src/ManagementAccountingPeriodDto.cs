@@ -1,4 +1,3 @@
-using Common.DTO.Misc;
 using Common.Interfaces;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -1,3 +1,5 @@
+using Common.Enums;
+using Common.Interfaces;
 using System.ComponentModel;
 using Common.DTO.Attributes;
 

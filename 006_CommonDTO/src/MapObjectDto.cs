@@ -1,5 +1,4 @@
 using Common.DTO.Attributes;
-using Common.DTO.UDT.Map;
 using Common.Enums;
 using Common.Interfaces;
 using CALVIREL.Common;

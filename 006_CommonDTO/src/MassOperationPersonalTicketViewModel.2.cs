@@ -1,5 +1,4 @@
 using Common.Enums;
-using Common.Structures;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

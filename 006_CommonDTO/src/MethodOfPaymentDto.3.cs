@@ -25,8 +25,6 @@ namespace Common.DTO
     }
 
     // Контекст JSON
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-    [JsonSerializable(typeof(List<MethodOfPaymentDto>))]
     internal sealed partial class MethodOfPaymentContext : JsonSerializerContext
     {
     }

@@ -1,11 +1,11 @@
 using System.Text.Json.Serialization;
-using Exceptions;
 
 namespace Common.DTO
 {
 
     [JsonSerializable(typeof(MethodOfPaymentDto))]
     [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+    [JsonSerializable(typeof(List<MethodOfPaymentDto>))]
     internal sealed partial class MethodOfPaymentContext : JsonSerializerContext
     {
     }
@@ -13,12 +13,4 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// 還款方式
-    /// </summary>
-    public class MethodOfPaymentDto : SimpleDto
-    {
-
-
-    }
 }

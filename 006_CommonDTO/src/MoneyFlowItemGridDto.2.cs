@@ -34,21 +34,6 @@ public class MoneyFlowItemGridDto : BaseFinReferenceDto
     public string? CreatedByCardUrlLink { get; set; }
 }
 
-//========================================================
-/// <summary> Тип статьи доходов/расходов - подгруппы </summary>
-//========================================================
-public class TypeMoneyFlowItemDto : BaseFinReferenceDto
-{
-    /// <summary> Обозначение </summary>
-    public override string? Name { get; set; }
-    /// <summary> Код </summary>
-    public override string? Code { get; set; }
-    /// <summary> Код из 1С </summary>
-    public string? OurCode { get; set; }
-    /// <summary> Группа </summary>
-    public TypeMoneyFlowItemDto? Parent { get; set; }
-}
-
 [JsonSerializable(typeof(List<MoneyFlowItemGridDto>))]
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class MoneyFlowItemGridContext : JsonSerializerContext

@@ -1,5 +1,3 @@
-using Common.DTO.Nomenclature;
-using CALVIREL.Common.DTO.Nomenclature;
 using System.Text.Json.Serialization;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Common.Identity;
 
 namespace Common.DTO
 {

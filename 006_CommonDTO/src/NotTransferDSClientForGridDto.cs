@@ -1,4 +1,3 @@
-using Common.Identity;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

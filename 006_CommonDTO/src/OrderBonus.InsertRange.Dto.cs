@@ -2,15 +2,12 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.DTO.Code;
-using Common.DTO.Validate;
 using Common.Enums;
-using CALVIREL.Resources.CommonResource;
-using CALVIREL.Resources.DTOResource;
 
 namespace Common.DTO;
 
 // Массовое создание
-public class OrderBonusMassOperationDto
+public partial class OrderBonusMassOperationDto
 {
     /// <summary>
     /// Serialized through OrderBonusMassOperationContext, a zero-valued transaction type is omitted

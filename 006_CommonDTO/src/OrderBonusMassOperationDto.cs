@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO {
 
-    public class OrderBonusMassOperationDto : BaseDto, IContextSerializable {
+    public partial class OrderBonusMassOperationDto : BaseDto, IContextSerializable {
         public OrderFilterDto? Filter { get; set; }
         public OrderBonusCreateDto? OrderBonus { get; set; }
         /// <summary>

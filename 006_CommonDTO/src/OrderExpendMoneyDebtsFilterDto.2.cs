@@ -6,8 +6,6 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-    [JsonSerializable(typeof(OrderExpendMoneyDebtsFilterDto))]
     internal sealed partial class OrderExpendMoneyDebtsFilterContext : JsonSerializerContext
     {
     }

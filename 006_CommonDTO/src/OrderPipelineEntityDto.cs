@@ -1,5 +1,4 @@
 using Common.DTO.Attributes;
-using CALVIREL.Common.Models;
 using System;
 using System.Net;
 

@@ -1,4 +1,3 @@
-using Common.Autorization;
 using Common.Enums;
 using System.Text.Json.Serialization;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Common.DTO.Employee;
-using Common.DTO.Software;
 using Common.Enums;
 using Common.Interfaces;
 

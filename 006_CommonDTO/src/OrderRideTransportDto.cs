@@ -3,8 +3,7 @@ namespace Common.DTO;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
 
-[JsonSerializable(typeof(OrderRideTransportDto))]
-public partial class OrderRideTransportContext : JsonSerializerContext
+internal partial class OrderRideTransportContext : JsonSerializerContext
 {
 };
 

@@ -1,4 +1,3 @@
-using CALVIREL.Common.Models;
 using CALVIREL.Common.Services;
 using System;
 using System.Collections.Generic;

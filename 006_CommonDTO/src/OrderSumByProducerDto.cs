@@ -1,4 +1,3 @@
-using CALVIREL.Common.Models;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

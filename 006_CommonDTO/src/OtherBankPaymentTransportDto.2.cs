@@ -7,62 +7,7 @@ namespace Common.DTO
     /// <summary>
     /// Платежные документы Другого Банка раздела Транспорт
     /// </summary>
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-    [JsonSerializable(typeof(OtherBankPaymentTransportDto))]
-    internal sealed partial class OtherBankPaymentTransportContext : JsonSerializerContext;
-    
-    /// <summary>
-    /// Root shape for the transport view. It is the only type registered with the source-generated
-    /// context, and the generator also covers the types reachable from it, such as
-    /// OtherBankPaymentDto and its nested members. Because the context ignores defaults when
-    /// writing, a period total of 0m in RublesSurface or RublesSurfaceCALVIREL is omitted entirely, so
-    /// readers must treat a missing key as zero. The nullable totals and balances work the other
-    /// way. An IncomeSum of 0m is written as 0, and only null is left out, so null can mean "not
-    /// computed" while zero is still sent. Items starts as an empty, non-null collection, so an
-    /// empty period still serializes "Items": [] instead of dropping the key. Assigning null to
-    /// Items removes the key from the output.
-    /// </summary>
-    public class OtherBankPaymentTransportDto
-    {
-        /// <summary>
-        /// Строки количества платежей блока Документы.
-        /// </summary>
-        public ICollection<OtherBankPaymentDto> Items { get; set; } = [ ];
-        /// <summary>
-        /// Объем всего за период.
-        /// </summary>
-        public decimal RublesSurface { get; set; }
-        /// <summary>
-        /// Объем всего за период в пересчете на валюту CALVIRELCurrency.
-        /// </summary>
-        public decimal RublesSurfaceCALVIREL { get; set; }
-
-        /// <summary>
-        /// Приход.
-        /// </summary>
-        public decimal? IncomeSum { get; set; }
-        /// <summary>
-        /// Расход.
-        /// </summary>
-        public decimal? ExpenseSum { get; set; }
-
-        /// <summary>
-        /// Входящий остаток.
-        /// </summary>
-        public decimal? StartSaldo { get; set; }
-        /// <summary>
-        /// Исходящий остаток.
-        /// </summary>
-        public decimal? SaldoAfter { get; set; }
-        /// <summary>
-        /// Входящий остаток грид.
-        /// </summary>
-        public decimal? GridPageStartSaldo { get; set; }
-        /// <summary>
-        /// Исходящиый остаток.
-        /// </summary>
-        public decimal? EndSaldo { get; set; }
-    }
+    public sealed partial class OtherBankPaymentTransportContext : JsonSerializerContext;
 
     /// <summary>
     /// One row of the Documents block. When it is written through OtherBankPaymentTransportContext,

@@ -5,6 +5,7 @@ using System.Text.Json.Serialization;
 namespace Common.DTO;
 
 [JsonSerializable(typeof(OtherBankPaymentTransportDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 public partial class OtherBankPaymentTransportContext : JsonSerializerContext
 {
 }

@@ -1,8 +1,6 @@
 using System.Text.Json.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Common.Interfaces;
-using Common.Validators;
-using Common.Validators.Interfaces;
 using CALVIREL.Common;
 
 namespace Common.DTO

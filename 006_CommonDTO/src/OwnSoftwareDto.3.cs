@@ -11,7 +11,7 @@ namespace Common.DTO;
 /// Своё ПО
 /// </summary>
 [Description("Свой софт")]
-public class OwnSoftwareDto : SimpleDto, IContextSerializable
+public partial class OwnSoftwareDto : SimpleDto, IContextSerializable
 {
 	/// <summary>
 	/// Тип своего ПО

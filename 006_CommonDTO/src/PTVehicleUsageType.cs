@@ -5,7 +5,6 @@ namespace Common.DTO
     /// <summary>
     /// Типы использования ТС в путевом листе
     /// </summary>
-    [Display(Name = "Типы использования ТС в путевом листе")]
     public enum PTVehicleUsageType
     {
         /// <summary>

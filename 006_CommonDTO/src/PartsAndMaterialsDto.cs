@@ -9,7 +9,7 @@ namespace Common.DTO
     /// Запчасти и материалы использованные в заказ-нарядах
     /// </summary>
     [Description("Запчасти и материалы использованные в заказ-нарядах")]
-    public class PartsAndMaterialsDto : PipelineEntityDto, IContextSerializable
+    public partial class PartsAndMaterialsDto : PipelineEntityDto, IContextSerializable
     {
         /// <summary>
         /// Returns the generated context's shared Default instance, which IContextSerializable

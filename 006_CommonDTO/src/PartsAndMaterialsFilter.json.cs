@@ -1,4 +1,3 @@
-using Common.DTO.Filters;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO

@@ -4,7 +4,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class PartsAndMaterialsTransportDto: BaseDto, IContextSerializable
+public partial class PartsAndMaterialsTransportDto: BaseDto, IContextSerializable
 {
     public decimal ActItemSum { get; set; }
     

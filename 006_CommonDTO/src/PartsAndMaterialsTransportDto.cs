@@ -8,7 +8,7 @@ namespace Common.DTO;
 /// <summary>
 ///     Набор записей о потребленных материалах с итогами
 /// </summary>
-public class PartsAndMaterialsTransportDto : BaseDto
+public partial class PartsAndMaterialsTransportDto : BaseDto
 {
 	#region свойства
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Common.Constants;
 using Common.Json;
 
 namespace Common.DTO;

@@ -6,11 +6,7 @@ using Common.DTO.Code;
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// Being a record, equality compares these lists by reference, so two filters holding the same
-    /// ids in separate lists are not equal.
-    /// </summary>
-    public record PermissionFilterDto : BaseFilterDto
+    public class PermissionFilterDto : BaseFilterDto
     {
         public int? Post { get; set; }
         public PermissionObjectType? ObjectType { get; set; }

@@ -2,7 +2,7 @@ using Common.Enums;
 
 namespace Common.DTO;
 
-public class PermissionGroupWithPagesDto : BaseDto
+public partial class PermissionGroupWithPagesDto : BaseDto
 {
     public Role Role { get; set; }
     public string Name { get; set; }

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Common.DTO
 {
-    public class PermissionPageDto : BaseDto
+    public partial class PermissionPageDto : BaseDto
     {
         /// <summary>
         /// When written through PermissionGroupWithPagesContext, a null Url is left out.

@@ -14,7 +14,7 @@ internal sealed partial class PermissionPageContext : JsonSerializerContext
 /// <summary>
 /// False rights and zero ids are omitted from the JSON, so a missing flag means no right.
 /// </summary>
-public class PermissionPageDto : BaseDto
+public partial class PermissionPageDto : BaseDto
 {
     /// <summary>
     /// Страница для ввода прав

@@ -47,15 +47,3 @@ public class PetrolPlusTransactionFilterDto : BaseFilterDto
 
     public List<int>? CardAttachments { get; set; }
 }
-
-public class BaseFilterDto
-{
-    /// <summary>
-    /// The source-generated context leaves defaults out of its JSON, so an Id of 0 and any null
-    /// list or date are not written.
-    /// </summary>
-    public int Id { get; set; }
-
-    public FiltersRequest? Request { get; set; }
-    public string[]? Columns { get; set; }
-}

@@ -11,11 +11,8 @@ namespace Common.DTO
     /// Written through the context above, which omits null, zero and default members. Items starts
     /// empty, never null.
     /// </summary>
-    public class PetrolPlusTransactionTransportDto
+    public partial class PetrolPlusTransactionTransportDto
     {
-        public List<PetrolPlusTransactionDto> Items { get; set; } = [];
-
-        public int? FuelCardCardLimitSum { get; set; }
         public decimal? LitersCountSum { get; set; }
         public decimal? SumSum { get; set; }
     }

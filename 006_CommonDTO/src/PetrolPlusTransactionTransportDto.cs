@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
 
-public class PetrolPlusTransactionTransportDto : IContextSerializable
+public partial class PetrolPlusTransactionTransportDto : IContextSerializable
 {
 	public List<PetrolPlusTransactionDto> Items { get; set; } = [];
 	/// <summary>

@@ -2,7 +2,6 @@ using Common.DTO.Attributes;
 using Common.Json;
 using Common.Enums;
 using Common.Interfaces;
-using Common.Structures;
 using CALVIREL.Common.Extensions;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -2,16 +2,6 @@ using System.Collections.Generic;
 
 namespace Common.DTO
 {
-    public class PipelineDto : BaseDto
-    {
-        /// <summary>
-        /// Every stage starts as an empty object rather than null.
-        /// </summary>
-        public TicketPipelineDto StartPipeline {get;set;} = new ();
-        public TicketPipelineDto IfYesPipeline  {get;set;}= new ();
-        public TicketPipelineDto IfNoPipeline {get;set;} = new ();
-        public TicketPipelineDto EndPipeline {get;set;} = new ();
-    }
 
     public class TicketPipelineDto : BaseDto
     {

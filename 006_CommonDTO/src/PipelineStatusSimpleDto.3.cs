@@ -1,4 +1,3 @@
-using Common.Model;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO

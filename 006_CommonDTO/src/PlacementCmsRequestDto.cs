@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Common.DTO.OperationResult;
 using Common.Enums;
 using Common.Interfaces;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Common.Entities;
 using Common.Interfaces;
 
 namespace Common.DTO;

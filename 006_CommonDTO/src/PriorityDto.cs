@@ -1,4 +1,3 @@
-using Common.DTO.Interfaces;
 using Common.Models;
 
 namespace Common.DTO

@@ -5,7 +5,7 @@ namespace Common.DTO;
 /// <summary>
 /// Null properties are left out when written through ProducerClientForCabinetContext.
 /// </summary>
-public class ProducerClientForCabinetDto: BaseDto
+public partial class ProducerClientForCabinetDto: BaseDto
 {
     public string? Status { get; set; }
     public string? Busy { get; set; }

@@ -4,7 +4,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public class ProducerClientForCabinetDto : BaseDto, IContextSerializable
+public partial class ProducerClientForCabinetDto : BaseDto, IContextSerializable
 {
     public string? Fio { get; set; }
 

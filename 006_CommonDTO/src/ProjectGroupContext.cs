@@ -1,4 +1,3 @@
-using CALVIREL.Module.Infrastructure.BaseDTO;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

@@ -1,19 +1,9 @@
 namespace Common.DTO;
 
-using Common.DAL;
-using Common.DB;
-using Common.DTO.Abstractions;
-using Common.DTO.Remind;
 using Common.Enums;
-using Common.Repository;
-using Common.Repository.Abstractions;
-using Common.Services.Abstractions;
-using Common.StaticHelpers;
 
-using DocumentFormat.OpenXml.Office2010.Excel;
 using CALVIREL.Common;
 
-using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 
 using System.ComponentModel.DataAnnotations;

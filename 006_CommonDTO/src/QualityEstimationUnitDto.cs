@@ -1,6 +1,5 @@
 using Common.Enums;
 using Common.Interfaces;
-using Common.Options;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json;

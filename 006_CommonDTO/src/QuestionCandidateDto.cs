@@ -1,4 +1,3 @@
-using Common.Annotations;
 using Common.Enums;
 using Common.Extensions;
 using Common.Interfaces;

@@ -1,5 +1,4 @@
 using Common.DTO.Code;
-using Common.DTO.Context;
 using Common.Enums;
 using System.Text.Json.Serialization;
 

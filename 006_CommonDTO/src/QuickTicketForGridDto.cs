@@ -1,4 +1,3 @@
-using Common.DataModel;
 using System.ComponentModel;
 
 namespace Common.DTO;

@@ -1,4 +1,3 @@
-using Common.Constants;
 using Common.Enums;
 using Common.Interfaces;
 

@@ -16,7 +16,7 @@ namespace Common.DTO
     /// property.
     /// </summary>
     [Description("Арендаторы и владельцы помещений")]
-    public class RenterDto : BaseDto, IContextSerializable
+    public partial class RenterDto : BaseDto, IContextSerializable
     {
         #region Поля
 

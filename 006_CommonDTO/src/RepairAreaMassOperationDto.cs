@@ -5,22 +5,16 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
+/// <summary>
+/// Reads accept any property-name casing and trailing commas; writes use camelCase names.
+/// </summary>
+[JsonSourceGenerationOptions(
+    AllowTrailingCommas = true,
+    PropertyNameCaseInsensitive = true,
+    PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
+    Converters = [typeof(TJsonConverter<Nullable<int>>), typeof(TJsonConverter<Nullable<bool>>)])]
 [JsonSerializable(typeof(RepairAreaMassOperationDto))]
 public partial class RepairAreaMassOperationContext: JsonSerializerContext {
-    /// <summary>
-    /// Reads accept any property-name casing and trailing commas; writes use camelCase names.
-    /// </summary>
-    public static RepairAreaMassOperationContext Default {
-        get;
-    } = new(new JsonSerializerOptions {
-        AllowTrailingCommas = true,
-        PropertyNameCaseInsensitive = true,
-        PropertyNamingPolicy = JsonNamingPolicy.CamelCase,
-        Converters = {
-            new TJsonConverter<Nullable<int>>(),
-            new TJsonConverter<Nullable<bool>>()
-        }
-    });
 }
 
 public class RepairAreaMassOperationDto: BaseDto, IContextSerializable {

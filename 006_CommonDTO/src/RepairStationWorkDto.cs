@@ -1,5 +1,4 @@
 using Common.DTO.Attributes;
-using Common.DTO.ManualProcessing.MaintenanceServices.ReadModel;
 using Common.Interfaces;
 using System;
 using System.ComponentModel;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
-using Common.DTO.Company;
 using Common.Enums;
 using Common.Extensions;
-using CommonProductVersioning.V202103;
 using CALVIREL.Common.Extensions;
 
 namespace Common.DTO;

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using CALVIREL.Common.Model;
 using CALVIREL.Common.DTO;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -15,13 +14,6 @@ using Common.Interfaces;
 
 namespace Common.DTO 
 {
-	public partial class IntermediateRoutePointDto : BaseDto
-	{
-		public double Latitude { get; set; } 
-
-		public double Longitude { get; set; } 
-
-	}
 	public partial class RetailRouteUnitDto : BaseRouteUnitDto, IContextSerializable
 	{
 		/// <summary>

@@ -1,11 +1,5 @@
 using Common.Attributes;
-using Common.Constants;
-using Common.DTO.Address;
-using Common.DTO.Counterparty;
-using Common.DTO.Fleet.Car;
-using Common.DTO.Reference;
 using Common.Enums;
-using Common.Functions;
 using Common.Interfaces;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using Common.DTO;
-using Common.DTO.Employees;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;

@@ -4,7 +4,7 @@ using CALVIREL.Common.Extensions;
 
 namespace Common.DTO
 {
-    public sealed class RideForEgalmezaDto : BaseDto
+    public class RideForEgalmezaDto : BaseDto
     {
         public RideForEgalmezaDto(OrderBriefBoardDto order)
         {

@@ -2,8 +2,6 @@ using System.Text.Json.Serialization;
 using System;
 using System.Collections.Generic;
 using CALVIREL.Common;
-using CALVIREL.Common.Helpers;
-using CALVIREL.Common.Localization;
 using CALVIREL.Common.Mapping;
 using Common.Enums;
 

@@ -1,12 +1,7 @@
-namespace Common.DTO;
+using Common.Interfaces;
+using System.Text.Json.Serialization;
 
-[PostShared(typeof(RideReportTransportContext))]
-[ResponseShared(typeof(RideReportTransportContext))]
-[JsonSerializable(typeof(RideReportTransportDto))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class RideReportTransportContext : JsonSerializerContext
-{
-}
+namespace Common.DTO;
 
 /// <summary>
 /// RideReportTransportDto - данные для RideOrdersReport (отчет Рейсы по проездам). Только для трансферов!

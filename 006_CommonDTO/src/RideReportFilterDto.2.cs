@@ -3,12 +3,6 @@ using Common.Enums;
 
 namespace Common.DTO;
 
-[JsonSerializable(typeof(RideReportFilterDto))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class RideReportFilterContext : JsonSerializerContext
-{
-}
-
 /// <summary>
 /// RideReportParamsFrontend - параметры, передаваемые с фронта для подготовки к генерации отчета 
 /// </summary>

@@ -1,9 +1,8 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Common.Abstractions.Transport;
-using Common.DTO.Reports.RideReport;
 using Common.Enums;
-using Plainquire.Filter;
+using Orleans;
 
 namespace Common.DTO;
 

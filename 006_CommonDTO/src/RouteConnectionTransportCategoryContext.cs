@@ -1,4 +1,3 @@
-using Common.DTO.Agreements.ContractsAppendixesAdditionalAgreements.RouteCtrNavigationTrips;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

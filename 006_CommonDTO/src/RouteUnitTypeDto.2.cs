@@ -6,7 +6,7 @@ using System.Text.Json.Serialization;
 namespace Common.DTO
 {
     [Description("Тип маршрута")]
-    public class RouteUnitTypeDto : SimpleDto, Interfaces.IContextSerializable
+    public partial class RouteUnitTypeDto : SimpleDto, Interfaces.IContextSerializable
     {
         [DisplayName("Тип заказа")]
         public OrderType OrderType { get; set; }

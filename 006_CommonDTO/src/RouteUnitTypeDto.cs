@@ -5,7 +5,7 @@ namespace Common.DTO;
 /// <summary>
 /// All fields are nullable, so values missing from the JSON stay null rather than becoming zero.
 /// </summary>
-public class RouteUnitTypeDto
+public partial class RouteUnitTypeDto
 {
 	/// <summary>
 	/// Время стоянки

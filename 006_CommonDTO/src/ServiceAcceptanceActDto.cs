@@ -1,7 +1,5 @@
-using Common.DataAnnotations;
 using Common.Enums;
 using Common.Interfaces;
-using Common.Resources;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using System.Text.Json;

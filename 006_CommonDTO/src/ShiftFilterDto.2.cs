@@ -1,4 +1,3 @@
-using Common.Base.Code;
 using System;
 using System.Collections.Generic;
 using Common.Enums;

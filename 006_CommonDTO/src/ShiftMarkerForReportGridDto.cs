@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using CALVIREL.Base;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using Common.Interfaces;
-using CALVIREL.Base;
 using System.ComponentModel;
 
 namespace Common.DTO

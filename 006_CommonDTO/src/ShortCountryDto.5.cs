@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Exceptions;
 
 namespace Common.DTO
 {
@@ -13,14 +12,4 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// 國籍
-    /// </summary>
-    public class ShortCountryDto :SimpleDto
-    {
-        /// <summary>
-        /// False is the default value, so it is left out of the written JSON.
-        /// </summary>
-        public bool IsOutside { get; set; }
-    }
 }

@@ -1,7 +1,5 @@
 using System.Text.Json.Serialization;
 using Common.Enums;
-using CALVIREL.Common.CalvirelEnums.Literal;
-using static CALVIREL.Common.CalvirelEnums.Utilite.ConvertEnum;
 
 namespace Common.DTO;
 

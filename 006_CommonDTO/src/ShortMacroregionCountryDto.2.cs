@@ -2,7 +2,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public class ShortMacroregionCountryDto
+public partial class ShortMacroregionCountryDto
 {
 	/// <summary>
 	/// The property name differs from the wire name "id". Only the attribute keeps the JSON stable.

@@ -9,7 +9,7 @@ namespace Common.DTO;
 /// <param name="BasisOfAuthority">Основание полномочий подписавшего</param>
 /// <param name="AreaOfAuthority">Область полномочий подписантов</param>
 /// <param name="Status">Статус подписавшего</param>
-public class SignatoryXmlDto(string? BasisOfAuthority, string? AreaOfAuthority, string? Status)
+public partial class SignatoryXmlDto(string? BasisOfAuthority, string? AreaOfAuthority, string? Status)
 {
     /// <summary>
     /// Конструктор без параметров

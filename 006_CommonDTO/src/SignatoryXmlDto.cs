@@ -5,7 +5,7 @@ namespace Common.DTO
 	/// <summary>
 	/// Информация о физическом лице, заполнившем декларацию на товары
 	/// </summary>
-	public class SignatoryXmlDto
+	public partial class SignatoryXmlDto
 	{
 		/// <summary>
 		/// Фамилия

@@ -2,12 +2,8 @@ namespace Common.DTO;
 
 using Common.Enums;
 
-public class SimpleDto
+public partial class SimpleDto
 {
-    /// <summary>
-    /// No initializer, so Name stays null until assigned or read from JSON.
-    /// </summary>
-    public string Name { get; set; }
 
     public EntityType Type { get; set; }
 }

@@ -2,14 +2,6 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// Базовый объект для доступа к данным списка на стороне клиента
-    /// </summary>
-    public class SimpleDto : BaseDto
-    {
-        [DataType(DataType.Text)][Display(Name="Имя")]
-        public virtual string Name { get; set; }
-    }
 
 
     public class SimpleDtoNullable : SimpleDto

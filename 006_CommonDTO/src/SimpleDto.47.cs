@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using Common.Enums;
-using Exceptions;
 
 namespace Common.DTO
 {
@@ -18,21 +17,7 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    /// <summary>
-    /// Key type is int; SimpleDtoContext also generates serializers for long, int? and long? keys.
-    /// </summary>
-    public class SimpleDto : SimpleDto<int>
-    {
-    }
     public class LongSimpleDto : SimpleDto<long?>
     {
-    }
-
-    public class SimpleDto<TKey> : BaseDto<TKey>
-    {
-        /// <summary>
-        /// A null Name is left out of the written JSON.
-        /// </summary>
-        public virtual string Name { set; get; }
     }
 }

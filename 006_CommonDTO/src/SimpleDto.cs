@@ -1,6 +1,6 @@
 namespace Common.DTO;
 
-public class SimpleDto : BaseDto
+public partial class SimpleDto : BaseDto
 {
     /// <summary>
     /// Virtual so subclasses can override it; BaseFinReferenceDto hides it instead.

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Common.Entities;
 using Common.Interfaces;
 
 namespace Common.DTO;

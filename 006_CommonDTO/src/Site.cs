@@ -13,7 +13,7 @@ internal sealed partial class SiteContext : JsonSerializerContext
 /// DateTime.MinValue. Readers must treat a missing key as that default. Writing a site also runs
 /// the getter of the nested CityDto.WikiLinkFormat.
 /// </summary>
-public class SiteDto
+public partial class SiteDto
 {
 	[JsonPropertyName("Address")]
 	public string Address { get; set; }
@@ -21,20 +21,8 @@ public class SiteDto
 	public string Address2GIS { get; set; }
 	[JsonPropertyName("CalculationSpecific")]
 	public string CalculationSpecific { get; set; }
-	[JsonPropertyName("City")]
-	public CityDto City { get; set; }
 	[JsonPropertyName("ConferenceRooms")]
 	public int ConferenceRooms { get; set; }
-	[JsonPropertyName("Country")]
-	public ShortCountryDto Country { get; set; }
-	[JsonPropertyName("CreatedBy")]
-	public EmployeeShortDto CreatedBy { get; set; }
-	/// <summary>
-	/// Non-nullable, so an unset CreatedOn is DateTime.MinValue and SiteContext drops it from
-	/// output.
-	/// </summary>
-	[JsonPropertyName("CreatedOn")]
-	public DateTime CreatedOn { get; set; }
 	[JsonPropertyName("DocumentAddress")]
 	public string DocumentAddress { get; set; }
 	[JsonPropertyName("EndOfMembership")]
@@ -90,14 +78,10 @@ public class SiteDto
 	/// </summary>
 	[JsonPropertyName("LegalEntityRequiredValues")]
 	public ICollection<LegalEntityField> LegalEntityRequiredValues { get; set; }
-	[JsonPropertyName("Macroregion")]
-	public ShortMacroregionCountryDto Macroregion { get; set; }
 	[JsonPropertyName("MapLink")]
 	public string MapLink { get; set; }
 	[JsonPropertyName("MicroregionId")]
 	public string MicroregionId { get; set; }
-	[JsonPropertyName("MicroregionName")]
-	public string MicroregionName { get; set; }
 	[JsonPropertyName("TypeOfRounding")]
 	public TypeOfRounding? TypeOfRounding { get; set; }
 	[JsonPropertyName("Network")]

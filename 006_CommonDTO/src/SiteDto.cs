@@ -8,7 +8,7 @@ using System.Text.Json.Serialization;
 namespace Common.DTO
 {
     [Description("Сайты")]
-    public class SiteDto : BaseDto, IHasName, IContextSerializable
+    public partial class SiteDto : BaseDto, IHasName, IContextSerializable
     {
         [DisplayName("Дата создания")]
         [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]

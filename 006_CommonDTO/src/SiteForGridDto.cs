@@ -1,6 +1,5 @@
 using Common.DTO;
 
-using CALVIREL.Common.Entities;
 
 using System.ComponentModel;
 

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 using Common.Interfaces;
-using CALVIREL.Common.Entities;
 
 namespace Common.DTO;
 

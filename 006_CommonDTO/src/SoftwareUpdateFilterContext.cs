@@ -15,8 +15,6 @@ namespace Common.DTO
     using global::Common.DTO.Code;
     using global::Common.Enums;
 
-    [JsonSerializable(typeof(global::Common.DTO.SoftwareUpdateFilterDto))]
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
     [GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.36612")]
     internal sealed partial class SoftwareUpdateFilterContext : JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {

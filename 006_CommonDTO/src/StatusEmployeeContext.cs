@@ -1,4 +1,3 @@
-using Common.DTO.Color;
 using Common.DTO.StatusEmployee;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

@@ -8,14 +8,4 @@ namespace Common.DTO
     internal sealed partial class SubreporterReportTransportContext : JsonSerializerContext
     {
     }
-
-    public class SubreporterReportTransportDto
-    {
-        public List<SubreporterReportDto> Data { get; set; }
-        /// <summary>
-        /// Omitted from the JSON when zero, as is a null Data, because the context ignores default
-        /// values.
-        /// </summary>
-        public decimal DocumentCALVIRELSum { get; set; }
-    }
 }

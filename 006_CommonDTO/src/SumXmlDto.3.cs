@@ -4,7 +4,7 @@ using Common.Interfaces;
 
 namespace Common.DTO
 {
-    public class SumXmlDto : IContextSerializable
+    public partial class SumXmlDto : IContextSerializable
     {
         /// <summary>
         /// No default here, so an unset value stays null and its element is left out of the XML.

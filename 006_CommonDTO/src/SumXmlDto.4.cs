@@ -5,7 +5,7 @@ namespace Common.DTO;
 /// <summary>
 /// Line totals written as XML attributes under Cyrillic names, all kept as unparsed strings.
 /// </summary>
-public class SumXmlDto
+public partial class SumXmlDto
 {
     [XmlAttribute("ГРНВФ")] 
     public string GRNVF { get; set; } = null!;

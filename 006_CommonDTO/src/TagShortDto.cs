@@ -1,4 +1,3 @@
-using Common.DTO.Comment;
 using System;
 using System.Text.Json.Serialization;
 

@@ -3,10 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.Interfaces;
 using Common.Json;
-using CALVIREL.Common.ComponentModel.DataAnnotations;
-using CALVIREL.Common.Features.CommandQuery;
-using CALVIREL.Common.Kernel;
-using CALVIREL.Common.Validation;
 
 namespace Common.DTO;
 

@@ -1,6 +1,5 @@
 using Common.Attributes;
 using Common.Interfaces;
-using Common.Serialize;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

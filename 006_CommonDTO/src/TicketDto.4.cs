@@ -1,5 +1,4 @@
 using Common.Enums;
-using Common.Interfaces.ViewForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using Common.DTO;
 using Common.DTO.Base;
 using Common.DTO.Code;
 using Common.Enums;
-using Common.Utils.Extensions;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO
@@ -47,18 +46,4 @@ namespace Common.DTO
 
         public List<int>? TicketIndependentTypes { get; set; }
     }
-}
-
-[JsonSerializable(typeof(BaseFilterDto))]
-internal partial class BaseFilterContext : JsonSerializerContext { }
-
-public class BaseFilterDto
-{
-    /// <summary>
-    /// Id is the only member here that is not nullable. Contexts without an ignore condition always
-    /// write it, and CalculationRequestFilterContext drops it when it is 0.
-    /// </summary>
-    public int Id { get; set; }
-    public FiltersRequest? Request { get; set; }
-    public string[]? Columns { get; set; }
 }

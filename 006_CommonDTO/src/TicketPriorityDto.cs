@@ -1,7 +1,6 @@
 using Common.DTO.Base; // Используем базовый класс SimpleDto
 using System.ComponentModel;
 using System.Data.Common;
-using HBConstants = CALVIREL.Common.Constants;
 using Common.Interfaces;
 using System.Text.Json;
 using System.Text.Json.Serialization;

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    public class TicketProjectShortDto : SimpleDto, IContextSerializable
+    public partial class TicketProjectShortDto : SimpleDto, IContextSerializable
     {
         /// <summary>
         /// Starts empty rather than null on new instances.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Common.DTO
 {
-    public class TicketShortDto : SimpleDto
+    public partial class TicketShortDto : SimpleDto
     {
         public SimpleDto? Contractor { get; set; }
         public PipelineStatusSimpleDto PipelineStatus { get; set; }

@@ -9,7 +9,6 @@ namespace Common.DTO
     using System.Collections.Generic;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
     using DTO;
 

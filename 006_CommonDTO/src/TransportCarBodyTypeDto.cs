@@ -1,8 +1,6 @@
-using Common.Constants;
 using Common.Enums;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using static Common.Constants.Constants;
 
 namespace Common.DTO;
 

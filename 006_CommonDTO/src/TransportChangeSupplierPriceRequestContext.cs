@@ -1,7 +1,5 @@
 using Common.DTO;
 using Common.Interfaces;
-using Common.Interfaces.DTO;
-using Common.Interfaces.UseCases;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 using CALVIREL.Common.DTO;

@@ -10,7 +10,7 @@ namespace Common.DTO
     /// readable.
     /// </summary>
     [XmlRoot("TransportChangeSupplierPriceRequestDto")]
-    public class TransportChangeSupplierPriceRequestDto : BaseTicketForGridDto
+    public partial class TransportChangeSupplierPriceRequestDto : BaseTicketForGridDto
     {
         /// <summary>
         /// Display names are Russian labels shown as grid column headers; the two price properties
@@ -18,8 +18,6 @@ namespace Common.DTO
         /// </summary>
         [Display(Name = "Связанные запросы")]
         public List<ChangeSupplierPriceRequestForGridDto> ChangeSupplierPriceRequests { get; set; }
-        [Display(Name = "Доп. Расходы Клиента")]
-        public decimal SupplierSuggestedPrice { get; set; }
         [Display(Name = "Доп. Расходы Перевозчика")]
         public decimal SupplierFinalPrice { get; set; }
     }

@@ -9,7 +9,7 @@ namespace Common.DTO
     /// <summary>
     /// DTO do pré-pedido de mudança de transportadora.
     /// </summary>
-    public class TransportChangeSupplierPriceRequestDto : IContextSerializable
+    public partial class TransportChangeSupplierPriceRequestDto : IContextSerializable
     {
         /// <summary>
         /// Equivalente ao custo desse grupo de veiculos.

@@ -8,47 +8,8 @@ namespace Common.DTO
     /// <summary>
     /// Документ по транспортному средству
     /// </summary>
-    public class TransportDocumentDto : PipelineEntityDto
+    public partial class TransportDocumentDto : PipelineEntityDto
     {
-        /// <summary>
-        /// Стоимость транспортного средства.
-        /// </summary>
-        public int? TransportVehicleVehiclePrice { get; set; }
-
-        /// <summary>
-        /// Название цвета транспортного средства.
-        /// </summary>
-        public string TransportVehicleColorName { get; set; }
-
-        /// <summary>
-        /// Документ.
-        /// </summary>
-        public TransportDocumentType? DocumentType { get; set; }
-
-        /// <summary>
-        /// Название документа (Название справочника докуменов).
-        /// </summary>
-        public string DocumentTypeName { get; private set; }
-
-        /// <summary>
-        /// Ссылка на таблицу с файлами.
-        /// </summary>
-        public string FileLink { get; set; }
-
-        /// <summary>
-        /// Создатель.
-        /// </summary>
-        public string CreatedByCardUrlLink { get; set; }
-
-        /// <summary>
-        /// Создатель.
-        /// </summary>
-        public string CreatedByName { get; set; }
-
-        /// <summary>
-        /// Дата создания.
-        /// </summary>
-        public DateTime CreatedOn { get; set; }
 
         /// <summary>
         /// Серия.

@@ -8,7 +8,7 @@ namespace Common.DTO
     /// <summary>
     /// Полис
     /// </summary>
-    public class TransportDocumentDto : PipelineEntityDto, Interfaces.IContextSerializable
+    public partial class TransportDocumentDto : PipelineEntityDto, Interfaces.IContextSerializable
     {
         /// <summary>
         /// Дата начала действия

@@ -1,6 +1,5 @@
 using Common.DTO.Code;
 using Common.Enums;
-using CALVIREL.Common.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

@@ -1,4 +1,3 @@
-using CALVIREL.Common.Helpers;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.Attributes;
-using Common.Classes;
 using Common.Interfaces;
 
 namespace Common.DTO;
@@ -32,8 +31,6 @@ public class TransportTypeDto : SimpleDto, IContextSerializable
 
 
 // Source-generator context
-[JsonSerializable(typeof(List<TransportTypeDto>))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class TransportTypeContext : JsonSerializerContext
 {
 }

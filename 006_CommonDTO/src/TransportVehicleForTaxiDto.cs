@@ -1,6 +1,5 @@
 using Common.Enums;
 using Common.Interfaces;
-using Common.ValueObjects;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO

@@ -8,12 +8,3 @@ namespace Common.DTO;
 sealed partial class TypePayFilterContext : JsonSerializerContext
 {
 }
-
-[TypeConverter(typeof(ExpandableObjectConverter))]
-public class TypePayFilterDto
-{
-    /// <summary>
-    /// Null is left out by TypePayFilterContext; false is still written.
-    /// </summary>
-    public bool? HasOrderOfPriority { get; set; }
-}

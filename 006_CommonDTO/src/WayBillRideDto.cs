@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Common.DTO.Interfases;
 using Common.Interfaces;
-using CALVIREL.Common.Entities;
-using CALVIREL.Common.Entities.Interfaces;
 
 namespace Common.DTO
 {

@@ -1,5 +1,3 @@
-using Common.DTO.Общие;
-using Common.JsonSerializer;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO.AdditionalDto

@@ -1,23 +1,6 @@
 using System.Reflection;
-using Common.Utils.Filter;
 
 namespace Common.DTO.Code;
-
-/// <summary>
-/// Результат запроса для фильтров
-/// </summary>
-public class FiltersRequest
-{
-    /// <summary>
-    /// Поля по которым нужна отдельная выборка
-    /// </summary>
-    public Property[] Properties { get; set; }
-
-    /// <summary>
-    /// Статус фильтра
-    /// </summary>
-    public FilterStatus Status { get; set; }
-}
 
 /// <summary>
 /// Выборка по поляю

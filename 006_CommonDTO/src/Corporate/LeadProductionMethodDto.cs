@@ -1,4 +1,3 @@
-using Common.DTO.Common.Board;
 
 namespace Common.DTO.Corporate;
 

@@ -1,4 +1,3 @@
-using Common.DTO.Configs;
 using Common.DTO.Settings;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Common.DTO.Configs;
 
 namespace Common.DTO.Miscs
 {

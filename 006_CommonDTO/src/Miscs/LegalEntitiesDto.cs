@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Common.DTO.Configs;
 using Common.DTO.Settings;
 
 namespace Common.DTO.Miscs

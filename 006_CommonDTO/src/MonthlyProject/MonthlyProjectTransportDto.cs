@@ -1,4 +1,3 @@
-using Common.DTO.Employee;
 using System.Collections.Generic;
 
 namespace Common.DTO.MonthlyProject

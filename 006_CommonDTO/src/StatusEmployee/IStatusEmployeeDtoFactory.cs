@@ -1,4 +1,3 @@
-using Common.Utils.Tree;
 
 namespace Common.DTO.StatusEmployee
 {

@@ -1,4 +1,3 @@
-using Common.DTO.Common;
 
 namespace Common.DTO.Banking.BankLoanRequests;
 

@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 namespace Common.DTO.Car.Base;
 
 
-public class CarPassportMarkDto : BaseDto
+public class CarPassportMarkBaseDto : BaseDto
 {
     /// <summary>
     /// Both ids go through IntToStringConverter, not default number handling.

@@ -7,7 +7,7 @@ namespace Common.DTO.Car.Base;
 /// <summary>
 /// This Base type derives from the Base mark, not the one carrying Models.
 /// </summary>
-public class CarPassportTechParamDto : CarPassportMarkDto
+public class CarPassportTechParamBaseDto : CarPassportMarkBaseDto
 {
     public string? SuperGroupName { get; set; }
     public string? ParamName { get; set; }

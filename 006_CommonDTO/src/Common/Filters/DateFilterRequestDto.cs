@@ -1,4 +1,4 @@
-namespace Common.DTO.Common.Filters;
+namespace Common.Filters;
 
 
 public class DateFilterRequestDto

@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Assistant question (dictionary).
+/// </summary>
+public class AssistantQuestionDto : SimpleDto
+{
+}

@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Telephone exchange (dictionary).
+/// </summary>
+public class AtsDto : SimpleDto
+{
+}

@@ -1,0 +1,9 @@
+namespace Common.DTO;
+
+/// <summary>
+/// An entry that lists in a set order.
+/// </summary>
+public interface ISortOrder
+{
+    int SortOrder { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Common.DTO;
+
+public class KeyValueDto
+{
+
+}

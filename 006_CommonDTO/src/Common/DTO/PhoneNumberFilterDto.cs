@@ -1,0 +1,12 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+public class PhoneNumberFilterDto : BaseFilterDto
+{
+    public static JsonSerializerContext GetContext()
+    {
+        return PhoneNumberFilterContext.Default;
+    }
+
+}

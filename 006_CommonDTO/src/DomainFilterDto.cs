@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Filter of the domains grid.
+/// </summary>
+public class DomainFilterDto : BaseFilterDto
+{
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(List<JournalOfQualityAssessmentDto>))]
+internal sealed partial class JournalOfQualityAssessmentContext : JsonSerializerContext;

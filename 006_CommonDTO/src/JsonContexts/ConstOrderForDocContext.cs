@@ -1,0 +1,9 @@
+using System;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+[JsonSerializable(typeof(ConstOrderForDocDto))]
+internal sealed partial class ConstOrderForDocContext : JsonSerializerContext;

@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Key word of the fourth level (dictionary).
+/// </summary>
+public class KeyWordFourDto : SimpleDto
+{
+}

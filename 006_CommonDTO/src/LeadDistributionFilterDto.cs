@@ -1,0 +1,8 @@
+namespace Common.DTO;
+
+/// <summary>
+/// Filter of the lead distribution dictionary.
+/// </summary>
+public class LeadDistributionFilterDto : BaseFilterDto
+{
+}

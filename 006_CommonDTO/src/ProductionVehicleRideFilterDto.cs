@@ -1,0 +1,18 @@
+using Common.Interfaces;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+/// <summary>
+/// Filter of the production vehicle rides: a filter expression over the ride and its values.
+/// </summary>
+public class ProductionVehicleRideFilterDto : BaseFilterDto, IContextSerializable
+{
+    public string Filter { get; set; }
+    public string[] Expressions { get; set; }
+
+    public static JsonSerializerContext GetContext()
+    {
+        return ProductionVehicleRideFilterContext.Default;
+    }
+}

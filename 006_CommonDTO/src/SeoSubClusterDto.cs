@@ -1,0 +1,15 @@
+using Common.Interfaces;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+/// <summary>
+/// SEO subcluster (dictionary).
+/// </summary>
+public class SeoSubClusterDto : SimpleDto, IContextSerializable
+{
+    public static JsonSerializerContext GetContext()
+    {
+        return SeoSubClusterContext.Default;
+    }
+}

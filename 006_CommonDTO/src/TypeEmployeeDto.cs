@@ -1,0 +1,15 @@
+using Common.Interfaces;
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+/// <summary>
+/// Employee type (dictionary).
+/// </summary>
+public class TypeEmployeeDto : SimpleDto, IContextSerializable
+{
+    public static JsonSerializerContext GetContext()
+    {
+        return TypeEmployeeContext.Default;
+    }
+}

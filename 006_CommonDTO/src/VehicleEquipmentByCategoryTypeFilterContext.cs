@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace Common.DTO;
+
+[JsonSerializable(typeof(VehicleEquipmentByCategoryTypeFilterDto))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class VehicleEquipmentByCategoryTypeFilterContext : JsonSerializerContext
+{
+}
