@@ -101,7 +101,7 @@ namespace AspNetCoreGeneratedDocument
 #line 16 "/Views/Shared/Filters/EditTransportModel/Content.cshtml"
         // nameof keeps the keys in step with the TransportTechFilterModel property names the
         // server binds to.
-        Write(nameof(TransportTechFilterModel.SiteNetworkIds));
+        Write(nameof(TransportModelSiteDataFilterDto.SiteNetworkIds));
 
 #line default
 #line hidden
@@ -109,7 +109,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\': siteOrNetworkFilter_cbSiteNetwork.value(),\r\n            \'");
 #nullable restore
 #line 17 "/Views/Shared/Filters/EditTransportModel/Content.cshtml"
-        Write(nameof(TransportTechFilterModel.SiteIds));
+        Write(nameof(TransportModelSiteDataFilterDto.SiteIds));
 
 #line default
 #line hidden
@@ -117,7 +117,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\': siteOrNetworkFilter_cbSiteDynamic.value(),\r\n            \'");
 #nullable restore
 #line 18 "/Views/Shared/Filters/EditTransportModel/Content.cshtml"
-        Write(nameof(TransportTechFilterModel.TransportId));
+        Write(nameof(TransportModelSiteDataFilterDto.TransportId));
 
 #line default
 #line hidden

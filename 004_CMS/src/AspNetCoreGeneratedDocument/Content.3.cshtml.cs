@@ -213,10 +213,10 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("() {\r\n        const query = getQueryParams();\r\n        return {\r\n            ");
 #nullable restore
 #line (52,13)-(52,24) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        // Keys come from nameof on PageReportDto, so renaming a DTO property renames the key sent
+        // Keys come from nameof on PageReportDto and PageReportFilterDto, so renaming a DTO property renames the key sent
         // to the server and binding stays in step. The names are used as they stand, including
         // IsDecriptionUnique.
-        Write(nameof(PageReportDto.Country));
+        Write(nameof(PageReportFilterDto.Country));
 
 #line default
 #line hidden
@@ -227,7 +227,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : cbCountry?.value() ?? valueOrNull(query['cbCountry']),\r\n            ");
 #nullable restore
 #line (53,13)-(53,26) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.CityTypes));
+        Write(nameof(PageReportFilterDto.CityTypes));
 
 #line default
 #line hidden
@@ -235,7 +235,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : msCityType?.value() ?? valueOrNull(query['msCityType']),\r\n            ");
 #nullable restore
 #line (54,13)-(54,29) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.Microregions));
+        Write(nameof(PageReportFilterDto.Microregions));
 
 #line default
 #line hidden
@@ -243,7 +243,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : msMicroregion?.value() ?? valueOrNull(query['msMicroregion']),\r\n            ");
 #nullable restore
 #line (55,13)-(55,29) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.Macroregions));
+        Write(nameof(PageReportFilterDto.Macroregions));
 
 #line default
 #line hidden
@@ -251,7 +251,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : msMacroregion?.value() ?? valueOrNull(query['msMacroregion']),\r\n            ");
 #nullable restore
 #line (56,13)-(56,25) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.Towns));
+        Write(nameof(PageReportFilterDto.Towns));
 
 #line default
 #line hidden
@@ -259,7 +259,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": msCity?.value() ?? valueOrNull(query['msCity']),\r\n            ");
 #nullable restore
 #line (57,13)-(57,29) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.PeriodType));
+        Write(nameof(PageReportFilterDto.PeriodType));
 
 #line default
 #line hidden
@@ -269,7 +269,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : ddPeriodType?.value() ?? valueOrNull(query['ddPeriodType']),\r\n            ");
 #nullable restore
 #line (58,13)-(58,27) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.DateFrom));
+        Write(nameof(PageReportFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -277,7 +277,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : dtStart?.value() ?? valueOrNull(query['dtStart']),\r\n            ");
 #nullable restore
 #line (59,13)-(59,25) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.DateTo));
+        Write(nameof(PageReportFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -285,7 +285,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(" : dtEnd?.value() ?? valueOrNull(query['dtEnd']),\r\n            ");
 #nullable restore
 #line (60,13)-(60,26) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.SiteIds));
+        Write(nameof(PageReportFilterDto.SiteIds));
 
 #line default
 #line hidden
@@ -295,7 +295,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": siteOrNetworkFilter_cbSiteDynamic?.value() ?? valueOrNull(query['siteOrNetworkFilter_cbSiteDynamic']) ?? [],\r\n            ");
 #nullable restore
 #line (61,13)-(61,33) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.SiteNetworkIds));
+        Write(nameof(PageReportFilterDto.SiteNetworkIds));
 
 #line default
 #line hidden
@@ -339,7 +339,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": cbUniqueHOne?.value() ?? valueOrNull(query[\'cbUniqueHOne\']) ?? \'All\',\r\n            ");
 #nullable restore
 #line (66,13)-(66,27) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.HasTitle));
+        Write(nameof(PageReportFilterDto.HasTitle));
 
 #line default
 #line hidden
@@ -347,7 +347,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": cbHasTitle?.value() ?? valueOrNull(query[\'cbHasTitle\']) ?? \'All\',\r\n            ");
 #nullable restore
 #line (67,13)-(67,33) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.HasDescription));
+        Write(nameof(PageReportFilterDto.HasDescription));
 
 #line default
 #line hidden
@@ -355,7 +355,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": cbHasDescription?.value() ?? valueOrNull(query[\'cbHasDescription\']) ?? \'All\',\r\n            ");
 #nullable restore
 #line (68,13)-(68,28) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.HasHOne));
+        Write(nameof(PageReportFilterDto.HasHOne));
 
 #line default
 #line hidden
@@ -363,7 +363,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": cbHasHOne?.value() ?? valueOrNull(query[\'cbHasHOne\']) ?? \'All\',\r\n            ");
 #nullable restore
 #line (69,13)-(69,24) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
-        Write(nameof(PageReportDto.PageIds));
+        Write(nameof(PageReportFilterDto.PageIds));
 
 #line default
 #line hidden

@@ -135,7 +135,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\r\n        </label>\r\n        ");
 #nullable restore
 #line 40 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-   Write(Html.Kendo().MultiSelect().EmployeeMultiSelect(showDismissed: true).Name("msResponsible"));
+   Write(Html.Kendo().MultiSelect().EmployeeMultiSelect().Name("msResponsible"));
 
 #line default
 #line hidden
@@ -185,7 +185,7 @@ namespace AspNetCoreGeneratedDocument
 #line 58 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
         // Keys are built with nameof, so renaming a DTO property also renames the key the server
         // binds by.
-        Write(nameof(DescriptionPageExistDto.PeriodType));
+        Write(nameof(DescriptionPageFilterDto.PeriodType));
 
 #line default
 #line hidden
@@ -195,7 +195,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("' : ddPeriodType?.value() ?? valueOrNull(query[\'ddPeriodType\']),\r\n            \'");
 #nullable restore
 #line 59 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.DateFrom));
+        Write(nameof(DescriptionPageFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -203,7 +203,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' : dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            \'");
 #nullable restore
 #line 60 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.DateTo));
+        Write(nameof(DescriptionPageFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -211,7 +211,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' : dtEnd?.value() ?? valueOrNull(query[\'dtEnd\']),\r\n            \'");
 #nullable restore
 #line 61 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.IsDocument));
+        Write(nameof(DescriptionPageFilterDto.IsDocument));
 
 #line default
 #line hidden
@@ -237,7 +237,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' ? false : null,\r\n            \'");
 #nullable restore
 #line 62 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.Responsible));
+        Write(nameof(DescriptionPageFilterDto.Responsible));
 
 #line default
 #line hidden
@@ -247,7 +247,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' : msResponsible.value(),\r\n            \'");
 #nullable restore
 #line 63 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.Priority));
+        Write(nameof(DescriptionPageFilterDto.Priority));
 
 #line default
 #line hidden
@@ -255,7 +255,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' : msPriority.value(),\r\n            \'");
 #nullable restore
 #line 64 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.ResponsibleFilled));
+        Write(nameof(DescriptionPageFilterDto.ResponsibleFilled));
 
 #line default
 #line hidden
@@ -279,7 +279,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' ? false  : null,\r\n            \'");
 #nullable restore
 #line 65 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
-        Write(nameof(DescriptionPageExistDto.PipelineStatus));
+        Write(nameof(DescriptionPageFilterDto.PipelineStatus));
 
 #line default
 #line hidden

@@ -8,10 +8,8 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using CMS;
     using CMS.API.Client;
-    using CMS.API.Client.Services;
     using CMS.Common;
     using CMS.DTO;
-    using CMS.Enums.DB;
     using CMS.Models;
     using Common;
     using Kendo.Mvc.UI;
@@ -73,7 +71,6 @@ using CMS.API.Client;
 #nullable disable
 #nullable restore
 #line (23,2)-(24,30) "/_ViewImports.cshtml"
-using CMS.API.Client.Services;
 
 #line default
 #line hidden
@@ -94,7 +91,6 @@ using CMS.DTO;
 #nullable disable
 #nullable restore
 #line (28,2)-(29,22) "/_ViewImports.cshtml"
-using CMS.Enums.DB;
 
 #line default
 #line hidden
@@ -157,7 +153,6 @@ using Microsoft.Extensions.Hosting;
 #nullable disable
 #nullable restore
 #line 2 "/Views/SeoPlanning/Index.cshtml"
-using CMS.API.Client.Filters;
 
 #line default
 #line hidden
@@ -295,7 +290,7 @@ using CMS.API.Client.Filters;
 #line 40 "/Views/SeoPlanning/Index.cshtml"
 // nameof keeps the aggregate keys in step with the model property names. A sum aggregate must
 // exist for each of these fields, or reading .sum throws on undefined.
-Write(nameof(SeoPlanningApiModelView.Weight));
+Write(nameof(SeoPlanningDto.Weight));
 
 #line default
 #line hidden
@@ -303,7 +298,7 @@ Write(nameof(SeoPlanningApiModelView.Weight));
             WriteLiteral("\'].sum;\r\n        const maxWeight = aggregates[\'");
 #nullable restore
 #line 41 "/Views/SeoPlanning/Index.cshtml"
-Write(nameof(SeoPlanningApiModelView.MaxWeight));
+Write(nameof(SeoPlanningDto.MaxWeight));
 
 #line default
 #line hidden
@@ -311,7 +306,7 @@ Write(nameof(SeoPlanningApiModelView.MaxWeight));
             WriteLiteral("\'].sum;\r\n        const spentBudget = aggregates[\'");
 #nullable restore
 #line 42 "/Views/SeoPlanning/Index.cshtml"
-Write(nameof(SeoPlanningApiModelView.SpentBudget));
+Write(nameof(SeoPlanningDto.SpentBudget));
 
 #line default
 #line hidden
@@ -319,7 +314,7 @@ Write(nameof(SeoPlanningApiModelView.SpentBudget));
             WriteLiteral("\'].sum;\r\n        const totalBudget = aggregates[\'");
 #nullable restore
 #line 43 "/Views/SeoPlanning/Index.cshtml"
-Write(nameof(SeoPlanningApiModelView.TotalBudget));
+Write(nameof(SeoPlanningDto.TotalBudget));
 
 #line default
 #line hidden
@@ -420,7 +415,7 @@ Write("n0");
 #line 120 "/Views/SeoPlanning/Index.cshtml"
              // The payload sends every selected key together with one status. Number('') is 0, so
              // an empty status combo is sent as 0.
-             Write(nameof(SeoPlanningMassOperationViewModel.ListPlanning));
+             Write(nameof(SeoPlanningMassOperationDto.ListPlanning));
 
 #line default
 #line hidden
@@ -428,7 +423,7 @@ Write("n0");
             WriteLiteral("\': selectedKeys(grSeoPlanning),\r\n            \'");
 #nullable restore
 #line 121 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningMassOperationViewModel.PipelineStatusId));
+             Write(nameof(SeoPlanningMassOperationDto.PipelineStatusId));
 
 #line default
 #line hidden
@@ -477,7 +472,7 @@ Write("n0");
        // Each filter prefers the live widget value. When the widget does not exist yet or returns
        // null or undefined, it falls back to the matching query-string key, and list filters
        // finally fall back to an empty array.
-       Write(nameof(FilterSeoPlanning.PeriodType));
+       Write(nameof(SeoPlanningFilterDto.PeriodType));
 
 #line default
 #line hidden
@@ -485,7 +480,7 @@ Write("n0");
             WriteLiteral(": ddPeriodType?.value() ?? valueOrNull(query[\'ddPeriodType\']),\r\n            ");
 #nullable restore
 #line 154 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.DateFrom));
+       Write(nameof(SeoPlanningFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -493,7 +488,7 @@ Write("n0");
             WriteLiteral(": dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            ");
 #nullable restore
 #line 155 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.DateTo));
+       Write(nameof(SeoPlanningFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -501,7 +496,7 @@ Write("n0");
             WriteLiteral(": dtEnd?.value() ?? valueOrNull(query[\'dtEnd\']),\r\n            ");
 #nullable restore
 #line 156 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.Towns));
+       Write(nameof(SeoPlanningFilterDto.Towns));
 
 #line default
 #line hidden
@@ -509,7 +504,7 @@ Write("n0");
             WriteLiteral(": msTown_filters?.value() ?? valueOrNull(query[\'msTown_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 157 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SiteIds));
+       Write(nameof(SeoPlanningFilterDto.SiteIds));
 
 #line default
 #line hidden
@@ -517,7 +512,7 @@ Write("n0");
             WriteLiteral(": siteOrNetworkFilter_cbSiteDynamic?.value() ?? valueOrNull(query[\'siteOrNetworkFilter_cbSiteDynamic\']) ?? [],\r\n            ");
 #nullable restore
 #line 158 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SiteNetworkIds));
+       Write(nameof(SeoPlanningFilterDto.SiteNetworkIds));
 
 #line default
 #line hidden
@@ -525,7 +520,7 @@ Write("n0");
             WriteLiteral(": siteOrNetworkFilter_cbSiteNetwork?.value() ?? valueOrNull(query[\'siteOrNetworkFilter_cbSiteNetwork\']) ?? [],\r\n            ");
 #nullable restore
 #line 159 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.Employees));
+       Write(nameof(SeoPlanningFilterDto.Employees));
 
 #line default
 #line hidden
@@ -533,7 +528,7 @@ Write("n0");
             WriteLiteral(": msEmployee_filters?.value() ?? valueOrNull(query[\'msEmployee_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 160 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.Microregions));
+       Write(nameof(SeoPlanningFilterDto.Microregions));
 
 #line default
 #line hidden
@@ -541,7 +536,7 @@ Write("n0");
             WriteLiteral(": msMicroregion_filters?.value() ?? valueOrNull(query[\'msMicroregion_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 161 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.PipelineStatuses));
+       Write(nameof(SeoPlanningFilterDto.PipelineStatuses));
 
 #line default
 #line hidden
@@ -549,7 +544,7 @@ Write("n0");
             WriteLiteral(": msPipelineStatus_filters?.value() ?? valueOrNull(query[\'msPipelineStatus_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 162 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SeoSubClusters));
+       Write(nameof(SeoPlanningFilterDto.SeoSubClusters));
 
 #line default
 #line hidden
@@ -557,7 +552,7 @@ Write("n0");
             WriteLiteral(": msSeoSubCluster_filters?.value() ?? valueOrNull(query[\'msSeoSubCluster_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 163 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SeoClusters));
+       Write(nameof(SeoPlanningFilterDto.SeoClusters));
 
 #line default
 #line hidden
@@ -565,7 +560,7 @@ Write("n0");
             WriteLiteral(": msSeoCluster_filters?.value() ?? valueOrNull(query[\'msSeoCluster_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 164 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.CreatedBy));
+       Write(nameof(SeoPlanningFilterDto.CreatedBy));
 
 #line default
 #line hidden
@@ -576,7 +571,7 @@ Write("n0");
        // In a JavaScript object literal a repeated key keeps its last value. These DateFrom and
        // DateTo entries repeat the earlier ones with identical expressions, so the result is the
        // same.
-       Write(nameof(FilterSeoPlanning.DateFrom));
+       Write(nameof(SeoPlanningFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -584,7 +579,7 @@ Write("n0");
             WriteLiteral(": dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            ");
 #nullable restore
 #line 166 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.DateTo));
+       Write(nameof(SeoPlanningFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -594,7 +589,7 @@ Write("n0");
 #line 167 "/Views/SeoPlanning/Index.cshtml"
        // Because this later PeriodType key wins, the value sent comes from cbDateType through
        // numberOrNull, and the ddPeriodType entry above never reaches the server.
-       Write(nameof(FilterSeoPlanning.PeriodType));
+       Write(nameof(SeoPlanningFilterDto.PeriodType));
 
 #line default
 #line hidden
@@ -602,7 +597,7 @@ Write("n0");
             WriteLiteral(": numberOrNull(cbDateType?.value()),\r\n            ");
 #nullable restore
 #line 168 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.WeightFrom));
+       Write(nameof(SeoPlanningFilterDto.WeightFrom));
 
 #line default
 #line hidden
@@ -610,7 +605,7 @@ Write("n0");
             WriteLiteral(": ntbWeightFrom?.value() ?? valueOrNull(query[\'ntbWeightFrom_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 169 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.WeightTo));
+       Write(nameof(SeoPlanningFilterDto.WeightTo));
 
 #line default
 #line hidden
@@ -618,7 +613,7 @@ Write("n0");
             WriteLiteral(": ntbWeightTo?.value() ?? valueOrNull(query[\'ntbWeightTo_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 170 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.MaxWeightFrom));
+       Write(nameof(SeoPlanningFilterDto.MaxWeightFrom));
 
 #line default
 #line hidden
@@ -626,7 +621,7 @@ Write("n0");
             WriteLiteral(": ntbMaxWeightFrom?.value() ?? valueOrNull(query[\'ntbMaxWeightFrom_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 171 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.MaxWeightTo));
+       Write(nameof(SeoPlanningFilterDto.MaxWeightTo));
 
 #line default
 #line hidden
@@ -634,7 +629,7 @@ Write("n0");
             WriteLiteral(": ntbMaxWeightTo?.value() ?? valueOrNull(query[\'ntbMaxWeightTo_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 172 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SpentBudgetFrom));
+       Write(nameof(SeoPlanningFilterDto.SpentBudgetFrom));
 
 #line default
 #line hidden
@@ -642,7 +637,7 @@ Write("n0");
             WriteLiteral(": ntbSpentBudgetFrom?.value() ?? valueOrNull(query[\'ntbSpentBudgetFrom_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 173 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.SpentBudgetTo));
+       Write(nameof(SeoPlanningFilterDto.SpentBudgetTo));
 
 #line default
 #line hidden
@@ -650,7 +645,7 @@ Write("n0");
             WriteLiteral(": ntbSpentBudgetTo?.value() ?? valueOrNull(query[\'ntbSpentBudgetTo_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 174 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.TotalBudgetTo));
+       Write(nameof(SeoPlanningFilterDto.TotalBudgetTo));
 
 #line default
 #line hidden
@@ -658,7 +653,7 @@ Write("n0");
             WriteLiteral(": ntbTotalBudgetTo?.value() ?? valueOrNull(query[\'ntbTotalBudgetTo_filters\']) ?? [],\r\n            ");
 #nullable restore
 #line 175 "/Views/SeoPlanning/Index.cshtml"
-       Write(nameof(FilterSeoPlanning.TotalBudgetFrom));
+       Write(nameof(SeoPlanningFilterDto.TotalBudgetFrom));
 
 #line default
 #line hidden
@@ -674,7 +669,7 @@ Write("n0");
 #line 180 "/Views/SeoPlanning/Index.cshtml"
              // An empty Id box is sent as 0. Site, network, categories, employee and status are
              // wrapped by simpleDtoOrNull, while MicroregionId and TownId go as raw combo values.
-             Write(nameof(SeoPlanningApiModelView.Id));
+             Write(nameof(SeoPlanningDto.Id));
 
 #line default
 #line hidden
@@ -682,7 +677,7 @@ Write("n0");
             WriteLiteral("\': wndEditSeoPlanning_tbId.value() !== \'\' ? wndEditSeoPlanning_tbId.value() : 0,\r\n            \'");
 #nullable restore
 #line 181 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.Site));
+             Write(nameof(SeoPlanningDto.Site));
 
 #line default
 #line hidden
@@ -690,7 +685,7 @@ Write("n0");
             WriteLiteral("\': simpleDtoOrNull(wndEditSeoSubCluster_cbSite.value()),\r\n            \'");
 #nullable restore
 #line 182 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.SiteNetwork));
+             Write(nameof(SeoPlanningDto.SiteNetwork));
 
 #line default
 #line hidden
@@ -698,7 +693,7 @@ Write("n0");
             WriteLiteral("\': simpleDtoOrNull(wndEditSeoSubCluster_cbSiteNetwork.value()),\r\n            \'");
 #nullable restore
 #line 183 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.MicroregionId));
+             Write(nameof(SeoPlanningDto.MicroregionId));
 
 #line default
 #line hidden
@@ -706,7 +701,7 @@ Write("n0");
             WriteLiteral("\': wndEditSeoSubCluster_cbMicroregion.value(),\r\n            \'");
 #nullable restore
 #line 184 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.TownId));
+             Write(nameof(SeoPlanningDto.TownId));
 
 #line default
 #line hidden
@@ -714,7 +709,7 @@ Write("n0");
             WriteLiteral("\': wndEditSeoSubCluster_cbTown.value(),\r\n            \'");
 #nullable restore
 #line 185 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.SeoSubCluster));
+             Write(nameof(SeoPlanningDto.SeoSubCluster));
 
 #line default
 #line hidden
@@ -722,7 +717,7 @@ Write("n0");
             WriteLiteral("\': simpleDtoOrNull(wndEditSeoSubCluster_cbCmsSeoSubCluster.value()),\r\n            \'");
 #nullable restore
 #line 186 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.SeoCluster));
+             Write(nameof(SeoPlanningDto.SeoCluster));
 
 #line default
 #line hidden
@@ -730,7 +725,7 @@ Write("n0");
             WriteLiteral("\': simpleDtoOrNull(wndEditSeoSubCluster_cbCmsSeoCluster.value()),\r\n            \'");
 #nullable restore
 #line 187 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.Employee));
+             Write(nameof(SeoPlanningDto.Employee));
 
 #line default
 #line hidden
@@ -738,7 +733,7 @@ Write("n0");
             WriteLiteral("\': simpleDtoOrNull(wndEditSeoSubCluster_cbEmployee.value()),\r\n            \'");
 #nullable restore
 #line 188 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(SeoPlanningApiModelView.PipelineStatus));
+             Write(nameof(SeoPlanningDto.PipelineStatus));
 
 #line default
 #line hidden
@@ -791,7 +786,7 @@ Write("n0");
             WriteLiteral("        editMenuClear();\r\n    }\r\n\r\n    function wndEditSeoPlanning_btClose_onClose() {\r\n        wndEditSeoPlanning.close();\r\n    }\r\n\r\n    function msSeoSubCluster_filters_data() {\r\n        return {\r\n            \'");
 #nullable restore
 #line 247 "/Views/SeoPlanning/Index.cshtml"
-             Write(nameof(FilterSeoPlanning.SeoClusters));
+             Write(nameof(SeoPlanningFilterDto.SeoClusters));
 
 #line default
 #line hidden

@@ -10,8 +10,6 @@ namespace AspNetCoreGeneratedDocument
     using CMS;
     using CMS.Code;
     using CMS.Models;
-    using CMS.Services.Browser;
-    using CMS.Services.Pipeline;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;

@@ -73,7 +73,6 @@ using CMS;
 #nullable disable
 #nullable restore
 #line 2 "C:\GalveTo2\GalveTo\CMS\Views\Shared\Grids\Sites.cshtml"
-using CMS.Attributes;
 
 #line default
 #line hidden

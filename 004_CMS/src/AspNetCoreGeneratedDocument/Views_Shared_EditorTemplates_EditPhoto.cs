@@ -4,19 +4,6 @@
 
 namespace AspNetCoreGeneratedDocument
 {
-    using CMS.Views.Shared;
-    using CMS.Views.Shared.BlockControllers;
-    using CMS.Views.Shared.Components.Breadcrumb;
-    using CMS.Views.Shared.Components.LeftMenu;
-    using CMS.Views.Shared.Components.Navigation;
-    using CMS.Views.Shared.Controls;
-    using CMS.Views.Shared.Controls.RemoteDataSource;
-    using CMS.Views.Shared.EditorFor;
-    using CMS.Views.Shared.Mvc;
-    using CMS.Views.Shared.Mvc._ClassicCameras;
-    using CMS.Views.Shared.Mvc._Schemes;
-    using CMS.Views.Shared.Popups;
-    using CMS.Views.Shared.Popups._Mvc;
     using Kendo.Mvc.Extensions;
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
@@ -32,7 +19,6 @@ using CMS;
 #nullable disable
 #nullable restore
 #line 2 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.Common.Entity;
 
 #line default
 #line hidden
@@ -46,21 +32,18 @@ using CMS.DTO;
 #nullable disable
 #nullable restore
 #line 4 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.DTO.FilterDto;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 5 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.DTO.SystemServices;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 6 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.Models.Entity;
 
 #line default
 #line hidden
@@ -80,7 +63,6 @@ using Common;
 #nullable disable
 #nullable restore
 #line 9 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.DTO.Statistics;
 
 #line default
 #line hidden
@@ -101,21 +83,18 @@ using CALVIREL.Common.Helpers;
 #nullable disable
 #nullable restore
 #line 12 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.Views.Controls;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 13 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.Common.Enums.Common;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 14 "C:\CALVIREL-v4\CMS\Views\_ViewImports.cshtml"
-using CMS.Common.Enums.Tenders;
 
 #line default
 #line hidden
@@ -392,7 +371,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\";\r\n        \r\n        const listData = await getBuffer(fileData);\r\n        \r\n        return listData && await uploadPhotoAsync(url, {\r\n            ");
 #nullable restore
 #line 200 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-       Write(nameof(PhotoEntity.ListData));
+       Write(nameof(PhotoDto.ListData));
 
 #line default
 #line hidden
@@ -400,7 +379,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": [...listData],\r\n            ");
 #nullable restore
 #line 201 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-       Write(nameof(PhotoEntity.EntityType));
+       Write(nameof(PhotoDto.EntityType));
 
 #line default
 #line hidden
@@ -408,7 +387,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": parseInt(entityType),\r\n            ");
 #nullable restore
 #line 202 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-       Write(nameof(PhotoEntity.EntityId));
+       Write(nameof(PhotoDto.EntityId));
 
 #line default
 #line hidden
@@ -416,7 +395,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": parseInt(entityId),\r\n            ");
 #nullable restore
 #line 203 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-       Write(nameof(PhotoEntity.PhotoName));
+       Write(nameof(PhotoDto.PhotoName));
 
 #line default
 #line hidden
@@ -424,7 +403,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": fileName,\r\n            ");
 #nullable restore
 #line 204 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-       Write(nameof(PhotoEntity.Extension));
+       Write(nameof(PhotoDto.Extension));
 
 #line default
 #line hidden
@@ -440,7 +419,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("?entityId=${dto.");
 #nullable restore
 #line 211 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-                                                                        Write(nameof(PhotoEntity.EntityId));
+                                                                        Write(nameof(PhotoDto.EntityId));
 
 #line default
 #line hidden
@@ -448,7 +427,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("}&type=${dto.");
 #nullable restore
 #line 211 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-                                                                                                          Write(nameof(PhotoEntity.EntityType));
+                                                                                                          Write(nameof(PhotoDto.EntityType));
 
 #line default
 #line hidden
@@ -465,7 +444,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\";\r\n            const dto = {\r\n                ");
 #nullable restore
 #line 246 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-           Write(nameof(PhotoEntity.EntityType));
+           Write(nameof(PhotoDto.EntityType));
 
 #line default
 #line hidden
@@ -473,7 +452,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": parseInt(wndPhoto_EntityType.val()),\r\n                ");
 #nullable restore
 #line 247 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-           Write(nameof(PhotoEntity.EntityId));
+           Write(nameof(PhotoDto.EntityId));
 
 #line default
 #line hidden
@@ -481,7 +460,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral(": parseInt(wndPhoto_EntityId.val()),\r\n                ");
 #nullable restore
 #line 248 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-           Write(nameof(PhotoEntity.PhotoName));
+           Write(nameof(PhotoDto.PhotoName));
 
 #line default
 #line hidden
@@ -497,7 +476,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\";\r\n        const dto = {\r\n            \'");
 #nullable restore
 #line 268 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(BaseEntityDto.EntityType));
+             Write(nameof(PhotoDto.EntityType));
 
 #line default
 #line hidden
@@ -505,7 +484,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': entityTypeValue,\r\n            \'");
 #nullable restore
 #line 269 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(BaseEntityDto.EntityId));
+             Write(nameof(PhotoDto.EntityId));
 
 #line default
 #line hidden
@@ -513,7 +492,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': parseInt(window.wndPhoto_EntityId.val()),\r\n            \'");
 #nullable restore
 #line 270 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(PhotoEntity.PhotoName));
+             Write(nameof(PhotoDto.PhotoName));
 
 #line default
 #line hidden
@@ -521,7 +500,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': window.PhotoName.val(),\r\n            \'");
 #nullable restore
 #line 271 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(PhotoEntity.OldName));
+             Write(nameof(PhotoDto.OldName));
 
 #line default
 #line hidden
@@ -529,7 +508,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': window.OldName.val(),\r\n            \'");
 #nullable restore
 #line 272 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(EntityInListDto.Sort));
+             Write(nameof(PhotoDto.Sort));
 
 #line default
 #line hidden
@@ -537,7 +516,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': window.grPhotos.dataSource.total() + 1,\r\n            \'");
 #nullable restore
 #line 273 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(EquipmentPhotoTypeDto.PhotoType));
+             Write(nameof(PhotoDto.PhotoType));
 
 #line default
 #line hidden
@@ -545,7 +524,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': parseInt(window.cbPopupEditPhoto.value()),\r\n            \'");
 #nullable restore
 #line 274 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(EquipmentPhotoTypeEditComponentModel.Alt));
+             Write(nameof(PhotoDto.Alt));
 
 #line default
 #line hidden
@@ -553,7 +532,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': window.tbAlt.value(),\r\n            \'");
 #nullable restore
 #line 275 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(EquipmentPhotoTypeEditComponentModel.Title));
+             Write(nameof(PhotoDto.Title));
 
 #line default
 #line hidden
@@ -561,7 +540,7 @@ Write(Html.Kendo().Button().Name("wndCreateNew_btCancel").Content("<span class='
             WriteLiteral("\': window.tbTitle.value(),\r\n            \'");
 #nullable restore
 #line 276 "C:\CALVIREL-v4\CMS\Views\Shared\EditorTemplates\EditPhoto.cshtml"
-             Write(nameof(EquipmentPhotoTypeEditComponentModel.Comment));
+             Write(nameof(PhotoDto.Comment));
 
 #line default
 #line hidden

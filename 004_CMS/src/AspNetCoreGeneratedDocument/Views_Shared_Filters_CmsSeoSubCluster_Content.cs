@@ -121,11 +121,11 @@ namespace AspNetCoreGeneratedDocument
             Write(DtoDisplay.DisplayFor<CmsSeoSubClusterDto>(Html, x => x.Time));
             WriteLiteral("\r\n        </div>\r\n        <div class=\"align-items-center col-sm-9 d-flex gap-1\">\r\n            ");
             Write(Html.Kendo().ComboBox()
-                .ExtendedTimeComboBox(timeStep: 50, defaultTimeStep: 5, editable: true)
+                .ExtendedTimeComboBox(maxLevel: 50, stepMinutes: 5)
                 .Name("ntbTimeFrom"));
             WriteLiteral("\r\n            -\r\n            ");
             Write(Html.Kendo().ComboBox()
-                .ExtendedTimeComboBox(timeStep: 50, defaultTimeStep: 5, editable: true)
+                .ExtendedTimeComboBox(maxLevel: 50, stepMinutes: 5)
                 .Name("ntbTimeTo"));
             WriteLiteral("\r\n        </div>\r\n    </div>\r\n    <div class=\"filter filters__filter\">\r\n        <div class=\"col-sm-3 filter__title\">\r\n            ");
             Write(DtoDisplay.DisplayFor<CmsSeoSubClusterDto>(Html, x => x.HoldingPostWeight));
@@ -146,44 +146,44 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("() {\r\n        const query = getQueryParams();\r\n        return {\r\n            ");
             // The object keys come from nameof on the filter model, so renaming a property there
             // renames the key the server binds. The widget lookups keep their own literal names.
-            Write(nameof(CmsSeoSubClusterFilterModel.PeriodType));
+            Write(nameof(CmsSeoSubClusterFilterDto.PeriodType));
             // JavaScript ?? falls back only on null or undefined. An empty array or empty string
             // from an existing widget is sent as is, and the address query is read only while the
             // widget variable is still unset.
             WriteLiteral(" : ddPeriodType?.value() ?? valueOrNull(query['ddPeriodType']),\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.DateFrom));
+            Write(nameof(CmsSeoSubClusterFilterDto.DateFrom));
             WriteLiteral(" : dtStart?.value() ?? valueOrNull(query['dtStart']),\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.DateTo));
+            Write(nameof(CmsSeoSubClusterFilterDto.DateTo));
             WriteLiteral(" :  dtEnd?.value() ?? valueOrNull(query['dtEnd']),\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.SeoClusters));
+            Write(nameof(CmsSeoSubClusterFilterDto.SeoClusters));
             WriteLiteral(": msSeoClusterName?.value() ?? query['msSeoClusterName'] ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.DomainSeoClusterNames));
+            Write(nameof(CmsSeoSubClusterFilterDto.DomainSeoClusterNames));
             WriteLiteral(": msName?.value() ?? query['msName'] ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.Employees));
+            Write(nameof(CmsSeoSubClusterFilterDto.Employees));
             WriteLiteral(": msEmployees?.value() ?? query['msEmployees'] ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.Priority));
+            Write(nameof(CmsSeoSubClusterFilterDto.Priority));
             WriteLiteral(": msPriorityName?.value() ?? query['msPriorityName'] ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.WeightFrom));
+            Write(nameof(CmsSeoSubClusterFilterDto.WeightFrom));
             WriteLiteral(": ntbWeightFrom?.value() ?? valueOrNull(query['ntbWeightFrom']) ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.WeightTo));
+            Write(nameof(CmsSeoSubClusterFilterDto.WeightTo));
             WriteLiteral(": ntbWeightTo?.value() ?? valueOrNull(query['ntbWeightTo']) ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.BudgetFrom));
+            Write(nameof(CmsSeoSubClusterFilterDto.BudgetFrom));
             WriteLiteral(": ntbBudgetFrom?.value() ?? valueOrNull(query['ntbBudgetFrom']) ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.BudgetTo));
+            Write(nameof(CmsSeoSubClusterFilterDto.BudgetTo));
             WriteLiteral(": ntbBudgetTo?.value() ?? valueOrNull(query['ntbBudgetTo']) ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.HoldingPostWeights));
+            Write(nameof(CmsSeoSubClusterFilterDto.HoldingPostWeights));
             WriteLiteral(": msHoldingPostWeight?.value() ?? valueOrNull(query['msHoldingPostWeight']) ?? [],\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.TimeFrom));
+            Write(nameof(CmsSeoSubClusterFilterDto.TimeFrom));
             // Both time bounds pass through convertTimeStrToInt, so the server receives integers
             // rather than the combo box text.
             WriteLiteral(":  convertTimeStrToInt(ntbTimeFrom?.value() ?? valueOrNull(query['ntbTimeFrom'])),\r\n            ");
-            Write(nameof(CmsSeoSubClusterFilterModel.TimeTo));
+            Write(nameof(CmsSeoSubClusterFilterDto.TimeTo));
             // Changing the selected clusters rebinds msName, which re-runs its read through
             // msNameData. The name list then always reflects the current cluster selection.
             WriteLiteral(": convertTimeStrToInt(ntbTimeTo?.value() ?? valueOrNull(query['ntbTimeTo']))\r\n           \r\n        };\r\n    }\r\n    \r\n    async function msSeoClusterName_onChange(e) {\r\n        await rebindAsync(msName);\r\n    }\r\n\r\n\r\n    function msNameData() {\r\n        return {\r\n            ");
             // The selected cluster ids are sent to LoadDynamic under the key Id. With no clusters
             // chosen, or before msSeoClusterName is set, an empty array is sent.
-            Write(nameof(CmsDomainSeoClusterNameDto.Id));
+            Write(nameof(CmsSeoClusterDto.Id));
             WriteLiteral(" : msSeoClusterName?.value() ?? []\r\n        };\r\n    }\r\n</script>");
         }
 

@@ -5,7 +5,6 @@ using CMS.Common;
 using CMS.Common.Enums;
 using CMS.Controllers;
 using CMS.DTO;
-using CMS.DTO.Common;
 using CMS.Extensions;
 using CMS.Models;
 using CALVIREL.Common;

@@ -7,7 +7,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc;
     #line 1 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
-    using Codex.Mvc;
     
     #line default
     #line hidden
@@ -32,12 +31,10 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 6 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
-    using CMS.DataBase.DTO;
     
     #line default
     #line hidden
     #line 7 "P:\HENT\Codex.Mvc\Views\_ViewImports.cshtml"
-    using CMS.API.Clients;
     
     #line default
     #line hidden

@@ -1,6 +1,15 @@
 using System.Globalization;
+using System.Text.Encodings.Web;
+using System.Text.Unicode;
+using CMS.API.Client;
+using CMS.API.Client.Abstractions;
+using CMS.API.Client.Helpers;
+using CMS.Code;
+using CMS.Code.Helpers;
+using CMS.Config;
+using CMS.Extensions;
 using Common;
-using Common.Converters;
+using Kendo.Mvc;
 using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -25,6 +34,43 @@ namespace CMS
 
     private IConfiguration Configuration { get; }
     private IWebHostEnvironment Environment { get; }
+
+    /// <summary>
+    /// MVC with views, answering JSON with the shared serializer settings (property names kept as
+    /// written, which the grids read), cookie sign-in, and the CMS API client with its settings
+    /// from the CmsApiConfig section.
+    /// </summary>
+    public void ConfigureServices(IServiceCollection services)
+    {
+       services.AddLogging(l => l.AddSimpleConsole(c => c.TimestampFormat = "dd.MM.yyyy HH:mm:ss "));
+       services.AddHttpContextAccessor();
+       var mvc = services.AddControllersWithViews().AddJsonOptions(o =>
+       {
+          o.JsonSerializerOptions.ReferenceHandler = JsonOpts.Default.ReferenceHandler;
+          o.JsonSerializerOptions.NumberHandling = JsonOpts.Default.NumberHandling;
+          o.JsonSerializerOptions.IncludeFields = JsonOpts.Default.IncludeFields;
+          o.JsonSerializerOptions.PropertyNamingPolicy = JsonOpts.Default.PropertyNamingPolicy;
+          o.JsonSerializerOptions.Encoder = JsonOpts.Default.Encoder;
+       });
+       if (this.Environment.IsDevelopment())
+       {
+          mvc.AddRazorRuntimeCompilation(true);
+       }
+
+       services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie(ConfigureCookie);
+       services.AddAuthorization();
+       services.AddMemoryCache();
+       services.AddHttpClient();
+       services.Configure<WebEncoderOptions>(o => o.TextEncoderSettings = new TextEncoderSettings(UnicodeRanges.All));
+       services.AddKendo();
+
+       services.Configure<CmsApiConfig>(this.Configuration.GetSection(nameof(CmsApiConfig)));
+       services.AddSingleton<CacheHelper>();
+       services.AddScoped<ICmsApiOptions, CmsApiOptions>();
+       services.AddScoped<ICmsApiQuery, CmsApiQuery>();
+       services.AddScoped<ICmsApiService, CmsApiService>();
+       services.AddScoped<SiteMapNodeHelper>();
+    }
 
     /// <summary>
     /// Static files are served before routing, so they need no sign-in. Routing must pick the

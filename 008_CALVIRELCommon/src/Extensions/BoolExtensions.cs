@@ -6,4 +6,9 @@ public static class BoolExtensions
     {
         return value ? "Да" : "Нет";
     }
+
+    public static string ToJsBool(this bool value)
+    {
+        return value ? "true" : "false";
+    }
 }

@@ -79,7 +79,7 @@ public static class MvcHelper
     /// Unlike GetDictLink, a positive network id decides the type here: 11 for a network, otherwise
     /// 5.
     /// </summary>
-    public static object GetDictRouteObj(BaseDto model)
+    public static object GetDictRouteObj(this BaseDto model)
     {
         return new
         {

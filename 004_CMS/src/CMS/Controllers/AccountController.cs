@@ -2,6 +2,7 @@ using System.Net.Http.Headers;
 using System.Security.Claims;
 using CMS.API.Client.Abstractions;
 using CMS.Common;
+using CMS.Controllers.Entities;
 using CMS.DTO;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Authorization;

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using CMS.Code.Constants;
+using static CMS.Code.Constants;
 using CMS.DTO;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;

@@ -1,5 +1,5 @@
 using CMS.API.Client.Abstractions;
-using CMS.Code.Constants;
+using static CMS.Code.Constants;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using Microsoft.AspNetCore.Mvc;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using CMS.API.Client.Abstractions;
-using CMS.Code.Constants;
+using static CMS.Code.Constants;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using CMS.DTO.Macroregion;

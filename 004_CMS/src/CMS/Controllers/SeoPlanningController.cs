@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CMS.API.Client.Abstractions;
-using CMS.Code.Constants;
+using static CMS.Code.Constants;
 using CMS.Code.Helpers;
 using CMS.Controllers.Base;
 using CMS.DTO;

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using CMS.API.Client.Abstractions;
-using CMS.Code.Constants;
+using static CMS.Code.Constants;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using Microsoft.AspNetCore.Authorization;

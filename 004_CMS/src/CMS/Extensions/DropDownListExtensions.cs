@@ -1,7 +1,6 @@
 using System;
 using Kendo.Mvc.UI.Fluent;
 using CALVIREL.Common.Helpers;
-using CALVIREL.Common.Entity;
 
 namespace CMS.Extensions
 {

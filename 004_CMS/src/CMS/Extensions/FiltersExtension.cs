@@ -16,7 +16,7 @@ namespace CMS.Extensions
         /// Changes the caller's request: paging is removed and sorts are cleared so every row is
         /// grouped and aggregated. Null data gives (null, null).
         /// </summary>
-        public static (IEnumerable data, IEnumerable<AggregateResult> aggregateResults) ApplyGroupingAndAggregates<T>(this DataSourceRequest request, IEnumerable<T> data)
+        public static (IEnumerable Data, IEnumerable<AggregateResult> Aggregates) ApplyGroupingAndAggregates<T>(this DataSourceRequest request, IEnumerable<T> data)
         {
             request.Page = 0;
             request.Sorts = null;

@@ -28,7 +28,7 @@ namespace CMS.Controllers.Base
         /// <param name="additionalData">Дополнительные данные для возврата (ключ - значение)</param>
         /// <param name="redirectPath">Ссылка для редиректа после сообщения об успешном выполнении запроса</param>
         /// <returns>Json-объект</returns>
-        public IActionResult SuccessJson(string message, string redirectPath, Dictionary<string, string> additionalData = null)
+        public IActionResult SuccessJson(string message, string redirectPath = null, Dictionary<string, string> additionalData = null)
         {
             // HTTP status stays 200 either way; the client decides success or error from the
             // StatusCode field in the body.

@@ -1,12 +1,10 @@
 using CMS.API.Client.Abstractions;
 using CMS.Code.Helpers;
-using CMS.Code.Models;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using CMS.DTO.Code;
 using CMS.Extensions;
 using Microsoft.AspNetCore.Mvc;
-using CMS.Code.Authentication;
 using CMS.Common.Enums;
 
 namespace CMS.Controllers.Entities;

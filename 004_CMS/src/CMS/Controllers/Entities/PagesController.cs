@@ -1,6 +1,4 @@
 using CMS.API.Client.Abstractions;
-using CMS.Code.Authentication;
-using CMS.Code.Models;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using CMS.DTO.Code;

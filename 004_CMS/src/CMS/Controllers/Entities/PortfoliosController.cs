@@ -5,7 +5,6 @@ using CMS.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using System.Web;
 using CMS.Code.Helpers;
-using CMS.Code.Models;
 using CMS.Code;
 
 namespace CMS.Controllers.Entities;

@@ -1,0 +1,9 @@
+namespace CMS.Code;
+
+/// <summary>
+/// Captions of the transport model screens.
+/// </summary>
+public static class TransportModelResource
+{
+    public const string ColumnPeriodType = "Тип периода";
+}

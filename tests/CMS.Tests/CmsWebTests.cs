@@ -1,0 +1,127 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.Json;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+
+namespace CMS.Tests;
+
+/// <summary>
+/// The CMS web app from its own Program and Startup on Kestrel at 127.0.0.1, with a small HTTP
+/// listener standing where the CMS API is (CmsApiConfig:ApiUrl points at it).
+/// </summary>
+public sealed class CmsWebTests : IDisposable
+{
+    private readonly HttpListener _api = new();
+    private readonly WebApplicationFactory<Program> _app;
+    private readonly List<string> _apiCalls = [];
+    private bool _passwordAccepted = true;
+
+    public CmsWebTests()
+    {
+        var apiUrl = $"http://127.0.0.1:{FreePort()}/";
+        _api.Prefixes.Add(apiUrl);
+        _api.Start();
+        _ = Task.Run(ServeApiAsync);
+
+        _app = new App(apiUrl);
+        _app.UseKestrel(0);
+        _app.StartServer();
+    }
+
+    [Fact]
+    public async Task LoginPageRendersTheSignInForm()
+    {
+        var html = await Client().GetStringAsync("/login");
+
+        Assert.Contains("action=\"/Account/Auth\"", html);
+        Assert.Contains("name=\"Login\"", html);
+        Assert.Contains("name=\"Password\"", html);
+    }
+
+    [Fact]
+    public async Task SitesGridAnswersWithTheSitesTheApiReturned()
+    {
+        var client = Client();
+        var signIn = await SignInAsync(client);
+        Assert.Equal(HttpStatusCode.Redirect, signIn.StatusCode);
+
+        var response = await client.PostAsync("/Sites/GetSitesGrid",
+            new FormUrlEncodedContent(new Dictionary<string, string> { ["page"] = "1", ["pageSize"] = "10" }));
+        using var json = JsonDocument.Parse(await response.Content.ReadAsStringAsync());
+
+        Assert.Equal(42, json.RootElement.GetProperty("Total").GetInt32());
+        var site = Assert.Single(json.RootElement.GetProperty("Data").EnumerateArray());
+        Assert.Equal(7, site.GetProperty("Id").GetInt32());
+        Assert.Equal("example.test", site.GetProperty("Url").GetString());
+        Assert.Contains(_apiCalls, c => c.Contains("Site", StringComparison.OrdinalIgnoreCase) && c.Contains("Filtered"));
+    }
+
+    [Fact]
+    public async Task WrongPasswordStaysOnTheLoginPage()
+    {
+        _passwordAccepted = false;
+        var client = Client();
+
+        var response = await SignInAsync(client);
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Contains("Неверный логин или пароль", await response.Content.ReadAsStringAsync());
+        Assert.Equal(HttpStatusCode.Redirect, (await client.GetAsync("/Sites/GetSitesGrid")).StatusCode);
+    }
+
+    /// <summary>A browser-like client of the app's Kestrel address: it keeps cookies and shows redirects.</summary>
+    private HttpClient Client() =>
+        new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new() }) { BaseAddress = _app.ClientOptions.BaseAddress };
+
+    private static Task<HttpResponseMessage> SignInAsync(HttpClient client) =>
+        client.PostAsync("/Account/Auth", new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["Login"] = "editor",
+            ["Password"] = "secret",
+        }));
+
+    /// <summary>Answers as the CMS API does: an envelope with Code, Data and DataCount.</summary>
+    private async Task ServeApiAsync()
+    {
+        while (_api.IsListening)
+        {
+            HttpListenerContext context;
+            try { context = await _api.GetContextAsync(); }
+            catch (Exception) { return; }
+
+            var path = context.Request.Url!.PathAndQuery;
+            lock (_apiCalls) _apiCalls.Add(path);
+            object data = path.Contains("Authentication", StringComparison.OrdinalIgnoreCase) ? _passwordAccepted
+                : path.Contains("GetByLogin", StringComparison.OrdinalIgnoreCase) ? new { Id = 3, Name = "Editor" }
+                : new[] { new { Id = 7, Url = "example.test" } };
+            var body = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(new { Code = 200, Data = data, DataCount = 42, Message = "" }));
+            context.Response.ContentType = "application/json";
+            await context.Response.OutputStream.WriteAsync(body);
+            context.Response.Close();
+        }
+    }
+
+    private sealed class App(string apiUrl) : WebApplicationFactory<Program>
+    {
+        protected override void ConfigureWebHost(IWebHostBuilder builder)
+        {
+            base.ConfigureWebHost(builder);
+            builder.UseSetting("CmsApiConfig:ApiUrl", apiUrl);
+        }
+    }
+
+    private static int FreePort()
+    {
+        using var socket = new TcpListener(IPAddress.Loopback, 0);
+        socket.Start();
+        return ((IPEndPoint)socket.LocalEndpoint).Port;
+    }
+
+    public void Dispose()
+    {
+        _app.Dispose();
+        _api.Close();
+    }
+}
