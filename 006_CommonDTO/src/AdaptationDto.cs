@@ -156,7 +156,7 @@ namespace Common.DTO
         /// Uses the same emptiness test as Unicode, so the symbol and this flag always agree. The
         /// result is the string that ToJsBool produces, not a bool.
         /// </summary>
-        public string ShowLink => !string.IsNullOrEmpty(KnowledgeBaseDocumentsLink).ToJsBool();
+        public string ShowLink => (!string.IsNullOrEmpty(KnowledgeBaseDocumentsLink)).ToJsBool();
         /// <summary>
         /// Non-nullable, so a value missing from input reads as 0 rather than null, and 0 cannot be
         /// told apart from an unset creator.

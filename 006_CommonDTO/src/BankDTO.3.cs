@@ -40,4 +40,48 @@ namespace Common.DTO
         public string CorAccount { set; get; }
         public string Name { set; get; }
     }
+
+    /// <summary>
+    /// DTO для представления и редактирования Банка.
+    /// </summary>
+    public partial class BankDto : BaseFinReferenceDto
+    {
+        public string Specification { set; get; }
+        
+        /// <inheritdoc cref="Bank.Bic"/>
+        public string Bic { set; get; }
+        
+        /// <inheritdoc cref="Bank.Account"/>
+        public string Account { set; get; }
+
+        /// <inheritdoc cref="Bank.CorAccount"/>
+        public string CorAccount { set; get; }
+
+        /// <inheritdoc cref="Bank.City"/>
+        public string City { set; get; }
+
+        /// <inheritdoc cref="Bank.Index"/>
+        public int? Index { set; get; }
+
+        /// <inheritdoc cref="Bank.AddressName"/>
+        public string AddressName { set; get; }
+
+        /// <inheritdoc cref="Bank.Unit"/>
+        public string Unit { set; get; }
+
+        /// <inheritdoc cref="Bank.Division"/>
+        public string Division { set; get; }
+
+        /// <inheritdoc cref="Bank.NameMessage"/>
+        public string NameMessage { set; get; }
+    }
+
+    /// <summary>
+    /// Представление DTO для изменения [с].
+    /// </summary>
+    public partial class BankDto
+    {
+        /// <inheritdoc cref="Bank.IdToString"/>
+        public override string IdToString => $"Банк №: {Id}";
+    }
 }

@@ -63,9 +63,9 @@ namespace Common.DTO
 		public string Header {
 			get {
 				switch (Type) {
-					case BankPaymentLinkType.BankPaymentInvoiceLink:
+					case BankPaymentLinkType.Invoice:
 						return "Платежи, по счету:";
-					case BankPaymentLinkType.InvoiceBankPaymentLink:
+					case BankPaymentLinkType.BankPayment:
 						return "Счета, оплаченные этим платежом:";
 					default:
 						return "";
@@ -80,9 +80,9 @@ namespace Common.DTO
 		public string TemplateEdit {
 			get {
 				switch (Type) {
-					case BankPaymentLinkType.BankPaymentInvoiceLink:
+					case BankPaymentLinkType.Invoice:
 						return "InvoiceBankPaymentLinkEdit";
-					case BankPaymentLinkType.InvoiceBankPaymentLink:
+					case BankPaymentLinkType.BankPayment:
 						return "BankPaymentInvoiceLinkEdit";
 					default:
 						return string.Empty;

@@ -115,7 +115,7 @@ public class BaseActForGridDto:PipelineEntityDto
         get
         {
             var str = new StringBuilder();
-            if (Type == ActType.UPD)
+            if (Type == ActType.ServiceAcceptanceAct)
             {
                 // Only the number text is HTML-encoded. The query values are integers and the
                 // fixed start date, so they need no encoding.
@@ -125,13 +125,13 @@ public class BaseActForGridDto:PipelineEntityDto
                 // the pairs as they are when editing. A null id leaves its parameter empty.
                 str.AppendLine($@"<a href='/finactsjournal?IsFilter=0&cbType={(int)Type}&dtStart=01.01.2000&cbDateType=1&cbClient={ClientRecipientId}&cbLegalEntity={RecipientLegalEntityId}&cbOurClient={ClientSourceId}&cbOurLegalEntity={SourceLegalEntityId}' target='_blank'>Акты</a>");
             }
-            else if(Type == ActType.ActNumber)
+            else if(Type == ActType.PackingAct)
             {
                 // Falls back to Number when ProducerNumber is null or empty.
                 str.AppendLine($@"{WebUtility.HtmlEncode(string.IsNullOrEmpty(ProducerNumber)?Number: ProducerNumber)}");
                 str.AppendLine($@"<a href='/finactsjournal?IsFilter=0&cbType={(int)Type}&dtStart=01.01.2000&cbDateType=1&cbOurClient={ClientRecipientId}&cbOurLegalEntity={RecipientLegalEntityId}&cbClient={ClientSourceId}&cbLegalEntity={SourceLegalEntityId}' target='_blank'>Товарные накладные</a>");
             }
-            else if (Type == ActType.ActDone)
+            else if (Type == ActType.ServiceReceiptAct)
             {
                 // Unlike ActNumber, this branch shows ProducerNumber with no fallback to Number.
                 str.AppendLine($@"{WebUtility.HtmlEncode(ProducerNumber)}");

@@ -37,14 +37,14 @@ namespace Common.DTO
             get
             {
                 var str = new StringBuilder();
-                if (Type == ActType.Client)
+                if (Type == ActType.ServiceAcceptanceAct)
                 {
                     // Only the number text is HTML-encoded. The ids are nullable ints, and a null
                     // id leaves its query value empty.
                     str.AppendLine($"{WebUtility.HtmlEncode(Number)}");
                     str.AppendLine($"<a href='/finactsjournal?IsFilter=0&cbType=0&dtStart=01.01.2000&cbDateType=1&cbClient={ClientRecipientId}&cbLegalEntity={RecipientLegalEntityId}&cbOurClient={ClientSourceId}&cbOurLegalEntity={SourceLegalEntityId}' target='_blank'>Акты</a>");
                 }
-                else if (Type == ActType.UnitSent)
+                else if (Type == ActType.PackingAct)
                 {
                     // Falls back to Number when ProducerNumber is null or empty.
                     str.AppendLine($"{WebUtility.HtmlEncode(string.IsNullOrEmpty(ProducerNumber) ? Number : ProducerNumber)}");
@@ -52,7 +52,7 @@ namespace Common.DTO
                     // source ids fill the counterpart filters, the reverse of the Client case.
                     str.AppendLine($"<a href='/finactsjournal?IsFilter=0&cbType=2&dtStart=01.01.2000&cbDateType=1&cbOurClient={ClientRecipientId}&cbOurLegalEntity={RecipientLegalEntityId}&cbClient={ClientSourceId}&cbLegalEntity={SourceLegalEntityId}' target='_blank'>Товарные накладные</a>");
                 }
-                else if (Type == ActType.UnitSold)
+                else if (Type == ActType.ServiceReceiptAct)
                 {
                     str.AppendLine($"{WebUtility.HtmlEncode(ProducerNumber)}");
                     str.AppendLine($"<a href='/finactsjournal?IsFilter=0&cbType=1&dtStart=01.01.2000&cbDateType=1&cbOurClient={ClientRecipientId}&cbOurLegalEntity={RecipientLegalEntityId}&cbClient={ClientSourceId}&cbLegalEntity={SourceLegalEntityId}' target='_blank'>Акты</a>");

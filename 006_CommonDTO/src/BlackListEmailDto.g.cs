@@ -24,6 +24,11 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
+	[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+	[JsonSerializable(typeof(List<BlackListEmailDto>))]
+	sealed partial class BlackListEmailContext : System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+	{
+	}
 }
 
 

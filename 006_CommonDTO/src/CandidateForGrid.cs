@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public partial class CandidateForGridDto
+public class CandidateForGridDto
 {
     /// <summary>
     /// Through CandidateForGridContext, a zero status is left out of the JSON, so a missing field
@@ -23,6 +23,8 @@ public partial class CandidateForGridDto
     public SimpleDto CreatedBy { get; set; } = new();
 
     public SimpleDto Company { get; set; } = new();
+
+    public EntityType EntityType { get; set; }
 
     public int? EntityId { get; set; }
 

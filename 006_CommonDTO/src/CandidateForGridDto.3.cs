@@ -5,6 +5,8 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
+[JsonSerializable(typeof(List<CandidateForGridDto>))]
+[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class CandidateForGridContext : JsonSerializerContext { }
 
 /// <summary>

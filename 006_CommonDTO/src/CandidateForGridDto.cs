@@ -11,7 +11,7 @@ namespace Common.DTO
 	/// Flat grid row for one candidate. Captions and display formats live in attributes, so
 	/// renaming a property changes its JSON name, but its column title stays the same.
 	/// </summary>
-	public class CandidateForGridDto : PipelineEntityDto, IContextSerializable
+	public partial class CandidateForGridDto : PipelineEntityDto, IContextSerializable
 	{
 		[DisplayName("Имя")]
 		public string PersonName { get; set; } = string.Empty;

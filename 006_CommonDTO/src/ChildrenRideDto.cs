@@ -91,7 +91,7 @@ public class ChildrenRideDto : BaseDto, IContextSerializable
     /// link counts as not submitted, and any other text counts as submitted.
     /// </summary>
     [DisplayName("Уведомление подано")]
-    public string NotificationSubmitted => !string.IsNullOrEmpty(TrafficPoliceLink).ToRusString();
+    public string NotificationSubmitted => (!string.IsNullOrEmpty(TrafficPoliceLink)).ToRusString();
 
     [DisplayName("Менеджер")]
     public string OrderResponsibleInitials { get; set; } = string.Empty;

@@ -18,7 +18,7 @@ namespace Common.DTO
             get
             {
                 // NotCalculated takes precedence even when a date and employee are set.
-                if (ActualisationStatus == ActualisationStatus.NotCalculated)
+                if (ActualisationStatus == ActualisationStatus.NotCarried)
                 {
                     return "не проводилась";
                 }

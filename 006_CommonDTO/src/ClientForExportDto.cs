@@ -53,7 +53,7 @@ namespace Common.DTO
         /// <summary>
         /// Export text for the flag, taken from the matching YesNo member.
         /// </summary>
-        public string IsGeneralProducerToString => (IsGeneralProducer ? YesNo.Да : YesNo.Нет).ToStringFast();
+        public string IsGeneralProducerToString => (IsGeneralProducer ? YesNo.Yes : YesNo.No).ToStringFast();
 
         [DisplayName("Тип лицензии")]
         public LicenseType LicenseType { get; set; }

@@ -49,7 +49,7 @@ public class ClientIncidentDto : BaseDto, IContextSerializable
 	[DisplayName("Виновник")]
 	public string PerpetratorToString => Perpetrator.ToStringFast();
 	[DisplayName("Приоритет")]
-	public IncidentPriority Priority => IncidentTypes.Any() ? IncidentTypes.Max(i => i.Priority) : IncidentPriority.Low;
+	public IncidentPriority Priority => IncidentTypes.Any() ? IncidentTypes.Max(i => i.Priority) : IncidentPriority.Lov;
 	[DisplayName("Приоритет")]
 	public string PriorityToString => Priority.ToStringFast();
 	/// <summary>

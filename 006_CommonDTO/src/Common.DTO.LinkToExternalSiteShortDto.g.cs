@@ -4,7 +4,7 @@ using Common;
 
 namespace Common.DTO;
 
-public partial class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.IContextSerializable
+public class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.IContextSerializable
 {
     
     /// <summary>
@@ -21,8 +21,4 @@ public partial class LinkToExternalSiteShortDto : BaseDto, Common.Interfaces.ICo
     {
         return LinkToExternalSiteShortContext.Default;
     }
-}
-
-internal sealed partial class LinkToExternalSiteShortContext : JsonSerializerContext
-{
 }

@@ -144,7 +144,7 @@ public class ConstOrderForReportСardDoc
                     temp.Total = temp.Rate;
                 }
             }
-            else if (notFillPrice && cellsType == CellsType.Form)
+            else if (notFillPrice && cellsType == CellsType.CellsValueX)
             {
                 temp.Done = "X";
                 temp.Rate = "X";
@@ -174,10 +174,10 @@ public class ConstOrderForReportСardDoc
             var ride = temporary[i];
             switch (numberingType)
             {
-                case NumberingType.FromFirst:
+                case NumberingType.Ordinal:
                     ride.RideNumber = i + number;
                     break;
-                case NumberingType.FromEachRouteUnit:
+                case NumberingType.ByRoute:
                     // First throws when no counter matches the ride's route unit id.
                     var item = routeUnitNumeratorList.First(x => x.RouteUnit?.Id == ride.RouteUnitId);
                     ride.RideNumber = item.Number; item.Number++;

@@ -431,7 +431,7 @@ namespace Common.DTO
             // any other group takes the Source id. A missing party or id prints nothing after the
             // dash: Id 42 with Client id 7 gives "42-7", and with no Client it gives "42-". Call
             // this after Id is assigned, since Id is copied into the number as it stands.
-            return $"{Id}-{(Type?.Group == TypeGroup.Client ? Client?.Id : Source?.Id)}";
+            return $"{Id}-{(Type?.Group == TypeGroup.ToClient ? Client?.Id : Source?.Id)}";
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// <summary>
 /// Создать клиентскую заявку
 /// </summary>
-public partial class CreateLeadTicketDto
+public class CreateLeadTicketDto
 {
     /// <summary>
     /// Lpr информация о лице, принимающем решение/Представитель

@@ -12,7 +12,7 @@ namespace Common.DTO;
 /// Rule for creating lead tickets automatically. Pipeline, LeadResponsible and WayType are marked
 /// required only in their doc comments, and nothing in this class enforces it.
 /// </summary>
-public partial class CreateLeadTicketDto : BaseDto, IContextSerializable
+public class CreateLeadTicketDto : BaseDto, IContextSerializable
 {
     	 /// <summary>
  	/// Обязательно: Воронка

@@ -86,7 +86,7 @@ public class CrmCallEventDto : CrmBaseEventDto, IContextSerializable
     {
         get
         {
-            if (CallDirection == CallDirection.Outgoing)
+            if (CallDirection == CallDirection.Outbound)
             {
                 // Outgoing calls list every linked answerer on its own line, joined with HTML line
                 // breaks. An empty list yields an empty string.
@@ -111,7 +111,7 @@ public class CrmCallEventDto : CrmBaseEventDto, IContextSerializable
         {
             // Outgoing calls take the answered employee. Every other direction takes the
             // initiating one.
-            if (CallDirection != CallDirection.Outgoing)
+            if (CallDirection != CallDirection.Outbound)
             {
                 return InitiatorEmployee;
             }

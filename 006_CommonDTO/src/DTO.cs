@@ -1,9 +1,4 @@
-using Common.Entities;
 using Common.Enums;
-using CALVIREL.Module.BusinessObjects.Pipeline;
-using CALVIREL.Module.BusinessObjects.PM;
-using CALVIREL.Module.BusinessObjects.PM.Holding;
-using CALVIREL.Module.Helper.TextExtentions;
 using System.Text.Json.Serialization;
 
 namespace Common.DTO
@@ -22,40 +17,10 @@ namespace Common.DTO
     public class KeywordForSearchDto : PipelineEntityDto
     {
         public KeywordsChapterType Chapter { get; set; }
-        /// <summary>
-        /// Set only by the Keyword conversion, from the enum description of Chapter.
-        /// </summary>
         public string ChapterName { get; private set; }
         public string Description { get; set; }
         public string CreatedByCardUrlLink { get; set; }
         public DateTime CreatedOn { get; set; }
         public int HoldingPostId { get; set; }
-
-        /// <summary>
-        /// A null Keyword converts to null instead of throwing.
-        /// </summary>
-        public static implicit operator KeywordForSearchDto(Keyword e)
-        {
-            if (e == null) return null;
-
-            // HoldingPostId is 0 when the keyword has no holding post; that 0 is then left out of
-            // the JSON.
-            return new KeywordForSearchDto
-            {
-                Id = e.Oid,
-                Text = e.Name,
-                Chapter = e.Chapter,
-                ChapterName = e.GetEnumDescription(nameof(Keyword.Chapter)),
-                Description = e.ShortDescr,
-                CreatedByCardUrlLink = e.CreatedByCardUrlLink(),
-                CreatedOn = e.CreatedOn,
-                PipelineStatus = e.PipelineStatus,
-                EntityType = EntityType.Keyword,
-                StatusChangedBy = e.StatusChangedBy.AppUniqNameHyperlink(),
-                StatusChangedOn = e.StatusChangedOn,
-                ShortCardView = e.ShortCardView(),
-                HoldingPostId = e.HoldingPost?.Oid ?? 0
-            };
-        }
     }
 }

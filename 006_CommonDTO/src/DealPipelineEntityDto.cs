@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using Common.DTO.Attributes;
+using Common.Enums;
 
 namespace Common.DTO
 {
@@ -50,7 +51,7 @@ namespace Common.DTO
             {
                 // Only the first phone entry is used. When there is no contact or no phone entry,
                 // phone is null and the card shows "-" in its place.
-                var phone = Contact?.ContactInfos.Find(i => i.ContactInfoType.Id == (int)ContactInfoTypeEnum.Phone)?.ContactData;
+                var phone = Contact?.ContactInfos.Find(i => i.ContactInfoType.Id == (int)ContactType.Telephone)?.ContactData;
                 // Manager, contact name and phone are HTML-encoded, while the client link is
                 // inserted as is. Missing dates render as empty text. Price uses the current
                 // culture's n2 format, so 1234.5 becomes "1,234.50" under the invariant culture.

@@ -13,4 +13,19 @@ namespace Common.DTO
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 [JsonSerializable(typeof(List<EmployeeRateTwoDto>))]
 internal sealed partial class EmployeeRateTwoContext : JsonSerializerContext;
+/// <summary>
+/// Cотрудники
+/// </summary>
+/// <seealso cref="Common.DTO.SimpleDto" />
+[Description("Сотрудники. Показатель 2")]
+public class EmployeeRateTwoDto : SimpleDto, IContextSerializable
+{
+    /// <summary>
+    /// Получить контекст
+    /// </summary>
+    /// <returns>
+    /// Контекст
+    /// </returns>
+    public static JsonSerializerContext GetContext() => EmployeeRateTwoContext.Default;
+}
 }

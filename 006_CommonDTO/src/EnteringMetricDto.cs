@@ -59,7 +59,7 @@ public class EnteringMetricDto : SimpleDto, IContextSerializable
     /// with Day 5 gives 5 April. A Day that does not exist in that month, such as 31 in April,
     /// makes the DateTime constructor throw.
     /// </summary>
-    public List<DateTime> EnteringMetricUnitDate => EnteringMetricUnit.Select(e => new DateTime(Date.Year, Date.Month, e.Day)).ToList();
+    public List<DateTime> EnteringMetricUnitDate => EnteringMetricUnit.Select(e => new DateTime(Date.Year, Date.Month, e.Date.Day)).ToList();
 
     public static JsonSerializerContext GetContext()
     {

@@ -155,7 +155,7 @@ namespace Common.DTO
         /// </summary>
         public EntityType EntityType { get; set; }
 
-        public string EntityTypeToString => EntityType.ToTranslateString();
+        public string EntityTypeToString => EntityType.ToStringFast();
 
         public DateTime? StatusChangedOn { get; set; }
 

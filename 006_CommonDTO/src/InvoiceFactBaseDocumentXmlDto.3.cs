@@ -18,7 +18,7 @@ internal partial class InvoiceFactBaseDocumentXmlContext : JsonSerializerContext
 /// on write, so null members are left out of the JSON.
 /// </summary>
 [XmlRoot(Namespace = "urn:calvirel:documents:all:1.0.0")]
-public sealed partial class InvoiceFactBaseDocumentXmlDto
+public sealed class InvoiceFactBaseDocumentXmlDto
 {
     /// <summary>
     /// The element name is fixed here rather than taken from the property, so renaming the property
@@ -27,4 +27,99 @@ public sealed partial class InvoiceFactBaseDocumentXmlDto
     /// </summary>
     [XmlElement("InvoiceFact")]
     public required InvoiceFactXmlDto InvoiceFact { get; set; }
+}
+
+/// <summary>
+/// Реквизиты документа, оформляемого на бумажном носителе.
+/// </summary>
+public sealed class InvoiceFactXmlDto
+{
+    /// <summary>
+    /// Номер документа.
+    /// </summary>
+    [XmlElement("Number")]
+    [Description("Номер документа")]
+    public string Number { get; set; }
+
+    /// <summary>
+    /// Дата составления.
+    /// </summary>
+    [XmlElement("Date")]
+    [Description("Дата составления")]
+    public string Date { get; set; }
+
+    /// <summary>
+    /// Информация о продавце.
+    /// </summary>
+    [XmlElement("SellerInformation")]
+    [Description("Информация о продавце")]
+    public InformationXmlDto SellerInformation { get; set; }
+
+    /// <summary>
+    /// Информация о документе.
+    /// </summary>
+    [XmlElement("DocumentDetails")]
+    [Description("Информация о документе")]
+    public InvoiceFactDocumentDetailXmlDto DocumentDetails { get; set; }
+
+    /// <summary>
+    /// Информация о покупателе.
+    /// </summary>
+    [XmlElement("BuyerInformation")]
+    [Description("Информация о покупателе")]
+    public InformationXmlDto BuyerInformation { get; set; }
+
+    /// <summary>
+    /// Информация о документе.
+    /// </summary>
+    [XmlElement("MonetaryMeasurement")]
+    [Description("Информация о документе")]
+    public MonetaryMeasurementDto? MonetaryMeasurement { get; set; }
+}
+
+/// <summary>
+/// Содержание основной части факта хозяйственной жизни.
+/// </summary>
+public sealed class InvoiceFactDocumentDetailXmlDto
+{
+    /// <summary>
+    /// Информация товарно-материальных ценностях.
+    /// </summary>
+    [XmlElement("InformationAboutGoods")]
+    [Description("Информация товарно-материальных ценностях")]
+    public required InformationAboutGoodXmlDto[] InformationAboutGoods { get; set; }
+
+    /// <summary>
+    /// Итого оплачено.
+    /// </summary>
+    [XmlElement("TotalPaid")]
+    [Description("Итого оплачено")]
+    public required TotalPaidXmlDto TotalPaid { get; set; }
+}
+
+/// <summary>
+/// Информация о подписанте.
+/// </summary>
+public sealed class InvoiceFactSignatoryXmlDto
+{
+    /// <summary>
+    /// Основания.
+    /// </summary>
+    [XmlElement("WayToConfirmAuthority")]
+    [Description("Основания")]
+    public string WayToConfirmAuthority { get; set; }
+
+    /// <summary>
+    /// Должность.
+    /// </summary>
+    [XmlElement("Post")]
+    [Description("Должность")]
+    public string Post { get; set; }
+
+    /// <summary>
+    /// Фамилия, инициалы.
+    /// </summary>
+    [XmlElement("FullName")]
+    [Description("Фамилия, инициалы")]
+    public FullNameXmlDto FullName { get; set; }
 }

@@ -3,7 +3,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public partial class InvoiceFactBaseDocumentXmlDto : IContextSerializable
+public class InvoiceFactBaseDocumentXmlDto : IContextSerializable
 {
     [XmlAttribute("КНД")] 
     public string CodeDocument { get; set; } = "1115131";

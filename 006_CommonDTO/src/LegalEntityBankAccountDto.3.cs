@@ -18,7 +18,7 @@ namespace Common.DTO
         /// <summary>
         /// Fixed for this type, whatever the data holds.
         /// </summary>
-        public CashCenterType Type => CashCenterType.ЮрЛицо;
+        public CashCenterType Type => CashCenterType.BankAccount;
         /// <summary>
         /// Trim drops the trailing space left when the account is not main, and the leading space
         /// left when the type name is empty. Spaces inside the text stay, so a missing bank leaves

@@ -25,7 +25,7 @@ public class LegalEntityCashDto : BaseFinReferenceDto, ICashCenter, IHasId, ICon
     /// Every record of this type reports the cashroom kind; the value is computed and has no
     /// setter.
     /// </summary>
-    public CashCenterType Type => CashCenterType.Cashroom;
+    public CashCenterType Type => CashCenterType.Cash;
 
     // Представление для выпадающего списка
     public string ComboName => "Касса " + Name;

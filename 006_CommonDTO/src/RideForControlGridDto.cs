@@ -87,7 +87,7 @@ namespace Common.DTO
         /// Uses the same emptiness test as GoogleCartNameLink so the link shows only when the map
         /// label does. The flag is a string from ToJsBool, not a bool.
         /// </summary>
-        public string ShowLink => !string.IsNullOrEmpty(Coordinates).ToJsBool();
+        public string ShowLink => (!string.IsNullOrEmpty(Coordinates)).ToJsBool();
         
         /// <summary>
         /// Supplies the System.Text.Json context used to serialize this type through

@@ -1,3 +1,4 @@
+using Common.Enums;
 using Common.Interfaces;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

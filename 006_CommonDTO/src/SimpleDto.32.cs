@@ -37,20 +37,6 @@ public partial class EmployeeRateThreeDto
     public bool      IsNew => false;
 
 }
-public partial class EmployeeRateTwoDto
-{
-    public int       Id                              { get; set; }
-    public string?   FullName                        { get; set; }
-    public int       HoldingPostId                   { get; set; }
-    public int?      DepartmentId                    { get; set; }
-    public int       FinancialResponsibilityCenterId { get; set; }
-    public bool      Rate2Employee                   { get; set; }
-    public int?      Rate2                           { get; set; }
-    public HoldingPostDto HoldingPost                { get; set; } = null!;
-    public DepartmentDto? Departments                { get; set; }
-    public bool      IsNew => false;
-
-}
 
 /// <summary>
 /// There is no parameterless constructor, so every instance needs an id and a name at creation.

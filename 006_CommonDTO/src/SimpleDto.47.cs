@@ -17,7 +17,7 @@ namespace Common.DTO
 
 namespace Common.DTO
 {
-    public class LongSimpleDto : SimpleDto<long?>
+    public class LongSimpleDto() : SimpleDto<long?>(default, default)
     {
     }
 }

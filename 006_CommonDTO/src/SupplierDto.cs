@@ -1,3 +1,4 @@
+using Common.DTO;
 /// <summary>
 /// DTO для объекта Поставщики
 /// </summary>

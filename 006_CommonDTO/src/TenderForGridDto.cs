@@ -28,7 +28,7 @@ public class TenderForGridDto : BaseDto,
     {
         get
         {
-            return !string.IsNullOrEmpty(TenderLink)
+            return (!string.IsNullOrEmpty(TenderLink))
             .ToJsBool();
         }
     }

@@ -29,6 +29,58 @@ public class TicketBase : BaseDto
     public bool IsDeleted { get; set; }
 }
 
+public class TicketDto : TicketBase
+{
+    public string? ClientFullName { get; set; }
+    public string? ClientReference { get; set; }
+
+    public int StatusCode { get; set; }
+
+    public string? StatusName { get; set; }
+    public string? Status { get; set; }
+
+    public int ProjectCode { get; set; }
+    [MaxLength(1500)]
+    public string? ProjectAddress { get; set; }
+
+    public string? RelatedPersonFullName { get; set; }
+
+    public TicketHistoryDto? StatusChangedHistory { get; set; }
+
+    public string? SelfHelpCode { get; set; }
+    public TicketSelfHelpType SelfHelpType { get; set; }
+
+    /// <summary>
+    /// A parent and child that point back at each other form a cycle, and System.Text.Json then
+    /// throws on reaching its depth limit.
+    /// </summary>
+    public TicketDto? SelfHelpParent { get; set; }
+    public TicketDto? SelfHelpChild { get; set; }
+
+    public TicketNoteDto? LastApplicantNote { get; set; }
+    public TicketNoteDto? LastVendorNote { get; set; }
+    /// <summary>
+    /// TicketContext omits this when zero, along with every other null, false or zero member, so
+    /// readers must treat absent fields as defaults.
+    /// </summary>
+    public int NextTicketId { get; set; }
+}
+
+public class TicketShortDto : BaseDto
+{
+    public string? TicketNumber { get; set; }
+
+    /// <summary>
+    /// Same limits as TicketBase.
+    /// </summary>
+    [MaxLength(500)]
+    public string? Subject { get; set; }
+    [MaxLength(12000)]
+    public string? Description { get; set; }
+
+    public bool CntRelatedPerson { get; set; }
+}
+
 public record TicketPersonDto(
     int Id,
     int PersonId,

@@ -1,22 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text.Json.Serialization;
-using Common.Constants;
-using Common.Enums.ObjectStates;
 using Common.Interfaces;
 
 namespace Common.DTO;
-
 #pragma warning disable CS1591
-
-[JsonSourceGenerationOptions(
-    WriteIndented = true,
-    PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-[JsonSerializable(typeof(Common.DTO.TicketForGridDto))]
-public partial class TicketForGridContext: JsonSerializerContext
-{
-}
 
 #pragma warning restore CS1591
 

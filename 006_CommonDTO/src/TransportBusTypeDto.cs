@@ -30,7 +30,7 @@ public partial class TransportBusTypeDto
     /// например "Add(int? parentId)". Используется в TreeDataItemDto,
     /// ActionToolbarButtonDto, ContextMenuItemDto
     /// </summary>
-    public override string AddOperationWithParameterType => $"AddModelBusType({nameof(TransportType.EntityType)} type, {nameof(TransportType.Id)} id)";
+    public override string AddOperationWithParameterType => $"AddModelBusType({nameof(EntityType)} type, {nameof(TransportType.Id)} id)";
 }
 
 [JsonSourceGenerationOptions(GenerationMode = JsonSourceGenerationMode.Default, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]

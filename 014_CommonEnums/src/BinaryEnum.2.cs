@@ -19,4 +19,9 @@ public enum BinaryEnum
     [EnumOrder(2)]
     [Description("Да")]
     Yes = 1,
+
+    /// <summary>
+    /// Not set: the default of KnowledgeBaseDocumentFilterDto's yes/no criteria.
+    /// </summary>
+    Null = 2,
 }

@@ -29,5 +29,12 @@ public enum CallSubject
     /// </summary>
     [Display(Name = "Есть Лид")]
     [Description("Есть лид с введенным номером телефона или системой распознано имя звонящего по тексту расшифровки")]
-    Lead
+    Lead,
+    
+    /// <summary>
+    /// Сделка
+    /// </summary>
+    [Display(Name = "Есть сделка")]
+    [Description("Есть сделка по контрагенту с введенным номером телефона")]
+    Deal
 }

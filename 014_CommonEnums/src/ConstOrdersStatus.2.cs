@@ -17,4 +17,6 @@ public enum ConstOrdersStatus
     Unclosed = 3,
     [Description("Тестовые")]
     Test = 4,
+    [Description("Не заказывали")]
+    NotOrdered = 5,
 }

@@ -18,5 +18,13 @@ public enum DealActionCall
     [Description("Звонок поставщика транспортных услуг")]
     ProducerCall = 3,
     [Description("Новая сделка")]
-    NewDealCall = 4
+    NewDealCall = 4,
+    [Description("Нет собеседника")]
+    NoInterlocutor = 5,
+    [Description("Перезвонить")]
+    Callback = 6,
+    [Description("Отказ")]
+    Refusal = 7,
+    [Description("Рекомендации")]
+    Recommendations = 8
 }

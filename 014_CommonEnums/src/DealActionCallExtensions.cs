@@ -15,7 +15,7 @@ namespace Common.Enums;
 [GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
 public static class DealActionCallExtensions
 {
-    public const int Length = 4;
+    public const int Length = 8;
 
     /// <summary>
     /// Returns the display name of the <see cref="DealActionCall" /> value.
@@ -33,6 +33,10 @@ public static class DealActionCallExtensions
             DealActionCall.CurrentDealCall => "Звонок по текущей сделке",
             DealActionCall.ProducerCall => "Звонок поставщика транспортных услуг",
             DealActionCall.NewDealCall => "Новая сделка",
+            DealActionCall.NoInterlocutor => "Нет собеседника",
+            DealActionCall.Callback => "Перезвонить",
+            DealActionCall.Refusal => "Отказ",
+            DealActionCall.Recommendations => "Рекомендации",
             _ => value.ToString(),
         };
 
@@ -48,6 +52,10 @@ public static class DealActionCallExtensions
             DealActionCall.CurrentDealCall => true,
             DealActionCall.ProducerCall => true,
             DealActionCall.NewDealCall => true,
+            DealActionCall.NoInterlocutor => true,
+            DealActionCall.Callback => true,
+            DealActionCall.Refusal => true,
+            DealActionCall.Recommendations => true,
             _ => false,
         };
 
@@ -90,6 +98,10 @@ public static class DealActionCallExtensions
               "Звонок по текущей сделке" => true,
               "Звонок поставщика транспортных услуг" => true,
               "Новая сделка" => true,
+              "Нет собеседника" => true,
+              "Перезвонить" => true,
+              "Отказ" => true,
+              "Рекомендации" => true,
               _ => false,
             };
         }
@@ -100,6 +112,10 @@ public static class DealActionCallExtensions
             "CurrentDealCall" => true,
             "ProducerCall" => true,
             "NewDealCall" => true,
+            "NoInterlocutor" => true,
+            "Callback" => true,
+            "Refusal" => true,
+            "Recommendations" => true,
             _ => false,
         };
     }
@@ -143,6 +159,10 @@ public static class DealActionCallExtensions
               "Звонок по текущей сделке" => true,
               "Звонок поставщика транспортных услуг" => true,
               "Новая сделка" => true,
+              "Нет собеседника" => true,
+              "Перезвонить" => true,
+              "Отказ" => true,
+              "Рекомендации" => true,
               _ => false,
             };
         }
@@ -153,6 +173,10 @@ public static class DealActionCallExtensions
             "CurrentDealCall" => true,
             "ProducerCall" => true,
             "NewDealCall" => true,
+            "NoInterlocutor" => true,
+            "Callback" => true,
+            "Refusal" => true,
+            "Recommendations" => true,
             _ => false,
         };
     }
@@ -293,6 +317,18 @@ public static class DealActionCallExtensions
                 case { } when name.Equals("Новая сделка", StringComparison.OrdinalIgnoreCase):
                     value = DealActionCall.NewDealCall;
                     return true;
+                case { } when name.Equals("Нет собеседника", StringComparison.OrdinalIgnoreCase):
+                    value = DealActionCall.NoInterlocutor;
+                    return true;
+                case { } when name.Equals("Перезвонить", StringComparison.OrdinalIgnoreCase):
+                    value = DealActionCall.Callback;
+                    return true;
+                case { } when name.Equals("Отказ", StringComparison.OrdinalIgnoreCase):
+                    value = DealActionCall.Refusal;
+                    return true;
+                case { } when name.Equals("Рекомендации", StringComparison.OrdinalIgnoreCase):
+                    value = DealActionCall.Recommendations;
+                    return true;
             }
         }
 
@@ -310,6 +346,18 @@ public static class DealActionCallExtensions
                 return true;
             case { } when name.Equals(nameof(DealActionCall.NewDealCall), StringComparison.OrdinalIgnoreCase):
                 value = DealActionCall.NewDealCall;
+                return true;
+            case { } when name.Equals(nameof(DealActionCall.NoInterlocutor), StringComparison.OrdinalIgnoreCase):
+                value = DealActionCall.NoInterlocutor;
+                return true;
+            case { } when name.Equals(nameof(DealActionCall.Callback), StringComparison.OrdinalIgnoreCase):
+                value = DealActionCall.Callback;
+                return true;
+            case { } when name.Equals(nameof(DealActionCall.Refusal), StringComparison.OrdinalIgnoreCase):
+                value = DealActionCall.Refusal;
+                return true;
+            case { } when name.Equals(nameof(DealActionCall.Recommendations), StringComparison.OrdinalIgnoreCase):
+                value = DealActionCall.Recommendations;
                 return true;
 #pragma warning restore CS0618
             case var _ when int.TryParse(name, out var underlyingValue):
@@ -340,6 +388,18 @@ public static class DealActionCallExtensions
                 case "Новая сделка":
                     value = DealActionCall.NewDealCall;
                     return true;
+                case "Нет собеседника":
+                    value = DealActionCall.NoInterlocutor;
+                    return true;
+                case "Перезвонить":
+                    value = DealActionCall.Callback;
+                    return true;
+                case "Отказ":
+                    value = DealActionCall.Refusal;
+                    return true;
+                case "Рекомендации":
+                    value = DealActionCall.Recommendations;
+                    return true;
             }
         }
         switch (name)
@@ -356,6 +416,18 @@ public static class DealActionCallExtensions
                 return true;
             case nameof(DealActionCall.NewDealCall):
                 value = DealActionCall.NewDealCall;
+                return true;
+            case nameof(DealActionCall.NoInterlocutor):
+                value = DealActionCall.NoInterlocutor;
+                return true;
+            case nameof(DealActionCall.Callback):
+                value = DealActionCall.Callback;
+                return true;
+            case nameof(DealActionCall.Refusal):
+                value = DealActionCall.Refusal;
+                return true;
+            case nameof(DealActionCall.Recommendations):
+                value = DealActionCall.Recommendations;
                 return true;
 #pragma warning restore CS0618
             case var _ when int.TryParse(name, out var underlyingValue):
@@ -508,6 +580,30 @@ public static class DealActionCallExtensions
                 result = DealActionCall.NewDealCall;
                 return true;
             }
+
+            if (name.Equals("Нет собеседника", StringComparison.OrdinalIgnoreCase))
+            {
+                result = DealActionCall.NoInterlocutor;
+                return true;
+            }
+
+            if (name.Equals("Перезвонить", StringComparison.OrdinalIgnoreCase))
+            {
+                result = DealActionCall.Callback;
+                return true;
+            }
+
+            if (name.Equals("Отказ", StringComparison.OrdinalIgnoreCase))
+            {
+                result = DealActionCall.Refusal;
+                return true;
+            }
+
+            if (name.Equals("Рекомендации", StringComparison.OrdinalIgnoreCase))
+            {
+                result = DealActionCall.Recommendations;
+                return true;
+            }
         }
 
         if (name.Equals(nameof(DealActionCall.ImproperCall), StringComparison.OrdinalIgnoreCase))
@@ -531,6 +627,30 @@ public static class DealActionCallExtensions
         if (name.Equals(nameof(DealActionCall.NewDealCall), StringComparison.OrdinalIgnoreCase))
         {
             result = DealActionCall.NewDealCall;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.NoInterlocutor), StringComparison.OrdinalIgnoreCase))
+        {
+            result = DealActionCall.NoInterlocutor;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Callback), StringComparison.OrdinalIgnoreCase))
+        {
+            result = DealActionCall.Callback;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Refusal), StringComparison.OrdinalIgnoreCase))
+        {
+            result = DealActionCall.Refusal;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Recommendations), StringComparison.OrdinalIgnoreCase))
+        {
+            result = DealActionCall.Recommendations;
             return true;
         }
 
@@ -572,6 +692,30 @@ public static class DealActionCallExtensions
                 result = DealActionCall.NewDealCall;
                 return true;
             }
+
+            if (name.Equals("Нет собеседника", StringComparison.Ordinal))
+            {
+                result = DealActionCall.NoInterlocutor;
+                return true;
+            }
+
+            if (name.Equals("Перезвонить", StringComparison.Ordinal))
+            {
+                result = DealActionCall.Callback;
+                return true;
+            }
+
+            if (name.Equals("Отказ", StringComparison.Ordinal))
+            {
+                result = DealActionCall.Refusal;
+                return true;
+            }
+
+            if (name.Equals("Рекомендации", StringComparison.Ordinal))
+            {
+                result = DealActionCall.Recommendations;
+                return true;
+            }
         }
 
         if (name.Equals(nameof(DealActionCall.ImproperCall), StringComparison.Ordinal))
@@ -595,6 +739,30 @@ public static class DealActionCallExtensions
         if (name.Equals(nameof(DealActionCall.NewDealCall), StringComparison.Ordinal))
         {
             result = DealActionCall.NewDealCall;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.NoInterlocutor), StringComparison.Ordinal))
+        {
+            result = DealActionCall.NoInterlocutor;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Callback), StringComparison.Ordinal))
+        {
+            result = DealActionCall.Callback;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Refusal), StringComparison.Ordinal))
+        {
+            result = DealActionCall.Refusal;
+            return true;
+        }
+
+        if (name.Equals(nameof(DealActionCall.Recommendations), StringComparison.Ordinal))
+        {
+            result = DealActionCall.Recommendations;
             return true;
         }
 
@@ -626,6 +794,10 @@ public static class DealActionCallExtensions
             DealActionCall.CurrentDealCall,
             DealActionCall.ProducerCall,
             DealActionCall.NewDealCall,
+            DealActionCall.NoInterlocutor,
+            DealActionCall.Callback,
+            DealActionCall.Refusal,
+            DealActionCall.Recommendations,
         };
     }
 
@@ -647,6 +819,10 @@ public static class DealActionCallExtensions
             nameof(DealActionCall.CurrentDealCall),
             nameof(DealActionCall.ProducerCall),
             nameof(DealActionCall.NewDealCall),
+            nameof(DealActionCall.NoInterlocutor),
+            nameof(DealActionCall.Callback),
+            nameof(DealActionCall.Refusal),
+            nameof(DealActionCall.Recommendations),
         };
     }
 }

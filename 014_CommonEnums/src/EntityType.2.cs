@@ -652,4 +652,22 @@ public enum EntityType
     [UsedForInterface(InterfaceType.HasPipeline | InterfaceType.HistoryAuditable | InterfaceType.HasFiles)]
     [Description("Задача Таксопарка")]
     TaxiTicket = 133,
+
+    /// <summary> Тип не задан (значение по умолчанию) </summary>
+    Undef = 0,
+
+    /// <summary> Тип автобуса </summary>
+    [Description("Тип автобуса")]
+    TransportBusType = 134,
+
+    /// <summary> Тип кузова </summary>
+    [Description("Тип кузова")]
+    TransportCarBodyType = 135,
+
+    /// <summary> Классификация легковых автомобилей </summary>
+    [Description("Классификация легковых автомобилей")]
+    TransportCarClassification = 136,
+
+    /// <summary> История реестра звонков </summary>
+    CallRegistryHistory = 137,
 }

@@ -137,6 +137,9 @@ public static partial class EntityTypeExtensions
                 "Обучение" => true,
                 "Ремонтные зоны" => true,
                 "Задача Таксопарка" => true,
+                "Тип автобуса" => true,
+                "Тип кузова" => true,
+                "Классификация легковых автомобилей" => true,
                 _ => false
             };
         }
@@ -275,6 +278,9 @@ public static partial class EntityTypeExtensions
                 "Training" => true,
                 "RepairArea" => true,
                 "TaxiTicket" => true,
+                "TransportBusType" => true,
+                "TransportCarBodyType" => true,
+                "TransportCarClassification" => true,
                 _ => false
             };
     }

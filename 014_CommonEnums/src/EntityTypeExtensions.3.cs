@@ -400,6 +400,15 @@ public static partial class EntityTypeExtensions
                 case "Задача Таксопарка":
                     value = EntityType.TaxiTicket;
                     return true;
+                case "Тип автобуса":
+                    value = EntityType.TransportBusType;
+                    return true;
+                case "Тип кузова":
+                    value = EntityType.TransportCarBodyType;
+                    return true;
+                case "Классификация легковых автомобилей":
+                    value = EntityType.TransportCarClassification;
+                    return true;
             }
         }
 
@@ -785,6 +794,21 @@ public static partial class EntityTypeExtensions
                 return true;
             case nameof(EntityType.TaxiTicket):
                 value = EntityType.TaxiTicket;
+                return true;
+            case nameof(EntityType.TransportBusType):
+                value = EntityType.TransportBusType;
+                return true;
+            case nameof(EntityType.TransportCarBodyType):
+                value = EntityType.TransportCarBodyType;
+                return true;
+            case nameof(EntityType.TransportCarClassification):
+                value = EntityType.TransportCarClassification;
+                return true;
+            case nameof(EntityType.Undef):
+                value = EntityType.Undef;
+                return true;
+            case nameof(EntityType.CallRegistryHistory):
+                value = EntityType.CallRegistryHistory;
                 return true;
 
             default:

@@ -695,6 +695,21 @@ public static partial class EntityTypeExtensions
                 result = EntityType.TaxiTicket;
                 return true;
             }
+            if (span.Equals("Тип автобуса".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = EntityType.TransportBusType;
+                return true;
+            }
+            if (span.Equals("Тип кузова".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = EntityType.TransportCarBodyType;
+                return true;
+            }
+            if (span.Equals("Классификация легковых автомобилей".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = EntityType.TransportCarClassification;
+                return true;
+            }
         }
 
         // The internal-name stage runs whatever the flag is. Its keys match the EntityType member
@@ -1341,6 +1356,31 @@ public static partial class EntityTypeExtensions
         if (toLower.Equals("TaxiTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
         {
             result = EntityType.TaxiTicket;
+            return true;
+        }
+        if (toLower.Equals("TransportBusType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TransportBusType;
+            return true;
+        }
+        if (toLower.Equals("TransportCarBodyType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TransportCarBodyType;
+            return true;
+        }
+        if (toLower.Equals("TransportCarClassification".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TransportCarClassification;
+            return true;
+        }
+        if (toLower.Equals("Undef".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Undef;
+            return true;
+        }
+        if (toLower.Equals("CallRegistryHistory".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CallRegistryHistory;
             return true;
         }
         // Reached only when no name matched. With the flag set, a numeric string first fails all

@@ -815,6 +815,21 @@ public static partial class EntityTypeExtensions
                     result = EntityType.TaxiTicket;
                     return true;
                 }
+                if (name.Equals("Тип автобуса".AsSpan(), StringComparison.Ordinal))
+                {
+                    result = EntityType.TransportBusType;
+                    return true;
+                }
+                if (name.Equals("Тип кузова".AsSpan(), StringComparison.Ordinal))
+                {
+                    result = EntityType.TransportCarBodyType;
+                    return true;
+                }
+                if (name.Equals("Классификация легковых автомобилей".AsSpan(), StringComparison.Ordinal))
+                {
+                    result = EntityType.TransportCarClassification;
+                    return true;
+                }
 		    }
     	
 	    // Internal names are always tried, whatever the flag says. Since display names are
@@ -1584,6 +1599,31 @@ public static partial class EntityTypeExtensions
 	    if (name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal))
 	    {
 		    result = EntityType.TaxiTicket;
+		    return true;
+	    }
+	    if (name.Equals("TransportBusType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TransportBusType;
+		    return true;
+	    }
+	    if (name.Equals("TransportCarBodyType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TransportCarBodyType;
+		    return true;
+	    }
+	    if (name.Equals("TransportCarClassification".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TransportCarClassification;
+		    return true;
+	    }
+	    if (name.Equals("Undef".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Undef;
+		    return true;
+	    }
+	    if (name.Equals("CallRegistryHistory".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CallRegistryHistory;
 		    return true;
 	    }
 

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 127;
+        public const int Length = 130;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -147,6 +147,11 @@ namespace Common.Enums
                 EntityType.Training => "Обучение",
                 EntityType.RepairArea => "Ремонтные зоны",
                 EntityType.TaxiTicket => "Задача Таксопарка",
+                EntityType.TransportBusType => "Тип автобуса",
+                EntityType.TransportCarBodyType => "Тип кузова",
+                EntityType.TransportCarClassification => "Классификация легковых автомобилей",
+                EntityType.Undef => "Undef",
+                EntityType.CallRegistryHistory => "CallRegistryHistory",
                 _ => value.ToString(),
             };
         }
@@ -287,6 +292,11 @@ namespace Common.Enums
                 EntityType.Training => true,
                 EntityType.RepairArea => true,
                 EntityType.TaxiTicket => true,
+                EntityType.TransportBusType => true,
+                EntityType.TransportCarBodyType => true,
+                EntityType.TransportCarClassification => true,
+                EntityType.Undef => true,
+                EntityType.CallRegistryHistory => true,
                 _ => false,
             };
         }

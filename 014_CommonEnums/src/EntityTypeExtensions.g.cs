@@ -134,6 +134,9 @@ namespace Common.Enums
                 if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Обучение"), global::System.StringComparison.Ordinal)) { return true; }
                 if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Ремонтные зоны"), global::System.StringComparison.Ordinal)) { return true; }
                 if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Задача Таксопарка"), global::System.StringComparison.Ordinal)) { return true; }
+                if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Тип автобуса"), global::System.StringComparison.Ordinal)) { return true; }
+                if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Тип кузова"), global::System.StringComparison.Ordinal)) { return true; }
+                if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Классификация легковых автомобилей"), global::System.StringComparison.Ordinal)) { return true; }
             }
 
             if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Order"), global::System.StringComparison.Ordinal)) { return true; }
@@ -263,6 +266,9 @@ namespace Common.Enums
             if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("Training"), global::System.StringComparison.Ordinal)) { return true; }
             if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("RepairArea"), global::System.StringComparison.Ordinal)) { return true; }
             if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("TaxiTicket"), global::System.StringComparison.Ordinal)) { return true; }
+            if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("TransportBusType"), global::System.StringComparison.Ordinal)) { return true; }
+            if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("TransportCarBodyType"), global::System.StringComparison.Ordinal)) { return true; }
+            if (global::System.MemoryExtensions.Equals(name, global::System.MemoryExtensions.AsSpan("TransportCarClassification"), global::System.StringComparison.Ordinal)) { return true; }
 
             return false;
         }

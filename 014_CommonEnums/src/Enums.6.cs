@@ -243,6 +243,18 @@ namespace Common.Enums
         /// </summary>
         [Description("В разные файлы")]
         DifferentFiles = 1,
+
+        /// <summary>
+        /// PDF
+        /// </summary>
+        [Description("PDF")]
+        PDF = 2,
+
+        /// <summary>
+        /// Архив
+        /// </summary>
+        [Description("Архив")]
+        Archive = 3,
     }
 
 
@@ -634,7 +646,17 @@ namespace Common.Enums
         /// Водитель категории Д. СПБ
         /// </summary>
         [Description("Водитель категории Д. СПБ")]
-        DriverCategoryDSpb = 366
+        DriverCategoryDSpb = 366,
+
+        /// <summary>
+        /// Driver and warehouse worker posts of the driver schedule (DriverScheduleController); no other file
+        /// gives their ids, so they take numbers no other post uses.
+        /// </summary>
+        [Description("Водитель")]
+        Driver = 400,
+
+        [Description("Кладовщик")]
+        WarehouseWorker = 401
     }
 
     /// <summary>
@@ -1754,7 +1776,25 @@ namespace Common.Enums
         /// Получили данные о заявке из скрипа, но телефон клиента еще не указали
         /// </summary>
         [Description("Данные получены")]
-        DataReceived = 9
+        DataReceived = 9,
+
+        /// <summary>
+        /// Неактуальный запрос
+        /// </summary>
+        [Description("Неактуально")]
+        NotRelevant = 10,
+
+        /// <summary>
+        /// Готов к работе
+        /// </summary>
+        [Description("Готов")]
+        Ready = 11,
+
+        /// <summary>
+        /// Отказ
+        /// </summary>
+        [Description("Отказ")]
+        Refusal = 12
     }
 
     /// <summary>

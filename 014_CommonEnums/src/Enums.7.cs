@@ -741,7 +741,12 @@ public enum WayBillPeriodType
     /// По дате ПЛ
     /// </summary>
     [Description("Дата путевого листа")]
-    WayBillDate = 2
+    WayBillDate = 2,
+    /// <summary>
+    /// Произвольный период (даты с и по заданы в фильтре)
+    /// </summary>
+    [Description("Произвольный период")]
+    CustomPeriod = 3
 }
 
 /// <summary>

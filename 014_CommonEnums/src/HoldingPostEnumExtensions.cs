@@ -7,7 +7,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 12;
+        public const int Length = 14;
 
         /// <summary>
         /// Returns the string representation of the <see cref="global::Common.Enums.HoldingPostEnum"/> value.
@@ -33,6 +33,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCarEkb => "Водитель (Легковой автомобиль) ЕКБ",
                 HoldingPostEnum.DriverBusSpb => "Водитель (Большой автобус) СПБ",
                 HoldingPostEnum.DriverCategoryDSpb => "Водитель категории Д. СПБ",
+                HoldingPostEnum.Driver => "Водитель",
+                HoldingPostEnum.WarehouseWorker => "Кладовщик",
                 _ => value.ToString(),
             };
     
@@ -59,6 +61,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCarEkb => true,
                 HoldingPostEnum.DriverBusSpb => true,
                 HoldingPostEnum.DriverCategoryDSpb => true,
+                HoldingPostEnum.Driver => true,
+                HoldingPostEnum.WarehouseWorker => true,
                 _ => false,
             };
     
@@ -103,6 +107,8 @@ namespace Common.Enums
                     "Водитель (Легковой автомобиль) ЕКБ" => true,
                     "Водитель (Большой автобус) СПБ" => true,
                     "Водитель категории Д. СПБ" => true,
+                    "Водитель" => true,
+                    "Кладовщик" => true,
                     _ => false,
                 };
                 #pragma warning restore CS0162
@@ -125,6 +131,8 @@ namespace Common.Enums
                 "DriverCarEkb" => true,
                 "DriverBusSpb" => true,
                 "DriverCategoryDSpb" => true,
+                "Driver" => true,
+                "WarehouseWorker" => true,
                 _ => false,
             };
         
@@ -172,6 +180,8 @@ namespace Common.Enums
                     "Водитель (Легковой автомобиль) ЕКБ" => true,
                     "Водитель (Большой автобус) СПБ" => true,
                     "Водитель категории Д. СПБ" => true,
+                    "Водитель" => true,
+                    "Кладовщик" => true,
                     _ => false,
                 };
                 #pragma warning restore CS0162
@@ -194,6 +204,8 @@ namespace Common.Enums
                 "DriverCarEkb" => true,
                 "DriverBusSpb" => true,
                 "DriverCategoryDSpb" => true,
+                "Driver" => true,
+                "WarehouseWorker" => true,
                 _ => false,
             };
         
@@ -328,6 +340,12 @@ namespace Common.Enums
                     case object _ when name.Equals("Водитель категории Д. СПБ", global::System.StringComparison.OrdinalIgnoreCase):
                         value = HoldingPostEnum.DriverCategoryDSpb;
                         return true;
+                    case object _ when name.Equals("Водитель", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = HoldingPostEnum.Driver;
+                        return true;
+                    case object _ when name.Equals("Кладовщик", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = HoldingPostEnum.WarehouseWorker;
+                        return true;
                 }
                 #pragma warning restore CS0162
             }
@@ -368,6 +386,12 @@ namespace Common.Enums
                     return true;
                 case object _ when name.Equals("DriverCategoryDSpb", global::System.StringComparison.OrdinalIgnoreCase):
                     value = HoldingPostEnum.DriverCategoryDSpb;
+                    return true;
+                case object _ when name.Equals("Driver", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = HoldingPostEnum.Driver;
+                    return true;
+                case object _ when name.Equals("WarehouseWorker", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = HoldingPostEnum.WarehouseWorker;
                     return true;
                 case object _ when int.TryParse(name, out var __status):
                     value = (HoldingPostEnum)__status;
@@ -420,6 +444,12 @@ namespace Common.Enums
                     case "Водитель категории Д. СПБ":
                         value = HoldingPostEnum.DriverCategoryDSpb;
                         return true;
+                    case "Водитель":
+                        value = HoldingPostEnum.Driver;
+                        return true;
+                    case "Кладовщик":
+                        value = HoldingPostEnum.WarehouseWorker;
+                        return true;
                 }
                 #pragma warning restore CS0162
             }
@@ -460,6 +490,12 @@ namespace Common.Enums
                     return true;
                 case "DriverCategoryDSpb":
                     value = HoldingPostEnum.DriverCategoryDSpb;
+                    return true;
+                case "Driver":
+                    value = HoldingPostEnum.Driver;
+                    return true;
+                case "WarehouseWorker":
+                    value = HoldingPostEnum.WarehouseWorker;
                     return true;
                 case object _ when int.TryParse(name, out var __status):
                     value = (HoldingPostEnum)__status;
@@ -605,6 +641,18 @@ namespace Common.Enums
                     result = HoldingPostEnum.DriverCategoryDSpb;
                     return true;
                 }
+
+                if (name.Equals("Водитель", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = HoldingPostEnum.Driver;
+                    return true;
+                }
+
+                if (name.Equals("Кладовщик", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = HoldingPostEnum.WarehouseWorker;
+                    return true;
+                }
     #pragma warning restore CS0162
             }
             if (name.Equals("IncomingSalesManager", global::System.StringComparison.OrdinalIgnoreCase))
@@ -665,6 +713,18 @@ namespace Common.Enums
             if (name.Equals("DriverCategoryDSpb", global::System.StringComparison.OrdinalIgnoreCase))
             {
                 result = HoldingPostEnum.DriverCategoryDSpb;
+                return true;
+            }
+
+            if (name.Equals("Driver", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = HoldingPostEnum.Driver;
+                return true;
+            }
+
+            if (name.Equals("WarehouseWorker", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = HoldingPostEnum.WarehouseWorker;
                 return true;
             }
             if (int.TryParse(name, out var __status))
@@ -741,6 +801,18 @@ namespace Common.Enums
                     result = HoldingPostEnum.DriverCategoryDSpb;
                     return true;
                 }
+
+                if (name.Equals("Водитель", global::System.StringComparison.Ordinal))
+                {
+                    result = HoldingPostEnum.Driver;
+                    return true;
+                }
+
+                if (name.Equals("Кладовщик", global::System.StringComparison.Ordinal))
+                {
+                    result = HoldingPostEnum.WarehouseWorker;
+                    return true;
+                }
     #pragma warning restore CS0162
             }
             if (name.Equals("IncomingSalesManager", global::System.StringComparison.Ordinal))
@@ -803,6 +875,18 @@ namespace Common.Enums
                 result = HoldingPostEnum.DriverCategoryDSpb;
                 return true;
             }
+
+            if (name.Equals("Driver", global::System.StringComparison.Ordinal))
+            {
+                result = HoldingPostEnum.Driver;
+                return true;
+            }
+
+            if (name.Equals("WarehouseWorker", global::System.StringComparison.Ordinal))
+            {
+                result = HoldingPostEnum.WarehouseWorker;
+                return true;
+            }
             if (int.TryParse(name, out var __status))
             {
                 result = (HoldingPostEnum)__status;
@@ -839,6 +923,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCarEkb,
                 HoldingPostEnum.DriverBusSpb,
                 HoldingPostEnum.DriverCategoryDSpb,
+                HoldingPostEnum.Driver,
+                HoldingPostEnum.WarehouseWorker,
             };
         }
     
@@ -868,6 +954,8 @@ namespace Common.Enums
                 "DriverCarEkb",
                 "DriverBusSpb",
                 "DriverCategoryDSpb",
+                "Driver",
+                "WarehouseWorker",
             };
         }
     

@@ -14,7 +14,7 @@ namespace Common.Enums
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static class LeadStateNoLeadExtensions
     {
-        public const int Length = 8;
+        public const int Length = 11;
         
         public static string ToStringFast(this global::Common.Enums.LeadStateNoLead value)
         {
@@ -28,6 +28,9 @@ namespace Common.Enums
                 global::Common.Enums.LeadStateNoLead.Failed => "Провалено",
                 global::Common.Enums.LeadStateNoLead.Missed => "Пропущенный",
                 global::Common.Enums.LeadStateNoLead.DataReceived => "Данные получены",
+                global::Common.Enums.LeadStateNoLead.NotRelevant => "Неактуально",
+                global::Common.Enums.LeadStateNoLead.Ready => "Готов",
+                global::Common.Enums.LeadStateNoLead.Refusal => "Отказ",
                 _ => value.ToString(),
             };
         }
@@ -43,6 +46,9 @@ namespace Common.Enums
                 global::Common.Enums.LeadStateNoLead.Failed => true,
                 global::Common.Enums.LeadStateNoLead.Missed => true,
                 global::Common.Enums.LeadStateNoLead.DataReceived => true,
+                global::Common.Enums.LeadStateNoLead.NotRelevant => true,
+                global::Common.Enums.LeadStateNoLead.Ready => true,
+                global::Common.Enums.LeadStateNoLead.Refusal => true,
                 _ => false,
             };
         
@@ -63,6 +69,9 @@ namespace Common.Enums
                     "Провалено" => true,
                     "Пропущенный" => true,
                     "Данные получены" => true,
+                    "Неактуально" => true,
+                    "Готов" => true,
+                    "Отказ" => true,
                     _ => false
                 };
             }
@@ -77,6 +86,9 @@ namespace Common.Enums
                 "Failed" => true,
                 "Missed" => true,
                 "DataReceived" => true,
+                "NotRelevant" => true,
+                "Ready" => true,
+                "Refusal" => true,
                 _ => false,
             };
 
@@ -99,6 +111,9 @@ namespace Common.Enums
                     "Провалено" => true,
                     "Пропущенный" => true,
                     "Данные получены" => true,
+                    "Неактуально" => true,
+                    "Готов" => true,
+                    "Отказ" => true,
                     _ => false
                 };
             }
@@ -113,6 +128,9 @@ namespace Common.Enums
                 "Failed" => true,
                 "Missed" => true,
                 "DataReceived" => true,
+                "NotRelevant" => true,
+                "Ready" => true,
+                "Refusal" => true,
                 _ => false,
             };
 
@@ -192,6 +210,15 @@ namespace Common.Enums
                     case not null when name!.Equals("Данные получены", global::System.StringComparison.OrdinalIgnoreCase):
                         value = global::Common.Enums.LeadStateNoLead.DataReceived;
                         return true;
+                    case not null when name!.Equals("Неактуально", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                        return true;
+                    case not null when name!.Equals("Готов", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = global::Common.Enums.LeadStateNoLead.Ready;
+                        return true;
+                    case not null when name!.Equals("Отказ", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = global::Common.Enums.LeadStateNoLead.Refusal;
+                        return true;
                 }
             }
 
@@ -220,6 +247,15 @@ namespace Common.Enums
                     return true;
                 case not null when name!.Equals("DataReceived", global::System.StringComparison.OrdinalIgnoreCase):
                     value = global::Common.Enums.LeadStateNoLead.DataReceived;
+                    return true;
+                case not null when name!.Equals("NotRelevant", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                    return true;
+                case not null when name!.Equals("Ready", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = global::Common.Enums.LeadStateNoLead.Ready;
+                    return true;
+                case not null when name!.Equals("Refusal", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = global::Common.Enums.LeadStateNoLead.Refusal;
                     return true;
                 default:
                     if (int.TryParse(name, out var underlyingValue))
@@ -265,6 +301,15 @@ namespace Common.Enums
                     case "Данные получены":
                         value = global::Common.Enums.LeadStateNoLead.DataReceived;
                         return true;
+                    case "Неактуально":
+                        value = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                        return true;
+                    case "Готов":
+                        value = global::Common.Enums.LeadStateNoLead.Ready;
+                        return true;
+                    case "Отказ":
+                        value = global::Common.Enums.LeadStateNoLead.Refusal;
+                        return true;
                 }
             }
 
@@ -293,6 +338,15 @@ namespace Common.Enums
                     return true;
                 case "DataReceived":
                     value = global::Common.Enums.LeadStateNoLead.DataReceived;
+                    return true;
+                case "NotRelevant":
+                    value = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                    return true;
+                case "Ready":
+                    value = global::Common.Enums.LeadStateNoLead.Ready;
+                    return true;
+                case "Refusal":
+                    value = global::Common.Enums.LeadStateNoLead.Refusal;
                     return true;
                 default:
                     if (int.TryParse(name, out var underlyingValue))
@@ -392,6 +446,24 @@ namespace Common.Enums
                     result = global::Common.Enums.LeadStateNoLead.DataReceived;
                     return true;
                 }
+
+                if (name.Equals("Неактуально", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                    return true;
+                }
+
+                if (name.Equals("Готов", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.Ready;
+                    return true;
+                }
+
+                if (name.Equals("Отказ", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.Refusal;
+                    return true;
+                }
             }
 
             if (name.Equals("New", global::System.StringComparison.OrdinalIgnoreCase))
@@ -432,6 +504,24 @@ namespace Common.Enums
             if (name.Equals("DataReceived", global::System.StringComparison.OrdinalIgnoreCase))
             {
                 result = global::Common.Enums.LeadStateNoLead.DataReceived;
+                return true;
+            }
+
+            if (name.Equals("NotRelevant", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                return true;
+            }
+
+            if (name.Equals("Ready", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.LeadStateNoLead.Ready;
+                return true;
+            }
+
+            if (name.Equals("Refusal", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = global::Common.Enums.LeadStateNoLead.Refusal;
                 return true;
             }
 
@@ -489,6 +579,24 @@ namespace Common.Enums
                     result = global::Common.Enums.LeadStateNoLead.DataReceived;
                     return true;
                 }
+
+                if (name.Equals("Неактуально", global::System.StringComparison.Ordinal))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                    return true;
+                }
+
+                if (name.Equals("Готов", global::System.StringComparison.Ordinal))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.Ready;
+                    return true;
+                }
+
+                if (name.Equals("Отказ", global::System.StringComparison.Ordinal))
+                {
+                    result = global::Common.Enums.LeadStateNoLead.Refusal;
+                    return true;
+                }
             }
 
             if (name.Equals("New", global::System.StringComparison.Ordinal))
@@ -532,6 +640,24 @@ namespace Common.Enums
                 return true;
             }
 
+            if (name.Equals("NotRelevant", global::System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.LeadStateNoLead.NotRelevant;
+                return true;
+            }
+
+            if (name.Equals("Ready", global::System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.LeadStateNoLead.Ready;
+                return true;
+            }
+
+            if (name.Equals("Refusal", global::System.StringComparison.Ordinal))
+            {
+                result = global::Common.Enums.LeadStateNoLead.Refusal;
+                return true;
+            }
+
             if (int.TryParse(name, out var underlyingValue))
             {
                 result = (global::Common.Enums.LeadStateNoLead)underlyingValue;
@@ -553,8 +679,11 @@ namespace Common.Enums
                 global::Common.Enums.LeadStateNoLead.Failed,
                 global::Common.Enums.LeadStateNoLead.Missed,
                 global::Common.Enums.LeadStateNoLead.DataReceived,
+                global::Common.Enums.LeadStateNoLead.NotRelevant,
+                global::Common.Enums.LeadStateNoLead.Ready,
+                global::Common.Enums.LeadStateNoLead.Refusal,
             };
 
-        public static string[] GetNames() => new string[] {"New","Transfer","Improper","Recall","Success","Failed","Missed","DataReceived"};
+        public static string[] GetNames() => new string[] {"New","Transfer","Improper","Recall","Success","Failed","Missed","DataReceived","NotRelevant","Ready","Refusal"};
     }
 }

@@ -9,4 +9,9 @@ public enum MobileNotificationDateType
 {
     [Description("Дата создания")]
     DateCreatedOn = 0,
+
+    /// <summary>
+    /// The same creation date under the name MobileNotificationFilterDto uses.
+    /// </summary>
+    CreatedAt = DateCreatedOn,
 }

@@ -7,5 +7,6 @@ public enum OrgChartType
 {
     Employee,
     HoldingPostWithCpp,
-    HoldingPostWithoutCpp
+    HoldingPostWithoutCpp,
+    DepartmentChiefAndRole
 }

@@ -203,5 +203,17 @@ public enum Role
     AllowCreateNewPersonalTicket = 150,
 
     [Description("Разрешает изменение назначений метрик")]
-    AllowEditPurposeOfMetric = 151
+    AllowEditPurposeOfMetric = 151,
+
+    [Description("Доступ к коммерческим предложениям дилеров")]
+    DealerCommercialOffers = 152,
+
+    [Description("Доступ к заявкам на взыскание задолженности")]
+    DebtCollectionRequests = 153,
+
+    [Description("Доступ к заявкам на отток клиентов")]
+    OutflowRequests = 154,
+
+    [Description("Доступ к заявкам на передачу клиентов")]
+    TransferRequests = 155
 }

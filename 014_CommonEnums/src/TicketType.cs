@@ -115,5 +115,15 @@ public enum TicketType
     /// Задача планирования послеполетного такси
     /// </summary>
     [Description("Задача Таксопарка"), EnumOrder(5)]
-    TaxiTicket
+    TaxiTicket,
+
+    /// <summary>
+    /// Тип не задан (значение по умолчанию)
+    /// </summary>
+    None = 0,
+
+    /// <summary>
+    /// A type that must not be used for a ticket; CalculationRequestForEgalmezaDto flags it as invalid.
+    /// </summary>
+    ForbiddenOperation = 19
 }

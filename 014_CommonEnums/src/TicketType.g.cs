@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 public static class TicketTypeExtensions
 {
     /// <summary>The number of values defined in the enum</summary>
-    public const int Length = 17;
+    public const int Length = 19;
 
     /// <summary>
     /// Get the value of the enum as a string
@@ -42,6 +42,8 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest => "Заявка на взыскание долга",
             TicketType.TransportTicket => "Задача АТП",
             TicketType.TaxiTicket => "Задача Таксопарка",
+            TicketType.None => "None",
+            TicketType.ForbiddenOperation => "ForbiddenOperation",
             _ => value.ToString(),
         };
 
@@ -70,6 +72,8 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest => true,
             TicketType.TransportTicket => true,
             TicketType.TaxiTicket => true,
+            TicketType.None => true,
+            TicketType.ForbiddenOperation => true,
             _ => false,
         };
 
@@ -138,6 +142,8 @@ public static class TicketTypeExtensions
             "DebtCollectionRequest" => true,
             "TransportTicket" => true,
             "TaxiTicket" => true,
+            "None" => true,
+            "ForbiddenOperation" => true,
             _ => false,
         };
     }
@@ -207,6 +213,8 @@ public static class TicketTypeExtensions
             var _ when name.Equals("DebtCollectionRequest".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("TransportTicket".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal) => true,
+            var _ when name.Equals("None".AsSpan(), StringComparison.Ordinal) => true,
+            var _ when name.Equals("ForbiddenOperation".AsSpan(), StringComparison.Ordinal) => true,
             _ => false,
         };
     }
@@ -235,6 +243,8 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest,
             TicketType.TransportTicket,
             TicketType.TaxiTicket,
+            TicketType.None,
+            TicketType.ForbiddenOperation,
         };
 
     /// <summary>
@@ -261,6 +271,8 @@ public static class TicketTypeExtensions
             "DebtCollectionRequest",
             "TransportTicket",
             "TaxiTicket",
+            "None",
+            "ForbiddenOperation",
         };
 
     /// <summary>
@@ -575,6 +587,18 @@ public static class TicketTypeExtensions
                 return true;
             }
 
+            if (name.Equals("None", StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.None;
+                return true;
+            }
+
+            if (name.Equals("ForbiddenOperation", StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.ForbiddenOperation;
+                return true;
+            }
+
             if (int.TryParse(name, out var number))
             {
                 result = (TicketType)number;
@@ -699,6 +723,12 @@ public static class TicketTypeExtensions
                 return true;
             case "TaxiTicket":
                 result = TicketType.TaxiTicket;
+                return true;
+            case "None":
+                result = TicketType.None;
+                return true;
+            case "ForbiddenOperation":
+                result = TicketType.ForbiddenOperation;
                 return true;
             default:
                 {
@@ -1017,6 +1047,18 @@ public static class TicketTypeExtensions
             return true;
         }
 
+        if (name.Equals("None".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = TicketType.None;
+            return true;
+        }
+
+        if (name.Equals("ForbiddenOperation".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = TicketType.ForbiddenOperation;
+            return true;
+        }
+
         if (int.TryParse(name, out var number))
         {
             result = (TicketType)number;
@@ -1235,6 +1277,18 @@ public static class TicketTypeExtensions
         if (name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal))
         {
             result = TicketType.TaxiTicket;
+            return true;
+        }
+
+        if (name.Equals("None".AsSpan(), StringComparison.Ordinal))
+        {
+            result = TicketType.None;
+            return true;
+        }
+
+        if (name.Equals("ForbiddenOperation".AsSpan(), StringComparison.Ordinal))
+        {
+            result = TicketType.ForbiddenOperation;
             return true;
         }
 

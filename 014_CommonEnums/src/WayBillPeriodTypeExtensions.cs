@@ -9,7 +9,7 @@ public static class WayBillPeriodTypeExtensions
     /// <summary>
     /// The number of members in the enum.
     /// </summary>
-    public const int Length = 2;
+    public const int Length = 3;
 
     /// Gets a string version of the specified value
     /// <param name="value">The value to convert</param>
@@ -21,6 +21,7 @@ public static class WayBillPeriodTypeExtensions
         {
             WayBillPeriodType.CreatedOn => "Дата создания",
             WayBillPeriodType.WayBillDate => "Дата путевого листа",
+            WayBillPeriodType.CustomPeriod => "Произвольный период",
             _ => value.ToString(),
         };
     /// Checks if a value is defined
@@ -31,6 +32,7 @@ public static class WayBillPeriodTypeExtensions
             {
                 WayBillPeriodType.CreatedOn => true,
                 WayBillPeriodType.WayBillDate => true,
+                WayBillPeriodType.CustomPeriod => true,
                 _ => false,
             };
 
@@ -58,6 +60,7 @@ public static class WayBillPeriodTypeExtensions
         {
             "Дата создания" => true,
             "Дата путевого листа" => true,
+            "Произвольный период" => true,
             _ => false,
         };
         if (match)
@@ -68,6 +71,7 @@ public static class WayBillPeriodTypeExtensions
         {
             "CreatedOn" => true,
             "WayBillDate" => true,
+            "CustomPeriod" => true,
             _ => false,
         };
     }
@@ -97,6 +101,7 @@ public static class WayBillPeriodTypeExtensions
         {
             "Дата создания" => true,
             "Дата путевого листа" => true,
+            "Произвольный период" => true,
             _ => false,
         };
         if (match)
@@ -107,6 +112,7 @@ public static class WayBillPeriodTypeExtensions
         {
             "CreatedOn" => true,
             "WayBillDate" => true,
+            "CustomPeriod" => true,
             _ => false,
         };
     }
@@ -242,6 +248,9 @@ public static class WayBillPeriodTypeExtensions
                 case not null when name.Equals("Дата путевого листа", StringComparison.OrdinalIgnoreCase):
                     value = WayBillPeriodType.WayBillDate;
                     return true;
+                case not null when name.Equals("Произвольный период", StringComparison.OrdinalIgnoreCase):
+                    value = WayBillPeriodType.CustomPeriod;
+                    return true;
 
             }
         }
@@ -253,6 +262,9 @@ public static class WayBillPeriodTypeExtensions
                 return true;
             case not null when name.Equals("WayBillDate", StringComparison.OrdinalIgnoreCase):
                 value = WayBillPeriodType.WayBillDate;
+                return true;
+            case not null when name.Equals("CustomPeriod", StringComparison.OrdinalIgnoreCase):
+                value = WayBillPeriodType.CustomPeriod;
                 return true;
             default:
                 // Any text that int.TryParse accepts succeeds here, even a number with no member
@@ -286,6 +298,9 @@ public static class WayBillPeriodTypeExtensions
                 case "Дата путевого листа":
                     value = WayBillPeriodType.WayBillDate;
                     return true;
+                case "Произвольный период":
+                    value = WayBillPeriodType.CustomPeriod;
+                    return true;
             }
         }
 
@@ -296,6 +311,9 @@ public static class WayBillPeriodTypeExtensions
                 return true;
             case "WayBillDate":
                 value = WayBillPeriodType.WayBillDate;
+                return true;
+            case "CustomPeriod":
+                value = WayBillPeriodType.CustomPeriod;
                 return true;
             default:
                 // Numeric fallback: a string like "1" is cast straight to the enum with no range
@@ -431,6 +449,9 @@ public static class WayBillPeriodTypeExtensions
                 case var _ when name.Equals("Дата путевого листа".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = WayBillPeriodType.WayBillDate;
                     return true;
+                case var _ when name.Equals("Произвольный период".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = WayBillPeriodType.CustomPeriod;
+                    return true;
 
             }
         }
@@ -442,6 +463,9 @@ public static class WayBillPeriodTypeExtensions
                 return true;
             case var _ when name.Equals("WayBillDate".AsSpan(), StringComparison.OrdinalIgnoreCase):
                 result = WayBillPeriodType.WayBillDate;
+                return true;
+            case var _ when name.Equals("CustomPeriod".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                result = WayBillPeriodType.CustomPeriod;
                 return true;
             default:
                 // As in the string overload, numeric text is cast without checking that a member
@@ -471,6 +495,9 @@ public static class WayBillPeriodTypeExtensions
                 case var _ when name.Equals("Дата путевого листа".AsSpan(), StringComparison.Ordinal):
                     result = WayBillPeriodType.WayBillDate;
                     return true;
+                case var _ when name.Equals("Произвольный период".AsSpan(), StringComparison.Ordinal):
+                    result = WayBillPeriodType.CustomPeriod;
+                    return true;
 
             }
         }
@@ -482,6 +509,9 @@ public static class WayBillPeriodTypeExtensions
                 return true;
             case var _ when name.Equals("WayBillDate".AsSpan(), StringComparison.Ordinal):
                 result = WayBillPeriodType.WayBillDate;
+                return true;
+            case var _ when name.Equals("CustomPeriod".AsSpan(), StringComparison.Ordinal):
+                result = WayBillPeriodType.CustomPeriod;
                 return true;
             default:
                 // The span path keeps the same numeric rule as the string path, so both overloads
@@ -507,6 +537,7 @@ public static class WayBillPeriodTypeExtensions
     {
         WayBillPeriodType.CreatedOn,
         WayBillPeriodType.WayBillDate,
+        WayBillPeriodType.CustomPeriod,
     };
 
     /// <summary>
@@ -518,5 +549,6 @@ public static class WayBillPeriodTypeExtensions
     {
         "CreatedOn",
         "WayBillDate",
+        "CustomPeriod",
     };
 }

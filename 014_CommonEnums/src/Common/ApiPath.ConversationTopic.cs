@@ -3,7 +3,12 @@ namespace Common;
 public static partial class ApiPath
 {
     /// <summary>
-    /// Роуты контроллера ConversationTopicController: только общие (Get, Filtered, Put, delete), по имени этой структуры
+    /// Роуты контроллера ConversationTopicController
     /// </summary>
-    public struct ConversationTopic;
+    public struct ConversationTopic
+    {
+        public const string MassChangeOperationsRoute = nameof(MassChangeOperations);
+
+        public static string MassChangeOperations() => $"{ApiPrefix}/{nameof(ConversationTopic)}/{MassChangeOperationsRoute}";
+    }
 }

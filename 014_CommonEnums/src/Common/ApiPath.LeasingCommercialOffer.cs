@@ -3,7 +3,12 @@ namespace Common;
 public static partial class ApiPath
 {
     /// <summary>
-    /// Роуты контроллера LeasingCommercialOfferController: только общие (Get, Filtered, Put, delete), по имени этой структуры
+    /// Роуты контроллера LeasingCommercialOfferController
     /// </summary>
-    public struct LeasingCommercialOffer;
+    public struct LeasingCommercialOffer
+    {
+        public const string ChangeFromMassOperationRoute = nameof(ChangeFromMassOperation);
+
+        public static string ChangeFromMassOperation() => $"{ApiPrefix}/{nameof(LeasingCommercialOffer)}/{ChangeFromMassOperationRoute}";
+    }
 }

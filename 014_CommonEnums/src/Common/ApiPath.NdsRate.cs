@@ -3,7 +3,12 @@ namespace Common;
 public static partial class ApiPath
 {
     /// <summary>
-    /// Роуты контроллера NdsRateController: только общие (Get, Filtered, Put, delete), по имени этой структуры
+    /// Роуты контроллера NdsRateController
     /// </summary>
-    public struct NdsRate;
+    public struct NdsRate
+    {
+        public const string GetRateRoute = nameof(GetRate);
+
+        public static string GetRate() => $"{ApiPrefix}/{nameof(NdsRate)}/{GetRateRoute}";
+    }
 }

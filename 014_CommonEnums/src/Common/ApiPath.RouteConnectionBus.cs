@@ -1,9 +1,16 @@
 namespace Common;
 
+using CALVIREL.Common.Extensions;
+
 public static partial class ApiPath
 {
     /// <summary>
-    /// Роуты контроллера RouteConnectionBusController: только общие (Get, Filtered, Put, delete), по имени этой структуры
+    /// Роуты контроллера RouteConnectionBusController
     /// </summary>
-    public struct RouteConnectionBus;
+    public struct RouteConnectionBus
+    {
+        public const string AddRoutesRoute = nameof(AddRoutes) + "/{busId}";
+
+        public static string AddRoutes(int busId) => $"{ApiPrefix}/{nameof(RouteConnectionBus)}/{AddRoutesRoute.FormatNamed(busId)}";
+    }
 }

@@ -15,4 +15,10 @@ public static partial class EnumExtensions
 
     public static int? GetOrder(this Enum value)
         => value?.GetAttribute<EnumOrderAttribute>()?.Order;
+
+    /// <summary>
+    /// All members of TEnum, in the order of their values.
+    /// </summary>
+    public static TEnum[] GetValues<TEnum>() where TEnum : struct, Enum
+        => Enum.GetValues<TEnum>();
 }
