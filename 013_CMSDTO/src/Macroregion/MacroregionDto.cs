@@ -1,0 +1,8 @@
+namespace CMS.DTO.Macroregion;
+
+/// <summary>
+/// DTO макрорегиона страны
+/// </summary>
+public class MacroregionDto : SimpleDto
+{
+}
