@@ -18,4 +18,18 @@ public class ActivityBuilder : DictionaryBuilder<ActivityDto, BaseFilterDto>
             null,
             cancellationToken);
     }
+
+    /// <summary>
+    /// The text is URL-encoded for the "f-text" header, as the other LoadDynamic calls do.
+    /// </summary>
+    public Task<ApiResponse<List<ActivityShortDto>>> LoadDynamic(string text, int processGroupId, CancellationToken cancellationToken = default)
+    {
+        var parameters = new Dictionary<string, string>
+        {
+            { "f-text", System.Web.HttpUtility.UrlEncode(text) },
+            { nameof(processGroupId), processGroupId.ToString() }
+        };
+
+        return ApiQuery.ExecuteAsync<List<ActivityShortDto>, ActivityShortDto>(ApiPath.Dynamic<ApiPath.Activity>(), HttpMethod.Get, parameters, cancellationToken);
+    }
 }

@@ -28,7 +28,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<AdvanceTransportDto>> GetFiltered(AdvanceFilterDto filters, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AdvanceTransportDto, AdvanceFilterDto>(ApiPath.GetFiltered<ApiPath.Advance>(),
-                method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Uses the same path and the same PUT as Update. The server, not this method, tells a new
@@ -36,7 +36,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<AdvanceDto>> New(AdvanceDto model, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AdvanceDto, AdvanceDto>(ApiPath.Put<ApiPath.Advance>(),
-                method: HttpMethod.Put, values: model, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: model, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Sends no body; the id in the path is the only input. The reply is read as a single int.
@@ -54,7 +54,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<AdvanceDto>> Update(AdvanceDto model, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AdvanceDto, AdvanceDto>(ApiPath.Put<ApiPath.Advance>(),
-                method: HttpMethod.Put, values: model, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: model, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Uses a route specific to advances instead of the generic Delete path, so it does not
@@ -70,6 +70,6 @@ namespace BackOffice.API.Client.Builders
         public Task<ApiResponse<SubreporterReportTransportDto>> PostFilteredSubreporterReport(AdvanceFilterDto filter,
             CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<SubreporterReportTransportDto, AdvanceFilterDto>(ApiPath.Advance.SubreporterReport(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 }

@@ -20,7 +20,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<AdvertisingCostTransportDto>> GetReport(AdvertisingCostFilterDto filters, CancellationToken cancellationToken = default)
            => ApiQuery.ExecuteAsync<AdvertisingCostTransportDto, AdvertisingCostFilterDto>(ApiPath.AdvertisingCost.GetReport(),
-                method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Declared here in addition to whatever DictionaryBuilder provides, and returns the
@@ -28,6 +28,6 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<AdvertisingCostTransportAllFilteredDto>> GetFiltered(AdvertisingCostFilterDto filters, CancellationToken cancellationToken = default)
           => ApiQuery.ExecuteAsync<AdvertisingCostTransportAllFilteredDto, AdvertisingCostFilterDto>(ApiPath.GetFiltered<ApiPath.AdvertisingCost>(),
-               method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+               method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
     }
 }

@@ -20,21 +20,21 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<AnswerFromReminderDto>>> GetAnswers(AnswerFromReminderFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<AnswerFromReminderDto>, AnswerFromReminderDto, AnswerFromReminderFilterDto>(ApiPath.GetFiltered<ApiPath.AnswerFromReminder>(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Uses the report route and report DTO. The filter is the same type as GetAnswers.
         /// </summary>
         public Task<ApiResponse<List<AnswerFromReminderForReportDto>>> GetReport(AnswerFromReminderFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<AnswerFromReminderForReportDto>, AnswerFromReminderForReportDto, AnswerFromReminderFilterDto>(ApiPath.AnswerFromReminder.AnswerFromReminderReport(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Sends the whole DTO with PUT, so any field left unset goes to the server as its default.
         /// </summary>
         public Task<ApiResponse<AnswerFromReminderDto>> Update(AnswerFromReminderDto model, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AnswerFromReminderDto, AnswerFromReminderDto>(ApiPath.Put<ApiPath.AnswerFromReminder>(),
-                method: HttpMethod.Put, values: model, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: model, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.AnswerFromReminder>(id),

@@ -18,7 +18,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<ApplicationForRecruitmentTransportDto>> GetApplicationForRecruitments(ApplicationForRecruitmentFilterDto filters, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<ApplicationForRecruitmentTransportDto, ApplicationForRecruitmentFilterDto>(ApiPath.GetFiltered<ApiPath.ApplicationForRecruitment>(),
-                method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.ApplicationForRecruitment>(id),
@@ -29,7 +29,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<ApplicationForRecruitmentDto>> Update(ApplicationForRecruitmentDto dto, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<ApplicationForRecruitmentDto, ApplicationForRecruitmentDto>(ApiPath.Put<ApiPath.ApplicationForRecruitment>(),
-                method: HttpMethod.Put, values: dto, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: dto, cancellationToken: cancellationToken);
 
         /// <summary>
         /// PUT with no body. The id in the path selects the record to copy, and the reply is an
@@ -55,7 +55,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<ReadyForHireReportDto>>> GetReadyForHireReport(ApplicationForRecruitmentFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<ReadyForHireReportDto>, ReadyForHireReportDto, ApplicationForRecruitmentFilterDto>(ApiPath.ApplicationForRecruitment.GetReadyForHireReport(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
 
         /// <summary>
         /// applicationId goes in the path with a GET. The reply is read as a single int.

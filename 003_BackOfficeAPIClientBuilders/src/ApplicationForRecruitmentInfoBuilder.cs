@@ -26,7 +26,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<ApplicationForRecruitmentInfoDto>> Update(ApplicationForRecruitmentInfoDto model, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<ApplicationForRecruitmentInfoDto, ApplicationForRecruitmentInfoDto>(ApiPath.Put<ApiPath.ApplicationForRecruitmentInfo>(),
-                method: HttpMethod.Put, values: model, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: model, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.ApplicationForRecruitmentInfo>(id),

@@ -19,14 +19,14 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<AssessmentDto>>> GetFiltered(AssessmentFilterDto filters, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<AssessmentDto>, AssessmentDto, AssessmentFilterDto>(ApiPath.GetFiltered<ApiPath.Assessment>(),
-                method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         /// <summary>
         /// PUT of the full model. Fields left unset are sent as their defaults.
         /// </summary>
         public Task<ApiResponse<AssessmentDto>> Update(AssessmentDto model, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AssessmentDto, AssessmentDto>(ApiPath.Put<ApiPath.Assessment>(),
-                method: HttpMethod.Put, values: model, cancellationToken: cancellationToken);
+                method: HttpMethod.Put, data: model, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<AssessmentDto>> Get(int id, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AssessmentDto>(ApiPath.Get<ApiPath.Assessment>(id),

@@ -18,13 +18,13 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<AuditHistoryDto>>> GetFiltered(AuditHistoryFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<AuditHistoryDto>, AuditHistoryDto, AuditHistoryFilterDto>(ApiPath.GetFiltered<ApiPath.AuditHistory>(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
 
         /// <summary>
         /// Sends the same filter as GetFiltered, but to the Last route, which returns one DTO.
         /// </summary>
         public Task<ApiResponse<AuditHistoryDto>> GetLast(AuditHistoryFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AuditHistoryDto, AuditHistoryFilterDto>(ApiPath.AuditHistory.Last(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 }

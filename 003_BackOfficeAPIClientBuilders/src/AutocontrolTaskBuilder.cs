@@ -18,7 +18,7 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<AutocontrolTaskForGridDto>>> GetAll(AutocontrolTaskFilterDto filters, CancellationToken cancellationToken = default)
           => ApiQuery.ExecuteAsync<List<AutocontrolTaskForGridDto>, AutocontrolTaskForGridDto, AutocontrolTaskFilterDto>(ApiPath.GetFiltered<ApiPath.AutocontrolTask>(),
-               method: HttpMethod.Post, values: filters, cancellationToken: cancellationToken);
+               method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         /// <summary>
         /// The state string is placed in the path, and the change is sent as a GET.
@@ -39,6 +39,6 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         public Task<ApiResponse<List<AutocontrolTaskDto>>> GetForRide(BaseFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<AutocontrolTaskDto>, AutocontrolTaskDto, BaseFilterDto>(ApiPath.AutocontrolTask.GetForRide(),
-                method: HttpMethod.Post, values: filter, cancellationToken: cancellationToken);
+                method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 }

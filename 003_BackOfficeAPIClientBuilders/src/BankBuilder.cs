@@ -3,6 +3,7 @@ using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
+using BankFilter = Common.Enums.BankFilter;
 using CALVIREL.Common.Extensions;
 using System.Net.Http;
 

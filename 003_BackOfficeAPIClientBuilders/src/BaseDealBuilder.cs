@@ -7,7 +7,6 @@ using System.Web;
 using BackOffice.API.Client.Abstractions;
 using Common;
 using Common.Code;
-using Common.Db.Domain;
 using Common.DTO;
 using Common.Enums;
 

@@ -1,7 +1,6 @@
 using BackOffice.API.Client.Abstractions;
 using Common;
 using Common.Code;
-using Common.Db.Domain;
 using Common.DTO;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -9,4 +9,8 @@ namespace BackOffice.API.Client.Builders;
 public class ClothingSizeEmployeeBuilder(IApiQuery apiQuery) : DictionaryBuilder<ClothingSizeEmployeeDto, BaseFilterDto>(apiQuery)
 {
 
+    public Task<ApiResponse<List<ClothingSizeEmployeeDto>>> GetClothingSizeDependFromGender(int? gender, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<List<ClothingSizeEmployeeDto>, ClothingSizeEmployeeDto>(ApiPath.ClothingSizeEmployee.GetClothingSize(gender), HttpMethod.Get, cancellationToken: cancellationToken);
+    }
 }

@@ -17,4 +17,9 @@ public class ConversationTopicBuilder(IApiQuery apiQuery) : DictionaryBuilder<Co
     {
         return ApiQuery.ExecuteAsync<ConversationTopicDto>(ApiPath.Get<ApiPath.ConversationTopic>(id), HttpMethod.Get);
     }
+
+    public Task<ApiResponse<bool>> MassChangeOperations(ConversationTopicMassOperationsDto data, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ConversationTopicMassOperationsDto>(ApiPath.ConversationTopic.MassChangeOperations(), HttpMethod.Post, data, cancellationToken: cancellationToken);
+    }
 }

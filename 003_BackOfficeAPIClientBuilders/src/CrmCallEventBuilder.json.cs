@@ -112,6 +112,11 @@ namespace BackOffice.API.Client.Builders
             return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, List<int>, PrimitiveContextContainer>(ApiPath.CrmCallEvent.AddCallSpeechToRoistat(), HttpMethod.Post, crmCallEventIds, cancellationToken: cancellationToken);
         }
 
+        public Task<ApiResponse<CrmCallEventFooterDto>> LoadAutosums(CrmCallHistoryFilterDto filter, CancellationToken cancellationToken = default)
+        {
+            return ApiQuery.ExecuteAsync<CrmCallEventFooterDto, CrmCallHistoryFilterDto>(ApiPath.LoadAutosums<ApiPath.CrmCallEvent>(), HttpMethod.Post, filter, cancellationToken: cancellationToken);
+        }
+
         public Task<ApiResponse<bool>> IsTransportCompany(string number, CancellationToken cancellationToken = default)
         {
             // The number is placed into the route, so characters that are special in a path affect

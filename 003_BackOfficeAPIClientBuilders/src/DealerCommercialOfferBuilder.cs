@@ -66,4 +66,9 @@ public class DealerCommercialOfferBuilder : BaseBuilder
                 ApiPath.DealerCommercialOffer.ChangeFromMassOperation(), HttpMethod.Post, dto,
                 cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<int>> Copy(int id, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Copy<ApiPath.DealerCommercialOffer>(id), HttpMethod.Put, cancellationToken: cancellationToken);
+    }
 }

@@ -61,4 +61,9 @@ public class EmployeeAttendanceBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuer
         CancellationToken cancellationToken = default) =>
         ApiQuery.ExecuteAsync<List<EmployeeAttendanceHistoryDto>, EmployeeAttendanceHistoryDto, EmployeeAttendanceHistoryFilterDto>(ApiPath.EmployeeAttendance.AttendanceHistory(), HttpMethod.Post, filters,
             cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<List<AttendanceReportForGridDto>>> GetFiltered(AttendanceReportFilterDto filters, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<List<AttendanceReportForGridDto>, AttendanceReportForGridDto, AttendanceReportFilterDto>(ApiPath.GetFiltered<ApiPath.EmployeeAttendance>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+    }
 }

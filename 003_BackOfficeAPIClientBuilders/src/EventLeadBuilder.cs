@@ -50,4 +50,9 @@ public class EventLeadBuilder : BaseBuilder
             HttpMethod.Get, 
             cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<List<EventLeadForGridDto>>> GetFiltered(EventLeadFilterDto filters, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<List<EventLeadForGridDto>, EventLeadForGridDto, EventLeadFilterDto>(ApiPath.GetFiltered<ApiPath.EventLead>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+    }
 }

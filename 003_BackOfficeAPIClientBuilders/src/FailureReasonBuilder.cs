@@ -22,4 +22,18 @@ public class FailureReasonBuilder : DictionaryBuilder<FailureReasonDto, BaseFilt
         return ApiQuery.ExecuteAsync<List<FailureReasonDto>, FailureReasonDto>(ApiPath.GetForList<FailureReasonDto>(),
             HttpMethod.Get, null, cancellationToken);
     }
+
+    /// <summary>
+    /// group is the comma-separated list of objection group numbers, as the server splits it.
+    /// </summary>
+    public Task<ApiResponse<List<SimpleDto>>> GetByGroup(string group, bool showFullName, CancellationToken cancellationToken = default)
+    {
+        var parameters = new Dictionary<string, string>
+        {
+            { nameof(group), group },
+            { nameof(showFullName), showFullName.ToString() }
+        };
+
+        return ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.FailureReason.GetByGroup(), HttpMethod.Get, parameters, cancellationToken);
+    }
 }

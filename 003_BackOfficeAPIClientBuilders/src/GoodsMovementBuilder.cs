@@ -56,19 +56,19 @@ namespace BackOffice.API.Client.Builders
             // surfaces when the returned task is awaited.
             return dto.FixType switch
             {
-                FixGoodsEnum.New => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
+                FixGoodsEnum.FixNew => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
                     ApiPath.GoodsMovement.FixGoodNew(),
                     HttpMethod.Put,
                     dto,
                     cancellationToken: cancellationToken),
 
-                FixGoodsEnum.Move => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
+                FixGoodsEnum.FixMove => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
                     ApiPath.GoodsMovement.FixGoodMove(),
                     HttpMethod.Put,
                     dto,
                     cancellationToken: cancellationToken),
 
-                FixGoodsEnum.Out => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
+                FixGoodsEnum.FixOut => await ApiQuery.ExecuteAsync<GoodsMovementDto, FixGoodDto>(
                     ApiPath.GoodsMovement.FixGoodOut(),
                     HttpMethod.Put,
                     dto,

@@ -22,7 +22,7 @@ public class LaborCalendarBuilder : DictionaryBuilder<LaborCalendarDto, LaborCal
     public async Task<ApiResponse<bool>> GenerateLaborCalendar(int date, int country, CancellationToken cancellationToken = default)
     {
         return await ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(
-            ApiPath.LaborCalendar.Generate(date, country), httpMethod: HttpMethod.Post, cancellationToken: cancellationToken);
+            ApiPath.LaborCalendar.Generate(date, country), method: HttpMethod.Post, cancellationToken: cancellationToken);
     }
 
     public async Task<ApiResponse<List<int>>> GetWorkingDaysForMonth(DateOnly month, CancellationToken cancellationToken = default)
@@ -36,7 +36,7 @@ public class LaborCalendarBuilder : DictionaryBuilder<LaborCalendarDto, LaborCal
         
         // No HTTP method is given here, so the default in ExecuteAsync applies.
         return await ApiQuery.ExecuteAsync<List<int>, PrimitiveContextContainer>(
-            ApiPath.LaborCalendar.WorkingDaysForMonth(), queryParams: queryParams, cancellationToken: cancellationToken);
+            ApiPath.LaborCalendar.WorkingDaysForMonth(), parameters: queryParams, cancellationToken: cancellationToken);
     }
 
     public async Task<ApiResponse<List<DateTime>>> GetNotWorkingDays(CancellationToken cancellationToken = default)

@@ -27,7 +27,7 @@ public class LeadAcquisitionChannelBuilder : DictionaryBuilder<LeadAcquisitionCh
         };
 
         return await ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(
-            ApiPath.LeadAcquisitionChannel.GetForCombo(), queryParams: queryParams, cancellationToken: cancellationToken);
+            ApiPath.LeadAcquisitionChannel.GetForCombo(), parameters: queryParams, cancellationToken: cancellationToken);
     }
 
     /// <summary>

@@ -27,6 +27,6 @@ public class LeadProductionMethodBuilder : DictionaryBuilder<LeadProductionMetho
         };
 
         return await ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.LeadProductionMethod.GetForCombo(),
-            queryParams: queryParams, cancellationToken: cancellationToken);
+            parameters: queryParams, cancellationToken: cancellationToken);
     }
 }

@@ -51,4 +51,14 @@ public class LeasingCommercialOfferBuilder : BaseBuilder
         return await ApiQuery.ExecuteAsync<LeasingCommercialOfferDto>(
             ApiPath.Get<ApiPath.LeasingCommercialOffer>(id), HttpMethod.Get, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<int>> Copy(int id, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Copy<ApiPath.LeasingCommercialOffer>(id), HttpMethod.Put, cancellationToken: cancellationToken);
+    }
+
+    public Task<ApiResponse<bool>> ChangeFromMassOperation(MassOperationWithLeasingCommercialOfferDto dto, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, MassOperationWithLeasingCommercialOfferDto>(ApiPath.LeasingCommercialOffer.ChangeFromMassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
+    }
 }

@@ -17,5 +17,23 @@ public class NdsRateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
   /// The only18 flag is passed as a string query parameter on the default HTTP method.
   /// </summary>
   public Task<ApiResponse<List<NdsRateDto>>> GetForCombobox(string only18, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<List<NdsRateDto>, NdsRateDto>(ApiPath.GetForList<ApiPath.NdsRate>(), @params : new Dictionary<string, string>() {{"only18", only18}} , cancellationToken:cancellationToken);
+    ApiQuery.ExecuteAsync<List<NdsRateDto>, NdsRateDto>(ApiPath.GetForList<ApiPath.NdsRate>(), parameters: new Dictionary<string, string>() {{"only18", only18}} , cancellationToken:cancellationToken);
+
+    /// <summary>
+    /// Only the ids that are given are sent; the server then takes the rate of that act or invoice.
+    /// </summary>
+    public Task<ApiResponse<int>> GetRate(int? actId, int? invoiceId, CancellationToken cancellationToken = default)
+    {
+        var parameters = new Dictionary<string, string>();
+        if (actId.HasValue)
+        {
+            parameters.Add(nameof(actId), actId.Value.ToString());
+        }
+        if (invoiceId.HasValue)
+        {
+            parameters.Add(nameof(invoiceId), invoiceId.Value.ToString());
+        }
+
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.NdsRate.GetRate(), HttpMethod.Get, parameters, cancellationToken);
+    }
 }

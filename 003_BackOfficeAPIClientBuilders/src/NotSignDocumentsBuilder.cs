@@ -16,5 +16,5 @@ public class NotSignDocumentsBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
   /// The result is a transport DTO rather than a list, so the caller must unpack the rows from it.
   /// </summary>
   public Task<ApiResponse<NotSignDocumentsTransportDto>> GetFiltered(NotSignDocumentsFilterDto filters, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<NotSignDocumentsTransportDto, NotSignDocumentsFilterDto>(ApiPath.GetFiltered<ApiPath.NotSignDocuments>(), HttpMethod.Post, @params : filters, cancellationToken:cancellationToken);
+    ApiQuery.ExecuteAsync<NotSignDocumentsTransportDto, NotSignDocumentsFilterDto>(ApiPath.GetFiltered<ApiPath.NotSignDocuments>(), HttpMethod.Post, data: filters, cancellationToken:cancellationToken);
 }

@@ -14,13 +14,13 @@ namespace BackOffice.API.Client.Builders;
 public class OfferBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
 {
   public Task<ApiResponse<List<OfferDto>>> GetFiltered(OfferFilterDto filter, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<List<OfferDto>, OfferDto, OfferFilterDto>(ApiPath.GetFiltered<ApiPath.Offer>(), HttpMethod.Post, @params : filter, cancellationToken : cancellationToken);
+    ApiQuery.ExecuteAsync<List<OfferDto>, OfferDto, OfferFilterDto>(ApiPath.GetFiltered<ApiPath.Offer>(), HttpMethod.Post, data: filter, cancellationToken : cancellationToken);
   
   /// <summary>
   /// Save always uses PUT, whether the offer is new or already exists.
   /// </summary>
   public Task<ApiResponse<OfferDto>> Save(OfferDto model, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<OfferDto, OfferDto>(ApiPath.Put<ApiPath.Offer>(), HttpMethod.Put, @params : model, cancellationToken:cancellationToken);
+    ApiQuery.ExecuteAsync<OfferDto, OfferDto>(ApiPath.Put<ApiPath.Offer>(), HttpMethod.Put, data: model, cancellationToken:cancellationToken);
   
   public Task<ApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default) =>
     ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.Offer>(id), HttpMethod.Delete, cancellationToken: cancellationToken);

@@ -15,7 +15,7 @@ public class OrderBonusBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
 {
   
   public Task<ApiResponse<OrderBonusTransportDto>> GetFiltered(OrderBonusFilterDto filter, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<OrderBonusTransportDto, OrderBonusFilterDto>(ApiPath.GetFiltered<ApiPath.OrderBonus>(), HttpMethod.Post, @params : filter, cancellationToken:cancellationToken);
+    ApiQuery.ExecuteAsync<OrderBonusTransportDto, OrderBonusFilterDto>(ApiPath.GetFiltered<ApiPath.OrderBonus>(), HttpMethod.Post, data: filter, cancellationToken:cancellationToken);
   
   /// <summary>
   /// No cancellation token and the default HTTP method.

@@ -3,7 +3,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
-using Common.ApiPath;
+using static Common.ApiPath;
 using Common.Code;
 using Common.DTO;
 

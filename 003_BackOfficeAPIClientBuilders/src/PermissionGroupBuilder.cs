@@ -2,7 +2,7 @@ using BackOffice.API.Client.Abstractions;
 using System.Net.Http;
 using System.Collections.Generic;
 using Common.DTO;
-using Common.ApiPath;
+using static Common.ApiPath;
 using Common.Code;
 using System.Threading.Tasks;
 using System.Threading;

@@ -1,5 +1,5 @@
 using BackOffice.API.Client.Abstractions;
-using Common.ApiPath;
+using static Common.ApiPath;
 using Common.Code;
 using Common.DTO;
 using System.Collections.Generic;

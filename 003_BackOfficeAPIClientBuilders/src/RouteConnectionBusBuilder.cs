@@ -58,4 +58,9 @@ public class RouteConnectionBusBuilder : BaseBuilder
             HttpMethod.Delete,
             cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<bool>> AddRoutes(int busId, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.RouteConnectionBus.AddRoutes(busId), HttpMethod.Post, cancellationToken: cancellationToken);
+    }
 }

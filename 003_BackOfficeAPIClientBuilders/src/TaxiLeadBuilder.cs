@@ -42,6 +42,6 @@ public class TaxiLeadBuilder : BaseBuilder
         // The filter travels in a POST body; the grid type names the element type of the returned
         // list.
         return ApiQuery.ExecuteAsync<List<TaxiLeadForGridDto>, TaxiLeadForGridDto, TaxiLeadFilterDto>(
-            ApiPath.GetFiltered<ApiPath.TaxiLead>(), HttpMethod.Post, reqData: filter, cancellationToken: cancellationToken);
+            ApiPath.GetFiltered<ApiPath.TaxiLead>(), HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 }

@@ -1,4 +1,3 @@
-using CALVIREL.Common.Utilities;
 using System.Net.Http;
 using System.Text.Json;
 using System.Threading;

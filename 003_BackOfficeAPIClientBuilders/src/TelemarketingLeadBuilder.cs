@@ -36,4 +36,9 @@ public class TelemarketingLeadBuilder : BaseBuilder
         return ApiQuery.ExecuteAsync<TelemarketingLeadDto>(
             ApiPath.Get<ApiPath.TelemarketingLead>(id), HttpMethod.Get, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<List<TelemarketingLeadForGridDto>>> GetFiltered(TelemarketingLeadFilterDto filters, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<List<TelemarketingLeadForGridDto>, TelemarketingLeadForGridDto, TelemarketingLeadFilterDto>(ApiPath.GetFiltered<ApiPath.TelemarketingLead>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+    }
 }

@@ -85,7 +85,7 @@ public class TenderBuilder : BaseBuilder
     public Task<ApiResponse<List<TenderForGridDto>>> GetFilteredAllData(TenderFilterDto filter, CancellationToken cancellationToken = default)
     {
         return ApiQuery.ExecuteAsync<List<TenderForGridDto>, TenderForGridDto, TenderFilterDto>(
-            ApiPath.Tender.GetFilteredAllData(), HttpMethod.Post, reqData: filter, cancellationToken: cancellationToken);
+            ApiPath.Tender.GetFilteredAllData(), HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 
     /// <summary>

@@ -2,7 +2,6 @@ using BackOffice.API.Client.Abstractions;
 using Common;
 using Common.Code;
 using Common.DTO;
-using Common.Filters;
 using Common.Extensions;
 
 using System.Collections.Generic;

@@ -43,4 +43,9 @@ public class TicketCostBuilder : BaseBuilder
         return await ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(
             ApiPath.TicketCost.CurrentTotalCosts(), HttpMethod.Get, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<int>> Delete(int id, CancellationToken cancellationToken = default)
+    {
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.TicketCost>(id), HttpMethod.Delete, cancellationToken: cancellationToken);
+    }
 }

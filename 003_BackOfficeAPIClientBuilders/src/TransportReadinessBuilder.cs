@@ -1,5 +1,4 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.API.Client.Abstractions.Helpers;
 using Common;
 using Common.Code;
 using Common.DTO;
@@ -41,6 +40,11 @@ namespace BackOffice.API.Client.Builders
             };
 
             return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, List<TransportReadinessDto>, TransportReadinessDto>(ApiPath.Put<TransportReadinessDto>(), HttpMethod.Put, dto, queryParams, cancellationToken);
+        }
+
+        public Task<ApiResponse<TransportReadinessFooterDto>> LoadAutosums(TransportReadinessFilterDto filter, CancellationToken cancellationToken = default)
+        {
+            return ApiQuery.ExecuteAsync<TransportReadinessFooterDto, TransportReadinessFilterDto>(ApiPath.LoadAutosums<ApiPath.TransportReadiness>(), HttpMethod.Post, filter, cancellationToken: cancellationToken);
         }
     }
 }

@@ -1,5 +1,4 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.API.Client.Abstractions.Helpers;
 using Common;
 using Common.Code;
 using Common.DTO;

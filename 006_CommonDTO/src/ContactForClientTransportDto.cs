@@ -13,8 +13,9 @@ internal sealed partial class ContactForClientTransportContext : JsonSerializerC
 /// Sent with default values left out, so a zero count, a false flag or a null reference is missing
 /// from the JSON rather than written; readers must treat absence as that default.
 /// </summary>
-public sealed class ContactForClientTransportDto
+public sealed class ContactForClientTransportDto : Interfaces.IContextSerializable
 {
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => ContactForClientTransportContext.Default;
     public List<ContactForEditClient> Items { get; set; }
 
     //Для водителя

@@ -6,8 +6,9 @@ namespace Common.DTO
     /// Written through GpsMobileTrackingContext, null ids are dropped, and so is a Latitude or
     /// Longitude of exactly 0.
     /// </summary>
-    public class GpsMobileTrackingDto
+    public class GpsMobileTrackingDto : Interfaces.IContextSerializable
     {
+        public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => GpsMobileTrackingContext.Default;
         public int? RideId { get; set; }
         public int? ContactInfoId { get; set; }
         public int? ContactId { get; set; }

@@ -2,8 +2,9 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public partial class IncidentReasonDto
+public partial class IncidentReasonDto : Interfaces.IContextSerializable
 {
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => IncidentReasonContext.Default;
     public int Id { get; set; }
     public string Name { get; set; }
     public bool Status { get; set; }
@@ -29,3 +30,6 @@ public partial class IncidentReasonDto
     public bool IsForAllOrganizationTypes { get; set; }
     public SimpleDto PipelineStatus { get; set; }
 }
+
+[System.Text.Json.Serialization.JsonSerializable(typeof(IncidentReasonDto))]
+internal sealed partial class IncidentReasonContext : System.Text.Json.Serialization.JsonSerializerContext;

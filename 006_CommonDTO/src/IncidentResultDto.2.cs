@@ -2,8 +2,9 @@ using Common.Enums;
 
 namespace Common.DTO;
 
-public partial class IncidentResultDto
+public partial class IncidentResultDto : Interfaces.IContextSerializable
 {
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => IncidentResultContext.Default;
     public int Id { get; set; }
     public string Name { get; set; }
     public bool Status { get; set; }
@@ -48,3 +49,6 @@ public partial class IncidentResultDto
     public string OutgoingMailNotifyText { get; set; }
     public int? OutgoingMailNotifyNotificationRuleId { get; set; }
 }
+
+[System.Text.Json.Serialization.JsonSerializable(typeof(IncidentResultDto))]
+internal sealed partial class IncidentResultContext : System.Text.Json.Serialization.JsonSerializerContext;

@@ -5,8 +5,9 @@ using CALVIREL.Common.Filter;
 
 namespace Common.DTO;
 
-public partial class InvoiceFilterDto : IFilterDto
+public partial class InvoiceFilterDto : IFilterDto, Interfaces.IContextSerializable
 {
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => InvoiceFilterContext.Default;
     [JsonPropertyName("recipientLegalEntity")]
     public int? RecipientLegalEntity { get; set; }
 

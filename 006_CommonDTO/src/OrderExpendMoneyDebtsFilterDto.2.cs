@@ -15,8 +15,9 @@ namespace Common.DTO
     /// null and the context above leaves it out of the JSON; an inherited Page of 0 is left out
     /// too.
     /// </summary>
-    public class OrderExpendMoneyDebtsFilterDto : FiltersRequest
+    public class OrderExpendMoneyDebtsFilterDto : FiltersRequest, Interfaces.IContextSerializable
     {
+        public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => OrderExpendMoneyDebtsFilterContext.Default;
         public decimal? StateAccountCategoryLinkId { get; set; }
 
         public string Name { get; set; }

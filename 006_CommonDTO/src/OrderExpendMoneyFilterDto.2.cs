@@ -15,8 +15,9 @@ namespace Common.DTO
     /// <summary>
     /// Фильтр мастера по заявкам на расходование денежных средств
     /// </summary>    
-    public partial class OrderExpendMoneyFilterDto
+    public partial class OrderExpendMoneyFilterDto : Interfaces.IContextSerializable
     {
+        public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => OrderExpendMoneyFilterContext.Default;
         /// <summary>
         /// Дата с
         /// </summary>

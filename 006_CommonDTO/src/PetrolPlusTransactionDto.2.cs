@@ -4,8 +4,9 @@ using System;
 
 namespace Common.DTO
 {
-    public class PetrolPlusTransactionDto : IGetCardShortView
+    public class PetrolPlusTransactionDto : IGetCardShortView, Interfaces.IContextSerializable
     {
+        public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => PetrolPlusTransactionContext.Default;
         /// <summary>
         /// Not nullable, so an unset date is DateTime.MinValue and is omitted when written through
         /// the transport context.

@@ -9,7 +9,8 @@ namespace Common.DTO;
 /// <summary>
 /// МодельДанныхДляСамогоТендераПриСозданииСвязанныхОтпусков
 /// </summary>
-public class TenderDto
+public class TenderDto : Interfaces.IContextSerializable
 {
+    public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => TenderContext.Default;
 }
 #endregion

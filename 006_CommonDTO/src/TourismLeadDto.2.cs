@@ -9,8 +9,9 @@ namespace Common.DTO
     /// default when writing, so a reader must treat an absent property as null, zero or false
     /// rather than as lost data.
     /// </summary>
-    public class TourismLeadDto
+    public class TourismLeadDto : Interfaces.IContextSerializable
     {
+        public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => TourismLeadContext.Default;
         public string Name { get; set; }
         public string ClientNameForEdit { get; set; }
         public SimpleDto City { get; set; }

@@ -32,10 +32,17 @@ public class CmsApiQuery : ICmsApiQuery
         _cache = cache;
     }
 
-    public async Task<CmsApiResponse<TReturn>> ExecuteAsync<TReturn>(string resource, HttpMethod method,
+    public async Task<CmsApiResponse<TReturn>> ExecuteAsync<TReturn>(string resource, HttpMethod method = null,
         Dictionary<string, string>? headers = null, bool? useCacheForRequest = true,
-        CancellationToken cancellationToken = new())
+        CancellationToken cancellationToken = new(), bool needAuth = false, bool loggingEnabled = false,
+        Dictionary<string, string>? queryParams = null)
     {
+        method ??= HttpMethod.Get;
+
+        // Callers encode the values themselves, so they are appended as given.
+        if (queryParams?.Count > 0)
+            resource += (resource.Contains('?') ? "&" : "?") + string.Join("&", queryParams.Select(p => $"{p.Key}={p.Value}"));
+
         var apiRequest = GenerateRequest(resource, method, headers);
 
         try
@@ -45,15 +52,15 @@ public class CmsApiQuery : ICmsApiQuery
             var allowCache = (method == HttpMethod.Get && !useCacheForRequest.HasValue) ||
                              useCacheForRequest.GetValueOrDefault();
 
-            // The read key is the resource plus header values, while ProceedResponse saves under
-            // path and query plus the reply body, so a saved entry is found only where those two
-            // keys happen to match.
+            // The key is the resource plus header values; ProceedResponse saves the reply under the
+            // same key when the request may be cached.
             var cached = _helper.GetCached<TReturn>(_cache, resource, headers, allowCache, _useCache);
 
             if (cached != null)
                 return cached;
 
-            var response = await ExecuteInternal<TReturn>(apiRequest, cancellationToken);
+            var response = await ExecuteInternal<TReturn>(apiRequest,
+                allowCache ? _helper.GetCacheKey(resource, headers) : null, cancellationToken);
 
             return response;
         }
@@ -67,7 +74,7 @@ public class CmsApiQuery : ICmsApiQuery
 
     public async Task<CmsApiResponse<TReturn>> ExecuteAsync<TReturn, TContent>(string resource, HttpMethod method,
         TContent? content, Dictionary<string, string>? headers = null, bool? useCacheForRequest = true,
-        CancellationToken cancellationToken = new())
+        CancellationToken cancellationToken = new(), bool needAuth = false, bool loggingEnabled = false)
     {
         var apiRequest = GenerateRequest(resource, method, headers);
 
@@ -82,14 +89,18 @@ public class CmsApiQuery : ICmsApiQuery
             var allowCache = (method == HttpMethod.Get && !useCacheForRequest.HasValue) ||
                              useCacheForRequest.GetValueOrDefault();
 
-            // Lookup comes after the body is attached, but the body is not part of the lookup key.
-            var cached = _helper.GetCached<TReturn>(_cache, resource, headers, allowCache, _useCache);
+            // The body is part of the lookup key, so each body gets its own entry.
+            var body = apiRequest.Content is null ? null : await apiRequest.Content.ReadAsStringAsync(cancellationToken);
+            var key = _helper.GetCacheKey(resource, body);
+
+            var cached = _helper.GetCached<TReturn>(_cache, key, headers, allowCache, _useCache);
 
             if (cached != null)
                 return cached;
 
 
-            var response = await ExecuteInternal<TReturn>(apiRequest, cancellationToken);
+            var response = await ExecuteInternal<TReturn>(apiRequest,
+                allowCache ? _helper.GetCacheKey(key, headers) : null, cancellationToken);
 
             return response;
         }
@@ -101,7 +112,7 @@ public class CmsApiQuery : ICmsApiQuery
 
 
     private async Task<CmsApiResponse<TReturn>> ExecuteInternal<TReturn>(HttpRequestMessage apiRequest,
-        CancellationToken cancellationToken)
+        string? cacheKey, CancellationToken cancellationToken)
     {
         HttpResponseMessage response;
 
@@ -123,7 +134,7 @@ public class CmsApiQuery : ICmsApiQuery
             };
         }
 
-        var result = await ProceedResponse<TReturn>(response, cancellationToken);
+        var result = await ProceedResponse<TReturn>(response, cacheKey, cancellationToken);
 
         return result;
     }
@@ -172,7 +183,7 @@ public class CmsApiQuery : ICmsApiQuery
     /// message but no data.
     /// </summary>
     private async Task<CmsApiResponse<TReturn>> ProceedResponse<TReturn>(HttpResponseMessage response,
-        CancellationToken cancellationToken)
+        string? cacheKey, CancellationToken cancellationToken)
     {
         var result = new CmsApiResponse<TReturn>
         {
@@ -197,15 +208,12 @@ public class CmsApiQuery : ICmsApiQuery
             if (raw?.Data is not null)
                 result.Data = (TReturn)JsonSerializer.Deserialize(raw.Data, typeof(TReturn), CmsContext.Default)!;
 
-            // With caching off nothing is stored, but RawJson is still set by the finally block.
-            if (!_useCache)
+            // With caching off, or for a request that may not be cached, nothing is stored, but
+            // RawJson is still set by the finally block.
+            if (!_useCache || cacheKey is null)
                 return result;
 
-            var url = response.RequestMessage!.RequestUri!.PathAndQuery.TrimStart('/');
-
-            var key = _helper.GetCacheKey(url, content);
-
-            _helper.SaveToCache(_cache, _cacheKeys, key, content);
+            _helper.SaveToCache(_cache, _cacheKeys, cacheKey, content);
         }
         catch (Exception ex)
         {

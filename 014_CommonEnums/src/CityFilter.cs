@@ -8,5 +8,6 @@ public enum CityFilter
     All,
     ForLegalEntityCash,
     ForSites,
-    ForLead
+    ForLead,
+    None
 }

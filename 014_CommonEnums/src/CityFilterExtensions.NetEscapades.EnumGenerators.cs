@@ -3,7 +3,7 @@ using System;
 namespace Common.Enums;
 
 /// <summary>
-/// Name and value lookups for CityFilter are written out as switches over the four members, so
+/// Name and value lookups for CityFilter are written out as switches over the five members, so
 /// adding, renaming or removing a member of CityFilter needs every switch, Length, GetValues and
 /// GetNames in this class brought back in line.
 /// </summary>
@@ -13,7 +13,7 @@ public static class CityFilterExtensions
     /// <summary>
     /// The number of values in the enum 
     /// </summary>
-    public const int Length = 4;
+    public const int Length = 5;
     /// <summary>
     /// Returns the string representation of the <see cref="CityFilter"/> value.
     /// </summary>
@@ -27,6 +27,7 @@ public static class CityFilterExtensions
             CityFilter.ForLegalEntityCash => nameof(CityFilter.ForLegalEntityCash),
             CityFilter.ForSites => nameof(CityFilter.ForSites),
             CityFilter.ForLead => nameof(CityFilter.ForLead),
+            CityFilter.None => nameof(CityFilter.None),
             _ => value.ToString(),
         };
 
@@ -42,6 +43,7 @@ public static class CityFilterExtensions
             CityFilter.ForLegalEntityCash => true,
             CityFilter.ForSites => true,
             CityFilter.ForLead => true,
+            CityFilter.None => true,
             _ => false,
         };
 
@@ -65,6 +67,7 @@ public static class CityFilterExtensions
             "ForLegalEntityCash" => true,
             "ForSites" => true,
             "ForLead" => true,
+            "None" => true,
             _ => false,
         };
 
@@ -91,6 +94,7 @@ public static class CityFilterExtensions
             : name_.Equals("ForLegalEntityCash".AsSpan(), global::System.StringComparison.Ordinal) ? true
             : name_.Equals("ForSites".AsSpan(), global::System.StringComparison.Ordinal) ? true
             : name_.Equals("ForLead".AsSpan(), global::System.StringComparison.Ordinal) ? true
+            : name_.Equals("None".AsSpan(), global::System.StringComparison.Ordinal) ? true
             : false;
     }
     /// <summary>
@@ -221,6 +225,9 @@ public static class CityFilterExtensions
             case global::System.String s when s.Equals("ForLead", global::System.StringComparison.OrdinalIgnoreCase):
                 value = CityFilter.ForLead;
                 return true;
+            case global::System.String s when s.Equals("None", global::System.StringComparison.OrdinalIgnoreCase):
+                value = CityFilter.None;
+                return true;
             default:
                 // Any text that int.TryParse accepts is cast with no range check. For example, "7"
                 // returns true with (CityFilter)7, which IsDefined reports as false and
@@ -256,6 +263,9 @@ public static class CityFilterExtensions
                 return true;
             case "ForLead":
                 value = CityFilter.ForLead;
+                return true;
+            case "None":
+                value = CityFilter.None;
                 return true;
             default:
                 if (int.TryParse(name, out int i)) {
@@ -387,6 +397,11 @@ public static class CityFilterExtensions
             result = CityFilter.ForLead;
             return true;
         }
+        if (name_.Equals("None".AsSpan(), global::System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = CityFilter.None;
+            return true;
+        }
         {
             // Integer parsing of the span follows the same rules as the string path. For example,
             // "-1" gives (CityFilter)(-1) and a return value of true.
@@ -421,6 +436,11 @@ public static class CityFilterExtensions
             result = CityFilter.ForLead;
             return true;
         }
+        if (name_.Equals("None".AsSpan(), global::System.StringComparison.Ordinal))
+        {
+            result = CityFilter.None;
+            return true;
+        }
         {
             if (int.TryParse(name, out int i)) {
                 result = (CityFilter)i;
@@ -442,6 +462,7 @@ public static class CityFilterExtensions
             CityFilter.ForLegalEntityCash,
             CityFilter.ForSites,
             CityFilter.ForLead,
+            CityFilter.None,
         };
 
     /// <summary>
@@ -455,5 +476,6 @@ public static class CityFilterExtensions
             "ForLegalEntityCash",
             "ForSites",
             "ForLead",
+            "None",
         };
 }

@@ -16,5 +16,10 @@ public enum DocumentType
 	[Description("Счет-фактура полученная")]
 	InvoiceReceived = 12,
 	[Description("Товарная накладная")]
-	PackingAct = 13
+	PackingAct = 13,
+	ExpenseInvoice,
+	WaybillReturn,
+	ClientCrosDocReturn,
+	WorkHoursReport,
+	OffsetSettlementProtocol
 }

@@ -11,6 +11,7 @@ namespace Common.Enums
     {
         Organization,
         Clients,
+        ValuesWithClientFillData,
     }
 
     /// <summary>Provides a set of static methods for working with <see cref="FillDataType" />.</summary>
@@ -20,7 +21,7 @@ namespace Common.Enums
         /// <summary>
         /// Gets the number of items in the enum
         /// </summary>
-        public const int Length = 2;
+        public const int Length = 3;
 
         /// <summary>
         /// Returns a <see cref="System.String"/> that represents this <see cref="FillDataType" />.
@@ -31,6 +32,7 @@ namespace Common.Enums
             {
                 FillDataType.Organization => "По организации",
                 FillDataType.Clients => "По контрагенту",
+                FillDataType.ValuesWithClientFillData => nameof(FillDataType.ValuesWithClientFillData),
                 _ => value.ToString(),
             };
 
@@ -44,6 +46,7 @@ namespace Common.Enums
             {
                 FillDataType.Organization => true,
                 FillDataType.Clients => true,
+                FillDataType.ValuesWithClientFillData => true,
                 _ => false,
             };
 
@@ -78,6 +81,7 @@ namespace Common.Enums
             {
                 "Organization" => true,
                 "Clients" => true,
+                "ValuesWithClientFillData" => true,
                 _ => false,
             };
         }
@@ -113,6 +117,7 @@ namespace Common.Enums
             {
                 _ when name.Equals("Organization".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("Clients".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("ValuesWithClientFillData".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -211,6 +216,9 @@ namespace Common.Enums
                 case string s when s.Equals("Clients", StringComparison.OrdinalIgnoreCase):
                     value = FillDataType.Clients;
                     return true;
+                case string s when s.Equals("ValuesWithClientFillData", StringComparison.OrdinalIgnoreCase):
+                    value = FillDataType.ValuesWithClientFillData;
+                    return true;
                 default:
                     if (int.TryParse(name, out var asInt))
                     {
@@ -247,6 +255,9 @@ namespace Common.Enums
                     return true;
                 case "Clients":
                     value = FillDataType.Clients;
+                    return true;
+                case "ValuesWithClientFillData":
+                    value = FillDataType.ValuesWithClientFillData;
                     return true;
                 default:
                     if (int.TryParse(name, out var asInt))
@@ -352,6 +363,9 @@ namespace Common.Enums
                 case var _ when name.Equals("Clients".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = FillDataType.Clients;
                     return true;
+                case var _ when name.Equals("ValuesWithClientFillData".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = FillDataType.ValuesWithClientFillData;
+                    return true;
                 default:
                     if (int.TryParse(name, out var asInt))
                     {
@@ -389,6 +403,9 @@ namespace Common.Enums
                 case var _ when name.Equals("Clients".AsSpan(), StringComparison.Ordinal):
                     result = FillDataType.Clients;
                     return true;
+                case var _ when name.Equals("ValuesWithClientFillData".AsSpan(), StringComparison.Ordinal):
+                    result = FillDataType.ValuesWithClientFillData;
+                    return true;
                 default:
                     if (int.TryParse(name, out var asInt))
                     {
@@ -410,7 +427,8 @@ namespace Common.Enums
             new[]
             {
                 FillDataType.Organization,
-                FillDataType.Clients
+                FillDataType.Clients,
+                FillDataType.ValuesWithClientFillData
             };
 
         /// <summary>
@@ -420,7 +438,8 @@ namespace Common.Enums
             new[]
             {
                 "Organization",
-                "Clients"
+                "Clients",
+                "ValuesWithClientFillData"
             };
     }
 }

@@ -26,5 +26,18 @@ public enum OrderType
     /// </summary>
     [Description("Розница")]
     [ColorCode("#F4C7C1")]
-    Single
+    Single,
+
+    /// <summary>
+    ///     Обычный (LoadDynamic's default)
+    /// </summary>
+    Normal,
+
+    /// <summary>
+    ///     Не задан: no filter by order type
+    /// </summary>
+    Unknown,
+    Rotation,
+    Storage,
+    Event
 }

@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 3;
+    public const int Length = 5;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -23,6 +23,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.NotSpecified => "Прочее",
             global::Common.Enums.OrderType.Const => "Доставка",
             global::Common.Enums.OrderType.Single => "Розница",
+            global::Common.Enums.OrderType.Normal => nameof(global::Common.Enums.OrderType.Normal),
+            global::Common.Enums.OrderType.Unknown => nameof(global::Common.Enums.OrderType.Unknown),
             _ => value.ToString(),
         };
     }
@@ -37,6 +39,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.NotSpecified  => true,
             global::Common.Enums.OrderType.Const  => true,
             global::Common.Enums.OrderType.Single  => true,
+            global::Common.Enums.OrderType.Normal  => true,
+            global::Common.Enums.OrderType.Unknown  => true,
             _ => false,
         };
     }
@@ -72,6 +76,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.NotSpecified) => true,
             nameof(global::Common.Enums.OrderType.Const) => true,
             nameof(global::Common.Enums.OrderType.Single) => true,
+            nameof(global::Common.Enums.OrderType.Normal) => true,
+            nameof(global::Common.Enums.OrderType.Unknown) => true,
             _ => false,
         };
     }
@@ -107,6 +113,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.NotSpecified) => true,
             nameof(global::Common.Enums.OrderType.Const) => true,
             nameof(global::Common.Enums.OrderType.Single) => true,
+            nameof(global::Common.Enums.OrderType.Normal) => true,
+            nameof(global::Common.Enums.OrderType.Unknown) => true,
             _ => false,
         };
     }
@@ -225,6 +233,16 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Single;
                 return true;
             }
+            case string value4 when value4.Equals(nameof(global::Common.Enums.OrderType.Normal), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Normal;
+                return true;
+            }
+            case string value5 when value5.Equals(nameof(global::Common.Enums.OrderType.Unknown), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Unknown;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -275,6 +293,16 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Single):
             {
                 value = global::Common.Enums.OrderType.Single;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Normal):
+            {
+                value = global::Common.Enums.OrderType.Normal;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Unknown):
+            {
+                value = global::Common.Enums.OrderType.Unknown;
                 return true;
             }
             case var stringValue:
@@ -392,6 +420,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Single;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Normal).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Normal;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Unknown).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Unknown;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -439,6 +477,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Single;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Normal).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Normal;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Unknown).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Unknown;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -460,7 +508,9 @@ public static class OrderTypeExtensions
         {
             global::Common.Enums.OrderType.NotSpecified,
             global::Common.Enums.OrderType.Const,
-            global::Common.Enums.OrderType.Single
+            global::Common.Enums.OrderType.Single,
+            global::Common.Enums.OrderType.Normal,
+            global::Common.Enums.OrderType.Unknown
         };
     }
 
@@ -473,7 +523,9 @@ public static class OrderTypeExtensions
         {
             nameof(global::Common.Enums.OrderType.NotSpecified),
             nameof(global::Common.Enums.OrderType.Const),
-            nameof(global::Common.Enums.OrderType.Single)
+            nameof(global::Common.Enums.OrderType.Single),
+            nameof(global::Common.Enums.OrderType.Normal),
+            nameof(global::Common.Enums.OrderType.Unknown)
         };
     }
 }

@@ -12,5 +12,6 @@ public enum PricingType
     [Description("С НДС")] WithNds = 1,
 
     /// <summary>Цена в справочнике + процент НДС</summary>
-    [Description("Без НДС")] WithoutNds = 2
+    [Description("Без НДС")] WithoutNds = 2,
+    Budget
 }

@@ -17,5 +17,7 @@ public enum TypeGroup
     ToClient,
 
     [Description("Внутренние взаиморасчеты")]
-    Other = 7
+    Other = 7,
+    Delivery,
+    SalesCluster
 }

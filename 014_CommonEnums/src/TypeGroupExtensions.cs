@@ -8,7 +8,7 @@ namespace Common.Enums
     [GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static class TypeGroupExtensions
     {
-        public const int Length = 3;
+        public const int Length = 5;
 
         public static string ToStringFast(this TypeGroup value)
         {
@@ -17,6 +17,8 @@ namespace Common.Enums
                 TypeGroup.ToProducer => "С поставщиком",
                 TypeGroup.ToClient => "С клиентом",
                 TypeGroup.Other => "Внутренние взаиморасчеты",
+                TypeGroup.Delivery => nameof(TypeGroup.Delivery),
+                TypeGroup.SalesCluster => nameof(TypeGroup.SalesCluster),
                 _ => value.ToString(),
             };
         }
@@ -28,6 +30,8 @@ namespace Common.Enums
                 TypeGroup.ToProducer => true,
                 TypeGroup.ToClient => true,
                 TypeGroup.Other => true,
+                TypeGroup.Delivery => true,
+                TypeGroup.SalesCluster => true,
                 _ => false,
             };
         }
@@ -58,6 +62,8 @@ namespace Common.Enums
                 "ToProducer" => true,
                 "ToClient" => true,
                 "Other" => true,
+                "Delivery" => true,
+                "SalesCluster" => true,
                 _ => false,
             };
         }
@@ -88,6 +94,8 @@ namespace Common.Enums
                 _ when name.Equals("ToProducer".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("ToClient".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("Other".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("Delivery".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("SalesCluster".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -170,6 +178,12 @@ namespace Common.Enums
                 case string s when s.Equals("Other", StringComparison.OrdinalIgnoreCase):
                     value = TypeGroup.Other;
                     return true;
+                case string s when s.Equals("Delivery", StringComparison.OrdinalIgnoreCase):
+                    value = TypeGroup.Delivery;
+                    return true;
+                case string s when s.Equals("SalesCluster", StringComparison.OrdinalIgnoreCase):
+                    value = TypeGroup.SalesCluster;
+                    return true;
                 case string s when Int32.TryParse(name, out int i):
                     value = (TypeGroup)i;
                     return true;
@@ -207,6 +221,12 @@ namespace Common.Enums
                     return true;
                 case "Other":
                     value = TypeGroup.Other;
+                    return true;
+                case "Delivery":
+                    value = TypeGroup.Delivery;
+                    return true;
+                case "SalesCluster":
+                    value = TypeGroup.SalesCluster;
                     return true;
                 case string s when Int32.TryParse(name, out int i):
                     value = (TypeGroup)i;
@@ -289,6 +309,12 @@ namespace Common.Enums
                 case ReadOnlySpan<char> s when s.Equals("Other".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = TypeGroup.Other;
                     return true;
+                case ReadOnlySpan<char> s when s.Equals("Delivery".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = TypeGroup.Delivery;
+                    return true;
+                case ReadOnlySpan<char> s when s.Equals("SalesCluster".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = TypeGroup.SalesCluster;
+                    return true;
                 case ReadOnlySpan<char> s when Int32.TryParse(name, out int i):
                     result = (TypeGroup)i;
                     return true;
@@ -327,6 +353,12 @@ namespace Common.Enums
                 case ReadOnlySpan<char> s when s.Equals("Other".AsSpan(), StringComparison.Ordinal):
                     result = TypeGroup.Other;
                     return true;
+                case ReadOnlySpan<char> s when s.Equals("Delivery".AsSpan(), StringComparison.Ordinal):
+                    result = TypeGroup.Delivery;
+                    return true;
+                case ReadOnlySpan<char> s when s.Equals("SalesCluster".AsSpan(), StringComparison.Ordinal):
+                    result = TypeGroup.SalesCluster;
+                    return true;
                 case ReadOnlySpan<char> s when Int32.TryParse(name, out int i):
                     result = (TypeGroup)i;
                     return true;
@@ -343,6 +375,8 @@ namespace Common.Enums
                 TypeGroup.ToProducer,
                 TypeGroup.ToClient,
                 TypeGroup.Other,
+                TypeGroup.Delivery,
+                TypeGroup.SalesCluster,
             };
         }
 
@@ -353,6 +387,8 @@ namespace Common.Enums
                 "ToProducer",
                 "ToClient",
                 "Other",
+                "Delivery",
+                "SalesCluster",
             };
         }
     }

@@ -6,4 +6,9 @@ public static class DateTimeExtensions
     {
         return date.Date.AddDays(1).AddTicks(-1);
     }
+
+    public static DateTime StartOfMonth(this DateTime date)
+    {
+        return new DateTime(date.Year, date.Month, 1, 0, 0, 0, date.Kind);
+    }
 }

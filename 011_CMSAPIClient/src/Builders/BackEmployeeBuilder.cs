@@ -3,6 +3,7 @@ using CMS.API.Client.Abstractions;
 using CMS.Common;
 using CMS.DTO;
 using Common.DTO;
+using EmployeeDto = CMS.DTO.EmployeeDto;
 
 namespace CMS.API.Client.Builders;
 

@@ -1,7 +1,7 @@
 using CMS.API.Client.Abstractions;
 using CMS.Common;
 
-using Common.DTO;
+using CMS.DTO;
 
 namespace CMS.API.Client.Builders;
 /// <summary>

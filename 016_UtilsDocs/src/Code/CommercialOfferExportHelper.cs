@@ -34,8 +34,8 @@ namespace Utils.Docs.Code
 			// A null or unrecognised option falls back to the full report with requisites.
 			return typeReport switch
 			{
-				CommercialOfferReportOption.WithoutRequisites => new CommercialOfferShortReport(),
-				CommercialOfferReportOption.BlackWhite => new CommercialOfferBlackWhiteReport(),
+				CommercialOfferReportOption.DownloadNewShort => new CommercialOfferShortReport(),
+				CommercialOfferReportOption.DownloadNewBlackAndWhite => new CommercialOfferBlackWhiteReport(),
 				_ => new CommercialOfferReport()
 			};
 		}
@@ -87,7 +87,7 @@ namespace Utils.Docs.Code
 				sub.DataSource = routeUnits;
 				// Only the short layout narrows the tables, as it leaves more room without
 				// requisites.
-				if (typeReport is CommercialOfferReportOption.WithoutRequisites)
+				if (typeReport is CommercialOfferReportOption.DownloadNewShort)
 				{
 					XRTable table = (sub.FindControl("xrTable1", true) as XRTable);
 					if (table != null)

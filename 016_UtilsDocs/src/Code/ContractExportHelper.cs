@@ -83,11 +83,11 @@ public class ContractExportHelper
         var sourceCity = contract.Attachments.Select(e => e.Order?.RouteUnits.First().CityStart?.Name).FirstOrDefault() ?? contract.SourceLegalEntity?.City?.Name;
 
         var templateName2 = "";
-        if (contract.Type?.Id == (int)TypeContractNames.Client)
+        if (contract.Type?.Id == (int)ContractType.WithClient)
         {
             templateName2 = GetTemplateName(contract, "WithClient");
         }
-        if (contract.Type?.Id == (int)TypeContractNames.Supplier)
+        if (contract.Type?.Id == (int)ContractType.WithProducer)
         {
             templateName2 = GetTemplateName(contract, "WithSupplier");
         }
@@ -99,7 +99,7 @@ public class ContractExportHelper
             templateName2 = templateName;
         }
 
-        var sourceFoundationDocumentRawManagerProd = contract.TypeGroup != TypeGroup.Supplier || attorney == null ? " Устава" : $"доверенности №{attorney.LetterToAttorney} от {attorney.CreatedOn.ToShortDateString()}";
+        var sourceFoundationDocumentRawManagerProd = contract.TypeGroup != TypeGroup.ToProducer || attorney == null ? " Устава" : $"доверенности №{attorney.LetterToAttorney} от {attorney.CreatedOn.ToShortDateString()}";
         var sourceFoundationDocumentRawManagerCarrier = contract.TypeGroup != TypeGroup.Delivery || attorney == null ? "Устава" : $"доверенности №{attorney.LetterToAttorney} от {attorney.CreatedOn.ToShortDateString()}";
         var sourceFoundationDocumentRawIpCarrier = contract.TypeGroup != TypeGroup.Delivery || attorney == null ? string.Empty : $" №{attorney.LetterToAttorney} от {attorney.CreatedOn.ToShortDateString()}";
 
@@ -509,7 +509,7 @@ public class ContractExportHelper
         var builder = new StringBuilder();
 
         var contactInfos = new List<ContactInfoDto>();
-        if (contract.Type?.Id == (int)TypeContractNames.Client && contract.Client != null)
+        if (contract.Type?.Id == (int)ContractType.WithClient && contract.Client != null)
         {
             // Only the main contact's mail entries are used. The client is used for client
             // contracts and the source for supplier contracts, and other contract types get no
@@ -517,14 +517,14 @@ public class ContractExportHelper
             contactInfos = (await _apiService.Client().GetAllMainContactContactInfos(contract.Client.Id)).Data ?? [];
         }
 
-        if (contract.Type?.Id == (int)TypeContractNames.Supplier && contract.Source != null)
+        if (contract.Type?.Id == (int)ContractType.WithProducer && contract.Source != null)
         {
             contactInfos = (await _apiService.Client().GetAllMainContactContactInfos(contract.Source.Id)).Data ?? [];
         }
 
         foreach (var contactInfo in contactInfos)
         {
-            if (contactInfo.ContactType == ContactType.Mail)
+            if (contactInfo.ContactType == ContactType.Email)
             {
                 builder.Append($"{contactInfo.ContactData} ");
             }
@@ -542,7 +542,7 @@ public class ContractExportHelper
     /// <returns></returns>
     private static string GetAllOurEmails(ContractForPrintDto contract)
     {
-        if (contract.Type?.Id == (int)TypeContractNames.Client)
+        if (contract.Type?.Id == (int)ContractType.WithClient)
         {
             if (contract.SourceLegalEntity?.EmployeeMailModifier != null)
             {
@@ -552,7 +552,7 @@ public class ContractExportHelper
             }
         }
 
-        if (contract.Type?.Id == (int)TypeContractNames.Supplier)
+        if (contract.Type?.Id == (int)ContractType.WithProducer)
         {
             if (contract.ClientLegalEntity?.Id == 51801)
             {
@@ -573,7 +573,7 @@ public class ContractExportHelper
             return $"manager@partner-two.example, {contract.ResponsibleManager?.Login}@partner-two.example";
         }
 
-        if (contract.Type?.Id == (int)TypeContractNames.Client)
+        if (contract.Type?.Id == (int)ContractType.WithClient)
         {
             if (contract.SourceLegalEntity?.Id == 51801)
             {
@@ -598,12 +598,12 @@ public class ContractExportHelper
     private async Task<string> GetCooperateContactPerson(ContractForPrintDto contract)
     {
         var contactInfos = new List<ContactInfoDto>();
-        if (contract.Type?.Id == (int)TypeContractNames.Client && contract.Client != null)
+        if (contract.Type?.Id == (int)ContractType.WithClient && contract.Client != null)
         {
             contactInfos = (await _apiService.Client().GetAllMainContactContactInfos(contract.Client.Id)).Data ?? [];
         }
 
-        if (contract.Type?.Id == (int)TypeContractNames.Supplier && contract.Source != null)
+        if (contract.Type?.Id == (int)ContractType.WithProducer && contract.Source != null)
         {
             contactInfos = (await _apiService.Client().GetAllMainContactContactInfos(contract.Source.Id)).Data ?? [];
         }

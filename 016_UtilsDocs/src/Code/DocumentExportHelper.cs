@@ -149,7 +149,7 @@ namespace Utils.Docs.Code
 			// A null option counts as not Old, so it takes the report path and the option is
 			// passed on unchanged. Only Old builds a file that the external conversion service
 			// turns into PDF.
-			if (typeReport != CommercialOfferReportOption.Old)
+			if (typeReport != CommercialOfferReportOption.DownloadKp)
 			{
 				var report = _commercialOfferExportHelper.GetFile(deal, typeReport);
 				MemoryStream? stream = new MemoryStream();

@@ -106,7 +106,7 @@ public class DocumentHelper
         return report;
     }
 
-    public (XtraReport report, string name) GetInvoiceDocById(InvoiceForPrintDto invoice, bool hideImages)
+    public (XtraReport report, string pageName) GetInvoiceDocById(InvoiceForPrintDto invoice, bool hideImages)
     {
         var num = 1;
         // The number is checked for null before Items is read, so a null invoice returns (null,
@@ -144,7 +144,7 @@ public class DocumentHelper
         return (report, fileName);
     }
 
-    public (XtraReport report, string name) GetFuelCardForDoc(FuelCardForPrintDto fuelCard, bool fillPIN)
+    public (XtraReport report, string pageName) GetFuelCardForDoc(FuelCardForPrintDto fuelCard, bool fillPIN)
     {
         if (fuelCard is null)
         {
@@ -161,7 +161,7 @@ public class DocumentHelper
         return (report, fileName);
     }
 
-    public (XtraReport report, string name) GetActDocById(BaseActForPrintDto act, bool hideImages)
+    public (XtraReport report, string pageName) GetActDocById(BaseActForPrintDto act, bool hideImages)
     {
         if (act is null)
         {
@@ -202,7 +202,7 @@ public class DocumentHelper
     /// Builds the ride registry of a standing order for the overlap of the given period and the
     /// order's dates.
     /// </summary>
-    public async Task<(XtraReport report, string name)> GetConstOrderDocById(int id, DateTime start, DateTime end)
+    public async Task<(XtraReport report, string pageName)> GetConstOrderDocById(int id, DateTime start, DateTime end)
     {
         var constOrder = await GetConstOrderById(id);
         if (constOrder is null)
@@ -313,7 +313,7 @@ public class DocumentHelper
         return report;
     }
 
-    public (XtraReport report, string name) GetWayBill(WayBillForPrintDto wayBill)
+    public (XtraReport report, string pageName) GetWayBill(WayBillForPrintDto wayBill)
     {
         // Growing and shrinking are turned off on all labels and tables so the waybill keeps the
         // fixed geometry of the printed form.
@@ -335,7 +335,7 @@ public class DocumentHelper
     /// Builds customer ride coupons for a standing order. It returns (null, "") when the order or
     /// its invoices cannot be loaded.
     /// </summary>
-    public async Task<(XtraReport report, string name)> GetRideTalonById(int id, DateTime start, DateTime end, bool acceptSpeedometer,
+    public async Task<(XtraReport report, string pageName)> GetRideTalonById(int id, DateTime start, DateTime end, bool acceptSpeedometer,
         NumberingType numberingType, string series, int number, bool fillPrice, bool fillPriceAndTotal, bool notFillPrice,
         List<int> ridesSeparate, bool notPaidRate, bool notPaidNoRate, bool fillInfoAboutCustomer, bool fillCustomerSign,
         CellsType cellsType, bool needStamps = false)
@@ -387,7 +387,7 @@ public class DocumentHelper
     /// Builds a tax invoice from an act and/or a packing act, using the form layout that was in
     /// force on the document date.
     /// </summary>
-    public (XtraReport report, string name) GetInvoiceFactReport(BaseInvoiceFactForPrintDto invoiceFact, bool hideImages)
+    public (XtraReport report, string pageName) GetInvoiceFactReport(BaseInvoiceFactForPrintDto invoiceFact, bool hideImages)
     {
         if (invoiceFact is null)
         {
@@ -471,7 +471,7 @@ public class DocumentHelper
     /// Returns one tax invoice report per fin act of the invoice. It returns an empty list when the
     /// invoice is null or has no fin acts.
     /// </summary>
-    public (List<XtraReport> reports, string name) GetInvoiceFactDocById(InvoiceForPrintDto invoice, bool hideImages)
+    public (List<XtraReport> report, string pageName) GetInvoiceFactDocById(InvoiceForPrintDto invoice, bool hideImages)
     {
         if (invoice is null)
         {

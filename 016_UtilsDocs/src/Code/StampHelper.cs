@@ -23,7 +23,7 @@ internal sealed class StampHelper
         _blankStampPath = Path.Combine(_basePath, "Signes", "Stamps", "blank.png");
     }
 
-    public byte[] LoadImageStamp(int companyId, AttorneyDto? attorney, int number, bool hideImage = false)
+    public byte[] LoadImageStamp(int companyId, AttorneyDto? attorney = null, int number = 1, bool hideImage = false)
     {
         var path = Path.Combine(_basePath, "Signes", "Stamps", $"{companyId}");
         path = attorney == null

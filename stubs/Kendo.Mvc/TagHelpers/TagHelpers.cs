@@ -22,7 +22,7 @@ namespace Kendo.Mvc.Rendering
 
 namespace Kendo.Mvc.TagHelpers
 {
-    public abstract class TagHelperBase : TagHelper
+    public abstract partial class TagHelperBase : TagHelper
     {
         protected TagHelperBase(IKendoHtmlGenerator generator) => Generator = generator;
 
@@ -47,7 +47,7 @@ namespace Kendo.Mvc.TagHelpers
 
     [HtmlTargetElement("kendo-combobox")]
     [HtmlTargetElement("kendo-dropdownlist")]
-    public class ComboBoxTagHelper : TagHelperBase
+    public partial class ComboBoxTagHelper : TagHelperBase
     {
         public ComboBoxTagHelper(IKendoHtmlGenerator generator) : base(generator)
         {
@@ -83,7 +83,7 @@ namespace Kendo.Mvc.TagHelpers
     }
 
     [HtmlTargetElement("kendo-numerictextbox", TagStructure = TagStructure.NormalOrSelfClosing)]
-    public class NumericTextBoxTagHelper : TagHelperBase
+    public partial class NumericTextBoxTagHelper : TagHelperBase
     {
         public NumericTextBoxTagHelper(IKendoHtmlGenerator generator) : base(generator)
         {
@@ -103,7 +103,7 @@ namespace Kendo.Mvc.TagHelpers
     }
 
     [HtmlTargetElement("kendo-button")]
-    public class ButtonTagHelper : TagHelperBase
+    public partial class ButtonTagHelper : TagHelperBase
     {
         public ButtonTagHelper(IKendoHtmlGenerator generator) : base(generator)
         {

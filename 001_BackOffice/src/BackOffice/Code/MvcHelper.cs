@@ -229,7 +229,7 @@ public static class MvcHelper
     public const string GridIntOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#";
 
     
-    public static void AddItem<T>(List<T> dto, string textFieldName = "Name", string textValue = "Все", int value = -1, int position = 0) where T : BaseDto, new()
+    public static void AddItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все", int value = -1, int position = 0) where T : BaseDto, new()
     {
         if (dto == null)
         {
@@ -248,12 +248,12 @@ public static class MvcHelper
         dto.Insert(position, item);
     }
     
-    public static void AddNullItem<T>(List<T> dto, string textFieldName = "Name", string textValue = "Не указано", int value = -2, int position = 0) where T : BaseDto, new()
+    public static void AddNullItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Не указано", int value = -2, int position = 0) where T : BaseDto, new()
     {
         AddItem(dto, textFieldName, textValue, value, position);
     }
     
-    public static void AddExistingItem<T>(List<T> dto, string textFieldName = "Name", string textValue = "Все указанные", int value = -3, int position = 0) where T : BaseDto, new()
+    public static void AddExistingItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все указанные", int value = -3, int position = 0) where T : BaseDto, new()
     {
         AddItem(dto, textFieldName, textValue, value, position);
     }

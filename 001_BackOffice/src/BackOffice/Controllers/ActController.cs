@@ -14,19 +14,19 @@ public class ActController(API.Client.Abstractions.IApiService apiService) : Bas
     [TypeFilter(typeof(CheckRoles))]
     public IActionResult PackingJournal()
     {
-      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.Packing });
+      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.PackingAct });
     }
 
     [TypeFilter(typeof(CheckRoles))]
     public IActionResult ServiceAcceptanceJournal()
     {
-      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.ServiceAcceptance });
+      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.ServiceAcceptanceAct });
     }
 
     [TypeFilter(typeof(CheckRoles))]
     public IActionResult ServiceReceiptJournal()
     {
-      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.ServiceReceipt });
+      return RedirectToAction(nameof(FinActsJournal), new { id = 0, type = (int)ActType.ServiceReceiptAct });
     }
 
     [TypeFilter(typeof(CheckRoles))]
@@ -116,9 +116,9 @@ public class ActController(API.Client.Abstractions.IApiService apiService) : Bas
 
     public async Task<IActionResult> SaveAct([FromBody] BaseActDto model, CancellationToken cancellationToken)
     {
-      if (model.Type is ActType.Packing or ActType.Journal)
+      if (model.Type is ActType.PackingAct)
       {
-        // Если PackingAct или JournalAct, то записать номер документа в номер с производителя
+        // Если PackingAct, то записать номер документа в номер с производителя
         model.ProducerNumber = model.Number;
       }
       var response = await ApiService.Act().Save(model, cancellationToken);

@@ -30,11 +30,11 @@ public class BankController : BaseController
     /// Возвращает список CurrencyBank по указанному фильтру
     /// </summary>
     /// <param name="countryId">Идентификатор страны для фильтрации списка банков</param>
-    /// <param name="filterType">Тип фильтра по обязательности БИК/ИНН банка. По умолчанию (Optional) возвращает любые записи CurrencyBank</param>
+    /// <param name="filterType">Тип фильтра по обязательности БИК/ИНН банка. По умолчанию (All) возвращает любые записи CurrencyBank</param>
     /// <param name="cancellationToken"></param>
     /// <returns></returns>
     public async Task<IActionResult> GetForCombobox(int? countryId, CancellationToken cancellationToken,
-        BankFilter filterType = BankFilter.Optional)
+        BankFilter filterType = BankFilter.All)
     {
         // Sorting happens here by Name, so the combo box order never depends on the order the API
         // sends. A null Data short-circuits to a null list, not an empty one.

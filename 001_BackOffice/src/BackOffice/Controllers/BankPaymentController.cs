@@ -277,11 +277,11 @@ public class BankPaymentController : BaseController
 
         switch (filters.EntityType)
         {
-            case BankPaymentLinkType.InvoiceLinkBankPayment:
+            case BankPaymentLinkType.Invoice:
                 transport = await ApiService.BankPayment().GetBankPaymentLinksInvoice(filters.EntityId, filters.Columns);
                 break;
 
-            case BankPaymentLinkType.BankPaymentLinkInvoice:
+            case BankPaymentLinkType.BankPayment:
                 transport = await ApiService.BankPayment().GetBankPaymentLinks(new BankPaymentFilterDto() { Columns = filters.Columns, Request = request.FromKendo() }, filters.EntityId);
                 break;
         }
@@ -358,12 +358,12 @@ public class BankPaymentController : BaseController
             return Json(new ApiResponse<BankPaymentLinkDto> { Message = "Значение суммы распределения не может быть больше нераспределённой суммы счёта" });
         }
 
-        if (entityType == BankPaymentLinkType.BankPaymentLinkInvoice)
+        if (entityType == BankPaymentLinkType.BankPayment)
         {
             model.BankPayment = new BankPaymentShortDto { Id = entityId };
         }
 
-        if (entityType == BankPaymentLinkType.InvoiceLinkBankPayment)
+        if (entityType == BankPaymentLinkType.Invoice)
         {
             model.Invoice = new InvoiceShortDto { Id = entityId };
         }

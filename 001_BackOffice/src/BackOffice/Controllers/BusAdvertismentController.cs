@@ -34,12 +34,12 @@ public class BusAdvertismentController(IApiService apiService) : PopupEditableDi
         // still reach the API and fall into the not-found branch.
         if (!id.HasValue)
             return RedirectToAction(nameof(Controllers.DictionaryController.Dictionary), "Dictionary",
-                new { dicName = DictionaryExtended.BusAdvertisment.ToString() });
+                new { dictionary = DictionaryExtended.BusAdvertisment.ToString() });
 
         var advertismentResponse = await ((DictionaryBuilder<BusAdvertismentDto, BusAdvertismentFilterDto>)ApiService.BusAdvertisment()).Get(id.Value, cancellationToken);
         if (advertismentResponse.Data == null)
             return RedirectToAction(nameof(Controllers.DictionaryController.Dictionary), "Dictionary",
-                new { dicName = DictionaryExtended.BusAdvertisment.ToString() });
+                new { dictionary = DictionaryExtended.BusAdvertisment.ToString() });
 
         return View(advertismentResponse.Data);
     }

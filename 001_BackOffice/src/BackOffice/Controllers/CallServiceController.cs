@@ -102,7 +102,7 @@ namespace BackOffice.Controllers
 		public async Task<ActionResult> CreateDealFromCall([FromBody]DealDto dto)
 		{
 			if (dto is null)
-				return Json(new ApiResponse<string>("Введены неверные данные"));
+				return Json(new ApiResponse<string> { Message = "Введены неверные данные" });
 
 			// A deal needs a client; when only a lead is given it is first converted to a client,
 			// and a failed conversion is returned unchanged.
@@ -127,23 +127,23 @@ namespace BackOffice.Controllers
 			}
 
 			if (dto.Client is null)
-				return Json(new ApiResponse<string>("Введены неверные данные. Нет контрагента и не удалось его создать."));
+				return Json(new ApiResponse<string> { Message = "Введены неверные данные. Нет контрагента и не удалось его создать." });
 
 			switch (dto.EntityType)
 			{
-				case EntityType.Delivery:
+				case EntityType.DeliveryDeal:
 					// The cast needs the bound object to really be a DeliveryDealDto; a plain
 					// DealDto throws InvalidCastException here.
 					var responseDelivery = await ApiService.DeliveryDeal().Save((DeliveryDealDto)dto);
 
 					return Json(responseDelivery);
-				case EntityType.Retail:
+				case EntityType.RetailDeal:
 					var responseRetail = await ApiService.RetailDeal().Save(dto);
 
 					return Json(responseRetail);
 				// Any entity type other than Delivery or Retail is refused without saving.
 				default:
-					return Json(new ApiResponse<string>("Неизвестный тип воронки"));
+					return Json(new ApiResponse<string> { Message = "Неизвестный тип воронки" });
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace BackOffice.Controllers
 			ViewData["ChannelId"] = channelId;
 			// Same lookup as an incoming call but keyed by phone and fixed to the Taxi entity
 			// type, without fail statuses.
-			var call = await ApiService.CallService().SimpleCallBase(phone, ourPhone, EntityType.Taxi, cancellationToken);
+			var call = await ApiService.CallService().SimpleCallBase(phone, ourPhone, EntityType.TaxiLead, cancellationToken);
 			return View(call.Data);
 		}
 	}

@@ -313,7 +313,7 @@ namespace BackOffice.Controllers
             var res = await ApiService.Candidate().GetQuickTicketReportData(filters, cancellationToken);
             // The backend returns the whole report; the grid paging, sorting and filtering are
             // applied in memory here, and a Data of another type becomes null after the cast.
-            var result = await (res.Data as IEnumerable<CandidateQuickTicketReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -332,7 +332,7 @@ namespace BackOffice.Controllers
             CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetCandidatesWithoutTickets(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateWithoutTicketReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -344,7 +344,7 @@ namespace BackOffice.Controllers
             CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetConferencesWithoutAssign(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateConferenceWithoutAssignReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -356,7 +356,7 @@ namespace BackOffice.Controllers
            CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetConferenceNotCompleted(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateConferenceNotCompletedReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -368,7 +368,7 @@ namespace BackOffice.Controllers
           CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetCandidatesNotScreened(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateNotScreenedReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -380,7 +380,7 @@ namespace BackOffice.Controllers
          CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetCandidatesNotAnswered(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateNotAnsweredReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -392,7 +392,7 @@ namespace BackOffice.Controllers
            CancellationToken cancellationToken)
         {
             var res = await ApiService.Candidate().GetCandidatesWithoutTrainee(filters, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateWithoutTraineeReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateReportDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);
@@ -414,7 +414,7 @@ namespace BackOffice.Controllers
             // The requested columns go to the backend, which decides which change-history fields
             // to return.
             var res = await ApiService.Candidate().GetCandidateWabaHistory(candidateId, columns, cancellationToken);
-            var result = await (res.Data as IEnumerable<CandidateChangeHistoryWabaReportDto>)
+            var result = await (res.Data as IEnumerable<CandidateWabaHistoryDto>)
                 .ToDataSourceResultAsync(request, cancellationToken);
 
             return Json(result);

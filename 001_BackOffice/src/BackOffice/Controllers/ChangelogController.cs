@@ -1,5 +1,4 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.API.Models;
 using BackOffice.Code;
 using BackOffice.Code.Interface;
 using BackOffice.Filters;

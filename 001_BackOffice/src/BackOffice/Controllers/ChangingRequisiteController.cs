@@ -1,5 +1,5 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.API.Models;
+using Common.Code;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc.UI;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using Common.DTO;
-using Common.DTO.Route;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
@@ -55,7 +54,7 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
     #region Комбобоксы
     public async Task<IActionResult> GetForComboBoxByMacroregion(int macroregionId)
     {
-        var response = await ApiService.City().GetForCombobox(regions: [], macroregions: [macroregionId], filterType: CityFilter.NotSet);
+        var response = await ApiService.City().GetForCombobox(regions: [], macroregions: [macroregionId], filterType: CityFilter.All);
         return Json(response.Data);
     }
 
@@ -64,7 +63,7 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
     /// responses with and without the "none" item can share a cache entry.
     /// </summary>
     [ResponseCache(Duration = 1800, Location = ResponseCacheLocation.Any, VaryByQueryKeys = new[] { "regions", "macroregion", "text", "filterType", "country" })]
-    public async Task<IActionResult> GetForComboboxFiltered(List<int> regions, List<int> macroregion, string text = "", CityFilter filterType = CityFilter.NotSet, int country = -1, bool withNone = false)
+    public async Task<IActionResult> GetForComboboxFiltered(List<int> regions, List<int> macroregion, string text = "", CityFilter filterType = CityFilter.All, int country = -1, bool withNone = false)
     {
         // A positive country takes a separate path: no sort, a case-sensitive match on Name only,
         // and Square in the output.

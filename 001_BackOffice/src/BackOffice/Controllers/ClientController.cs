@@ -10,6 +10,7 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers
 {
@@ -545,7 +546,7 @@ namespace BackOffice.Controllers
             ApiResponse<ConsolidatedClientDebtReportTransportDto> response;
             // Act-based and invoice-based debt come from two separate API reports; any PeriodType
             // other than Act, including the default, falls to the invoice report.
-            if (filters.PeriodType == InvoiceDateType.Act)
+            if (filters.PeriodType == InvoiceDateType.ActDate)
             {
                 response = await ApiService.Client().GetConsolidatedClientDebtReportForActs(filters);
             }

@@ -22,7 +22,7 @@ public class ClientDocumentTypeLevelOneController(IApiService apiService) : Popu
         var datasource = await ApiService.ClientDocumentTypeLevelOne().GetFiltered(filters, cancellationToken);
         // Only the grouped data is kept; aggregates are dropped, and a null Data gives an empty
         // grid.
-        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelOne).data;
+        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelOne).Data;
         var result = new DataSourceResult
         {
             Data = gridList,

@@ -22,7 +22,7 @@ public class ClientDocumentTypeLevelThreeController(IApiService apiService) : Po
         var datasource = await ApiService.ClientDocumentTypeLevelThree().GetFiltered(filters, cancellationToken);
         // Only the grouped data is kept; aggregates are dropped, and a null Data gives an empty
         // grid.
-        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelThree).data;
+        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelThree).Data;
         var result = new DataSourceResult
         {
             Data = gridList,

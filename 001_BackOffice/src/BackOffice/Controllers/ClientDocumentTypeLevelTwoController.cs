@@ -23,7 +23,7 @@ public class ClientDocumentTypeLevelTwoController(IApiService apiService) : Popu
         var datasource = await ApiService.ClientDocumentTypeLevelTwo().GetFiltered(filters, cancellationToken);
         // Only the grouped data is kept; aggregates are dropped, and a null Data gives an empty
         // grid.
-        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelTwo).data;
+        var gridList = request.ApplyGroupingAndAggregates(datasource.Data?.ItemsLevelTwo).Data;
         var result = new DataSourceResult
         {
             Data = gridList,
@@ -44,7 +44,7 @@ public class ClientDocumentTypeLevelTwoController(IApiService apiService) : Popu
         // added. With an empty levelOneIds the API decides what comes back.
         var list = (await ApiService.ClientDocumentTypeLevelTwo().GetForCombobox(levelOneIds))?.Data ?? new List<SimpleDto>();
         // The null item is what lets the user pick "no value" in the cascading combo box.
-        if (withNone) { list.AddNullItem(name: "Не указано"); }
+        if (withNone) { list.AddNullItem(textValue: "Не указано"); }
         return Json(list);
     }
 }

@@ -40,7 +40,7 @@ namespace BackOffice.Controllers
 			// Id 0 means no office was chosen, so the user goes back to the dictionary list.
 			if (id == 0)
 			{
-				return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new {@type = "CompanyOffice"});
+				return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "CompanyOffice" });
 			}
 			
 			var officeDto = (await ApiService.CompanyOffice().Get(id)).Data;			
@@ -48,7 +48,7 @@ namespace BackOffice.Controllers
 			// An office that does not exist also leads back to the list instead of an empty form.
 			if (officeDto == null)
 			{
-				return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new {@type = "CompanyOffice"});
+				return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "CompanyOffice" });
 			}
 
 			return View(officeDto);

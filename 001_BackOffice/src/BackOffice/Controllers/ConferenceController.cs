@@ -110,7 +110,7 @@ public class ConferenceController : BaseController
     {
         var result = await ApiService.CompanyOffice().GetFiltered(new CompanyOfficeFilterDto
         {
-            RentNow = BinaryEnum.One
+            RentNow = BinaryEnum.Yes
         });
 
         // One entry per distinct UTC value among offices with RentNow set. Id is Convert.ToInt32

@@ -196,7 +196,7 @@ public class ConstOrderController : BaseController
             {
                 Id = dto.ClientId.Value,
             },
-            Contract = dto.ContractId == null ? null : new SimpleDto
+            Contract = dto.ContractId == null ? null : new ConstOrderForEditDto.SimpleDto
             {
                 Id = dto.ContractId.Value,
             },

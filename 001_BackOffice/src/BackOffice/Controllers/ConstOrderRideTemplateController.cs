@@ -24,7 +24,7 @@ public class ConstOrderRideTemplateController(IApiService apiService) : BaseCont
         ApiResponse<ConstOrderRideTemplateTransportDto> data = await ApiService.ConstOrderRideTemplate().GetFiltered(filters);
         // Only the data part is kept; totals come from the footer the service computed over all
         // matching rows, not from the current page.
-        var result = request.ApplyGroupingAndAggregates(data.Data?.Templates).data;
+        var result = request.ApplyGroupingAndAggregates(data.Data?.Templates).Data;
         var aggregates = AggregateHelper.AggregateSums(data.Data?.Footer);
         DataSourceResult res = new()
         {

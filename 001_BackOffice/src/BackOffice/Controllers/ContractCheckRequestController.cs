@@ -3,7 +3,6 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using BackOffice.Filters;
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Models.Kendo;
 using Utils.Kendo;
 
 namespace BackOffice.Controllers;

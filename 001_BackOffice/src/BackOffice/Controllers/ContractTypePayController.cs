@@ -1,7 +1,6 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
-using BackOffice.Models.Kendo;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;

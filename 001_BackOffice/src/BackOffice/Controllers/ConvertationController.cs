@@ -6,8 +6,6 @@ using BackOffice.Code;
 using BackOffice.Filters;
 using Common.DTO;
 using System.Linq;
-using BackOffice.Models.Convertation;
-using BackOffice.Models.Kendo;
 using Common.Code;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services.Interfaces;

@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Mvc;
 using Kendo.Mvc.Extensions;
 using System.Text.Json;
 using Microsoft.Extensions.Options;
-using BackOffice.Configuration;
 using Common.Code;
 using Utils.Kendo;
 

@@ -1,7 +1,6 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Controllers;
 using BackOffice.Filters;
-using Common.DTO.Enums;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;

@@ -88,12 +88,12 @@ namespace BackOffice.Controllers
 
         public async Task<IActionResult> GetForComboboxIso(bool displayToDealers = false)
         {
-            var result = await ApiService.Currency().GetForComboBox(CurrencyOutput.OnlyIsos, displayToDealers);
+            var result = await ApiService.Currency().GetForComboBox(CurrencyOutput.ISO, displayToDealers);
             return Json(result.Data);
         }
         public async Task<IActionResult> GetForComboBoxDictionaryFormat(bool? withAll, bool displayToDealers = false)
         {
-            var result = await ApiService.Currency().GetForComboBox(CurrencyOutput.DictionaryPage, displayToDealers);
+            var result = await ApiService.Currency().GetForComboBox(CurrencyOutput.ISOPlusName, displayToDealers);
             // withAll is nullable, so only an explicit true adds the extra item; false and null
             // both skip it.
             if (withAll == true)

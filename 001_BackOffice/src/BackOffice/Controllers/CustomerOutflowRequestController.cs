@@ -2,7 +2,6 @@ using BackOffice.API.Client.Abstractions;
 using BackOffice.Controllers;
 using BackOffice.Filters;
 using Common.DTO;
-using Common.DTO.Enums;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;

@@ -3,7 +3,6 @@ using BackOffice.Code;
 using BackOffice.Controllers;
 using BackOffice.Filters;
 using Common.DTO;
-using Common.DTO.Enums;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using System.Reflection;

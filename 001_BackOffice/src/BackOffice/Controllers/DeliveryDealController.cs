@@ -40,7 +40,7 @@ public class DeliveryDealController : BaseController
         var statusesResponse = await ApiService.PipelineStatus().GetForListManyStatus(new PipelineStatusFilterDto()
         {
             Groups = [
-                (int)EnumPipelineStatusGroup.Failures
+                (int)PipelineStatusGroupEnum.InactiveDeals
             ]
         });
 

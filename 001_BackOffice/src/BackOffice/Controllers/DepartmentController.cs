@@ -57,12 +57,12 @@ namespace BackOffice.Controllers
             {
                 // -2 marks "not selected" and goes second; -3 marks "selected" and goes last.
                 // Neither id can be a real department.
-                result.AddItem("Name", "Не выбрано", -2, AddToOption.AddSecond);
+                result.AddItem("Name", "Не выбрано", -2, 1);
             }
 
             if (needNotNull)
             {
-                result.AddItem("Name", "Выбрано", -3, AddToOption.AddEnd);
+                result.AddItem("Name", "Выбрано", -3, result?.Count ?? 0);
             }
 
             return Json(result);

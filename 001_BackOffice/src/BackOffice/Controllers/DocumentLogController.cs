@@ -4,6 +4,7 @@ using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers
 {

@@ -7,6 +7,7 @@ using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers
 {

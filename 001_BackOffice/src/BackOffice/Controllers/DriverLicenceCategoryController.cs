@@ -26,8 +26,8 @@ namespace BackOffice.Controllers
             var result = request.ApplyGroupingAndAggregates(models.Data);
             var dataResult = new DataSourceResult()
             {
-                Data = result.data,
-                AggregateResults = result.appliedAggregates,
+                Data = result.Data,
+                AggregateResults = result.AggregateResults,
                 Total = models.DataCount
             };
             return Json(dataResult);

@@ -49,9 +49,9 @@ public class DriverScheduleController : BaseController
         // Start and End in the zone the filter asked for.
         return Json(new DataSourceResult
         {
-            AggregateResults = result1.aggregates,
+            AggregateResults = result1.AggregateResults,
             Total = result.DataCount,
-            Data = result1.data?.OfType<DriverScheduleItemDto>().Select(i => new DriverScheduleItem
+            Data = result1.Data?.OfType<DriverScheduleItemDto>().Select(i => new DriverScheduleItem
             {
                 Id = i.Id,
                 Description = i.Description,

@@ -6,6 +6,7 @@ using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using Common.Code;
 
 namespace BackOffice.Controllers;
 

@@ -6,6 +6,7 @@ using BackOffice.API.Client.Abstractions;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
+using Common.Extensions;
 
 namespace BackOffice.Controllers;
 

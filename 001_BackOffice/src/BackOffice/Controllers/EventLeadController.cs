@@ -1,7 +1,6 @@
 using System.Threading;
 using BackOffice.API.Client.Abstractions;
 using Common.DTO;
-using Common.Enum;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
@@ -43,7 +42,7 @@ public class EventLeadController(IApiService apiService) : BaseController(apiSer
             PipelineId = dto.PipelineId,
             WayType = dto.WayType,
             LeadAcquisitionChannel = dto.LeadAcquisitionChannel,
-            LeadProductionMethod = dto.LeadProductionMethod ?? new() { Id = (int)LeadProductionMethod.Manual },
+            LeadProductionMethod = dto.LeadProductionMethod ?? new() { Id = (int)LeadProductionMethodEnum.CreatedByHand },
             Site = dto.Site,
             Client = new ClientForLeadDto
             {

@@ -9,7 +9,6 @@ using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
 using Common.DTO;
-using Common.Enum;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;

@@ -4,7 +4,6 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Common.Enums;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
@@ -34,12 +33,12 @@ public class PartTypeController(IApiService apiService) : PopupEditableDictionar
 	public async Task<IActionResult> EditPartType(int? id)
 	{
 		if (id == null)
-			return RedirectToAction("Dictionary", "Dictionary", new { type = nameof(PartType) });
+			return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "PartType" });
 
 		var model = (await ApiService.PartType().Get(id.Value)).Data;
 
 		if (model == null)
-			return RedirectToAction("Dictionary", "Dictionary", new { type = nameof(PartType) });
+			return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "PartType" });
 
 		// If the backend returns a record with a different id than requested, the browser is
 		// redirected so the URL matches the record being edited.

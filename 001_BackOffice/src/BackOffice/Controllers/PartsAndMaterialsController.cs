@@ -4,7 +4,6 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -74,13 +73,13 @@ public class PartsAndMaterialsController(IApiService apiService) : PopupEditable
 		// A missing, zero or negative id goes back to the list, so no backend call is made for an
 		// impossible key.
 		if (!id.HasValue || id.Value <= 0)
-			return Redirect(Url.Action("Dictionary", "Dictionary", new { type = nameof(PartsAndMaterials) }) ?? "");
+			return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "PartsAndMaterials" }) ?? "");
 
 		var response = await ApiService.PartsAndMaterials().Get(id.Value, cancellationToken);
 
 		// An unknown id also goes back to the list rather than rendering an empty editor.
 		if (response.Data == null)
-			return Redirect(Url.Action("Dictionary", "Dictionary", new { type = nameof(PartsAndMaterials) }) ?? "");
+			return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "PartsAndMaterials" }) ?? "");
 
 		return View(response.Data);
 	}

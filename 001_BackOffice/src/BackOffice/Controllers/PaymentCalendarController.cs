@@ -2,7 +2,6 @@ using BackOffice.API.Client.Abstractions;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 using BackOffice.Filters;
-using BackOffice.Code.Extensions;
 using Kendo.Mvc.UI;
 
 namespace BackOffice.Controllers

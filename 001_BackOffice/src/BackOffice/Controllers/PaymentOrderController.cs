@@ -1,15 +1,13 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
-using BackOffice.Code.Constants;
-using BackOffice.Code.Extensions;
 using BackOffice.Extensions;
 using BackOffice.Filters;
-using Common.Code.Constants;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers;
 

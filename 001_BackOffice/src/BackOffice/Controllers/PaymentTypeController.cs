@@ -4,7 +4,6 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;

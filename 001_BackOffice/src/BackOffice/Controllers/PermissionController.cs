@@ -5,7 +5,6 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Common.Enums;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;

@@ -1,6 +1,5 @@
 using System.Collections;
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Code.Converters;
 using BackOffice.Code.Menu;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;

@@ -1,14 +1,12 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Code.Constants;
-using BackOffice.Code.Extensions;
 using BackOffice.Filters;
-using Common.Code.Constants;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
-using static BackOffice.Code.Constants.Constants;
+using BackOffice.Code;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers;
 

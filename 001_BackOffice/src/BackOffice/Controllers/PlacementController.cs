@@ -8,6 +8,7 @@ using Microsoft.AspNetCore.Mvc;
 using System.Threading;
 using System.Threading.Tasks;
 using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
 
 namespace BackOffice.Controllers
 {
@@ -41,7 +42,7 @@ namespace BackOffice.Controllers
             // showing an empty form.
             if (model == null)
             {
-                return RedirectToAction("Dictionary", "Dictionary", new { tableName = nameof(Common.Enums.EntityType.Placement) });
+                return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "Placement" });
             }
             return View(model);
         }

@@ -77,7 +77,7 @@ namespace BackOffice.Controllers
             if (finAct.InvoiceFact == null)
               continue;
 
-            if (finAct.DocumentType == DocumentType.PackingList)
+            if (finAct.DocumentType == DocumentType.PackingAct)
             {
               finAct.InvoiceFact!.PackingAct = finAct;
             }

@@ -5,7 +5,6 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -30,12 +29,12 @@ public class ProductController(IApiService apiService) : PageEditableDictionaryC
 	public async Task<IActionResult> Edit(int? id)
 	{
 		if (id == null)
-			return RedirectToAction("Dictionary", "Dictionary", new { type = nameof(Product) });
+			return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "Product" });
 
 		var model = (await ApiService.Product().GetById((int)id)).Data;
 
 		if (model == null)
-			return RedirectToAction("Dictionary", "Dictionary", new { type = nameof(Product) });
+			return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "Product" });
 
 		return View(model);
 	}

@@ -1,3 +1,11 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Code;
+using Common.DTO;
+using Kendo.Mvc.UI;
+using Microsoft.AspNetCore.Mvc;
+using Utils.Kendo;
+using Kendo.Mvc.Infrastructure;
+
 namespace BackOffice.Controllers
 {
     /// <summary>

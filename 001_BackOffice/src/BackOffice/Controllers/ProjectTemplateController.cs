@@ -1,4 +1,12 @@
 using BackOffice.Filters;
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Code;
+using Common.Code;
+using Common.DTO;
+using Kendo.Mvc.Infrastructure;
+using Kendo.Mvc.UI;
+using Microsoft.AspNetCore.Mvc;
+using Utils.Kendo;
 
 namespace BackOffice.Controllers
 {
@@ -49,7 +57,7 @@ namespace BackOffice.Controllers
             if (id == null || id == 0)
             {
                 // Url.Action may return null; an empty string keeps Redirect from receiving null.
-                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { type = nameof(ProjectTemplate) }) ?? "");
+                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "ProjectTemplate" }) ?? "");
             }
 
             var template = (await ApiService.ProjectTemplate().Get(id.Value)).Data;
@@ -57,7 +65,7 @@ namespace BackOffice.Controllers
             // A deleted or unknown id also returns to the list rather than showing an empty view.
             if (template == null)
             {
-                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { type = nameof(ProjectTemplate) }) ?? "");
+                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "ProjectTemplate" }) ?? "");
             }
 
             return View(template);
@@ -91,7 +99,7 @@ namespace BackOffice.Controllers
             // Only the forecast cost column has a total, and the backend supplies it.
             List<AggregateResult> aggregates = new()
             {
-                AggregateHelper.Sum(nameof(TicketTemplateForProjectDto.ContractorForecastCosts), result.Data?.ContractorForecastCostsSum ?? 0),
+                AggregateHelper.Sum(nameof(TicketTemplateForGridDto.ContractorForecastCosts), result.Data?.ContractorForecastCostsSum ?? 0),
             };
             var dataSourceResult = new DataSourceResult
             {
@@ -134,12 +142,12 @@ namespace BackOffice.Controllers
 
             var result = await ApiService.ProjectTemplate().GetForGrid(filters, cancellationToken);
 
-            // Totals are keyed by TicketProjectGridDto property names, so they must match the
+            // Totals are keyed by ProjectTemplateDto property names, so they must match the
             // column fields the grid declares.
             List<AggregateResult> aggregates = new()
             {
-                AggregateHelper.Sum(nameof(TicketProjectGridDto.TicketCount), result.Data?.TicketCount ?? 0),
-                AggregateHelper.Sum(nameof(TicketProjectGridDto.TicketCost), result.Data?.TicketCost ?? 0),
+                AggregateHelper.Sum(nameof(ProjectTemplateDto.TicketCount), result.Data?.TicketCount ?? 0),
+                AggregateHelper.Sum(nameof(ProjectTemplateDto.TicketCost), result.Data?.TicketCost ?? 0),
             };
 
             var dataSourceResult = new DataSourceResult

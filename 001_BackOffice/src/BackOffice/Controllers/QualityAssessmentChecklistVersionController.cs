@@ -1,3 +1,8 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+using BackOffice.Filters;
+
 namespace BackOffice.Controllers
 {
     /// <summary>
@@ -31,7 +36,7 @@ namespace BackOffice.Controllers
             // Creates an empty version first so that Edit has an id to load.
             var newRequirements = await ApiService.QualityAssessmentChecklistVersion().Update(model);
 
-            return RedirectToAction(nameof(Edit), nameof(QualityAssessmentChecklistVersion), new { id = newRequirements.Data?.Id });
+            return RedirectToAction(nameof(Edit), "QualityAssessmentChecklistVersion", new { id = newRequirements.Data?.Id });
         }
     }
 }

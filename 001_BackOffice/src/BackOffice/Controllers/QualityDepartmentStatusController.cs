@@ -1,3 +1,7 @@
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+
 namespace BackOffice.Controllers
 {
     /// <summary>

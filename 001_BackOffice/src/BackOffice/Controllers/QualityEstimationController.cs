@@ -1,4 +1,7 @@
 using Common.Enums;
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.Controllers
 {

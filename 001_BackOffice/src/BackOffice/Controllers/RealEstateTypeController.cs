@@ -1,3 +1,8 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Code;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+
 namespace BackOffice.Controllers
 {
     /// <summary>
@@ -14,11 +19,11 @@ namespace BackOffice.Controllers
             // of the entries.
             if (withNoChoose == true)
             {
-                items.AddNullItem(nameof(LegalEntitiesForComboBoxDto.Name), "Не указано", -2);
+                items.AddNullItem(nameof(SimpleDto.Name), "Не указано", -2);
             }
             if (withAll == true)
             {
-                items.AddItem(nameof(LegalEntitiesForComboBoxDto.Name), "Все", -1);
+                items.AddItem(nameof(SimpleDto.Name), "Все", -1);
             }
             return Json(items);
         }

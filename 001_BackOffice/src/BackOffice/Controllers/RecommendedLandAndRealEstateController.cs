@@ -1,3 +1,8 @@
+using BackOffice.API.Client.Abstractions;
+using BackOffice.Code;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
+
 namespace BackOffice.Controllers
 {
     /// <summary>

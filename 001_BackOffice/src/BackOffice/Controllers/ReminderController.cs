@@ -1,4 +1,3 @@
-using Common.ConstVariables.Roles;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Http.HttpResults;
@@ -6,7 +5,6 @@ using Microsoft.AspNetCore.Mvc;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Filters;
 using Utils.Kendo;
-using Utils.Kendo.Kanban;
 
 namespace BackOffice.Controllers;
 
@@ -31,8 +29,8 @@ public class ReminderController : BaseController
         var modelsGrouped = request.ApplyGroupingAndAggregates(response.Data);
         var data = new DataSourceResult
         {
-            Data = modelsGrouped.data,
-            AggregateResults = modelsGrouped.aggregateResults,
+            Data = modelsGrouped.Data,
+            AggregateResults = modelsGrouped.AggregateResults,
             Total = response.DataCount,
         };
         return Json(data);

@@ -1,6 +1,9 @@
 using System.ComponentModel;
 using BackOffice.Filters;
 using Common.DTO.Code;
+using BackOffice.API.Client.Abstractions;
+using Common.DTO;
+using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.Controllers
 {

@@ -1,4 +1,3 @@
-using Common.ConstVariables.Asset;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
@@ -42,7 +41,7 @@ public class RepairAreaScheduleController : BaseController
         var modelsGrouped = request.ApplyGroupingAndAggregates(response.Data);
         var data = new DataSourceResult
         {
-            Data = modelsGrouped.data?.OfType<RepairAreaScheduleDto>().Select(i => new Utils.Kendo.Scheduler.RepairAreaScheduleItem
+            Data = modelsGrouped.Data?.OfType<RepairAreaScheduleDto>().Select(i => new Utils.Kendo.Scheduler.RepairAreaScheduleItem
             {
                 Id = i.Id,
                 EntityUrl = i.EntityUrl,
@@ -54,7 +53,7 @@ public class RepairAreaScheduleController : BaseController
                 StartTimezone = filters.Timezone,
                 EndTimezone = filters.Timezone
             }),
-            AggregateResults = modelsGrouped.aggregateResults,
+            AggregateResults = modelsGrouped.AggregateResults,
             Total = response.DataCount
         };
         return Json(data);

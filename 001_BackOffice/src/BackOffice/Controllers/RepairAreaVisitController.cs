@@ -1,4 +1,3 @@
-using Common.ConstVariables.Asset;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
@@ -28,14 +27,14 @@ public class RepairAreaVisitController : BaseController
         
         // Items may be null when the API sends no data; the aggregate sum then falls back to zero.
         var modelsGrouped = request.ApplyGroupingAndAggregates(response.Data?.Items);
-        var aggregates = modelsGrouped.aggregateResults?.ToList() ?? [];
+        var aggregates = modelsGrouped.AggregateResults?.ToList() ?? [];
         // The duration total comes from the API across all matching rows, not from the current
         // page, and is appended after any grouping aggregates.
         aggregates.Add(Sum(nameof(RepairAreaVisitDto.Duration), response.Data?.DurationSum ?? 0));
         
         var data = new DataSourceResult
         {
-            Data = modelsGrouped.data,
+            Data = modelsGrouped.Data,
             AggregateResults = aggregates,
             Total = response.DataCount
         };

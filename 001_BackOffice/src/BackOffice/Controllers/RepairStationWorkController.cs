@@ -1,4 +1,3 @@
-using Common.ConstVariables.Asset;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
@@ -81,8 +80,8 @@ public class RepairStationWorkController : BaseController
         var modelsGrouped = request.ApplyGroupingAndAggregates(response.Data);
         var data = new DataSourceResult
         {
-            AggregateResults = modelsGrouped.aggregateResults,
-            Data = modelsGrouped.data?.OfType<RepairStationWorkScheduleItemDto>().Select(i => new Utils.Kendo.Scheduler.RepairStationWorkScheduleItem
+            AggregateResults = modelsGrouped.AggregateResults,
+            Data = modelsGrouped.Data?.OfType<RepairStationWorkScheduleItemDto>().Select(i => new Utils.Kendo.Scheduler.RepairStationWorkScheduleItem
             {
                 Title = i.Title,
                 End = i.End,

@@ -6,7 +6,6 @@ using BackOffice.Filters;
 using Common;
 using Common.Code;
 using Common.DTO;
-using Common.Utils.Interfaces;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;

@@ -2,7 +2,6 @@ using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
-using CALVIREL.Common.Extensions.Collections;
 using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.Controllers;

@@ -50,19 +50,19 @@ public class ShiftMarkerController(IApiService apiService) : BaseController(apiS
         // zeros.
         var aggregateResults = new List<AggregateResult>
         {
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.PlanFundWorkingTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.PlanFundWorkingTime),
                 response.Data?.PlanFundWorkingTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.FundWorkingTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.FundWorkingTime),
                 response.Data?.FundWorkingTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.DeviationStartTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.DeviationStartTime),
                 response.Data?.DeviationStartTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.DeviationEndTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.DeviationEndTime),
                 response.Data?.DeviationEndTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.DeviationStartBreakTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.DeviationStartBreakTime),
                 response.Data?.DeviationStartBreakTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.DeviationEndBreakTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.DeviationEndBreakTime),
                 response.Data?.DeviationEndBreakTimeSum),
-            AggregateHelper.Sum(nameof(ShiftMarkerForReportDto.DeviationFundWorkingTime),
+            AggregateHelper.Sum(nameof(ShiftMarkerForReportGridDto.DeviationFundWorkingTime),
                 response.Data?.DeviationFundWorkingTimeSum)
         };
 

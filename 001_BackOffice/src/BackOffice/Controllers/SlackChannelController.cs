@@ -4,6 +4,7 @@ using BackOffice.Filters;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
+using Utils.Kendo;
 
 namespace BackOffice.Controllers
 {

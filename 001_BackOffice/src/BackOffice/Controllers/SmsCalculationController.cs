@@ -6,6 +6,7 @@ using Kendo.Mvc.Infrastructure;
 using BackOffice.Code;
 using Utils.Kendo.CalculationRequest;
 using BackOffice.Filters;
+using Utils.Kendo;
 
 namespace BackOffice.Controllers
 {

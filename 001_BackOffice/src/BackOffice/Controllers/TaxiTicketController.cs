@@ -20,7 +20,7 @@ public class TaxiTicketController : BaseController
 		if (id == 0)
 			return RedirectToAction(nameof(TicketController.Tickets), nameof(TicketController).Replace(nameof(Controller), ""));
 		// The ticket type is looked up first because one id space covers several ticket kinds;
-		// kinds other than TaxiOrder go to their own controller's Edit{type} action.
+		// kinds other than TaxiTicket go to their own controller's Edit{type} action.
 		var type = await ApiService
 			.Ticket()
 			.GetTicketType(id);
@@ -28,7 +28,7 @@ public class TaxiTicketController : BaseController
 		if (!type.Success)
 			return RedirectToAction(nameof(TicketController.Tickets), nameof(TicketController).Replace(nameof(Controller), ""));
 
-		if (type.Data == TicketType.TaxiOrder)
+		if (type.Data == TicketType.TaxiTicket)
 		{
 			var response = await ApiService.TaxiTicket().Get(id);
 			if (response.Data == null)

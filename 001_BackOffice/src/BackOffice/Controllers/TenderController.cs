@@ -8,6 +8,7 @@ using Common.DTO;
 using Kendo.Mvc.UI;
 
 using Microsoft.AspNetCore.Mvc;
+using Utils.Kendo;
 
 namespace BackOffice.Controllers;
 

@@ -58,7 +58,7 @@ public class TicketController : BaseController
 
         // Other ticket kinds have their own controllers; the target is built from the enum name,
         // so controller Foo must expose EditFoo for each non-ticket type.
-        if (vm.TicketType != TicketType.ticket)
+        if (vm.TicketType != TicketType.Ticket)
         {
             return RedirectToAction($"Edit{vm.TicketType}", vm.TicketType.ToString(), new { id = vm.Id });
         }
@@ -226,7 +226,7 @@ public class TicketController : BaseController
         // A ticket type left unset by the client is treated as a plain ticket before delegating.
         if (model.TicketType == TicketType.None)
         {
-            model.TicketType = TicketType.ticket;
+            model.TicketType = TicketType.Ticket;
         }
 
         var result = await ApiService.Ticket().Delegate(model);

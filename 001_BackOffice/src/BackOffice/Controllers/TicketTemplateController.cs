@@ -1,6 +1,5 @@
 using BackOffice.Filters;
 using Common.Code;
-using Common.Code.Attribute;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc;

@@ -73,7 +73,7 @@ namespace BackOffice.Controllers
                 PipelineId = pipelineId ?? dto.PipelineId,
                 WayType = dto.WayType,
                 LeadAcquisitionChannel = dto.LeadAcquisitionChannel,
-                LeadProductionMethod = dto.LeadProductionMethod ?? new SimpleDto { Id = (int)LeadProductionMethod.Manually },
+                LeadProductionMethod = dto.LeadProductionMethod ?? new SimpleDto { Id = (int)LeadProductionMethodEnum.CreatedByHand },
                 Site = dto.Site,
                 Client = new ClientForLeadDto
                 {

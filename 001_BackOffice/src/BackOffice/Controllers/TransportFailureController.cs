@@ -20,7 +20,7 @@ public class TransportFailureController(IApiService apiService) : BaseController
     [TypeFilter(typeof(SetPageDescription))]
     public async Task<IActionResult> TransportFailures()
     {
-        var statusActiveResponse = await ApiService.PipelineStatus().GetForList(EntityType.TransportFailure, isActive: true);
+        var statusActiveResponse = await ApiService.PipelineStatus().GetForList(EntityType.TransportFailure, notEnd: true);
         // The ids of active TransportFailure statuses go to the view; an empty list when the
         // backend returns nothing.
         ViewData["ActiveStatusIds"] = statusActiveResponse.Data?.ConvertAll(i => i.Id) ?? [];

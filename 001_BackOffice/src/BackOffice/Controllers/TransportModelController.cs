@@ -91,7 +91,7 @@ namespace BackOffice.Controllers
         {
             // The types list is sent as one comma-joined string, for example [1, 3] becomes "1,3".
             // A null list becomes an empty string.
-            var response = await ApiService.TransportModel().GetForComboBox(typesString: types != null ? string.Join(separator:",", values: types): string.Empty, producerId: producerId, manufacturerId: manufacturerId, ids: ids, customerType: customerType);
+            var response = await ApiService.TransportModel().GetForComboBox(types: types != null ? string.Join(separator:",", values: types): string.Empty, producerId: producerId, manufacturerId: manufacturerId, ids: ids, customerType: customerType);
 
             var items = response.Data?.Select(selector: c => new SimpleDto
             {
@@ -179,9 +179,9 @@ namespace BackOffice.Controllers
             // "All" is added before "Not specified"; where each ends up in the list depends on
             // AddItem and AddNullItem.
             if (withAll)
-                data.AddItem(nameof(TransportModelShortDto.Name), itemName: "Все");
+                data.AddItem(nameof(TransportModelShortDto.Name), textValue: "Все");
             if (withNone)
-                data.AddNullItem(nameof(TransportModelShortDto.Name), itemName: "Не указано");
+                data.AddNullItem(nameof(TransportModelShortDto.Name), textValue: "Не указано");
 
             return Json(data: data);
         }

@@ -47,15 +47,15 @@ namespace BackOffice.Controllers
             var aggregates = aggr?.ToList() ?? [];
             // These sums cover every filtered record, not just the current page; a missing Data
             // gives zero for each.
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.DateMileage), value: response.Data?.DateMileageSum ?? 0));
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.DateMileageCalculated), value: response.Data?.DateMileageCalculatedSum ?? 0));
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.StartFuel), value: response.Data?.StartFuelSum ?? 0));
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.EndFuel), value: response.Data?.EndFuelSum ?? 0));
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.FuelIn), value: response.Data?.FuelInSum ?? 0));
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportOperationalIndicatorsDto.FuelOut), value: response.Data?.FuelOutSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.DateMileage), value: response.Data?.DateMileageSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.DateMileageCalculated), value: response.Data?.DateMileageCalculatedSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.StartFuel), value: response.Data?.StartFuelSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.EndFuel), value: response.Data?.EndFuelSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.FuelIn), value: response.Data?.FuelInSum ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportOperationalIndicatorsDto.FuelOut), value: response.Data?.FuelOutSum ?? 0));
             // Daily consumption is reported as an average, not a sum, because adding per-day rates
             // across rows gives no meaningful figure.
-            aggregates.Add(AggregateHelper.Average(name: nameof(TransportOperationalIndicatorsDto.DateConsumption), value: response.Data?.DateConsumptionAverage ?? 0));
+            aggregates.Add(AggregateHelper.Average(field: nameof(TransportOperationalIndicatorsDto.DateConsumption), value: response.Data?.DateConsumptionAverage ?? 0));
             var result = new DataSourceResult
             {
                 AggregateResults = aggregates,
@@ -75,7 +75,7 @@ namespace BackOffice.Controllers
         {
             // Creating a record goes through the same Update call as editing; the API decides
             // whether to insert or change.
-            var result = await ApiService.TransportOperationalIndicators().Update(dto: model, cancellationToken: cancellationToken);
+            var result = await ApiService.TransportOperationalIndicators().Update(model: model, cancellationToken: cancellationToken);
             // The API result is returned with status 200 even if it reports an error, so the
             // caller must check its content.
             return Ok(value: result);
@@ -89,7 +89,7 @@ namespace BackOffice.Controllers
         /// <returns></returns>
         public async Task<IActionResult> Update(TransportOperationalIndicatorsDto model, CancellationToken cancellationToken)
         {
-            var result = await ApiService.TransportOperationalIndicators().Update(dto: model, cancellationToken: cancellationToken);
+            var result = await ApiService.TransportOperationalIndicators().Update(model: model, cancellationToken: cancellationToken);
             return Ok(value: result);
         }
     }

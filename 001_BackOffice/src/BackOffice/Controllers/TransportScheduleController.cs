@@ -123,12 +123,12 @@ namespace BackOffice.Controllers
             // set.
             filters.Request = request.FromKendo();
 
-            var response = await ApiService.TransportSchedule().GetScheduleData(filters: filters, cancellationToken: cancellationToken);
+            var response = await ApiService.TransportSchedule().GetScheduleData(filter: filters, cancellationToken: cancellationToken);
 
             var (data, aggr) = request.ApplyGroupingAndAggregates(response.Data?.Items);
             var aggregates = aggr?.ToList() ?? [];
             // The Duration total is appended to the page aggregates; a missing Data gives zero.
-            aggregates.Add(AggregateHelper.Sum(name: nameof(TransportScheduleDataDto.Duration), value: response.Data?.TotalDuration ?? 0));
+            aggregates.Add(AggregateHelper.Sum(field: nameof(TransportScheduleDataDto.Duration), value: response.Data?.TotalDuration ?? 0));
             var result = new DataSourceResult()
             {
                 Data = data,

@@ -27,8 +27,8 @@ namespace BackOffice.Controllers
 
 
         #region Edit
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public async Task<IActionResult> EditTransportTicket(int id)
         {
             // Id 0 means no ticket was chosen, so the backend is not called and the user returns

@@ -27,8 +27,8 @@ namespace BackOffice.Controllers
         }
 
         #region Main
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult TransportVehicles(int selectedGrid = 0)
         {
             ViewBag.SelectedGrid = selectedGrid;
@@ -38,16 +38,16 @@ namespace BackOffice.Controllers
         /// <summary>
         /// На карте
         /// </summary>
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult OnMap()
         {
             return View();
         }
 
         #region Edit
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public async Task<IActionResult> EditTransportVehicle(int? id)
         {
             if (id is null)
@@ -179,7 +179,7 @@ namespace BackOffice.Controllers
             return Json(response);
         }
 
-        [CheckRoles]
+        [TypeFilter(typeof(CheckRoles))]
         public async Task<IActionResult> New(SimpleDto client)
         {
             // A new vehicle is saved at once, empty except for the client, so the edit page opens
@@ -203,7 +203,7 @@ namespace BackOffice.Controllers
         /// <summary>
         /// ТС и сотрудники
         /// </summary>
-        [SetPageDescription]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult VehiclesAndDrivers()
         {
             return View();
@@ -212,7 +212,7 @@ namespace BackOffice.Controllers
         /// <summary>
         /// Состав экипажей
         /// </summary>
-        [SetPageDescription]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult DriversAndVehicles()
         {
             return View();
@@ -290,8 +290,8 @@ namespace BackOffice.Controllers
         /// <summary>
         /// Собственники транспортных средств
         /// </summary>
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult VehicleOwners()
         {
             return View();

@@ -1,7 +1,6 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
-using BackOffice.ViewModels.TransportWayTypes;
 using Common.DTO;
 using Common.DTO.Code;
 using Common.Enums;

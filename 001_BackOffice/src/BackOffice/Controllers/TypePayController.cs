@@ -16,8 +16,8 @@ namespace BackOffice.Controllers
         {
         }
 
-        [CheckRoles]
-        [SetPageDescription]
+        [TypeFilter(typeof(CheckRoles))]
+        [TypeFilter(typeof(SetPageDescription))]
         public IActionResult TypePay()
         {
             return View();

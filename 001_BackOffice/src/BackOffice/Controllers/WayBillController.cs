@@ -46,7 +46,7 @@ public class WayBillController(IApiService apiService) : BaseDictionaryControlle
         
         DataSourceResult result = new()
         {
-            Data = request.ApplyGroupingAndAggregates(response.Data).dataResult,
+            Data = request.ApplyGroupingAndAggregates(response.Data).Data,
             Total = response.DataCount
         };
         

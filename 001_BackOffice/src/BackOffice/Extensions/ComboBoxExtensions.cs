@@ -1,7 +1,4 @@
 using Common.Attributes;
-using Common.Dto;
-using Common.Dto.LegalEntityCash;
-using Common.Entities;
 using Common.Enums;
 using CALVIREL.Common;
 using CALVIREL.Common.Extensions;

@@ -7,6 +7,10 @@ using Common.DTO;
 using Common.Enums;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Helpers;
+using FailureReason = Common.ApiPath.FailureReason;
+using LegalEntity = Common.ApiPath.LegalEntity;
+using Site = Common.ApiPath.Site;
+using SlackChannel = Common.ApiPath.SlackChannel;
 
 namespace BackOffice.Extensions;
 

@@ -70,7 +70,7 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public class ItemBuilder
+    public partial class ItemBuilder
     {
         private readonly List<string> _items;
         private readonly int _index;
@@ -98,7 +98,7 @@ namespace Kendo.Mvc.UI.Fluent
         public ItemBuilder Separator(bool separator) => this;
     }
 
-    public abstract class ContainerBuilderBase<TBuilder> : WidgetBuilderBase<ContainerWidget, TBuilder>
+    public abstract partial class ContainerBuilderBase<TBuilder> : WidgetBuilderBase<ContainerWidget, TBuilder>
         where TBuilder : ContainerBuilderBase<TBuilder>
     {
         protected ContainerBuilderBase(ContainerWidget component) : base(component)
@@ -186,14 +186,14 @@ namespace Kendo.Mvc.UI.Fluent
         public TBuilder FillMode(object fillMode) => Self;
     }
 
-    public class WindowBuilder : ContainerBuilderBase<WindowBuilder>
+    public partial class WindowBuilder : ContainerBuilderBase<WindowBuilder>
     {
         public WindowBuilder(ContainerWidget component) : base(component)
         {
         }
     }
 
-    public class ButtonBuilder : ContainerBuilderBase<ButtonBuilder>
+    public partial class ButtonBuilder : ContainerBuilderBase<ButtonBuilder>
     {
         public ButtonBuilder(ContainerWidget component) : base(component)
         {
@@ -207,7 +207,7 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public class ContextMenuBuilder : ContainerBuilderBase<ContextMenuBuilder>
+    public partial class ContextMenuBuilder : ContainerBuilderBase<ContextMenuBuilder>
     {
         public ContextMenuBuilder(ContainerWidget component) : base(component)
         {

@@ -9,10 +9,10 @@ namespace Kendo.Mvc.UI
 
 namespace Kendo.Mvc.UI.Fluent
 {
-    public class DataSourceBuilder<TModel>
+    public partial class DataSourceBuilder<TModel>
     {
-        public DataSourceBuilder<TModel> Ajax() => this;
-        public DataSourceBuilder<TModel> Custom() => this;
+        public AjaxDataSourceBuilder<TModel> Ajax() => new();
+        public CustomDataSourceBuilder<TModel> Custom() => new();
         public DataSourceBuilder<TModel> Read(Action<CrudOperationBuilder> configurator) => Operation(configurator);
         public DataSourceBuilder<TModel> Read(string action, string controller) => this;
         public DataSourceBuilder<TModel> Create(Action<CrudOperationBuilder> configurator) => Operation(configurator);
@@ -50,7 +50,7 @@ namespace Kendo.Mvc.UI.Fluent
     }
 
     /// <summary>A read or write call of the data source.</summary>
-    public class CrudOperationBuilder
+    public partial class CrudOperationBuilder
     {
         public CrudOperationBuilder Action(string action, string controller, object routeValues = null) => this;
         public CrudOperationBuilder Action(string action, string controller, IDictionary<string, object> routeValues) => this;
@@ -61,7 +61,7 @@ namespace Kendo.Mvc.UI.Fluent
     }
 
     /// <summary>The row model: its id and fields; each call returns the builder for the next one.</summary>
-    public class DataSourceModelBuilder<TModel>
+    public partial class DataSourceModelBuilder<TModel>
     {
         public DataSourceModelBuilder<TModel> Id<TValue>(Expression<Func<TModel, TValue>> expression) => this;
         public DataSourceModelBuilder<TModel> Id(string member) => this;
@@ -79,7 +79,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DataSourceAggregateBuilder Add(string member, Type memberType) => new();
     }
 
-    public class DataSourceAggregateBuilder
+    public partial class DataSourceAggregateBuilder
     {
         public DataSourceAggregateBuilder Count() => this;
         public DataSourceAggregateBuilder Sum() => this;
@@ -88,7 +88,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DataSourceAggregateBuilder Max() => this;
     }
 
-    public class DataSourceMemberFactory<TModel>
+    public partial class DataSourceMemberFactory<TModel>
     {
         public DataSourceMemberBuilder Add<TValue>(Expression<Func<TModel, TValue>> expression) => new();
         public DataSourceMemberBuilder Add<TValue>(string member) => new();
@@ -96,7 +96,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DataSourceMemberBuilder Add(string member) => new();
     }
 
-    public class DataSourceMemberBuilder
+    public partial class DataSourceMemberBuilder
     {
         public DataSourceMemberBuilder Ascending() => this;
         public DataSourceMemberBuilder Descending() => this;

@@ -25,7 +25,7 @@ namespace Kendo.Mvc.UI
         public bool Hidden { get; set; }
     }
 
-    public class Grid<T> : WidgetBase where T : class
+    public partial class Grid<T> : WidgetBase where T : class
     {
         public Grid(ViewContext viewContext) : base(viewContext)
         {
@@ -92,7 +92,7 @@ namespace Kendo.Mvc.UI
 
 namespace Kendo.Mvc.UI.Fluent
 {
-    public class GridBuilder<T> : WidgetBuilderBase<Grid<T>, GridBuilder<T>> where T : class
+    public partial class GridBuilder<T> : WidgetBuilderBase<Grid<T>, GridBuilder<T>> where T : class
     {
         public GridBuilder(Grid<T> component) : base(component)
         {
@@ -163,28 +163,28 @@ namespace Kendo.Mvc.UI.Fluent
         public GridBuilder<T> LoaderType(object type) => this;
     }
 
-    public class GridColumnFactory<T> where T : class
+    public partial class GridColumnFactory<T> where T : class
     {
         private readonly List<GridColumn> _columns;
 
         public GridColumnFactory(List<GridColumn> columns) => _columns = columns;
 
-        public GridColumnBuilder Bound<TValue>(Expression<Func<T, TValue>> expression) => Add(Grid<T>.Column(expression));
+        public GridBoundColumnBuilder<T> Bound<TValue>(Expression<Func<T, TValue>> expression) => new(AddColumn(Grid<T>.Column(expression)));
 
-        public GridColumnBuilder Bound(string member) => Add(new GridColumn { Member = member });
+        public GridBoundColumnBuilder<T> Bound(string member) => new(AddColumn(new GridColumn { Member = member }));
 
-        public GridColumnBuilder Bound(Type memberType, string member) => Bound(member);
+        public GridBoundColumnBuilder<T> Bound(Type memberType, string member) => Bound(member);
 
-        public GridColumnBuilder Template(string template) => Add(new GridColumn());
+        public GridTemplateColumnBuilder<T> Template(string template) => new(AddColumn(new GridColumn()));
 
-        public GridColumnBuilder Template(Func<T, object> template) => Add(new GridColumn { Value = o => template((T)o) });
+        public GridTemplateColumnBuilder<T> Template(Func<T, object> template) => new(AddColumn(new GridColumn { Value = o => template((T)o) }));
 
-        public GridColumnBuilder Select() => Add(new GridColumn());
+        public GridSelectColumnBuilder Select() => new(AddColumn(new GridColumn()));
 
-        public GridColumnBuilder Command(Action<OptionBuilder> configurator)
+        public GridActionColumnBuilder Command(Action<OptionBuilder> configurator)
         {
             configurator?.Invoke(new OptionBuilder());
-            return Add(new GridColumn());
+            return new(AddColumn(new GridColumn()));
         }
 
         public GridColumnBuilder Group(Action<GridColumnBuilder> configurator)
@@ -207,63 +207,75 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public class GridColumnBuilder
+    public class GridColumnBuilder : GridColumnBuilderBase<GridColumnBuilder>
+    {
+        public GridColumnBuilder(GridColumn column) : base(column)
+        {
+        }
+    }
+
+    /// <summary>The column settings every kind of column shares; each call returns the column's own builder.</summary>
+    public abstract partial class GridColumnBuilderBase<TBuilder> where TBuilder : GridColumnBuilderBase<TBuilder>
     {
         private readonly GridColumn _column;
 
-        public GridColumnBuilder(GridColumn column) => _column = column;
+        protected GridColumnBuilderBase(GridColumn column) => _column = column;
 
-        public GridColumnBuilder Title(string title)
+        public GridColumn Column => _column;
+
+        protected TBuilder Self => (TBuilder)this;
+
+        public TBuilder Title(string title)
         {
             _column.Title = title;
-            return this;
+            return Self;
         }
 
-        public GridColumnBuilder Format(string format)
+        public TBuilder Format(string format)
         {
             // Kendo formats look like "{0:dd.MM.yyyy}"; the part after the colon is the .NET format.
             _column.Format = format?.Trim('{', '}') is { } f && f.Contains(':') ? f[(f.IndexOf(':') + 1)..] : format;
-            return this;
+            return Self;
         }
 
-        public GridColumnBuilder Hidden(bool hidden = true)
+        public TBuilder Hidden(bool hidden = true)
         {
             _column.Hidden = hidden;
-            return this;
+            return Self;
         }
 
-        private GridColumnBuilder Run(Action<OptionBuilder> configurator)
+        private TBuilder Run(Action<OptionBuilder> configurator)
         {
             configurator?.Invoke(new OptionBuilder());
-            return this;
+            return Self;
         }
 
-        public GridColumnBuilder Width(object width) => this;
-        public GridColumnBuilder MinResizableWidth(int width) => this;
-        public GridColumnBuilder MaxResizableWidth(int width) => this;
-        public GridColumnBuilder ClientTemplate(string template) => this;
-        public GridColumnBuilder ClientTemplateId(string templateId) => this;
-        public GridColumnBuilder ClientGroupHeaderTemplate(string template) => this;
-        public GridColumnBuilder ClientGroupHeaderColumnTemplate(string template) => this;
-        public GridColumnBuilder ClientGroupFooterTemplate(string template) => this;
-        public GridColumnBuilder ClientFooterTemplate(string template) => this;
-        public GridColumnBuilder ClientHeaderTemplate(string template) => this;
-        public GridColumnBuilder HeaderTemplate(string template) => this;
-        public GridColumnBuilder EditorTemplateName(string name) => this;
-        public GridColumnBuilder Encoded(bool encoded) => this;
-        public GridColumnBuilder Editable(string handler) => this;
-        public GridColumnBuilder Sticky(bool sticky = true) => this;
-        public GridColumnBuilder Stickable(bool stickable = true) => this;
-        public GridColumnBuilder Locked(bool locked = true) => this;
-        public GridColumnBuilder Lockable(bool lockable = true) => this;
-        public GridColumnBuilder Sortable(bool sortable) => this;
-        public GridColumnBuilder Groupable(bool groupable) => this;
-        public GridColumnBuilder Filterable(bool filterable) => this;
-        public GridColumnBuilder Filterable(Action<OptionBuilder> configurator) => Run(configurator);
-        public GridColumnBuilder IncludeInMenu(bool include) => this;
-        public GridColumnBuilder Media(string media) => this;
-        public GridColumnBuilder HtmlAttributes(object attributes) => this;
-        public GridColumnBuilder HeaderHtmlAttributes(object attributes) => this;
-        public GridColumnBuilder FooterHtmlAttributes(object attributes) => this;
+        public TBuilder Width(object width) => Self;
+        public TBuilder MinResizableWidth(int width) => Self;
+        public TBuilder MaxResizableWidth(int width) => Self;
+        public TBuilder ClientTemplate(string template) => Self;
+        public TBuilder ClientTemplateId(string templateId) => Self;
+        public TBuilder ClientGroupHeaderTemplate(string template) => Self;
+        public TBuilder ClientGroupHeaderColumnTemplate(string template) => Self;
+        public TBuilder ClientGroupFooterTemplate(string template) => Self;
+        public TBuilder ClientFooterTemplate(string template) => Self;
+        public TBuilder ClientHeaderTemplate(string template) => Self;
+        public TBuilder HeaderTemplate(string template) => Self;
+        public TBuilder EditorTemplateName(string name) => Self;
+        public TBuilder Encoded(bool encoded) => Self;
+        public TBuilder Editable(string handler) => Self;
+        public TBuilder Sticky(bool sticky = true) => Self;
+        public TBuilder Stickable(bool stickable = true) => Self;
+        public TBuilder Locked(bool locked = true) => Self;
+        public TBuilder Lockable(bool lockable = true) => Self;
+        public TBuilder Sortable(bool sortable) => Self;
+        public TBuilder Groupable(bool groupable) => Self;
+        public TBuilder Filterable(bool filterable) => Self;
+        public TBuilder Filterable(Action<OptionBuilder> configurator) => Run(configurator);
+        public TBuilder IncludeInMenu(bool include) => Self;
+        public TBuilder Media(string media) => Self;
+        public TBuilder HtmlAttributes(object attributes) => Self;
+        public TBuilder HeaderHtmlAttributes(object attributes) => Self;
+        public TBuilder FooterHtmlAttributes(object attributes) => Self;
     }
 }

@@ -61,7 +61,7 @@ namespace Kendo.Mvc.UI
 
 namespace Kendo.Mvc.UI.Fluent
 {
-    public abstract class InputBuilderBase<TBuilder> : WidgetBuilderBase<InputWidget, TBuilder>
+    public abstract partial class InputBuilderBase<TBuilder> : WidgetBuilderBase<InputWidget, TBuilder>
         where TBuilder : InputBuilderBase<TBuilder>
     {
         protected InputBuilderBase(InputWidget component) : base(component)
@@ -104,7 +104,7 @@ namespace Kendo.Mvc.UI.Fluent
         public TBuilder Label(Action<object> configurator) => Self;
     }
 
-    public class TextBoxBuilder : InputBuilderBase<TextBoxBuilder>
+    public partial class TextBoxBuilder : InputBuilderBase<TextBoxBuilder>
     {
         public TextBoxBuilder(InputWidget component) : base(component)
         {
@@ -113,7 +113,7 @@ namespace Kendo.Mvc.UI.Fluent
         public TextBoxBuilder ClearButton(bool clearButton) => this;
     }
 
-    public class NumericTextBoxBuilder<T> : InputBuilderBase<NumericTextBoxBuilder<T>> where T : struct
+    public partial class NumericTextBoxBuilder<T> : InputBuilderBase<NumericTextBoxBuilder<T>> where T : struct
     {
         public NumericTextBoxBuilder(InputWidget component) : base(component)
         {
@@ -144,7 +144,7 @@ namespace Kendo.Mvc.UI.Fluent
         public NumericTextBoxBuilder<T> SelectOnFocus(bool select) => this;
     }
 
-    public class DatePickerBuilder : InputBuilderBase<DatePickerBuilder>
+    public partial class DatePickerBuilder : InputBuilderBase<DatePickerBuilder>
     {
         public DatePickerBuilder(InputWidget component) : base(component)
         {
@@ -160,7 +160,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DatePickerBuilder DateInput(bool dateInput = true) => this;
     }
 
-    public class DateTimePickerBuilder : InputBuilderBase<DateTimePickerBuilder>
+    public partial class DateTimePickerBuilder : InputBuilderBase<DateTimePickerBuilder>
     {
         public DateTimePickerBuilder(InputWidget component) : base(component)
         {
@@ -178,7 +178,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DateTimePickerBuilder DateInput(bool dateInput = true) => this;
     }
 
-    public class EditorBuilder : InputBuilderBase<EditorBuilder>
+    public partial class EditorBuilder : InputBuilderBase<EditorBuilder>
     {
         public EditorBuilder(InputWidget component) : base(component)
         {

@@ -100,7 +100,7 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public class ListItemBuilder
+    public partial class ListItemBuilder
     {
         private readonly DropDownListItem _item;
 
@@ -125,7 +125,7 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public abstract class ListBuilderBase<TBuilder> : WidgetBuilderBase<ListWidget, TBuilder>
+    public abstract partial class ListBuilderBase<TBuilder> : WidgetBuilderBase<ListWidget, TBuilder>
         where TBuilder : ListBuilderBase<TBuilder>
     {
         protected ListBuilderBase(ListWidget component) : base(component)
@@ -230,7 +230,7 @@ namespace Kendo.Mvc.UI.Fluent
         public TBuilder Virtual(bool enable) => Self;
     }
 
-    public class ComboBoxBuilder : ListBuilderBase<ComboBoxBuilder>
+    public partial class ComboBoxBuilder : ListBuilderBase<ComboBoxBuilder>
     {
         public ComboBoxBuilder(ListWidget component) : base(component)
         {
@@ -240,7 +240,7 @@ namespace Kendo.Mvc.UI.Fluent
         public ComboBoxBuilder HighlightFirst(bool highlight) => this;
     }
 
-    public class DropDownListBuilder : ListBuilderBase<DropDownListBuilder>
+    public partial class DropDownListBuilder : ListBuilderBase<DropDownListBuilder>
     {
         public DropDownListBuilder(ListWidget component) : base(component)
         {
@@ -250,7 +250,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DropDownListBuilder FilterTitle(string title) => this;
     }
 
-    public class MultiSelectBuilder : ListBuilderBase<MultiSelectBuilder>
+    public partial class MultiSelectBuilder : ListBuilderBase<MultiSelectBuilder>
     {
         public MultiSelectBuilder(ListWidget component) : base(component)
         {

@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 
 namespace Kendo.Mvc.UI.Fluent;
 
-public class TreeListBuilder<T> : WidgetBuilderBase<Grid<T>, TreeListBuilder<T>> where T : class
+public partial class TreeListBuilder<T> : WidgetBuilderBase<Grid<T>, TreeListBuilder<T>> where T : class
 {
     public TreeListBuilder(Grid<T> component) : base(component)
     {

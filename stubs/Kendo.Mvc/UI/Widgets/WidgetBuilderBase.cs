@@ -6,7 +6,7 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 
 namespace Kendo.Mvc.UI.Fluent;
 
-public abstract class WidgetBuilderBase<TComponent, TBuilder> : IHtmlContent
+public abstract partial class WidgetBuilderBase<TComponent, TBuilder> : IHtmlContent
     where TComponent : WidgetBase
     where TBuilder : WidgetBuilderBase<TComponent, TBuilder>
 {
@@ -49,7 +49,7 @@ public abstract class WidgetBuilderBase<TComponent, TBuilder> : IHtmlContent
 }
 
 /// <summary>Client event handlers; the names are script functions, which this stand-in does not wire.</summary>
-public class WidgetEventBuilder
+public partial class WidgetEventBuilder
 {
     private WidgetEventBuilder Handler(string handler) => this;
 

@@ -26,19 +26,19 @@ namespace Kendo.Mvc.UI.Fluent
         public virtual GridBuilder<T> Grid<T>() where T : class => new(new Grid<T>(ViewContext));
         public virtual GridBuilder<T> Grid<T>(IEnumerable<T> data) where T : class => Grid<T>().BindTo(data);
         public virtual TreeListBuilder<T> TreeList<T>() where T : class => new(new Grid<T>(ViewContext));
-        public virtual ComboBoxBuilder ComboBox() => new(new ListWidget(ViewContext, multiple: false));
-        public virtual DropDownListBuilder DropDownList() => new(new ListWidget(ViewContext, multiple: false));
-        public virtual MultiSelectBuilder MultiSelect() => new(new ListWidget(ViewContext, multiple: true));
-        public virtual TextBoxBuilder TextBox() => new(new InputWidget(ViewContext, "text"));
+        public virtual ComboBoxBuilder ComboBox() => new(new ComboBox(ViewContext));
+        public virtual DropDownListBuilder DropDownList() => new(new DropDownList(ViewContext));
+        public virtual MultiSelectBuilder MultiSelect() => new(new MultiSelect(ViewContext));
+        public virtual TextBoxBuilder<string> TextBox() => new(new TextBox(ViewContext));
         public virtual NumericTextBoxBuilder<double> NumericTextBox() => NumericTextBox<double>();
         public virtual NumericTextBoxBuilder<T> NumericTextBox<T>() where T : struct => new(new InputWidget(ViewContext, "number"));
-        public virtual DatePickerBuilder DatePicker() => new(new InputWidget(ViewContext, "text"));
+        public virtual DatePickerBuilder DatePicker() => new(new DatePicker(ViewContext));
         public virtual DateTimePickerBuilder DateTimePicker() => new(new InputWidget(ViewContext, "text"));
         public virtual EditorBuilder Editor() => new(new InputWidget(ViewContext, "textarea"));
         public virtual WindowBuilder Window() => new(new ContainerWidget(ViewContext, "div"));
         public virtual ButtonBuilder Button() => new(new ContainerWidget(ViewContext, "button"));
         public virtual ButtonGroupBuilder ButtonGroup() => new(new ContainerWidget(ViewContext, "div"));
-        public virtual ContextMenuBuilder ContextMenu() => new(new ContainerWidget(ViewContext, "ul"));
+        public virtual ContextMenuBuilder ContextMenu() => new(new ContextMenu(ViewContext));
         public virtual SortableBuilder Sortable() => new(new ContainerWidget(ViewContext, null));
     }
 
@@ -49,7 +49,7 @@ namespace Kendo.Mvc.UI.Fluent
 
         private IHtmlHelper<TModel> Helper { get; }
 
-        public TextBoxBuilder TextBoxFor<TValue>(Expression<Func<TModel, TValue>> expression) =>
+        public TextBoxBuilder<string> TextBoxFor<TValue>(Expression<Func<TModel, TValue>> expression) =>
             TextBox().Name(Helper.NameFor(expression)).Value(ValueOf(expression));
 
         public NumericTextBoxBuilder<TValue> NumericTextBoxFor<TValue>(Expression<Func<TModel, TValue>> expression) where TValue : struct =>

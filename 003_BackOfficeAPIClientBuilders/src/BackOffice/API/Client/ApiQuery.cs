@@ -1,5 +1,5 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Common.Tools;
+using BackOffice.API.Client.Code;
 using Common.Code;
 using Common.DTO;
 using Common.Interfaces;
@@ -128,7 +128,7 @@ namespace BackOffice.API.Client
                 headers = new Dictionary<string, string>();
             }
 
-            var apiRequest = new HttpRequestMessage(method, resource);
+            var apiRequest = new HttpRequestMessage(method ?? HttpMethod.Get, resource);
             void AddHeader(string key, string value)
             {
                 if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(value))
@@ -160,60 +160,61 @@ namespace BackOffice.API.Client
         private static async Task<ApiResponse<TReturn>> ProceedResponse<TReturn, TReturnContext>(HttpResponseMessage response, CancellationToken cancellationToken = default)
             where TReturnContext : IContextSerializable
         {
-            ApiResponse<TReturn> apiResponse = new ApiResponse<TReturn>();
             using (response)
             {
+                // L'API enveloppe chaque réponse dans ApiResponse ; Data est relu en TReturn
+                string responseContent = await response.Content.ReadAsStringAsync(cancellationToken);
+                ApiResponse raw = ReadEnvelope(responseContent);
+                ApiResponse<TReturn> apiResponse = raw == null ? new ApiResponse<TReturn>() : ApiResponse<TReturn>.FromRaw(raw);
+                apiResponse.Code = response.StatusCode;
+                apiResponse.RawJson = responseContent;
                 if (response.StatusCode == HttpStatusCode.OK
                     || response.StatusCode == HttpStatusCode.Created
                     || response.StatusCode == HttpStatusCode.Accepted
                     || response.StatusCode == HttpStatusCode.NoContent)
                 {
-                    string responseContent = await response.Content.ReadAsStringAsync(cancellationToken);
-                    TReturn body = JsonSerializer.Deserialize<TReturn>(responseContent, JsonHelpers.GetContextOptions<TReturnContext>());
-                    apiResponse.ResponseContent = body;
-                    apiResponse.Status = Status.OK;
-                    apiResponse.Code = response.StatusCode;
+                    if (raw?.Data != null)
+                    {
+                        apiResponse.Data = raw.Data.Deserialize<TReturn>(JsonHelpers.GetContextOptions<TReturnContext>());
+                    }
                 }
                 else //errors
                 {
-                    string responseContent = await response.Content.ReadAsStringAsync(cancellationToken);
-                    if (response.StatusCode == HttpStatusCode.InternalServerError)
-                    {
-                        if (!responseContent.IsNullOrEmpty())
-                        {
-                            ExceptionDTO oException = JsonSerializer.Deserialize<ExceptionDTO>(responseContent, JsonHelpers.CamelCase);
-                            if (
-                                !(
-                                    (oException?.Message?.StartsWith("Interception par la BDD")??false)
-                                    ||(oException?.Message?.StartsWith("Plage horaire déjà existante : ") ?? false)
-                                )
-#if DEBUG             
-                                && !(oException?.Message?.StartsWith("Validation failed:")??false)
+                    string message = raw?.Message;
+                    if (response.StatusCode == HttpStatusCode.InternalServerError
+                        && (
+                            (message?.StartsWith("Interception par la BDD") ?? false)
+                            || (message?.StartsWith("Plage horaire déjà existante : ") ?? false)
+#if DEBUG
+                            || (message?.StartsWith("Validation failed:") ?? false)
 #endif
-                                )
-                            {
-                                apiResponse.Exception = oException;
-                            }
-                            else
-                            {
-                                apiResponse.Exception = new ApiReaderWithResponseCodeException(response.ReasonPhrase, response.StatusCode.ToString());
-                            }
-                        }
-                        else
-                        {
-                            apiResponse.Exception = new ApiReaderWithResponseCodeException(response.ReasonPhrase, response.StatusCode.ToString());
-                        }
-                    }
-                    else
+                        ))
                     {
-                        apiResponse.Exception = new ApiReaderWithResponseCodeException(response.ReasonPhrase, response.StatusCode.ToString());
+                        message = null;
                     }
-                    apiResponse.ExceptionContent = responseContent;
-                    apiResponse.Status = Status.KO;
-                    apiResponse.Code = response.StatusCode;
+                    apiResponse.Message = string.IsNullOrEmpty(message) ? response.ReasonPhrase : message;
                 }
+                return apiResponse;
             }
-            return apiResponse;
+        }
+
+        /// <summary>
+        /// Lit l'enveloppe ApiResponse ; null si le corps est vide ou n'est pas du JSON (page d'erreur)
+        /// </summary>
+        private static ApiResponse ReadEnvelope(string responseContent)
+        {
+            if (string.IsNullOrWhiteSpace(responseContent))
+            {
+                return null;
+            }
+            try
+            {
+                return JsonSerializer.Deserialize<ApiResponse>(responseContent, JsonHelpers.GetContextOptions<ApiResponse>());
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
         }
 
         /// <summary>

@@ -89,6 +89,11 @@ namespace BackOffice.API.Client
             return new AdvertisingCostBuilder(_apiQuery);
         }
 
+        public AdvertisingOfficeBuilder AdvertisingOffice()
+        {
+            return new AdvertisingOfficeBuilder(_apiQuery);
+        }
+
         public AnswerFromReminderBuilder AnswerFromReminder()
         {
             return new AnswerFromReminderBuilder(_apiQuery);
@@ -112,6 +117,11 @@ namespace BackOffice.API.Client
         public AssessmentBuilder Assessment()
         {
             return new AssessmentBuilder(_apiQuery);
+        }
+
+        public AssistantLogBuilder AssistantLog()
+        {
+            return new AssistantLogBuilder(_apiQuery);
         }
 
         public AsteriskBuilder Asterisk()
@@ -162,6 +172,11 @@ namespace BackOffice.API.Client
         public BankBuilder Bank()
         {
             return new BankBuilder(_apiQuery);
+        }
+
+        public BankLoanRequestBuilder BankLoanRequest()
+        {
+            return new BankLoanRequestBuilder(_apiQuery);
         }
 
         public BankPaymentBuilder BankPayment()
@@ -249,6 +264,16 @@ namespace BackOffice.API.Client
             return new CallSpeechTranscriptionBuilder(_apiQuery);
         }
 
+        public CallTaskBuilder CallTask()
+        {
+            return new CallTaskBuilder(_apiQuery);
+        }
+
+        public CallTaskUnitBuilder CallTaskUnit()
+        {
+            return new CallTaskUnitBuilder(_apiQuery);
+        }
+
         public CallTrackingDataBuilder CallTrackingData()
         {
             return new CallTrackingDataBuilder(_apiQuery);
@@ -272,6 +297,11 @@ namespace BackOffice.API.Client
         public ChangelogBuilder Changelog()
         {
             return new ChangelogBuilder(_apiQuery);
+        }
+
+        public ChangeSupplierPriceRequestBuilder ChangeSupplierPriceRequest()
+        {
+            return new ChangeSupplierPriceRequestBuilder(_apiQuery);
         }
 
         public ChangingRequisiteBuilder ChangingRequisite()
@@ -559,6 +589,11 @@ namespace BackOffice.API.Client
             return new ContractTypePayBuilder(_apiQuery);
         }
 
+        public ContractTypePayStatusBuilder ContractTypePayStatus()
+        {
+            return new ContractTypePayStatusBuilder(_apiQuery);
+        }
+
         public ConversationTopicBuilder ConversationTopic()
         {
             return new ConversationTopicBuilder(_apiQuery);
@@ -734,6 +769,11 @@ namespace BackOffice.API.Client
             return new DeviceBuilder(_apiQuery);
         }
 
+        public DiagramBuilder Diagram()
+        {
+            return new DiagramBuilder(_apiQuery);
+        }
+
         public DispatchMethodBuilder DispatchMethod()
         {
             return new DispatchMethodBuilder(_apiQuery);
@@ -812,6 +852,11 @@ namespace BackOffice.API.Client
         public EmployeeCostBuilder EmployeeCost()
         {
             return new EmployeeCostBuilder(_apiQuery);
+        }
+
+        public EmployeeFeedbackBuilder EmployeeFeedback()
+        {
+            return new EmployeeFeedbackBuilder(_apiQuery);
         }
 
         public EmployeeMailModifierBuilder EmployeeMailModifier()
@@ -992,6 +1037,71 @@ namespace BackOffice.API.Client
         public FireReasonBuilder FireReason()
         {
             return new FireReasonBuilder(_apiQuery);
+        }
+
+        public HistoryWithBeginningDateBuilder HistoryWithBeginningDate()
+        {
+            return new HistoryWithBeginningDateBuilder(_apiQuery);
+        }
+
+        public ImportBuilder Import()
+        {
+            return new ImportBuilder(_apiQuery);
+        }
+
+        public IntercityTravelChecklistBuilder IntercityTravelChecklist()
+        {
+            return new IntercityTravelChecklistBuilder(_apiQuery);
+        }
+
+        public InvoiceRelatedEntityBuilder InvoiceRelatedEntity()
+        {
+            return new InvoiceRelatedEntityBuilder(_apiQuery);
+        }
+
+        public MessageSentViaWabaBuilder MessageSentViaWaba()
+        {
+            return new MessageSentViaWabaBuilder(_apiQuery);
+        }
+
+        public MirrorPaymentBuilder MirrorPayment()
+        {
+            return new MirrorPaymentBuilder(_apiQuery);
+        }
+
+        public OtherBankPaymentBuilder OtherBankPayment()
+        {
+            return new OtherBankPaymentBuilder(_apiQuery);
+        }
+
+        public ParkingBuilder Parking()
+        {
+            return new ParkingBuilder(_apiQuery);
+        }
+
+        public ProcessAreaBuilder ProcessArea()
+        {
+            return new ProcessAreaBuilder(_apiQuery);
+        }
+
+        public ProcessGroupBuilder ProcessGroup()
+        {
+            return new ProcessGroupBuilder(_apiQuery);
+        }
+
+        public ProcessGroupActivityBuilder ProcessGroupActivity()
+        {
+            return new ProcessGroupActivityBuilder(_apiQuery);
+        }
+
+        public ProjectGroupBuilder ProjectGroup()
+        {
+            return new ProjectGroupBuilder(_apiQuery);
+        }
+
+        public RecruitersDailyPlanBuilder RecruitersDailyPlan()
+        {
+            return new RecruitersDailyPlanBuilder(_apiQuery);
         }
 
         public RennenixLocationBuilder RennenixLocation()
@@ -2349,6 +2459,16 @@ namespace BackOffice.API.Client
             return new TimeStandartBuilder(_apiQuery);
         }
 
+        public TourismLeadBuilder TourismLead()
+        {
+            return new TourismLeadBuilder(_apiQuery);
+        }
+
+        public TouristsPickupPointBuilder TouristsPickupPoint()
+        {
+            return new TouristsPickupPointBuilder(_apiQuery);
+        }
+
         public TrafficPoliceBuilder TrafficPolice()
         {
             return new TrafficPoliceBuilder(_apiQuery);
@@ -2687,6 +2807,11 @@ namespace BackOffice.API.Client
         public VehicleEquipmentBuilder VehicleEquipment()
         {
             return new VehicleEquipmentBuilder(_apiQuery);
+        }
+
+        public VehicleEquipmentByCategoryTypeBuilder VehicleEquipmentByCategoryType()
+        {
+            return new VehicleEquipmentByCategoryTypeBuilder(_apiQuery);
         }
 
         public VehicleEquipmentCategoryBuilder VehicleEquipmentCategory()

@@ -68,6 +68,10 @@ public interface IApiService
 	/// </summary>
 	AdvertisingCostBuilder AdvertisingCost();
 	/// <summary>
+	/// AdvertisingOfficeController
+	/// </summary>
+	AdvertisingOfficeBuilder AdvertisingOffice();
+	/// <summary>
 	/// AnswerFromReminderController
 	/// </summary>
 	AnswerFromReminderBuilder AnswerFromReminder();
@@ -87,6 +91,10 @@ public interface IApiService
 	/// AssessmentController
 	/// </summary>
 	AssessmentBuilder Assessment();
+	/// <summary>
+	/// AssistantLogController
+	/// </summary>
+	AssistantLogBuilder AssistantLog();
 	/// <summary>
 	/// AsteriskController
 	/// </summary>
@@ -127,6 +135,10 @@ public interface IApiService
 	/// BankController
 	/// </summary>
 	BankBuilder Bank();
+	/// <summary>
+	/// BankLoanRequestController
+	/// </summary>
+	BankLoanRequestBuilder BankLoanRequest();
 	/// <summary>
 	/// BankPaymentController
 	/// </summary>
@@ -196,6 +208,14 @@ public interface IApiService
 	/// </summary>
 	CallSpeechTranscriptionBuilder CallSpeechTranscription();
 	/// <summary>
+	/// CallTaskController
+	/// </summary>
+	CallTaskBuilder CallTask();
+	/// <summary>
+	/// CallTaskUnitController
+	/// </summary>
+	CallTaskUnitBuilder CallTaskUnit();
+	/// <summary>
 	/// CallTrackingDataController
 	/// </summary>
 	CallTrackingDataBuilder CallTrackingData();
@@ -215,6 +235,10 @@ public interface IApiService
 	/// ChangelogController
 	/// </summary>
 	ChangelogBuilder Changelog();
+	/// <summary>
+	/// ChangeSupplierPriceRequestController
+	/// </summary>
+	ChangeSupplierPriceRequestBuilder ChangeSupplierPriceRequest();
 	/// <summary>
 	/// ChangingRequisiteController
 	/// </summary>
@@ -444,6 +468,10 @@ public interface IApiService
 	/// </summary>
 	ContractTypePayBuilder ContractTypePay();
 	/// <summary>
+	/// ContractTypePayStatusController
+	/// </summary>
+	ContractTypePayStatusBuilder ContractTypePayStatus();
+	/// <summary>
 	/// ConversationTopicController
 	/// </summary>
 	ConversationTopicBuilder ConversationTopic();
@@ -584,6 +612,10 @@ public interface IApiService
 	/// </summary>
 	DeviceBuilder Device();
 	/// <summary>
+	/// DiagramController
+	/// </summary>
+	DiagramBuilder Diagram();
+	/// <summary>
 	/// DispatchMethodController
 	/// </summary>
 	DispatchMethodBuilder DispatchMethod();
@@ -647,6 +679,10 @@ public interface IApiService
 	/// EmployeeCostController
 	/// </summary>
 	EmployeeCostBuilder EmployeeCost();
+	/// <summary>
+	/// EmployeeFeedbackController
+	/// </summary>
+	EmployeeFeedbackBuilder EmployeeFeedback();
 	/// <summary>
 	/// EmployeeMailModifierController
 	/// </summary>
@@ -791,6 +827,58 @@ public interface IApiService
 	/// FireReasonController
 	/// </summary>
 	FireReasonBuilder FireReason();
+	/// <summary>
+	/// HistoryWithBeginningDateController
+	/// </summary>
+	HistoryWithBeginningDateBuilder HistoryWithBeginningDate();
+	/// <summary>
+	/// ImportController
+	/// </summary>
+	ImportBuilder Import();
+	/// <summary>
+	/// IntercityTravelChecklistController
+	/// </summary>
+	IntercityTravelChecklistBuilder IntercityTravelChecklist();
+	/// <summary>
+	/// InvoiceRelatedEntityController
+	/// </summary>
+	InvoiceRelatedEntityBuilder InvoiceRelatedEntity();
+	/// <summary>
+	/// MessageSentViaWabaController
+	/// </summary>
+	MessageSentViaWabaBuilder MessageSentViaWaba();
+	/// <summary>
+	/// MirrorPaymentController
+	/// </summary>
+	MirrorPaymentBuilder MirrorPayment();
+	/// <summary>
+	/// OtherBankPaymentController
+	/// </summary>
+	OtherBankPaymentBuilder OtherBankPayment();
+	/// <summary>
+	/// ParkingController
+	/// </summary>
+	ParkingBuilder Parking();
+	/// <summary>
+	/// ProcessAreaController
+	/// </summary>
+	ProcessAreaBuilder ProcessArea();
+	/// <summary>
+	/// ProcessGroupController
+	/// </summary>
+	ProcessGroupBuilder ProcessGroup();
+	/// <summary>
+	/// ProcessGroupActivityController
+	/// </summary>
+	ProcessGroupActivityBuilder ProcessGroupActivity();
+	/// <summary>
+	/// ProjectGroupController
+	/// </summary>
+	ProjectGroupBuilder ProjectGroup();
+	/// <summary>
+	/// RecruitersDailyPlanController
+	/// </summary>
+	RecruitersDailyPlanBuilder RecruitersDailyPlan();
 	/// <summary>
 	/// RennenixLocationController
 	/// </summary>
@@ -1876,6 +1964,14 @@ public interface IApiService
 	/// </summary>
 	TimeStandartBuilder TimeStandart();
 	/// <summary>
+	/// TourismLeadController
+	/// </summary>
+	TourismLeadBuilder TourismLead();
+	/// <summary>
+	/// TouristsPickupPointController
+	/// </summary>
+	TouristsPickupPointBuilder TouristsPickupPoint();
+	/// <summary>
 	/// TrafficPoliceController
 	/// </summary>
 	TrafficPoliceBuilder TrafficPolice();
@@ -2147,6 +2243,10 @@ public interface IApiService
 	/// VehicleEquipmentController
 	/// </summary>
 	VehicleEquipmentBuilder VehicleEquipment();
+	/// <summary>
+	/// VehicleEquipmentByCategoryTypeController
+	/// </summary>
+	VehicleEquipmentByCategoryTypeBuilder VehicleEquipmentByCategoryType();
 	/// <summary>
 	/// VehicleEquipmentCategoryController
 	/// </summary>

@@ -1,8 +1,0 @@
-using System.Collections.Generic;
-using System.Text.Json.Serialization;
-
-namespace Common.DTO;
-
-[JsonSerializable(typeof(List<BlackListEmailDto>))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
-internal sealed partial class BlackListEmailContext : JsonSerializerContext;
