@@ -227,4 +227,20 @@ public partial class OptionBuilder
     public OptionBuilder Indent(Action<OptionBuilder> configurator) => Run(configurator);
     public OptionBuilder Year(params object[] values) => this;
     public OptionBuilder Year(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder FontName(params object[] values) => this;
+    public OptionBuilder FontName(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder FontSize(params object[] values) => this;
+    public OptionBuilder FontSize(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder Formatting(params object[] values) => this;
+    public OptionBuilder Formatting(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder InsertFile(params object[] values) => this;
+    public OptionBuilder InsertFile(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder Print(params object[] values) => this;
+    public OptionBuilder Print(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder SubScript(params object[] values) => this;
+    public OptionBuilder SubScript(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder SuperScript(params object[] values) => this;
+    public OptionBuilder SuperScript(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder TableEditing(params object[] values) => this;
+    public OptionBuilder TableEditing(Action<OptionBuilder> configurator) => Run(configurator);
 }
