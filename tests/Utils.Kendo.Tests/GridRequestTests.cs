@@ -25,7 +25,7 @@ public class PeopleController : Controller
 public class GridRequestTests
 {
     [Fact]
-    public async Task GridQueryString_IsBoundAndFiltersSortsPagesAndAggregates()
+    public async Task GridQueryString_IsBoundAndFiltersGroupsSortsPagesAndAggregates()
     {
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.UseUrls("http://127.0.0.1:0");
@@ -37,12 +37,14 @@ public class GridRequestTests
 
         // (name has "a" or is "BOB", any case) and age > 5 and city not null: Anna, Maria, Ivan, bob.
         var filter = Uri.EscapeDataString("(Name~contains~'A'~or~Name~eq~'BOB')~and~Age~gt~5~and~City~isnotnull~null");
-        var json = await client.GetStringAsync($"/People/Grid?page=2&pageSize=2&sort=City-asc~Age-desc&aggregate=Age-sum~Age-max&filter={filter}");
+        var json = await client.GetStringAsync($"/People/Grid?page=2&pageSize=2&group=City-asc&sort=Age-desc&aggregate=Age-sum~Age-max&filter={filter}");
         var result = JsonDocument.Parse(json).RootElement;
 
         Assert.Equal(4, result.GetProperty("total").GetInt32());
-        // Sorted Kazan (Anna 30, Ivan 25, bob 7) then Omsk (Maria 41); page 2 holds the last two.
-        Assert.Equal(["bob", "Maria"], result.GetProperty("data").EnumerateArray().Select(p => p.GetProperty("name").GetString()));
+        // Groups order first: Kazan (Anna 30, Ivan 25, bob 7), then Omsk (Maria 41); page 2 holds the last two.
+        var groups = result.GetProperty("data").EnumerateArray().ToList();
+        Assert.Equal(["Kazan", "Omsk"], groups.Select(g => g.GetProperty("value").GetString()));
+        Assert.Equal(["bob", "Maria"], groups.SelectMany(g => g.GetProperty("items").EnumerateArray()).Select(p => p.GetProperty("name").GetString()));
         var aggregates = result.GetProperty("aggregateResults").EnumerateArray()
             .ToDictionary(a => a.GetProperty("functionName").GetString(), a => a.GetProperty("value").GetDecimal());
         Assert.Equal(103m, aggregates["Sum_Age"]);

@@ -11,7 +11,7 @@ namespace Utils.Kendo.Tests;
 public class UtilsKendoTests
 {
     [Fact]
-    public void FromKendoAndToKendo_CarryPagingAndSortDirections()
+    public void FiltersExtension_CarriesPagingAndSortsBothWaysAndReadsListData()
     {
         var grid = new DataSourceRequest
         {
@@ -26,7 +26,8 @@ public class UtilsKendoTests
         Assert.Equal((3, 20), (request.Page, request.PageSize));
         Assert.Equal([ListSortDirection.Descending, ListSortDirection.Ascending], request.Sorts.Select(s => s.SortDirection));
         Assert.Equal(grid.Sorts.Select(s => (s.Member, s.SortDirection)), back.Sorts.Select(s => (s.Member, s.SortDirection)));
-        Assert.Empty(new DataSourceResult { Data = new[] { 1 } }.GetData<int>());
+        var rows = new List<int> { 1 };
+        Assert.Same(rows, new DataSourceResult { Data = rows }.GetData<int>());
     }
 
     [Fact]
