@@ -47,8 +47,10 @@ public class CacheService : ICacheService
         options ??= _expireByDefault
             ? new MemoryCacheEntryOptions { AbsoluteExpirationRelativeToNow = DefaultExpiration }
             : new MemoryCacheEntryOptions();
-        options.AddExpirationToken(new CancellationChangeToken(_invalidation.Token));
-        _memoryCache.Set(key, obj, options);
+        using var entry = _memoryCache.CreateEntry(key);
+        entry.SetOptions(options);
+        entry.AddExpirationToken(new CancellationChangeToken(_invalidation.Token));
+        entry.Value = obj;
     }
 
     public void Remove(string key)
