@@ -52,5 +52,6 @@ var app = builder.Build();
 app.UseMiddleware<ExceptionMiddleware>();
 app.UseAuthentication();
 app.UseAuthorization();
+app.UseMiddleware<PermissionMiddleware>();
 app.MapControllers();
 app.Run();

@@ -1,6 +1,7 @@
 using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Models;
+using Common.Enums;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Npgsql;
@@ -9,12 +10,14 @@ namespace BackOffice.API.Tests;
 
 /// <summary>
 /// The API from its own Program on a new, empty PostgreSQL database, with one active employee
-/// (admin / secret) in role 1.
+/// (admin / secret) in role 1, whose post may only read TypeHoldingPostProcess.
 /// </summary>
 public sealed class ApiFactory : WebApplicationFactory<Program>
 {
     private const string Server = "Host=127.0.0.1;Port=5432;Username=backoffice;Password=backoffice";
     private readonly string _database = "backoffice_test_" + Guid.NewGuid().ToString("N");
+
+    public int AdminId { get; }
 
     public ApiFactory()
     {
@@ -25,10 +28,13 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
         var salt = new byte[16];
         var role = new RoleEmployeeModel { Name = "Admin" };
         session.Save(role);
-        session.Save(new Employee
+        var post = new HoldingPost { Name = "Reader" };
+        session.Save(post);
+        session.Save(new Permission { Post = post, ReferencedType = PermissionObjectType.TypeHoldingPostProcess, Types = { PermissionTypes.Read } });
+        AdminId = (int)session.Save(new Employee
         {
             Login = "admin", IsActive = true, Salt = Convert.ToBase64String(salt),
-            Password = PasswordHelper.HashPassword("secret", salt), Roles = { role }
+            Password = PasswordHelper.HashPassword("secret", salt), Roles = { role }, Post = post
         });
         session.Commit().GetAwaiter().GetResult();
     }

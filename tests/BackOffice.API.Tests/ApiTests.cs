@@ -77,4 +77,16 @@ public class ApiTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
         Assert.Equal("Переданы некорректные данные.", (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Permission_AllowsOnlyTheTypesThePostHolds()
+    {
+        var client = await SignedInClient();
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+
+        Assert.Equal(HttpStatusCode.NoContent, (await client.GetAsync("api/TypeHoldingPostProcess/5")).StatusCode);
+        var denied = await client.DeleteAsync("api/TypeHoldingPostProcess/delete/5");
+        Assert.Equal(HttpStatusCode.Forbidden, denied.StatusCode);
+        Assert.Equal("Недостаточно прав.", (await denied.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
 }

@@ -57,7 +57,7 @@ public class PermissionMiddleware
                                     permission.Value,
                                     model.IsNew
                                         ? PermissionTypes.Create
-                                        : PermissionTypes.Write,
+                                        : PermissionTypes.Edit,
                                     model.Id
                                 )
                             )
@@ -110,7 +110,7 @@ public class PermissionMiddleware
                     if (permissionService.TryGetObjectType(permissionCode, out permission) && !await permissionService.EmployeeHasPermission(
                                 null,
                                 permission.Value,
-                                PermissionTypes.Write,
+                                PermissionTypes.Edit,
                                 pipelineStatusChange.Id)
                         )
                     {
