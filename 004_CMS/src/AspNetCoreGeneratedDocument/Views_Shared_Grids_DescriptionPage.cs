@@ -289,7 +289,7 @@ var windowPrefixName = "wndEdit" + Model.Name;
 // when WithFilters is set. With AutoBind(false) the grid fetches nothing when it is created; in
 // this view a read is issued only after a successful save.
 Write(
-    Html.Kendo().Grid<DescriptionPageDto>().BackGrid("grDescriptionPage")
+    Html.Kendo().Grid<CMS.DTO.DescriptionPageDto>().BackGrid("grDescriptionPage")
         .Events(e => e
             .DataBound("grDescriptionPage_onDataBound"))
         .DataSource(dataSource => dataSource
