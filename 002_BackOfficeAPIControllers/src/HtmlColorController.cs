@@ -4,14 +4,10 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
-using CALVIREL.Common.Code;
 using CALVIREL.Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
-using CALVIREL.Common.Validators.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using Utils.Linq;
-using Utils.Tables;
 
 namespace BackOffice.API.Controllers
 {

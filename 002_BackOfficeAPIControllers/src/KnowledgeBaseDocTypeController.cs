@@ -4,7 +4,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
-using Common.DTO.AccessRight;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -24,7 +23,7 @@ namespace BackOffice.API.Controllers
         baseDeleteValidationHelper,
         mapper,
         cacheService,
-        annotationRepository: null
+        null
     )
     {
 

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using AutoMapper;
-using BackOffice.API.Core.Common.Attributes;
-using BackOffice.API.Core.Enums;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

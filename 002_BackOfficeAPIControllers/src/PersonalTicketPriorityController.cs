@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 
 using AutoMapper;
 
-using BackOffice.API.Core.Controllers;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

@@ -5,9 +5,7 @@ using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
-using Kendo.DynamicLinqCore;
 using Microsoft.AspNetCore.Mvc;
-using Utils.Converter;
 
 namespace BackOffice.API.Controllers
 {

@@ -368,4 +368,7 @@ public class ActBuilder : BaseBuilder
             null,
             cancellationToken);
     }
+
+    public Task<ApiResponse<bool>> ChangeByMassOperation(ActMassOperationDto dto, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ActMassOperationDto>(ApiPath.Act.ChangeByMassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
 }

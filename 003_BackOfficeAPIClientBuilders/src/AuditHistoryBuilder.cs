@@ -26,5 +26,11 @@ namespace BackOffice.API.Client.Builders
         public Task<ApiResponse<AuditHistoryDto>> GetLast(AuditHistoryFilterDto filter, CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<AuditHistoryDto, AuditHistoryFilterDto>(ApiPath.AuditHistory.Last(),
                 method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
+
+        /// <summary>
+        /// Последнее изменение каждого поля сущности (filter.EntityType, filter.Id).
+        /// </summary>
+        public Task<ApiResponse<List<AuditHistoryDto>>> GetLastList(AuditHistoryFilterDto filter, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<List<AuditHistoryDto>, AuditHistoryDto, AuditHistoryFilterDto>(ApiPath.AuditHistory.LastList(), HttpMethod.Post, filter, cancellationToken: cancellationToken);
     }
 }

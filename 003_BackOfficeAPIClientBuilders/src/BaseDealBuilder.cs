@@ -196,5 +196,8 @@ namespace BackOffice.API.Client.Builders
             return ApiQuery.ExecuteAsync<DealDto, NewLeadFieldsDto>(ApiPath.BaseDeal.CreateDealFromClient(), HttpMethod.Post, dto, parameters);
 
         }
+
+        public Task<ApiResponse<DealForPdfFileDto>> GetManagerDataForPdf(int id, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<DealForPdfFileDto>(ApiPath.BaseDeal.ManagerDataForPdf(id), HttpMethod.Get, null, cancellationToken);
     }
 }

@@ -211,4 +211,30 @@ public class CandidateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// </summary>
     public Task<ApiResponse<string>> MassOperation(CandidateMassOperationDto dto, CancellationToken cancellationToken = default)
         => ApiQuery.ExecuteAsync<string, PrimitiveContextContainer, CandidateMassOperationDto>(ApiPath.Candidate.MassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
+
+    /// <summary>
+    /// Ids go in headers, as for DetachContact; a null id sends no header.
+    /// </summary>
+    public Task<ApiResponse<bool>> AttachContact(int? candidateId, int? contactId) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Candidate.AttachContact(), HttpMethod.Post,
+            new Dictionary<string, string> { ["candidateId"] = candidateId?.ToString(), ["contactId"] = contactId?.ToString() });
+
+    public Task<ApiResponse<bool>> DetachContact(int? candidateId) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Candidate.DetachContact(), HttpMethod.Post,
+            new Dictionary<string, string> { ["candidateId"] = candidateId?.ToString() });
+
+    public Task<ApiResponse<List<CandidateReportDto>>> GetCandidatesWithoutTrainee(CandidateReportFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<List<CandidateReportDto>, CandidateReportDto, CandidateReportFilterDto>(ApiPath.Candidate.CandidatesWithoutTrainee(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<List<CandidateForGridDto>>> GetForContact(int contactId) =>
+        ApiQuery.ExecuteAsync<List<CandidateForGridDto>, CandidateForGridDto>(ApiPath.Candidate.ForContact(contactId), HttpMethod.Get);
+
+    /// <summary>
+    /// Назначает ведущего сотрудника, если его нет; возвращает его id.
+    /// </summary>
+    public Task<ApiResponse<int?>> SetLeadEmployee(int id) =>
+        ApiQuery.ExecuteAsync<int?, PrimitiveContextContainer>(ApiPath.Candidate.SetLeadEmployee(id), HttpMethod.Get);
+
+    public Task<ApiResponse<List<CandidateSimilarReportDto>>> GetSimilarCandidate(int candidateId, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<List<CandidateSimilarReportDto>, PrimitiveContextContainer>(ApiPath.Candidate.SimilarCandidate(candidateId), HttpMethod.Get, null, cancellationToken);
 }

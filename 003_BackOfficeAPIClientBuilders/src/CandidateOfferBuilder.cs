@@ -8,4 +8,10 @@ namespace BackOffice.API.Client.Builders;
 /// All standard dictionary operations are inherited for candidate offers with the base filter.
 /// </summary>
 public class CandidateOfferBuilder(IApiQuery apiQuery) : DictionaryBuilder<CandidateOfferDto, BaseFilterDto>(apiQuery)
-{}
+{
+    /// <summary>
+    /// История предложения filters.Id.
+    /// </summary>
+    public Task<ApiResponse<List<CandidateOfferHistoryDto>>> GetHistory(BaseFilterDto filters) =>
+        ApiQuery.ExecuteAsync<List<CandidateOfferHistoryDto>, CandidateOfferHistoryDto, BaseFilterDto>(ApiPath.CandidateOffer.History(), HttpMethod.Post, filters);
+}

@@ -98,5 +98,12 @@ namespace BackOffice.API.Client.Builders
         {
             return ApiQuery.ExecuteAsync<List<CityDto>, CityDto, CityFilterDto>(ApiPath.City.GetForSite(), HttpMethod.Post, filter);
         }
+
+        /// <summary>
+        /// Города стран countryIds (id через запятую); без стран — все города.
+        /// </summary>
+        public Task<ApiResponse<List<SimpleDto>>> GetCountryCitiesForList(string countryIds) =>
+            ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.City.CitiesByCountries(), HttpMethod.Get,
+                new Dictionary<string, string> { ["countries"] = countryIds });
     }
 }

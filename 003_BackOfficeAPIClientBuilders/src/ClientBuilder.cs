@@ -181,5 +181,8 @@ namespace BackOffice.API.Client.Builders
 
 		public Task<ApiResponse<List<SimpleDto>>> GetForList(ClientFilterDto filters, CancellationToken cancellationToken = default) =>
 			ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto, ClientFilterDto>(ApiPath.Client.GetForList(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+
+		public Task<ApiResponse<bool>> ChangeItemsFromMassOperation(ClientMassOperationDto dto) =>
+			ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ClientMassOperationDto>(ApiPath.Client.ChangeItemsFromMassOperation(), HttpMethod.Post, dto);
 	}
 }

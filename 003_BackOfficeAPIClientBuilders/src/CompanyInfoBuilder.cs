@@ -17,4 +17,7 @@ public class CompanyInfoBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// </summary>
     public Task<ApiResponse<LegalEntityDto>> GetCompanyInfo(string inn) =>
         ApiQuery.ExecuteAsync<LegalEntityDto>(ApiPath.CompanyInfo.GetInfoByInn(inn), HttpMethod.Get);
+
+    public Task<ApiResponse<List<FinancialIndicatorDto>>> GetFinancialIndicators(int legalEntityId) =>
+        ApiQuery.ExecuteAsync<List<FinancialIndicatorDto>, FinancialIndicatorDto>(ApiPath.CompanyInfo.FinancialIndicators(legalEntityId), HttpMethod.Get);
 }

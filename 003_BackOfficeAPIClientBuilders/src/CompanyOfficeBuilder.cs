@@ -9,4 +9,6 @@ namespace BackOffice.API.Client.Builders;
 public class CompanyOfficeBuilder(IApiQuery apiQuery) : DictionaryBuilder<CompanyOfficeDto, CompanyOfficeFilterDto>(apiQuery)
 {
 
+    public Task<ApiResponse<List<CompanyOfficeForComboBoxDto>>> GetForList(CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<List<CompanyOfficeForComboBoxDto>, CompanyOfficeForComboBoxDto>(ApiPath.GetForList<CompanyOfficeDto>(), HttpMethod.Get, null, cancellationToken);
 }

@@ -88,4 +88,7 @@ public class ConstOrderBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     public Task<ApiResponse<KanbanResultDto>> GetForKanban(OrderFilterDto filter, CancellationToken cancellationToken = default) =>
         ApiQuery.ExecuteAsync<KanbanResultDto, OrderFilterDto>
             (ApiPath.PostForkanban<ApiPath.ConstOrder>(), HttpMethod.Post, filter,cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<List<SimpleDto>>> GetForCombobox(OrderFilterDto filters) =>
+        ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto, OrderFilterDto>(ApiPath.GetForList<ApiPath.ConstOrder>(), HttpMethod.Post, filters);
 }

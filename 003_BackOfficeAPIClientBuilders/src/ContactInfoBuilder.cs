@@ -25,5 +25,11 @@ namespace BackOffice.API.Client.Builders
       return ApiQuery.ExecuteAsync<RegistrationSmsResultDto, RegistrationSmsResultDto>(
          ApiPath.ContactInfo.GetContactInfosByPhone(phone), HttpMethod.Get, cancellationToken: cancellationToken);
     }
+
+      /// <summary>
+      /// Ошибки проверки приходят в Message ответа 400.
+      /// </summary>
+      public Task<ApiResponse<bool>> Validate(ContactInfoDto model) =>
+          ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ContactInfoDto>(ApiPath.ContactInfo.Validate(), HttpMethod.Post, model);
   }
 }

@@ -59,5 +59,8 @@ namespace BackOffice.API.Client.Builders
             // adds no parameters of its own.
             return ApiQuery.ExecuteAsync<List<CrmQualityReportDto>, CrmQualityReportDto,CrmQualityReportFilterDto>(ApiPath.CrmQuality.GetDealsWithStatusReportData(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
         }
+
+        public Task<ApiResponse<List<CrmQualityReportDto>>> GetTaxiLeadsReportData(CrmQualityReportFilterDto filters) =>
+            ApiQuery.ExecuteAsync<List<CrmQualityReportDto>, CrmQualityReportDto, CrmQualityReportFilterDto>(ApiPath.CrmQuality.TaxiLeadsReportData(), HttpMethod.Post, filters);
     }
 }

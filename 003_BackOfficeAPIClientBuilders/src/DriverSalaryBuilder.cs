@@ -57,4 +57,13 @@ public class DriverSalaryBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
         ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, DriverSalaryMassOperationDto>(
             ApiPath.DriverSalary.MassChangeData(),
             HttpMethod.Post, data, cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<DriverSalaryReportTransportDto>> GetReport(DriverSalaryFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<DriverSalaryReportTransportDto, DriverSalaryFilterDto>(ApiPath.DriverSalary.Report(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+
+    /// <summary>
+    /// Возвращает адрес выгруженного файла.
+    /// </summary>
+    public Task<ApiResponse<string>> ExportReport(DriverSalaryFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<string, PrimitiveContextContainer, DriverSalaryFilterDto>(ApiPath.DriverSalary.ExportReport(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 }

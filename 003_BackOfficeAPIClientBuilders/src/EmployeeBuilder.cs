@@ -278,4 +278,10 @@ public class EmployeeBuilder : BaseBuilder
         return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, EmployeeDto>(
             ApiPath.Employee.UpdateEmployeeFromHr(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<List<RecruitersLoadDto>>> GetRecruiterLoadReport(RecruiterLoadReportFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<List<RecruitersLoadDto>, RecruitersLoadDto, RecruiterLoadReportFilterDto>(ApiPath.Employee.RecruiterLoadReport(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<TimeUseByRecruiterTransportDto>> GetReportOnTheTimeUseByRecruiter(TimeUseByRecruiterFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<TimeUseByRecruiterTransportDto, TimeUseByRecruiterFilterDto>(ApiPath.Employee.TimeUseByRecruiter(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 }

@@ -197,4 +197,8 @@ public class FileEntityBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     {
         return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, List<FileEntityDto>, FileEntityDto>(ApiPath.FileEntity.ChangeVehiclePhotoNumber(), HttpMethod.Post, dtos);
     }
+
+    public Task<ApiResponse<bool>> UpdateFileMetaData(FileEntityDto dto, int entityId) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, FileEntityDto>(ApiPath.FileEntity.UpdateFileMetaData(), HttpMethod.Put, dto,
+            new Dictionary<string, string> { ["entityId"] = entityId.ToString() });
 }

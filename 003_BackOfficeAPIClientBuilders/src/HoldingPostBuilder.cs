@@ -91,4 +91,7 @@ public class HoldingPostBuilder : DictionaryBuilder<HoldingPostDto, HoldingPostF
          HttpMethod.Get, 
          cancellationToken: cancellationToken);
    }
+
+    public Task<ApiResponse<StaffingTableTransportDto>> GetStafingTable(StaffingTableFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<StaffingTableTransportDto, StaffingTableFilterDto>(ApiPath.HoldingPost.StafingTable(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 }

@@ -321,5 +321,8 @@ namespace BackOffice.API.Client.Builders
         public Task<ApiResponse<InvoiceReportATMDto>> ReportATM(CancellationToken cancellationToken = default) => 
             ApiQuery.ExecuteAsync<InvoiceReportATMDto>(ApiPath.Invoice.ReportATM(), HttpMethod.Get,
                 cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<List<SimpleDto>>> InvoicesForTransportDocument(int transportDocumentId, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.Invoice.ForTransportDocument(transportDocumentId), HttpMethod.Get, null, cancellationToken);
     }
 }

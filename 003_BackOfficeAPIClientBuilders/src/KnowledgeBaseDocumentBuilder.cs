@@ -151,4 +151,7 @@ public class KnowledgeBaseDocumentBuilder : BaseBuilder
         return await ApiQuery.ExecuteAsync<string, PrimitiveContextContainer, KnowledgeBaseDocumentMassOperationDto>(
             ApiPath.KnowledgeBaseDocument.MassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<List<SimpleDto>>> GetFirstLevelParents(BaseFilterDto filters) =>
+        ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto, BaseFilterDto>(ApiPath.KnowledgeBaseDocument.FirstLevelParents(), HttpMethod.Post, filters);
 }

@@ -94,5 +94,11 @@ namespace BackOffice.API.Client.Builders
                 cancellationToken: cancellationToken
             );
         }
+
+        /// <summary>
+        /// Текст кодируется для заголовка f-text; API его декодирует.
+        /// </summary>
+        public Task<ApiResponse<List<ContractForComboDto>>> GetContractsDynamic(string text, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<List<ContractForComboDto>, ContractForComboDto>(ApiPath.Loan.ContractsDynamic(), HttpMethod.Get, new Dictionary<string, string> { ["f-text"] = System.Web.HttpUtility.UrlEncode(text) }, cancellationToken);
     }
 }

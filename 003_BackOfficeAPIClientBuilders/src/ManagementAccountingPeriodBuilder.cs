@@ -73,4 +73,8 @@ public class ManagementAccountingPeriodBuilder : BaseBuilder
     /// </summary>
     public Task<ApiResponse<ManagementAccountingPeriodDto>> UpdateOnPage(ManagementAccountingPeriodDto dto, CancellationToken cancellationToken = default)
         => ApiQuery.ExecuteAsync<ManagementAccountingPeriodDto, ManagementAccountingPeriodDto>(ApiPath.ManagementAccountingPeriod.OnPage(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
+
+    public Task<ApiResponse<bool>> MassOperation(ManagementAccountingPeriodMassOperationDto dto) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ManagementAccountingPeriodMassOperationDto, PrimitiveContextContainer>(
+            ApiPath.ManagementAccountingPeriod.MassOperations(), HttpMethod.Post, dto);
 }

@@ -55,5 +55,11 @@ namespace BackOffice.API.Client.Builders
                 Permission.DeleteByPostPermissions(postId),
                 HttpMethod.Get,
                 cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<bool>> DeleteMulti(string ids, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.DeleteMulti<ApiPath.Permission>(ids), HttpMethod.Delete, null, cancellationToken);
+
+        public Task<ApiResponse<bool>> UpdateMass(PermissionMassChangeDto dto, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, PermissionMassChangeDto>(ApiPath.Permission.UpdateMass(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
     }
 }

@@ -33,4 +33,7 @@ public class PlacementBuilder : DictionaryBuilder<PlacementDto, PlacementFilterD
     /// </summary>
     public Task<ApiResponse<List<PlacementForGridDto>>> GetFiltered(PlacementFilterDto filters, CancellationToken cancellationToken = default)
         => ApiQuery.ExecuteAsync<List<PlacementForGridDto>, PlacementForGridDto, PlacementFilterDto>(ApiPath.GetFiltered<ApiPath.Placement>(), HttpMethod.Post, filters, null, cancellationToken);
+
+    public Task<ApiResponse<List<SimpleDto>>> GetExcursions() =>
+        ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.Placement.Excursions(), HttpMethod.Get);
 }

@@ -65,14 +65,15 @@ namespace BackOffice.API.Client.Builders
         /// Returns the opening balance between source and recipient as of dtStart, not a print
         /// document.
         /// </summary>
-        public Task<ApiResponse<decimal>> GetForPrint(int sourceId, int recipientId, DateTime dtStart)
+        public Task<ApiResponse<decimal>> GetForPrint(int sourceId, int recipientId, DateTime dtStart, int contractId)
         {
             // dtStart is formatted by ToIsoDateTime so the date in the query does not depend on
             // the local culture.
             var queryParams = new Dictionary<string, string>()
                 {{ "sourceId", sourceId.ToString() },
                 { "recipientId", recipientId.ToString() },
-                {"dtStart", dtStart.ToIsoDateTime() } };
+                {"dtStart", dtStart.ToIsoDateTime() },
+                { "contractId", contractId.ToString() } };
 
             return ApiQuery.ExecuteAsync<decimal, PrimitiveContextContainer>(
                 ApiPath.ReconcilationAct.InitialBalance(),

@@ -16,5 +16,8 @@ namespace BackOffice.API.Client.Builders
         /// <inheritdoc />
         public Task<ApiResponse<List<RepairAreaShortDto>>> GetFullForCombo(CancellationToken cancellationToken = default)
             => ApiQuery.ExecuteAsync<List<RepairAreaShortDto>, RepairAreaShortDto>(ApiPath.RepairArea.GetFullForCombo(), cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<bool>> ChangeFromMassOperation(RepairAreaMassOperationDto dto) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, RepairAreaMassOperationDto>(ApiPath.RepairArea.ChangeFromMassOperation(), HttpMethod.Post, dto);
     }
 }

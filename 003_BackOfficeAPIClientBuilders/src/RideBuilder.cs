@@ -676,4 +676,7 @@ public class RideBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
         return ApiQuery.ExecuteAsync<List<RideMobileScheduleDto>, RideMobileScheduleDto, ScheduleForPassengerFiltersDto>
             (ApiPath.Ride.GetScheduleForPassenger(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<ChildrenRideTransportDto>> GetChildrenRides(ChildrenRideFilterDto filters, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<ChildrenRideTransportDto, ChildrenRideFilterDto>(ApiPath.Ride.ChildrenRides(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 }

@@ -82,4 +82,16 @@ public class RouteConnectionBuilder : BaseBuilder
     {
         return ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.GetForList<ApiPath.RouteConnection>(), HttpMethod.Get, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<bool>> AddNewRoutes(int id, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.RouteConnection.AddNewRoutes(id), HttpMethod.Post, null, cancellationToken);
+
+    /// <summary>
+    /// Возвращает id копии.
+    /// </summary>
+    public Task<ApiResponse<int>> Copy(int id, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Copy<ApiPath.RouteConnection>(id), HttpMethod.Put, null, cancellationToken);
+
+    public Task<ApiResponse<bool>> ChangeFromMassOperation(MassOperationWithRouteConnectionDto dto, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, MassOperationWithRouteConnectionDto>(ApiPath.RouteConnection.ChangeFromMassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
 }

@@ -77,4 +77,7 @@ public class RouteConnectionRouteBuilder : BaseBuilder
         dto,
         cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<bool>> ChangeFromMassOperation(MassOperationWithRouteConnectionRouteDto dto, CancellationToken cancellationToken = default) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, MassOperationWithRouteConnectionRouteDto>(ApiPath.RouteConnectionRoute.ChangeFromMassOperation(), HttpMethod.Post, dto, cancellationToken: cancellationToken);
 }

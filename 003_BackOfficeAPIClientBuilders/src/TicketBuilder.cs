@@ -137,4 +137,7 @@ public class TicketBuilder : BaseBuilder
         return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, List<int>, PrimitiveContextContainer>(
             ApiPath.Ticket.ReadComments(), HttpMethod.Post, ticketIds, cancellationToken: cancellationToken);
     }
+
+    public Task<ApiResponse<TicketType>> GetTicketType(int id) =>
+        ApiQuery.ExecuteAsync<TicketType, PrimitiveContextContainer>(ApiPath.Ticket.GetTicketType(id), HttpMethod.Get);
 }

@@ -85,5 +85,30 @@ namespace BackOffice.API.Client.Builders
                 HttpMethod.Post,
                 filters,
                 cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<bool>> AttachInvoiceToTransportDocument(int transportDocumentId, int invoiceId, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.TransportDocument.AttachInvoice(), HttpMethod.Post, new Dictionary<string, string>
+                {
+                    ["transportDocumentId"] = transportDocumentId.ToString(),
+                    ["invoiceId"] = invoiceId.ToString()
+                }, cancellationToken);
+
+        /// <summary>
+        /// Сумма пишется в инвариантной культуре.
+        /// </summary>
+        public Task<ApiResponse<bool>> SaveAttachInvoiceToTransportDocument(int transportDocumentId, int invoiceId, decimal sum, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.TransportDocument.SaveAttachInvoice(), HttpMethod.Post, new Dictionary<string, string>
+                {
+                    ["transportDocumentId"] = transportDocumentId.ToString(),
+                    ["invoiceId"] = invoiceId.ToString(),
+                    ["sum"] = sum.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                }, cancellationToken);
+
+        public Task<ApiResponse<bool>> DetachInvoiceFromTransportDocument(int transportDocumentId, int invoiceId, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.TransportDocument.DetachInvoice(), HttpMethod.Post, new Dictionary<string, string>
+                {
+                    ["transportDocumentId"] = transportDocumentId.ToString(),
+                    ["invoiceId"] = invoiceId.ToString()
+                }, cancellationToken);
     }
 }

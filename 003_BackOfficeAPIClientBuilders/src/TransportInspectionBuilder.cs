@@ -65,5 +65,8 @@ namespace BackOffice.API.Client.Builders
                 HttpMethod.Post,
                 dto,
                 cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<TransportInspectionTransportDto>> GetForGrid(TransportInspectionFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<TransportInspectionTransportDto, TransportInspectionFilterDto>(ApiPath.TransportInspection.ForGrid(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
     }
 }

@@ -114,5 +114,17 @@ namespace BackOffice.API.Client.Builders
 
         public Task<ApiResponse<List<SimpleDto>>> GetCities(CancellationToken cancellationToken = default) =>
             ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.TransportVehicle.GetCities(), HttpMethod.Get, cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<int?>> GetGlonassId(int id, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<int?, PrimitiveContextContainer>(ApiPath.TransportVehicle.GlonassId(id), HttpMethod.Get, null, cancellationToken);
+
+        public Task<ApiResponse<int?>> GetWialonId(int id, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<int?, PrimitiveContextContainer>(ApiPath.TransportVehicle.WialonId(id), HttpMethod.Get, null, cancellationToken);
+
+        public Task<ApiResponse<List<VehicleOwnerDto>>> GetVehicleOwners(VehicleOwnerFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<List<VehicleOwnerDto>, VehicleOwnerDto, VehicleOwnerFilterDto>(ApiPath.TransportVehicle.VehicleOwners(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+
+        public Task<ApiResponse<bool>> MassChangeData(TransportVehicleMassOperationDto data, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, TransportVehicleMassOperationDto>(ApiPath.TransportVehicle.MassOperations(), HttpMethod.Post, data, cancellationToken: cancellationToken);
     }
 }

@@ -20,4 +20,13 @@ public class WabaTemplateBuilder(IApiQuery apiQuery) : DictionaryBuilder<WabaTem
     /// </summary>
     public Task<ApiResponse<bool>> Delete(string templateName) => ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.WabaTemplate.WabaTemplateGetDeleteByName(templateName), HttpMethod.Delete);
     public Task<ApiResponse<WabaTemplateForGridDto>> GetTemplate(string templateName) => ApiQuery.ExecuteAsync<WabaTemplateForGridDto>(ApiPath.WabaTemplate.WabaTemplateGetTemplateByName(templateName), HttpMethod.Get);
+
+    /// <summary>
+    /// Возвращает статус шаблона от шлюза.
+    /// </summary>
+    public Task<ApiResponse<string>> Create(WabaNewTemplateDto dto) =>
+        ApiQuery.ExecuteAsync<string, PrimitiveContextContainer, WabaNewTemplateDto>(ApiPath.WabaTemplate.CreateTemplate(), HttpMethod.Post, dto);
+
+    public Task<ApiResponse<bool>> UpdateTemplates() =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.WabaTemplate.UpdateTemplates(), HttpMethod.Get);
 }

@@ -5,4 +5,7 @@ namespace Common.DTO;
 /// </summary>
 public class AssistantQuestionDto : SimpleDto
 {
+    public string Question { get; set; }
+
+    public string Answer { get; set; }
 }

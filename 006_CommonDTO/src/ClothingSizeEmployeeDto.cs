@@ -1,3 +1,4 @@
+using Common.Enums;
 using Common.Interfaces;
 
 using System.ComponentModel;
@@ -20,6 +21,8 @@ public class ClothingSizeEmployeeDto : SimpleDto, IContextSerializable
 	[DisplayName("Название")]
 	[Required(ErrorMessage = "Введите название")]
 	public override string Name { get; set; } = string.Empty;
+
+	public GenderEnum? Gender { get; set; }
 
 	public static JsonSerializerContext GetContext()
 	{

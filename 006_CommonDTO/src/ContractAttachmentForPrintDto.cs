@@ -6,7 +6,7 @@ namespace Common.DTO
 {
     public class ContractAttachmentForPrintDto : BaseDto, Interfaces.IContextSerializable
     {
-        public ContractDto Contract { get; set; }
+        public ContractForPrintDto Contract { get; set; }
         public string ContractClientLegalEntityContactPerson { get; set; }
         public string ContractClientLegalEntityNameForPaymentDocs { get; set; }
         public string ContractClientLegalEntityNameForPaymentDocsCut { get; set; }

@@ -20,6 +20,10 @@ public class DeliveryRouteUnitReportTransportDto:IContextSerializable {
     
     public decimal ProducerPrice { get; set; }
 
+    public decimal DifferenceMin { get; set; }
+
+    public decimal DifferenceMax { get; set; }
+
     /// <summary>
     /// Hands serializers the source-generated context, so type metadata comes from generated code
     /// rather than reflection.

@@ -26,4 +26,8 @@ public class DriverIncidentDriverDto : IContextSerializable
     /// Даты, которые попадают в срез
     /// </summary>
     public List<DateTime> Dates { get; set; } = new();
+
+    public Dictionary<int, int> FilledStatusesByDate { get; set; } = new();
+
+    public Dictionary<int, int> FilledCellsByDatePlan { get; set; } = new();
 }

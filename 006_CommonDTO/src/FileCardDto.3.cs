@@ -47,16 +47,15 @@ namespace Common.DTO
         public string EntityNameToString { get; set; }
         public FileTypeDto TypeFile { get; set; }
         public string TypeFileName { get; set; }
-        public int EntId { get; set; }
+        public SimpleDto EntId { get; set; }
         public int EntityId { get; set; }
         public string LinkEntity { get; set; }
         public EmployeeShortDto CreatedBy { get; set; }
         public string CreateByToString { get; set; }
         /// <summary>
-        /// System.Text.Json writes the bytes as one Base64 string, about 4 characters per 3 bytes.
-        /// A 3 MB file adds about 4 MB to the JSON.
+        /// The card's file (name, source and bytes); System.Text.Json writes its bytes as one Base64 string.
         /// </summary>
-        public byte[] File { get; set; }
+        public FileEntityDto File { get; set; }
         public string FileName { get; set; }
         public string FileId { get; set; }
         public string Prewiew { get; set; }

@@ -17,5 +17,9 @@ namespace Common.DTO
         public string ContentType { get; set; }
         public List<int> AttachmentIds {get;set;}
 
+        /// <summary>A file handed to the converter: its name and its bytes (Utils.Docs exports, ConvertationController).</summary>
+        public string FileName { get; set; }
+        public byte[] Input { get; set; }
+
     }
 }

@@ -79,6 +79,9 @@ public class FineDto : PipelineEntityDto, IContextSerializable
     [DisplayFormat(DataFormatString = "{0:n2}")]
     public decimal? Sum { get; set; }
 
+    /// <summary>KPI of the fine (grid column; its total is FineTransportDto.TotalKPI).</summary>
+    public int KPI { get; set; }
+
     [DisplayName("Оплачено")]
     public string? PayStatusToString { get; set; }
 

@@ -29,6 +29,15 @@ public class HirePlanHoldingPostTransportDto : IContextSerializable
     public decimal PercentCompletion { get; set; }
     public decimal PercentCompletionHr { get; set; }
 
+    /// <summary>Totals of the day columns of the grid (offers made, conferences, calls, SMS, WABA) and of recruiters needed.</summary>
+    public int OffersMadeDay { get; set; }
+    public int ResultConferenceDay { get; set; }
+    public int PlanConferenceDay { get; set; }
+    public int MadeCallsDay { get; set; }
+    public int SendedSMSDay { get; set; }
+    public int SendedWabaDay { get; set; }
+    public int RecruitersNeeded { get; set; }
+
     /// <summary>
     /// Hands the serializer source-generated metadata, so this type is handled without runtime
     /// reflection.

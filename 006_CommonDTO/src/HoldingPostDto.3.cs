@@ -377,6 +377,16 @@ namespace Common.DTO
         [DisplayName("Метод расчета")]
         public string CalculationMethod { get; set; } = string.Empty;
 
+        /// <summary>Штатные единицы и дата, с которой они действуют (grid of holding posts).</summary>
+        public int StaffUnits { get; set; }
+        public DateTime? StaffUnitsBeginningDate { get; set; }
+
+        /// <summary>Найм завершён (text of the grid column).</summary>
+        public string HiringCompletedToString { get; set; }
+
+        /// <summary>Запрашивать отзыв в мобильном приложении.</summary>
+        public bool RequestReviewInMobile { get; set; }
+
         /// <summary>
         /// Hands callers the serializer context for this type, so JSON serialization of this DTO
         /// goes through HoldingPostContext rather than runtime reflection.

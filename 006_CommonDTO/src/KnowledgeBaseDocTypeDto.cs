@@ -8,6 +8,8 @@ namespace Common.DTO;
 /// </summary>
 public class KnowledgeBaseDocTypeDto : SimpleDto, IContextSerializable
 {
+    public bool IsGroup { get; set; }
+
     public static JsonSerializerContext GetContext()
     {
         return KnowledgeBaseDocTypeContext.Default;

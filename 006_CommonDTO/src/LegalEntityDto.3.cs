@@ -254,7 +254,7 @@ namespace Common.DTO
         /// Список записей о выполненных изменениях реквизитов
         /// </summary>
         [Description("Список записей о выполненных изменениях реквизитов")]
-        public ICollection<ChangingRequisiteLegalEntityDto> ChangingRequisites { get; set; }
+        public ICollection<ChangingRequisiteLegalEntityDto> ChangingRequisites { get; set; } = new List<ChangingRequisiteLegalEntityDto>();
 
         /// <summary>
         /// Имя с типом организации
@@ -363,6 +363,69 @@ namespace Common.DTO
         /// </summary>
         [Description("Смена корпоративного Email с какого на какой(Email) когда (Changed On) и кто (Changed By)")]
         public EmployeeMailModifierDto EmployeeMailModifier { get; set; }
+
+        /// <summary>Признак "Есть НДС"</summary>
+        public bool? HasNds { get; set; }
+
+        /// <summary>
+        /// Получает строку для вывода адреса.
+        /// </summary>
+        /// <param name="neeDate">Даты для сравнения.</param>
+        public string GetChangingRequisiteLegalAddressStr(DateTime? neeDate)
+        {
+            // A null date gives an empty string, not the current LegalAddress.
+            if (neeDate == null) return string.Empty;
+            // Picks the change that is in effect on the given date. Changes are sorted by
+            // BeginningDate and the last one starting on or before the date wins. For changes
+            // starting on day 10 and day 40, a date of day 20 gets the day-10 value and day 50
+            // gets the day-40 value. Because OrderBy is stable, changes with the same
+            // BeginningDate resolve to the one later in the collection.
+            var requisiteValue = this.ChangingRequisites.Where(i => i.RequisiteType == LegalEntityRequisiteType.LegalAddress)
+                .OrderBy(c => c.BeginningDate).ToList().LastOrDefault(a => a.BeginningDate <= neeDate);
+            if (requisiteValue == null)
+            {
+                // This covers an empty ChangingRequisites collection and dates before every
+                // recorded change. The current property value is used in both cases.
+                return LegalAddress;
+            }
+            return requisiteValue.Value;
+        }
+        
+        /// <summary>
+        /// Получает строку для вывода КПП.
+        /// </summary>
+        /// <param name="neeDate">Даты для сравнения.</param>
+        public string GetChangingRequisiteKppStr(DateTime? neeDate)
+        {
+            if (neeDate == null) return string.Empty;
+            // Uses the same effective-date rule as the legal address, but only for KPP changes. A
+            // null date gives an empty string, and no matching change falls back to KPP.
+            var requisiteValue = this.ChangingRequisites.Where(i => i.RequisiteType == LegalEntityRequisiteType.KPP)
+                .OrderBy(c => c.BeginningDate).ToList().LastOrDefault(a => a.BeginningDate <= neeDate);
+            if (requisiteValue == null)
+            {
+                return KPP;
+            }
+            return requisiteValue.Value;
+        }
+        
+        /// <summary>
+        /// Получает строку для вывода юридического индекса.
+        /// </summary>
+        /// <param name="neeDate">Даты для сравнения.</param>
+        public string GetChangingRequisiteZipCodeLegalAddressStr(DateTime? neeDate)
+        {
+            if (neeDate == null) return string.Empty;
+            // Uses the same effective-date rule for postal code changes. A null date gives an
+            // empty string, and no matching change falls back to ZipCodeLegalAddress.
+            var requisiteValue = this.ChangingRequisites.Where(i => i.RequisiteType == LegalEntityRequisiteType.ZipCodeLegalAddress)
+                .OrderBy(c => c.BeginningDate).ToList().LastOrDefault(a => a.BeginningDate <= neeDate);
+            if (requisiteValue == null)
+            {
+                return ZipCodeLegalAddress;
+            }
+            return requisiteValue.Value;
+        }
 
         /// <summary>
         /// Object-level rule for the DataAnnotations Validator, which calls it only after the

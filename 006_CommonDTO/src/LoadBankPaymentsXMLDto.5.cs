@@ -76,6 +76,7 @@ public partial class LoadBankPaymentsXMLDto()
     public bool? IsOur { get; set; }
     public string FilePath { get; set; }
     public bool? NeedUpdate { get; set; }
+    public int? OurLegalEntity { get; set; }
     public string NameEng { get; set; }
     public string FullNameEng { get; set; }
     public string NameNational { get; set; }

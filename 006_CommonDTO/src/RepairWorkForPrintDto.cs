@@ -10,6 +10,7 @@ public class RepairWorkForPrintDto : IContextSerializable
     public string TypeWorkEntityText { get; set; } = string.Empty;
     public string ResponsibleInitials { get; set; } = string.Empty;
     public int Time { get; set; }
+    public string WorkOrderRepairRepairAreaName { get; set; } = string.Empty;
 
 
     /// <summary>

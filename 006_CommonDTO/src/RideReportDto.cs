@@ -36,6 +36,8 @@ public class RideReportTransportDto : IContextSerializable
     /// </summary>
     public decimal ProducerProfit { get; set; }
 
+    public decimal ProfitWithTaxTypeSum { get; set; }
+
     /// <summary>
     /// Рейсов
     /// </summary>

@@ -134,6 +134,7 @@ public record RideReportDto : ITransportable, IHasUnknownData, IFilterEntity
 
     [FilterMapping(nameof(ProducerProfit))]
     [Id(35)] public decimal ProducerProfit { get; set; }
+    [Id(106)] public decimal? ProfitWithTaxType { get; set; }
 
     [FilterMapping(nameof(Number))]
     [Id(36)] public int Number { get; set; }

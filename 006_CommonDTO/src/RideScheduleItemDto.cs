@@ -38,6 +38,7 @@ namespace Common.DTO
         public string VehicleEntityLink { get; set; } = string.Empty;
         public string DriverEntityLink { get; set; } = string.Empty;
         public string WayTypeName { get; set; } = string.Empty;
+        public int? WayTypeId { get; set; }
         public string Title { get; set; } = string.Empty;
         public string Description { get; set; } = string.Empty;
         /// <summary>

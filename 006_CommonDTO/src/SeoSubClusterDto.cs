@@ -8,6 +8,10 @@ namespace Common.DTO;
 /// </summary>
 public class SeoSubClusterDto : SimpleDto, IContextSerializable
 {
+    public SimpleDto SeoCluster { get; set; }
+
+    public string SeoClusterName { get; set; }
+
     public static JsonSerializerContext GetContext()
     {
         return SeoSubClusterContext.Default;

@@ -9,7 +9,7 @@ namespace Common.DTO;
 /// <summary>
 /// МодельДанныхДляСамогоТендераПриСозданииСвязанныхОтпусков
 /// </summary>
-public class TenderDto : Interfaces.IContextSerializable
+public class TenderDto : LeadDto, Interfaces.IContextSerializable
 {
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => TenderContext.Default;
 }

@@ -29,6 +29,18 @@ public class TicketProjectGroupDto : SimpleDto, IContextSerializable
     [DisplayName("Напоминания")]
     public int RemindersCount { get; set; }
 
+    public int ProjectsCount { get; set; }
+
+    public int RegularManagementsCount { get; set; }
+
+    public int DiagramCount { get; set; }
+
+    public int TicketProjectCount { get; set; }
+
+    public int TicketProjectTypeCount { get; set; }
+
+    public int ProjectGroupCount { get; set; }
+
     /// <summary>
     /// Static, so the serialization context can be fetched without an instance.
     /// </summary>

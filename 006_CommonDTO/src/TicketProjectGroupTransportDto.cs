@@ -14,6 +14,12 @@ namespace Common.DTO
         public int ActiveTicketsCountSum { get; set; } = 0;
         public int EndedTicketsCountSum { get; set; } = 0;
         public int RemindersCountSum { get; set; } = 0;
+        public int ProjectTemplatesCountSum { get; set; } = 0;
+        public int RegularManagementsCountSum { get; set; } = 0;
+        public int DiagramsCountSum { get; set; } = 0;
+        public int TicketProjectSum { get; set; } = 0;
+        public int TicketProjectTypeSum { get; set; } = 0;
+        public int ProjectGroupSum { get; set; } = 0;
         /// <summary>
         /// Starts empty rather than null.
         /// </summary>

@@ -14,6 +14,9 @@ namespace Common.DTO
         public int ActiveTicketsCountSum { get; set; }
         public int EndedTicketsCountSum { get; set; }
         public int RemindersCountSum { get; set; }
+        public int ProjectTemplatesCountSum { get; set; }
+        public int RegularManagementsCountSum { get; set; }
+        public int DiagramCountSum { get; set; }
         
         /// <summary>
         /// Supplies this type's serializer context.

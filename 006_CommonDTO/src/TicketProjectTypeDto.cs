@@ -42,6 +42,16 @@ namespace Common.DTO
         [DisplayName("Напоминания")]
         public int RemindersCount { get; set; }
 
+        public int ProjectTemplatesCount { get; set; }
+
+        public int RegularManagementsCount { get; set; }
+
+        public int DiagramCount { get; set; }
+
+        public int TicketProjectCount { get; set; }
+
+        public int ProjectGroupCount { get; set; }
+
         public static JsonSerializerContext GetContext()
         {
             // Returns the shared Default instance rather than building a context per call.

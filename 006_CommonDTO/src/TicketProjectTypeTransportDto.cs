@@ -11,6 +11,11 @@ namespace Common.DTO
 		public int ActiveTicketsCountSum { get; set; }
 		public int EndedTicketsCountSum { get; set; }
 		public int RemindersCountSum { get; set; }
+		public int ProjectTemplatesCountSum { get; set; }
+		public int RegularManagementsCountSum { get; set; }
+		public int DiagramsCountSum { get; set; }
+		public int TicketProjectSum { get; set; }
+		public int ProjectGroupSum { get; set; }
 
 		/// <summary>
 		/// Starts empty, so a new instance serializes an empty list.

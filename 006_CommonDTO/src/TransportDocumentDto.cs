@@ -116,6 +116,7 @@ namespace Common.DTO
         [DisplayName("За сколько купили (без НДС)")]
         [DisplayFormat(DataFormatString = "{0:n0}")]
         public int? TransportVehicleVehiclePrice { get; set; }
+        public decimal? TransportDocumentSum { get; set; }
 
         /// <summary>
         /// Цвет ТС

@@ -9,6 +9,7 @@ public class TransportModelShortDto : BaseDto, IContextSerializable {
     public string? FullNameWithoutCountry { get; set; }
 
     public string ModelName { get; set; }
+    public string? Name { get; set; }
 
     /// <summary>
     /// Never null: an unset FullName yields an empty string.

@@ -8,6 +8,8 @@ namespace Common.DTO;
 /// </summary>
 public class TypeEmployeeDto : SimpleDto, IContextSerializable
 {
+    public SimpleDto BusinessLine { get; set; }
+
     public static JsonSerializerContext GetContext()
     {
         return TypeEmployeeContext.Default;

@@ -11,6 +11,8 @@ public class WorkOrderTransportDto : Common.Interfaces.IContextSerializable
     public List<WorkOrderDto> Items { get; set; } = [];
     public int RepairWorkTime { get; set; }
     public int RepairStationWorkDuration { get; set; }
+    public int RepairStationMaintenanceCostPerMonth { get; set; }
+    public int RepairWorkTypeWorkBaseCost { get; set; }
     public static JsonSerializerContext GetContext()
     {
         // Shared context instance, not a new one per call.

@@ -28,4 +28,5 @@ public enum CrmEventType
     [EnumOrder(3)]
     Control = 5,
     Base = 6,
+    Lead = 7,
 }

@@ -32,4 +32,6 @@ public enum CrmSiteType
     [Description("Для тестирования")]
     [EnumOrder(1)]
     ForTest = 5, // Для проверки работоспособности приложения
+
+    Mtscom = 6,
 }

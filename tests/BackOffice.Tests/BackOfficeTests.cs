@@ -17,42 +17,57 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
-    public async Task EmptyLogin_IsRefusedWithTheFormsMessage()
+    public async Task Login_RefusesAnEmptyFormAndAWrongPassword()
     {
-        var response = await PostLogin("", "");
-        var html = await response.Content.ReadAsStringAsync();
+        int AuthCalls() { lock (app.Api.Paths) return app.Api.Paths.Count(p => p.Contains("Authentication")); }
+        var before = AuthCalls();
+        var empty = await (await PostLogin(app.Client, "", "")).Content.ReadAsStringAsync();
+        Assert.Contains(WebUtility.HtmlEncode("Поле \"Логин\" не может быть пустым"), empty);
+        Assert.Equal(before, AuthCalls());
+
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":false}""";
+        using var client = NewClient();
+        var response = await PostLogin(client, "ivanov", "wrong");
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        Assert.Contains(WebUtility.HtmlEncode("Поле \"Логин\" не может быть пустым"), html);
-        Assert.DoesNotContain(app.Api.Paths, p => p.Contains("Authentication"));
+        Assert.Contains(WebUtility.HtmlEncode("Проверьте правильность введенного логина и пароля"), await response.Content.ReadAsStringAsync());
+        Assert.Equal(before + 1, AuthCalls());
     }
 
     [Fact]
     public async Task ScreenBehindLogin_RedirectsToLogin()
     {
-        using var anonymous = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = app.Client.BaseAddress };
-        using var response = await anonymous.GetAsync("/Main/Index");
+        using var anonymous = NewClient();
+        using var response = await anonymous.GetAsync("/PassengerType/GetForCombobox");
 
         Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
         Assert.StartsWith("/Main/Login", response.Headers.Location!.PathAndQuery);
     }
 
     [Fact]
-    public async Task DataAction_AnswersWithWhatTheApiReturned()
+    public async Task SignedIn_ScreenAnswersWithWhatTheApiReturned()
     {
-        app.Api.Answers["RegionWorld"] = """{"Code":200,"Data":[{"Id":5,"Name":"Европа"}],"DataCount":1}""";
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["PassengerType"] = """{"Code":200,"Data":[{"Id":5,"Name":"Взрослый"}],"DataCount":1}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+        Assert.Equal(HttpStatusCode.Redirect, login.StatusCode);
 
-        var json = await app.Client.GetStringAsync("/RegionWorld/GetForCombobox");
+        var json = await client.GetStringAsync("/PassengerType/GetForCombobox");
 
-        Assert.Contains("\"Европа\"", Regex.Unescape(json));
-        Assert.Contains(app.Api.Paths, p => p.Contains("RegionWorld"));
+        Assert.Contains("\"Взрослый\"", Regex.Unescape(json));
+        Assert.Contains(app.Api.Paths, p => p.Contains("PassengerType"));
     }
 
-    private async Task<HttpResponseMessage> PostLogin(string login, string password)
+    private HttpClient NewClient() =>
+        new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
+
+    private static async Task<HttpResponseMessage> PostLogin(HttpClient client, string login, string password)
     {
-        var form = await app.Client.GetStringAsync("/Main/Login");
+        var form = await client.GetStringAsync("/Main/Login");
         var token = Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
-        return await app.Client.PostAsync("/Main/Login", new FormUrlEncodedContent(new Dictionary<string, string>
+        return await client.PostAsync("/Main/Login", new FormUrlEncodedContent(new Dictionary<string, string>
         {
             ["Login"] = login,
             ["Password"] = password,

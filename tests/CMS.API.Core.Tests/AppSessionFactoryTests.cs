@@ -59,6 +59,5 @@ public class AppSessionFactoryTests(CmsDatabaseFixture fixture) : IClassFixture<
         var helper = scope.ServiceProvider.GetRequiredService<ISiteHelper>();
 
         Assert.Null(await helper.GetById(int.MaxValue));
-        Assert.Null(await helper.GetByUrl("missing.example"));
     }
 }

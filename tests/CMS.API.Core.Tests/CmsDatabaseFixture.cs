@@ -22,14 +22,18 @@ public sealed class CmsDatabaseFixture : IDisposable
 
     public ServiceProvider Services { get; }
 
+    private readonly MySqlConnection _lock;
+
     public CmsDatabaseFixture()
     {
-        using (var connection = new MySqlConnection(Configuration["Database:MySqlServer"]))
+        // CMS.API.Tests empties the same schemas: the two test runs take turns.
+        _lock = new MySqlConnection(Configuration["Database:MySqlServer"]);
+        _lock.Open();
+        using (var command = _lock.CreateCommand())
         {
-            connection.Open();
-            using var command = connection.CreateCommand();
-            command.CommandText = "DROP DATABASE IF EXISTS gb_pelterix; CREATE DATABASE gb_pelterix; " +
-                                  "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms;";
+            command.CommandText = "SELECT GET_LOCK('cms_test_schemas', 600); SET FOREIGN_KEY_CHECKS = 0; " +
+                                  "DROP DATABASE IF EXISTS gb_pelterix; CREATE DATABASE gb_pelterix; " +
+                                  "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms; SET FOREIGN_KEY_CHECKS = 1;";
             command.ExecuteNonQuery();
         }
 
@@ -47,5 +51,9 @@ public sealed class CmsDatabaseFixture : IDisposable
         Services = services.BuildServiceProvider();
     }
 
-    public void Dispose() => Services.Dispose();
+    public void Dispose()
+    {
+        Services.Dispose();
+        _lock.Dispose();
+    }
 }

@@ -40,8 +40,7 @@ public class CommercialOfferTests
             Assert.Equal(3, rows.Count);
             Assert.Contains("Юг", rows[2].InnerText);
             // The route's line breaks become Word breaks.
-            Assert.Contains("МоскваТверь", rows[1].InnerText);
-            Assert.Single(rows[1].Descendants<Break>());
+            Assert.Contains(rows[1].Descendants<TableCell>(), c => c.InnerText == "МоскваТверь" && c.Descendants<Break>().Count() == 1);
             Assert.Empty(document.MainDocumentPart.Document.Body.Descendants<SdtElement>());
         }
         Assert.Equal("Коммерческое предложение для ООО Ромашка.pdf", name);

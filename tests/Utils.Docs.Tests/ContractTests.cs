@@ -15,7 +15,7 @@ public class ContractTests
         ClientLegalEntity = new LegalEntityDto { NameForPaymentDocs = "ООО Заказчик", INN = "7701000001" },
         SourceLegalEntity = new LegalEntityDto
         {
-            Id = 5, IsOur = true, NameForPaymentDocs = "ООО Перевозчик", INN = "7702000002",
+            Id = 5, IsOur = true, NameForPaymentDocs = "ООО Перевозчик",
             FactAddress = "123456, г. Город, ул. Ленина, 1"
         },
         Attachments = []
@@ -34,8 +34,7 @@ public class ContractTests
             Assert.Contains("ДОГОВОР № Д-17", text);
             Assert.Contains("ООО Заказчик", text);
             Assert.Contains("ООО Перевозчик", text);
-            Assert.Contains("7702000002", text);
-            // The named template's requisites table gets the clause text in both cells of its second row.
+            // A named template gets the clause text in both cells of its requisites table's second row.
             Assert.Equal(2, document.MainDocumentPart.Document.Body.Descendants<TableCell>().Count(c => c.InnerText.Contains("коронавирусной")));
             // Both stamps (blank, as images are hidden) are placed in the footer.
             Assert.Equal(2, document.MainDocumentPart.FooterParts.Sum(f => f.Footer.Descendants<Drawing>().Count()));

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace CALVIREL.Common.Extensions;
 
 public static class DateTimeExtensions
@@ -11,4 +13,19 @@ public static class DateTimeExtensions
     {
         return new DateTime(date.Year, date.Month, 1, 0, 0, 0, date.Kind);
     }
+
+    public static DateTime StartOfTheYear(this DateTime date)
+    {
+        return new DateTime(date.Year, 1, 1, 0, 0, 0, date.Kind);
+    }
+
+    public static DateTime EndOfTheYear(this DateTime date)
+    {
+        return date.StartOfTheYear().AddYears(1).AddTicks(-1);
+    }
+
+    /// <summary>
+    /// ISO 8601 без часового пояса, например 2024-03-01T09:30:00 (заголовки и пути запросов к API).
+    /// </summary>
+    public static string ToIsoDateTime(this DateTime dateTime) => dateTime.ToString("s", CultureInfo.InvariantCulture);
 }

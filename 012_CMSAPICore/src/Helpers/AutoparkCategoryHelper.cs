@@ -3,7 +3,6 @@ using CALVIREL.Common.Extensions;
 using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Repository.Interfaces;
-using CMS.Common.Constants;
 using CMS.Common.Enums;
 using CMS.DTO;
 using NHibernate.Linq.Expressions;

@@ -5,7 +5,6 @@ using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
 using CMS.Common.Enums;
 using CMS.DTO;
-using CMS.DTO.Common.Extensions;
 using CALVIREL.Common.Extensions;
 using NHibernate.Linq;
 

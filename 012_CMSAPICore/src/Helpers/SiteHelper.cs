@@ -8,7 +8,6 @@ using CMS.API.Core.Services.Interfaces;
 using CMS.Common.Enums;
 using CMS.Common.Extensions;
 using CMS.DTO;
-using CMS.DTO.ParameterObjects;
 using CALVIREL.Common.Extensions;
 using NHibernate.Linq;
 

@@ -1,6 +1,5 @@
 using CMS.API.Core.Interfaces;
 using CMS.Common.Interfaces;
-using CMS.DTO.Models.Photos;
 
 namespace CMS.API.Core.Models
 {

@@ -2,7 +2,6 @@ using CMS.API.Core.Attributes;
 using CMS.API.Core.Enums;
 using CMS.API.Core.Interfaces;
 using CMS.Common;
-using CMS.Common.Converter;
 using CMS.Common.Enums;
 using CALVIREL.Common.Extensions;
 using System;

@@ -66,7 +66,7 @@ namespace Common
                 $"{ApiPrefix}/{Controllers.CheckListUnit}/{SaveListRoute}";
         }
 
-        public struct City
+        public partial struct City
         {
             /// <summary>
             /// The {filterType} segment is filled from a CityFilter value in ForFilteredList.
@@ -93,7 +93,7 @@ namespace Common
             public static string GetForSite() => $"{ApiPrefix}/{Controllers.City}/{GetForSiteRoute}";
         }
 
-        public struct Client
+        public partial struct Client
         {
             public const string GetFake = "GetFake";
             public const string GetOur = "GetOur";
@@ -321,7 +321,7 @@ namespace Common
             public static string ClusterDependFromTypeTransport(string internalNumber, string number) => $"{ApiPrefix}/{Controllers.Commutation}/{IsAvailableForEmployee.FormatNamed(internalNumber, number)}";
         }
 
-        public struct CompanyInfo
+        public partial struct CompanyInfo
         {
             /// <summary>
             /// Template with an {inn} placeholder passed as a string, so any leading zeros survive.
@@ -440,7 +440,7 @@ namespace Common
             public static string GetDriversContactsForList() => $"{ApiPrefix}/{Controllers.Contact}/{GetDriversContactsForListRoute}";
         }
 
-        public struct ContactInfo
+        public partial struct ContactInfo
         {
             public const string ForContactRoute = "ForContact/{contactId}";
             /// <summary>
@@ -617,7 +617,7 @@ namespace Common
             public static string SmsForParse() => $"{ApiPrefix}/{Controllers.CrmMessageEvent}/{GetSmsForParse}";
             public static string ForEntity() => $"{ApiPrefix}/{Controllers.CrmMessageEvent}/{GetCrmMessageEventForEntity}";
         }
-        public struct CrmQuality
+        public partial struct CrmQuality
         {
             public const string SalesReportData = "SalesReportData";
             public const string TicketReportData = "TicketReportData";

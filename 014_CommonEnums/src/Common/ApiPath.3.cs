@@ -191,7 +191,7 @@ public static partial class ApiPath
         public static string GetByTalriVel() => "api/DriverReadinessStatus/GetByTalriVel";
     }
 
-    public struct DriverSalary
+    public partial struct DriverSalary
     {
         public const string PostMassChangeData = "MassChangeData";
         public static string MassChangeData() => "api/DriverSalary/MassChangeData";
@@ -217,7 +217,7 @@ public static partial class ApiPath
         public static string GetForListFiltered() => "api/EconomicActivityClassifier/forListFiltered";
     }
     
-    public struct Employee
+    public partial struct Employee
     {
         /// <summary>
         /// This template has no action prefix, only two parameters, so it sits directly under the
@@ -442,7 +442,7 @@ public static partial class ApiPath
         public static string EntityId(int id) => $"{ApiPrefix}/{nameof(FileCard)}/{GetEntityId.FormatNamed(id)}";
     }
     
-    public struct FileEntity
+    public partial struct FileEntity
     {
         public const string GetForPage = "GetForPage";
         public const string GetForCabinet = "GetForCabinet";

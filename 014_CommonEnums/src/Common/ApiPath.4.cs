@@ -95,7 +95,7 @@ namespace Common
             public const string GetLimitsRoute = "GetLimits";
             public static string GetLimits() => $"api/HeadHunterService/{GetLimitsRoute}";
         }
-        public struct HoldingPost {
+        public partial struct HoldingPost {
             /// <summary>
             /// The constant is named GetCard, but the builder is Card. Callers that need the raw
             /// template use GetCard.
@@ -202,7 +202,7 @@ namespace Common
             public const string GetForCalendarRoute = "GetForCalendar";
             public static string GetForCalendar() => $"api/IncomeAndExpenseItemMonthStatus/{GetForCalendarRoute}";
         }
-        public struct Invoice {
+        public partial struct Invoice {
             public const string FromProducerForOrder = "FromProducerForOrder";
             public const string FromClientForOrder = "FromClientForOrder";
             public const string AttachInvoiceToOrder = "AttachInvoiceToOrder";
@@ -361,7 +361,7 @@ namespace Common
             public static string ForCombobox(bool flag) => $"{ApiPrefix}/{nameof(KnowledgeBaseDocType)}/{GetForCombobox.FormatNamed(flag)}";
         }
 
-        public struct KnowledgeBaseDocument {
+        public partial struct KnowledgeBaseDocument {
             public const string PutFromTreeList = "PutFromTreeList";
             public static string FromTreeList() => $"api/KnowledgeBaseDocument/{PutFromTreeList}";
             public const string GetWikiDocumentByUrl = "GetWikiDocumentByUrl";
@@ -546,7 +546,7 @@ namespace Common
             public static string ValidateLegalEntity(int legalEntityId, bool onlyPhis) => $"{ApiPrefix}/{nameof(LegalEntityCash)}/{ValidateLegalEntityRoute.FormatNamed(legalEntityId, onlyPhis)}";
         }
         
-        public struct Loan
+        public partial struct Loan
         {
             /// <summary>
             /// Both Loan values keep the trailing "Route" in the address segment.

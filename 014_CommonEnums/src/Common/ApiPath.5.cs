@@ -49,7 +49,7 @@ public static partial class ApiPath
     /// "api". Both prefixes must resolve to the same root for one controller's routes to stay
     /// together.
     /// </summary>
-    public struct ManagementAccountingPeriod
+    public partial struct ManagementAccountingPeriod
     {
         public const string RemainsByAct = "RemainsByAct/{id}";
         public const string FilteredForAct = "FilteredForAct";
@@ -509,7 +509,7 @@ public static partial class ApiPath
             => $"api/{nameof(PetrolPlusTransaction)}/{DivideRoute}";
     }
     
-    public struct Permission
+    public partial struct Permission
     {
         public const string ForEmployeeRoute = "ForEmployee/{employeeId}";
         public const string EmployeeHasPermission = "EmployeeHasPermission";
@@ -800,7 +800,7 @@ public static partial class ApiPath
             => $"api/{nameof(Reminder)}/{SendMessage}"; 
     }
 
-    public struct RepairArea
+    public partial struct RepairArea
     {
         public const string GetFullForComboRoute = "GetFullForCombo";
 

@@ -80,7 +80,7 @@ public static partial class ApiPath
 			$"{ApiPrefix}/{nameof(TenderUnsubmitReason)}/{GetForComboBoxByStatusRoute.FormatNamed(statusId)}";
 	}
 
-	public struct Ticket
+	public partial struct Ticket
 	{
 		public const string GetForGantt = "GetForGantt";
 		public const string GetForGraphs = "GetForGraphs";
@@ -269,7 +269,7 @@ public static partial class ApiPath
 		public static string GetCategoryForTransport() => $"{ApiPrefix}/TransportCategory/GetCategoryForTransport";
 	}
 
-	public struct TransportDocument
+	public partial struct TransportDocument
 	{
 		/// <summary>
 		/// The segment is lowercase "forstream". The literal in PostForStream must match it.
@@ -283,7 +283,7 @@ public static partial class ApiPath
 		public static string GetPrintData() => $"{ApiPrefix}/TransportDocument/GetPrintDataRoute";
 	}
 
-	public struct TransportInspection
+	public partial struct TransportInspection
 	{
 		public const string UpdateInspectedRoute = "UpdateInspected";
 
@@ -350,7 +350,7 @@ public static partial class ApiPath
 		public static string GetPrintData(int id) => $"{ApiPrefix}/TransportFailure/GetPrintData/{id}";
 	}
 
-	public struct TransportVehicle
+	public partial struct TransportVehicle
 	{
 		/// <summary>
 		/// The id comes before the action name here, unlike the other routes in this catalogue. The
@@ -671,7 +671,7 @@ public static partial class ApiPath
 		public static string GetDefault() => "api/WabaNumber/GetDefaultRoute";
 	}
 
-	public struct WabaTemplate
+	public partial struct WabaTemplate
 	{
 		public const string DeleteByName = "DeleteByName/{templateName}";
 		public const string TemplateByName = "GetTemplateByName/{templateName}";

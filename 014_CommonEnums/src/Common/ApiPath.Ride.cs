@@ -406,5 +406,8 @@ public static partial class ApiPath
         /// that segment.
         /// </summary>
         public static string RidesByDirection(int ridesCount, Direction rideDirection) => $"{ApiPrefix}/{nameof(Ride)}/{GetRidesByDirection.FormatNamed(ridesCount, rideDirection)}";
+
+        public const string ChildrenRidesRoute = "GetChildrenRides";
+        public static string ChildrenRides() => $"{ApiPrefix}/{nameof(Ride)}/{ChildrenRidesRoute}";
     }
 }

@@ -22,5 +22,11 @@ public static partial class ApiPath
         /// id fills {id}; for example 3 gives prefix/RouteConnection/Recalculate/3.
         /// </summary>
         public static string Recalculate(int id) => $"{ApiPrefix}/{nameof(RouteConnection)}/{RecalculateRoute.FormatNamed(id)}";
+
+        public const string AddNewRoutesRoute = nameof(AddNewRoutes) + "/{id}";
+        public const string ChangeFromMassOperationRoute = nameof(ChangeFromMassOperation);
+
+        public static string AddNewRoutes(int id) => $"{ApiPrefix}/{nameof(RouteConnection)}/{AddNewRoutesRoute.FormatNamed(id)}";
+        public static string ChangeFromMassOperation() => $"{ApiPrefix}/{nameof(RouteConnection)}/{ChangeFromMassOperationRoute}";
     }
 }

@@ -21,5 +21,8 @@ public static partial class ApiPath
         public static string AddToNewBus() => $"{ApiPrefix}/{nameof(RouteConnectionRoute)}/{AddToNewBusRoute}";
         public static string GetConnectedRoutes() => $"{ApiPrefix}/{nameof(RouteConnectionRoute)}/{GetConnectedRoutesRoute}";
         public static string ChangeRoute() => $"{ApiPrefix}/{nameof(RouteConnectionRoute)}/{ChangeRouteRoute}";
+
+        public const string ChangeFromMassOperationRoute = "ChangeFromMassOperation";
+        public static string ChangeFromMassOperation() => $"{ApiPrefix}/{nameof(RouteConnectionRoute)}/{ChangeFromMassOperationRoute}";
     }
 }

@@ -121,7 +121,7 @@ public static partial class ApiPath
 			$"{ApiPrefix}/{nameof(Activity)}/GetDataForReport";
 	}
 
-	public struct Act
+	public partial struct Act
 	{
 		public const string NewAcceptance = "NewAcceptance";
 		public const string NewPacking = "NewPacking";
@@ -379,7 +379,7 @@ public static partial class ApiPath
 			$"{ApiPrefix}/{nameof(Attorney)}/{GetAttorneysForLegalEntity.FormatNamed(id)}";
 	}
 
-	public struct AuditHistory
+	public partial struct AuditHistory
 	{
 		public const string GetLast = "Last";
 
@@ -570,7 +570,7 @@ public static partial class ApiPath
 	/// Every address in this struct uses the fixed section "RetailDeal" instead of
 	/// nameof(BaseDeal), so renaming the struct does not move these addresses.
 	/// </summary>
-	public struct BaseDeal
+	public partial struct BaseDeal
 	{
 		public const string CreateContractCheckRequestRoute = "CreateContractCheckRequest/{dealId}";
 

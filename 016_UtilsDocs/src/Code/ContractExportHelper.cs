@@ -247,7 +247,7 @@ public class ContractExportHelper
         contract.SourceMainCorrespondentAccount = PrepareStringSpace(contract.SourceLegalEntity?.MainBankAccount?.Bank?.CorrespondentAccount ?? "");
         contract.SourceAddress = contract.SourceLegalEntity != null && contract.SourceLegalEntity.IsOur && !string.IsNullOrEmpty(contract.SourceLegalEntity.FactAddress)
             ? PrepareStringSpace(sourceFactAddress)
-            : PrepareStringSpace(contract.Source?.AddressWithoutZipCode ?? "");
+            : PrepareStringSpace(contract.Source?.Address ?? "");
         contract.SourceBIK = PrepareStringSpace(contract.SourceLegalEntity?.MainBankAccount?.Bank?.Code ?? "");
         contract.SourceMainBankAccountName = PrepareStringSpace(contract.SourceLegalEntity?.MainBankAccount?.Bank?.Name ?? "");
         contract.SourceMainBankAccount = PrepareStringSpace(contract.SourceLegalEntity?.MainBankAccount?.Number ?? "");

@@ -147,7 +147,7 @@ public class InvoiceForDoc : BaseDocForPrint
     /// These address parts print only when the source entity is not ours, and are empty when Source
     /// is null.
     /// </summary>
-    public string AbsoluteAddress => ClientSource?.IsOur != true ? (Source == null ? string.Empty : Source.AddressWithoutZipCode) : string.Empty;
+    public string AbsoluteAddress => ClientSource?.IsOur != true ? (Source == null ? string.Empty : Source.Address) : string.Empty;
     public string ZipCodeAbsoluteAddress => ClientSource?.IsOur != true ? (Source == null ? string.Empty : Source.ZipCodeAddress) : string.Empty;
     public string CityAbsoluteAddressName => ClientSource?.IsOur != true ? (Source == null ? string.Empty : "г. " + Source.CityAbsoluteAddressName + ",") : string.Empty;
     

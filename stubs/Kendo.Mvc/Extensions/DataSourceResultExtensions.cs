@@ -9,7 +9,7 @@ using Microsoft.AspNetCore.Mvc.ModelBinding;
 
 namespace Kendo.Mvc.Extensions;
 
-public static class DataSourceResultExtensions
+public static partial class DataSourceResultExtensions
 {
     public static DataSourceResult ToDataSourceResult<TModel>(this IEnumerable<TModel> enumerable, DataSourceRequest request) =>
         enumerable.AsQueryable().ToDataSourceResult(request);

@@ -258,7 +258,7 @@ public static class MvcHelper
         AddItem(dto, textFieldName, textValue, value, position);
     }
 
-    public static void AddDefaultItem<T>(IList<T> dto) where T : BaseFinReferenceDto, new()
+    public static void AddDefaultItem<T>(this IList<T> dto) where T : BaseFinReferenceDto, new()
     {
         if (!dto.AnySafe() || dto.Select(t => t.Id).Contains(-1))
         {

@@ -1,4 +1,3 @@
-using BackOffice.ApiFactories.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
 using Common.Code;

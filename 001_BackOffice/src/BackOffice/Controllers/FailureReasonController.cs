@@ -21,7 +21,7 @@ namespace BackOffice.Controllers
             var result = models.Data;
             if (withAll)
             {
-                result.AddItem("Нет возражений", -2);
+                result.AddItem(textValue: "Нет возражений", value: -2);
                 result.AddItem();
             }
             return Json(result);

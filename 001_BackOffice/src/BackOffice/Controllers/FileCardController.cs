@@ -1,7 +1,5 @@
-using BackOffice.ApiFactories.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
-using BackOffice.Util.Providers;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -35,7 +33,7 @@ namespace BackOffice.Controllers
             return PartialView("../Shared/_FileDownload");
         }
 
-        public async Task<IActionResult> FileCardEdit(int cardId, TypeUpdateFileCard type = TypeUpdateFileCard.AddNew)
+        public async Task<IActionResult> FileCardEdit(int cardId, TypeUpdateFileCard type = TypeUpdateFileCard.TypeAddFileCardWithoutBind)
         {
             ViewData["Types"] = type;
 

@@ -2,7 +2,6 @@ using BackOffice.API.Client.Abstractions;
 using BackOffice.Filters;
 using Common.Code;
 using Common.DTO;
-using Common.Entities;
 using Common.Enums;
 using Common.Helpers;
 using Common.Services.Interfaces;

@@ -1,5 +1,6 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
+using Common.Code;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc.UI;
@@ -69,8 +70,8 @@ namespace BackOffice.Controllers
             var result = request.ApplyGroupingAndAggregates(models.Data);
             var dataResult = new DataSourceResult()
             {
-                AggregateResults = result.appliedAggregates,
-                Data = result.data,
+                AggregateResults = result.AggregateResults,
+                Data = result.Data,
                 Total = models.DataCount,
             };
             return Json(dataResult);

@@ -1,9 +1,6 @@
 using BackOffice.Code;
-using BackOffice.CustomAttributes;
 using Common.Code;
-using Common.Code.JsonConverters;
 using Common.DTO;
-using CALVIREL.Common.Handlers.Interfaces;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -14,7 +11,6 @@ using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Filters;
 using Utils.Kendo;
-using BackOffice.Constants;
 using Microsoft.AspNetCore.Mvc.Infrastructure;
 using Microsoft.AspNetCore.Routing;
 using Kendo.Mvc.Infrastructure;
@@ -22,7 +18,7 @@ using Microsoft.Extensions.Primitives;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using CALVIREL.Common.Services.Interfaces;
-using Log = CALVIREL.Common.Code.Log;
+
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Hosting;

@@ -1,14 +1,12 @@
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
-using BackOffice.CustomAttributes;
 using Common.DTO;
 using CALVIREL.Common.Filters;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using System.Threading;
-using CALVIREL.Common.Code;
 
 namespace BackOffice.Controllers;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Constants;
 using BackOffice.Filters;
 using Common.DTO;
 using Microsoft.AspNetCore.Authorization;

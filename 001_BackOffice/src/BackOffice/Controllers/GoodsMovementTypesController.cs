@@ -1,5 +1,4 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Constants;
 using BackOffice.Filters;
 using Common.DTO;
 using Microsoft.AspNetCore.Authorization;

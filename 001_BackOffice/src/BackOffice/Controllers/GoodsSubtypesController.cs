@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
-using BackOffice.Constants;
-using BackOffice.CustomAttributes;
 using BackOffice.Filters;
 using Common.DTO;
 using CALVIREL.Common.Filters;
@@ -16,7 +14,6 @@ using Microsoft.Extensions.Primitives;
 using System.Threading;
 using Kendo.Mvc.Infrastructure;
 using CALVIREL.Common.Services.Interfaces;
-using CALVIREL.Common.Code;
 
 namespace BackOffice.Controllers;
 

@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
-using BackOffice.Constants;
-using BackOffice.CustomAttributes;
 using BackOffice.Filters;
 using Common.Code;
 using Common.DTO;
@@ -14,10 +12,8 @@ using Microsoft.AspNetCore.Mvc;
 using System.Collections.Generic;
 using System.Linq;
 using Kendo.Mvc.Infrastructure;
-using Kendo.Mvc.Resources;
 using Utils.Kendo;
 using Utils.Tables;
-using Common.DTO.ForTable;
 
 namespace BackOffice.Controllers;
 

@@ -1,10 +1,8 @@
 using System.Threading.Tasks;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
-using BackOffice.CustomAttributes;
 using BackOffice.Filters;
 using Common.DTO;
-using CALVIREL.Common.Code;
 using CALVIREL.Common.Enums;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;

@@ -1,6 +1,7 @@
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Code;
 using BackOffice.Filters;
+using Common;
 using Common.DTO;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
@@ -14,12 +15,11 @@ using System.Linq;
 using System;
 using System.Threading;
 using Kendo.Mvc.Infrastructure;
-using CALVIREL.Common.Code;
-using Log = CALVIREL.Common.Code.Log;
+
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Hosting;
+using Utils.Kendo;
 using Utils.Tables;
-using Common.DTO.ForTable;
 using Common.Code;
 
 namespace BackOffice.Controllers;
@@ -42,13 +42,13 @@ public class HoldingController(IApiService apiService) : PageEditableDictionaryC
 	{
 		// With no id, the user is sent back to the generic dictionary page with id "Holding".
 		if (id == null)
-			return RedirectToAction(nameof(DictionaryController.Dictionary), nameof(DictionaryController).RemoveController(), new { id = "Holding" });
+			return RedirectToAction(nameof(DictionaryController.Dictionary), ApiPath.CtrlName<DictionaryController>(), new { id = "Holding" });
 
 		var result = await ApiService.Holding().Get((int)id);
 		// A holding that no longer exists shows the deleted-entity page instead of an empty
 		// editor.
 		if(result.Data == null)
-			return RedirectToAction(nameof(MainController.EntityDeleted), nameof(MainController).RemoveController());
+			return RedirectToAction(nameof(MainController.EntityDeleted), ApiPath.CtrlName<MainController>());
 		
 		return View(result.Data);
 	}

@@ -1,6 +1,5 @@
 using CALVIREL.Common.Services.Interfaces;
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Constants;
 using BackOffice.Filters;
 using Common.DTO;
 using Microsoft.AspNetCore.Authorization;

@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Mvc;
 using BackOffice.API.Client.Abstractions;
 using BackOffice.Filters;
+using Common;
 using Common.DTO;
 using Common.Extensions;
 using Kendo.Mvc.UI;
@@ -29,7 +30,7 @@ public class HoldingPostStatisticController(IApiService apiService) : PopupEdita
         if (holdingPostStatistic is null)
         {
             // A valid id that finds nothing is treated as a deleted entity.
-            return RedirectToAction(nameof(MainController.EntityDeleted), nameof(MainController).CutController());
+            return RedirectToAction(nameof(MainController.EntityDeleted), ApiPath.CtrlName<MainController>());
         }
 
         return View(holdingPostStatistic);

@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using BackOffice.API.Client;
 using Microsoft.Extensions.Hosting;
 using Common.DTO;
-using CALVIREL.Common.Constants;
 
 namespace BackOffice.Controllers
 {

@@ -69,7 +69,7 @@ public class HtmlColorController(IApiService apiService) : PopupEditableDictiona
             Id = c.Id,
             Name = c.Text,
             Code = c.ColorValue,
-            FontColor = c.ColorValue == "none" ? "black" : $"#{Regex.Match(c.ColorValue ?? string.Empty, regularExpression, RegexOptions.IgnoreCase).Groups[1].Value.GetReadableFontColor()}"
+            FontColor = c.ColorValue == "none" ? "black" : $"#{CommonHelper.GetReadableFontColor(Regex.Match(c.ColorValue ?? string.Empty, regularExpression, RegexOptions.IgnoreCase).Groups[1].Value)}"
         });
 
         return Json(data);

@@ -1,4 +1,3 @@
-using BackOffice.Controllers.ApiClientExtensions;
 using BackOffice.Filters;
 using Common.DTO;
 using Common.Enums;
@@ -46,7 +45,7 @@ namespace BackOffice.Controllers
             }
 
             // Only incident tickets are loaded and shown here; any other type is redirected below.
-            if (ticketTypeRequest.Data == TicketType.IncidentsTicket)
+            if (ticketTypeRequest.Data == TicketType.IncidentTicket)
             {
                 var data = await ApiService.IncidentTicket().GetIncidentTicket(id);
                 var model = data.Data;
@@ -82,7 +81,7 @@ namespace BackOffice.Controllers
             var data = await ApiService.IncidentTicket().GetIncidentTickets(filters);
             // Grouping and aggregates are applied here to the page the API returned, while Total
             // keeps the full count from the API for paging.
-            var groupedData =  request.ApplyGroupingAndAggregates(data.Data).data;
+            var groupedData =  request.ApplyGroupingAndAggregates(data.Data).Data;
 
             var result = new DataSourceResult()
             {

@@ -170,7 +170,7 @@ namespace BackOffice.Controllers
 
             if (withNone)
             {
-                data.AddNullItem(-2);
+                data.AddNullItem(value: -2);
             }
 
             return Json(data);
@@ -228,8 +228,8 @@ namespace BackOffice.Controllers
             var grouped = request.ApplyGroupingAndAggregates(data.Data);
             var result = new DataSourceResult()
             {
-                AggregateResults = grouped.aggregatesResult,
-                Data = grouped.data,
+                AggregateResults = grouped.AggregateResults,
+                Data = grouped.Data,
                 Total = data.DataCount
             };
 

@@ -1,5 +1,4 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Controllers.ApiClientExtensions;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 

@@ -36,7 +36,7 @@ public class InvoiceFactController(IApiService apiService, IUserCacheService use
             {
                 Id = (await userCacheService.GetCurrentEmployee()).Id
             },
-            Type = InvoiceFactType.Expenditure,
+            Type = InvoiceFactType.InvoiceFact,
             EntityType = EntityType.InvoiceFact
         };
         var result = await ApiService.InvoiceFact().Update(invoiceFact);
@@ -64,7 +64,7 @@ public class InvoiceFactController(IApiService apiService, IUserCacheService use
             {
                 Id = (await userCacheService.GetCurrentEmployee()).Id
             },
-            Type = InvoiceFactType.Received,
+            Type = InvoiceFactType.InvoiceReceived,
             EntityType = EntityType.InvoiceReceived
         };
         var result = await ApiService.InvoiceFact().Update(invoiceReceived);
@@ -91,7 +91,7 @@ public class InvoiceFactController(IApiService apiService, IUserCacheService use
             return Forbid();
         if (!result.Success)
             return RedirectToAction(nameof(InvoiceFacts));
-        if (result.Data.Type == InvoiceFactType.Received)
+        if (result.Data.Type == InvoiceFactType.InvoiceReceived)
             return RedirectToAction(nameof(EditInvoiceReceived), new { Id = id });
         return View(result.Data);
     }
@@ -106,7 +106,7 @@ public class InvoiceFactController(IApiService apiService, IUserCacheService use
         // This page has no access check, so a forbidden record also redirects to the list.
         if (!result.Success)
             return RedirectToAction(nameof(InvoicesReceived));
-        if (result.Data.Type == InvoiceFactType.Expenditure)
+        if (result.Data.Type == InvoiceFactType.InvoiceFact)
             return RedirectToAction(nameof(EditInvoiceFact), new { Id = id });
         return View(result.Data);
     }

@@ -60,7 +60,7 @@ public class LeadController : BaseController
         }
         // A lead whose MainLeadType is not None is edited on its owning entity's page, so the user
         // is redirected there.
-        if (dto.MainLeadType != MainLeadType.None)
+        if (dto.MainLeadType != MainLeadType.Lead)
         {
             return Redirect(dto.EntityUrl);
         }

@@ -72,7 +72,7 @@ public class LegalEntityController : BaseController
         // round trip to the API.
         if (string.IsNullOrEmpty(clientId))
             return Json(new List<LegalEntityWithResposibleAccountantDto>());
-        var data = (await ApiService.LegalEntity().GetForClient(clientId, osnOnly, checkZaoBp)).Data!;
+        var data = (await ApiService.LegalEntity().GetForClient(clientId, null, osnOnly, checkZaoBp)).Data!;
         return Json(data);
     }
     

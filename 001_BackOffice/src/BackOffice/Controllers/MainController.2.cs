@@ -15,7 +15,7 @@ using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.Controllers;
 
-public class MainController(IApiService apiService) : BaseController(apiService)
+public partial class MainController(IApiService apiService) : BaseController(apiService)
 {
     [TypeFilter(typeof(SetPageDescription))]
     public IActionResult Index()
@@ -167,7 +167,7 @@ public class MainController(IApiService apiService) : BaseController(apiService)
         {
             EmployeeFromId = loginEmployeeId,
             EmployeeIntoId = employee.Id,
-            EventType = EmployeeLogEventType.ChangeEmployee
+            EventType = EmployeeLogEventType.Logging
         });
         
         await HttpContext.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme, new ClaimsPrincipal(claimsIdentity), authProperties);

@@ -3,6 +3,7 @@ using BackOffice.Code;
 using BackOffice.Filters;
 using Common.DTO;
 using Kendo.Mvc.Extensions;
+using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;

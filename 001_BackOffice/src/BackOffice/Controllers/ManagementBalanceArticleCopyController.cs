@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using Kendo.Mvc.UI;
 using Common.DTO;
-using BackOffice.API.Client.Enums;
 using BackOffice.API.Client.Abstractions;
 using Common;
 using Common.Enums;
@@ -46,7 +45,7 @@ public class ManagementBalanceArticleCopyController(IApiService apiService)
 
         // "Not chosen" goes at index 1, right after "All" when both are requested.
         if (withNoChoose) {
-            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NotChoose.ToStringFast() });
+            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
 
@@ -69,7 +68,7 @@ public class ManagementBalanceArticleCopyController(IApiService apiService)
         }
 
         if (withNoChoose) {
-            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NotChoose.ToStringFast() });
+            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
         return Json(items);
@@ -83,7 +82,7 @@ public class ManagementBalanceArticleCopyController(IApiService apiService)
         var response = await this.ApiService.ManagementBalanceArticleCopy().Get(id);
 
         if (response.Data is null) {
-            return RedirectToAction("Dictionary", "Dictionary", new {dictionaryName = nameof(ControllerItem.ManagementBalanceArticleCopy)});
+            return RedirectToAction("Dictionary", "Dictionary", new {dictionary = "ManagementBalanceArticleCopy"});
         }
 
         return View(response.Data);

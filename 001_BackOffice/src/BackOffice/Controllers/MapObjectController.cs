@@ -1,4 +1,3 @@
-using BackOffice.API.Client.Enums;
 using BackOffice.Code;
 using Microsoft.AspNetCore.Mvc;
 using Kendo.Mvc.UI;

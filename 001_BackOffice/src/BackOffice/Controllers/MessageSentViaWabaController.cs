@@ -26,7 +26,7 @@ public class MessageSentViaWabaController(IApiService apiService)
         var dataResult = request.ApplyGroupingAndAggregates(response.Data);
         
         var result = new DataSourceResult {
-            Data = dataResult.data,
+            Data = dataResult.Data,
             Total = response.DataCount
         };
         return Json(result);

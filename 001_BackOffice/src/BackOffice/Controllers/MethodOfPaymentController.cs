@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using Kendo.Mvc.UI;
+using Common.Code;
 using Common.DTO;
 using BackOffice.API.Client.Abstractions;
 using Common;
@@ -40,8 +41,8 @@ public class MethodOfPaymentController(IApiService apiService) : BaseController(
         var dataResult = request.ApplyGroupingAndAggregates(response.Data);
         
         var result = new DataSourceResult {
-            AggregateResults = dataResult.aggregateResults,
-            Data = dataResult.data,
+            AggregateResults = dataResult.AggregateResults,
+            Data = dataResult.Data,
             Total = response.DataCount
         };
         

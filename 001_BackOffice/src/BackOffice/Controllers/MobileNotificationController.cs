@@ -4,7 +4,6 @@ using BackOffice.API.Client.Abstractions;
 using BackOffice.Filters;
 using Common.DTO;
 using Common.Enums;
-using CALVIREL.Common.Presentation;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;

@@ -91,7 +91,7 @@ namespace BackOffice.Controllers
                 {
                     WithCode = false,
                     Id = -2,
-                    Name = NoChooseAll.NotSelected.ToStringFast(),
+                    Name = NoChooseAll.NoChoose.ToStringFast(),
                 });
             }
 

@@ -1,4 +1,5 @@
 using Kendo.Mvc;
+using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Common.DTO;

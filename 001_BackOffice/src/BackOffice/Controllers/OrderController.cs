@@ -1,6 +1,5 @@
 using BackOffice.Code;
 using Common.Code;
-using Common.Code.Session;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc.UI;
@@ -83,7 +82,7 @@ namespace BackOffice.Controllers
 
             // Constant orders have their own editor, so they are redirected to ConstOrder with the
             // same id rather than shown here.
-            if (model.OrderType == Common.Enums.OrderType.ConstOrder)
+            if (model.OrderType == Common.Enums.OrderType.Const)
                 return RedirectToAction("EditConstOrder", "ConstOrder", new { id = model.Id });
 
             return View(model);
@@ -176,7 +175,7 @@ namespace BackOffice.Controllers
             return Json(response.Data);
         }
 
-        public async Task<IActionResult> LoadDynamic(string text, OrderType orderType = Common.Enums.OrderType.Order)
+        public async Task<IActionResult> LoadDynamic(string text, OrderType orderType = Common.Enums.OrderType.Normal)
         {
             var response = await apiService.Order().LoadDynamic(text, orderType, default);
             return Json(response.Data);

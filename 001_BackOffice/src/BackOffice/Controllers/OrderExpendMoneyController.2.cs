@@ -1,7 +1,6 @@
 using BackOffice.Code;
 using BackOffice.Extensions;
 using Common.Code;
-using Common.Code.Session;
 using Common.DTO;
 using Common.Enums;
 using Kendo.Mvc.Extensions;

@@ -1,4 +1,3 @@
-using Common.Code.Session;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;

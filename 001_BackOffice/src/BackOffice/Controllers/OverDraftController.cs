@@ -1,10 +1,9 @@
 using BackOffice.API.Client.Abstractions;
-using BackOffice.Code.Extensions;
 using BackOffice.Filters;
 using Common.DTO;
 using Common.Enums;
 using Microsoft.AspNetCore.Mvc;
-using static BackOffice.Code.Constants.Constants;
+
 
 namespace BackOffice.Controllers
 {

@@ -4,12 +4,10 @@ using BackOffice.Filters;
 using BackOffice.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.Schemes;
 using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using Serilog;
 using Utils.Kendo;
 
 namespace BackOffice.Controllers;

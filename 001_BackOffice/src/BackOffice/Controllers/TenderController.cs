@@ -109,8 +109,8 @@ public class TenderController : BaseController
         var aggregates = new List<Kendo.Mvc.Infrastructure.AggregateResult>
             {
             AggregateHelper.Sum(nameof(result.Data.StartingMaximumPrice), result.Data?.StartingMaximumPrice ?? 0),
-            AggregateHelper.Sum(nameof(result.Data.ContractPrice), result.Data?.ContractPriceSum ?? 0),
-            AggregateHelper.Sum(nameof(result.Data.PlannedProfit), result.Data?.PlannedProfitSum ?? 0),
+            AggregateHelper.Sum(nameof(TenderForGridDto.ContractPrice), result.Data?.ContractPriceSum ?? 0),
+            AggregateHelper.Sum(nameof(TenderForGridDto.PlannedProfit), result.Data?.PlannedProfitSum ?? 0),
             };
         // Total is the full row count reported by the API, so the grid pager counts every page,
         // not only the rows on this one.

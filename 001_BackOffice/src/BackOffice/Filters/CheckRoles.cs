@@ -26,7 +26,7 @@ public sealed class CheckRoles(IUserCacheService userCache, LinkHelper linkHelpe
 
         if (currentUser.GetAllowedPages().Contains(path) ||
             HasPagePermission(path, siteMap) ||
-            currentUser.HasRole(Role.EditDictionaryPermission) ||
+            currentUser.HasRole(Role.DictionariesAdministrator) ||
             context.HttpContext.Connection.RemoteIpAddress?.Equals(context.HttpContext.Connection.LocalIpAddress) ==
             true)
         {

@@ -57,7 +57,7 @@ public class UserCacheService(IApiService apiService, ICacheService cache, ISite
             permissions = (await apiService.Permission().GetFiltered(new PermissionFilterDto
             {
                 Post = employee?.Post?.Id,
-                ObjectType = PermissionObjectType.Page
+                ObjectType = PermissionObjectType.SiteMapNode
             })).Data ?? [];
             cache.Set(key, permissions);
         }

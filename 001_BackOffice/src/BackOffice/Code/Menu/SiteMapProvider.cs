@@ -73,7 +73,7 @@ namespace BackOffice.Code.Menu
 
                     // Если у должности есть доступ к пункту - показываем
                     if (permissions.Any(i => i.Post?.Id == currentUser.Post?.Id
-                                             && i.ObjectType == PermissionObjectType.Page
+                                             && i.ObjectType == PermissionObjectType.SiteMapNode
                                              && i.Object?.Id == item.Id
                                              && i.Types.Contains(PermissionTypes.Read)))
                         item.Visible = true;

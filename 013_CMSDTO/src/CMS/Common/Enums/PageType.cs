@@ -28,4 +28,5 @@ public enum PageType
     PortfolioOutterCatalog = 18,
     PortfolioOutterCatalogCategories = 19,
     AutoparkOutterCatalog = 20,
+    CustomAutonumbering = 21,
 }

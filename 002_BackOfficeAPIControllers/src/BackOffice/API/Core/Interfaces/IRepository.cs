@@ -13,6 +13,8 @@ public interface IRepository<T> where T : BaseModel
     IQueryable<T> Query();
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
+    Task<T> SaveAsync(T entity, CancellationToken cancellationToken = default);
+    Task<T> UpdateAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
 }

@@ -11,6 +11,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Password);
         Property(x => x.Salt);
         Property(x => x.IsActive);
+        Property(x => x.SlackLogin);
         ManyToOne(x => x.Post);
         Bag(x => x.Roles, c =>
         {

@@ -16,6 +16,8 @@ public class Employee : BaseModel
 
     public virtual bool IsActive { get; set; }
 
+    public virtual string SlackLogin { get; set; }
+
     public virtual HoldingPost Post { get; set; }
 
     public virtual ICollection<RoleEmployeeModel> Roles { get; set; } = new List<RoleEmployeeModel>();

@@ -29,6 +29,18 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
         return entity;
     }
 
+    public async Task<T> SaveAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        await Session.SaveAsync(entity, cancellationToken);
+        return entity;
+    }
+
+    public async Task<T> UpdateAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        await Session.UpdateAsync(entity, cancellationToken);
+        return entity;
+    }
+
     public Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
     {
         return Session.DeleteAsync(entity, cancellationToken);

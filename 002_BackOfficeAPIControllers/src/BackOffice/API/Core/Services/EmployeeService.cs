@@ -12,8 +12,8 @@ public class EmployeeService(IHttpContextAccessor httpContextAccessor, IReposito
         return int.TryParse(httpContextAccessor.HttpContext?.Request.Headers["u-id"], out var id) ? id : null;
     }
 
-    public async Task<Employee> GetCurrentAsync()
+    public async Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default)
     {
-        return await employeeRepository.GetByIdAsync(GetCurrentId());
+        return await employeeRepository.GetByIdAsync(GetCurrentId(), cancellationToken);
     }
 }

@@ -10,5 +10,6 @@ public class BusinessLineProfile : Profile
     {
         CreateMap<BusinessLine, BusinessLineDto>().ReverseMap();
         CreateMap<BusinessLine, ComboboxDto>();
+        CreateMap<SimpleDto, BusinessLine>();
     }
 }

@@ -9,5 +9,5 @@ public interface IEmployeeService
 {
     int? GetCurrentId();
 
-    Task<Employee> GetCurrentAsync();
+    Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default);
 }

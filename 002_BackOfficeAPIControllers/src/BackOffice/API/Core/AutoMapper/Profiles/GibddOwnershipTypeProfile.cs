@@ -1,0 +1,14 @@
+using AutoMapper;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.AutoMapper.Profiles;
+
+public class GibddOwnershipTypeProfile : Profile
+{
+    public GibddOwnershipTypeProfile()
+    {
+        CreateMap<GibddOwnershipType, GibddOwnershipTypeDto>().ReverseMap();
+        CreateMap<GibddOwnershipType, ComboboxDto>();
+    }
+}

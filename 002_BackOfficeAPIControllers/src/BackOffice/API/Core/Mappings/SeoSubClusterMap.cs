@@ -1,0 +1,17 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class SeoSubClusterMap : BaseReferenceMap<SeoSubCluster>
+{
+    public SeoSubClusterMap() : base("seo_sub_cluster")
+    {
+        ManyToOne(x => x.SeoCluster);
+        // The same column as SeoCluster, read only.
+        Property(x => x.SeoClusterId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+    }
+}

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class BlackListEmail : BaseModel
+{
+    public virtual string Email { get; set; }
+}

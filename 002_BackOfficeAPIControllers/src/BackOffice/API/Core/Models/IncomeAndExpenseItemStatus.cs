@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class IncomeAndExpenseItemStatus : BaseReferenceModel
+{
+    public virtual HtmlColor Color { get; set; }
+}

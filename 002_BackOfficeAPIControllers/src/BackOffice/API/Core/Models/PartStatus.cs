@@ -1,0 +1,12 @@
+namespace BackOffice.API.Core.Models;
+
+public class PartStatus : BaseReferenceModel
+{
+    public virtual int Priority { get; set; }
+
+    public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
+
+    public virtual bool LookForSupplier { get; set; }
+}

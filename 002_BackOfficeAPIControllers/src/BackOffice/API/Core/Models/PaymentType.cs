@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class PaymentType : BaseReferenceModel
+{
+    public virtual bool? IsDebit { get; set; }
+}

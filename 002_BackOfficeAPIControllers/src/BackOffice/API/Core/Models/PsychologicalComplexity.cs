@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+public class PsychologicalComplexity : BaseReferenceModel
+{
+    public virtual int Priority { get; set; }
+
+    public virtual HtmlColor Color { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace BackOffice.API.Core.Models;
+
+public class RepairComplexity : BaseReferenceModel
+{
+    public virtual int Priority { get; set; }
+
+    public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+public class TransportBrandingStatus : BaseReferenceModel
+{
+    public virtual HtmlColor Color { get; set; }
+}

@@ -1,0 +1,18 @@
+using AutoMapper;
+using CMS.API.Core.Helpers.Interfaces;
+using CMS.API.Core.Models;
+using CMS.API.Core.Repository.Interfaces;
+using CMS.DTO;
+using Microsoft.AspNetCore.Mvc;
+
+namespace CMS.API.Controllers;
+
+/// <summary>
+/// Holding posts: the shared entity routes of the CMS client's dictionary builder.
+/// </summary>
+public class HoldingPostController(IRepository<HoldingPost> repository, IKendoHelper kendoHelper, IMapper mapper)
+    : EntityControllerBase<HoldingPost, HoldingPostDto>(repository, kendoHelper, mapper)
+{
+    [HttpPost("Filtered")]
+    public Task<IActionResult> Filtered([FromBody] BaseFilterDto filter) => PagedAs<HoldingPostDto>(filter);
+}

@@ -1,0 +1,18 @@
+using AutoMapper;
+using CMS.API.Core.Helpers.Interfaces;
+using CMS.API.Core.Models;
+using CMS.API.Core.Repository.Interfaces;
+using CMS.DTO;
+using Microsoft.AspNetCore.Mvc;
+
+namespace CMS.API.Controllers;
+
+/// <summary>
+/// Holding post weights: the shared entity routes of the CMS client's dictionary builder.
+/// </summary>
+public class HoldingPostWeightController(IRepository<HoldingPostWeight> repository, IKendoHelper kendoHelper, IMapper mapper)
+    : EntityControllerBase<HoldingPostWeight, HoldingPostWeightDto>(repository, kendoHelper, mapper)
+{
+    [HttpPost("Filtered")]
+    public Task<IActionResult> Filtered([FromBody] BaseFilterDto filter) => PagedAs<HoldingPostWeightDto>(filter);
+}

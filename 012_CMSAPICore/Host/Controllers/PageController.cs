@@ -1,0 +1,84 @@
+using AutoMapper;
+using CMS.API.Core.Helpers.Interfaces;
+using CMS.API.Core.Models;
+using CMS.API.Core.Repository.Interfaces;
+using CMS.Common.Enums;
+using CMS.DTO;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+using Page = CMS.API.Core.Models.Page;
+
+namespace CMS.API.Controllers;
+
+/// <summary>
+/// Pages: the routes of the CMS client's PageBuilder (ApiPath.Page and the shared entity routes).
+/// </summary>
+public class PageController(IRepository<Page> repository, IRepository<Site> siteRepository, IRepository<SiteNetwork> siteNetworkRepository,
+    IRepository<Portfolio> portfolioRepository, IRepository<Service> serviceRepository, IRepository<AutoparkCategory> autoparkCategoryRepository,
+    IPageHelper pageHelper, IKendoHelper kendoHelper, IMapper mapper)
+    : SitePageControllerBase<Page, PageContentDto>(repository, siteRepository, siteNetworkRepository, kendoHelper, mapper)
+{
+    [HttpPost("Filtered")]
+    public Task<IActionResult> Filtered([FromBody] PageFilterDto filter) => FilteredAs<PageContentDto, PageFilterDto>(pageHelper, filter);
+
+    /// <summary>
+    /// Page urls that contain the text.
+    /// </summary>
+    [HttpGet("LoadDynamic")]
+    public async Task<IActionResult> LoadDynamic([FromHeader] string text)
+    {
+        text = Decode(text);
+        return Answer(await Repository.Query().Where(p => text == null || p.Url.Contains(text)).Select(p => p.Url).Distinct().Take(50).ToListAsync());
+    }
+
+    [HttpGet("PageBySite")]
+    public async Task<IActionResult> GetPageBySite(int? siteId, string url) => Answer(Mapper.Map<PageDto>(await FindPage(siteId, url)));
+
+    [HttpGet("SimplePageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetSimplePageBySite(int siteId, string url) => Answer(Mapper.Map<PageDto>(await FindPage(siteId, url)));
+
+    [HttpGet("MainPageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetMainPageBySite(int siteId, string url) => Answer(Mapper.Map<PageDto>(await FindPage(siteId, url ?? string.Empty)));
+
+    [HttpGet("PortfolioPageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetPortfolioPageBySite(int siteId, string url) =>
+        Answer(Mapper.Map<PortfolioDto>(await portfolioRepository.Query().FirstOrDefaultAsync(p => p.SiteId == siteId && p.Url == url)));
+
+    [HttpGet("ServicePageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetServicePageBySite(int siteId, string url) =>
+        Answer(Mapper.Map<ServiceDto>(await serviceRepository.Query().FirstOrDefaultAsync(p => p.SiteId == siteId && p.Url == url)));
+
+    [HttpGet("ServiceListPageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetServiceListPageBySite(int siteId, string url) => Answer(Mapper.Map<PageDto>(await FindPage(siteId, url)));
+
+    [HttpGet("BusPageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetBusPageBySite(int siteId, string url) => Answer(Mapper.Map<PageDto>(await FindPage(siteId, url)));
+
+    [HttpGet("AutoparkCategoryPageBySite/{siteId:int}")]
+    public async Task<IActionResult> GetAutoparkCategoryPageBySite(int siteId, string url) =>
+        Answer(Mapper.Map<AutoparkCategoryDto>(await autoparkCategoryRepository.Query().FirstOrDefaultAsync(p => p.SiteId == siteId && p.Url == url)));
+
+    [HttpGet("ForComboboxBySiteAndUrl/{siteId:int}")]
+    public async Task<IActionResult> GetForComboboxBySiteAndUrl(int siteId, string url) =>
+        Answer(Mapper.Map<PageContentDto>(await FindPage(siteId, url)));
+
+    [HttpGet("PagesBySite/{siteId:int}")]
+    public async Task<IActionResult> GetPagesBySite(int siteId) => Answer(await pageHelper.GetPagesBySiteId(siteId));
+
+    [HttpGet("StructPagesBySite/{siteId:int}")]
+    public async Task<IActionResult> GetStructPagesBySite(int siteId) =>
+        Answer(Mapper.Map<List<PageDto>>(await Repository.Query().Where(p => p.SiteId == siteId).OrderBy(p => p.Url).ToListAsync()));
+
+    [HttpGet("ForComboBoxBySite/{siteId:int}/{type}")]
+    public async Task<IActionResult> GetForComboBoxBySite(int siteId, PageType type) =>
+        Answer(Mapper.Map<List<SimpleDto>>(await Repository.Query().Where(p => p.SiteId == siteId && p.PageType == type).ToListAsync()));
+
+    [HttpGet("Requisite/{id:int}")]
+    public async Task<IActionResult> GetRequisite(int id) => Answer(await pageHelper.RequisiteById(id));
+
+    /// <summary>
+    /// The page of the site with this url; a null site looks among all sites.
+    /// </summary>
+    private Task<Page> FindPage(int? siteId, string url) =>
+        Repository.Query().Where(p => p.Url == url && (siteId == null || p.SiteId == siteId)).FirstOrDefaultAsync();
+}

@@ -1,0 +1,84 @@
+using CMS.API.Client;
+using CMS.API.Client.Abstractions;
+using CMS.API.Client.Helpers;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using MySql.Data.MySqlClient;
+
+namespace CMS.API.Tests;
+
+/// <summary>
+/// Starts the CMS API from its own Program on 127.0.0.1 over emptied MariaDB schemas (see
+/// 012_CMSAPICore/db/start-mariadb.sh) and registers 011's client the way the CMS web app does.
+/// </summary>
+public sealed class CmsApiFixture : IDisposable
+{
+    public const string Token = "test-token";
+    public const int EmployeeId = 1;
+
+    private readonly MySqlConnection _lock;
+    private readonly WebApplicationFactory<Program> _factory;
+
+    public ServiceProvider Client { get; }
+
+    public CmsApiFixture()
+    {
+        var database = new ConfigurationBuilder().AddJsonFile("appsettings.json").Build()["Database:MySqlServer"];
+
+        // CMS.API.Core.Tests empties the same schemas: the two test runs take turns.
+        _lock = new MySqlConnection(database);
+        _lock.Open();
+        Execute(_lock, "SELECT GET_LOCK('cms_test_schemas', 600); SET FOREIGN_KEY_CHECKS = 0; " +
+                       "DROP DATABASE IF EXISTS gb_pelterix; CREATE DATABASE gb_pelterix; " +
+                       "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms; SET FOREIGN_KEY_CHECKS = 1;");
+
+        _factory = new WebApplicationFactory<Program>().WithWebHostBuilder(b => b
+            .UseSetting("Database:MySqlServer", database)
+            .UseSetting("Authentication:Token", Token));
+        _factory.UseKestrel(0);
+        _factory.StartServer();
+
+        // The employee the client's "u-id" header names (BackOffice table, audited by the CMS tables).
+        Execute(_lock, $"INSERT INTO gb_pelterix.employee (id) VALUES ({EmployeeId})");
+
+        var services = new ServiceCollection();
+        services.AddMemoryCache();
+        services.AddHttpClient();
+        services.AddSingleton<ICmsApiOptions>(s => new Options(_factory.ClientOptions.BaseAddress, Token, s.GetRequiredService<IHttpClientFactory>()));
+        services.AddSingleton<CacheHelper>();
+        services.AddScoped<ICmsApiQuery, CmsApiQuery>();
+        services.AddScoped<ICmsApiService, CmsApiService>();
+        Client = services.BuildServiceProvider();
+    }
+
+    public ICmsApiService Api(string token = Token)
+    {
+        var options = (Options)Client.GetRequiredService<ICmsApiOptions>();
+        var query = new CmsApiQuery(options with { Token = token }, Client.GetRequiredService<Microsoft.Extensions.Caching.Memory.IMemoryCache>(), Client.GetRequiredService<CacheHelper>());
+        return new CmsApiService(query);
+    }
+
+    private static void Execute(MySqlConnection connection, string sql)
+    {
+        using var command = new MySqlCommand(sql, connection);
+        command.ExecuteNonQuery();
+    }
+
+    public void Dispose()
+    {
+        Client.Dispose();
+        _factory.Dispose();
+        _lock.Dispose();
+    }
+
+    private sealed record Options(Uri Url, string Token, IHttpClientFactory Factory) : ICmsApiOptions
+    {
+        public Uri GetApiURL() => Url;
+        public string GetToken() => Token;
+        public bool UseCache() => false;
+        public string GetUserId() => EmployeeId.ToString();
+        public string GetUserCode() => string.Empty;
+        public HttpClient GetHttpClient() => Factory.CreateClient();
+    }
+}
