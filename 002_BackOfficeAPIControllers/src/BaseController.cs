@@ -57,6 +57,11 @@ public class BaseController : ControllerBase
     {
         return Ok<T>(sourceObject, 0);
     }
+
+    protected OkObjectResult Ok<T>(T sourceObject, int dataCount)
+    {
+        return Ok<T>((object)sourceObject, dataCount);
+    }
     /// <summary>
     /// Replies whose payload is not already T are mapped to T through AutoMapper. When dataCount is
     /// 0, the count falls back to the list length for IList payloads and otherwise stays 0.

@@ -3,7 +3,6 @@ using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Misc;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;

@@ -4,7 +4,6 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using Common.Constants;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Authorization;

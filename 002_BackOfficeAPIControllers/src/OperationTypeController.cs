@@ -1,7 +1,6 @@
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Kendo;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Dictionaries;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -16,9 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Utils.Converter;
 using Utils.Kendo;
-using Utils.Tables;
 
 namespace BackOffice.API.Controllers;
 

@@ -344,12 +344,12 @@ public class ActBuilder : BaseBuilder
             cancellationToken);
     }
     
-    public Task<ApiResponse<BaseFileXmlDto>> GetDataForXmlFile(
+    public Task<ApiResponse<ActBaseFileXmlDto>> GetDataForXmlFile(
         int actId,
         CancellationToken cancellationToken = default)
     {
         // Returns the data for building the XML file, not the file itself.
-        return ApiQuery.ExecuteAsync<BaseFileXmlDto>(
+        return ApiQuery.ExecuteAsync<ActBaseFileXmlDto>(
             ApiPath.Act.ForXmlFile(actId),
             HttpMethod.Get,
             null,

@@ -25,8 +25,8 @@ namespace BackOffice.API.Client.Builders
         /// <summary>
         /// Uses the report route and report DTO. The filter is the same type as GetAnswers.
         /// </summary>
-        public Task<ApiResponse<List<AnswerFromReminderForReportDto>>> GetReport(AnswerFromReminderFilterDto filter, CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<List<AnswerFromReminderForReportDto>, AnswerFromReminderForReportDto, AnswerFromReminderFilterDto>(ApiPath.AnswerFromReminder.AnswerFromReminderReport(),
+        public Task<ApiResponse<AnswerFromReminderTransportDto>> GetReport(AnswerFromReminderFilterDto filter, CancellationToken cancellationToken = default)
+            => ApiQuery.ExecuteAsync<AnswerFromReminderTransportDto, PrimitiveContextContainer, AnswerFromReminderFilterDto>(ApiPath.AnswerFromReminder.AnswerFromReminderReport(),
                 method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
 
         /// <summary>

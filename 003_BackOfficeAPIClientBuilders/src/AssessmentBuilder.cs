@@ -17,8 +17,8 @@ namespace BackOffice.API.Client.Builders
         /// Returns a flat list. The element type argument must match AssessmentDto for the list to
         /// be read.
         /// </summary>
-        public Task<ApiResponse<List<AssessmentDto>>> GetFiltered(AssessmentFilterDto filters, CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<List<AssessmentDto>, AssessmentDto, AssessmentFilterDto>(ApiPath.GetFiltered<ApiPath.Assessment>(),
+        public Task<ApiResponse<AssessmentTransportDto>> GetFiltered(AssessmentFilterDto filters, CancellationToken cancellationToken = default)
+            => ApiQuery.ExecuteAsync<AssessmentTransportDto, PrimitiveContextContainer, AssessmentFilterDto>(ApiPath.GetFiltered<ApiPath.Assessment>(),
                 method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         /// <summary>

@@ -76,9 +76,10 @@ public class BankPaymentBuilder : BaseBuilder
         return ApiQuery.ExecuteAsync<BankPaymentForOemTransportDto>(ApiPath.BankPayment.PaymentsForOrderExpendMoney(id), HttpMethod.Get);
     }
 
-    public Task<ApiResponse<List<BankPaymentLinkDto>>> GetBankPaymentLinks(int id)
+    public Task<ApiResponse<List<BankPaymentLinkDto>>> GetBankPaymentLinks(BankPaymentFilterDto filter, int id)
     {
-        return ApiQuery.ExecuteAsync<List<BankPaymentLinkDto>, BankPaymentLinkDto>(ApiPath.BankPayment.InvoiceLinks(id), HttpMethod.Get);
+        // A GET with the filter (columns, grid request) as its body, as the API action reads it.
+        return ApiQuery.ExecuteAsync<List<BankPaymentLinkDto>, BankPaymentLinkDto, BankPaymentFilterDto>(ApiPath.BankPayment.InvoiceLinks(id), HttpMethod.Get, filter);
     }
     public Task<ApiResponse<BankPaymentLinkDto>> CreateLink(BankPaymentLinkDto model)
     {
@@ -200,9 +201,11 @@ public class BankPaymentBuilder : BaseBuilder
     /// <summary>
     /// Uses an invoice path, so id here refers to an invoice rather than a bank payment.
     /// </summary>
-    public Task<ApiResponse<List<BankPaymentLinkDto>>> GetBankPaymentLinksInvoice(int id)
+    public Task<ApiResponse<List<BankPaymentLinkDto>>> GetBankPaymentLinksInvoice(int id, string[] columns)
     {
-        return ApiQuery.ExecuteAsync<List<BankPaymentLinkDto>, BankPaymentLinkDto>(ApiPath.Invoice.BankPaymentLinks(id), HttpMethod.Get);
+        // The grid's columns go in the columns header, comma-separated.
+        return ApiQuery.ExecuteAsync<List<BankPaymentLinkDto>, BankPaymentLinkDto>(ApiPath.Invoice.BankPaymentLinks(id), HttpMethod.Get,
+            new Dictionary<string, string> { ["columns"] = string.Join(",", columns ?? []) });
     }
 
     /// <summary>

@@ -43,10 +43,10 @@ public class BaseContactInfoBuilder<T> : BaseBuilder where T : IContextSerializa
 
     /// <summary>
     /// Unlike the other methods this path does not depend on T, so every T calls the same client
-    /// phones endpoint.
+    /// phones endpoint, which lists the phones as combobox items.
     /// </summary>
-    public Task<ApiResponse<List<T>>> GetAllPhonesForClient(int id, CancellationToken cancellationToken = default)
+    public Task<ApiResponse<List<ComboboxDto>>> GetAllPhonesForClient(int id, CancellationToken cancellationToken = default)
     {
-        return ApiQuery.ExecuteAsync<List<T>, T>(ApiPath.ContactInfo.AllPhonesForClient(id), HttpMethod.Get, cancellationToken: cancellationToken);
+        return ApiQuery.ExecuteAsync<List<ComboboxDto>, ComboboxDto>(ApiPath.ContactInfo.AllPhonesForClient(id), HttpMethod.Get, cancellationToken: cancellationToken);
     }
 }

@@ -18,12 +18,13 @@ public class CallServiceBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// The incoming phone goes into the path and the receiving phone into the query string.
     /// </summary>
-    public Task<ApiResponse<IncomingCallDto>> SimpleCallBase(string incomingPhone, string ourPhone, CancellationToken cancellationToken = default)
+    public Task<ApiResponse<IncomingCallDto>> SimpleCallBase(string incomingPhone, string ourPhone, EntityType? leadEntityType = null, CancellationToken cancellationToken = default)
     {
         // A null ourPhone is sent as an empty value, so the key is always present in the query.
         var parameters = new Dictionary<string, string>()
         {
-            { "ourPhone", ourPhone ?? string.Empty}
+            { "ourPhone", ourPhone ?? string.Empty},
+            { "leadEntityType", leadEntityType?.ToString() }
         };
         
         // incomingPhone is passed to the path builder as given, with no encoding here.

@@ -203,8 +203,9 @@ public class CandidateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// Получить историю операций кандидата в вотсапе
     /// </summary>
-    public Task<ApiResponse<List<CandidateWabaHistoryDto>>> GetCandidateWabaHistory(int candidateId, CancellationToken cancellationToken = default)
-        => ApiQuery.ExecuteAsync<List<CandidateWabaHistoryDto>, CandidateWabaHistoryDto>(ApiPath.Candidate.GetCandidateWabaHistory(candidateId), HttpMethod.Get, cancellationToken: cancellationToken);
+    public Task<ApiResponse<List<CandidateWabaHistoryDto>>> GetCandidateWabaHistory(int candidateId, string[] columns, CancellationToken cancellationToken = default)
+        => ApiQuery.ExecuteAsync<List<CandidateWabaHistoryDto>, CandidateWabaHistoryDto>(ApiPath.Candidate.GetCandidateWabaHistory(candidateId), HttpMethod.Get,
+            new Dictionary<string, string> { ["columns"] = string.Join(",", columns ?? []) }, cancellationToken);
 
     /// <summary>
     /// Массовые операции с кандидатом

@@ -15,8 +15,9 @@ public class CompanyInfoBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// The tax number is passed into the path as given, with no format check here.
     /// </summary>
-    public Task<ApiResponse<LegalEntityDto>> GetCompanyInfo(string inn) =>
-        ApiQuery.ExecuteAsync<LegalEntityDto>(ApiPath.CompanyInfo.GetInfoByInn(inn), HttpMethod.Get);
+    public Task<ApiResponse<LegalEntityDto>> GetCompanyInfo(string inn, int? legalEntityId = null) =>
+        ApiQuery.ExecuteAsync<LegalEntityDto>(ApiPath.CompanyInfo.GetInfoByInn(inn), HttpMethod.Get,
+            new Dictionary<string, string> { ["legalEntityId"] = legalEntityId?.ToString() });
 
     public Task<ApiResponse<List<FinancialIndicatorDto>>> GetFinancialIndicators(int legalEntityId) =>
         ApiQuery.ExecuteAsync<List<FinancialIndicatorDto>, FinancialIndicatorDto>(ApiPath.CompanyInfo.FinancialIndicators(legalEntityId), HttpMethod.Get);

@@ -16,9 +16,9 @@ public class ConferenceBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// Returns one transport object that wraps the filtered results, not a bare list.
     /// </summary>
-    public Task<ApiResponse<ConferenceTransportDto>> GetFiltered(ConferenceFilterDto filters) =>
+    public Task<ApiResponse<ConferenceTransportDto>> GetFiltered(ConferenceFilterDto filters, CancellationToken cancellationToken = default) =>
         ApiQuery.ExecuteAsync<ConferenceTransportDto, ConferenceFilterDto>
-            (ApiPath.GetFiltered<ApiPath.Conference>(), HttpMethod.Post, filters);
+            (ApiPath.GetFiltered<ApiPath.Conference>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 
     public Task<ApiResponse<bool>> Delete(int id) =>
         ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.Conference>(id), HttpMethod.Delete);

@@ -26,10 +26,10 @@ namespace BackOffice.API.Client.Builders
          ApiPath.ContactInfo.GetContactInfosByPhone(phone), HttpMethod.Get, cancellationToken: cancellationToken);
     }
 
-      /// <summary>
-      /// Ошибки проверки приходят в Message ответа 400.
-      /// </summary>
-      public Task<ApiResponse<bool>> Validate(ContactInfoDto model) =>
-          ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ContactInfoDto>(ApiPath.ContactInfo.Validate(), HttpMethod.Post, model);
+    /// <summary>
+    /// Ошибки проверки приходят в Message ответа 400.
+    /// </summary>
+    public Task<ApiResponse<bool>> Validate(ContactInfoDto model) =>
+        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, ContactInfoDto>(ApiPath.ContactInfo.Validate(), HttpMethod.Post, model);
   }
 }

@@ -44,9 +44,9 @@ namespace BackOffice.API.Client.Builders
             return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer, CrmCallEventDto>(ApiPath.Put<ApiPath.CrmCallEvent>(), HttpMethod.Post, call, cancellationToken: cancellationToken);
         }
 
-        public Task<ApiResponse<CrmCallEventTransportDto>> GetFiltered(CrmCallHistoryFilterDto filters, CancellationToken cancellationToken = default)
+        public Task<ApiResponse<List<CrmCallEventForGridDto>>> GetFiltered(CrmCallHistoryFilterDto filters, CancellationToken cancellationToken = default)
         {
-            return ApiQuery.ExecuteAsync<CrmCallEventTransportDto, CrmCallHistoryFilterDto>(ApiPath.GetFiltered<ApiPath.CrmCallEvent>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
+            return ApiQuery.ExecuteAsync<List<CrmCallEventForGridDto>, PrimitiveContextContainer, CrmCallHistoryFilterDto>(ApiPath.GetFiltered<ApiPath.CrmCallEvent>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
         }
 
         public Task<ApiResponse<List<AsteriskCallEventDto>>> GetEvents(int id, CancellationToken cancellationToken = default)

@@ -66,11 +66,10 @@ namespace BackOffice.API.Client.Builders
             => ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Delete<ApiPath.DescriptionPage>(id), HttpMethod.Delete, null, cancellationToken);
 
         /// <summary>
-        /// The same DescriptionPageInfoDto as GetForCombobox, but it goes to a different route and
-        /// returns a transport DTO rather than a list.
+        /// Returns a transport DTO (page and totals) rather than a list.
         /// </summary>
-        public Task<ApiResponse<DescriptionPageTransportDto>> PostFiltredList(DescriptionPageInfoDto info, CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<DescriptionPageTransportDto, DescriptionPageInfoDto>(ApiPath.DescriptionPage.PostFiltredListRoute(), HttpMethod.Post, info, null, cancellationToken);
+        public Task<ApiResponse<DescriptionPageTransportDto>> PostFiltredList(DescriptionPageFilterDto filter, CancellationToken cancellationToken = default)
+            => ApiQuery.ExecuteAsync<DescriptionPageTransportDto, DescriptionPageFilterDto>(ApiPath.DescriptionPage.PostFiltredListRoute(), HttpMethod.Post, filter, null, cancellationToken);
 
         /// <summary>
         /// Uses the three-type-argument overload, so the bool result comes through

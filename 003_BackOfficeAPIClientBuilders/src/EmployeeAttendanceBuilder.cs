@@ -36,9 +36,9 @@ public class EmployeeAttendanceBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuer
     /// </summary>
     /// <param name="month">Месяц</param>
     /// <param name="year">Год</param>
-    public Task<ApiResponse<bool>> BlockAttendance(int month, int year, CancellationToken cancellationToken = default) =>
+    public Task<ApiResponse<bool>> BlockAttendance(int month, int year, TalriVel? talriVel = null, CancellationToken cancellationToken = default) =>
         ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.EmployeeAttendance.Block(), HttpMethod.Get,
-            new Dictionary<string, string> {["month"] = $"{month}", ["year"] = $"{year}" ,},
+            new Dictionary<string, string> {["month"] = $"{month}", ["year"] = $"{year}", ["talriVel"] = talriVel?.ToString()},
             cancellationToken: cancellationToken);
     
     /// <summary>
@@ -47,9 +47,9 @@ public class EmployeeAttendanceBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuer
     /// <param name="month">Месяц</param>
     /// <param name="year">Год</param>
     /// <param name="cancellationToken"></param>
-    public Task<ApiResponse<EmployeeAttendanceHistoryDto>> GetBlockAttendanceInfo(int month, int year, CancellationToken cancellationToken = default) =>
+    public Task<ApiResponse<EmployeeAttendanceHistoryDto>> GetBlockAttendanceInfo(int month, int year, TalriVel? talriVel = null, CancellationToken cancellationToken = default) =>
         ApiQuery.ExecuteAsync<EmployeeAttendanceHistoryDto>(ApiPath.EmployeeAttendance.BlockAttendanceInfo(), HttpMethod.Get,
-            new Dictionary<string, string> {["month"] = $"{month}", ["year"] = $"{year}" ,},
+            new Dictionary<string, string> {["month"] = $"{month}", ["year"] = $"{year}", ["talriVel"] = talriVel?.ToString()},
             cancellationToken: cancellationToken);
 	
     /// <summary>

@@ -57,9 +57,9 @@ public class EmployeeBuilder : BaseBuilder
         return ApiQuery.ExecuteAsync<EmployeeCardDto>(ApiPath.Employee.Card(id, isCabinet), HttpMethod.Get);
     }
 
-    public Task<ApiResponse<List<EmployeeOrgChartDto>>> OrgChart(bool? positionsWithoutCpp = false)
+    public Task<ApiResponse<List<EmployeeOrgChartDto>>> OrgChart(OrgChartType orgChartType)
     {
-        return ApiQuery.ExecuteAsync<List<EmployeeOrgChartDto>, EmployeeOrgChartDto>(ApiPath.Employee.ForOrgChart(positionsWithoutCpp), HttpMethod.Get);
+        return ApiQuery.ExecuteAsync<List<EmployeeOrgChartDto>, EmployeeOrgChartDto>(ApiPath.Employee.ForOrgChart(orgChartType), HttpMethod.Get);
     }
 
     /// <summary>

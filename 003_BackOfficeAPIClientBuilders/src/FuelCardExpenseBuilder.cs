@@ -37,8 +37,8 @@ namespace BackOffice.API.Client.Builders
         /// </summary>
         /// <param name="filter"></param>
         /// <returns></returns>
-        public Task<ApiResponse<List<FuelCardExpenseDto>>> GetFiltered(FuelCardExpenseFilterDto filter, CancellationToken cancellationToken = default) =>
-            ApiQuery.ExecuteAsync<List<FuelCardExpenseDto>, FuelCardExpenseDto, FuelCardExpenseFilterDto>(
+        public Task<ApiResponse<FuelCardExpenseTransportDto>> GetFiltered(FuelCardExpenseFilterDto filter, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<FuelCardExpenseTransportDto, FuelCardExpenseFilterDto>(
                 ApiPath.GetFiltered<ApiPath.FuelCardExpense>(),
                 HttpMethod.Post,
                 filter,

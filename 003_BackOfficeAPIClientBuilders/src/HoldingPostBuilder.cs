@@ -56,7 +56,7 @@ public class HoldingPostBuilder : DictionaryBuilder<HoldingPostDto, HoldingPostF
    /// A null or empty departmentId leaves the query string empty, so the call is unfiltered by
    /// department.
    /// </summary>
-   public Task<ApiResponse<List<SimpleDto>>> GetForListFiltered(string departmentId,
+   public Task<ApiResponse<List<SimpleDto>>> GetForListFiltered(string departmentId, string boardId = null,
       CancellationToken cancellationToken = default)
    {
       var parameters = new Dictionary<string, string>();
@@ -64,6 +64,10 @@ public class HoldingPostBuilder : DictionaryBuilder<HoldingPostDto, HoldingPostF
       if (!string.IsNullOrEmpty(departmentId))
       {
          parameters.Add("departmentId", departmentId);
+      }
+      if (!string.IsNullOrEmpty(boardId))
+      {
+         parameters.Add("boardId", boardId);
       }
       
       return ApiQuery.ExecuteAsync<List<SimpleDto>,SimpleDto>(

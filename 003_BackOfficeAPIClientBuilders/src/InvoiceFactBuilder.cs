@@ -23,8 +23,8 @@ public class InvoiceFactBuilder : BaseBuilder
     /// Получить данные для формирования Xml-файла
     /// </summary>
     /// <param name="invoiceFactId">Id Инвойс-фактуры</param>
-    public Task<ApiResponse<BaseFileXmlDto>> GetDataForXmlFile(int invoiceFactId, CancellationToken cancellationToken = default)
-        => ApiQuery.ExecuteAsync<BaseFileXmlDto>(ApiPath.InvoiceFact.ForXmlFile(invoiceFactId), cancellationToken: cancellationToken);
+    public Task<ApiResponse<InvoiceFactBaseFileXmlDto>> GetDataForXmlFile(int invoiceFactId, CancellationToken cancellationToken = default)
+        => ApiQuery.ExecuteAsync<InvoiceFactBaseFileXmlDto>(ApiPath.InvoiceFact.ForXmlFile(invoiceFactId), cancellationToken: cancellationToken);
 
     public Task<ApiResponse<List<SimpleDto>>> LoadDynamic(string text, int? ourLegalEntity, DocumentType? type, CancellationToken cancellationToken = default)
     {

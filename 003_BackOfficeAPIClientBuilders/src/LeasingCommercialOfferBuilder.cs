@@ -18,9 +18,9 @@ public class LeasingCommercialOfferBuilder : BaseBuilder
     /// <summary>
     /// The base filter is sent as a POST body, and a list of grid rows comes back.
     /// </summary>
-    public async Task<ApiResponse<List<LeasingCommercialOfferForGridDto>>> GetFiltered(BaseFilterDto filter, CancellationToken cancellationToken = new CancellationToken())
+    public async Task<ApiResponse<LeasingCommercialTransportDto>> GetFiltered(BaseFilterDto filter, CancellationToken cancellationToken = new CancellationToken())
     {
-        return await ApiQuery.ExecuteAsync<List<LeasingCommercialOfferForGridDto>, LeasingCommercialOfferForGridDto, BaseFilterDto>(
+        return await ApiQuery.ExecuteAsync<LeasingCommercialTransportDto, PrimitiveContextContainer, BaseFilterDto>(
             ApiPath.GetFiltered<ApiPath.LeasingCommercialOffer>(), HttpMethod.Post, filter, cancellationToken: cancellationToken);
     }
 

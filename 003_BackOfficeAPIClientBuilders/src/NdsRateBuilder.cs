@@ -14,10 +14,10 @@ namespace BackOffice.API.Client.Builders;
 public class NdsRateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
 {
   /// <summary>
-  /// The only18 flag is passed as a string query parameter on the default HTTP method.
+  /// The only18 and isInclude flags go in headers on the default HTTP method; a null isInclude sends none.
   /// </summary>
-  public Task<ApiResponse<List<NdsRateDto>>> GetForCombobox(string only18, CancellationToken cancellationToken = default) =>
-    ApiQuery.ExecuteAsync<List<NdsRateDto>, NdsRateDto>(ApiPath.GetForList<ApiPath.NdsRate>(), parameters: new Dictionary<string, string>() {{"only18", only18}} , cancellationToken:cancellationToken);
+  public Task<ApiResponse<List<NdsRateDto>>> GetForCombobox(bool only18, bool? isInclude = null, CancellationToken cancellationToken = default) =>
+    ApiQuery.ExecuteAsync<List<NdsRateDto>, NdsRateDto>(ApiPath.NdsRate.GetForComboBox(), parameters: new Dictionary<string, string>() {{"only18", only18.ToString()}, {"isInclude", isInclude?.ToString()}} , cancellationToken:cancellationToken);
 
     /// <summary>
     /// Only the ids that are given are sent; the server then takes the rate of that act or invoice.

@@ -17,5 +17,11 @@ namespace BackOffice.API.Client.Builders
         public PartsAndMaterialsBuilder(IApiQuery apiQuery) : base(apiQuery)
         {
         }
+
+        /// <summary>
+        /// Grid rows (Items) with the Number and ActItemSum totals of the whole filtered set.
+        /// </summary>
+        public Task<ApiResponse<PartsAndMaterialsTransportDto>> GetFiltered(PartsAndMaterialsFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<PartsAndMaterialsTransportDto, PrimitiveContextContainer, PartsAndMaterialsFilterDto>(ApiPath.GetFiltered<PartsAndMaterialsDto>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
     }
 }

@@ -29,10 +29,10 @@ public class PlacementBuilder : DictionaryBuilder<PlacementDto, PlacementFilterD
     }
 
     /// <summary>
-    /// Returns grid rows, not full PlacementDto records.
+    /// Returns grid rows (Items) with the area total of the whole filtered set.
     /// </summary>
-    public Task<ApiResponse<List<PlacementForGridDto>>> GetFiltered(PlacementFilterDto filters, CancellationToken cancellationToken = default)
-        => ApiQuery.ExecuteAsync<List<PlacementForGridDto>, PlacementForGridDto, PlacementFilterDto>(ApiPath.GetFiltered<ApiPath.Placement>(), HttpMethod.Post, filters, null, cancellationToken);
+    public Task<ApiResponse<PlacementTransportDto>> GetFiltered(PlacementFilterDto filters, CancellationToken cancellationToken = default)
+        => ApiQuery.ExecuteAsync<PlacementTransportDto, PlacementFilterDto>(ApiPath.GetFiltered<ApiPath.Placement>(), HttpMethod.Post, filters, null, cancellationToken);
 
     public Task<ApiResponse<List<SimpleDto>>> GetExcursions() =>
         ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.Placement.Excursions(), HttpMethod.Get);

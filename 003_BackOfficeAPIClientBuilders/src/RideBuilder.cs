@@ -86,10 +86,10 @@ public class RideBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
      /// Установить статус перевозчика
      /// </summary>
-    public Task<ApiResponse<bool>> ChangeClientWorksWithNdsStatus(int orderId, int producerId)
+    public Task<ApiResponse<bool>> ChangeClientWorksWithNdsStatus(int orderId, int producerId, int? ndsRateId, CancellationToken cancellationToken = default)
     {
         return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(
-            ApiPath.Ride.ChangeClientWorksWithNdsStatus(orderId, producerId), HttpMethod.Get);
+            ApiPath.Ride.ChangeClientWorksWithNdsStatus(orderId, producerId, ndsRateId), HttpMethod.Get, null, cancellationToken);
     }
 
     public Task<ApiResponse<List<LegalEntityWithResposibleAccountantDto>>> GetLegalEntitiesForCombobox(int orderId)

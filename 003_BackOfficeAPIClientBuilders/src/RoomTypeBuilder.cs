@@ -18,13 +18,13 @@ public class RoomTypeBuilder : DictionaryBuilder<RoomTypeDto, BaseFilterDto>
     }
 
     /// <summary>
-    /// A null groupId is passed to ApiPath unchanged; how it shows in the route is decided there.
+    /// groupIds: group ids separated by commas, sent in the groupIds header; none gives every room type.
     /// </summary>
-    public Task<ApiResponse<List<SimpleDto>>> GetRoomTypeByGroupId(int? groupId)
+    public Task<ApiResponse<List<SimpleDto>>> GetRoomTypeByGroupId(string groupIds)
     {
 
         return ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(
-        ApiPath.RoomType.ByGroupId(groupId),
-        HttpMethod.Get);
+        ApiPath.RoomType.ByGroupId(),
+        HttpMethod.Get, new Dictionary<string, string> { ["groupIds"] = groupIds });
     }
 }

@@ -15,9 +15,9 @@ public class SalaryDebtBuilder : BaseBuilder
 {
 	public SalaryDebtBuilder(IApiQuery apiQuery) : base(apiQuery) { }
 
-	public Task<ApiResponse<List<SalaryDto>>> GetFiltered(SalaryReportFilterDto filters)
+	public Task<ApiResponse<List<SalaryDto>>> GetFiltered(SalaryReportFilterDto filters, CancellationToken cancellationToken = default)
 	{
 		// Posted as a body so the filter object needs no query-string encoding.
-		return ApiQuery.ExecuteAsync<List<SalaryDto>, SalaryDto, SalaryReportFilterDto>(ApiPath.GetFiltered<ApiPath.SalaryDebt>(), HttpMethod.Post, filters);
+		return ApiQuery.ExecuteAsync<List<SalaryDto>, SalaryDto, SalaryReportFilterDto>(ApiPath.GetFiltered<ApiPath.SalaryDebt>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
 	}
 }

@@ -23,12 +23,13 @@ namespace BackOffice.API.Client.Builders
 		/// Both id lists are sent as strings to the server as given, one query parameter each; the
 		/// caller formats them, and a null value is passed through unchanged.
 		/// </summary>
-		public Task<ApiResponse<List<TicketProjectShortDto>>> GetForComboBox(string ticketProjectTypeIds, string ticketProjectGroupIds, CancellationToken cancellationToken = default)
+		public Task<ApiResponse<List<TicketProjectShortDto>>> GetForComboBox(string ticketProjectTypeIds, string ticketProjectGroupIds, string projectGroupIds = null, CancellationToken cancellationToken = default)
 		{
 			Dictionary<string, string> @params = new Dictionary<string, string>
 			{
 				{ "ticketProjectTypeIds", ticketProjectTypeIds },
-				{ "ticketProjectGroupIds", ticketProjectGroupIds }
+				{ "ticketProjectGroupIds", ticketProjectGroupIds },
+				{ "projectGroupIds", projectGroupIds }
 
 			};
 

@@ -18,8 +18,8 @@ namespace BackOffice.API.Client.Builders
         public TraineeBuilder(IApiQuery apiQuery) : base(apiQuery) { }
 
         /// <inheritdoc cref="ApiPath.Trainee"/>
-        public Task<ApiResponse<List<TraineeDto>>> GetFiltered(TraineeFilterDto filters, CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<List<TraineeDto>, TraineeDto, TraineeFilterDto>(
+        public Task<ApiResponse<TraineeTransportDto>> GetFiltered(TraineeFilterDto filters, CancellationToken cancellationToken = default)
+            => ApiQuery.ExecuteAsync<TraineeTransportDto, PrimitiveContextContainer, TraineeFilterDto>(
                 ApiPath.GetFiltered<ApiPath.Trainee>(),
               HttpMethod.Post,
                 filters,

@@ -20,8 +20,8 @@ namespace BackOffice.API.Client.Builders
         /// <summary>
         /// <inheritdoc cref="ApiPath.TransportDocument"/>
         /// </summary>
-        public Task<ApiResponse<List<TransportDocumentDto>>> GetFiltered(TransportDocumentFilterDto filters, CancellationToken cancellationToken = default) =>
-            ApiQuery.ExecuteAsync<List<TransportDocumentDto>, TransportDocumentDto, TransportDocumentFilterDto>(
+        public Task<ApiResponse<TransportDocumentTransportDto>> GetFiltered(TransportDocumentFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<TransportDocumentTransportDto, TransportDocumentFilterDto>(
                 ApiPath.GetFiltered<TransportDocumentDto>(),
                 HttpMethod.Post,
                 filters,

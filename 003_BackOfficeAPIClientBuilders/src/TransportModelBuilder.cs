@@ -47,14 +47,15 @@ namespace BackOffice.API.Client.Builders
         /// sent even when unset. A null producerId gives an empty value, not "0". The ids value is
         /// passed through as given.
         /// </summary>
-        public Task<ApiResponse<List<TransportModelShortDto>>> GetForComboBox(string types, int? producerId, string manufacturerId,string ids, CancellationToken cancellationToken = default)
+        public Task<ApiResponse<List<TransportModelShortDto>>> GetForComboBox(string types, int? producerId, string manufacturerId,string ids, int? customerType = null, CancellationToken cancellationToken = default)
         {
             var queryParams = new Dictionary<string, string>
 		    {
 			    { "types", types ?? string.Empty},
 			    { "producerId", producerId?.ToString() ?? string.Empty },
 			    { "manufacturerId", manufacturerId ?? string.Empty },
-                { "ids", ids }
+                { "ids", ids },
+                { "customerType", customerType?.ToString() }
 			};
 
             return ApiQuery.ExecuteAsync<List<TransportModelShortDto>, TransportModelShortDto>(ApiPath.GetForList<ApiPath.TransportModel>(), HttpMethod.Get, queryParams, cancellationToken);

@@ -46,9 +46,10 @@ namespace BackOffice.API.Client.Builders
         /// A null clientId becomes 0 in the route, so "no client" and client 0 produce the same
         /// request.
         /// </summary>
-        public Task<ApiResponse<List<TransportVehicleShortDto>>> GetForComboboxByClientId(int? clientId)
+        public Task<ApiResponse<List<TransportVehicleShortDto>>> GetForComboboxByClientId(int? clientId, string clusters = null)
         {
-            return ApiQuery.ExecuteAsync<List<TransportVehicleShortDto>, TransportVehicleShortDto>(ApiPath.TransportVehicle.ForComboboxByClientId(clientId ?? default), HttpMethod.Get);
+            return ApiQuery.ExecuteAsync<List<TransportVehicleShortDto>, TransportVehicleShortDto>(ApiPath.TransportVehicle.ForComboboxByClientId(clientId ?? default), HttpMethod.Get,
+                new Dictionary<string, string> { ["clusters"] = clusters });
         }
 
         /// <summary>

@@ -50,5 +50,11 @@ namespace BackOffice.API.Client.Builders
             // This state change goes out as a GET with query parameters.
             return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.VehicleEquipment.ChangeState(), HttpMethod.Get, queryParams, cancellationToken);
         }
+
+        /// <summary>
+        /// Grid rows (Items) with the price total of the whole filtered set.
+        /// </summary>
+        public new Task<ApiResponse<VehicleEquipmentTransportDto>> GetFiltered(VehicleEquipmentFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<VehicleEquipmentTransportDto, PrimitiveContextContainer, VehicleEquipmentFilterDto>(ApiPath.GetFiltered<VehicleEquipmentDto>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
     }
 }

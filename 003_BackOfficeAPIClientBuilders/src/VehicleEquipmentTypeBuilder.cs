@@ -25,5 +25,11 @@ namespace BackOffice.API.Client.Builders
         /// <param name="cancellationToken"></param>
         /// <returns></returns>
         public Task<ApiResponse<List<ComboboxDto>>> GetForListFiltered(List<int> types, CancellationToken cancellationToken = default) => ApiQuery.ExecuteAsync<List<ComboboxDto>, ComboboxDto, List<int>, PrimitiveContextContainer>(ApiPath.VehicleEquipmentType.GetForListFiltered(), HttpMethod.Post, types, null, cancellationToken);
+
+        /// <summary>
+        /// Grid rows (Items) with the price total of the whole filtered set.
+        /// </summary>
+        public Task<ApiResponse<VehicleEquipmentTypeTransportDto>> GetFiltered(VehicleEquipmentTypeFilterDto filters, CancellationToken cancellationToken = default) =>
+            ApiQuery.ExecuteAsync<VehicleEquipmentTypeTransportDto, VehicleEquipmentTypeFilterDto>(ApiPath.GetFiltered<VehicleEquipmentTypeDto>(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
     }
 }

@@ -15,6 +15,10 @@ namespace Common.DTO
         /// </summary>
         public int? PageStatTotal { get; set; }
 
+        public int AllGridColumnsLoadingOptimizedTotal { get; set; }
+
+        public int PageStandardizedOnTotal { get; set; }
+
         public static JsonSerializerContext GetContext()
         {
             return DescriptionPageTransportContext.Default;

@@ -5,4 +5,8 @@ namespace Common.DTO;
 /// </summary>
 public class EmployeeOrgChartDto : SimpleDto
 {
+    /// <summary>
+    /// Parent node; null for a root of the chart.
+    /// </summary>
+    public int? ParentId { get; set; }
 }

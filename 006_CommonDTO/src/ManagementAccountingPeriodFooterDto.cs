@@ -8,4 +8,7 @@ public class ManagementAccountingPeriodFooterDto
     public decimal Sum { get; set; }
 
     public decimal SumConvertToCALVIREL { get; set; }
+
+    /// <summary>Total of the acts of the periods (grid footer).</summary>
+    public decimal? ActTotalSum { get; set; }
 }

@@ -14,6 +14,11 @@ public class StaffingTableTransportDto : IContextSerializable
     public int StaffingLevels { get; set; }
     public int ResultCountEmployees { get; set; }
 
+    /// <summary>Totals of the grid footer: staff units and the planned and actual payroll (FOT) in CALVIREL.</summary>
+    public int StaffUnits { get; set; }
+    public decimal FotPlannedCalvirel { get; set; }
+    public decimal FotActualCalvirel { get; set; }
+
     /// <summary>
     /// Returns the shared Default instance of the source-generated context, so serialization uses
     /// compile-time generated metadata.

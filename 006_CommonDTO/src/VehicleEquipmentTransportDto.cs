@@ -84,7 +84,7 @@ public class VehicleEquipmentTransportDto
     /// <summary>
     /// Суммарная стоимость комплектов обмундирования в ТС
     /// </summary>
-    public string? VehicleEquipmentByCategoryTypeVehicleEquipmentTypePriceSum { get; set; }
+    public int VehicleEquipmentByCategoryTypeVehicleEquipmentTypePriceSum { get; set; }
     /// <summary>
     /// Ссылка карточку комплекта обмундирования
     /// </summary>

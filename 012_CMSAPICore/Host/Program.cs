@@ -18,6 +18,7 @@ var services = builder.Services;
 
 services.Configure<DatabaseConfig>(builder.Configuration.GetSection("Database"));
 services.Configure<BackOfficeConfig>(builder.Configuration.GetSection(nameof(BackOfficeConfig)));
+services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection(nameof(ObmenoCloudConfig)));
 services.AddMemoryCache();
 services.AddHttpClient();
 services.AddHttpContextAccessor();

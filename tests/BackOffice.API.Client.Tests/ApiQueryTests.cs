@@ -25,7 +25,7 @@ public class ApiQueryTests
         Assert.Equal("PUT", request.Method);
         Assert.Equal("/api/RegionWorld/", request.Path);
         Assert.Contains("\"nameRus\":\"Europe\"", request.Body);
-        Assert.Equal("Bearer token-1", request.Authorization);
+        Assert.Equal("Bearer token-1", request.Headers["Authorization"]);
         Assert.True(response.Success);
         Assert.Equal(7, response.Data.Id);
         Assert.Equal("Europe", response.Data.NameRus);
@@ -45,6 +45,23 @@ public class ApiQueryTests
         Assert.False(response.Success);
         Assert.Equal(HttpStatusCode.BadRequest, response.Code);
         Assert.Equal("Запись не может быть удалена.", response.Message);
+    }
+
+    [Fact]
+    public async Task GetWithParameters_SendsHeadersAndReadsPrimitive()
+    {
+        using var api = new OneShotApi(HttpStatusCode.OK, """{"Code":200,"Data":1250.5}""");
+
+        var response = await Service(api.Url).ReconcilationAct().GetForPrint(3, 4, new DateTime(2024, 3, 1, 9, 30, 0), 12);
+        var request = await api.Request;
+
+        Assert.Equal("GET", request.Method);
+        Assert.Equal("/api/ReconcilationAct/GetInitialBalance", request.Path);
+        Assert.Equal("3", request.Headers["sourceId"]);
+        Assert.Equal("4", request.Headers["recipientId"]);
+        Assert.Equal("2024-03-01T09:30:00", request.Headers["dtStart"]);
+        Assert.Equal("12", request.Headers["contractId"]);
+        Assert.Equal(1250.5m, response.Data);
     }
 
     private static IApiService Service(string apiUrl)
@@ -78,7 +95,7 @@ public class ApiQueryTests
         public HttpClient GetHttpClient() => httpClientFactory.CreateClient();
     }
 
-    private sealed record ReceivedRequest(string Method, string Path, string Body, string Authorization);
+    private sealed record ReceivedRequest(string Method, string Path, string Body, System.Collections.Specialized.NameValueCollection Headers);
 
     /// <summary>
     /// Answers the first request on a free port of 127.0.0.1 and records it.
@@ -108,7 +125,7 @@ public class ApiQueryTests
             var context = await _listener.GetContextAsync();
             using var reader = new StreamReader(context.Request.InputStream);
             var received = new ReceivedRequest(context.Request.HttpMethod, context.Request.Url!.AbsolutePath,
-                await reader.ReadToEndAsync(), context.Request.Headers["Authorization"]);
+                await reader.ReadToEndAsync(), context.Request.Headers);
             var bytes = System.Text.Encoding.UTF8.GetBytes(json);
             context.Response.StatusCode = (int)status;
             context.Response.ContentType = "application/json";

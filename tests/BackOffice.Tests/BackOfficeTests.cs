@@ -58,6 +58,9 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
 
         Assert.Contains("\"Взрослый\"", Regex.Unescape(json));
         Assert.Contains(app.Api.Paths, p => p.Contains("PassengerType"));
+
+        var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
+        Assert.Contains("/PassengerType", denied);
     }
 
     private HttpClient NewClient() =>

@@ -34,6 +34,7 @@ public sealed class CmsApiFixture : IDisposable
                        "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms; SET FOREIGN_KEY_CHECKS = 1;");
 
         _factory = new WebApplicationFactory<Program>().WithWebHostBuilder(b => b
+            .UseSetting("urls", "http://127.0.0.1:0")
             .UseSetting("Database:MySqlServer", database)
             .UseSetting("Authentication:Token", Token));
         _factory.UseKestrel(0);

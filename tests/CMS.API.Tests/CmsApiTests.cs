@@ -21,6 +21,7 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
         var page = (await Api.Page().GetPageByIdAsync(pageId)).Data;
         page.Url = "/tours";
         page.PageTitle = "Tours";
+        page.Site = null;
         var refused = await Api.Page().UpdatePageAsync(page);
         Assert.Equal(HttpStatusCode.BadRequest, refused.Code);
         Assert.Contains("Укажите название", refused.Message);

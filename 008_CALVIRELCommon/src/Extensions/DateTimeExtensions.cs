@@ -14,6 +14,11 @@ public static class DateTimeExtensions
         return new DateTime(date.Year, date.Month, 1, 0, 0, 0, date.Kind);
     }
 
+    public static DateTime EndOfMonth(this DateTime date)
+    {
+        return date.StartOfMonth().AddMonths(1).AddTicks(-1);
+    }
+
     public static DateTime StartOfTheYear(this DateTime date)
     {
         return new DateTime(date.Year, 1, 1, 0, 0, 0, date.Kind);

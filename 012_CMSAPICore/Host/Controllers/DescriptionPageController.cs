@@ -38,4 +38,8 @@ public class DescriptionPageController(IRepository<DescriptionPage> repository, 
     public async Task<IActionResult> GetPipelineStatusForList() =>
         Answer(Mapper.Map<List<SimpleDto>>(await pipelineStatusRepository.Query()
             .Where(s => s.Pipeline.Type == EntityType.ReportDescriptionPages).OrderBy(s => s.SortIndex).ToListAsync()));
+
+    [HttpGet("KnowledgeBaseDocumentForList")]
+    public async Task<IActionResult> GetKnowledgeBaseDocumentForList() =>
+        Answer(await documentRepository.Query().OrderBy(d => d.Name).Select(d => new SimpleDto { Id = d.Id, Name = d.Name }).ToListAsync());
 }

@@ -14,7 +14,7 @@ namespace CMS.API.Controllers;
 /// Pages: the routes of the CMS client's PageBuilder (ApiPath.Page and the shared entity routes).
 /// </summary>
 public class PageController(IRepository<Page> repository, IRepository<Site> siteRepository, IRepository<SiteNetwork> siteNetworkRepository,
-    IRepository<Portfolio> portfolioRepository, IRepository<Service> serviceRepository, IRepository<AutoparkCategory> autoparkCategoryRepository,
+    IRepository<Portfolio> portfolioRepository, IRepository<TransportModel> transportModelRepository, IRepository<Service> serviceRepository, IRepository<AutoparkCategory> autoparkCategoryRepository,
     IPageHelper pageHelper, IKendoHelper kendoHelper, IMapper mapper)
     : SitePageControllerBase<Page, PageContentDto>(repository, siteRepository, siteNetworkRepository, kendoHelper, mapper)
 {
@@ -73,8 +73,73 @@ public class PageController(IRepository<Page> repository, IRepository<Site> site
     public async Task<IActionResult> GetForComboBoxBySite(int siteId, PageType type) =>
         Answer(Mapper.Map<List<SimpleDto>>(await Repository.Query().Where(p => p.SiteId == siteId && p.PageType == type).ToListAsync()));
 
+    /// <summary>
+    /// The flat list of filtered pages the structure tree is built from.
+    /// </summary>
+    [HttpPost("PagesForTree")]
+    public async Task<IActionResult> GetPagesForTree([FromBody] PageFilterDto filter) =>
+        Answer(Mapper.Map<List<PageStructDto>>(await pageHelper.GetFilteredQuery(Repository.Query(), filter).ToListAsync()));
+
+    [HttpPost("SavePageStructure")]
+    public Task<IActionResult> SavePageStructure([FromBody] ResultPageStructDto dto) => SaveStructure(dto);
+
+    [HttpPost("SavePageStructureForSiteNetwork")]
+    public Task<IActionResult> SavePageStructureForSiteNetwork([FromBody] ResultPageStructDto dto) => SaveStructure(dto);
+
+    /// <summary>
+    /// One page for the transport model under the url on each given site and site network; answers the pages made.
+    /// </summary>
+    [HttpPost("CreatedPagesForTransport")]
+    public async Task<IActionResult> CreatedPagesForTransport([FromBody] PageForTransportDto dto)
+    {
+        var model = dto.TransportModelId == null ? null : await transportModelRepository.GetByIdAsync(dto.TransportModelId);
+        var owners = dto.SiteIds.Select(id => (Site: id, Network: 0)).Concat(dto.SiteNetworkIds.Select(id => (Site: 0, Network: id)));
+        var pages = new List<Page>();
+        foreach (var (siteId, siteNetworkId) in owners)
+        {
+            var page = new Page
+            {
+                Url = dto.Url ?? string.Empty,
+                TransportModel = model,
+                CreatedOn = DateTime.Now,
+                DateOfChange = DateTime.Now,
+                Site = siteId > 0 ? await siteRepository.GetByIdAsync(siteId) : null,
+                SiteNetwork = siteNetworkId > 0 ? await siteNetworkRepository.GetByIdAsync(siteNetworkId) : null,
+            };
+            if (page.Site == null && page.SiteNetwork == null)
+                continue;
+
+            await Repository.SaveAsync(page);
+            pages.Add(page);
+        }
+
+        return Answer(Mapper.Map<List<PageContentDto>>(pages));
+    }
+
     [HttpGet("Requisite/{id:int}")]
     public async Task<IActionResult> GetRequisite(int id) => Answer(await pageHelper.RequisiteById(id));
+
+    /// <summary>
+    /// Puts each listed page under its new parent and keeps its breadcrumb flag; answers the saved structure.
+    /// </summary>
+    private async Task<IActionResult> SaveStructure(ResultPageStructDto dto)
+    {
+        var saved = new List<Page>();
+        foreach (var item in dto.Pages)
+        {
+            var page = await Repository.GetByIdAsync(item.Id);
+            if (page == null)
+                return NotFound(nameof(Page), item.Id);
+
+            page.Parent = item.ParentId == null ? null : await Repository.LoadAsync(item.ParentId.Value);
+            page.ParentId = item.ParentId;
+            page.IsUseInBreadCrumbFormation = item.IsUseInBreadCrumbFormation;
+            await Repository.UpdateAsync(page);
+            saved.Add(page);
+        }
+
+        return Answer(Mapper.Map<List<PageStructDto>>(saved));
+    }
 
     /// <summary>
     /// The page of the site with this url; a null site looks among all sites.

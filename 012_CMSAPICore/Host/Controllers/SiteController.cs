@@ -12,12 +12,32 @@ namespace CMS.API.Controllers;
 /// <summary>
 /// Sites: the routes of the CMS client's SiteBuilder (ApiPath.Site and the shared entity routes).
 /// </summary>
-public class SiteController(IRepository<Site> repository, IRepository<Page> pageRepository, ISiteHelper siteHelper, ISiteMapHelper siteMapHelper,
+public class SiteController(IRepository<Site> repository, IRepository<Page> pageRepository, IRepository<SiteNetwork> siteNetworkRepository,
+    IRepository<Town> townRepository, ISiteHelper siteHelper, ISiteMapHelper siteMapHelper,
     IKendoHelper kendoHelper, IMapper mapper)
     : EntityControllerBase<Site, SiteContentDto>(repository, kendoHelper, mapper)
 {
     [HttpPost("Filtered")]
     public Task<IActionResult> Filtered([FromBody] SiteFilterDto filter) => FilteredAs<SiteContentDto, SiteFilterDto>(siteHelper, filter);
+
+    /// <summary>
+    /// Saves the site as the base does, with its network and town taken from their ids.
+    /// </summary>
+    [HttpPut]
+    public override async Task<IActionResult> Put([FromBody] SiteContentDto dto)
+    {
+        var site = dto.Id == 0 ? new Site() : await Repository.GetByIdAsync(dto.Id);
+        if (site == null)
+            return NotFound(nameof(Site), dto.Id);
+
+        Mapper.Map(dto, site);
+        site.SiteNetwork = dto.SiteNetworkId > 0 ? await siteNetworkRepository.LoadAsync(dto.SiteNetworkId.Value) : null;
+        site.Town = dto.TownId > 0 ? await townRepository.LoadAsync(dto.TownId) : null;
+        if (site.CreatedOn.Year == 1)
+            site.CreatedOn = DateTime.Now;
+        await Repository.SaveOrUpdateAsync(site);
+        return Answer(Mapper.Map<SiteContentDto>(site));
+    }
 
     [HttpGet("ById/{id:int}")]
     public async Task<IActionResult> GetById(int id)

@@ -41,6 +41,27 @@ public abstract class SitePageControllerBase<TModel, TDto>(IRepository<TModel> r
         return Answer(page.Id);
     }
 
+    /// <summary>
+    /// Saves the page as the base does; its site and network come from the DTO's ids, or stay as they were.
+    /// </summary>
+    [HttpPut]
+    public override async Task<IActionResult> Put([FromBody] TDto dto)
+    {
+        var page = dto.Id == 0 ? new TModel() : await Repository.GetByIdAsync(dto.Id);
+        if (page == null)
+            return NotFound(typeof(TModel).Name, dto.Id);
+
+        var (site, siteNetwork) = (page.Site, page.SiteNetwork);
+        Mapper.Map(dto, page);
+        page.Site = dto.SiteId > 0 ? await siteRepository.LoadAsync(dto.SiteId.Value) : site;
+        page.SiteNetwork = dto.SiteNetworkId > 0 ? await siteNetworkRepository.LoadAsync(dto.SiteNetworkId.Value) : siteNetwork;
+        if (page.CreatedOn.Year == 1)
+            page.CreatedOn = DateTime.Now;
+
+        await Repository.SaveOrUpdateAsync(page);
+        return Answer(Mapper.Map<TDto>(page));
+    }
+
     [HttpGet("ForListBySite/{siteId:int}/{siteNetworkId:int}")]
     public async Task<IActionResult> ForListBySite(int siteId, int siteNetworkId)
     {

@@ -1,4 +1,5 @@
 using AutoMapper;
+using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
 using CMS.DTO;
@@ -6,12 +7,14 @@ using Microsoft.AspNetCore.Mvc;
 
 namespace CMS.API.Controllers;
 
-public class TransportModelPhotoController(IRepository<TransportModelPhoto> repository, IMapper mapper) : CmsControllerBase
+/// <summary>
+/// Photos of transport models: the routes of the CMS client's TransportModelPhotoBuilder.
+/// </summary>
+public class TransportModelPhotoController(IRepository<TransportModelPhoto> repository, ITransportModelPhotoHelper transportModelPhotoHelper,
+    IKendoHelper kendoHelper, IMapper mapper)
+    : EntityControllerBase<TransportModelPhoto, TransportPhotoDto>(repository, kendoHelper, mapper)
 {
-    [HttpGet("{id:int}")]
-    public async Task<IActionResult> Get(int id)
-    {
-        var photo = await repository.GetByIdAsync(id);
-        return photo == null ? NotFound(nameof(TransportModelPhoto), id) : Answer(mapper.Map<TransportPhotoDto>(photo));
-    }
+    [HttpPost("Filtered")]
+    public Task<IActionResult> Filtered([FromBody] TransportModelFilterDto filter) =>
+        FilteredAs<TransportModelPhotoDto, TransportModelFilterDto>(transportModelPhotoHelper, filter);
 }

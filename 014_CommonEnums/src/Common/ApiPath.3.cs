@@ -234,7 +234,7 @@ public static partial class ApiPath
         public const string GetEmployeeAndDepartments = "GetEmployeeAndDepartments";
         public const string GetHire = "GetHire";
         public const string GetEmployeesWithRoles = "GetEmployeesWithRoles";
-        public const string GetForOrgChart = "GetForOrgChart/{positionsWithoutCpp}";
+        public const string GetForOrgChart = "GetForOrgChart/{orgChartType}";
         /// <summary>
         /// CAM is kept in upper case in both the route and the method.
         /// </summary>
@@ -285,12 +285,10 @@ public static partial class ApiPath
         public static string Hire() => "api/Employee/GetHire";
         public static string EmployeesWithRoles() => "api/Employee/GetEmployeesWithRoles";
         /// <summary>
-        /// The default is false, but a null may still be passed explicitly; what segment a null
-        /// produces is left to FormatNamed, so the controller must bind that form or callers should
-        /// avoid null.
+        /// The chart kind fills {orgChartType}.
         /// </summary>
-        public static string ForOrgChart(bool? positionsWithoutCpp = false) =>
-            $"{ApiPrefix}/{nameof(Employee)}/{GetForOrgChart.FormatNamed(positionsWithoutCpp)}";
+        public static string ForOrgChart(OrgChartType orgChartType) =>
+            $"{ApiPrefix}/{nameof(Employee)}/{GetForOrgChart.FormatNamed(orgChartType)}";
         public static string LeadCAM() => "api/Employee/GetLeadCAM";
         public static string Chief(int id) => 
             $"{ApiPrefix}/{nameof(Employee)}/{GetChief.FormatNamed(id)}";

@@ -9,6 +9,9 @@ public static partial class ApiPath
     {
         public const string GetRateRoute = nameof(GetRate);
 
+        public const string GetForComboBoxRoute = nameof(GetForComboBox);
+
         public static string GetRate() => $"{ApiPrefix}/{nameof(NdsRate)}/{GetRateRoute}";
+        public static string GetForComboBox() => $"{ApiPrefix}/{nameof(NdsRate)}/{GetForComboBoxRoute}";
     }
 }

@@ -108,7 +108,7 @@ public static partial class ApiPath
         public const string RidesForEgalmeza = "ridesForEgalmeza";
         public const string GetDetailsRoute = $"getDetails/{{id}}";
         public const string GetReservesForControlRoute = "getReserverForControl";
-        public const string ChangeClientWorksWithNdsStatusRoute = $"ChangeClientWorksWithNdsStatus/{{orderId}}/{{producerId}}";
+        public const string ChangeClientWorksWithNdsStatusRoute = $"ChangeClientWorksWithNdsStatus/{{orderId}}/{{producerId}}/{{ndsRateId}}";
         public const string ChangeMultiRoute = "changeMulti";
         public const string WriteOffInFuelCostRoute = "writeOffInFuelCost";
         public const string GetReportRoute = "GetReport";
@@ -252,7 +252,7 @@ public static partial class ApiPath
 
         public static string GetReservesForControl() => $"{ApiPrefix}/{nameof(Ride)}/{GetReservesForControlRoute}";
 
-        public static string ChangeClientWorksWithNdsStatus(int orderId, int producerId) => $"{ApiPrefix}/{nameof(Ride)}/{ChangeClientWorksWithNdsStatusRoute.FormatNamed(orderId, producerId)}";
+        public static string ChangeClientWorksWithNdsStatus(int orderId, int producerId, int? ndsRateId) => $"{ApiPrefix}/{nameof(Ride)}/{ChangeClientWorksWithNdsStatusRoute.FormatNamed(orderId, producerId, ndsRateId)}";
 
         public static string WriteOffInFuelCost() => $"{ApiPrefix}/{nameof(Ride)}/{WriteOffInFuelCostRoute}";
 

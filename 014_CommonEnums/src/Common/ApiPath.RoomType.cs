@@ -9,11 +9,11 @@ public static partial class ApiPath
     /// </summary>
     public struct RoomType
     {
-        public const string GetRoomTypeByGroupId = $"getRoomTypeByGroupId/{{groupId}}";
+        public const string GetRoomTypeByGroupId = "getRoomTypeByGroupId";
 
         /// <summary>
-        /// groupId is nullable and fills {groupId} in the template.
+        /// The group ids go in the groupIds header.
         /// </summary>
-        public static string ByGroupId(int? groupId) => $"{ApiPrefix}/{nameof(RoomType)}/{GetRoomTypeByGroupId.FormatNamed(groupId)}";
+        public static string ByGroupId() => $"{ApiPrefix}/{nameof(RoomType)}/{GetRoomTypeByGroupId}";
     }
 }

@@ -331,7 +331,7 @@ public class FileEntityController : BaseController
 
                 await using Stream stream = fileType?.AutoConvertToPdf == true ? new MemoryStream(data) : new FileStream(filePath, FileMode.Open);
 
-                await _obmenoCloudFileStorageService.SaveAsync(stream, modelFile.Src, fileDto.FileType.EntityType, model.EntityId, nameof(Create));
+                await _obmenoCloudFileStorageService.SaveAsync(stream, modelFile.Src, fileDto.FileType.EntityType, int.Parse(model.EntityId), nameof(Create));
 
                 await ApiService.FileEntity().SaveFileMetaData(fileDto, model.EntityId);
             }
@@ -343,7 +343,7 @@ public class FileEntityController : BaseController
         //слияние файлов в один пдф
         if (toMergeFiles.Count > 0)
         {
-            var itogPdf = await MergeAndSave(toMergeFiles, fileType.EntityType, model.EntityId);
+            var itogPdf = await MergeAndSave(toMergeFiles, fileType.EntityType, int.Parse(model.EntityId));
 
             if (!string.IsNullOrEmpty(itogPdf))
             {
@@ -384,7 +384,7 @@ public class FileEntityController : BaseController
         fileToDelete.FileSize = data.Length / 1024;
         fileToDelete.MD5String = CommonHelper.CalculateHashMD5(data);
 
-        var result = await ApiService.FileEntity().UpdateFileData(fileToDelete, entityId, isSaveFileAgain: "false");
+        var result = await ApiService.FileEntity().UpdateFileData(fileToDelete, entityId.ToString(), isSaveFileAgain: "false");
 
         if (!result.Success)
         {

@@ -94,7 +94,7 @@ namespace BackOffice.Controllers
             // course list instead of seeing an error.
             if (model.IsEmployeeCourse)
             {
-                if (!await _permissionService.UserHasPermission(PermissionFunctionEnum.EditLms))
+                if (!await _permissionService.UserHasPermission(PermissionFunctionEnum.CanChangeLms))
                 {
                     return RedirectToAction(nameof(Lms));
                 }

@@ -136,7 +136,7 @@ public partial class MainController(IApiService apiService) : BaseController(api
     [TypeFilter(typeof(SetPageDescription))]
     public IActionResult NoPermission(string returnUrl = null)
     {
-        return View(returnUrl);
+        return View((object)returnUrl);
     }
 
     [ResponseCache(Duration = 0, Location = ResponseCacheLocation.None, NoStore = true)]

@@ -107,7 +107,7 @@ namespace BackOffice.Controllers
             // The "All" entry is added after text filtering, so it is present even when nothing
             // else matches.
             if (withAll)
-                items.AddItem(nameof(SimpleDto.Name), itemName: "Все");
+                items.AddItem(nameof(SimpleDto.Name), textValue: "Все");
 
             return Json(data: items);
         }

@@ -143,6 +143,17 @@ public partial class ObmenoCloudFileStorageService(
             await File.WriteAllBytesAsync(fullFilePath, fileBytes);
     }
 
+    public async Task UpdateAsync(byte[] fileBytes, string fileName, EntityType entityType, int entityId,
+        [CallerMemberName] string caller = "")
+    {
+        var dir = GetDirectoryReference(entityType, entityId);
+        var fullFilePath = GetFilePath(dir, fileName);
+
+        LogFileAccess(_logger, dir.FullName, fullFilePath, nameof(UpdateAsync), caller);
+
+        await File.WriteAllBytesAsync(fullFilePath, fileBytes);
+    }
+
     public string GetDirectory(string fileName, EntityType entityType, int entityId,
         [CallerMemberName] string caller = "")
     {

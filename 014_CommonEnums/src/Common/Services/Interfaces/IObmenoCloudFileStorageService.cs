@@ -96,6 +96,16 @@ public interface IObmenoCloudFileStorageService
         EntityType entityType,
         int entityId,
         [CallerMemberName] string caller = "");
+
+    /// <summary>
+    /// Writes the bytes over the stored file (SaveAsync keeps an existing file).
+    /// </summary>
+    public Task UpdateAsync(
+        byte[] fileBytes,
+        string fileName,
+        EntityType entityType,
+        int entityId,
+        [CallerMemberName] string caller = "");
     
     /// <summary>
     /// Заполняет путь к директории, где хранятся файлы по сущности.

@@ -7,8 +7,19 @@ public class ProcessAreaMap : BaseReferenceMap<ProcessArea>
     public ProcessAreaMap() : base("process_area")
     {
         ManyToOne(x => x.ProcessPortfolio);
+        // The same column as ProcessPortfolio, read only.
+        Property(x => x.ProcessPortfolioId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
         Property(x => x.CreatedOn);
-        Property(x => x.CreatedByCardUrlLink);
-        Property(x => x.CreatedByInitials);
+        ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy, read only.
+        Property(x => x.CreatedById, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
     }
 }

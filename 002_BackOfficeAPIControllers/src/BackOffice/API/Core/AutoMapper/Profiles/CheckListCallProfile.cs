@@ -10,5 +10,6 @@ public class CheckListCallProfile : Profile
     {
         CreateMap<CheckListCall, CheckListCallDto>().ReverseMap();
         CreateMap<CheckListCall, ComboboxDto>();
+        CreateMap<SimpleDto, CheckListCall>();
     }
 }

@@ -8,7 +8,9 @@ public class IncomeAndExpenseItemStatusProfile : Profile
 {
     public IncomeAndExpenseItemStatusProfile()
     {
-        CreateMap<IncomeAndExpenseItemStatus, IncomeAndExpenseItemStatusDto>().ReverseMap();
+        CreateMap<IncomeAndExpenseItemStatus, IncomeAndExpenseItemStatusDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<IncomeAndExpenseItemStatusDto, IncomeAndExpenseItemStatus>();
         CreateMap<IncomeAndExpenseItemStatus, ComboboxDto>();
     }
 }

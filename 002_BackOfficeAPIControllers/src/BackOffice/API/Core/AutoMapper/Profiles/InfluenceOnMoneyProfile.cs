@@ -8,7 +8,10 @@ public class InfluenceOnMoneyProfile : Profile
 {
     public InfluenceOnMoneyProfile()
     {
-        CreateMap<InfluenceOnMoney, InfluenceOnMoneyDto>().ReverseMap();
+        CreateMap<InfluenceOnMoney, InfluenceOnMoneyDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<InfluenceOnMoneyDto, InfluenceOnMoney>();
         CreateMap<InfluenceOnMoney, ComboboxDto>();
+        CreateMap<InfluenceOnMoney, InfluenceOnMoneyForComboBoxDto>();
     }
 }

@@ -12,5 +12,6 @@ public class PersonalTicketPriorityProfile : Profile
         // No reverse map: it would build the reference from the flattened name fields.
         CreateMap<PersonalTicketPriorityDto, PersonalTicketPriority>();
         CreateMap<PersonalTicketPriority, ComboboxDto>();
+        CreateMap<PersonalTicketPriority, PersonalTicketPriorityForComboBoxDto>();
     }
 }

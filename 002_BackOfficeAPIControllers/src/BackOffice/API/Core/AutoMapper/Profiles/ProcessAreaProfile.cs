@@ -8,7 +8,9 @@ public class ProcessAreaProfile : Profile
 {
     public ProcessAreaProfile()
     {
-        CreateMap<ProcessArea, ProcessAreaDto>().ReverseMap();
+        CreateMap<ProcessArea, ProcessAreaDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<ProcessAreaDto, ProcessArea>();
         CreateMap<ProcessArea, ComboboxDto>();
     }
 }

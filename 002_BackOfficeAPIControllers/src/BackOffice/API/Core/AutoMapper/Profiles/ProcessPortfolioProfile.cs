@@ -12,5 +12,6 @@ public class ProcessPortfolioProfile : Profile
         // No reverse map: it would build the reference from the flattened name fields.
         CreateMap<ProcessPortfolioDto, ProcessPortfolio>();
         CreateMap<ProcessPortfolio, ComboboxDto>();
+        CreateMap<SimpleDto, ProcessPortfolio>();
     }
 }

@@ -8,7 +8,10 @@ public class PsychologicalComplexityProfile : Profile
 {
     public PsychologicalComplexityProfile()
     {
-        CreateMap<PsychologicalComplexity, PsychologicalComplexityDto>().ReverseMap();
+        CreateMap<PsychologicalComplexity, PsychologicalComplexityDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<PsychologicalComplexityDto, PsychologicalComplexity>();
         CreateMap<PsychologicalComplexity, ComboboxDto>();
+        CreateMap<PsychologicalComplexity, PsychologicalComplexityForComboBoxDto>();
     }
 }

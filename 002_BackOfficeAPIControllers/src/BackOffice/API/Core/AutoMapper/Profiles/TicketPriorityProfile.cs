@@ -12,5 +12,6 @@ public class TicketPriorityProfile : Profile
         // No reverse map: it would build the reference from the flattened name fields.
         CreateMap<TicketPriorityDto, TicketPriority>();
         CreateMap<TicketPriority, ComboboxDto>();
+        CreateMap<TicketPriority, TicketPriorityForComboBoxDto>();
     }
 }

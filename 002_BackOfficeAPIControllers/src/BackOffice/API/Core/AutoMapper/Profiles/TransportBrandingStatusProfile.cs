@@ -8,7 +8,9 @@ public class TransportBrandingStatusProfile : Profile
 {
     public TransportBrandingStatusProfile()
     {
-        CreateMap<TransportBrandingStatus, TransportBrandingStatusDto>().ReverseMap();
+        CreateMap<TransportBrandingStatus, TransportBrandingStatusDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<TransportBrandingStatusDto, TransportBrandingStatus>();
         CreateMap<TransportBrandingStatus, ComboboxDto>();
     }
 }

@@ -8,7 +8,9 @@ public class TypeRepairAreaProfile : Profile
 {
     public TypeRepairAreaProfile()
     {
-        CreateMap<TypeRepairArea, TypeRepairAreaDto>().ReverseMap();
+        CreateMap<TypeRepairArea, TypeRepairAreaDto>();
+        // No reverse map: it would build the reference from the flattened name fields.
+        CreateMap<TypeRepairAreaDto, TypeRepairArea>();
         CreateMap<TypeRepairArea, ComboboxDto>();
     }
 }

@@ -1,0 +1,19 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class BrandMap : BaseReferenceMap<Brand>
+{
+    public BrandMap() : base("brand")
+    {
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy, read only.
+        Property(x => x.CreatedById, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.Registered);
+    }
+}

@@ -1,0 +1,21 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class TimeIntervalsOfRoutesMap : BaseReferenceMap<TimeIntervalsOfRoutes>
+{
+    public TimeIntervalsOfRoutesMap() : base("time_intervals_of_routes")
+    {
+        Property(x => x.StartFrom);
+        Property(x => x.StartTo);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy, read only.
+        Property(x => x.CreatedById, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.Priority);
+    }
+}

@@ -1,3 +1,0 @@
-namespace BackOffice.API.Core.Models;
-
-public class MapObjectType : BaseModel;

@@ -1,0 +1,3 @@
+namespace BackOffice.API.Core.Models;
+
+public class WaysToCreateNetwork : BaseReferenceModel;

@@ -1,0 +1,113 @@
+using AutoMapper;
+using CMS.API.Core.Helpers.Interfaces;
+using CMS.API.Core.Models;
+using CMS.API.Core.Repository.Interfaces;
+using CMS.DTO;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+namespace CMS.API.Controllers;
+
+/// <summary>
+/// Transport models and their links to sites, services and autopark categories: part of the routes of the CMS
+/// client's TransportModelBuilder.
+/// </summary>
+public class TransportModelController(IRepository<TransportModel> repository, IRepository<Service> serviceRepository,
+    IRepository<BackTransportModel> backTransportModelRepository, IRepository<BackClusterTransportVehicle> clusterRepository,
+    IRepository<AutoparkCategory> autoparkCategoryRepository, IKendoHelper kendoHelper, IMapper mapper)
+    : EntityControllerBase<TransportModel, TransportModelDto>(repository, kendoHelper, mapper)
+{
+    /// <summary>
+    /// The models shown on the site.
+    /// </summary>
+    [HttpGet("BySite/{siteId:int}")]
+    public async Task<IActionResult> GetTransportModels(int siteId) =>
+        Answer(Mapper.Map<List<TransportModelDto>>(await Repository.Query()
+            .Where(m => m.CurrentSitesData.Any(d => d.SiteId == siteId && d.IsVisible)).ToListAsync()));
+
+    [HttpGet("ByServiceUrl/{siteId:int}")]
+    public async Task<IActionResult> GetTransportModelsByServiceUrl(int siteId, string url)
+    {
+        var service = await serviceRepository.Query().FirstOrDefaultAsync(s => s.SiteId == siteId && s.Url == url);
+        return Answer(Mapper.Map<List<TransportModelDto>>(service?.TransportModels.ToList() ?? []));
+    }
+
+    [HttpGet("ByServiceId/{siteId:int}/{serviceId:int}")]
+    public async Task<IActionResult> GetTransportModelsByServiceId(int siteId, int serviceId)
+    {
+        var service = await serviceRepository.GetByIdAsync(serviceId);
+        return Answer(Mapper.Map<List<TransportModelDto>>(service?.TransportModels.ToList() ?? []));
+    }
+
+    [HttpGet("ByCategoryId/{siteId:int}/{categoryId:int}")]
+    public async Task<IActionResult> GetTransportModelsByCategoryId(int siteId, int categoryId)
+    {
+        var category = await autoparkCategoryRepository.GetByIdAsync(categoryId);
+        return Answer(Mapper.Map<List<TransportModelDto>>(category?.Buses.ToList() ?? []));
+    }
+
+    /// <summary>
+    /// Links the model to the service, or unlinks it when it is linked already.
+    /// </summary>
+    [HttpGet("ToggleTransportToService/{serviceId:int}/{transportModelId:int}")]
+    public async Task<IActionResult> GetToggleTransportToService(int serviceId, int transportModelId)
+    {
+        var service = await serviceRepository.GetByIdAsync(serviceId);
+        var model = await Repository.GetByIdAsync(transportModelId);
+        if (service == null || model == null)
+            return NotFound(service == null ? nameof(Service) : nameof(TransportModel), service == null ? serviceId : transportModelId);
+
+        var linked = service.TransportModels.FirstOrDefault(m => m.Id == transportModelId);
+        if (linked != null)
+            service.TransportModels.Remove(linked);
+        else
+            service.TransportModels.Add(model);
+
+        await serviceRepository.UpdateAsync(service);
+        return Answer(linked != null ? "Транспорт убран из услуги" : "Транспорт добавлен в услугу");
+    }
+
+    [HttpGet("Names")]
+    public async Task<IActionResult> GetNames([FromHeader] string text)
+    {
+        text = Decode(text);
+        return Answer(await Repository.Query().Where(m => text == null || m.Name.Contains(text)).Select(m => m.Name).Distinct().Take(50).ToListAsync());
+    }
+
+    /// <summary>
+    /// The model for its edit form; no id gives an empty form for a new model.
+    /// </summary>
+    [HttpGet("ByIdAndSite/{siteId:int}/{siteNetworkId:int}")]
+    public async Task<IActionResult> GetByIdAndSite(int siteId, int siteNetworkId, int? transportModelId)
+    {
+        if (transportModelId == null)
+            return Answer(new TransportModelEditDto { SiteId = siteId, SiteNetworkId = siteNetworkId });
+
+        var model = await Repository.GetByIdAsync(transportModelId);
+        return model == null ? NotFound(nameof(TransportModel), transportModelId.Value) : Answer(Mapper.Map<TransportModelEditDto>(model));
+    }
+
+    /// <summary>
+    /// Manufacturer names of the BackOffice transport models that contain the text.
+    /// </summary>
+    [HttpGet("Manufacturers")]
+    public async Task<IActionResult> GetManufacturers([FromHeader] string text)
+    {
+        text = Decode(text);
+        return Answer(await backTransportModelRepository.Query()
+            .Where(m => m.TransportManufacturer != null && (text == null || m.TransportManufacturer.Name.Contains(text)))
+            .Select(m => m.TransportManufacturer.Name).Distinct().Take(50).ToListAsync());
+    }
+
+    /// <summary>
+    /// The BackOffice transport clusters whose name contains the text.
+    /// </summary>
+    [HttpGet("ClusterTransportName")]
+    public async Task<IActionResult> GetClusterTransportName([FromHeader] string text)
+    {
+        text = Decode(text);
+        // Name is made from the vehicle type, places and comfort class, so the clusters are matched after loading.
+        var clusters = (await clusterRepository.GetAllAsync()).Where(c => text == null || c.Name.Contains(text)).Take(50);
+        return Answer(Mapper.Map<List<SimpleDto>>(clusters));
+    }
+}
