@@ -399,7 +399,7 @@ public class FileEntityController : BaseController
             {
                 await _obmenoCloudFileStorageService.SaveAsync(data, fileDto.Src ?? string.Empty, type, entityId, nameof(MergeAndSave));
 
-                await ApiService.FileEntity().SaveFileMetaData(fileDto, entityId);
+                await ApiService.FileEntity().SaveFileMetaData(fileDto, entityId.ToString());
             }
             else
             {
