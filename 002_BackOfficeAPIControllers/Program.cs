@@ -8,6 +8,9 @@ using BackOffice.API.HostedServices;
 using BackOffice.API.Middlewares;
 using CALVIREL.Common.Services;
 using CALVIREL.Common.Services.Interfaces;
+using Common.Config;
+using Common.Services;
+using Common.Services.Interfaces;
 using Hangfire;
 using Hangfire.PostgreSql;
 using Microsoft.AspNetCore.Authentication.JwtBearer;
@@ -30,9 +33,11 @@ services.AddScoped(s => s.GetRequiredService<IAppSessionFactory>().OpenSession()
 services.AddScoped(typeof(IRepository<>), typeof(Repository<>));
 // Each helper and service of the Core is registered for its own interfaces.
 foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericType: false }
-             && t.Namespace is "BackOffice.API.Core.Helpers" or "BackOffice.API.Core.Services"))
+             && t.Namespace is "BackOffice.API.Core.Helpers" or "BackOffice.API.Core.Services" or "BackOffice.API.Core.Validation"))
     foreach (var contract in type.GetInterfaces())
         services.TryAddScoped(contract, type);
+services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCloudConfig"));
+services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
 services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
 services.AddHostedService<StartupService>();
 services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));

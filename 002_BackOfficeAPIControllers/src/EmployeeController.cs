@@ -21,6 +21,8 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Sentry;
+using Employee = BackOffice.API.Core.Models.Employee;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 /// <summary>
 /// Контроллер для сотрудников
@@ -213,7 +215,7 @@ public partial class EmployeeController : BaseController
             // codes in this branch.
             employees = groups.Select(grouped => new EmployeeComboboxDto
             {
-                Id = grouped.Key, FullName = employeeByPost.GetValueOrDefault(grouped.Key)
+                Id = grouped.Key, Name = employeeByPost.GetValueOrDefault(grouped.Key)
             }).ToList();
             return Ok(employees);
         }
@@ -224,7 +226,7 @@ public partial class EmployeeController : BaseController
             // the result is capped at 300 names.
             foreach (var employee in _employeeRepository.Query())
             {
-                employees.Add(new EmployeeComboboxDto { Id = employee.Id, FullName = employee.Name });
+                employees.Add(new EmployeeComboboxDto { Id = employee.Id, Name = employee.Name });
                 if (employees.Count >= 300) break;
             }
         }
@@ -295,7 +297,7 @@ public partial class EmployeeController : BaseController
         {
             // An unknown id is looked up in the redirect table. If there is no redirect,
             // FirstOrDefaultAsync yields 0, and the second lookup then searches for id 0.
-            var newId = await _redirectInfoRepository.Query().Where(r => r.EntityType == RedirectInformationType.Employee && r.OldId == id)
+            var newId = await _redirectInfoRepository.Query().Where(r => r.EntityType == (int)RedirectEntityType.Employee && r.OldId == id)
                 .Select(r => r.NewId).FirstOrDefaultAsync();
             entity = await _employeeRepository.GetByIdAsync(newId);
         }
@@ -359,7 +361,7 @@ public partial class EmployeeController : BaseController
     public async Task<IActionResult> GetForOrgChart(OrgChartType orgChartType)
     {
         //Если общая, то employee
-        if (orgChartType == OrgChartType.Common)
+        if (orgChartType == OrgChartType.Employee)
         {
             var employeeOrgChart = await _employeeHelper.GetEmployeeForOrgChart();
             return Ok(employeeOrgChart);

@@ -148,10 +148,10 @@ namespace BackOffice.API.Client.Builders
         /// <summary>
         /// получить список юр. лиц с фильтрами
         /// </summary>
-        public Task<ApiResponse<List<LegalEntityForGridDto>>> GetFiltered(LegalEntityFilterDto filters, CancellationToken cancellationToken = default)
+        public Task<ApiResponse<LegalEntityForGridTransportDto>> GetFiltered(LegalEntityFilterDto filters, CancellationToken cancellationToken = default)
         {
-            // This returns grid rows as a plain list, with no transport wrapper.
-            return ApiQuery.ExecuteAsync<List<LegalEntityForGridDto>, LegalEntityForGridDto, LegalEntityFilterDto>(
+            // Grid rows (Items) with the income and employee totals of the whole filtered set.
+            return ApiQuery.ExecuteAsync<LegalEntityForGridTransportDto, PrimitiveContextContainer, LegalEntityFilterDto>(
                 ApiPath.GetFiltered<ApiPath.LegalEntity>(),
                 HttpMethod.Post,
                 filters,

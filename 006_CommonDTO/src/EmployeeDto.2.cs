@@ -294,6 +294,22 @@ public class EmployeeDto : PipelineEntityDto, IContextSerializable
     public SimpleDto ClothingSizeEmployee { get; set; }
 
     /// <summary>
+    /// Contact card of a new employee; the API saves it with the employee.
+    /// </summary>
+    public ContactDto Contact { get; set; }
+
+    /// <summary>
+    /// Whether deals the employee creates take part in the deal creation cycle.
+    /// </summary>
+    public bool EnableDealCreationCycle { get; set; }
+
+    /// <summary>
+    /// Vacation days the employee has left today; the API's Get by id fills it.
+    /// </summary>
+    [DisplayName("Остаток отпускных дней")]
+    public double? RemainVacationBalance { get; set; }
+
+    /// <summary>
     /// Returns the serializer context used for this type through IContextSerializable. New
     /// properties are serialized only as far as EmployeeContext includes them.
     /// </summary>

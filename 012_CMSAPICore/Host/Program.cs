@@ -19,6 +19,7 @@ var services = builder.Services;
 services.Configure<DatabaseConfig>(builder.Configuration.GetSection("Database"));
 services.Configure<BackOfficeConfig>(builder.Configuration.GetSection(nameof(BackOfficeConfig)));
 services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection(nameof(ObmenoCloudConfig)));
+services.Configure<OpenAiConfig>(builder.Configuration.GetSection(nameof(OpenAiConfig)));
 services.AddMemoryCache();
 services.AddHttpClient();
 services.AddHttpContextAccessor();

@@ -1704,7 +1704,13 @@ namespace Common.Enums
         /// Лиды из ловца
         /// </summary>
         [Description("Ловец лидов")]
-        LeadHunter = 24
+        LeadHunter = 24,
+
+        /// <summary>
+        /// Бесплатный лид (способ по умолчанию для лидов такси и телемаркетинга)
+        /// </summary>
+        [Description("Бесплатный")]
+        Costless = 25
     }
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace Common.Enums
         /// <summary>
         /// Gets the number of members in the <see cref = "LeadProductionMethodEnum"/> enum.
         /// </summary>
-        public const int Length = 19;
+        public const int Length = 20;
 
         /// <summary>
         /// Returns the name of the <paramref name="value"/> as a string.
@@ -45,6 +45,7 @@ namespace Common.Enums
                 LeadProductionMethodEnum.Parsing => "Парсинг",
                 LeadProductionMethodEnum.ConstOrderCopy => "Копирование постоянных заказов",
                 LeadProductionMethodEnum.LeadHunter => "Ловец лидов",
+                LeadProductionMethodEnum.Costless => "Бесплатный",
                 _ => value.ToString(),
             };
 
@@ -75,6 +76,7 @@ namespace Common.Enums
                 LeadProductionMethodEnum.Parsing => true,
                 LeadProductionMethodEnum.ConstOrderCopy => true,
                 LeadProductionMethodEnum.LeadHunter => true,
+                LeadProductionMethodEnum.Costless => true,
                 _ => false,
             };
 
@@ -117,6 +119,7 @@ namespace Common.Enums
                     "Парсинг" => true,
                     "Копирование постоянных заказов" => true,
                     "Ловец лидов" => true,
+                    "Бесплатный" => true,
                     _ => false,
                 };
             }
@@ -147,6 +150,7 @@ namespace Common.Enums
                 "Parsing" => true,
                 "ConstOrderCopy" => true,
                 "LeadHunter" => true,
+                "Costless" => true,
                 _ => false,
             };
         }
@@ -190,6 +194,7 @@ namespace Common.Enums
                     var _ when name.Equals("Парсинг".AsSpan(), StringComparison.Ordinal) => true,
                     var _ when name.Equals("Копирование постоянных заказов".AsSpan(), StringComparison.Ordinal) => true,
                     var _ when name.Equals("Ловец лидов".AsSpan(), StringComparison.Ordinal) => true,
+                    var _ when name.Equals("Бесплатный".AsSpan(), StringComparison.Ordinal) => true,
                     _ => false,
                 };
             }
@@ -220,6 +225,7 @@ namespace Common.Enums
                 var _ when name.Equals("Parsing".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("ConstOrderCopy".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("LeadHunter".AsSpan(), StringComparison.Ordinal) => true,
+                var _ when name.Equals("Costless".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -251,6 +257,7 @@ namespace Common.Enums
                 LeadProductionMethodEnum.Parsing,
                 LeadProductionMethodEnum.ConstOrderCopy,
                 LeadProductionMethodEnum.LeadHunter,
+                LeadProductionMethodEnum.Costless,
             };
         }
 
@@ -281,6 +288,7 @@ namespace Common.Enums
                 "Parsing",
                 "ConstOrderCopy",
                 "LeadHunter",
+                "Costless",
             };
         }
 
@@ -449,6 +457,9 @@ namespace Common.Enums
                     case var _ when string.Equals(name, "Ловец лидов", StringComparison.OrdinalIgnoreCase):
                         value = LeadProductionMethodEnum.LeadHunter;
                         return true;
+                    case var _ when string.Equals(name, "Бесплатный", StringComparison.OrdinalIgnoreCase):
+                        value = LeadProductionMethodEnum.Costless;
+                        return true;
                 }
             }
 
@@ -510,6 +521,9 @@ namespace Common.Enums
                     return true;
                 case var _ when string.Equals(name, "LeadHunter", StringComparison.OrdinalIgnoreCase):
                     value = LeadProductionMethodEnum.LeadHunter;
+                    return true;
+                case var _ when string.Equals(name, "Costless", StringComparison.OrdinalIgnoreCase):
+                    value = LeadProductionMethodEnum.Costless;
                     return true;
                 default:
                     if (int.TryParse(name, out var val))
@@ -587,6 +601,9 @@ namespace Common.Enums
                 case "Ловец лидов":
                     value = LeadProductionMethodEnum.LeadHunter;
                     return true;
+                case "Бесплатный":
+                    value = LeadProductionMethodEnum.Costless;
+                    return true;
             }
             }
 
@@ -648,6 +665,9 @@ namespace Common.Enums
                     return true;
                 case "LeadHunter":
                     value = LeadProductionMethodEnum.LeadHunter;
+                    return true;
+                case "Costless":
+                    value = LeadProductionMethodEnum.Costless;
                     return true;
                 default:
                     if (int.TryParse(name, out var val))
@@ -822,6 +842,9 @@ namespace Common.Enums
                     case var _ when name.Equals("Ловец лидов".AsSpan(), StringComparison.OrdinalIgnoreCase):
                         result = LeadProductionMethodEnum.LeadHunter;
                         return true;
+                    case var _ when name.Equals("Бесплатный".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                        result = LeadProductionMethodEnum.Costless;
+                        return true;
                 }
             }
 
@@ -883,6 +906,9 @@ namespace Common.Enums
                     return true;
                 case var _ when name.Equals("LeadHunter".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = LeadProductionMethodEnum.LeadHunter;
+                    return true;
+                case var _ when name.Equals("Costless".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = LeadProductionMethodEnum.Costless;
                     return true;
                 default:
                     if (int.TryParse(name, out var val))
@@ -960,6 +986,9 @@ namespace Common.Enums
                 case var _ when name.Equals("Ловец лидов".AsSpan(), StringComparison.Ordinal):
                     result = LeadProductionMethodEnum.LeadHunter;
                     return true;
+                case var _ when name.Equals("Бесплатный".AsSpan(), StringComparison.Ordinal):
+                    result = LeadProductionMethodEnum.Costless;
+                    return true;
             }
             }
 
@@ -1021,6 +1050,9 @@ namespace Common.Enums
                     return true;
                 case var _ when name.Equals("LeadHunter".AsSpan(), StringComparison.Ordinal):
                     result = LeadProductionMethodEnum.LeadHunter;
+                    return true;
+                case var _ when name.Equals("Costless".AsSpan(), StringComparison.Ordinal):
+                    result = LeadProductionMethodEnum.Costless;
                     return true;
                 default:
                     if (int.TryParse(name, out var val))

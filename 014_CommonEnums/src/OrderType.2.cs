@@ -39,5 +39,7 @@ public enum OrderType
     Unknown,
     Rotation,
     Storage,
-    Event
+    Event,
+    Rennenix,
+    Guide
 }

@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 5;
+    public const int Length = 10;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -25,6 +25,11 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Single => "Розница",
             global::Common.Enums.OrderType.Normal => nameof(global::Common.Enums.OrderType.Normal),
             global::Common.Enums.OrderType.Unknown => nameof(global::Common.Enums.OrderType.Unknown),
+            global::Common.Enums.OrderType.Rotation => nameof(global::Common.Enums.OrderType.Rotation),
+            global::Common.Enums.OrderType.Storage => nameof(global::Common.Enums.OrderType.Storage),
+            global::Common.Enums.OrderType.Event => nameof(global::Common.Enums.OrderType.Event),
+            global::Common.Enums.OrderType.Rennenix => nameof(global::Common.Enums.OrderType.Rennenix),
+            global::Common.Enums.OrderType.Guide => nameof(global::Common.Enums.OrderType.Guide),
             _ => value.ToString(),
         };
     }
@@ -41,6 +46,11 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Single  => true,
             global::Common.Enums.OrderType.Normal  => true,
             global::Common.Enums.OrderType.Unknown  => true,
+            global::Common.Enums.OrderType.Rotation  => true,
+            global::Common.Enums.OrderType.Storage  => true,
+            global::Common.Enums.OrderType.Event  => true,
+            global::Common.Enums.OrderType.Rennenix  => true,
+            global::Common.Enums.OrderType.Guide  => true,
             _ => false,
         };
     }
@@ -78,6 +88,11 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Single) => true,
             nameof(global::Common.Enums.OrderType.Normal) => true,
             nameof(global::Common.Enums.OrderType.Unknown) => true,
+            nameof(global::Common.Enums.OrderType.Rotation) => true,
+            nameof(global::Common.Enums.OrderType.Storage) => true,
+            nameof(global::Common.Enums.OrderType.Event) => true,
+            nameof(global::Common.Enums.OrderType.Rennenix) => true,
+            nameof(global::Common.Enums.OrderType.Guide) => true,
             _ => false,
         };
     }
@@ -115,6 +130,11 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Single) => true,
             nameof(global::Common.Enums.OrderType.Normal) => true,
             nameof(global::Common.Enums.OrderType.Unknown) => true,
+            nameof(global::Common.Enums.OrderType.Rotation) => true,
+            nameof(global::Common.Enums.OrderType.Storage) => true,
+            nameof(global::Common.Enums.OrderType.Event) => true,
+            nameof(global::Common.Enums.OrderType.Rennenix) => true,
+            nameof(global::Common.Enums.OrderType.Guide) => true,
             _ => false,
         };
     }
@@ -243,6 +263,31 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Unknown;
                 return true;
             }
+            case string value6 when value6.Equals(nameof(global::Common.Enums.OrderType.Rotation), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Rotation;
+                return true;
+            }
+            case string value7 when value7.Equals(nameof(global::Common.Enums.OrderType.Storage), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Storage;
+                return true;
+            }
+            case string value8 when value8.Equals(nameof(global::Common.Enums.OrderType.Event), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Event;
+                return true;
+            }
+            case string value9 when value9.Equals(nameof(global::Common.Enums.OrderType.Rennenix), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Rennenix;
+                return true;
+            }
+            case string value10 when value10.Equals(nameof(global::Common.Enums.OrderType.Guide), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Guide;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -303,6 +348,31 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Unknown):
             {
                 value = global::Common.Enums.OrderType.Unknown;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Rotation):
+            {
+                value = global::Common.Enums.OrderType.Rotation;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Storage):
+            {
+                value = global::Common.Enums.OrderType.Storage;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Event):
+            {
+                value = global::Common.Enums.OrderType.Event;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Rennenix):
+            {
+                value = global::Common.Enums.OrderType.Rennenix;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Guide):
+            {
+                value = global::Common.Enums.OrderType.Guide;
                 return true;
             }
             case var stringValue:
@@ -430,6 +500,31 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Unknown;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Rotation).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Rotation;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Storage).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Storage;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Event).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Event;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Rennenix).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Rennenix;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Guide).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Guide;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -487,6 +582,31 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Unknown;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Rotation).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Rotation;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Storage).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Storage;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Event).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Event;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Rennenix).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Rennenix;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Guide).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Guide;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -510,7 +630,12 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Const,
             global::Common.Enums.OrderType.Single,
             global::Common.Enums.OrderType.Normal,
-            global::Common.Enums.OrderType.Unknown
+            global::Common.Enums.OrderType.Unknown,
+            global::Common.Enums.OrderType.Rotation,
+            global::Common.Enums.OrderType.Storage,
+            global::Common.Enums.OrderType.Event,
+            global::Common.Enums.OrderType.Rennenix,
+            global::Common.Enums.OrderType.Guide
         };
     }
 
@@ -525,7 +650,12 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Const),
             nameof(global::Common.Enums.OrderType.Single),
             nameof(global::Common.Enums.OrderType.Normal),
-            nameof(global::Common.Enums.OrderType.Unknown)
+            nameof(global::Common.Enums.OrderType.Unknown),
+            nameof(global::Common.Enums.OrderType.Rotation),
+            nameof(global::Common.Enums.OrderType.Storage),
+            nameof(global::Common.Enums.OrderType.Event),
+            nameof(global::Common.Enums.OrderType.Rennenix),
+            nameof(global::Common.Enums.OrderType.Guide)
         };
     }
 }

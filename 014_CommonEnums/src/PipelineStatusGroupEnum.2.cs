@@ -168,5 +168,7 @@ public enum PipelineStatusGroupEnum
     ObvirexDealsForProcessCompletion = 90,
 
     [Description("МНД транспорта заполнено")]
-    MdsVehicleFilled = 100
+    MdsVehicleFilled = 100,
+
+    [Description("Неуспешные")] Fail = 101
 }

@@ -125,5 +125,10 @@ public enum TicketType
     /// <summary>
     /// A type that must not be used for a ticket; CalculationRequestForEgalmezaDto flags it as invalid.
     /// </summary>
-    ForbiddenOperation = 19
+    ForbiddenOperation = 19,
+    /// <summary>
+    /// Должность (основной тип задачи штатной должности)
+    /// </summary>
+    [Description("Должность")]
+    Post = 20
 }

@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 public static class TicketTypeExtensions
 {
     /// <summary>The number of values defined in the enum</summary>
-    public const int Length = 19;
+    public const int Length = 20;
 
     /// <summary>
     /// Get the value of the enum as a string
@@ -44,6 +44,7 @@ public static class TicketTypeExtensions
             TicketType.TaxiTicket => "Задача Таксопарка",
             TicketType.None => "None",
             TicketType.ForbiddenOperation => "ForbiddenOperation",
+            TicketType.Post => "Должность",
             _ => value.ToString(),
         };
 
@@ -74,6 +75,7 @@ public static class TicketTypeExtensions
             TicketType.TaxiTicket => true,
             TicketType.None => true,
             TicketType.ForbiddenOperation => true,
+            TicketType.Post => true,
             _ => false,
         };
 
@@ -116,6 +118,7 @@ public static class TicketTypeExtensions
                 "Заявка на взыскание долга" => true,
                 "Задача АТП" => true,
                 "Задача Таксопарка" => true,
+                "Должность" => true,
                 _ => false,
             };
         }
@@ -144,6 +147,7 @@ public static class TicketTypeExtensions
             "TaxiTicket" => true,
             "None" => true,
             "ForbiddenOperation" => true,
+            "Post" => true,
             _ => false,
         };
     }
@@ -187,6 +191,7 @@ public static class TicketTypeExtensions
                 var _ when name.Equals("Заявка на взыскание долга".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("Задача АТП".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("Задача Таксопарка".AsSpan(), StringComparison.Ordinal) => true,
+                var _ when name.Equals("Должность".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -215,6 +220,7 @@ public static class TicketTypeExtensions
             var _ when name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("None".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("ForbiddenOperation".AsSpan(), StringComparison.Ordinal) => true,
+            var _ when name.Equals("Post".AsSpan(), StringComparison.Ordinal) => true,
             _ => false,
         };
     }
@@ -245,6 +251,7 @@ public static class TicketTypeExtensions
             TicketType.TaxiTicket,
             TicketType.None,
             TicketType.ForbiddenOperation,
+            TicketType.Post,
         };
 
     /// <summary>
@@ -273,6 +280,7 @@ public static class TicketTypeExtensions
             "TaxiTicket",
             "None",
             "ForbiddenOperation",
+            "Post",
         };
 
     /// <summary>
@@ -481,6 +489,11 @@ public static class TicketTypeExtensions
                     result = TicketType.TaxiTicket;
                     return true;
                 }
+                if (name.Equals("Должность", StringComparison.OrdinalIgnoreCase))
+                {
+                    result = TicketType.Post;
+                    return true;
+                }
             }
         }
         if (name != null)
@@ -598,6 +611,11 @@ public static class TicketTypeExtensions
                 result = TicketType.ForbiddenOperation;
                 return true;
             }
+            if (name.Equals("Post", StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.Post;
+                return true;
+            }
 
             if (int.TryParse(name, out var number))
             {
@@ -669,6 +687,9 @@ public static class TicketTypeExtensions
                 case "Задача Таксопарка":
                     result = TicketType.TaxiTicket;
                     return true;
+                case "Должность":
+                    result = TicketType.Post;
+                    return true;
             }
         }
         switch (name)
@@ -729,6 +750,9 @@ public static class TicketTypeExtensions
                 return true;
             case "ForbiddenOperation":
                 result = TicketType.ForbiddenOperation;
+                return true;
+            case "Post":
+                result = TicketType.Post;
                 return true;
             default:
                 {
@@ -944,6 +968,11 @@ public static class TicketTypeExtensions
                 result = TicketType.TaxiTicket;
                 return true;
             }
+            if (name.Equals("Должность".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.Post;
+                return true;
+            }
         }
         if (name.Equals("Ticket".AsSpan(), StringComparison.OrdinalIgnoreCase))
         {
@@ -1056,6 +1085,11 @@ public static class TicketTypeExtensions
         if (name.Equals("ForbiddenOperation".AsSpan(), StringComparison.OrdinalIgnoreCase))
         {
             result = TicketType.ForbiddenOperation;
+            return true;
+        }
+        if (name.Equals("Post".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = TicketType.Post;
             return true;
         }
 
@@ -1177,6 +1211,11 @@ public static class TicketTypeExtensions
                 result = TicketType.TaxiTicket;
                 return true;
             }
+            if (name.Equals("Должность".AsSpan(), StringComparison.Ordinal))
+            {
+                result = TicketType.Post;
+                return true;
+            }
         }
         if (name.Equals("Ticket".AsSpan(), StringComparison.Ordinal))
         {
@@ -1289,6 +1328,11 @@ public static class TicketTypeExtensions
         if (name.Equals("ForbiddenOperation".AsSpan(), StringComparison.Ordinal))
         {
             result = TicketType.ForbiddenOperation;
+            return true;
+        }
+        if (name.Equals("Post".AsSpan(), StringComparison.Ordinal))
+        {
+            result = TicketType.Post;
             return true;
         }
 

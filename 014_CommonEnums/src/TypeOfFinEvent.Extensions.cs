@@ -15,7 +15,7 @@ namespace Common.Enums
     public static class TypeOfFinEventExtensions
     {
         /// <summary>Returns the number of items in the enum</summary>
-        public const int Length = 4;
+        public const int Length = 5;
     
         /// <summary>
         /// Returns the string representation of the TypeOfFinEvent value.
@@ -32,6 +32,7 @@ namespace Common.Enums
                 TypeOfFinEvent.LimitFrcChanged => "LimitFrcChanged",
                 TypeOfFinEvent.ApprovedFrcChanged => "ApprovedFrcChanged",
                 TypeOfFinEvent.LockedFrcChanged => "LockedFrcChanged",
+                TypeOfFinEvent.OverdueReceivable => "OverdueReceivable",
                 _ => value.ToString(),
             };
         
@@ -45,6 +46,7 @@ namespace Common.Enums
                 TypeOfFinEvent.LimitFrcChanged => true,
                 TypeOfFinEvent.ApprovedFrcChanged => true,
                 TypeOfFinEvent.LockedFrcChanged => true,
+                TypeOfFinEvent.OverdueReceivable => true,
                 _ => false,
             };
 
@@ -79,6 +81,7 @@ namespace Common.Enums
                 "LimitFrcChanged" => true,
                 "ApprovedFrcChanged" => true,
                 "LockedFrcChanged" => true,
+                "OverdueReceivable" => true,
                 _ => false,
             };;
         }
@@ -105,7 +108,7 @@ namespace Common.Enums
         /// <returns>True if the name is a defined value; otherwise, false.</returns>
         public static bool IsDefined(in ReadOnlySpan<char> name, bool allowMatchingMetadataAttribute)
         {
-            // The span form compares ordinally against the four symbol names. An empty span
+            // The span form compares ordinally against the five symbol names. An empty span
             // returns false, and numeric text is not accepted here.
             return name switch
             {
@@ -113,6 +116,7 @@ namespace Common.Enums
                 _ when name.Equals("LimitFrcChanged".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("ApprovedFrcChanged".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("LockedFrcChanged".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("OverdueReceivable".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             }
             // No display-name branch comes first, unlike TypeOfCertificate, because there are no
@@ -244,7 +248,7 @@ namespace Common.Enums
         
         /// <summary>
         /// This has a single switch because this enum has no display names of its own. The order is
-        /// the four symbol names, then numeric text.
+        /// the five symbol names, then numeric text.
         /// </summary>
         private static bool TryParseIgnoreCase([NotNullWhen(true)] string name, out TypeOfFinEvent value, bool allowMatchingMetadataAttribute)
         {
@@ -265,6 +269,9 @@ namespace Common.Enums
                 return true;
                 case string _ when name.Equals("LockedFrcChanged", StringComparison.OrdinalIgnoreCase):
                 value = TypeOfFinEvent.LockedFrcChanged;
+                return true;
+                case string _ when name.Equals("OverdueReceivable", StringComparison.OrdinalIgnoreCase):
+                value = TypeOfFinEvent.OverdueReceivable;
                 return true;
                 // This is the last resort, after every name. It uses current-culture Integer
                 // rules, so "+3" and " 3 " parse.
@@ -299,6 +306,9 @@ namespace Common.Enums
                 return true;
                 case "LockedFrcChanged":
                 value = TypeOfFinEvent.LockedFrcChanged;
+                return true;
+                case "OverdueReceivable":
+                value = TypeOfFinEvent.OverdueReceivable;
                 return true;
                 // Numbers are accepted even in case-sensitive mode, because digits have no case.
                 case string _ when int.TryParse(name, out var parsed):
@@ -447,6 +457,9 @@ namespace Common.Enums
                 case ReadOnlySpan<char> _ when name.Equals("LockedFrcChanged".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = TypeOfFinEvent.LockedFrcChanged;
                     return true;
+                case ReadOnlySpan<char> _ when name.Equals("OverdueReceivable".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = TypeOfFinEvent.OverdueReceivable;
+                    return true;
                 // Signed and whitespace-padded digits in the span parse as well.
                 case ReadOnlySpan<char> _ when int.TryParse(name, out var parsed):
                     // No range check is made on the parsed number.
@@ -480,6 +493,9 @@ namespace Common.Enums
                 case ReadOnlySpan<char> _ when name.Equals("LockedFrcChanged".AsSpan(), StringComparison.Ordinal):
                     result = TypeOfFinEvent.LockedFrcChanged;
                     return true;
+                case ReadOnlySpan<char> _ when name.Equals("OverdueReceivable".AsSpan(), StringComparison.Ordinal):
+                    result = TypeOfFinEvent.OverdueReceivable;
+                    return true;
                 // Numeric fallback applies here too; an empty span fails it and returns false.
                 case ReadOnlySpan<char> _ when int.TryParse(name, out var parsed):
                     result = (TypeOfFinEvent)parsed;
@@ -503,6 +519,7 @@ namespace Common.Enums
                     TypeOfFinEvent.LimitFrcChanged,
                     TypeOfFinEvent.ApprovedFrcChanged,
                     TypeOfFinEvent.LockedFrcChanged,
+                    TypeOfFinEvent.OverdueReceivable,
                 };
     
 
@@ -517,6 +534,7 @@ namespace Common.Enums
                     "LimitFrcChanged",
                     "ApprovedFrcChanged",
                     "LockedFrcChanged",
+                    "OverdueReceivable",
                 };
     }
 }

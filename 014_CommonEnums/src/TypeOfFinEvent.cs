@@ -1,7 +1,7 @@
 namespace Common.Enums;
 
 /// <summary>
-/// Explicit 1 to 4, matching the numbers in the summaries; a default 0 is no event.
+/// Explicit 1 to 5, matching the numbers in the summaries; a default 0 is no event.
 /// </summary>
 public enum TypeOfFinEvent
 {
@@ -23,5 +23,10 @@ public enum TypeOfFinEvent
     /// <summary>
     /// 4 - Изменен ЗЛФЧ
     /// </summary>
-    LockedFrcChanged = 4
+    LockedFrcChanged = 4,
+
+    /// <summary>
+    /// 5 - Просрочена дебиторская задолженность
+    /// </summary>
+    OverdueReceivable = 5
 }

@@ -89,4 +89,20 @@ public class ApiTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.Forbidden, denied.StatusCode);
         Assert.Equal("Недостаточно прав.", (await denied.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Employee_CreatesWithAGeneratedLoginAndRejectsATakenOne()
+    {
+        var client = await SignedInClient();
+        var saved = await (await client.PutAsJsonAsync("api/Employee", new { name = "Петров Пётр", email = "p@x.ru", login = "new" }))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        var login = saved!["data"]!["login"]!.GetValue<string>();
+        Assert.Matches("^6lpokazXIbw[0-9a-f]{32}$", login);
+        var read = await client.GetFromJsonAsync<JsonNode>($"api/Employee/getByLogin/{login}");
+        Assert.Equal(saved["data"]!["id"]!.GetValue<int>(), read!["data"]!["id"]!.GetValue<int>());
+
+        var taken = await client.PutAsJsonAsync("api/Employee", new { name = "Сидоров", email = "s@x.ru", login = "Admin" });
+        Assert.Equal(HttpStatusCode.BadRequest, taken.StatusCode);
+        Assert.Equal("Сотрудник с логином Admin уже существует.", (await taken.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
 }

@@ -45,6 +45,23 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Transport_model_saved_with_its_site_visibility_is_filtered_by_it()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "van.example", ProjectNameForSite = "Van" })).Data;
+        var saved = await Api.TransportModel().UpdateTransportAsync(new TransportModelEditDto
+            { Name = "Sprinter", Url = "sprinter", CurrentSiteId = site.Id, ModelIsVisibleInCurrentSite = true });
+        Assert.True(saved.Success, saved.Message);
+
+        var filter = new TransportModelFilterDto { SiteIds = [site.Id], ExistsOnSite = true, Request = { PageSize = 10 } };
+        Assert.Equal(["Sprinter"], (await Api.TransportModel().GetFilteredAsync(filter)).Data.Select(m => m.Name));
+        filter.IsTempUnable = true;
+        Assert.Empty((await Api.TransportModel().GetFilteredAsync(filter)).Data);
+        filter.IsTempUnable = null;
+        filter.ExistsOnSite = false;
+        Assert.DoesNotContain("Sprinter", (await Api.TransportModel().GetFilteredAsync(filter)).Data.Select(m => m.Name));
+    }
+
+    [Fact]
     public async Task Call_without_the_token_is_refused()
     {
         var response = await fixture.Api(token: "").Site().GetForList();

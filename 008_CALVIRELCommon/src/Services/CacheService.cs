@@ -1,3 +1,5 @@
+using System.Collections.Concurrent;
+using System.Text.Json;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Primitives;
@@ -15,6 +17,7 @@ public class CacheService : ICacheService
     private readonly IMemoryCache _memoryCache;
     private readonly bool _expireByDefault;
     private CancellationTokenSource _invalidation = new();
+    private readonly ConcurrentDictionary<string, byte> _keys = new();
 
     /// <param name="memoryCache">The shared memory cache.</param>
     /// <param name="expireByDefault">Entries set without options expire after 30 minutes when
@@ -50,12 +53,43 @@ public class CacheService : ICacheService
         using var entry = _memoryCache.CreateEntry(key);
         entry.SetOptions(options);
         entry.AddExpirationToken(new CancellationChangeToken(_invalidation.Token));
+        entry.RegisterPostEvictionCallback((k, _, reason, _) =>
+        {
+            if (reason != EvictionReason.Replaced) _keys.TryRemove((string)k, out _);
+        });
         entry.Value = obj;
+        _keys[key] = 0;
     }
 
     public void Remove(string key)
     {
         _memoryCache.Remove(key);
+        _keys.TryRemove(key, out _);
+    }
+
+    public bool TryGet(string key, out object value)
+    {
+        return _memoryCache.TryGetValue(key, out value);
+    }
+
+    /// <summary>
+    /// Key of a named cache's entry: "cache", "cache:method" or "cache:method:{args as JSON}".
+    /// </summary>
+    public static string CacheKey(string cacheName, string methodName = null, object args = null)
+    {
+        var key = methodName is null ? cacheName : $"{cacheName}:{methodName}";
+        return args is null ? key : $"{key}:{JsonSerializer.Serialize(args)}";
+    }
+
+    public Task ClearCache(string cacheName, string methodName = null, object args = null)
+    {
+        var key = CacheKey(cacheName, methodName, args);
+        foreach (var entry in _keys.Keys.Where(k => k == key || k.StartsWith(key + ":")))
+        {
+            Remove(entry);
+        }
+
+        return Task.CompletedTask;
     }
 
     public void Invalidate()

@@ -1,3 +1,4 @@
+using System.Net;
 using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
@@ -29,6 +30,20 @@ public class DescriptionPageController(IRepository<DescriptionPage> repository, 
     [HttpGet("LoadDynamic")]
     public async Task<IActionResult> LoadDynamic(string text) =>
         Answer(Mapper.Map<List<SimpleDto>>(await Repository.Query().Where(p => text == null || p.PageLink.Contains(text)).Take(50).ToListAsync()));
+
+    /// <summary>
+    /// The BackOffice address of the knowledge base document that describes the page (as the BackOffice's own pages
+    /// link their description: /EditKnowledgeBaseDocuments/{id}).
+    /// </summary>
+    [HttpGet("DescriptionByPage")]
+    public async Task<IActionResult> GetDescriptionByPage(string pageAdress)
+    {
+        var documentId = await Repository.Query().Where(p => p.PageLink == pageAdress && p.DocumentId != null)
+            .Select(p => p.DocumentId).FirstOrDefaultAsync();
+        return documentId == null
+            ? Fail(HttpStatusCode.NotFound, $"No description for {pageAdress}")
+            : Answer($"/EditKnowledgeBaseDocuments/{documentId}");
+    }
 
     [HttpGet("Urls")]
     public async Task<IActionResult> GetUrls(string text) =>

@@ -2,6 +2,8 @@ using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
+using CMS.API.Core.Services.Interfaces;
+using CALVIREL.Common.Services.Interfaces;
 using CMS.Common.Enums;
 using CMS.DTO;
 using Microsoft.AspNetCore.Mvc;
@@ -15,7 +17,7 @@ namespace CMS.API.Controllers;
 /// </summary>
 public class PageController(IRepository<Page> repository, IRepository<Site> siteRepository, IRepository<SiteNetwork> siteNetworkRepository,
     IRepository<Portfolio> portfolioRepository, IRepository<TransportModel> transportModelRepository, IRepository<Service> serviceRepository, IRepository<AutoparkCategory> autoparkCategoryRepository,
-    IPageHelper pageHelper, IKendoHelper kendoHelper, IMapper mapper)
+    IPageHelper pageHelper, ICacheKeysService cacheKeysService, ICacheService cacheService, IKendoHelper kendoHelper, IMapper mapper)
     : SitePageControllerBase<Page, PageContentDto>(repository, siteRepository, siteNetworkRepository, kendoHelper, mapper)
 {
     [HttpPost("Filtered")]
@@ -114,6 +116,29 @@ public class PageController(IRepository<Page> repository, IRepository<Site> site
         }
 
         return Answer(Mapper.Map<List<PageContentDto>>(pages));
+    }
+
+    /// <summary>
+    /// Drops the cached pages of the site (the key the pages' cache keys give for a site).
+    /// </summary>
+    [HttpGet("DeletePagesCacheBySite/{siteId:int}")]
+    public async Task<IActionResult> DeletePagesCacheBySite(int siteId)
+    {
+        var keys = await cacheKeysService.GetCacheKeysBySites(EntityType.Page);
+        cacheService.Remove(string.Format(keys.Key, siteId));
+        return Answer(true);
+    }
+
+    /// <summary>
+    /// The same for every site of the network.
+    /// </summary>
+    [HttpGet("DeletePagesCacheBySiteNetwork/{siteNetworkId:int}")]
+    public async Task<IActionResult> DeletePagesCacheBySiteNetwork(int siteNetworkId)
+    {
+        var keys = await cacheKeysService.GetCacheKeysBySites(EntityType.Page);
+        foreach (var siteId in await siteRepository.Query().Where(s => s.SiteNetwork.Id == siteNetworkId).Select(s => s.Id).ToListAsync())
+            cacheService.Remove(string.Format(keys.Key, siteId));
+        return Answer(true);
     }
 
     [HttpGet("Requisite/{id:int}")]

@@ -91,6 +91,17 @@ public class PhotoController(IRepository<Photo> repository, IRepository<Transpor
     }
 
     /// <summary>
+    /// The file of the entity (for a transport model photo, of its model), as base64 text, for the upload widget.
+    /// </summary>
+    [HttpGet("FileDataForUpload/{entityType}/{entityId:int}")]
+    public async Task<IActionResult> GetFileDataForUpload(EntityType entityType, int entityId, string fileName)
+    {
+        var type = entityType == EntityType.TransportModelPhoto ? EntityType.TransportModel : entityType;
+        var data = await storage.GetFileAsync(fileName, type, entityId);
+        return data is { Length: > 0 } ? Answer(Convert.ToBase64String(data)) : Fail(HttpStatusCode.NotFound, $"{fileName} not found");
+    }
+
+    /// <summary>
     /// The photo's record with its file, for a photo of an entity or (isTransportModel) of a transport model.
     /// </summary>
     [HttpGet("FileDataForDownload/{id:int}/{isTransportModel:bool}")]

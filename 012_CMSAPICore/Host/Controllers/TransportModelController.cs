@@ -2,6 +2,7 @@ using AutoMapper;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
+using CMS.Common.Enums;
 using CMS.DTO;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -14,9 +15,62 @@ namespace CMS.API.Controllers;
 /// </summary>
 public class TransportModelController(IRepository<TransportModel> repository, IRepository<Service> serviceRepository,
     IRepository<BackTransportModel> backTransportModelRepository, IRepository<BackClusterTransportVehicle> clusterRepository,
-    IRepository<AutoparkCategory> autoparkCategoryRepository, IKendoHelper kendoHelper, IMapper mapper)
+    IRepository<AutoparkCategory> autoparkCategoryRepository, IRepository<TransportModelSiteData> siteDataRepository,
+    IRepository<Site> siteRepository, IFilterHelper<TransportModel, TransportModelFilterDto> filterHelper, IKendoHelper kendoHelper, IMapper mapper)
     : EntityControllerBase<TransportModel, TransportModelDto>(repository, kendoHelper, mapper)
 {
+    [HttpPost("Filtered")]
+    public Task<IActionResult> Filtered([FromBody] TransportModelFilterDto filter) =>
+        FilteredAs<TransportModelDto, TransportModelFilterDto>(filterHelper, filter);
+
+    /// <summary>
+    /// The edit form's PUT (UpdateTransport) replaces the shared one.
+    /// </summary>
+    [NonAction]
+    public override Task<IActionResult> Put(TransportModelDto dto) => base.Put(dto);
+
+    /// <summary>
+    /// Saves the model from its edit form (a new one when Id is 0) and its visibility on the form's current site.
+    /// </summary>
+    [HttpPut]
+    public async Task<IActionResult> UpdateTransport([FromBody] TransportModelEditDto dto)
+    {
+        var model = dto.Id == 0 ? new TransportModel { CreatedOn = DateTime.Now } : await Repository.GetByIdAsync(dto.Id);
+        if (model == null)
+            return NotFound(nameof(TransportModel), dto.Id);
+
+        model.Name = dto.Name;
+        model.Url = dto.Url;
+        if (dto.IsShowNumPlacesEnum != null)
+            model.IsShowNumPlaces = dto.IsShowNumPlacesEnum == YesNo.Yes;
+        if (dto.BackId > 0)
+            model.BackTransportModel = await backTransportModelRepository.LoadAsync(dto.BackId);
+        await Repository.SaveOrUpdateAsync(model);
+
+        if (dto.CurrentSiteId > 0)
+        {
+            var data = await siteDataRepository.Query().FirstOrDefaultAsync(
+                d => d.TransportModel.Id == model.Id && d.Site.Id == dto.CurrentSiteId);
+            data ??= new TransportModelSiteData { TransportModel = model, Site = await siteRepository.LoadAsync(dto.CurrentSiteId) };
+            data.IsVisible = dto.ModelIsVisibleInCurrentSite;
+            data.IsTempUnable = dto.TempUnable;
+            await siteDataRepository.SaveOrUpdateAsync(data);
+        }
+
+        return Answer("Данные о модели сохранены");
+    }
+
+    /// <summary>
+    /// Urls of the models that contain the text (the grid's Address filter matches them).
+    /// </summary>
+    [HttpGet("Addresses")]
+    public async Task<IActionResult> GetAddresses([FromHeader] string text)
+    {
+        text = Decode(text);
+        return Answer(await Repository.Query().Where(m => m.Url != null && (text == null || m.Url.Contains(text)))
+            .Select(m => m.Url).Distinct().Take(50).ToListAsync());
+    }
+
     /// <summary>
     /// The models shown on the site.
     /// </summary>

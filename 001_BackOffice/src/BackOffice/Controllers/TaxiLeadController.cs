@@ -50,7 +50,7 @@ public class TaxiLeadController : BaseController
 			LeadAcquisitionChannel = dto.LeadAcquisitionChannel,
 			LeadProductionMethod = dto.LeadProductionMethod ?? new()
 			{
-				Id = (int)LeadProductionMethod.Costless
+				Id = (int)LeadProductionMethodEnum.Costless
 			},
 			Site = dto.Site,
 			Client = new ClientForLeadDto

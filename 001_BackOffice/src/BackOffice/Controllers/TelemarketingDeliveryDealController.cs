@@ -30,7 +30,7 @@ public class TelemarketingDeliveryDealController : BaseController
 		{
 			Groups = new List<int>
 			{
-				(int)Common.Enums.PipelineStatusGroup.Fail
+				(int)Common.Enums.PipelineStatusGroupEnum.Fail
 			}
 		});
 

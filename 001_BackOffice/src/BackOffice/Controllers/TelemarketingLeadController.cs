@@ -50,7 +50,7 @@ public class TelemarketingLeadController : BaseController
 			LeadAcquisitionChannel = dto.LeadAcquisitionChannel,
 			LeadProductionMethod = dto.LeadProductionMethod ?? new()
 			{
-				Id = (int)Common.Enums.LeadProductionMethod.Costless
+				Id = (int)Common.Enums.LeadProductionMethodEnum.Costless
 			},
 			Site = dto.Site,
 			Client = new ClientForLeadDto

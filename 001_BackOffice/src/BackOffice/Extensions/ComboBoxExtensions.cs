@@ -221,11 +221,11 @@ namespace BackOffice.Extensions {
                 .Add().Text("Все").Value("-1").Selected(true);
 
                 if (withConst)
-                    items.Add().Text(OrderType.Const.ToStringFast()).Value(OrderType.Const.GetHashCode().ToString()).Selected(true);
+                    items.Add().Text(OrderType.Rennenix.ToStringFast()).Value(OrderType.Rennenix.GetHashCode().ToString()).Selected(true);
                 if (withNotSpecified)
                     items.Add().Text(OrderType.NotSpecified.ToStringFast()).Value(OrderType.NotSpecified.GetHashCode().ToString()).Selected(true);
 
-                items.Add().Text(OrderType.Single.ToStringFast()).Value(OrderType.Single.GetHashCode().ToString()).Selected(true);
+                items.Add().Text(OrderType.Guide.ToStringFast()).Value(OrderType.Guide.GetHashCode().ToString()).Selected(true);
             });
         }
 

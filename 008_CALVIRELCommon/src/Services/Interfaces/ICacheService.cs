@@ -15,5 +15,16 @@ public interface ICacheService
 
     void Remove(string key);
 
+    /// <summary>
+    /// The entry under the key, whatever its type; false when there is none.
+    /// </summary>
+    bool TryGet(string key, out object value);
+
+    /// <summary>
+    /// Drops the entries of a named cache: all of them, or those of one method, or of one method
+    /// called with the given arguments (keys built by <c>CacheKey</c>).
+    /// </summary>
+    Task ClearCache(string cacheName, string methodName = null, object args = null);
+
     void Invalidate();
 }

@@ -13,6 +13,10 @@ public interface IRepository<T> where T : BaseModel
     IQueryable<T> Query();
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Saves a new entity or the changes of a loaded one.
+    /// </summary>
+    Task<T> AddAsync(T entity, CancellationToken cancellationToken = default);
     Task<T> SaveAsync(T entity, CancellationToken cancellationToken = default);
     Task<T> UpdateAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);

@@ -14,7 +14,36 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.IsActive);
         Property(x => x.SlackLogin);
         Property(x => x.InternalNumber);
+        Property(x => x.FirstName);
+        Property(x => x.LastName);
+        Property(x => x.Birth);
+        Property(x => x.Phone);
+        Property(x => x.Email);
+        // Filled by the database on insert and read back after the insert.
+        Property(x => x.InternalUni, m =>
+        {
+            m.Column(c => c.Default("gen_random_uuid()::text"));
+            m.Generated(PropertyGeneration.Insert);
+        });
+        Property(x => x.EnableDealCreationCycle);
+        Property(x => x.CreatedOn);
+        Property(x => x.HiredOn);
+        Property(x => x.FiredOn);
+        Property(x => x.LastActivity);
+        ManyToOne(x => x.City);
+        ManyToOne(x => x.StatusEmployee);
         ManyToOne(x => x.Post);
+        ManyToOne(x => x.Dept, m => m.Column("department_id"));
+        // The same column as Dept, read only.
+        Property(x => x.DepartmentId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+        ManyToOne(x => x.PipelineStatus);
+        // A new employee's contact is saved with it.
+        ManyToOne(x => x.Contact, m => m.Cascade(Cascade.Persist));
+        ManyToOne(x => x.RotationLocation);
         ManyToOne(x => x.Client);
         // The same column as Client, read only.
         Property(x => x.ClientId, m =>

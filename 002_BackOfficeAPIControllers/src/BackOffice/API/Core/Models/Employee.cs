@@ -25,7 +25,52 @@ public class Employee : BaseModel
     /// </summary>
     public virtual string InternalNumber { get; set; }
 
+    public virtual string FirstName { get; set; }
+
+    public virtual string LastName { get; set; }
+
+    public virtual DateTime? Birth { get; set; }
+
+    public virtual string Phone { get; set; }
+
+    public virtual string Email { get; set; }
+
+    /// <summary>
+    /// Unique key the database gives a new row; the login of a new employee is made from it.
+    /// </summary>
+    public virtual string InternalUni { get; set; }
+
+    /// <summary>
+    /// Whether deals the employee creates take part in the deal creation cycle.
+    /// </summary>
+    public virtual bool EnableDealCreationCycle { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual DateTime? HiredOn { get; set; }
+
+    public virtual DateTime? FiredOn { get; set; }
+
+    /// <summary>
+    /// When the employee's card was last saved.
+    /// </summary>
+    public virtual DateTime? LastActivity { get; set; }
+
+    public virtual City City { get; set; }
+
+    public virtual StatusEmployee StatusEmployee { get; set; }
+
     public virtual HoldingPost Post { get; set; }
+
+    public virtual Department Dept { get; set; }
+
+    public virtual int? DepartmentId { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual Contact Contact { get; set; }
+
+    public virtual RotationLocation RotationLocation { get; set; }
 
     /// <summary>
     /// The employee's own card; its name is the employee's full name.

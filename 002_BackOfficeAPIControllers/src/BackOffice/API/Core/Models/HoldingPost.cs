@@ -5,4 +5,8 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class HoldingPost : BaseReferenceModel
 {
+    /// <summary>
+    /// The post this one reports to.
+    /// </summary>
+    public virtual HoldingPost Responsible { get; set; }
 }

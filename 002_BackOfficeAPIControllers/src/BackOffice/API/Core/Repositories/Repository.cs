@@ -29,6 +29,11 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
         return entity;
     }
 
+    public Task<T> AddAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        return SaveOrUpdateAsync(entity, cancellationToken);
+    }
+
     public async Task<T> SaveAsync(T entity, CancellationToken cancellationToken = default)
     {
         await Session.SaveAsync(entity, cancellationToken);

@@ -1,11 +1,17 @@
+using AutoMapper;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using Common.DTO;
+using Common.Enums;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Core.Services;
 
-public class EmployeeService(IHttpContextAccessor httpContextAccessor, IRepository<Employee> employeeRepository) : IEmployeeService
+public class EmployeeService(IHttpContextAccessor httpContextAccessor, IRepository<Employee> employeeRepository,
+    IRepository<Department> departmentRepository, IMapper mapper, IServiceProvider serviceProvider) : IEmployeeService
 {
     public int? GetCurrentId()
     {
@@ -15,5 +21,46 @@ public class EmployeeService(IHttpContextAccessor httpContextAccessor, IReposito
     public async Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default)
     {
         return await employeeRepository.GetByIdAsync(GetCurrentId(), cancellationToken);
+    }
+
+    public async Task<List<EmployeeComboboxDto>> GetShortListAsync(CancellationToken cancellationToken = default)
+    {
+        return await employeeRepository.Query().Where(e => e.IsActive).OrderBy(e => e.Name)
+            .Select(e => new EmployeeComboboxDto { Id = e.Id, Name = e.Name, IsActive = e.IsActive, PostId = e.Post.Id })
+            .ToListAsync(cancellationToken);
+    }
+
+    public async Task<List<SubordinationForComboboxDto>> GetListWithDepartmentByPermissionAsync(bool addPermission, string permissionCode,
+        CancellationToken cancellationToken)
+    {
+        var result = await employeeRepository.Query().Where(e => e.IsActive).OrderBy(e => e.Name)
+            .Select(e => new SubordinationForComboboxDto { Id = e.Id, Name = e.Name, Type = SubordinationType.Employee })
+            .ToListAsync(cancellationToken);
+
+        // The permission service needs this service, so it is taken only when a check is due.
+        var permissionService = serviceProvider.GetRequiredService<IPermissionService>();
+        if (addPermission && permissionService.TryGetObjectType(permissionCode, out var objectType)
+                          && !await permissionService.EmployeeHasPermission(null, objectType.Value, PermissionTypes.Read))
+            return result;
+
+        result.AddRange(await departmentRepository.Query().OrderBy(d => d.Name)
+            .Select(d => new SubordinationForComboboxDto { Id = d.Id, Name = d.Name, Type = SubordinationType.Department })
+            .ToListAsync(cancellationToken));
+        return result;
+    }
+
+    public async Task<EmployeeCardDto> GetCardAsync(int id, CancellationToken cancellationToken = default)
+    {
+        var employee = await employeeRepository.GetByIdAsync(id, cancellationToken);
+        return employee is null ? null : mapper.Map<EmployeeCardDto>(employee);
+    }
+
+    public async Task UpdateLastActivityAsync(int id, CancellationToken cancellationToken = default)
+    {
+        var employee = await employeeRepository.GetByIdAsync(id, cancellationToken);
+        if (employee is null) return;
+
+        employee.LastActivity = DateTime.UtcNow;
+        await employeeRepository.UpdateAsync(employee, cancellationToken);
     }
 }

@@ -5,7 +5,8 @@ using Common.DTO;
 namespace BackOffice.API.Core.AutoMapper.Profiles;
 
 /// <summary>
-/// An employee as the short forms that other records show (creator, owner, responsible).
+/// An employee as the short forms that other records show (creator, owner, responsible), and as the
+/// employee card, grid row and edit form.
 /// </summary>
 public class EmployeeProfile : Profile
 {
@@ -15,5 +16,32 @@ public class EmployeeProfile : Profile
         CreateMap<SimpleDto, Employee>();
         CreateMap<Employee, EmployeeShortDto>();
         CreateMap<EmployeeShortDto, Employee>();
+        CreateMap<Employee, EmployeeCardDto>();
+        CreateMap<Employee, EmployeeForGridDto>();
+        CreateMap<HoldingPost, HoldingPostShortDto>();
+        CreateMap<ContactDto, Contact>();
+        CreateMap<Contact, ContactDto>();
+        CreateMap<Employee, EmployeeDto>()
+            .ForMember(d => d.Password, o => o.Ignore())
+            .ForMember(d => d.Roles, o => o.Ignore());
+        // References are set from the form by the controller (SetSubEntitiesAsync); the password, the
+        // roles and what the database fills are not taken from the form.
+        CreateMap<EmployeeDto, Employee>()
+            .ForMember(d => d.Password, o => o.Ignore())
+            .ForMember(d => d.Salt, o => o.Ignore())
+            .ForMember(d => d.Roles, o => o.Ignore())
+            .ForMember(d => d.Post, o => o.Ignore())
+            .ForMember(d => d.Client, o => o.Ignore())
+            .ForMember(d => d.ClientId, o => o.Ignore())
+            .ForMember(d => d.City, o => o.Ignore())
+            .ForMember(d => d.StatusEmployee, o => o.Ignore())
+            .ForMember(d => d.PipelineStatus, o => o.Ignore())
+            .ForMember(d => d.Contact, o => o.Ignore())
+            .ForMember(d => d.Dept, o => o.Ignore())
+            .ForMember(d => d.DepartmentId, o => o.Ignore())
+            .ForMember(d => d.RotationLocation, o => o.Ignore())
+            .ForMember(d => d.InternalUni, o => o.Ignore())
+            .ForMember(d => d.CreatedOn, o => o.Ignore())
+            .ForMember(d => d.LastActivity, o => o.Ignore());
     }
 }

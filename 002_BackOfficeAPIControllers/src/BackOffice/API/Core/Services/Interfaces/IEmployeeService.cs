@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using Common.DTO;
 
 namespace BackOffice.API.Core.Services.Interfaces;
 
@@ -10,4 +11,26 @@ public interface IEmployeeService
     int? GetCurrentId();
 
     Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Active employees for combo boxes.
+    /// </summary>
+    Task<List<EmployeeComboboxDto>> GetShortListAsync(CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Active employees and the departments; with addPermission the departments come only to a caller who holds
+    /// read permission on the section that permissionCode names (sections that permissions do not cover are open).
+    /// </summary>
+    Task<List<SubordinationForComboboxDto>> GetListWithDepartmentByPermissionAsync(bool addPermission, string permissionCode,
+        CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The employee's card; null when there is no such employee.
+    /// </summary>
+    Task<EmployeeCardDto> GetCardAsync(int id, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Notes that the employee's card was just saved.
+    /// </summary>
+    Task UpdateLastActivityAsync(int id, CancellationToken cancellationToken = default);
 }

@@ -1,0 +1,25 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class EmployeeAttendanceMap : BaseMap<EmployeeAttendance>
+{
+    public EmployeeAttendanceMap() : base("employee_attendance")
+    {
+        Property(x => x.Date);
+        Property(x => x.TypeOfWorkingDayId);
+        ManyToOne(x => x.Employee);
+        ManyToOne(x => x.Shift);
+        // The same columns as Employee and Shift, read only.
+        Property(x => x.EmployeeId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.ShiftId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+    }
+}

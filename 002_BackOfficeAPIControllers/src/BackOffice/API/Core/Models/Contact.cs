@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Контакт
+/// </summary>
+public class Contact : BaseReferenceModel
+{
+}

@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Статус воронки
+/// </summary>
+public class PipelineStatus : BaseReferenceModel
+{
+}

@@ -1,0 +1,18 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Validation.Interfaces;
+
+/// <summary>
+/// Checks a record of T before it is saved; Message tells why the last check failed.
+/// </summary>
+public interface IValidator<T> where T : BaseModel
+{
+    string Message { get; }
+
+    Task<bool> ValidAsync(object dto);
+
+    /// <summary>
+    /// Reloads the data the checks compare with, after a record was saved.
+    /// </summary>
+    Task UpdateCache();
+}
