@@ -329,6 +329,8 @@ public partial class EmployeeController : BaseController
     /// </summary>
     [HttpGet]
     [Route("GetCard/{id}")]
+    // The client (ApiPath.Employee.Card) asks for the card at {id}/{isCabinet}.
+    [Route("{id:int}/{isCabinet:bool}")]
     [ProducesResponseType(typeof(ApiResponse<EmployeeCardDto>), 200)]
     public async Task<IActionResult> GetCard(int id)
     {

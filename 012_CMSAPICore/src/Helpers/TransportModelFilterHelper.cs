@@ -30,8 +30,9 @@ public class TransportModelFilterHelper : IFilterHelper<TransportModel, Transpor
                 : query.Where(q => !q.CurrentSitesData.Any(d => siteIds.Contains(d.Site.Id) && d.IsTempUnable));
         }
 
+        // The grid fills Manufacturer from TransportModel/Manufacturers, the BackOffice models' manufacturer names.
         if (filter.Manufacturer.NeedFiltering())
-            query = query.Where(i => filter.Manufacturer.Contains(i.Country));
+            query = query.Where(i => filter.Manufacturer.Contains(i.BackTransportModel.TransportManufacturer.Name));
 
         if (filter.Name.NeedFiltering())
             query = query.Where(i => filter.Name.Contains(i.Name));

@@ -9,11 +9,11 @@ namespace Common.Dependencies;
 /// </summary>
 public static class Logger
 {
-    private static readonly ILogger Log_ = LoggerFactory.Create(b => b.AddConsole()).CreateLogger("BackOffice.API");
+    private static readonly ILogger ConsoleLog = LoggerFactory.Create(b => b.AddConsole()).CreateLogger("BackOffice.API");
 
     public static void Log(string message, LogLevel level, Exception exception = null, SentryLevel? sentryLevel = null)
     {
-        Log_.Log(level, exception, "{Message}", message);
+        ConsoleLog.Log(level, exception, "{Message}", message);
         if (exception is not null)
             SentrySdk.CaptureException(exception, scope => scope.Level = sentryLevel ?? SentryLevel.Error);
     }

@@ -16,6 +16,8 @@ public class EmployeeProfile : Profile
         CreateMap<SimpleDto, Employee>();
         CreateMap<Employee, EmployeeShortDto>();
         CreateMap<EmployeeShortDto, Employee>();
+        // The grid shows the employee's dates as dates.
+        CreateMap<DateTime, DateOnly>().ConvertUsing(d => DateOnly.FromDateTime(d));
         CreateMap<Employee, EmployeeCardDto>();
         CreateMap<Employee, EmployeeForGridDto>();
         CreateMap<HoldingPost, HoldingPostShortDto>();
