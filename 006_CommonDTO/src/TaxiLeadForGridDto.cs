@@ -47,6 +47,27 @@ namespace Common.DTO
         [DisplayName("Комментарии")]
         public string Comments { get; set; } = string.Empty;
 
+        [DisplayName("Филиал")]
+        public string CompanyOfficeName { get; set; } = string.Empty;
+
+        public string CompanyOfficeEntityLink { get; set; } = string.Empty;
+
+        public DateTime? StartDate { get; set; }
+
+        public DateTime? FinishDate { get; set; }
+
+        /// <summary>
+        /// Date part of StartDate: the grid groups and filters the column by day.
+        /// </summary>
+        [DisplayName("Дата начала")]
+        public DateTime? StartDateDate => StartDate?.Date;
+
+        /// <summary>
+        /// Date part of FinishDate: the grid groups and filters the column by day.
+        /// </summary>
+        [DisplayName("Дата окончания")]
+        public DateTime? FinishDateDate => FinishDate?.Date;
+
         /// <summary>
         /// Returns the shared TaxiLeadForGridContext.Default instance, not TaxiLeadFilterContext,
         /// for serializing grid rows.

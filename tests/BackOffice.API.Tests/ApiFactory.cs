@@ -26,7 +26,7 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
 
         var session = Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var salt = new byte[16];
-        var role = new RoleEmployeeModel { Name = "Admin" };
+        var role = new PermissionGroup { Name = "Admin" };
         session.Save(role);
         var post = new HoldingPost { Name = "Reader" };
         session.Save(post);

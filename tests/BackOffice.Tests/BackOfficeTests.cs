@@ -59,6 +59,9 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Contains("\"Взрослый\"", Regex.Unescape(json));
         Assert.Contains(app.Api.Paths, p => p.Contains("PassengerType"));
 
+        using var screen = await client.GetAsync("/Dict/PassengerType");
+        Assert.Equal(HttpStatusCode.OK, screen.StatusCode);
+
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);
     }

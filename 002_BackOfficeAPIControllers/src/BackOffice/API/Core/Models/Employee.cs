@@ -98,5 +98,8 @@ public class Employee : BaseModel
     /// </summary>
     public virtual string CardUrlLink => EntityUrl;
 
-    public virtual ICollection<RoleEmployeeModel> Roles { get; set; } = new List<RoleEmployeeModel>();
+    /// <summary>
+    /// The permission groups (roles) the employee is in.
+    /// </summary>
+    public virtual ICollection<PermissionGroup> Roles { get; set; } = new List<PermissionGroup>();
 }
