@@ -383,7 +383,7 @@ namespace AspNetCoreGeneratedDocument
                 Write(Html.Kendo().ComboBox()
                     .BackComboBox()
                     .Name("cbPeriodType")
-                    .FillFromEnum<FilterDateType>(false, false, false, false, FilterDateType.Created)
+                    .FillFromEnum<FilterDateType>(false, false, false, false, FilterDateType.DateCreation)
                     .Value("0")
                     .FullWidth());
                 WriteLiteral("\r\n                </div>\r\n            ");

@@ -295,7 +295,7 @@ using Common.Enums;
                     .BackComboBox()
                         .Name("cbDateType")
                         .FillFromEnum<ReconcilationActDateType>()
-                        .Value(((int)ReconcilationActDateType.CreatedOn).ToString()));
+                        .Value(((int)ReconcilationActDateType.DocumentCreated).ToString()));
 
 #line default
 #line hidden

@@ -22,7 +22,7 @@ namespace AspNetCoreGeneratedDocument
         {
             // Only the Admin role may edit. This flag goes into the script below as notEditable,
             // which sets all four window.disable* switches.
-            var allGridEditingAllowed = (await UserCache.GetCurrentEmployee()).HasRole(Common.Enums.Role.Admin);
+            var allGridEditingAllowed = (await UserCache.GetCurrentEmployee()).HasRole(Common.Enums.Role.Administrators);
             // AutoBind(false) leaves the grid empty until something rebinds its data source.
             Write(Html.Kendo().Grid<Common.DTO.LaborCalendarDto>().DictsGrid(null, true, null, null, 800).AutoBind(false)
             .Events(e =>

@@ -53,7 +53,6 @@ namespace AspNetCoreGeneratedDocument
     using Common.DTO;
     
     #line default
-    using CALVIREL.Common.DataTransfer;
     
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"ecb70f8b6acd3a5806a0e87d831077d9e098fe544d83e2e3e27a7ef724de7b99", @"/Views/Shared/_boundDeals.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"f4b2d977d2f7c33b0926753148e91e9605347eb4be6ebe6b32787cccf4ceb6c5", @"/Views/_ViewImports.cshtml")]
