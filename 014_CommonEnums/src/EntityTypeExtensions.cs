@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 130;
+        public const int Length = 132;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.

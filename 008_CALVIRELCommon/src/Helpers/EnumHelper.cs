@@ -48,7 +48,7 @@ public static class EnumHelper
         return orderByText ? values.OrderBy(value => GetText(value)) : values;
     }
 
-    private static string GetText(Enum value)
+    public static string GetText(Enum value)
     {
         var field = value.GetType().GetField(value.ToString());
         return field?.GetCustomAttribute<DisplayAttribute>()?.GetName()

@@ -1,6 +1,4 @@
-using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
-using System.Reflection;
+using CALVIREL.Common.Helpers;
 
 namespace Common.Enums;
 
@@ -13,10 +11,5 @@ namespace Common.Enums;
 public static class EnumToStringFastExtensions
 {
     public static string ToStringFast<TEnum>(this TEnum value) where TEnum : struct, Enum
-    {
-        FieldInfo field = typeof(TEnum).GetField(value.ToString());
-        return field?.GetCustomAttribute<DisplayAttribute>()?.GetName()
-            ?? field?.GetCustomAttribute<DescriptionAttribute>()?.Description
-            ?? value.ToString();
-    }
+        => EnumHelper.GetText(value);
 }
