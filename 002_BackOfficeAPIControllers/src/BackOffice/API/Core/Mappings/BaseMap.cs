@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using BackOffice.API.Core.Models;
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
@@ -17,6 +18,18 @@ public abstract class BaseMap<T> : ClassMapping<T> where T : BaseModel
         {
             m.Generator(Generators.Identity);
             m.Column("id");
+        });
+    }
+
+    /// <summary>
+    /// A column that another member (its reference) already writes, mapped once more to be read only.
+    /// </summary>
+    protected void ReadOnlyProperty<TProperty>(Expression<Func<T, TProperty>> property)
+    {
+        Property(property, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
         });
     }
 }

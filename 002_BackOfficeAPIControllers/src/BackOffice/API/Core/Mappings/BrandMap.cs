@@ -8,12 +8,8 @@ public class BrandMap : BaseReferenceMap<Brand>
     {
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
-        // The same column as CreatedBy, read only.
-        Property(x => x.CreatedById, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
         Property(x => x.Registered);
     }
 }

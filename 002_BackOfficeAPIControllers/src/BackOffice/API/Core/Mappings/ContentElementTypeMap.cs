@@ -8,11 +8,7 @@ public class ContentElementTypeMap : BaseReferenceMap<ContentElementType>
     {
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
-        // The same column as CreatedBy, read only.
-        Property(x => x.CreatedById, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

@@ -10,16 +10,8 @@ public class EmployeeAttendanceMap : BaseMap<EmployeeAttendance>
         Property(x => x.TypeOfWorkingDayId);
         ManyToOne(x => x.Employee);
         ManyToOne(x => x.Shift);
-        // The same columns as Employee and Shift, read only.
-        Property(x => x.EmployeeId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
-        Property(x => x.ShiftId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same columns as Employee and Shift.
+        ReadOnlyProperty(x => x.EmployeeId);
+        ReadOnlyProperty(x => x.ShiftId);
     }
 }

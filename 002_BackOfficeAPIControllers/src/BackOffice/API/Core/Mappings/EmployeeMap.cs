@@ -34,23 +34,15 @@ public class EmployeeMap : BaseMap<Employee>
         ManyToOne(x => x.StatusEmployee);
         ManyToOne(x => x.Post);
         ManyToOne(x => x.Dept, m => m.Column("department_id"));
-        // The same column as Dept, read only.
-        Property(x => x.DepartmentId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as Dept.
+        ReadOnlyProperty(x => x.DepartmentId);
         ManyToOne(x => x.PipelineStatus);
         // A new employee's contact is saved with it.
         ManyToOne(x => x.Contact, m => m.Cascade(Cascade.Persist));
         ManyToOne(x => x.RotationLocation);
         ManyToOne(x => x.Client);
-        // The same column as Client, read only.
-        Property(x => x.ClientId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as Client.
+        ReadOnlyProperty(x => x.ClientId);
         Bag(x => x.Roles, c =>
         {
             c.Table("employee_role");

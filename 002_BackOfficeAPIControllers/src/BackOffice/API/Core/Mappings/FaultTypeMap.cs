@@ -7,19 +7,11 @@ public class FaultTypeMap : BaseReferenceMap<FaultType>
     public FaultTypeMap() : base("fault_type")
     {
         ManyToOne(x => x.FaultCategory);
-        // The same column as FaultCategory, read only.
-        Property(x => x.FaultCategoryId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as FaultCategory.
+        ReadOnlyProperty(x => x.FaultCategoryId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
-        // The same column as CreatedBy, read only.
-        Property(x => x.CreatedById, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

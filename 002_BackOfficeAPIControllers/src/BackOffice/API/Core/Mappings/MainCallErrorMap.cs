@@ -8,18 +8,10 @@ public class MainCallErrorMap : BaseReferenceMap<MainCallError>
     {
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CheckListCall);
-        // The same column as CheckListCall, read only.
-        Property(x => x.CheckListCallId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CheckListCall.
+        ReadOnlyProperty(x => x.CheckListCallId);
         ManyToOne(x => x.CreatedBy);
-        // The same column as CreatedBy, read only.
-        Property(x => x.CreatedById, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

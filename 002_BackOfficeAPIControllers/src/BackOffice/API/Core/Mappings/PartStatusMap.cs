@@ -8,12 +8,8 @@ public class PartStatusMap : BaseReferenceMap<PartStatus>
     {
         Property(x => x.Priority);
         ManyToOne(x => x.Color);
-        // The same column as Color, read only.
-        Property(x => x.ColorId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as Color.
+        ReadOnlyProperty(x => x.ColorId);
         Property(x => x.LookForSupplier);
     }
 }

@@ -7,19 +7,11 @@ public class ProcessAreaMap : BaseReferenceMap<ProcessArea>
     public ProcessAreaMap() : base("process_area")
     {
         ManyToOne(x => x.ProcessPortfolio);
-        // The same column as ProcessPortfolio, read only.
-        Property(x => x.ProcessPortfolioId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as ProcessPortfolio.
+        ReadOnlyProperty(x => x.ProcessPortfolioId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
-        // The same column as CreatedBy, read only.
-        Property(x => x.CreatedById, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

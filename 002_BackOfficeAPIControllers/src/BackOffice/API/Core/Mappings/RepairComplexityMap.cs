@@ -8,11 +8,7 @@ public class RepairComplexityMap : BaseReferenceMap<RepairComplexity>
     {
         Property(x => x.Priority);
         ManyToOne(x => x.Color);
-        // The same column as Color, read only.
-        Property(x => x.ColorId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as Color.
+        ReadOnlyProperty(x => x.ColorId);
     }
 }

@@ -7,11 +7,7 @@ public class RoomTypeMap : BaseReferenceMap<RoomType>
     public RoomTypeMap() : base("room_type")
     {
         ManyToOne(x => x.RoomTypeGroup);
-        // The same column as RoomTypeGroup, read only.
-        Property(x => x.RoomTypeGroupId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as RoomTypeGroup.
+        ReadOnlyProperty(x => x.RoomTypeGroupId);
     }
 }

@@ -7,11 +7,7 @@ public class SeoSubClusterMap : BaseReferenceMap<SeoSubCluster>
     public SeoSubClusterMap() : base("seo_sub_cluster")
     {
         ManyToOne(x => x.SeoCluster);
-        // The same column as SeoCluster, read only.
-        Property(x => x.SeoClusterId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as SeoCluster.
+        ReadOnlyProperty(x => x.SeoClusterId);
     }
 }

@@ -7,11 +7,7 @@ public class TypeEmployeeModelMap : BaseReferenceMap<TypeEmployeeModel>
     public TypeEmployeeModelMap() : base("type_employee")
     {
         ManyToOne(x => x.BusinessLine);
-        // The same column as BusinessLine, read only.
-        Property(x => x.BusinessLineId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as BusinessLine.
+        ReadOnlyProperty(x => x.BusinessLineId);
     }
 }

@@ -7,11 +7,7 @@ public class VehicleIncidentTypeMap : BaseReferenceMap<VehicleIncidentType>
     public VehicleIncidentTypeMap() : base("vehicle_incident_type")
     {
         ManyToOne(x => x.Color);
-        // The same column as Color, read only.
-        Property(x => x.ColorId, m =>
-        {
-            m.Insert(false);
-            m.Update(false);
-        });
+        // The same column as Color.
+        ReadOnlyProperty(x => x.ColorId);
     }
 }

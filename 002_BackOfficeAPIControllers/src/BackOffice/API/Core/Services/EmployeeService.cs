@@ -37,7 +37,7 @@ public class EmployeeService(IHttpContextAccessor httpContextAccessor, IReposito
             .Select(e => new SubordinationForComboboxDto { Id = e.Id, Name = e.Name, Type = SubordinationType.Employee })
             .ToListAsync(cancellationToken);
 
-        // The permission service needs this service, so it is taken only when a check is due.
+        // The permission service needs this service, so it is taken here rather than in the constructor.
         var permissionService = serviceProvider.GetRequiredService<IPermissionService>();
         if (addPermission && permissionService.TryGetObjectType(permissionCode, out var objectType)
                           && !await permissionService.EmployeeHasPermission(null, objectType.Value, PermissionTypes.Read))

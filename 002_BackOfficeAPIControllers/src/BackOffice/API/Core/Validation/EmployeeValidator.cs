@@ -21,8 +21,8 @@ public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheS
         var employee = (EmployeeDto)dto;
         if (string.IsNullOrWhiteSpace(employee.Login)) return true;
 
-        if (!cache.TryGet(LoginsCacheKey, out var logins)) logins = await LoadLoginsAsync();
-        if (((Dictionary<string, int>)logins).TryGetValue(employee.Login.Trim().ToLowerInvariant(), out var id) && id != employee.Id)
+        var logins = await cache.GetOrCreateAsync(LoginsCacheKey, LoadLoginsAsync);
+        if (logins.TryGetValue(employee.Login.Trim().ToLowerInvariant(), out var id) && id != employee.Id)
         {
             Message = $"Сотрудник с логином {employee.Login} уже существует.";
             return false;
@@ -32,14 +32,12 @@ public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheS
         return true;
     }
 
-    public async Task UpdateCache() => await LoadLoginsAsync();
+    public async Task UpdateCache() => cache.Set(LoginsCacheKey, await LoadLoginsAsync());
 
     private async Task<Dictionary<string, int>> LoadLoginsAsync()
     {
-        var logins = (await employeeRepository.Query().Where(e => e.Login != null).Select(e => new { e.Login, e.Id }).ToListAsync())
+        return (await employeeRepository.Query().Where(e => e.Login != null).Select(e => new { e.Login, e.Id }).ToListAsync())
             .GroupBy(e => e.Login.Trim().ToLowerInvariant())
             .ToDictionary(g => g.Key, g => g.First().Id);
-        cache.Set(LoginsCacheKey, logins);
-        return logins;
     }
 }
