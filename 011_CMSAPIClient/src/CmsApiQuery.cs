@@ -89,9 +89,11 @@ public class CmsApiQuery : ICmsApiQuery
             var allowCache = (method == HttpMethod.Get && !useCacheForRequest.HasValue) ||
                              useCacheForRequest.GetValueOrDefault();
 
-            // The body is part of the lookup key, so each body gets its own entry.
-            var body = apiRequest.Content is null ? null : await apiRequest.Content.ReadAsStringAsync(cancellationToken);
-            var key = _helper.GetCacheKey(resource, body);
+            // The body is part of the lookup key, so each body gets its own entry; it is read back only
+            // when the reply may be cached.
+            var key = allowCache && _useCache && apiRequest.Content is not null
+                ? _helper.GetCacheKey(resource, await apiRequest.Content.ReadAsStringAsync(cancellationToken))
+                : resource;
 
             var cached = _helper.GetCached<TReturn>(_cache, key, headers, allowCache, _useCache);
 

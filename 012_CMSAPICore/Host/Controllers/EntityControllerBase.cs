@@ -40,12 +40,21 @@ public abstract class EntityControllerBase<TModel, TDto>(IRepository<TModel> rep
         if (model == null)
             return NotFound(typeof(TModel).Name, dto.Id);
 
-        Mapper.Map(dto, model);
+        await MapAsync(dto, model);
         if (model is BaseAuditableModel { CreatedOn.Year: 1 } auditable)
             auditable.CreatedOn = DateTime.Now;
 
         await Repository.SaveOrUpdateAsync(model);
         return Answer(Mapper.Map<TDto>(model));
+    }
+
+    /// <summary>
+    /// Copies the DTO onto the entity for Put; entities with links the profiles leave alone set them here.
+    /// </summary>
+    protected virtual Task MapAsync(TDto dto, TModel model)
+    {
+        Mapper.Map(dto, model);
+        return Task.CompletedTask;
     }
 
     [HttpDelete("delete/{id:int}")]

@@ -99,18 +99,12 @@ public class PageController(IRepository<Page> repository, IRepository<Site> site
         var pages = new List<Page>();
         foreach (var (siteId, siteNetworkId) in owners)
         {
-            var page = new Page
-            {
-                Url = dto.Url ?? string.Empty,
-                TransportModel = model,
-                CreatedOn = DateTime.Now,
-                DateOfChange = DateTime.Now,
-                Site = siteId > 0 ? await siteRepository.GetByIdAsync(siteId) : null,
-                SiteNetwork = siteNetworkId > 0 ? await siteNetworkRepository.GetByIdAsync(siteNetworkId) : null,
-            };
-            if (page.Site == null && page.SiteNetwork == null)
+            var page = await NewPageAsync(siteId, siteNetworkId);
+            if (page == null)
                 continue;
 
+            page.Url = dto.Url ?? string.Empty;
+            page.TransportModel = model;
             await Repository.SaveAsync(page);
             pages.Add(page);
         }

@@ -21,22 +21,13 @@ public class SiteController(IRepository<Site> repository, IRepository<Page> page
     public Task<IActionResult> Filtered([FromBody] SiteFilterDto filter) => FilteredAs<SiteContentDto, SiteFilterDto>(siteHelper, filter);
 
     /// <summary>
-    /// Saves the site as the base does, with its network and town taken from their ids.
+    /// Put maps the site as the base does, with its network and town taken from their ids.
     /// </summary>
-    [HttpPut]
-    public override async Task<IActionResult> Put([FromBody] SiteContentDto dto)
+    protected override async Task MapAsync(SiteContentDto dto, Site site)
     {
-        var site = dto.Id == 0 ? new Site() : await Repository.GetByIdAsync(dto.Id);
-        if (site == null)
-            return NotFound(nameof(Site), dto.Id);
-
         Mapper.Map(dto, site);
         site.SiteNetwork = dto.SiteNetworkId > 0 ? await siteNetworkRepository.LoadAsync(dto.SiteNetworkId.Value) : null;
         site.Town = dto.TownId > 0 ? await townRepository.LoadAsync(dto.TownId) : null;
-        if (site.CreatedOn.Year == 1)
-            site.CreatedOn = DateTime.Now;
-        await Repository.SaveOrUpdateAsync(site);
-        return Answer(Mapper.Map<SiteContentDto>(site));
     }
 
     [HttpGet("ById/{id:int}")]

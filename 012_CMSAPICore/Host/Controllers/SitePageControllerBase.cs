@@ -25,6 +25,19 @@ public abstract class SitePageControllerBase<TModel, TDto>(IRepository<TModel> r
     [HttpGet("Create/{siteId:int}/{siteNetworkId:int}")]
     public async Task<IActionResult> Create(int siteId, int siteNetworkId)
     {
+        var page = await NewPageAsync(siteId, siteNetworkId);
+        if (page == null)
+            return NotFound(nameof(Site), siteId);
+
+        await Repository.SaveAsync(page);
+        return Answer(page.Id);
+    }
+
+    /// <summary>
+    /// A new, unsaved page of the site (or, with no site, of the site network); null when neither is there.
+    /// </summary>
+    protected async Task<TModel> NewPageAsync(int siteId, int siteNetworkId)
+    {
         var page = new TModel
         {
             Url = string.Empty,
@@ -34,32 +47,18 @@ public abstract class SitePageControllerBase<TModel, TDto>(IRepository<TModel> r
             SiteNetwork = siteNetworkId > 0 ? await siteNetworkRepository.GetByIdAsync(siteNetworkId) : null,
         };
 
-        if (page.Site == null && page.SiteNetwork == null)
-            return NotFound(nameof(Site), siteId);
-
-        await Repository.SaveAsync(page);
-        return Answer(page.Id);
+        return page.Site == null && page.SiteNetwork == null ? null : page;
     }
 
     /// <summary>
-    /// Saves the page as the base does; its site and network come from the DTO's ids, or stay as they were.
+    /// Put maps the page as the base does; its site and network come from the DTO's ids, or stay as they were.
     /// </summary>
-    [HttpPut]
-    public override async Task<IActionResult> Put([FromBody] TDto dto)
+    protected override async Task MapAsync(TDto dto, TModel page)
     {
-        var page = dto.Id == 0 ? new TModel() : await Repository.GetByIdAsync(dto.Id);
-        if (page == null)
-            return NotFound(typeof(TModel).Name, dto.Id);
-
         var (site, siteNetwork) = (page.Site, page.SiteNetwork);
         Mapper.Map(dto, page);
         page.Site = dto.SiteId > 0 ? await siteRepository.LoadAsync(dto.SiteId.Value) : site;
         page.SiteNetwork = dto.SiteNetworkId > 0 ? await siteNetworkRepository.LoadAsync(dto.SiteNetworkId.Value) : siteNetwork;
-        if (page.CreatedOn.Year == 1)
-            page.CreatedOn = DateTime.Now;
-
-        await Repository.SaveOrUpdateAsync(page);
-        return Answer(Mapper.Map<TDto>(page));
     }
 
     [HttpGet("ForListBySite/{siteId:int}/{siteNetworkId:int}")]
