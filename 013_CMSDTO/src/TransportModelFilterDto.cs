@@ -15,7 +15,7 @@ public class TransportModelFilterDto : BaseFilterDto
     public bool? IsTempUnable { get; set; }
 
     /// <summary>
-    /// Manufacturer countries.
+    /// Manufacturer names of the back-office transport model.
     /// </summary>
     public List<string> Manufacturer { get; set; } = [];
 

@@ -2,7 +2,6 @@ using CMS.API.Client.Abstractions;
 using CMS.Controllers.Base;
 using CMS.DTO;
 using CMS.DTO.Code;
-using CMS.DTO.Code.SeoDateDto;
 using CMS.Extensions;
 using CMS.Models;
 using Microsoft.AspNetCore.Mvc;
