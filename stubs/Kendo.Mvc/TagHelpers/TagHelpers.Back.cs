@@ -29,6 +29,7 @@ namespace Kendo.Mvc.TagHelpers
     public partial class ComboBoxTagHelper
     {
         public DataSourceTagHelper Datasource { get; set; }
+        public object For { get; set; }
     }
 
     [HtmlTargetElement("kendo-multiselect")]
@@ -89,6 +90,13 @@ namespace Kendo.Mvc.TagHelpers
         public double? Width { get; set; }
         public double? Height { get; set; }
         public WindowPopupAnimationSettingsTagHelper Animation { get; set; }
+
+        // They steer the widget script only, so they are accepted and dropped.
+        public object ContentUrl { get; set; }
+        public object Draggable { get; set; }
+        public object OnClose { get; set; }
+        public object OnOpen { get; set; }
+        public object Resizable { get; set; }
 
         public override async Task ProcessAsync(TagHelperContext context, TagHelperOutput output)
         {

@@ -33,37 +33,23 @@ public class UserCacheService(IApiService apiService, ICacheService cache, ISite
         return employee;
     }
 
-    public async Task<List<SiteMapNodeDto>> GetSiteMap()
-    {
-        var key = $"SiteMap_{UserId}";
-        var siteMap = cache.Get<List<SiteMapNodeDto>>(key);
-        if (siteMap is null)
+    public Task<List<SiteMapNodeDto>> GetSiteMap() =>
+        cache.GetOrCreateAsync($"SiteMap_{UserId}", async () =>
         {
             var employee = await GetCurrentEmployee() ?? new EmployeeDto();
-            siteMap = await siteMapProvider.GenerateMenuItems(employee, employee.GetAllowedPages(), await GetPagePermissions());
-            cache.Set(key, siteMap);
-        }
+            return await siteMapProvider.GenerateMenuItems(employee, employee.GetAllowedPages(), await GetPagePermissions());
+        });
 
-        return siteMap;
-    }
-
-    public async Task<List<PermissionDto>> GetPagePermissions()
-    {
-        var key = $"PagePermissions_{UserId}";
-        var permissions = cache.Get<List<PermissionDto>>(key);
-        if (permissions is null)
+    public Task<List<PermissionDto>> GetPagePermissions() =>
+        cache.GetOrCreateAsync($"PagePermissions_{UserId}", async () =>
         {
             var employee = await GetCurrentEmployee();
-            permissions = (await apiService.Permission().GetFiltered(new PermissionFilterDto
+            return (await apiService.Permission().GetFiltered(new PermissionFilterDto
             {
                 Post = employee?.Post?.Id,
                 ObjectType = PermissionObjectType.SiteMapNode
             })).Data ?? [];
-            cache.Set(key, permissions);
-        }
-
-        return permissions;
-    }
+        });
 
     public void InvalidateCache() => cache.Invalidate();
 }

@@ -16,6 +16,13 @@ public abstract partial class WidgetBuilderBase<TComponent, TBuilder> : IHtmlCon
 
     protected TBuilder Self => (TBuilder)this;
 
+    /// <summary>Runs a nested option's configurator on its builder and returns this builder.</summary>
+    protected TBuilder Run<TOption>(Action<TOption> configurator, TOption option)
+    {
+        configurator?.Invoke(option);
+        return Self;
+    }
+
     public TComponent ToComponent() => Component;
 
     public TBuilder Name(string name)

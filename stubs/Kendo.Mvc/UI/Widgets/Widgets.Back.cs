@@ -68,12 +68,6 @@ namespace Kendo.Mvc.UI.Fluent
         {
         }
 
-        private ListViewBuilder<T> Run<TOption>(Action<TOption> configurator, TOption option)
-        {
-            configurator?.Invoke(option);
-            return this;
-        }
-
         public ListViewBuilder<T> TagName(string tagName) => this;
         public ListViewBuilder<T> ClientTemplateId(string templateId) => this;
         public ListViewBuilder<T> Scrollable(bool scrollable = true) => this;
@@ -88,12 +82,6 @@ namespace Kendo.Mvc.UI.Fluent
     {
         public SchedulerBuilder(DataBoundWidget component) : base(component)
         {
-        }
-
-        private SchedulerBuilder<T> Run<TOption>(Action<TOption> configurator, TOption option)
-        {
-            configurator?.Invoke(option);
-            return this;
         }
 
         public SchedulerBuilder<T> MajorTick(int minutes) => this;
