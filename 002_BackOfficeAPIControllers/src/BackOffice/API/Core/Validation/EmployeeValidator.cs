@@ -10,29 +10,30 @@ namespace BackOffice.API.Core.Validation;
 /// <summary>
 /// An employee's login must be unique; the logins of all employees are kept in the cache.
 /// </summary>
-public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheService cache) : IValidator<Employee>
+public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheService cache) : BaseValidator<Employee>
 {
     private const string LoginsCacheKey = "EmployeeValidator:Logins";
 
-    public string Message { get; private set; }
-
-    public async Task<bool> ValidAsync(object dto)
+    public override async Task<bool> ValidAsync(object dto)
     {
         var employee = (EmployeeDto)dto;
-        if (string.IsNullOrWhiteSpace(employee.Login)) return true;
-
-        var logins = await cache.GetOrCreateAsync(LoginsCacheKey, LoadLoginsAsync);
-        if (logins.TryGetValue(employee.Login.Trim().ToLowerInvariant(), out var id) && id != employee.Id)
-        {
-            Message = $"Сотрудник с логином {employee.Login} уже существует.";
-            return false;
-        }
-
-        Message = null;
-        return true;
+        (var isValid, Message) = await CheckLoginAsync(employee.Login, employee.Id);
+        return isValid;
     }
 
-    public async Task UpdateCache() => cache.Set(LoginsCacheKey, await LoadLoginsAsync());
+    public override Task<(bool isValid, string message)> ValidateAsync(Employee model) => CheckLoginAsync(model.Login, model.Id);
+
+    private async Task<(bool isValid, string message)> CheckLoginAsync(string login, int id)
+    {
+        if (string.IsNullOrWhiteSpace(login)) return (true, null);
+
+        var logins = await cache.GetOrCreateAsync(LoginsCacheKey, LoadLoginsAsync);
+        return logins.TryGetValue(login.Trim().ToLowerInvariant(), out var holderId) && holderId != id
+            ? (false, $"Сотрудник с логином {login} уже существует.")
+            : (true, null);
+    }
+
+    public override async Task UpdateCache() => cache.Set(LoginsCacheKey, await LoadLoginsAsync());
 
     private async Task<Dictionary<string, int>> LoadLoginsAsync()
     {

@@ -12,6 +12,11 @@ public interface IValidator<T> where T : BaseModel
     Task<bool> ValidAsync(object dto);
 
     /// <summary>
+    /// Checks the record itself: whether it may be saved and, if not, why.
+    /// </summary>
+    Task<(bool isValid, string message)> ValidateAsync(T model);
+
+    /// <summary>
     /// Reloads the data the checks compare with, after a record was saved.
     /// </summary>
     Task UpdateCache();
