@@ -60,6 +60,11 @@ public sealed class CmsApiFixture : IDisposable
         return new CmsApiService(query);
     }
 
+    /// <summary>
+    /// Rows that no route of the client writes (BackOffice tables, SEO planning rows).
+    /// </summary>
+    public void Sql(string sql) => Execute(_lock, sql);
+
     private static void Execute(MySqlConnection connection, string sql)
     {
         using var command = new MySqlCommand(sql, connection);

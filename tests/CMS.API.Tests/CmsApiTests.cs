@@ -62,6 +62,40 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Site_gets_its_own_copies_of_its_network_pages_once()
+    {
+        const int network = 90;
+        fixture.Sql($"INSERT INTO transport_cms.site_network (id, name, back_id) VALUES ({network}, 'Coaches', 0)");
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "coach.example", ProjectNameForSite = "Coach", SiteNetworkId = network })).Data;
+        foreach (var url in new[] { "/rent", "/about" })
+        {
+            var page = (await Api.Page().GetPageByIdAsync((await Api.Page().CreateAsync(0, network)).Data)).Data;
+            (page.Name, page.Url, page.PageTitle) = (url, url, "Title " + url);
+            Assert.True((await Api.Page().UpdatePageAsync(page)).Success);
+        }
+        var own = (await Api.Page().GetPageByIdAsync((await Api.Page().CreateAsync(site.Id, 0)).Data)).Data;
+        (own.Name, own.Url) = ("About", "/about");
+        await Api.Page().UpdatePageAsync(own);
+
+        Assert.True((await Api.Page().GeneratePageBySiteAsync(site.Id)).Data);
+        Assert.Equal(["/about", "/rent"], (await Api.Page().GetStructPagesBySiteAsync(site.Id)).Data.Select(p => p.Url));
+        Assert.Equal("Title /rent", (await Api.Page().GetPagesBySiteAsync(site.Id)).Data.Single(p => p.Url == "/rent").PageTitle);
+        Assert.False((await Api.Page().GeneratePageBySiteAsync(site.Id)).Data);
+    }
+
+    [Fact]
+    public async Task Employees_of_a_site_are_those_of_its_seo_planning()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "staff.example", ProjectNameForSite = "Staff" })).Data;
+        fixture.Sql("INSERT INTO gb_pelterix.client (id, name) VALUES (7, 'Petrov Petr Petrovich'); INSERT INTO gb_pelterix.holding_post (id, name) VALUES (3, 'SEO'); " +
+                    "INSERT INTO gb_pelterix.employee (id, client_id, post_id) VALUES (2, 7, 3); " +
+                    $"INSERT INTO transport_cms.seo_planing (site_id, employee_id) VALUES ({site.Id}, 2), ({site.Id}, 2), (NULL, {CmsApiFixture.EmployeeId})");
+
+        var employee = Assert.Single((await Api.Employee().GetEmployeeBySite(site.Id)).Data);
+        Assert.Equal((2, "Petrov Petr Petrovich", 3, "SEO"), (employee.Id, employee.Name, employee.ProfessionId, employee.ProfessionName));
+    }
+
+    [Fact]
     public async Task Call_without_the_token_is_refused()
     {
         var response = await fixture.Api(token: "").Site().GetForList();

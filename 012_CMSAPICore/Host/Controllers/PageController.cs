@@ -113,6 +113,12 @@ public class PageController(IRepository<Page> repository, IRepository<Site> site
     }
 
     /// <summary>
+    /// The site's own copies of its network's pages (PageHelper.GeneratePagesBySite): true when any was made.
+    /// </summary>
+    [HttpGet("GeneratePageBySite/{siteId:int}")]
+    public async Task<IActionResult> GeneratePageBySite(int siteId) => Answer(await pageHelper.GeneratePagesBySite(siteId));
+
+    /// <summary>
     /// Drops the cached pages of the site (the key the pages' cache keys give for a site).
     /// </summary>
     [HttpGet("DeletePagesCacheBySite/{siteId:int}")]

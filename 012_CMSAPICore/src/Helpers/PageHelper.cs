@@ -10,6 +10,11 @@ using NHibernate.Linq;
 using System.Text.Json;
 using CMS.API.Core.Extensions;
 using PageType = CMS.Common.Enums.PageType;
+using System.Reflection;
+using CMS.API.Core.Attributes;
+using CMS.API.Core.Enums;
+using CMS.API.Core.Interfaces;
+using NHibernate;
 
 namespace CMS.API.Core.Helpers
 {
@@ -160,6 +165,47 @@ namespace CMS.API.Core.Helpers
                 _mapper));
 
             return resultPages;
+        }
+
+        /// <summary>
+        /// Saves, for each page of the site's network (a page of no site) whose url none of the site's pages has, a page of
+        /// the same kind on the site: the fields marked Copy are copied as is, the others stay empty so that the network
+        /// page's texts show through (ReflectionHelper.CustomMapper); kinds with a group object point it at the network page.
+        /// </summary>
+        public async Task<bool> GeneratePagesBySite(int siteId)
+        {
+            var (site, siteNetworkId) = await _siteHelper.GetSiteAndSiteGroup(siteId);
+            if (siteNetworkId == null)
+            {
+                return false;
+            }
+
+            var urls = await _pageRepository.Query().Where(p => p.SiteId == siteId).Select(p => p.Url).ToListAsync();
+            var groupPages = await _pageRepository.Query()
+                .Where(p => p.SiteNetworkId == siteNetworkId && p.SiteId == null && !urls.Contains(p.Url))
+                .ToListAsync();
+            foreach (var groupPage in groupPages)
+            {
+                var type = NHibernateUtil.GetClass(groupPage);
+                var page = (Page)Activator.CreateInstance(type);
+                foreach (var property in type.GetProperties().Where(p => p.CanWrite &&
+                             p.GetCustomAttribute<SiteAndSitegroupAttribute>()?.FieldType == SiteAndSitegroupFieldType.Copy))
+                {
+                    property.SetValue(page, property.GetValue(groupPage));
+                }
+
+                if (page is IHasGroupObject<Page>)
+                {
+                    type.GetProperty(nameof(IHasGroupObject<Page>.GroupObject))?.SetValue(page, groupPage);
+                }
+
+                page.Site = site;
+                page.TransportModel = groupPage.TransportModel;
+                page.CreatedOn = page.DateOfChange = DateTime.Now;
+                await _pageRepository.SaveAsync(page);
+            }
+
+            return groupPages.Count > 0;
         }
 
         /// <summary>

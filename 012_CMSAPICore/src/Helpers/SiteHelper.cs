@@ -84,13 +84,23 @@ namespace CMS.API.Core.Helpers
             }
 
             /// <summary>
-            /// Returns null when no site has this exact URL; the comparison is on the stored string
-            /// as is.
+            /// Returns 0 when no site has this exact URL (the id column is not nullable, and the client
+            /// reads an int); the comparison is on the stored string as is.
             /// </summary>
             public async Task<int?> GetByUrl(string siteUrl) => await _siteRepository.Query()
                 .Where(s => s.Url == siteUrl)
                 .Select(e => e.Id)
                 .FirstOrDefaultAsync();
+
+        /// <summary>
+        /// The employees of the site's SEO planning rows (GenerateRecordsForSubcategories gives a new site one row per
+        /// sub-cluster, assigned to the sub-cluster's employee).
+        /// </summary>
+        public async Task<List<Employee>> GetEmployeesBySite(int siteId) => await _seoPlanningRepository.Query()
+            .Where(p => p.Site.Id == siteId && p.Employee != null)
+            .Select(p => p.Employee)
+            .Distinct()
+            .ToListAsync();
 
         /// <summary>
         /// Returns the site and its network id. A null siteId skips the query. A caller-supplied

@@ -46,7 +46,19 @@ namespace CMS.API.Core.AutoMapper.Profiles
 					d.MapFrom(f => f.Client.Name);
 				});
 
-			CreateMap<Employee, EmployeeDto>();
+			// The DTO's "Должность" (Profession) is the employee's post.
+			CreateMap<Employee, EmployeeDto>()
+				.ForMember(x => x.Name, d =>
+				{
+					d.PreCondition(s => s.Client != null);
+					d.MapFrom(f => f.Client.Name);
+				})
+				.ForMember(x => x.ProfessionId, d => d.MapFrom(f => f.PostId ?? 0))
+				.ForMember(x => x.ProfessionName, d =>
+				{
+					d.PreCondition(s => s.Post != null);
+					d.MapFrom(f => f.Post.Name);
+				});
 		}
 	}
 }

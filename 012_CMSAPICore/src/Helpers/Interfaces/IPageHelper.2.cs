@@ -23,4 +23,8 @@ public interface IPageHelper : IFilterHelper<Page, PageFilterDto>
     /// </summary>
     Task<List<PageReportDto>> GeneratePageReports(List<BackPipelineStatus> pipelineStatuses,
         IQueryable<Page> query);
+    /// <summary>
+    /// Gives the site its own copy of each page of its site network that it has no page for; false when nothing was made.
+    /// </summary>
+    Task<bool> GeneratePagesBySite(int siteId);
 }

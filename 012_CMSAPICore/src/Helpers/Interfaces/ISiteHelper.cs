@@ -8,7 +8,7 @@ public interface ISiteHelper : IFilterHelper<Site, SiteFilterDto>
 {
     Task<SiteDto> GetById(int siteId);
     /// <summary>
-    /// Returns null when no site matches the URL.
+    /// Returns 0 when no site matches the URL.
     /// </summary>
     Task<int?> GetByUrl(string siteUrl);
     /// <summary>
@@ -23,6 +23,10 @@ public interface ISiteHelper : IFilterHelper<Site, SiteFilterDto>
     Task<List<Site>> GetSitesInSiteGroupByBaseId(int? siteId);
 
     Task GenerateRecordsForSubcategories(SiteContentDto dto);
+    /// <summary>
+    /// The employees the site's SEO planning rows are assigned to, each once.
+    /// </summary>
+    Task<List<Employee>> GetEmployeesBySite(int siteId);
     Task<SiteDictionaryDto> GetSiteDictionaryDto(int sitegroupId);
     IQueryable<Site> GetSites(int siteGroupId);
     /// <summary>
