@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Controllers;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Microsoft.AspNetCore.Mvc;
@@ -9,8 +8,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Common.Code;
-using BackOffice.API.Core.Utils;
 using Common.DTO;
+using Common.Enums;
 
 namespace BackOffice.API.Controllers;
 
@@ -65,7 +64,7 @@ public class AsteriskController : BaseController
 		// Only colleagues currently in the Ready state are returned; an empty list means nobody is
 		// free.
 		var internalNumbers = await _employeeAsteriskStatusRepository.Query()
-			.Where(i=>colleaguesIds.Contains(i.Employee.Id) && i.Status == EmployeeAsteriskState.Ready).ToListAsync(cancellationToken);
+			.Where(i=>colleaguesIds.Contains(i.Employee.Id) && i.Status == ManagerStatus.Idle).ToListAsync(cancellationToken);
 
 		return Ok<List<EmployeeAsteriskStatusDto>>(internalNumbers, 0);
 	}
@@ -77,7 +76,7 @@ public class AsteriskController : BaseController
 		// This is false both for an unknown number and for a known number in any state other than
 		// Ready.
 		var isReady = await _employeeAsteriskStatusRepository.Query().AnyAsync(i => i.Employee.InternalNumber == sipNumber
-		                                                                      && i.Status == EmployeeAsteriskState.Ready, cancellationToken);
+		                                                                      && i.Status == ManagerStatus.Idle, cancellationToken);
 
 		return Ok(isReady);
 	}
@@ -87,7 +86,7 @@ public class AsteriskController : BaseController
 	public async Task<ActionResult> CheckManagerPause(string sipNumber, CancellationToken cancellationToken)
 	{
 		var isPaused = await _employeeAsteriskStatusRepository.Query().AnyAsync(i => i.Employee.InternalNumber == sipNumber
-		                                                                      && i.Status == EmployeeAsteriskState.Pause, cancellationToken);
+		                                                                      && i.Status == ManagerStatus.Paused, cancellationToken);
 
 		return Ok(isPaused);
 	}

@@ -39,7 +39,7 @@ public class BankController : BaseDictionaryController<Bank, BankDto, BaseFilter
     public override async Task<IActionResult> GetForList(CancellationToken cancellationToken)
     {
         // The parameterless list keeps every country and applies no account filter.
-        return await GetForList(null, BankFilter.Regular, cancellationToken);
+        return await GetForList(null, BankFilter.All, cancellationToken);
     }
 
     [HttpGet]
@@ -59,9 +59,9 @@ public class BankController : BaseDictionaryController<Bank, BankDto, BaseFilter
         
         switch (filterType)
         {
-            case BankFilter.Regular:
+            case BankFilter.All:
                 break;
-            case BankFilter.LegalEntityCash:
+            case BankFilter.ForLegalEntityCash:
                 query = await BanksForLegalEntityCash(query, cancellationToken);
                 break;
             default:

@@ -58,15 +58,15 @@ public class BaseController : ControllerBase
         return Ok<T>(sourceObject, 0);
     }
 
-    protected OkObjectResult Ok<T>(T sourceObject, int dataCount)
+    protected OkObjectResult Ok<T>(T sourceObject, int total)
     {
-        return Ok<T>((object)sourceObject, dataCount);
+        return Ok<T>((object)sourceObject, total);
     }
     /// <summary>
-    /// Replies whose payload is not already T are mapped to T through AutoMapper. When dataCount is
+    /// Replies whose payload is not already T are mapped to T through AutoMapper. When total is
     /// 0, the count falls back to the list length for IList payloads and otherwise stays 0.
     /// </summary>
-    protected OkObjectResult Ok<T>(object sourceObject, int dataCount = 0)
+    protected OkObjectResult Ok<T>(object sourceObject, int total = 0)
     {
         // A null payload goes out as a bare 200 with no envelope and no time-zone shift.
         if (sourceObject == null)
@@ -82,11 +82,11 @@ public class BaseController : ControllerBase
         {
             Code = HttpStatusCode.OK,
             Data = resultObject,
-            DataCount = dataCount == 0
+            DataCount = total == 0
                 ? sourceObject is System.Collections.IList list
                     ? list.Count
                     : 0
-                : dataCount
+                : total
         };
 
         return base.Ok(result);
@@ -117,7 +117,7 @@ public class BaseController : ControllerBase
     /// Deletion is always allowed when no validation helper was supplied; otherwise a non-empty
     /// linked-entities text blocks it and becomes the error message.
     /// </summary>
-    protected virtual async Task<(bool, string)> DeleteValidation<T>(int id, params Type[] exceptionEntities) where T : BaseModel
+    protected virtual async Task<(bool isValid, string message)> DeleteValidation<T>(int id, params Type[] exceptionEntities) where T : BaseModel
     {
         if (_baseDeleteValidationHelper == null)
             return (true, string.Empty);

@@ -50,6 +50,11 @@ public abstract class BaseDictionaryController<T, TDto, TFilter, TGridDto> : Bas
     protected string ComboBoxCacheKey { get; }
 
     /// <summary>
+    /// The dictionary's repository, for the derived controllers' own queries.
+    /// </summary>
+    protected IRepository<T> Repository => _tRepository;
+
+    /// <summary>
     ///     Отдать запись по ID
     /// </summary>
     [HttpGet]

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Code.Attributes;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -94,7 +93,7 @@ public class ChangingRequisiteController : BaseController
 
         // For City entries, Value holds a city id stored as text, so ValueDescription has to be
         // looked up from the city table.
-        if (filter.RequisiteType == LegalEntityRequisiteType.City)
+        if (filter.RequisiteType == LegalEntityRequisiteType.CityName)
         {
             var listId = list
                 .Select(i =>
@@ -150,7 +149,7 @@ public class ChangingRequisiteController : BaseController
 
         // An Inn change is written straight into LegalEntity.INN. The history entry is still saved
         // afterwards, but without Changer or LegalEntity set.
-        if (requisiteDto.RequisiteType == LegalEntityRequisiteType.Inn)
+        if (requisiteDto.RequisiteType == LegalEntityRequisiteType.INN)
         {
             var requisite = await _legalEntityRepository.GetByIdAsync(requisiteDto.LegalEntity?.Id);
 
@@ -171,7 +170,7 @@ public class ChangingRequisiteController : BaseController
 
             // Проверка на существование контрагента по ИНН генерим ссылку для пользователя
 
-            if (requisiteDto.RequisiteType == LegalEntityRequisiteType.Kpp)
+            if (requisiteDto.RequisiteType == LegalEntityRequisiteType.KPP)
             {
                 // The current organisation is excluded by Id, so saving its own KPP again does not
                 // count as a duplicate. If LegalEntity was not found, both values are null and the
@@ -214,7 +213,7 @@ public class ChangingRequisiteController : BaseController
                     return BadRequest("Переданы некорректные данные.");
 
                 var requisites = await _changingRequisiteLegalEntityRepository.Query()
-                    .Where(i => i.LegalEntity.Id == requisiteDto.LegalEntity.Id && i.RequisiteType == LegalEntityRequisiteType.NdsSystem)
+                    .Where(i => i.LegalEntity.Id == requisiteDto.LegalEntity.Id && i.RequisiteType == LegalEntityRequisiteType.AccountType)
                     .OrderByDescending(i => i.BeginningDate)
                     .Select(i=> new ChangingRequisiteLegalEntity {Value = i.Value, BeginningDate = i.BeginningDate})
                     .ToListAsync();
@@ -226,7 +225,7 @@ public class ChangingRequisiteController : BaseController
 
                 if (requisiteDto.Value == withoutNdsRateName)
                 {
-                    if (requisite?.Value == AccountType.Osno.ToStringFast())
+                    if (requisite?.Value == AccountType.Osn.ToStringFast())
                         return BadRequest("Нельзя выставить ставку Без НДС для системы налогообложение ОСНО");
                 }
                 else

@@ -206,7 +206,7 @@ public class CheckListCallVersionController :
     {
         // For the unit collection only unit Ids are loaded.
         return [
-            new KendoSelectorData("CheckListUnits", model => new CheckListCallVersion
+            new KendoSelectorData("CheckListUnits", (CheckListCallVersion model) => new CheckListCallVersion
             {
                 Id = model.Id,
                 CheckListUnits = model.CheckListUnits.Select(x => new CheckListUnitCall

@@ -48,13 +48,13 @@ public class ClientDocumentTypeLevelOneController : BaseDictionaryController<Cli
 
         // The date range applies only when the period type is Created; otherwise both bounds are
         // ignored.
-        if (filter.PeriodDateType == FilterDateType.Created)
+        if (filter.PeriodDateType == FilterDateType.DateCreation)
             query = query.Where(o => o.CreatedOn >= dateFrom && o.CreatedOn <= dateTo);
 
         if (filter.CreatedBy.NeedFiltering())
             query = query.Where(e => filter.CreatedBy.Contains(e.CreatedBy.Id));
 
-        var result = await _kendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
+        var result = await _kendoHelper.ToDataSourceResultAsync<ClientDocumentTypeLevelOne, ClientDocumentTypeLevelOneDto>(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
 
         var data = result.GetData<ClientDocumentTypeLevelOneDto>();
 

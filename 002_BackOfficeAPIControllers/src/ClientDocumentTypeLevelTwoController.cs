@@ -1,7 +1,6 @@
 using Kendo.Mvc.UI;
 using AutoMapper;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.DTO;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Services.Interfaces;
 using System.Linq.Expressions;
@@ -47,7 +46,7 @@ public class ClientDocumentTypeLevelTwoController : BaseDictionaryController<Cli
         
         // Date bounds apply only when filtering by creation date; other period types ignore
         // DateFrom and DateTo.
-        if (filter.PeriodDateType == Common.Enums.FilterDateType.ByCreatedOn)
+        if (filter.PeriodDateType == Common.Enums.FilterDateType.DateCreation)
         {
             query = query.Where(o => o.CreatedOn >= dateFrom
                                      && o.CreatedOn <= dateTo);
@@ -58,7 +57,7 @@ public class ClientDocumentTypeLevelTwoController : BaseDictionaryController<Cli
             query = query.Where(e => filter.CreatedBy.Contains(e.CreatedBy.Id));
         }
 
-        DataSourceResult kendoResult = await _kendoHelper.ToDataSourceResultAsync(query, 
+        DataSourceResult kendoResult = await _kendoHelper.ToDataSourceResultAsync<ClientDocumentTypeLevelTwo, ClientDocumentTypeLevelTwoDto>(query, 
             filter.Request, 
             this.GetSelector(), 
             this.GetCollectionSelectors(), 

@@ -90,9 +90,9 @@ namespace BackOffice.API.Controllers
             clientQuery = _clientHelper.GetFilteredQuery(clientQuery, filter);
             var clientNeedQuery = clientQuery.SelectMany(i => i.ClientNeeds);
 
-            // Dates filter only in Any mode. A missing start means no lower bound. A missing end
+            // Dates filter only by the need's creation date. A missing start means no lower bound. A missing end
             // means no upper bound, and a given end is widened to the end of that day.
-            if (filter.DatePeriodType == DateClientEnum.Any)
+            if (filter.DatePeriodType == DateClientEnum.ClientNeedCreatedOn)
             {
                 var dateFrom = filter.DateStart ?? DateTime.MinValue;
                 var dateTo = filter.DateEnd ?? DateTime.MinValue;
@@ -133,10 +133,10 @@ namespace BackOffice.API.Controllers
             var selector = _clientHelper.CreateClientNeedSelector(filter.Columns);
 
             var result = await _kendoHelper.ToDataSourceResultAsync<ClientNeed, ClientNeedDto>(
-                list: clientNeedQuery,
+                query: clientNeedQuery,
                 request: filter.Request,
                 selector: selector.selector,
-                datas: selector.data);
+                collectionSelectors: selector.data);
             
             return Ok<List<ClientNeedDto>>(result.Data, result.Total);
         }

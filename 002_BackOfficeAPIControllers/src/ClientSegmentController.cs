@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using CALVIREL.Common.Services.Interfaces;
-using BackOffice.API.Core.Attributes;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

@@ -52,7 +52,7 @@ public class CompanyOfficeController(
         // one page while query below still covers every filtered row.
         var resultData = await KendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
 
-        var data = resultData.GetData<CompanyOfficeDto>();
+        var data = resultData.GetData<CompanyOffice>().MapToListOf<CompanyOfficeDto>(Mapper);
         var transport = new CompanyOfficeTransportDto
         {
             Items = data

@@ -115,7 +115,7 @@ public class CurrencyController : BaseController
         query = type switch
         {
             CurrencyOutput.ISO => query.OrderBy(e => e.ISO),
-            CurrencyOutput.DictionaryName => query.OrderBy(e => e.ISO).ThenBy(e => e.Name),
+            CurrencyOutput.ISOPlusName => query.OrderBy(e => e.ISO).ThenBy(e => e.Name),
             CurrencyOutput.Name => query.OrderBy(e => e.Name),
             _ => query
         };
@@ -134,7 +134,7 @@ public class CurrencyController : BaseController
             case CurrencyOutput.ISO:
                 list = currencies.ConvertAll(r => new SimpleDto { Id = r.Id, Name = r.ISO ?? string.Empty });
                 break;
-            case CurrencyOutput.DictionaryName:
+            case CurrencyOutput.ISOPlusName:
                 list = currencies.ConvertAll(r => new SimpleDto { Id = r.Id, Name = r.DictionaryName });
                 break;
             case CurrencyOutput.Name:

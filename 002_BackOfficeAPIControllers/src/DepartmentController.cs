@@ -77,7 +77,7 @@ namespace BackOffice.API.Controllers
             // Only cycles and plain templates are loaded, projected down to contractor post and
             // department ids so the per-row counts below run in memory without lazy loading.
             var tTemplateQuery = _ticketTemplateRepository.Query()
-                .Where(e => e.TemplateType == TemplateType.TicketCycle || e.TemplateType == TemplateType.TicketTemplate)
+                .Where(e => e.TemplateType == TemplateType.Cycle || e.TemplateType == TemplateType.Template)
                 .Where(e => e.Contractors.Any(o => ids.Contains(o.Post.DepartmentId!.Value)))
                 .Select(e => new TicketTemplate()
                 {
@@ -134,10 +134,10 @@ namespace BackOffice.API.Controllers
                 // A contractor without a post counts for no department; a template with
                 // contractors in two departments is counted once for each of them.
                 item.CountOfTicketCycles = ticketTemplates.Count(e =>
-                    e.TemplateType == TemplateType.TicketCycle && e.Contractors.Any(o =>
+                    e.TemplateType == TemplateType.Cycle && e.Contractors.Any(o =>
                         (o.PostId != null ? o.Post.DepartmentId : null) == item.Id));
                 item.CountOfTicketTemplates = ticketTemplates.Count(e =>
-                    e.TemplateType == TemplateType.TicketTemplate && e.Contractors.Any(o =>
+                    e.TemplateType == TemplateType.Template && e.Contractors.Any(o =>
                         (o.PostId != null ? o.Post.DepartmentId : null) == item.Id));
             }
 

@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using AutoMapper;
-using BackOffice.API.Core.Core;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -138,7 +137,7 @@ public class DriverReadinessStatusController
     /// DriverReadiness is excluded from the generic linked-entity check and reported separately
     /// below, so the message can list the affected months as links.
     /// </summary>
-    protected override async Task<(bool success, string error)> DeleteValidation<T>(int id,
+    protected override async Task<(bool, string)> DeleteValidation<T>(int id,
                                                                                      params Type[] exceptionEntities)
     {
         var exceptions = new List<Type>(exceptionEntities) { typeof(DriverReadiness) };

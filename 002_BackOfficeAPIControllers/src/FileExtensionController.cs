@@ -1,4 +1,3 @@
-using BackOffice.API.Core.Controllers;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

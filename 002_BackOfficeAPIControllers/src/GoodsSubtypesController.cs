@@ -15,6 +15,8 @@ namespace BackOffice.API.Controllers;
 /// listing returns each subtype's type name.
 /// </summary>
 [Route("[controller]")]
+// The client (014 ApiPath.GoodsSubtypes) calls api/GoodsSubtypes/..., as every other controller is served.
+[Route("api/[controller]")]
 public class GoodsSubtypesController : BaseDictionaryController<GoodsSubtypes, GoodsSubtypesDto,
     GoodsSubtypesFilterDto, GoodsSubtypesDto>
 {

@@ -39,7 +39,7 @@ public class GoodsSubtypesSecondController : BaseDictionaryController<GoodsSubty
       
       // Validation runs on the mapped entity, not the DTO; a failed check returns 400 with the
       // validator's text and nothing is saved.
-      var validationResult = await _goodsSubtypesSecondValidator.ValidateAsync(model);
+      (bool Valid, string Text) validationResult = await _goodsSubtypesSecondValidator.ValidateAsync(model);
       if (!validationResult.Valid)
         return BadRequest(validationResult.Text);
 

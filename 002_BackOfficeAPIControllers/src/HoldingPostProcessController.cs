@@ -5,7 +5,6 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
-using BackOffice.API.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using AutoMapper;
 using Common.Enums;
@@ -65,7 +64,7 @@ public class HoldingPostProcessController(
         // Lists processes for the post, plus those with no post and every Own-type process
         // regardless of post. If postId is still null here, HoldingPostId == postId matches only
         // null posts, so the result is the unassigned and Own processes.
-        var operations = await _holdingPostProcessRepository.Query().Where(c => c.HoldingPostId == postId || !c.HoldingPostId.HasValue || c.Type == CommonPrivateType.Own).ToListAsync();
+        var operations = await _holdingPostProcessRepository.Query().Where(c => c.HoldingPostId == postId || !c.HoldingPostId.HasValue || c.Type == CommonPrivateType.Private).ToListAsync();
 
         // The count passed back is the number of fetched rows before mapping and sorting.
         var result = operations.MapToListOf<SimpleDto>(Mapper).OrderBy(c => c.Name);

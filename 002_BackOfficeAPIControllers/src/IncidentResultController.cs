@@ -1,7 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.AccessControl;
-using BackOffice.API.Core.Attributes;
-using BackOffice.API.Core.Data.TableRowMapping;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Filters;
 using BackOffice.API.Core.Helpers.Interfaces;

@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using Common.DTO;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Controllers;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
@@ -70,6 +69,6 @@ public class OrderInvoiceLogController : BaseController
             .FirstOrDefaultAsync(cancellationToken);
 
         // When nothing matches, item is null and is passed to the mapper as is.
-        return Ok(item.MapToDto<OrderInvoiceLogDto>(Mapper));
+        return Ok(item.MapTo<OrderInvoiceLogDto>(Mapper));
     }
 }

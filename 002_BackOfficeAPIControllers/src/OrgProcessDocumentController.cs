@@ -4,7 +4,6 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
-using Common.DTO.DictionaryDtos;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc;
 using Kendo.Mvc.UI;

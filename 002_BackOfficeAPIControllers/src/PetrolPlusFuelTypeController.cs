@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 
 using AutoMapper;
 
-using BackOffice.API.Core.Controllers;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 

@@ -1,10 +1,8 @@
 using AutoMapper;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Models;
 using Common;
 using Common.Code;
 using Microsoft.AspNetCore.Mvc;
-using BackOffice.API.Core.Mail;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using NHibernate.Linq;

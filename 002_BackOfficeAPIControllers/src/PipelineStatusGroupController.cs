@@ -13,12 +13,13 @@ using Common.Enums;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services.Interfaces;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
     [Authorize]
     [ApiController]
-    [Route("[controller]")]
+    [Route("api/[controller]")]
     public class PipelineStatusGroupController : BaseDictionaryController<PipelineStatusGroup, PipelineStatusGroupDto, PipelineStatusGroupFilterDto, PipelineStatusGroupDto>
     {
 

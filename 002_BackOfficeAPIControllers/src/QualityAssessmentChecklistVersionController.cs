@@ -4,7 +4,7 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.DTO;
@@ -64,7 +64,7 @@ namespace BackOffice.API.Controllers
                 model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
                 model.CreatedOn = DateTime.UtcNow;
 
-                model.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.QualityAssessmentVersion);
+                model.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.QualityAssessmentChecklistVersion);
             }
             else
             {
@@ -215,7 +215,7 @@ namespace BackOffice.API.Controllers
         protected override KendoSelectorData[] GetCollectionSelectors()
         {
             return [
-                new KendoSelectorData(nameof(QualityAssessmentChecklistVersion.QualityAssessmentUnits), c => new QualityAssessmentChecklistVersion
+                new KendoSelectorData(nameof(QualityAssessmentChecklistVersion.QualityAssessmentUnits), (QualityAssessmentChecklistVersion c) => new QualityAssessmentChecklistVersion
                 {
                     Id = c.Id,
                     QualityAssessmentUnits = c.QualityAssessmentUnits.Select(x => new QualityAssessmentChecklistVersionUnit

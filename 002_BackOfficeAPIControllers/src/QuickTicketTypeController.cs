@@ -20,7 +20,6 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 
 using Utils.Kendo;
-using Utils.Kendo.Filters;
 
 namespace BackOffice.API.Controllers;
 
@@ -151,6 +150,6 @@ public class QuickTicketTypeController(IRepository<QuickTicketType> quickTicketT
     /// EntityType on each link row.
     /// </summary>
     protected override KendoSelectorData[] GetCollectionSelectors() => [
-        new KendoSelectorData(nameof(QuickTicketType.EntitiesData), x => new QuickTicketType() { Id = x.Id, EntitiesData = x.EntitiesData.Select(i => new QuickTicketTypeEntity() { EntityType = i.EntityType }).ToList() }),
+        new KendoSelectorData(nameof(QuickTicketType.EntitiesData), (QuickTicketType x) => new QuickTicketType() { Id = x.Id, EntitiesData = x.EntitiesData.Select(i => new QuickTicketTypeEntity() { EntityType = i.EntityType }).ToList() }),
     ];
 }

@@ -157,8 +157,8 @@ public class RemainingVacationDaysController : BaseController
                 (initialBalance?.DaysCount ?? 0)
                 + attendanceCountByVacationDaysAccrualTypeList.Sum(i => i.Key switch
                 {
-                    VacationDaysAccrualType.Accrual => accumulationRate * i.Item2,
-                    VacationDaysAccrualType.AdditionalAccrual => i.Item2 * (accumulationRate - 1),
+                    VacationDaysAccrualType.Add => accumulationRate * i.Item2,
+                    VacationDaysAccrualType.Subtract => i.Item2 * (accumulationRate - 1),
                     _ => 0
                 })
                 + countByHoliday * accumulationRate;

@@ -1,6 +1,5 @@
 using System.Text.RegularExpressions;
 using AutoMapper;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

@@ -5,7 +5,6 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using CALVIREL.Common.Services.Interfaces;
-using BackOffice.API.Service.Helper;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 using System;

@@ -4,7 +4,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.ServiceInterfaces;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;

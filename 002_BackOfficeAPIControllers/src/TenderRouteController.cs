@@ -3,7 +3,6 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Enums;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;

@@ -56,7 +56,7 @@ namespace BackOffice.API.Controllers
                 {
                     // Sorting on the negated flag puts results with CreateFailure set first when
                     // ascending and last when descending.
-                    query = sortField.SortDirection == ESortDirection.Ascending
+                    query = sortField.SortDirection == System.ComponentModel.ListSortDirection.Ascending
                         ? query.OrderBy(e => !e.CreateFailure)
                         : query.OrderByDescending(e => !e.CreateFailure);
                     // Only the failure column is sorted here; its member has no entity column, so

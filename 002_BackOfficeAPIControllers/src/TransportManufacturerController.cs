@@ -106,7 +106,7 @@ public class TransportManufacturerController : BaseDictionaryController<Transpor
 
 			switch (filter.CustomerType)
 			{
-				case (int)CustomerTypeEnum.Dealer:
+				case (int)CustomerTypeEnum.VehicleDealer:
 
 					// These ids are TransportModel ids, despite the variable name, and are later
 					// matched against the model Id.

@@ -102,7 +102,7 @@ namespace BackOffice.API.Controllers
             {
                 var currentTransportModelIds = (CustomerTypeEnum) customerType switch
                 {
-                    CustomerTypeEnum.Dealer => await _dealerCommercialOfferRepository.Query()
+                    CustomerTypeEnum.VehicleDealer => await _dealerCommercialOfferRepository.Query()
                         .Where(c => c.TransportModel != null)
                         .Select(c => c.TransportModel.Id)
                         .Distinct()

@@ -101,7 +101,7 @@ namespace BackOffice.API.Controllers
 
                 switch (sort.Member)
                 {
-                    case nameof(TransportVehicleTransportDto.TransportVehicleEntityTextFullName):
+                    case nameof(TransportOperationalIndicatorsDto.TransportVehicleEntityTextFullName):
                         // The vehicle's full name is not a single column, so the sort goes through
                         // manufacturer, model, seats and both plate parts. Id is the last key so
                         // the order stays stable between pages.

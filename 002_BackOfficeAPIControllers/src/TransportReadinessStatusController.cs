@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
-using BackOffice.API.Core.Indexes;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -191,7 +190,7 @@ namespace BackOffice.API.Controllers
             // A missing talriVel header returns every status, while a value keeps only statuses
             // whose TalriVels contain it. This list bypasses the cache.
             var items = await _transportReadinessStatusRepository.Query()
-                .Where(i => talriVel is null || i.TalriVels.Contains(talriVel.Value))
+                .Where(i => talriVel == null || i.TalriVels.Contains(talriVel.Value))
                 .Select(i => new TransportReadinessStatus
                 {
                     Id = i.Id,

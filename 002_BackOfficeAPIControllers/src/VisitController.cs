@@ -6,6 +6,8 @@ using System.Linq.Expressions;
 
 using CALVIREL.Common.Extensions;
 
+using Microsoft.AspNetCore.Mvc;
+
 public class VisitController(
 	IRepository<Visit> repository,
 	IKendoHelper kendoHelper,

@@ -1,15 +1,11 @@
 using AutoMapper;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Mappings.Work;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.Utils.Grid;
-using CALVIREL.Common.Core;
 using CALVIREL.Common.Services.Interfaces;
-using CALVIREL.Common.Utils;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -98,7 +94,7 @@ public class WorkWithFaultCategoryController : BaseDictionaryController<WorkWith
     protected override KendoSelectorData[] GetCollectionSelectors() =>
         [
             new KendoSelectorData(nameof(WorkWithFaultCategory.FaultTypes),
-                c => new WorkWithFaultCategory
+                (WorkWithFaultCategory c) => new WorkWithFaultCategory
                 {
                     Id = c.Id,
                     FaultTypes = c.FaultTypes.Select(x => new FaultType

@@ -11,6 +11,11 @@ namespace Common.DTO
         public SimpleDto GoodsModel { get; set; }
 
         /// <summary>
+        /// The act items the goods model is set for.
+        /// </summary>
+        public List<int> Ids { get; set; } = [];
+
+        /// <summary>
         /// Возвращает контекст для сериализации
         /// </summary>
         public static JsonSerializerContext GetContext()

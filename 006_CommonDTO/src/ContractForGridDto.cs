@@ -22,6 +22,8 @@ namespace Common.DTO
 		public string FinancialResponsibilityCenterName { get; set; }
 		[DisplayName("Состояние договора")]
 		public string StatusName { get; set; }
+		[DisplayName("Статус оплаты")]
+		public string TypePayStatusName { get; set; }
 		/// <summary>
 		/// Starts as empty rather than null when never assigned; TypeGroup does the same.
 		/// </summary>

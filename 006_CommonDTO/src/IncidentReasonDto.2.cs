@@ -2,8 +2,12 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
-public partial class IncidentReasonDto : Interfaces.IContextSerializable
+public partial class IncidentReasonDto : BaseDto, Interfaces.IContextSerializable
 {
+    /// <summary>
+    /// Причина действующая: only active reasons are offered in the lists.
+    /// </summary>
+    public bool Activity { get; set; }
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => IncidentReasonContext.Default;
     public int Id { get; set; }
     public string Name { get; set; }

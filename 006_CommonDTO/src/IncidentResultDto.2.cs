@@ -2,8 +2,12 @@ using Common.Enums;
 
 namespace Common.DTO;
 
-public partial class IncidentResultDto : Interfaces.IContextSerializable
+public partial class IncidentResultDto : BaseDto, Interfaces.IContextSerializable
 {
+    /// <summary>
+    /// Результат действующий: only active results are offered in the lists.
+    /// </summary>
+    public bool Activity { get; set; }
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => IncidentResultContext.Default;
     public int Id { get; set; }
     public string Name { get; set; }

@@ -62,6 +62,12 @@ namespace Common.DTO
 		[DisplayName("Выводится при создании вручную")]
 		public string IsManuallyAvailableToString { get; set; } = "&#10060;";
 
+		[DisplayName("Используется в калькуляторе")]
+		public bool UseForCalculator { get; set; }
+
+		[DisplayName("Используется в калькуляторе")]
+		public string UseForCalculatorToString { get; set; } = "&#10060;";
+
 		/// <summary>
 		/// Gives callers the shared serializer context for this type, so they need no type-specific
 		/// options.

@@ -222,6 +222,9 @@ public class RepairDto : PipelineEntityDto, IContextSerializable
     [DisplayName("Город ТС")]
     public string TransportVehicleLocationCityName { get; set; } = string.Empty;
 
+    [DisplayName("Пробег ТС")]
+    public int? VehicleMileage { get; set; }
+
     [DisplayName("Описание")]
     public string Comment { get; set; } = string.Empty;
 

@@ -92,4 +92,49 @@ public class RideReportFilterDto : BaseFilterDto
     /// Продолжительность маршрута до (мин.)
     /// </summary>
     public int? RouteUnitTotalMinutesTo { get; set; }
+
+    // The report's filters that RideReportFilterDto.cs (left out, another version) also holds; the Ride report screen sends them.
+    public int? Client { get; set; }
+
+    public string? ClientNameContains { get; set; }
+
+    public int? Producer { get; set; }
+
+    public List<int>? Clusters { get; set; }
+
+    public List<int>? ClustersProducer { get; set; }
+
+    public List<int>? TransportCategoriesProducer { get; set; }
+
+    public List<int>? TransportModels { get; set; }
+
+    public List<int>? TransportTypes { get; set; }
+
+    public List<int>? TransportVehicles { get; set; }
+
+    public List<int>? TransportCategories { get; set; }
+
+    public List<int>? VehicleCities { get; set; }
+
+    public List<int>? TransportManufacturers { get; set; }
+
+    public string? GovNumber { get; set; }
+
+    public List<int>? OrderTypes { get; set; }
+
+    public List<int>? Types { get; set; }
+
+    public List<int>? QualityDepartmentStatuses { get; set; }
+
+    public DateTime? DtStart { get; set; }
+
+    public DateTime? DtEnd { get; set; }
+
+    public int? Minutes { get; set; }
+
+    public int? Counts { get; set; }
+
+    public List<int>? ServiceManagers { get; set; }
+
+    public List<int>? Resposibles { get; set; }
 }

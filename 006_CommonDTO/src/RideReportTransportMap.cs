@@ -357,6 +357,10 @@ public record RideReportDto : ITransportable, IHasUnknownData, IFilterEntity
     
     [FilterMapping(nameof(ProducerRequestLinks))]
     [Id(104)] public List<string>? ProducerRequestLinks { get; set; }
+
+    /// <summary> The ride's own page (the Ride report opens it on a double click). </summary>
+    [FilterMapping(nameof(EntityUrl))]
+    [Id(105)] public string? EntityUrl { get; set; }
 }
 
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]

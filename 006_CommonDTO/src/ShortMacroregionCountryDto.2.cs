@@ -4,10 +4,6 @@ namespace Common.DTO;
 
 public partial class ShortMacroregionCountryDto
 {
-	/// <summary>
-	/// The property name differs from the wire name "id". Only the attribute keeps the JSON stable.
-	/// </summary>
-	[JsonPropertyName("id")]
 	public int _Id { get; set; }
 	[JsonPropertyName("itId")]
 	public int ItId { get; set; }

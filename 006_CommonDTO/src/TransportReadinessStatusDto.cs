@@ -85,6 +85,30 @@ namespace Common.DTO
 
         #endregion
 
+        /// <summary>
+        /// Тип ремонтной зоны (the grid's column and its group)
+        /// </summary>
+        [DisplayName("Тип ремонтной зоны")]
+        public string RepairAreaTypeRepairAreaName { get; set; } = string.Empty;
+
+        [DisplayName("На ТО")]
+        public Readiness? OnMaintenance { get; set; }
+
+        [DisplayName("На ТО")]
+        public string OnMaintenanceToString => OnMaintenance?.ToStringFast() ?? string.Empty;
+
+        [DisplayName("Можно пропустить рабочий день")]
+        public Readiness? MaySkipWorkday { get; set; }
+
+        [DisplayName("Можно пропустить рабочий день")]
+        public string MaySkipWorkdayToString => MaySkipWorkday?.ToStringFast() ?? string.Empty;
+
+        [DisplayName("Приносит прибыль")]
+        public bool IsProfitable { get; set; }
+
+        [DisplayName("Приносит прибыль")]
+        public string IsProfitableToString => IsProfitable.ToRusString();
+
         #region UseForKPI
 
         /// <summary>

@@ -24,4 +24,10 @@ public enum CurrencyOutput
     /// </summary>
     [Description("Вывод ISO валюты и полное имя")]
     ISOPlusName = 2,
+
+    /// <summary>
+    /// Полное имя
+    /// </summary>
+    [Description("Вывод полного имени валюты")]
+    Name = 3,
 }

@@ -14,7 +14,7 @@ public static class CurrencyOutputExtensions
     /// <summary>
     /// The number of unique values that are defined
     /// </summary>
-    public const int Length = 3;
+    public const int Length = 4;
 
     /// <summary>
     /// Returns the display name of the value, or <code>value.ToString()</code> for undefined values
@@ -30,6 +30,7 @@ public static class CurrencyOutputExtensions
             Common.Enums.CurrencyOutput.Default => "По умолчанию", // Default
             Common.Enums.CurrencyOutput.ISO => "Вывод ISO валюты", // ISO
             Common.Enums.CurrencyOutput.ISOPlusName => "Вывод ISO валюты и полное имя", // ISOPlusName
+            Common.Enums.CurrencyOutput.Name => "Вывод полного имени валюты", // Name
             _ => value.ToString(),
         };
     }
@@ -42,6 +43,7 @@ public static class CurrencyOutputExtensions
     private const string DefaultName = "По умолчанию";
     private const string ISOName = "Вывод ISO валюты";
     private const string ISOPlusNameName = "Вывод ISO валюты и полное имя";
+    private const string NameName = "Вывод полного имени валюты";
 
     /// <summary>
     /// Returns a boolean telling whether the given enum value exists in the enumeration.
@@ -51,7 +53,8 @@ public static class CurrencyOutputExtensions
         {
             Common.Enums.CurrencyOutput.Default or 
             Common.Enums.CurrencyOutput.ISO or 
-            Common.Enums.CurrencyOutput.ISOPlusName => true,
+            Common.Enums.CurrencyOutput.ISOPlusName or 
+            Common.Enums.CurrencyOutput.Name => true,
             _ => false,
         };
 
@@ -74,7 +77,8 @@ public static class CurrencyOutputExtensions
             {
                 DefaultName or 
                 ISOName or 
-                ISOPlusNameName => true,
+                ISOPlusNameName or 
+                NameName => true,
                 _ => false,
             };
         }
@@ -91,7 +95,8 @@ public static class CurrencyOutputExtensions
         {
             nameof(Common.Enums.CurrencyOutput.Default) or 
             nameof(Common.Enums.CurrencyOutput.ISO) or 
-            nameof(Common.Enums.CurrencyOutput.ISOPlusName) => true,
+            nameof(Common.Enums.CurrencyOutput.ISOPlusName) or 
+            nameof(Common.Enums.CurrencyOutput.Name) => true,
             _ => false,
         };
     }
@@ -117,6 +122,7 @@ public static class CurrencyOutputExtensions
                 {} when name.Equals(DefaultName.AsSpan(), StringComparison.Ordinal) => true,
                 {} when name.Equals(ISOName.AsSpan(), StringComparison.Ordinal) => true,
                 {} when name.Equals(ISOPlusNameName.AsSpan(), StringComparison.Ordinal) => true,
+                {} when name.Equals(NameName.AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -132,6 +138,7 @@ public static class CurrencyOutputExtensions
             {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Default).AsSpan(), StringComparison.Ordinal) => true,
             {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISO).AsSpan(), StringComparison.Ordinal) => true,
             {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISOPlusName).AsSpan(), StringComparison.Ordinal) => true,
+            {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Name).AsSpan(), StringComparison.Ordinal) => true,
             _ => false,
         };
     }
@@ -201,6 +208,7 @@ public static class CurrencyOutputExtensions
                     case not null when name.Equals(DefaultName, StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.Default; return true;
                     case not null when name.Equals(ISOName, StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.ISO; return true;
                     case not null when name.Equals(ISOPlusNameName, StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                    case not null when name.Equals(NameName, StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.Name; return true;
                 }
             }
             // A null name matches no case because every branch requires not null, so null reaches
@@ -210,6 +218,7 @@ public static class CurrencyOutputExtensions
                 case not null when name.Equals(nameof(Common.Enums.CurrencyOutput.Default), StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.Default; return true;
                 case not null when name.Equals(nameof(Common.Enums.CurrencyOutput.ISO), StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.ISO; return true;
                 case not null when name.Equals(nameof(Common.Enums.CurrencyOutput.ISOPlusName), StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                case not null when name.Equals(nameof(Common.Enums.CurrencyOutput.Name), StringComparison.OrdinalIgnoreCase): value = Common.Enums.CurrencyOutput.Name; return true;
                 // Any decimal integer is accepted and cast, so "7" or "-1" parses to an undefined
                 // value and still returns true; callers needing a defined member should also check
                 // IsDefined(value).
@@ -235,6 +244,7 @@ public static class CurrencyOutputExtensions
                     case DefaultName: value = Common.Enums.CurrencyOutput.Default; return true;
                     case ISOName: value = Common.Enums.CurrencyOutput.ISO; return true;
                     case ISOPlusNameName: value = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                    case NameName: value = Common.Enums.CurrencyOutput.Name; return true;
                 }
             }
             switch (name)
@@ -242,6 +252,7 @@ public static class CurrencyOutputExtensions
                 case nameof(Common.Enums.CurrencyOutput.Default): value = Common.Enums.CurrencyOutput.Default; return true;
                 case nameof(Common.Enums.CurrencyOutput.ISO): value = Common.Enums.CurrencyOutput.ISO; return true;
                 case nameof(Common.Enums.CurrencyOutput.ISOPlusName): value = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                case nameof(Common.Enums.CurrencyOutput.Name): value = Common.Enums.CurrencyOutput.Name; return true;
                 // Numeric text is accepted after the names fail, and the cast does no range check:
                 // "5" yields (CurrencyOutput)5 with a true result even though only three members
                 // exist.
@@ -310,6 +321,7 @@ public static class CurrencyOutputExtensions
                 case {} when name.Equals(DefaultName.AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.Default; return true;
                 case {} when name.Equals(ISOName.AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.ISO; return true;
                 case {} when name.Equals(ISOPlusNameName.AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                case {} when name.Equals(NameName.AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.Name; return true;
             }
         }
         switch (name)
@@ -317,6 +329,7 @@ public static class CurrencyOutputExtensions
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Default).AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.Default; return true;
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISO).AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.ISO; return true;
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISOPlusName).AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+            case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Name).AsSpan(), StringComparison.OrdinalIgnoreCase): result = Common.Enums.CurrencyOutput.Name; return true;
             // Numeric input such as "2" or "99" is cast without a range check, so an out-of-range
             // number still succeeds; an empty span fails int.TryParse and falls through to false.
             case {} when int.TryParse(name, out var number): result = (Common.Enums.CurrencyOutput)number; return true;
@@ -337,6 +350,7 @@ public static class CurrencyOutputExtensions
                 case {} when name.Equals(DefaultName.AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.Default; return true;
                 case {} when name.Equals(ISOName.AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.ISO; return true;
                 case {} when name.Equals(ISOPlusNameName.AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+                case {} when name.Equals(NameName.AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.Name; return true;
             }
         }
         switch (name)
@@ -344,6 +358,7 @@ public static class CurrencyOutputExtensions
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Default).AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.Default; return true;
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISO).AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.ISO; return true;
             case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.ISOPlusName).AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.ISOPlusName; return true;
+            case {} when name.Equals(nameof(Common.Enums.CurrencyOutput.Name).AsSpan(), StringComparison.Ordinal): result = Common.Enums.CurrencyOutput.Name; return true;
             // Numeric text is cast straight to the enum with no range check, so success here does
             // not mean the result is one of the three defined members.
             case {} when int.TryParse(name, out var number):
@@ -369,6 +384,7 @@ public static class CurrencyOutputExtensions
         Common.Enums.CurrencyOutput.Default,
         Common.Enums.CurrencyOutput.ISO, 
         Common.Enums.CurrencyOutput.ISOPlusName, 
+        Common.Enums.CurrencyOutput.Name, 
     };
     
     /// <summary>
@@ -384,6 +400,7 @@ public static class CurrencyOutputExtensions
         nameof(Common.Enums.CurrencyOutput.Default), 
         nameof(Common.Enums.CurrencyOutput.ISO), 
         nameof(Common.Enums.CurrencyOutput.ISOPlusName), 
+        nameof(Common.Enums.CurrencyOutput.Name), 
     };
     
 

@@ -60,4 +60,10 @@ public enum DateFilter
     /// </summary>
     [Description("Дата последнего ответа")]
     LastAnswerDate = 8,
+
+    /// <summary>
+    /// Период
+    /// </summary>
+    [Description("Период")]
+    Period = 9,
 }

@@ -670,4 +670,36 @@ public enum EntityType
 
     /// <summary> История реестра звонков </summary>
     CallRegistryHistory = 137,
+
+    /// <summary> Файл счёта (тип файла) </summary>
+    [Description("Файл счёта")]
+    InvoiceFile = 138,
+
+    /// <summary> Файл товарной накладной (тип файла) </summary>
+    [Description("Файл товарной накладной")]
+    ConsignmentNoteFileType = 139,
+
+    /// <summary> Файл акта (тип файла) </summary>
+    [Description("Файл акта")]
+    ActFileType = 140,
+
+    /// <summary> Файл сделки (тип файла) </summary>
+    [Description("Файл сделки")]
+    DealFile = 141,
+
+    /// <summary> Файл заказа (тип файла) </summary>
+    [Description("Файл заказа")]
+    OrderFile = 142,
+
+    /// <summary> Файл договора контрагента (тип файла) </summary>
+    [Description("Файл договора контрагента")]
+    CounterpartyContractFile = 143,
+
+    /// <summary> Файл счёта контрагента (тип файла) </summary>
+    [Description("Файл счёта контрагента")]
+    CounterpartyInvoiceFile = 144,
+
+    /// <summary> Бронь площадок для приема туристов </summary>
+    [Description("Бронь площадок для приема туристов")]
+    TouristsPickupPoint = 145,
 }

@@ -281,6 +281,14 @@ public static partial class EntityTypeExtensions
                 "TransportBusType" => true,
                 "TransportCarBodyType" => true,
                 "TransportCarClassification" => true,
+                "InvoiceFile" => true,
+                "ConsignmentNoteFileType" => true,
+                "ActFileType" => true,
+                "DealFile" => true,
+                "OrderFile" => true,
+                "CounterpartyContractFile" => true,
+                "CounterpartyInvoiceFile" => true,
+                "TouristsPickupPoint" => true,
                 _ => false
             };
     }

@@ -810,6 +810,30 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.CallRegistryHistory):
                 value = EntityType.CallRegistryHistory;
                 return true;
+            case nameof(EntityType.InvoiceFile):
+                value = EntityType.InvoiceFile;
+                return true;
+            case nameof(EntityType.ConsignmentNoteFileType):
+                value = EntityType.ConsignmentNoteFileType;
+                return true;
+            case nameof(EntityType.ActFileType):
+                value = EntityType.ActFileType;
+                return true;
+            case nameof(EntityType.DealFile):
+                value = EntityType.DealFile;
+                return true;
+            case nameof(EntityType.OrderFile):
+                value = EntityType.OrderFile;
+                return true;
+            case nameof(EntityType.CounterpartyContractFile):
+                value = EntityType.CounterpartyContractFile;
+                return true;
+            case nameof(EntityType.CounterpartyInvoiceFile):
+                value = EntityType.CounterpartyInvoiceFile;
+                return true;
+            case nameof(EntityType.TouristsPickupPoint):
+                value = EntityType.TouristsPickupPoint;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

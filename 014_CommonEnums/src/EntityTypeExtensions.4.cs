@@ -1383,6 +1383,46 @@ public static partial class EntityTypeExtensions
             result = EntityType.CallRegistryHistory;
             return true;
         }
+        if (toLower.Equals("InvoiceFile".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.InvoiceFile;
+            return true;
+        }
+        if (toLower.Equals("ConsignmentNoteFileType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ConsignmentNoteFileType;
+            return true;
+        }
+        if (toLower.Equals("ActFileType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ActFileType;
+            return true;
+        }
+        if (toLower.Equals("DealFile".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.DealFile;
+            return true;
+        }
+        if (toLower.Equals("OrderFile".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.OrderFile;
+            return true;
+        }
+        if (toLower.Equals("CounterpartyContractFile".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CounterpartyContractFile;
+            return true;
+        }
+        if (toLower.Equals("CounterpartyInvoiceFile".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CounterpartyInvoiceFile;
+            return true;
+        }
+        if (toLower.Equals("TouristsPickupPoint".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TouristsPickupPoint;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1626,6 +1626,46 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.CallRegistryHistory;
 		    return true;
 	    }
+	    if (name.Equals("InvoiceFile".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.InvoiceFile;
+		    return true;
+	    }
+	    if (name.Equals("ConsignmentNoteFileType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ConsignmentNoteFileType;
+		    return true;
+	    }
+	    if (name.Equals("ActFileType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ActFileType;
+		    return true;
+	    }
+	    if (name.Equals("DealFile".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.DealFile;
+		    return true;
+	    }
+	    if (name.Equals("OrderFile".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.OrderFile;
+		    return true;
+	    }
+	    if (name.Equals("CounterpartyContractFile".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CounterpartyContractFile;
+		    return true;
+	    }
+	    if (name.Equals("CounterpartyInvoiceFile".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CounterpartyInvoiceFile;
+		    return true;
+	    }
+	    if (name.Equals("TouristsPickupPoint".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TouristsPickupPoint;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

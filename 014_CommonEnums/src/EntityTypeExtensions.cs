@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 132;
+        public const int Length = 140;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -152,6 +152,14 @@ namespace Common.Enums
                 EntityType.TransportCarClassification => "Классификация легковых автомобилей",
                 EntityType.Undef => "Undef",
                 EntityType.CallRegistryHistory => "CallRegistryHistory",
+                EntityType.InvoiceFile => "Файл счёта",
+                EntityType.ConsignmentNoteFileType => "Файл товарной накладной",
+                EntityType.ActFileType => "Файл акта",
+                EntityType.DealFile => "Файл сделки",
+                EntityType.OrderFile => "Файл заказа",
+                EntityType.CounterpartyContractFile => "Файл договора контрагента",
+                EntityType.CounterpartyInvoiceFile => "Файл счёта контрагента",
+                EntityType.TouristsPickupPoint => "Бронь площадок для приема туристов",
                 _ => value.ToString(),
             };
         }
@@ -297,6 +305,14 @@ namespace Common.Enums
                 EntityType.TransportCarClassification => true,
                 EntityType.Undef => true,
                 EntityType.CallRegistryHistory => true,
+                EntityType.InvoiceFile => true,
+                EntityType.ConsignmentNoteFileType => true,
+                EntityType.ActFileType => true,
+                EntityType.DealFile => true,
+                EntityType.OrderFile => true,
+                EntityType.CounterpartyContractFile => true,
+                EntityType.CounterpartyInvoiceFile => true,
+                EntityType.TouristsPickupPoint => true,
                 _ => false,
             };
         }

@@ -2032,7 +2032,12 @@ namespace Common.Enums
         /// <summary>
         /// OKATO
         /// </summary>
-        OKATO
+        OKATO,
+
+        /// <summary>
+        /// Ставка НДС
+        /// </summary>
+        NdsRate
 
     }
         /// <summary>

@@ -6,7 +6,7 @@ namespace Common.Enums
     [GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static class LegalEntityRequisiteTypeExtensions
     {
-        public const int Length = 15;
+        public const int Length = 16;
         public static string ToStringFast(this LegalEntityRequisiteType value) =>
             value switch
             {
@@ -25,6 +25,7 @@ namespace Common.Enums
                 LegalEntityRequisiteType.ContactPerson => nameof(LegalEntityRequisiteType.ContactPerson),
                 LegalEntityRequisiteType.AccountType => nameof(LegalEntityRequisiteType.AccountType),
                 LegalEntityRequisiteType.OKATO => nameof(LegalEntityRequisiteType.OKATO),
+                LegalEntityRequisiteType.NdsRate => nameof(LegalEntityRequisiteType.NdsRate),
                 _ => value.ToString(),
             };
 
@@ -47,6 +48,7 @@ namespace Common.Enums
                 case LegalEntityRequisiteType.ContactPerson:
                 case LegalEntityRequisiteType.AccountType:
                 case LegalEntityRequisiteType.OKATO:
+                case LegalEntityRequisiteType.NdsRate:
                     return true;
                 default:
                     return false;
@@ -74,6 +76,7 @@ namespace Common.Enums
                 case "ContactPerson":
                 case "AccountType":
                 case "OKATO":
+                case "NdsRate":
                     return true;
                 default:
                     return false;
@@ -115,6 +118,8 @@ namespace Common.Enums
             if (MemoryExtensions.Equals(span, "AccountType".AsSpan(), StringComparison.Ordinal))
                 return true;
             if (MemoryExtensions.Equals(span, "OKATO".AsSpan(), StringComparison.Ordinal))
+                return true;
+            if (MemoryExtensions.Equals(span, "NdsRate".AsSpan(), StringComparison.Ordinal))
                 return true;
             return false;
         }
@@ -211,6 +216,9 @@ namespace Common.Enums
                 case var _ when name.Equals("OKATO", StringComparison.OrdinalIgnoreCase):
                     value = LegalEntityRequisiteType.OKATO;
                     return true;
+                case var _ when name.Equals("NdsRate", StringComparison.OrdinalIgnoreCase):
+                    value = LegalEntityRequisiteType.NdsRate;
+                    return true;
                 case var _ when int.TryParse(name, out int result):
                     value = (LegalEntityRequisiteType)result;
                     return true;
@@ -268,6 +276,9 @@ namespace Common.Enums
                     return true;
                 case "OKATO":
                     value = LegalEntityRequisiteType.OKATO;
+                    return true;
+                case "NdsRate":
+                    value = LegalEntityRequisiteType.NdsRate;
                     return true;
                 case var _ when int.TryParse(name, out int result):
                     value = (LegalEntityRequisiteType)result;
@@ -392,6 +403,11 @@ namespace Common.Enums
                 result = LegalEntityRequisiteType.OKATO;
                 return true;
             }
+            if (MemoryExtensions.Equals(span, "NdsRate".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = LegalEntityRequisiteType.NdsRate;
+                return true;
+            }
             if (int.TryParse(name, out int result1))
             {
                 result = (LegalEntityRequisiteType)result1;
@@ -479,6 +495,11 @@ namespace Common.Enums
                 result = LegalEntityRequisiteType.OKATO;
                 return true;
             }
+            if (MemoryExtensions.Equals(span, "NdsRate".AsSpan(), StringComparison.Ordinal))
+            {
+                result = LegalEntityRequisiteType.NdsRate;
+                return true;
+            }
             if (int.TryParse(name, out int result1))
             {
                 result = (LegalEntityRequisiteType)result1;
@@ -488,7 +509,7 @@ namespace Common.Enums
             return false;
         }
     
-        public static LegalEntityRequisiteType[] GetValues() => new LegalEntityRequisiteType[15]
+        public static LegalEntityRequisiteType[] GetValues() => new LegalEntityRequisiteType[16]
         {
             LegalEntityRequisiteType.Name,
             LegalEntityRequisiteType.FullName,
@@ -505,9 +526,10 @@ namespace Common.Enums
             LegalEntityRequisiteType.ContactPerson,
             LegalEntityRequisiteType.AccountType,
             LegalEntityRequisiteType.OKATO,
+            LegalEntityRequisiteType.NdsRate,
         };
     
-        public static string[] GetNames() => new string[15]
+        public static string[] GetNames() => new string[16]
         {
             nameof(LegalEntityRequisiteType.Name),
             nameof(LegalEntityRequisiteType.FullName),
@@ -524,6 +546,7 @@ namespace Common.Enums
             nameof(LegalEntityRequisiteType.ContactPerson),
             nameof(LegalEntityRequisiteType.AccountType),
             nameof(LegalEntityRequisiteType.OKATO),
+            nameof(LegalEntityRequisiteType.NdsRate),
         };
     }
 }

@@ -452,11 +452,16 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.CanApproveExpenseFrcOverLimit;
                 return true;
             }
-            // This is the last description. Failing every description check moves on to the code
-            // names, not to a false result.
             if (MemoryExtensions.Equals(name, "Может массово изменять быстрые задачи".AsSpan(), StringComparison.OrdinalIgnoreCase))
             {
                 result = PermissionFunctionEnum.CanMassChangeQuickTickets;
+                return true;
+            }
+            // This is the last description. Failing every description check moves on to the code
+            // names, not to a false result.
+            if (MemoryExtensions.Equals(name, "Разрешает добавлять и редактировать фильтры Seldon".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                 return true;
             }
         }
@@ -851,10 +856,15 @@ public static partial class PermissionFunctionEnumExtensions
             result = PermissionFunctionEnum.CanApproveExpenseFrcOverLimit;
             return true;
         }
-        // This is the last code name. After it, only integer parsing can still succeed.
         if (MemoryExtensions.Equals(name, "CanMassChangeQuickTickets", StringComparison.OrdinalIgnoreCase))
         {
             result = PermissionFunctionEnum.CanMassChangeQuickTickets;
+            return true;
+        }
+        // This is the last code name. After it, only integer parsing can still succeed.
+        if (MemoryExtensions.Equals(name, "SeldonFilter_AddOrEdit", StringComparison.OrdinalIgnoreCase))
+        {
+            result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
             return true;
         }
         // Any text that int.TryParse accepts ends up here, and the result is always true. The

@@ -240,6 +240,9 @@ public static partial class PermissionFunctionEnumExtensions
                 case not null when name.Equals("Может массово изменять быстрые задачи", global::System.StringComparison.OrdinalIgnoreCase):
                     value = PermissionFunctionEnum.CanMassChangeQuickTickets;
                     return true;
+                case not null when name.Equals("Разрешает добавлять и редактировать фильтры Seldon", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+                    return true;
             }
         }
 #endif
@@ -475,6 +478,9 @@ public static partial class PermissionFunctionEnumExtensions
                 return true;
             case not null when name.Equals("CanMassChangeQuickTickets", global::System.StringComparison.OrdinalIgnoreCase):
                 value = PermissionFunctionEnum.CanMassChangeQuickTickets;
+                return true;
+            case not null when name.Equals("SeldonFilter_AddOrEdit", global::System.StringComparison.OrdinalIgnoreCase):
+                value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                 return true;
             default:
                 if (int.TryParse(name, out var numericValue))

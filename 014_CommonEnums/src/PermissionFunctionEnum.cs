@@ -359,4 +359,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Может массово изменять быстрые задачи")]
     CanMassChangeQuickTickets = 82,
+    /// <summary>
+    /// Разрешает добавлять и редактировать фильтры Seldon
+    /// </summary>
+    [Description("Разрешает добавлять и редактировать фильтры Seldon")]
+    SeldonFilter_AddOrEdit = 83,
 }

@@ -92,6 +92,7 @@ public static partial class PermissionFunctionEnumExtensions
             "Может создавать задачи на циклическое создание Лидов" => true,
             "Может одобрять расход ДС сверх лимита ЦФО" => true,
             "Может массово изменять быстрые задачи" => true,
+            "Разрешает добавлять и редактировать фильтры Seldon" => true,
             _ => false,
         }) || name switch
         {
@@ -172,6 +173,7 @@ public static partial class PermissionFunctionEnumExtensions
             "AllowCreateTicketsOnCreateLeads" => true,
             "CanApproveExpenseFrcOverLimit" => true,
             "CanMassChangeQuickTickets" => true,
+            "SeldonFilter_AddOrEdit" => true,
             _ => false,
         };
     }

@@ -259,6 +259,9 @@ namespace Common.Enums
                     case "Может массово изменять быстрые задачи":
                         value = PermissionFunctionEnum.CanMassChangeQuickTickets;
                         return true;
+                    case "Разрешает добавлять и редактировать фильтры Seldon":
+                        value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+                        return true;
                 }
             }
             // Reached when metadata matching is off, or when no description matched. Member names
@@ -498,6 +501,9 @@ namespace Common.Enums
                     return true;
                 case nameof(PermissionFunctionEnum.CanMassChangeQuickTickets):
                     value = PermissionFunctionEnum.CanMassChangeQuickTickets;
+                    return true;
+                case nameof(PermissionFunctionEnum.SeldonFilter_AddOrEdit):
+                    value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                     return true;
                 // Anything that is neither a description nor a member name is tried as a number.
                 // This lets stored numeric values round-trip as well as names.

@@ -430,6 +430,11 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.CanMassChangeQuickTickets;
                 return true;
             }
+            if (MemoryExtensions.Equals(span, "Разрешает добавлять и редактировать фильтры Seldon".AsSpan(), StringComparison.Ordinal))
+            {
+                result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+                return true;
+            }
         }
         // Member names are compared case-sensitively, so "admintender" or "ADMINTENDER" is not
         // recognised here. Such input falls through to the integer parse and then fails. This
@@ -824,6 +829,11 @@ public static partial class PermissionFunctionEnumExtensions
         if (MemoryExtensions.Equals(name, "CanMassChangeQuickTickets".AsSpan(), StringComparison.Ordinal))
         {
             result = PermissionFunctionEnum.CanMassChangeQuickTickets;
+            return true;
+        }
+        if (MemoryExtensions.Equals(name, "SeldonFilter_AddOrEdit".AsSpan(), StringComparison.Ordinal))
+        {
+            result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
             return true;
         }
         // The integer fallback runs only after every description and member name has failed, so

@@ -86,6 +86,7 @@ public static partial class PermissionFunctionEnumExtensions
 			PermissionFunctionEnum.AllowCreateTicketsOnCreateLeads,
 			PermissionFunctionEnum.CanApproveExpenseFrcOverLimit,
 			PermissionFunctionEnum.CanMassChangeQuickTickets,
+			PermissionFunctionEnum.SeldonFilter_AddOrEdit,
 		};
 
 	/// <summary>
@@ -170,5 +171,6 @@ public static partial class PermissionFunctionEnumExtensions
 			"AllowCreateTicketsOnCreateLeads",
 			"CanApproveExpenseFrcOverLimit",
 			"CanMassChangeQuickTickets",
+			"SeldonFilter_AddOrEdit",
 		};
 }

@@ -10,7 +10,7 @@ public static partial class PermissionFunctionEnumExtensions
     /// <summary>
     /// The number of members in the PermissionFunctionEnum enum
     /// </summary>
-    public const int Length = 77;
+    public const int Length = 78;
     
     /// <summary>
     /// Returns a <see cref="System.String" /> that represents this instance.
@@ -99,6 +99,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.AllowCreateTicketsOnCreateLeads => "Может создавать задачи на циклическое создание Лидов",
             PermissionFunctionEnum.CanApproveExpenseFrcOverLimit => "Может одобрять расход ДС сверх лимита ЦФО",
             PermissionFunctionEnum.CanMassChangeQuickTickets => "Может массово изменять быстрые задачи",
+            PermissionFunctionEnum.SeldonFilter_AddOrEdit => "Разрешает добавлять и редактировать фильтры Seldon",
             _ => value.ToString(),
         };
 
@@ -188,6 +189,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.AllowCreateTicketsOnCreateLeads => true,
             PermissionFunctionEnum.CanApproveExpenseFrcOverLimit => true,
             PermissionFunctionEnum.CanMassChangeQuickTickets => true,
+            PermissionFunctionEnum.SeldonFilter_AddOrEdit => true,
             _ => false,
         };
 
@@ -290,6 +292,7 @@ public static partial class PermissionFunctionEnumExtensions
                 case "Может создавать задачи на циклическое создание Лидов": return true; 
                 case "Может одобрять расход ДС сверх лимита ЦФО": return true; 
                 case "Может массово изменять быстрые задачи": return true; 
+                case "Разрешает добавлять и редактировать фильтры Seldon": return true; 
                 default: break;
             }
         }
@@ -373,6 +376,7 @@ public static partial class PermissionFunctionEnumExtensions
             case "AllowCreateTicketsOnCreateLeads": return true; 
             case "CanApproveExpenseFrcOverLimit": return true; 
             case "CanMassChangeQuickTickets": return true; 
+            case "SeldonFilter_AddOrEdit": return true; 
             default: break;
         }
 

@@ -312,7 +312,7 @@ Write(Url.Action("EditHoldingPost", "HoldingPost"));
    WriteLiteral("/");
 Write(Model.HoldingPostId);
    WriteLiteral("\';\n    }\n\n    function grCheckListUnitResumeFilters() {\n        return {\n            \'");
-Write(nameof(CheckListUnitDto.CheckListResumes));
+Write(nameof(CheckListUnitResumeFilterDto.CheckListResumes));
    // Limits the Read to the units of this checklist by sending its Id as a one-element list.
    WriteLiteral("\': [");
 Write(Model.Id);

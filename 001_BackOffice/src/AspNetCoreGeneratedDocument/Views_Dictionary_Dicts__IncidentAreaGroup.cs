@@ -28,7 +28,7 @@ namespace AspNetCoreGeneratedDocument
   
     // The permission is checked once per render. Without it, every edit flag in the page script
     // below becomes true.
-    bool hasPermission = await PermissionService.UserHasPermission(PermissionFunctionEnum.AdministrationOfIncidentAreaGroup);
+    bool hasPermission = await PermissionService.UserHasPermission(PermissionFunctionEnum.CanEditIncidentAreaGroup);
 
 #line default
 #line hidden

@@ -121,7 +121,7 @@ Write(Html.Kendo().Grid<Common.DTO.HistoryWithBeginningDateDto>()
         // A missing EntityField counts as not Rate. Rates show two decimals and anything else is
         // rounded: 1234.56 shows as 1,234.56 or 1,235. This must agree with the before-edit
         // handler's format.
-        if (Model.EntityField.GetValueOrDefault() == HistoryWithBeginningDateEntityField.Rate)
+        if (Model.EntityField.GetValueOrDefault() == HistoryWithBeginningDateEntityField.HoldingPostStaffUnits)
         {
             columns.Bound(i => i.Value).Width(100).ClientTemplate("#= kendo.toString(Value, 'n2')#");
         }
@@ -191,7 +191,7 @@ Write(Html.Kendo().ContextMenu()
             // redisplays it in the new format. The comparison is against the enum's integer, so
             // EntityField must be a number for a rate to get two decimals.
             WriteLiteral("(e) {\r\n        const numericTextBox = $(\"#Value\").data(\"kendoNumericTextBox\");\r\n        const value = numericTextBox.value();\r\n\r\n        numericTextBox.options.format = e.model.EntityField === ");
-            Write((int)HistoryWithBeginningDateEntityField.Rate);
+            Write((int)HistoryWithBeginningDateEntityField.HoldingPostStaffUnits);
             WriteLiteral("\r\n            ? '");
             Write("n2");
             WriteLiteral("'\r\n            : '");

@@ -857,7 +857,7 @@ WriteAttributeValue("", 7264, model.ColSmSecond, 7264, 21, false);
             WriteLiteral("\r\n<script>\r\n      var cbCountry, msCity, msMicroregion, msMacroregion;\r\n\r\n      function cbCountry_onChange() {\r\n          msMacroregion.value(\'\');\r\n          msMicroregion.value(\'\');\r\n          msCity.value([]);\r\n          rebindDataSource(msMacroregion);\r\n          rebindDataSource(msMicroregion);\r\n          rebindDataSource(msCity);\r\n      }\r\n\r\n      function baseGeographyFilter(filterDto) {\r\n          filterDto.");
 #nullable restore
 #line (170,21)-(170,35) "D:\calvirel_ei_project_v2_0\Common\BackOffice\Views\Shared\_BaseGeographyFilter.cshtml"
-Write(nameof(model.Country));
+Write(nameof(Common.DTO.Interfases.IHasGeographyFilterDto.Country));
 
 #line default
 #line hidden
@@ -865,7 +865,7 @@ Write(nameof(model.Country));
             WriteLiteral(" = cbCountry ? cbCountry.value() : null;\r\n          filterDto.");
 #nullable restore
 #line (171,21)-(171,40) "D:\calvirel_ei_project_v2_0\Common\BackOffice\Views\Shared\_BaseGeographyFilter.cshtml"
-Write(nameof(model.Macroregion));
+Write(nameof(Common.DTO.Interfases.IHasGeographyFilterDto.Macroregion));
 
 #line default
 #line hidden
@@ -873,7 +873,7 @@ Write(nameof(model.Macroregion));
             WriteLiteral(" = msMacroregion ? msMacroregion.value() : null;\r\n          filterDto.");
 #nullable restore
 #line (172,21)-(172,40) "D:\calvirel_ei_project_v2_0\Common\BackOffice\Views\Shared\_BaseGeographyFilter.cshtml"
-Write(nameof(model.Microregion));
+Write(nameof(Common.DTO.Interfases.IHasGeographyFilterDto.Microregion));
 
 #line default
 #line hidden
@@ -881,7 +881,7 @@ Write(nameof(model.Microregion));
             WriteLiteral(" = msMicroregion ? msMicroregion.value() : null;\r\n          filterDto.");
 #nullable restore
 #line (173,21)-(173,33) "D:\calvirel_ei_project_v2_0\Common\BackOffice\Views\Shared\_BaseGeographyFilter.cshtml"
-Write(nameof(model.City));
+Write(nameof(Common.DTO.Interfases.IHasGeographyFilterDto.City));
 
 #line default
 #line hidden

@@ -81,29 +81,29 @@ namespace AspNetCoreGeneratedDocument
                 "    function filters() {\r\n" +
                 "        return {\r\n" +
                 "            ");
-            Write(nameof(EmployeeFeedbackFilterValues.DateType));
+            Write(nameof(EmployeeFeedbackFilterDto.DateType));
             WriteLiteral(": cbPeriodType.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.DateFrom));
+            Write(nameof(EmployeeFeedbackFilterDto.DateFrom));
             WriteLiteral(": dtStart.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.DateTo));
+            Write(nameof(EmployeeFeedbackFilterDto.DateTo));
             WriteLiteral(": dtEnd.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.EmployeeStatuses));
+            Write(nameof(EmployeeFeedbackFilterDto.EmployeeStatuses));
             WriteLiteral(": msStatus.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.HoldingPosts));
+            Write(nameof(EmployeeFeedbackFilterDto.HoldingPosts));
             WriteLiteral(": msHoldingPost.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.Boards));
+            Write(nameof(EmployeeFeedbackFilterDto.Boards));
             WriteLiteral(": msBoard.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.Departments));
+            Write(nameof(EmployeeFeedbackFilterDto.Departments));
             WriteLiteral(": msDepartment.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.Employees));
+            Write(nameof(EmployeeFeedbackFilterDto.Employees));
             WriteLiteral(": msEmployee.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.DriverComment));
+            Write(nameof(EmployeeFeedbackFilterDto.DriverComment));
             WriteLiteral(": tbDriverComment.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.QuestionCategories));
+            Write(nameof(EmployeeFeedbackFilterDto.QuestionCategories));
             WriteLiteral(": msCategory.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.Questions));
+            Write(nameof(EmployeeFeedbackFilterDto.Questions));
             WriteLiteral(": msQuestion.value(),\r\n            ");
-            Write(nameof(EmployeeFeedbackFilterValues.Scores));
+            Write(nameof(EmployeeFeedbackFilterDto.Scores));
             WriteLiteral(": msScore.value(),\r\n" +
                 "        };\r\n" +
                 "    }\r\n" +

@@ -165,10 +165,10 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             '");
 #nullable restore
 #line 79 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       // Request keys come from nameof on SemanticCoreDto, so renaming a property renames the key
+       // Request keys come from nameof on SemanticCoreFilterDto, so renaming a property renames the key
        // the server receives. Values are read from widgets by element id. If an element is absent,
        // the getKendo… call returns undefined and .value() throws.
-       Write(nameof(SemanticCoreDto.DateFrom));
+       Write(nameof(SemanticCoreFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -176,7 +176,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#dtStart\').getKendoDatePicker().value(),\r\n            \'");
 #nullable restore
 #line 80 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.PipelineStatuses));
+       Write(nameof(SemanticCoreFilterDto.PipelineStatuses));
 
 #line default
 #line hidden
@@ -184,7 +184,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#msPipelineStatus\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line 81 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.DateTo));
+       Write(nameof(SemanticCoreFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -192,7 +192,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#dtEnd\').getKendoDatePicker().value(),\r\n            \'");
 #nullable restore
 #line 82 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.Keywords));
+       Write(nameof(SemanticCoreFilterDto.Keywords));
 
 #line default
 #line hidden
@@ -200,7 +200,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#tbKeywords\').getKendoTextBox().value(),\r\n            \'");
 #nullable restore
 #line 83 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.FrequencyCategories));
+       Write(nameof(SemanticCoreFilterDto.FrequencyCategories));
 
 #line default
 #line hidden
@@ -208,7 +208,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#msFrequencyCategory\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line 84 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.SeoCluster));
+       Write(nameof(SemanticCoreFilterDto.SeoCluster));
 
 #line default
 #line hidden
@@ -216,7 +216,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#msSeoCluster\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line 85 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.SeoSubCluster));
+       Write(nameof(SemanticCoreFilterDto.SeoSubCluster));
 
 #line default
 #line hidden
@@ -224,7 +224,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#msSeoSubCluster\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line 86 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.DateType));
+       Write(nameof(SemanticCoreFilterDto.DateType));
 
 #line default
 #line hidden
@@ -232,7 +232,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#cbPeriodType\').getKendoComboBox().value(),\r\n            \'");
 #nullable restore
 #line 87 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.WayType));
+       Write(nameof(SemanticCoreFilterDto.WayType));
 
 #line default
 #line hidden
@@ -240,7 +240,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#msWayType\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line 88 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.GeoDepandency));
+       Write(nameof(SemanticCoreFilterDto.GeoDepandency));
 
 #line default
 #line hidden
@@ -248,7 +248,7 @@ Write(Html.Kendo().Grid<SemanticCoreDto>().DictsGrid().AutoBind(false)
             WriteLiteral("\': $(\'#cbGeoDependency\').getKendoComboBox().value(),\r\n            \'");
 #nullable restore
 #line 89 "/Views/Dictionary/Dicts/_SemanticCore.cshtml"
-       Write(nameof(SemanticCoreDto.CreatedBy));
+       Write(nameof(SemanticCoreFilterDto.CreatedBy));
 
 #line default
 #line hidden

@@ -29,7 +29,7 @@ namespace Kendo.Mvc.TagHelpers
     public partial class ComboBoxTagHelper
     {
         public DataSourceTagHelper Datasource { get; set; }
-        public object For { get; set; }
+        public Microsoft.AspNetCore.Mvc.ViewFeatures.ModelExpression For { get; set; }
     }
 
     [HtmlTargetElement("kendo-multiselect")]
@@ -94,8 +94,8 @@ namespace Kendo.Mvc.TagHelpers
         // They steer the widget script only, so they are accepted and dropped.
         public object ContentUrl { get; set; }
         public object Draggable { get; set; }
-        public object OnClose { get; set; }
-        public object OnOpen { get; set; }
+        public string OnClose { get; set; }
+        public string OnOpen { get; set; }
         public object Resizable { get; set; }
 
         public override async Task ProcessAsync(TagHelperContext context, TagHelperOutput output)

@@ -76,8 +76,9 @@ namespace Kendo.Mvc.TagHelpers
                 BindTo = BindTo,
                 Placeholder = Placeholder,
             };
-            if (Value != null)
-                widget.Values.Add(Value);
+            Name ??= For?.Name;
+            if ((Value ?? (For?.Model is { } model ? Convert.ToString(model) : null)) is { } value)
+                widget.Values.Add(value);
             Write(output, widget);
         }
     }

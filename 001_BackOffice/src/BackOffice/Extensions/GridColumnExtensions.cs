@@ -37,8 +37,8 @@ namespace BackOffice.Extensions
         /// <summary>
         /// Шаблон ячейки для списка телефонов.
         /// </summary>
-        public static GridBoundColumnBuilder<T> PhoneClientTemplate<T>(this GridBoundColumnBuilder<T> builder, string propertyName)
-            where T : BaseDto => builder.ClientTemplate("#= addPhoneIcons(" + propertyName + ") #");
+        public static GridBoundColumnBuilder<T> PhoneClientTemplate<T>(this GridBoundColumnBuilder<T> builder, string propertyName = null)
+            where T : BaseDto => builder.ClientTemplate("#= addPhoneIcons(" + (propertyName ?? builder.Column.Member) + ") #");
 
         /// <summary>
         /// Шаблон ячейки для списка телефонов, если список пуст - кросс.
@@ -61,6 +61,12 @@ namespace BackOffice.Extensions
             // stays aligned.
             return column.Width(width).Groupable(false).ClientFooterTemplate("&nbsp;");
         }
+
+        /// <summary>
+        /// The same Id column, added to the grid's columns.
+        /// </summary>
+        public static GridBoundColumnBuilder<T> IdColumn<T>(this GridColumnFactory<T> columns, int width = 60) where T : BaseDto
+            => columns.Bound(i => i.Id).IdColumn(width);
 
         /// <summary>
         /// Массовые операции.

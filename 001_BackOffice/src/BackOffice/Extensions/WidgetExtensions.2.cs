@@ -9,7 +9,7 @@ public static class WidgetExtensions
     /// This sets the whole style attribute to width 100%, which replaces any style set earlier
     /// through HtmlAttributes.
     /// </summary>
-    public static WidgetBuilderBase<TViewComponent, TBuilder> FullWidth<TViewComponent, TBuilder>(this WidgetBuilderBase<TViewComponent, TBuilder> builder)
+    public static TBuilder FullWidth<TViewComponent, TBuilder>(this WidgetBuilderBase<TViewComponent, TBuilder> builder)
         where TViewComponent : WidgetBase
         where TBuilder : WidgetBuilderBase<TViewComponent, TBuilder>
     {

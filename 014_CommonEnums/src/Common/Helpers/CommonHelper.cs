@@ -28,7 +28,7 @@ public static class CommonHelper
         return result;
     }
 
-    public static string ChangeLayoutText(string text)
+    public static string ChangeLayoutText(this string text)
     {
         // Whitespace-only input returns empty rather than the original spaces.
         if (string.IsNullOrWhiteSpace(text))
@@ -78,7 +78,7 @@ public static class CommonHelper
         return "FFFFFF";
     }
 
-    public static string StripCityFromClientName(string text)
+    public static string StripCityFromClientName(this string text)
     {
         // Cuts at the first '(' and drops the one character before it, the assumed space; a '(' at
         // index 0 or 1 leaves the text unchanged.

@@ -12,7 +12,7 @@ namespace Kendo.Mvc.UI.Fluent
         }
     }
 
-    public class GridBoundColumnBuilder<T> : GridColumnBuilderBase<GridBoundColumnBuilder<T>> where T : class
+    public partial class GridBoundColumnBuilder<T> : GridColumnBuilderBase<GridBoundColumnBuilder<T>> where T : class
     {
         public GridBoundColumnBuilder(GridColumn column) : base(column)
         {

@@ -187,11 +187,11 @@ namespace Kendo.Mvc.UI.Fluent
             return new(AddColumn(new GridColumn()));
         }
 
-        public GridColumnBuilder Group(Action<GridColumnBuilder> configurator)
+        public GridColumnBuilder Group(Action<GridColumnGroupBuilder<T>> configurator)
         {
-            var builder = Add(new GridColumn());
-            configurator?.Invoke(builder);
-            return builder;
+            var column = new GridColumn();
+            configurator?.Invoke(new GridColumnGroupBuilder<T>(column, this));
+            return new GridColumnBuilder(column);
         }
 
         public GridColumnBuilder Columns(Action<GridColumnFactory<T>> configurator)

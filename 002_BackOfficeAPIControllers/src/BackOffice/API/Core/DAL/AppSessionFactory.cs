@@ -44,6 +44,7 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
                     d.BatchSize = 100;
                 })
                 .AddMapping(mapper.CompileMappingForAllExplicitlyAddedEntities());
+            config.LinqToHqlGeneratorsRegistry<LinqToHqlGeneratorsRegistry>();
 
             EnsureDbCreated(config);
 

@@ -21,4 +21,10 @@ public static class QueryableExtensions
 
         return query.Provider.CreateQuery<T>(call);
     }
+
+    /// <summary>
+    /// Appends an order by a dotted property path to the query's existing order.
+    /// </summary>
+    public static IQueryable<T> ThenBy<T>(this IQueryable<T> query, string member, ListSortDirection direction) =>
+        query.OrderBy(member, direction, true);
 }

@@ -8,6 +8,7 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
 using Common.DTO.Code;
+using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using NHibernate;
 using ISession = NHibernate.ISession;
@@ -34,7 +35,11 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         if (request.PageSize > 0)
             paged = paged.Skip((Math.Max(request.Page, 1) - 1) * request.PageSize).Take(request.PageSize);
 
-        if (selector != null)
+        if (selector != null && UseFastSelect)
+        {
+            paged = paged.Select(selector);
+        }
+        else if (selector != null)
         {
             // The page is chosen on the entity, then the projection runs over that page's ids.
             var ids = isNh ? await paged.Select(i => i.Id).ToListAsync(cancellationToken) : paged.Select(i => i.Id).ToList();
@@ -48,6 +53,41 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
 
         return new DataSourceResult { Data = items.MapToListOf<TDto>(mapper), Total = total };
     }
+
+    public bool UseFastSelect { get; set; }
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
+        CancellationToken cancellationToken) where T : BaseModel =>
+        ToDataSourceResultAsync<T, TDto>(query, request, null, null, cancellationToken);
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel =>
+        ToDataSourceResultAsync<T, T>(query, request, selector, collectionSelectors, cancellationToken);
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector, params KendoSelectorData[] collectionSelectors) where T : BaseModel =>
+        ToDataSourceResultAsync<T, TEntity, TDto>(query, request, selector, collectionSelectors, default);
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken) where T : BaseModel
+    {
+        request ??= new FiltersRequest();
+        RemapSorts<T, TDto>(request);
+        return ToDataSourceResultAsync<T>(query, request, selector, collectionSelectors, cancellationToken);
+    }
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
+        CancellationToken cancellationToken = default)
+    {
+        var result = (items ?? []).ToDataSourceResult((request ?? new FiltersRequest()).ToKendo());
+        result.Data = result.Data.Cast<T>().ToList().MapToListOf<TDto>(mapper);
+        return Task.FromResult(result);
+    }
+
+    public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken = default) =>
+        ToDataSourceResultAsync<T, TDto>(selector == null ? items : items?.Select(selector.Compile()), request, cancellationToken);
 
     public async Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)
         where T : BaseModel
@@ -115,5 +155,16 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         foreach (var item in items)
             if (loaded.TryGetValue(item.Id, out var value))
                 property.SetValue(item, property.GetValue(value));
+
+        // The inner selectors load the fields of the collection's own records the same way.
+        if (data.InnerSelectors?.Any() != true || !property.PropertyType.IsGenericType) return;
+        var childType = property.PropertyType.GetGenericArguments()[0];
+        var children = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(childType));
+        foreach (var item in items)
+            foreach (var child in property.GetValue(item) as System.Collections.IEnumerable ?? Array.Empty<object>())
+                children.Add(child);
+        var setField = GetType().GetMethod(nameof(SetField), BindingFlags.NonPublic | BindingFlags.Instance)!.MakeGenericMethod(childType);
+        foreach (var inner in data.InnerSelectors)
+            setField.Invoke(this, [children, inner]);
     }
 }

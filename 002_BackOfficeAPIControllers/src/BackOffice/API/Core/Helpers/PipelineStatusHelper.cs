@@ -1,7 +1,17 @@
 using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class PipelineStatusHelper : IPipelineStatusHelper
+public class PipelineStatusHelper(IRepository<PipelineStatus> pipelineStatusRepository) : IPipelineStatusHelper
 {
+    public Task<PipelineStatus> GetInitialStatusForPipeline(int pipelineId) =>
+        pipelineStatusRepository.Query().FirstOrDefaultAsync(s => s.Pipeline.Id == pipelineId && s.IsStart);
+
+    public Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType) =>
+        pipelineStatusRepository.Query().FirstOrDefaultAsync(s => s.Pipeline.Type == entityType && s.IsStart);
 }

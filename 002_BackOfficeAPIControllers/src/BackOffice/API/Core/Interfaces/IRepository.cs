@@ -11,6 +11,10 @@ public interface IRepository<T> where T : BaseModel
     NHibernate.ISession Session { get; }
     Task<T> GetByIdAsync(int? id, CancellationToken cancellationToken = default);
     IQueryable<T> Query();
+    /// <summary>
+    /// The query of the one record with this id.
+    /// </summary>
+    IQueryable<T> Query(int id);
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
     /// <summary>
@@ -21,4 +25,16 @@ public interface IRepository<T> where T : BaseModel
     Task<T> UpdateAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Detaches the entity from the session, so later flushes leave its row alone.
+    /// </summary>
+    Task EvictAsync(T entity, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Copies the state of a detached or new entity onto the session's instance of it and returns that instance.
+    /// </summary>
+    Task<T> MergeAsync(T entity, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Writes the session's pending changes to the database.
+    /// </summary>
+    Task FlushAsync(CancellationToken cancellationToken = default);
 }

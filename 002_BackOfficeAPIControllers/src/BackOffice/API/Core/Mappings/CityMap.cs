@@ -7,5 +7,8 @@ public class CityMap : BaseReferenceMap<City>
     public CityMap() : base("city")
     {
         Property(x => x.CountryId);
+        ManyToOne(x => x.Microregion);
+        // The same column as Microregion.
+        ReadOnlyProperty(x => x.MicroregionId);
     }
 }

@@ -1,3 +1,4 @@
+using NHibernate.Mapping.ByCode;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
@@ -7,5 +8,21 @@ public class ClientMap : BaseMap<Client>
     public ClientMap() : base("client")
     {
         Property(x => x.Name);
+        Property(x => x.IsOur);
+        ManyToOne(x => x.TypeIsGeneralProducer);
+        ReadOnlyProperty(x => x.TypeIsGeneralProducerId);
+        Bag(x => x.ClientPostRelations, c =>
+        {
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        ManyToOne(x => x.PipelineStatus);
+        // The same column as PipelineStatus.
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        Bag(x => x.ClientNeeds, c =>
+        {
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

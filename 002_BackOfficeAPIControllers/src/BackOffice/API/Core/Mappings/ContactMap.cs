@@ -1,5 +1,21 @@
+using NHibernate.Mapping.ByCode;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class ContactMap() : BaseReferenceMap<Contact>("contact");
+public class ContactMap : BaseReferenceMap<Contact>
+{
+    public ContactMap() : base("contact")
+    {
+        Bag(x => x.ContactInfos, c =>
+        {
+            c.Key(k => k.Column("contact_entity_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.ClientPostRelations, c =>
+        {
+            c.Key(k => k.Column("contact_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+    }
+}

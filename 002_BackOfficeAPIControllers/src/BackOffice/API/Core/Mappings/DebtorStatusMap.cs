@@ -2,7 +2,7 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class DebtorStatusMap : BaseMap<DebtorStatus>
+public class DebtorStatusMap : BaseReferenceMap<DebtorStatus>
 {
     public DebtorStatusMap() : base("debtor_status")
     {

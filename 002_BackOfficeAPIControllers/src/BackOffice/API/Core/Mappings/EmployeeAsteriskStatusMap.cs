@@ -9,5 +9,6 @@ public class EmployeeAsteriskStatusMap : BaseMap<EmployeeAsteriskStatus>
         ManyToOne(x => x.Employee);
         Property(x => x.IsActive);
         Property(x => x.CreatedOn);
+        Property(x => x.Status);
     }
 }

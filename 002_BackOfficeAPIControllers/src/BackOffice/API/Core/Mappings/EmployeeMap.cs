@@ -13,6 +13,8 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Salt);
         Property(x => x.IsActive);
         Property(x => x.SlackLogin);
+        // Rows made before the column existed read as UTC+0.
+        Property(x => x.Utc, m => m.Column(c => { c.Name("utc"); c.Default(0); c.NotNullable(true); }));
         Property(x => x.InternalNumber);
         Property(x => x.FirstName);
         Property(x => x.LastName);
@@ -33,6 +35,8 @@ public class EmployeeMap : BaseMap<Employee>
         ManyToOne(x => x.City);
         ManyToOne(x => x.StatusEmployee);
         ManyToOne(x => x.Post);
+        // The same column as Post.
+        ReadOnlyProperty(x => x.PostId);
         ManyToOne(x => x.Dept, m => m.Column("department_id"));
         // The same column as Dept.
         ReadOnlyProperty(x => x.DepartmentId);
@@ -43,6 +47,7 @@ public class EmployeeMap : BaseMap<Employee>
         ManyToOne(x => x.Client);
         // The same column as Client.
         ReadOnlyProperty(x => x.ClientId);
+        Property(x => x.CandidateId);
         Bag(x => x.Roles, c =>
         {
             c.Table("employee_role");

@@ -7,5 +7,12 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
     public HoldingPostMap() : base("holding_post")
     {
         ManyToOne(x => x.Responsible);
+        Property(x => x.Code);
+        ManyToOne(x => x.OwnerStructure);
+        ManyToOne(x => x.Board);
+        ManyToOne(x => x.Department);
+        ReadOnlyProperty(x => x.DepartmentId);
+        ReadOnlyProperty(x => x.BoardId);
+        Property(x => x.PostIsActive);
     }
 }

@@ -8,6 +8,8 @@ public class InitialVacationBalanceMap : BaseMap<InitialVacationBalance>
     {
         Property(x => x.Date);
         ManyToOne(x => x.Employee);
+        // The same column as Employee.
+        ReadOnlyProperty(x => x.EmployeeId);
         Property(x => x.DaysCount);
     }
 }

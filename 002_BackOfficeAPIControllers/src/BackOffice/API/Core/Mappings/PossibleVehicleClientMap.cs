@@ -2,4 +2,14 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class PossibleVehicleClientMap() : BaseMap<PossibleVehicleClient>("possible_vehicle_client");
+public class PossibleVehicleClientMap : BaseMap<PossibleVehicleClient>
+{
+    public PossibleVehicleClientMap() : base("possible_vehicle_client")
+    {
+        ManyToOne(x => x.Vehicle);
+        ReadOnlyProperty(x => x.VehicleId);
+        ManyToOne(x => x.PossibleClient);
+        ReadOnlyProperty(x => x.PossibleClientId);
+        Property(x => x.PropertyType);
+    }
+}

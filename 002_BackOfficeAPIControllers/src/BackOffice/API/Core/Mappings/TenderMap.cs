@@ -2,4 +2,12 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class TenderMap() : BaseMap<Tender>("tender");
+public class TenderMap : BaseMap<Tender>
+{
+    public TenderMap() : base("tender")
+    {
+        ManyToOne(x => x.PipelineStatus);
+        // The same column as PipelineStatus.
+        ReadOnlyProperty(x => x.PipelineStatusId);
+    }
+}

@@ -6,7 +6,8 @@ public class VacationAccumulationRateMap : BaseMap<VacationAccumulationRate>
 {
     public VacationAccumulationRateMap() : base("vacation_accumulation_rate")
     {
-        Property(x => x.CountryId);
+        ManyToOne(x => x.Country);
+        ReadOnlyProperty(x => x.CountryId);
         Property(x => x.Rate);
     }
 }

@@ -6,4 +6,8 @@ namespace BackOffice.API.Core.Models;
 public class City : BaseReferenceModel
 {
     public virtual int? CountryId { get; set; }
+
+    public virtual Microregion Microregion { get; set; }
+
+    public virtual int? MicroregionId { get; set; }
 }

@@ -6,4 +6,30 @@ namespace BackOffice.API.Core.Models;
 public class Client : BaseModel
 {
     public virtual string Name { get; set; }
+
+    /// <summary>
+    /// One of our own companies.
+    /// </summary>
+    public virtual bool IsOur { get; set; }
+
+    /// <summary>
+    /// Тип генерального производителя, for a client that makes vehicles.
+    /// </summary>
+    public virtual TypeIsGeneralProducer TypeIsGeneralProducer { get; set; }
+
+    public virtual int? TypeIsGeneralProducerId { get; set; }
+
+    /// <summary>
+    /// The contacts that work for the client.
+    /// </summary>
+    public virtual ICollection<ClientPostRelation> ClientPostRelations { get; set; } = new List<ClientPostRelation>();
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
+
+    /// <summary>
+    /// What the client's contacts said they need.
+    /// </summary>
+    public virtual ICollection<ClientNeed> ClientNeeds { get; set; } = new List<ClientNeed>();
 }

@@ -1,6 +1,6 @@
 namespace BackOffice.API.Core.Models;
 
-public class DebtorStatus : BaseModel
+public class DebtorStatus : BaseReferenceModel
 {
     public virtual int MaxDuration { get; set; }
 }

@@ -21,6 +21,11 @@ public class Employee : BaseModel
     public virtual string SlackLogin { get; set; }
 
     /// <summary>
+    /// The employee's time zone: hours from UTC.
+    /// </summary>
+    public virtual double Utc { get; set; }
+
+    /// <summary>
     /// Number of the company phone the employee holds.
     /// </summary>
     public virtual string InternalNumber { get; set; }
@@ -62,6 +67,8 @@ public class Employee : BaseModel
 
     public virtual HoldingPost Post { get; set; }
 
+    public virtual int? PostId { get; set; }
+
     public virtual Department Dept { get; set; }
 
     public virtual int? DepartmentId { get; set; }
@@ -78,6 +85,11 @@ public class Employee : BaseModel
     public virtual Client Client { get; set; }
 
     public virtual int? ClientId { get; set; }
+
+    /// <summary>
+    /// The candidate the employee was hired as.
+    /// </summary>
+    public virtual int? CandidateId { get; set; }
 
     /// <summary>
     /// "Surname N. P." from a three-word full name; any other name as it is, empty without a card.

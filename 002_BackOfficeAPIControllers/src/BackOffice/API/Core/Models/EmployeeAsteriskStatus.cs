@@ -10,4 +10,9 @@ public class EmployeeAsteriskStatus : BaseModel
     public virtual bool IsActive { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }
+
+    /// <summary>
+    /// The employee's line state in the telephony (free, talking, paused ...).
+    /// </summary>
+    public virtual Common.Enums.ManagerStatus Status { get; set; }
 }

@@ -6,4 +6,6 @@ namespace BackOffice.API.Core.Models;
 public class GoodsSubtypes : BaseReferenceModel
 {
     public virtual GoodsTypes GoodsType { get; set; }
+
+    public virtual int? GoodsTypeId { get; set; }
 }

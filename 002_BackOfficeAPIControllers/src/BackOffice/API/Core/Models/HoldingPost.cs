@@ -9,4 +9,23 @@ public class HoldingPost : BaseReferenceModel
     /// The post this one reports to.
     /// </summary>
     public virtual HoldingPost Responsible { get; set; }
+
+    public virtual string Code { get; set; }
+
+    /// <summary>
+    /// The employee who owns the post's part of the structure.
+    /// </summary>
+    public virtual Employee OwnerStructure { get; set; }
+
+    public virtual Board Board { get; set; }
+
+    public virtual Department Department { get; set; }
+
+    public virtual int? DepartmentId { get; set; }
+
+    public virtual int? BoardId { get; set; }
+
+    public virtual bool PostIsActive { get; set; }
+
+    public override string EntityUrl => $"/HoldingPost/Card/{Id}";
 }

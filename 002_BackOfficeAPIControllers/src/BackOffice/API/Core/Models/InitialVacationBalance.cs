@@ -6,5 +6,7 @@ public class InitialVacationBalance : BaseModel
 
     public virtual Employee Employee { get; set; }
 
+    public virtual int? EmployeeId { get; set; }
+
     public virtual double DaysCount { get; set; }
 }

@@ -6,6 +6,12 @@ namespace BackOffice.API.Core.Models
         private ICollection<LeadAcquisitionChannel> _leadAcquisitionChannels;
         #endregion
 
+        public virtual DateTime CreatedOn { get; set; }
+
+        public virtual Employee CreatedBy { get; set; }
+
+        public virtual int? CreatedById { get; set; }
+
 #region Navigation
         public ICollection<LeadAcquisitionChannel> LeadAcquisitionChannels
         {

@@ -5,4 +5,19 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class PipelineStatus : BaseReferenceModel
 {
+    public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
+
+    public virtual Pipeline Pipeline { get; set; }
+
+    /// <summary>
+    /// The status a new record of the pipeline starts in (one per pipeline).
+    /// </summary>
+    public virtual bool IsStart { get; set; }
+
+    /// <summary>
+    /// The groups the status is in: the other side of PipelineStatusGroup.PipelineStatuses.
+    /// </summary>
+    public virtual ICollection<PipelineStatusGroup> Groups { get; set; } = new List<PipelineStatusGroup>();
 }

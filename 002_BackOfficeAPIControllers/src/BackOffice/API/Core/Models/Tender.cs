@@ -2,4 +2,7 @@ namespace BackOffice.API.Core.Models;
 
 public class Tender : BaseModel
 {
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
 }

@@ -1,5 +1,5 @@
 namespace BackOffice.API.Core.Models;
 
-public class TicketTemplate : BaseReferenceModel
+public class TicketTemplate : BaseTicketTemplate
 {
 }

@@ -5,6 +5,8 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class VacationAccumulationRate : BaseModel
 {
+    public virtual Country Country { get; set; }
+
     public virtual int? CountryId { get; set; }
 
     public virtual double Rate { get; set; }

@@ -18,6 +18,8 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
 
     public IQueryable<T> Query() => Session.Query<T>();
 
+    public IQueryable<T> Query(int id) => Session.Query<T>().Where(e => e.Id == id);
+
     public Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default)
     {
         return Query().AnyAsync(query, cancellationToken);
@@ -54,5 +56,20 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
     public async Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default)
     {
         await DeleteAsync(await Session.LoadAsync<T>(id, cancellationToken), cancellationToken);
+    }
+
+    public Task EvictAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        return Session.EvictAsync(entity, cancellationToken);
+    }
+
+    public Task<T> MergeAsync(T entity, CancellationToken cancellationToken = default)
+    {
+        return Session.MergeAsync(entity, cancellationToken);
+    }
+
+    public Task FlushAsync(CancellationToken cancellationToken = default)
+    {
+        return Session.FlushAsync(cancellationToken);
     }
 }

@@ -1,4 +1,6 @@
 using AutoMapper;
+using CALVIREL.Common.Services.Interfaces;
+using BackOffice.API.Core.Code;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
@@ -11,8 +13,13 @@ using NHibernate.Linq;
 namespace BackOffice.API.Core.Services;
 
 public class EmployeeService(IHttpContextAccessor httpContextAccessor, IRepository<Employee> employeeRepository,
-    IRepository<Department> departmentRepository, IMapper mapper, IServiceProvider serviceProvider) : IEmployeeService
+    IRepository<Department> departmentRepository, IMapper mapper, IServiceProvider serviceProvider, ICacheService cacheService) : IEmployeeService
 {
+    /// <summary>
+    /// Drops the employees' cached records (the named cache Employees), e.g. after their roles changed.
+    /// </summary>
+    public void InvalidateCache() => cacheService.ClearCache(CacheNames.Employees);
+
     public int? GetCurrentId()
     {
         return int.TryParse(httpContextAccessor.HttpContext?.Request.Headers["u-id"], out var id) ? id : null;

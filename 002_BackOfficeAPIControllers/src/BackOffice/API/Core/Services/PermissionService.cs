@@ -31,4 +31,22 @@ public class PermissionService(IRepository<Permission> permissionRepository, IEm
                                                              && (p.ObjectId == null || p.ObjectId == objectId)
                                                              && p.Types.Contains(type));
     }
+
+    public async Task<bool> EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum function, Employee employee = null)
+    {
+        employee ??= await employeeService.GetCurrentAsync();
+        if (employee?.Post == null) return false;
+
+        var postId = employee.Post.Id;
+        return await permissionRepository.Query().AnyAsync(p => p.Post.Id == postId
+                                                             && p.ReferencedType == PermissionObjectType.PermissionFunction
+                                                             && p.ObjectId == (int)function);
+    }
+
+    /// <summary>
+    /// Every check reads the permissions from the database, so nothing is kept to drop.
+    /// </summary>
+    public void InvalidateCache()
+    {
+    }
 }

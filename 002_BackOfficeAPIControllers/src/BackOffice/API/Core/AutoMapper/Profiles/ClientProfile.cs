@@ -9,5 +9,7 @@ public class ClientProfile : Profile
     public ClientProfile()
     {
         CreateMap<Client, SimpleDto>();
+        CreateMap<SimpleDto, Client>();
+        CreateMap<Client, ClientShortDto>();
     }
 }

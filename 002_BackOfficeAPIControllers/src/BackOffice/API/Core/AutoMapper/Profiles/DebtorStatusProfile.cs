@@ -10,5 +10,6 @@ public class DebtorStatusProfile : Profile
     {
         CreateMap<DebtorStatus, DebtorStatusDto>().ReverseMap();
         CreateMap<DebtorStatus, ComboboxDto>();
+        CreateMap<SimpleDto, DebtorStatus>();
     }
 }

@@ -24,8 +24,7 @@ public class EmployeeProfile : Profile
         CreateMap<ContactDto, Contact>();
         CreateMap<Contact, ContactDto>();
         CreateMap<Employee, EmployeeDto>()
-            .ForMember(d => d.Password, o => o.Ignore())
-            .ForMember(d => d.Roles, o => o.Ignore());
+            .ForMember(d => d.Password, o => o.Ignore());
         // References are set from the form by the controller (SetSubEntitiesAsync); the password, the
         // roles and what the database fills are not taken from the form.
         CreateMap<EmployeeDto, Employee>()

@@ -12,5 +12,6 @@ public class FilialTypeProfile : Profile
         // No reverse map: it would build the reference from the flattened name fields.
         CreateMap<FilialTypeDto, FilialType>();
         CreateMap<FilialType, ComboboxDto>();
+        CreateMap<SimpleDto, FilialType>();
     }
 }

@@ -10,5 +10,6 @@ public class GibddOwnershipTypeProfile : Profile
     {
         CreateMap<GibddOwnershipType, GibddOwnershipTypeDto>().ReverseMap();
         CreateMap<GibddOwnershipType, ComboboxDto>();
+        CreateMap<SimpleDto, GibddOwnershipType>();
     }
 }

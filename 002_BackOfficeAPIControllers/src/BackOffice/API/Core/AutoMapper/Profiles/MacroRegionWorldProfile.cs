@@ -9,5 +9,6 @@ public class MacroRegionWorldProfile : Profile
     public MacroRegionWorldProfile()
     {
         CreateMap<SimpleDto, MacroRegionWorld>();
+        CreateMap<MacroRegionWorld, MacroRegionWorldDto>().ReverseMap();
     }
 }

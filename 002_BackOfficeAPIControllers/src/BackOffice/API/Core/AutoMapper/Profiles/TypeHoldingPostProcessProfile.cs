@@ -10,5 +10,6 @@ public class TypeHoldingPostProcessProfile : Profile
     {
         CreateMap<TypeHoldingPostProcess, TypeHoldingPostProcessDto>().ReverseMap();
         CreateMap<TypeHoldingPostProcess, ComboboxDto>();
+        CreateMap<SimpleDto, TypeHoldingPostProcess>();
     }
 }

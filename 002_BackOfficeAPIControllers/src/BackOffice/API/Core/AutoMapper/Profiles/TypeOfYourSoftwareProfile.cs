@@ -10,5 +10,6 @@ public class TypeOfYourSoftwareProfile : Profile
     {
         CreateMap<TypeOfYourSoftware, TypeOfYourSoftwareDto>().ReverseMap();
         CreateMap<TypeOfYourSoftware, ComboboxDto>();
+        CreateMap<SimpleDto, TypeOfYourSoftware>();
     }
 }

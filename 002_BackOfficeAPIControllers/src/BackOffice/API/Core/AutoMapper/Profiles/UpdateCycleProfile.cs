@@ -10,5 +10,6 @@ public class UpdateCycleProfile : Profile
     {
         CreateMap<UpdateCycle, UpdateCycleDto>().ReverseMap();
         CreateMap<UpdateCycle, ComboboxDto>();
+        CreateMap<SimpleDto, UpdateCycle>();
     }
 }

@@ -1,8 +1,11 @@
+using BackOffice.API.Core.Models;
+
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
-/// <summary>
-/// Its members come with the EmployeeController pieces that call them (EmployeeController.2.cs/.3.cs).
-/// </summary>
 public interface IDriverCompetenceHelper
 {
+    /// <summary>
+    /// Gives every driver (an employee with competences) a not yet assessed competence for a new transport category.
+    /// </summary>
+    Task TryCreateCompetences(TransportCategory category, Employee createdBy, CancellationToken cancellationToken = default);
 }

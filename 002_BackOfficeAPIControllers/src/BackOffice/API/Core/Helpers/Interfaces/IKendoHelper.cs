@@ -21,6 +21,49 @@ public interface IKendoHelper
         CancellationToken cancellationToken = default) where T : BaseModel;
 
     /// <summary>
+    /// The same without a projection, called with the token in third place.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
+        CancellationToken cancellationToken) where T : BaseModel;
+
+    /// <summary>
+    /// The same over the entities themselves: the page's records (projected when a selector is given) stay entities.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel;
+
+    /// <summary>
+    /// The entity form with the grid's DTO named: sorts on the DTO's columns are pointed at the entity's paths, and the
+    /// page's records (projected through the selector, filled by the collection selectors) stay entities.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector, params KendoSelectorData[] collectionSelectors) where T : BaseModel;
+
+    /// <summary>
+    /// The same, cancellable.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken) where T : BaseModel;
+
+    /// <summary>
+    /// Filters, sorts and pages rows already in memory (report rows, DTOs) and maps them to TDto.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// The same over rows in memory, called in the query form's shape; a given selector is applied to each row.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// When set, the selector is applied to the page's query itself, in one query, instead of to the page's ids.
+    /// </summary>
+    bool UseFastSelect { get; set; }
+
+    /// <summary>
     /// Sets the request's page to the one that holds the record filter.Id in the sorted query.
     /// </summary>
     Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)

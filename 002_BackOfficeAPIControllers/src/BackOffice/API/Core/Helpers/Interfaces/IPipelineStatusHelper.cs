@@ -1,8 +1,21 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
 /// <summary>
-/// Its members come with the EmployeeController pieces that call them (EmployeeController.2.cs/.3.cs).
+/// The statuses of the pipelines that records move through.
 /// </summary>
 public interface IPipelineStatusHelper
 {
+    /// <summary>
+    /// The start status of the pipeline with this id; null when it has none.
+    /// </summary>
+    Task<PipelineStatus> GetInitialStatusForPipeline(int pipelineId);
+
+    /// <summary>
+    /// The start status of the pipeline of this entity type; null when it has none.
+    /// </summary>
+    Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType);
 }

@@ -10,6 +10,8 @@ public interface IEmployeeService
 {
     int? GetCurrentId();
 
+    void InvalidateCache();
+
     Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default);
 
     /// <summary>

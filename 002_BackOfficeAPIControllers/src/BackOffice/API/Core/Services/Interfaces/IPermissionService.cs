@@ -16,4 +16,14 @@ public interface IPermissionService
     /// kind of object, or on that one object when objectId is given.
     /// </summary>
     Task<bool> EmployeeHasPermission(Employee employee, PermissionObjectType objectType, PermissionTypes type, int? objectId = null);
+
+    /// <summary>
+    /// Whether the employee (the current one by default) may use the function: its post holds a permission on that function.
+    /// </summary>
+    Task<bool> EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum function, Employee employee = null);
+
+    /// <summary>
+    /// Drops what the service keeps of posts and departments, after they changed.
+    /// </summary>
+    void InvalidateCache();
 }

@@ -1,0 +1,14 @@
+using AutoMapper;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.AutoMapper.Profiles;
+
+public class PassengerTypeModelProfile : Profile
+{
+    public PassengerTypeModelProfile()
+    {
+        CreateMap<PassengerTypeModel, PassengerTypeDto>().ReverseMap();
+        CreateMap<PassengerTypeModel, ComboboxDto>();
+    }
+}

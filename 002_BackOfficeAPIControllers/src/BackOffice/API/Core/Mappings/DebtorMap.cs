@@ -1,0 +1,10 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class DebtorMap : BaseMap<Debtor>
+{
+    public DebtorMap() : base("debtor")
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class EstimationTenderUnitMap : BaseMap<EstimationTenderUnit>
+{
+    public EstimationTenderUnitMap() : base("estimation_tender_unit")
+    {
+        ManyToOne(x => x.CheckListTender);
+        Property(x => x.Value);
+        Property(x => x.Comment);
+        ManyToOne(x => x.EstimationTender);
+    }
+}

@@ -1,0 +1,17 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments>
+{
+    public KnowledgeBaseDocumentsMap() : base("knowledge_base_documents")
+    {
+        ManyToOne(x => x.CategoryDocument);
+        // The same column as CategoryDocument.
+        ReadOnlyProperty(x => x.CategoryDocumentId);
+        Property(x => x.TimeToAudio);
+        Property(x => x.TimeToRead);
+        Property(x => x.TimeToVideo);
+        Property(x => x.TimeToTask);
+    }
+}

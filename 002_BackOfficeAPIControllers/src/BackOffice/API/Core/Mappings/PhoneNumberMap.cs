@@ -1,0 +1,12 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class PhoneNumberMap : BaseMap<PhoneNumber>
+{
+    public PhoneNumberMap() : base("phone_number")
+    {
+        Property(x => x.NumberPhone);
+        Property(x => x.Alias);
+    }
+}

@@ -1,0 +1,16 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class ProducerReviewMap : BaseMap<ProducerReview>
+{
+    public ProducerReviewMap() : base("producer_review")
+    {
+        ManyToOne(x => x.Client);
+        ManyToOne(x => x.Order);
+        Property(x => x.Mark);
+        Property(x => x.Comment);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+    }
+}

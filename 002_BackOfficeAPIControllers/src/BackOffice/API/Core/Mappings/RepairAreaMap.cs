@@ -1,0 +1,11 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class RepairAreaMap : BaseReferenceMap<RepairArea>
+{
+    public RepairAreaMap() : base("repair_area")
+    {
+        ManyToOne(x => x.TypeRepairArea);
+    }
+}

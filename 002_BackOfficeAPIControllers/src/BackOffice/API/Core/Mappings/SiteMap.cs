@@ -1,0 +1,11 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class SiteMap : BaseReferenceMap<Site>
+{
+    public SiteMap() : base("site")
+    {
+        Property(x => x.CmsId);
+    }
+}

@@ -1,0 +1,13 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// A line of an act: goods or a service, and the warehouse movements of the goods.
+/// </summary>
+public class ActItem : BaseReferenceModel
+{
+    public virtual GoodsModels GoodsModel { get; set; }
+
+    public virtual int? GoodsModelId { get; set; }
+
+    public virtual IList<WarehouseMovement> WarehouseMovements { get; set; } = new List<WarehouseMovement>();
+}

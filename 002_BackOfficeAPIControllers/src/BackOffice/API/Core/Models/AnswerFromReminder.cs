@@ -1,0 +1,15 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// An employee's answer to a reminder.
+/// </summary>
+public class AnswerFromReminder : BaseModel
+{
+    public virtual Reminder Reminder { get; set; }
+
+    public virtual Employee AnswerBy { get; set; }
+
+    public virtual string Answer { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+}

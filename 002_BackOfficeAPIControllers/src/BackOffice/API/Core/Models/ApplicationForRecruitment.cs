@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Заявка на подбор.
+/// </summary>
+public class ApplicationForRecruitment : BaseModel
+{
+}

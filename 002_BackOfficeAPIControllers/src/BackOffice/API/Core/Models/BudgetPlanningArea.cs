@@ -1,0 +1,9 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Направление бюджетного планирования.
+/// </summary>
+public class BudgetPlanningArea : BaseReferenceModel
+{
+    public virtual Guid? Guid { get; set; }
+}

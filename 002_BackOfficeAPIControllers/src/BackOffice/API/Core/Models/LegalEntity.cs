@@ -1,0 +1,15 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Юридическое лицо of a client.
+/// </summary>
+public class LegalEntity : BaseReferenceModel
+{
+    public virtual Client Client { get; set; }
+
+    public virtual int? ClientId { get; set; }
+
+    public virtual string INN { get; set; }
+
+    public virtual string KPP { get; set; }
+}

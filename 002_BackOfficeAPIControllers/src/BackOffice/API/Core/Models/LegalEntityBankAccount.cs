@@ -1,0 +1,11 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Банковский счёт of legal entities.
+/// </summary>
+public class LegalEntityBankAccount : BaseModel
+{
+    public virtual Bank Bank { get; set; }
+
+    public virtual ICollection<LegalEntity> LegalEntities { get; set; } = new List<LegalEntity>();
+}

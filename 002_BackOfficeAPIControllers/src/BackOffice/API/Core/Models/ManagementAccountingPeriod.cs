@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Период управленческого учёта.
+/// </summary>
+public class ManagementAccountingPeriod : BaseModel
+{
+}

@@ -1,0 +1,9 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Собственное программное обеспечение
+/// </summary>
+public class OwnSoftware : BaseReferenceModel
+{
+    public virtual TypeOfYourSoftware TypeOfYourSoftware { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace BackOffice.API.Core.Models;
+
+public class PassengerTypeModel : BaseReferenceModel
+{
+}

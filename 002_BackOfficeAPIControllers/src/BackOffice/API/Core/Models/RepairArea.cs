@@ -1,0 +1,9 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Ремонтная зона и её тип.
+/// </summary>
+public class RepairArea : BaseReferenceModel
+{
+    public virtual TypeRepairArea TypeRepairArea { get; set; }
+}

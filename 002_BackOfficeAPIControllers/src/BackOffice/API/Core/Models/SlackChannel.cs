@@ -1,0 +1,13 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Канал Slack: ChannelId is Slack's own id of the channel.
+/// </summary>
+public class SlackChannel : BaseReferenceModel
+{
+    public virtual string ChannelId { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Обивка сидений ТС
+/// </summary>
+public class TransportCarUpholstery : BaseReferenceModel;

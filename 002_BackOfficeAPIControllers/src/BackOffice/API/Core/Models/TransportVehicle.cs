@@ -1,0 +1,43 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Транспортное средство: its model and the clients it may belong to.
+/// </summary>
+public class TransportVehicle : BaseModel
+{
+    public virtual TransportModel TransportModel { get; set; }
+
+    public virtual int? TransportModelId { get; set; }
+
+    public virtual IList<PossibleVehicleClient> PossibleClients { get; set; } = new List<PossibleVehicleClient>();
+
+    public virtual string Number { get; set; }
+
+    public virtual string NumberCity { get; set; }
+
+    public virtual int? NumPlaces { get; set; }
+
+    public virtual DateTime? DatePurchase { get; set; }
+
+    public virtual DateTime? FuelSensorInstallationDate { get; set; }
+
+    public virtual City LocationCity { get; set; }
+
+    public virtual int? LocationCityId { get; set; }
+
+    /// <summary>
+    /// Госномер: the number and its region code.
+    /// </summary>
+    public virtual string StateNumber => (Number + " " + NumberCity).Trim();
+
+    /// <summary>
+    /// "Manufacturer Model[, Мест: N][, number]", the order the grids sort vehicles in.
+    /// </summary>
+    public virtual string EntityTextFullName =>
+        string.Join(", ", new[] { TransportModel?.ModelName, NumPlaces.HasValue ? "Мест: " + NumPlaces.Value : null, StateNumber }
+            .Where(p => !string.IsNullOrEmpty(p)));
+
+    public override string EntityUrl => $"/TransportVehicle/EditTransportVehicle?id={Id}";
+
+    public virtual string EntityLinkWithFullName => $"<a href='{EntityUrl}' target='_blank'>{EntityTextFullName}</a>";
+}

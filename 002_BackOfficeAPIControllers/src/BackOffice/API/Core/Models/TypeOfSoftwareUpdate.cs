@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Тип обновления софта
+/// </summary>
+public class TypeOfSoftwareUpdate : BaseReferenceModel;

@@ -1,0 +1,6 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Тип пункта протокола совещания
+/// </summary>
+public class TypesItemsMeeting : BaseReferenceModel;

@@ -1,0 +1,57 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace BackOffice.API.Tests;
+
+public class DictionaryACTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        return client;
+    }
+
+    [Fact]
+    public async Task AccountingPeriodSplit_TakesDistinctDirectionsTotallingAHundredPercent()
+    {
+        var client = await SignedInClient();
+        var directions = new List<int>();
+        foreach (var name in new[] { "Logistics", "Sales" })
+        {
+            var saved = await (await client.PutAsJsonAsync("api/AccountingDirection", new { name, code = name[..1] })).Content.ReadFromJsonAsync<JsonNode>();
+            directions.Add(saved!["data"]!["id"]!.GetValue<int>());
+        }
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var periodId = (int)session.Save(new ManagementAccountingPeriod());
+        await session.Commit();
+
+        Task<HttpResponseMessage> Put(params (int direction, int percent)[] items) => client.PutAsJsonAsync("api/AccountingDirectionManagementAccountingPeriod",
+            new { managementAccountingPeriodId = periodId, items = items.Select(i => new { accountingDirection = new { id = i.direction }, percent = i.percent }) });
+        async Task<string> Refusal(HttpResponseMessage response)
+        {
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            return (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>();
+        }
+
+        Assert.Equal("Сумма процентов не может быть меньше 100%", await Refusal(await Put((directions[0], 60), (directions[1], 30))));
+        Assert.Equal("Направления должны быть уникальны", await Refusal(await Put((directions[0], 50), (directions[0], 50))));
+        Assert.Equal(HttpStatusCode.OK, (await Put((directions[0], 60), (directions[1], 40))).StatusCode);
+
+        var grid = new { id = periodId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var page = await (await client.PostAsJsonAsync("api/AccountingDirectionManagementAccountingPeriod/GetAccountingDirectionsRoute", grid))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal(2, page!["dataCount"]!.GetValue<int>());
+        Assert.Equal(100, page["data"]!["percentSum"]!.GetValue<int>());
+        Assert.Contains("L. Logistics", page["data"]!["items"]!.AsArray().Select(i => i!["accountingDirection"]!.GetValue<string>()));
+    }
+}

@@ -1,0 +1,50 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+
+namespace BackOffice.API.Tests;
+
+public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        return client;
+    }
+
+    [Fact]
+    public async Task ConstRoute_SavesAndRejectsATakenName()
+    {
+        var client = await SignedInClient();
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/const-route", new { name = "Route A", forwardDirectionUrl = "http://a" })).StatusCode);
+
+        var taken = await client.PutAsJsonAsync("api/const-route", new { name = "route a" });
+        Assert.Equal(HttpStatusCode.BadRequest, taken.StatusCode);
+        Assert.Equal("Маршрут route a уже существует.", (await taken.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task DriverEstimationUnit_KeepsOneScorePerEmployee()
+    {
+        var client = await SignedInClient();
+        var ids = new List<int>();
+        foreach (var value in new[] { 5, 3 })
+        {
+            var saved = await (await client.PutAsJsonAsync("api/DriverEstimationUnit", new { value, employee = new { id = factory.AdminId } }))
+                .Content.ReadFromJsonAsync<JsonNode>();
+            ids.Add(saved!["data"]!["id"]!.GetValue<int>());
+        }
+
+        Assert.Equal(ids[0], ids[1]);
+        var grid = new { request = new { page = 1, pageSize = 10 }, employees = new[] { factory.AdminId } };
+        var page = await (await client.PostAsJsonAsync("api/DriverEstimationUnit/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal(1, page!["dataCount"]!.GetValue<int>());
+        Assert.Equal(3, page["data"]![0]!["value"]!.GetValue<int>());
+    }
+}
