@@ -38,6 +38,8 @@ foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsC
         services.TryAddScoped(contract, type);
 services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCloudConfig"));
 services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
+// Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).
+services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.Services.LibreOfficeConverterService>();
 services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
 services.AddHostedService<StartupService>();
 services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));

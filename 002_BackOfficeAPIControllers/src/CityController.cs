@@ -410,9 +410,9 @@ namespace BackOffice.API.Controllers
             items = filterType switch
             {
                 CityFilter.All => items,
-                CityFilter.ToFinishedDepartureCash => await _cityHelper.CityForLegalEntityCash(items),
-                CityFilter.LeadsCities => await _cityHelper.CityForLeads(items),
-                CityFilter.SitesCities => await _cityHelper.CityForSites(items),
+                CityFilter.ForLegalEntityCash => await _cityHelper.CityForLegalEntityCash(items),
+                CityFilter.ForLead => await _cityHelper.CityForLeads(items),
+                CityFilter.ForSites => await _cityHelper.CityForSites(items),
                 _ => throw new ArgumentOutOfRangeException(nameof(filterType), filterType, null)
             };
 

@@ -124,7 +124,7 @@ public class ClusterTransportVehicleController(
         // before paging.
         if (filter.Id != 0) await KendoHelper.FindIdInList(query, filter, cancellationToken);
 
-        var tasks = KendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(),
+        var tasks = KendoHelper.ToDataSourceResultAsync<ClusterTransportVehicle, ClusterTransportVehicleDto>(query, filter.Request, GetSelector(),
             cancellationToken: cancellationToken);
         var model = await tasks;
 

@@ -1,8 +1,6 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Filters;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Interfaces.Services;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
@@ -12,8 +10,6 @@ using System.Linq.Expressions;
 using Utils.Kendo;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Extensions;
-using OpenTelemetry.Trace;
-using BackOffice.API.Models;
 
 namespace BackOffice.API.Controllers;
 
@@ -96,21 +92,17 @@ public class DriverLicenceController(
     {
         return
         [
-            new KendoSelectorData
+            // Categories are loaded through a separate collection selector keyed by this name,
+            // keeping the many-valued join out of the main projection.
+            new KendoSelectorData(nameof(DriverLicence.Categories), (Expression<Func<DriverLicence, DriverLicence>>)(c => new DriverLicence
             {
-                // Categories are loaded through a separate collection selector keyed by this name,
-                // keeping the many-valued join out of the main projection.
-                Name = nameof(DriverLicence.Categories),
-                Selector = c => new DriverLicence
+                Id = c.Id,
+                Categories = c.Categories.Select(x => new DriverLicenceCategory
                 {
-                    Id = c.Id,
-                    Categories = c.Categories.Select(x => new DriverLicenceCategory
-                    {
-                        Id = x.Id,
-                        Name = x.Name
-                    }).ToHashSet()
-                }
-            }
+                    Id = x.Id,
+                    Name = x.Name
+                }).ToHashSet()
+            }))
         ];
     }
 

@@ -44,8 +44,8 @@ public class GlonassVehicleMileageController : BaseController
         // does not fall back to no filter.
         query = filter.DateType switch
         {
-            Common.Enums.GlonassVehicleMileageDateType.DataUpdate => query.Where(i => i.CreatedOn >= dateFrom && i.CreatedOn <= dateTo),
-            Common.Enums.GlonassVehicleMileageDateType.MileageReceived => query.Where(i => i.MileageActualCreatedOn >= dateFrom && i.MileageActualCreatedOn <= dateTo),
+            Common.Enums.GlonassVehicleMileageDateType.CreatedOn => query.Where(i => i.CreatedOn >= dateFrom && i.CreatedOn <= dateTo),
+            Common.Enums.GlonassVehicleMileageDateType.GlonassDate => query.Where(i => i.MileageActualCreatedOn >= dateFrom && i.MileageActualCreatedOn <= dateTo),
             _ => throw new NotImplementedException("Unknown GlonassVehicleMileageDateType")
         };
 

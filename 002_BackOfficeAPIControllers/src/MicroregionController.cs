@@ -204,7 +204,7 @@ public class MicroregionController(
     {
         new (
             nameof(Microregion.OfficialLanguages),
-            c => new Microregion()
+            (Microregion c) => new Microregion()
             {
                 Id = c.Id,
                 OfficialLanguages = c.OfficialLanguages.Select(x => new LanguageWorld()
@@ -216,7 +216,7 @@ public class MicroregionController(
         ),
         new (
             nameof(Microregion.OtherLanguages),
-            c => new Microregion()
+            (Microregion c) => new Microregion()
             {
                 Id = c.Id,
                 OtherLanguages = c.OtherLanguages.Select(x => new LanguageWorld()

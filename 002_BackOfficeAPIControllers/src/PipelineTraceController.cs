@@ -11,6 +11,7 @@ using BackOffice.API.Core.Extensions;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 ;
@@ -268,14 +269,16 @@ public class PipelineTraceController : BaseController
         }
 
         // One row per target status with its count. Traces with no target status are left out.
-        var statisticQuery = response.Where(i => i.ToStatus != null).GroupBy(i => i.ToStatus);
+        // Grouped by the status's columns that are selected: PostgreSQL takes no other column of a grouped row.
+        var statisticQuery = response.Where(i => i.ToStatus != null)
+            .GroupBy(i => new { i.ToStatus.Id, i.ToStatus.Name, i.ToStatus.Pipeline!.Type, PipelineName = i.ToStatus.Pipeline!.Name });
         var statics = await statisticQuery.Select(i => new PipelineTraceStatisticsDto
         {
             Count = i.Count(),
             PipelineStatus = i.Key.Name,
-            EntityType = i.Key.Pipeline!.Type,
+            EntityType = i.Key.Type,
             PipelineStatusId = i.Key.Id,
-            Pipeline = i.Key.Pipeline!.Name,
+            Pipeline = i.Key.PipelineName,
         }).ToListAsync(cancellationToken);
 
         // Only actual transitions count here, meaning traces that have a from status and a target

@@ -1,5 +1,4 @@
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Filters.Frontend;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

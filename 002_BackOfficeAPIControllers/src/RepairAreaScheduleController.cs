@@ -33,10 +33,10 @@ namespace BackOffice.API.Controllers
 
             var query = _repairRepository.Query();
 
-            // The date range applies only when PeriodType is CreatedOn. Any other period type
+            // The date range (on the creation date) applies only when PeriodType is RepairStartDate. Any other period type
             // ignores DateFrom and DateTo.
-            query = filter.PeriodType == RepairAreaSchedulePeriodType.CreatedOn ? query.Where(c => c.CreatedOn >= dateFrom) : query;
-            query = filter.PeriodType == RepairAreaSchedulePeriodType.CreatedOn ? query.Where(c => c.CreatedOn <= dateTo) : query;
+            query = filter.PeriodType == RepairAreaSchedulePeriodType.RepairStartDate ? query.Where(c => c.CreatedOn >= dateFrom) : query;
+            query = filter.PeriodType == RepairAreaSchedulePeriodType.RepairStartDate ? query.Where(c => c.CreatedOn <= dateTo) : query;
 
             if (filter.TransportType.NeedFiltering())
                 query = query.Where(i => filter.TransportType.Contains(i.TransportVehicle.TransportModel.TransportType.Id));

@@ -99,6 +99,8 @@ public class TransportCategoryController(
             {
                 Id = i.Vehicle.TransportModel.ClusterTransport.TransportCategory.Id,
                 Name = i.Vehicle.TransportModel.ClusterTransport.TransportCategory.Name,
+                // PostgreSQL orders a SELECT DISTINCT only by selected columns.
+                SequenceNumber = i.Vehicle.TransportModel.ClusterTransport.TransportCategory.SequenceNumber,
             })
             .Distinct()
             .ToListAsync(cancellationToken);

@@ -136,6 +136,11 @@ public class DescriptionPageDto : BaseDto, IContextSerializable
     public DateTime? PageStandardizedOn { get; set; }
 
     /// <summary>
+    /// Заголовок узла карты сайта страницы (подраздел, когда выше узла нет разделов).
+    /// </summary>
+    public string SiteMapNodeTitle { get; set; } = string.Empty;
+
+    /// <summary>
     /// Implements IContextSerializable, so callers get the System.Text.Json context for this DTO
     /// from the type itself.
     /// </summary>

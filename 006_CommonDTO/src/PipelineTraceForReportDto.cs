@@ -59,6 +59,9 @@ public class PipelineTraceForReportDto : BaseDto, IContextSerializable
     [DisplayName("Ответственный")]
     public string ResponsibleEntityLink { get; set; } = string.Empty;
 
+    [DisplayName("Ответственный")]
+    public string ResponsibleCardUrlLink { get; set; } = string.Empty;
+
     public string ToStatusColorHex { get; set; } = string.Empty;
 
     public string CurrentStatusColorHex { get; set; } = string.Empty;

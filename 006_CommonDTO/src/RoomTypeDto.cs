@@ -29,6 +29,10 @@ namespace Common.DTO
         [DisplayName("Тип помещения")]
         [Required(ErrorMessage = "Требуется название")] public string Name { get; set; } = string.Empty;
 
+        [DisplayName("Нужен клиент")] public bool IsClientNeeded { get; set; }
+
+        [DisplayName("Нужна площадь")] public bool IsSquareNeeded { get; set; }
+
         public static JsonSerializerContext GetContext() => RoomTypeContext.Default;
     }
 }

@@ -464,6 +464,11 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                 return true;
             }
+            if (MemoryExtensions.Equals(name, "Разрешает добавлять и редактировать виды статей ДДС".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = PermissionFunctionEnum.AddEditMonIncExp;
+                return true;
+            }
         }
         // From here on, code names are compared, and this always happens whether or not
         // descriptions were allowed. For example, "admintender" and "ADMINTENDER" both give
@@ -865,6 +870,11 @@ public static partial class PermissionFunctionEnumExtensions
         if (MemoryExtensions.Equals(name, "SeldonFilter_AddOrEdit", StringComparison.OrdinalIgnoreCase))
         {
             result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+            return true;
+        }
+        if (MemoryExtensions.Equals(name, "AddEditMonIncExp", StringComparison.OrdinalIgnoreCase))
+        {
+            result = PermissionFunctionEnum.AddEditMonIncExp;
             return true;
         }
         // Any text that int.TryParse accepts ends up here, and the result is always true. The

@@ -243,6 +243,9 @@ public static partial class PermissionFunctionEnumExtensions
                 case not null when name.Equals("Разрешает добавлять и редактировать фильтры Seldon", global::System.StringComparison.OrdinalIgnoreCase):
                     value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                     return true;
+                case not null when name.Equals("Разрешает добавлять и редактировать виды статей ДДС", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = PermissionFunctionEnum.AddEditMonIncExp;
+                    return true;
             }
         }
 #endif
@@ -481,6 +484,9 @@ public static partial class PermissionFunctionEnumExtensions
                 return true;
             case not null when name.Equals("SeldonFilter_AddOrEdit", global::System.StringComparison.OrdinalIgnoreCase):
                 value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+                return true;
+            case not null when name.Equals("AddEditMonIncExp", global::System.StringComparison.OrdinalIgnoreCase):
+                value = PermissionFunctionEnum.AddEditMonIncExp;
                 return true;
             default:
                 if (int.TryParse(name, out var numericValue))

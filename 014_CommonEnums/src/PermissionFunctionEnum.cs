@@ -364,4 +364,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает добавлять и редактировать фильтры Seldon")]
     SeldonFilter_AddOrEdit = 83,
+    /// <summary>
+    /// Разрешает добавлять и редактировать виды статей ДДС
+    /// </summary>
+    [Description("Разрешает добавлять и редактировать виды статей ДДС")]
+    AddEditMonIncExp = 84,
 }

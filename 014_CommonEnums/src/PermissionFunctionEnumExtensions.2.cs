@@ -93,6 +93,7 @@ public static partial class PermissionFunctionEnumExtensions
             "Может одобрять расход ДС сверх лимита ЦФО" => true,
             "Может массово изменять быстрые задачи" => true,
             "Разрешает добавлять и редактировать фильтры Seldon" => true,
+            "Разрешает добавлять и редактировать виды статей ДДС" => true,
             _ => false,
         }) || name switch
         {
@@ -174,6 +175,7 @@ public static partial class PermissionFunctionEnumExtensions
             "CanApproveExpenseFrcOverLimit" => true,
             "CanMassChangeQuickTickets" => true,
             "SeldonFilter_AddOrEdit" => true,
+            "AddEditMonIncExp" => true,
             _ => false,
         };
     }

@@ -262,6 +262,9 @@ namespace Common.Enums
                     case "Разрешает добавлять и редактировать фильтры Seldon":
                         value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                         return true;
+                    case "Разрешает добавлять и редактировать виды статей ДДС":
+                        value = PermissionFunctionEnum.AddEditMonIncExp;
+                        return true;
                 }
             }
             // Reached when metadata matching is off, or when no description matched. Member names
@@ -504,6 +507,9 @@ namespace Common.Enums
                     return true;
                 case nameof(PermissionFunctionEnum.SeldonFilter_AddOrEdit):
                     value = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+                    return true;
+                case nameof(PermissionFunctionEnum.AddEditMonIncExp):
+                    value = PermissionFunctionEnum.AddEditMonIncExp;
                     return true;
                 // Anything that is neither a description nor a member name is tried as a number.
                 // This lets stored numeric values round-trip as well as names.

@@ -435,6 +435,11 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
                 return true;
             }
+            if (MemoryExtensions.Equals(span, "Разрешает добавлять и редактировать виды статей ДДС".AsSpan(), StringComparison.Ordinal))
+            {
+                result = PermissionFunctionEnum.AddEditMonIncExp;
+                return true;
+            }
         }
         // Member names are compared case-sensitively, so "admintender" or "ADMINTENDER" is not
         // recognised here. Such input falls through to the integer parse and then fails. This
@@ -834,6 +839,11 @@ public static partial class PermissionFunctionEnumExtensions
         if (MemoryExtensions.Equals(name, "SeldonFilter_AddOrEdit".AsSpan(), StringComparison.Ordinal))
         {
             result = PermissionFunctionEnum.SeldonFilter_AddOrEdit;
+            return true;
+        }
+        if (MemoryExtensions.Equals(name, "AddEditMonIncExp".AsSpan(), StringComparison.Ordinal))
+        {
+            result = PermissionFunctionEnum.AddEditMonIncExp;
             return true;
         }
         // The integer fallback runs only after every description and member name has failed, so

@@ -87,6 +87,7 @@ public static partial class PermissionFunctionEnumExtensions
 			PermissionFunctionEnum.CanApproveExpenseFrcOverLimit,
 			PermissionFunctionEnum.CanMassChangeQuickTickets,
 			PermissionFunctionEnum.SeldonFilter_AddOrEdit,
+			PermissionFunctionEnum.AddEditMonIncExp,
 		};
 
 	/// <summary>
@@ -172,5 +173,6 @@ public static partial class PermissionFunctionEnumExtensions
 			"CanApproveExpenseFrcOverLimit",
 			"CanMassChangeQuickTickets",
 			"SeldonFilter_AddOrEdit",
+			"AddEditMonIncExp",
 		};
 }

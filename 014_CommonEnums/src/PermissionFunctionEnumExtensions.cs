@@ -10,7 +10,7 @@ public static partial class PermissionFunctionEnumExtensions
     /// <summary>
     /// The number of members in the PermissionFunctionEnum enum
     /// </summary>
-    public const int Length = 78;
+    public const int Length = 79;
     
     /// <summary>
     /// Returns a <see cref="System.String" /> that represents this instance.
@@ -100,6 +100,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.CanApproveExpenseFrcOverLimit => "Может одобрять расход ДС сверх лимита ЦФО",
             PermissionFunctionEnum.CanMassChangeQuickTickets => "Может массово изменять быстрые задачи",
             PermissionFunctionEnum.SeldonFilter_AddOrEdit => "Разрешает добавлять и редактировать фильтры Seldon",
+            PermissionFunctionEnum.AddEditMonIncExp => "Разрешает добавлять и редактировать виды статей ДДС",
             _ => value.ToString(),
         };
 
@@ -190,6 +191,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.CanApproveExpenseFrcOverLimit => true,
             PermissionFunctionEnum.CanMassChangeQuickTickets => true,
             PermissionFunctionEnum.SeldonFilter_AddOrEdit => true,
+            PermissionFunctionEnum.AddEditMonIncExp => true,
             _ => false,
         };
 
@@ -293,6 +295,7 @@ public static partial class PermissionFunctionEnumExtensions
                 case "Может одобрять расход ДС сверх лимита ЦФО": return true; 
                 case "Может массово изменять быстрые задачи": return true; 
                 case "Разрешает добавлять и редактировать фильтры Seldon": return true; 
+                case "Разрешает добавлять и редактировать виды статей ДДС": return true; 
                 default: break;
             }
         }
@@ -377,6 +380,7 @@ public static partial class PermissionFunctionEnumExtensions
             case "CanApproveExpenseFrcOverLimit": return true; 
             case "CanMassChangeQuickTickets": return true; 
             case "SeldonFilter_AddOrEdit": return true; 
+            case "AddEditMonIncExp": return true; 
             default: break;
         }
 

@@ -2,6 +2,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Models;
 using Common.Enums;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Npgsql;
@@ -22,7 +23,6 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
     public ApiFactory()
     {
         Execute($"CREATE DATABASE {_database}");
-        Environment.SetEnvironmentVariable("ConnectionStrings__BackOffice", $"{Server};Database={_database}");
 
         var session = Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var salt = new byte[16];
@@ -38,6 +38,13 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
         });
         session.Commit().GetAwaiter().GetResult();
     }
+
+    /// <summary>
+    /// Each factory's host reads its own database (a process-wide variable would let test classes run in parallel
+    /// share one another's).
+    /// </summary>
+    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
+        builder.UseSetting("ConnectionStrings:BackOffice", $"{Server};Database={_database}");
 
     public override async ValueTask DisposeAsync()
     {

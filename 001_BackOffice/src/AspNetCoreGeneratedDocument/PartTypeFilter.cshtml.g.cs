@@ -410,7 +410,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\r\n</div>\r\n\r\n<script>\r\nfunction filterForLevel(level) {\r\n    return {\r\n        ");
 #nullable restore
 #line 147 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.TransportModels));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.TransportModels));
 
 #line default
 #line hidden
@@ -418,7 +418,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#msTransportModel\').getKendoMultiSelect().value(),\r\n        ");
 #nullable restore
 #line 148 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.TransportVehicles));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.TransportVehicles));
 
 #line default
 #line hidden
@@ -426,7 +426,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#msTransportVehicle\').getKendoMultiSelect().value(),\r\n        ");
 #nullable restore
 #line 149 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level1));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level1));
 
 #line default
 #line hidden
@@ -434,7 +434,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel1\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 150 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level2));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level2));
 
 #line default
 #line hidden
@@ -442,7 +442,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel2\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 151 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level3));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level3));
 
 #line default
 #line hidden
@@ -450,7 +450,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel3\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 152 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level4));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level4));
 
 #line default
 #line hidden
@@ -458,7 +458,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel4\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 153 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level5));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level5));
 
 #line default
 #line hidden
@@ -466,7 +466,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel5\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 154 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level6));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level6));
 
 #line default
 #line hidden
@@ -474,7 +474,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel6\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 155 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level7));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level7));
 
 #line default
 #line hidden
@@ -482,7 +482,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel7\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 156 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level8));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level8));
 
 #line default
 #line hidden
@@ -490,7 +490,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel8\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 157 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level9));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level9));
 
 #line default
 #line hidden
@@ -498,7 +498,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel9\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 158 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.Level10));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.Level10));
 
 #line default
 #line hidden
@@ -506,7 +506,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(": $(\'#cbLevel10\').getKendoComboBox()?.dataItem()?.Name,\r\n        ");
 #nullable restore
 #line 159 "/Views/Dictionary/Filters/PartTypeFilter.cshtml"
-   Write(nameof(PartTypeLevelsFilterDto.CurrentLevel));
+   Write(nameof(Common.DTO.PartTypeLevelsFilterDto.CurrentLevel));
 
 #line default
 #line hidden

@@ -12,13 +12,11 @@ namespace AspNetCoreGeneratedDocument
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Mvc.Localization;
-    using BackOffice.Helpers;
     using Common;
     using Common.DTO;
     using Common.Enums;
     using Common.Extensions;
     using CALVIREL.Common.Extensions;
-    using Utils.Extensions;
     using Microsoft.AspNetCore.Mvc.TagHelpers;
 
     #line (1,17)-(1,42) "Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml"
@@ -32,7 +30,6 @@ using BackOffice.Services.Interfaces;
     #line default
     #line hidden
     #line (3,17)-(3,46) "Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml"
-using BackOffice.Services.DTO.Security;
 
     #line default
     #line hidden
@@ -151,7 +148,7 @@ Write(Html
 #line (53,54)-(53,74) "Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml"
                                                  // Only the colour pass runs here, with the field
                                                  // names "ColorName" and "ColorColorValue".
-                                                 Write(nameof(Color) + nameof(Color.Name));
+                                                 Write(nameof(PipelineStatusGroupDto.ColorName));
 
 #line default
 #line hidden
@@ -159,7 +156,7 @@ Write(Html
             WriteLiteral("\', \'");
 #nullable restore
 #line (53,76)-(53,97) "Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml"
-                                                       Write(nameof(Color) + nameof(Color.ColorValue));
+                                                       Write(nameof(PipelineStatusGroupDto.ColorColorValue));
 
 #line default
 #line hidden

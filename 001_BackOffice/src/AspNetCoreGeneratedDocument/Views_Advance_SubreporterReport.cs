@@ -20,7 +20,6 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.Extensions;
     using BackOffice.ViewComponents;
     using Microsoft.AspNetCore.Mvc.TagHelpers;
-    using Kendo.Mvc.UI.TagHelpers;
     using CALVIREL.Common.Extensions;
     #line 1 "C:\Projects\CALVIREL\Code\Api\BackOffice\Views\Advance\SubreporterReport.cshtml"
     using Common.DTO;

@@ -27,7 +27,7 @@ namespace AspNetCoreGeneratedDocument
   
     // Only the administrator role unlocks editing on this page; no permission function is checked.
     // The role is read once per render.
-    bool isAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.Администратор);
+    bool isAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.Administrators);
 
 #line default
 #line hidden

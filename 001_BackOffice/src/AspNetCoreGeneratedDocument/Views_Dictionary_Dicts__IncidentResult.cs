@@ -27,7 +27,7 @@ namespace AspNetCoreGeneratedDocument
   
     // Editing depends only on the administrator role, checked once per render. No permission
     // function is consulted.
-    bool isAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.Администратор);
+    bool isAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.Administrators);
 
 #line default
 #line hidden

@@ -10,21 +10,18 @@ namespace AspNetCoreGeneratedDocument
     using Kendo.Mvc.UI;
 #nullable restore
 #line (1,2)-(3,37) "/Views/HistoryWithBeginningDate/EditorTemplates/HistoryWithBeginningDateEdit.cshtml"
-using BackOffice.Helpers;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line (1,2)-(3,37) "/Views/HistoryWithBeginningDate/EditorTemplates/HistoryWithBeginningDateEdit.cshtml"
-using BackOffice.API.Client.Interfaces;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line (1,2)-(3,37) "/Views/HistoryWithBeginningDate/EditorTemplates/HistoryWithBeginningDateEdit.cshtml"
-using CALVIREL.Common.ApiClient.Interfaces;
 
 #line default
 #line hidden

@@ -17,7 +17,6 @@ namespace AspNetCoreGeneratedDocument
     using System.Text.RegularExpressions;
     using System.ComponentModel;
     using System.Security.Claims;
-    using Kendo.Mvc.Export;
     using Kendo.Mvc;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Html;
@@ -37,7 +36,6 @@ namespace AspNetCoreGeneratedDocument
     using Common.Enums;
     using BundlerMinifier.TagHelpers;
     using Microsoft.AspNetCore.Authorization;
-    using BackOffice.CustomTagHelpers;
     #line default
     #line hidden
     #nullable restore

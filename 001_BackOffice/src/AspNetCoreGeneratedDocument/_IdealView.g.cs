@@ -29,7 +29,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line (6,2)-(7,52) "/Views/Shared/_IdealView.cshtml"
 
-    using Common.Constants;
+    using static Common.Constants;
 
     #line default
     #line hidden

@@ -9,7 +9,7 @@ namespace BackOffice.Filters;
 /// <summary>
 /// Фильтр для проверки ролей и разрешений пользователя.
 /// </summary>
-public sealed class CheckRoles(IUserCacheService userCache, LinkHelper linkHelper) : IAsyncActionFilter
+public sealed class CheckRoles(IUserCacheService userCache, LinkHelper linkHelper, Role? role = null) : IAsyncActionFilter
 {
     /// <summary>
     /// Выполняет действие фильтра для каждого запроса.
@@ -27,6 +27,7 @@ public sealed class CheckRoles(IUserCacheService userCache, LinkHelper linkHelpe
         if (currentUser.GetAllowedPages().Contains(path) ||
             HasPagePermission(path, siteMap) ||
             currentUser.HasRole(Role.DictionariesAdministrator) ||
+            (role.HasValue && currentUser.HasRole(role.Value)) ||
             context.HttpContext.Connection.RemoteIpAddress?.Equals(context.HttpContext.Connection.LocalIpAddress) ==
             true)
         {

@@ -65,6 +65,10 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         CancellationToken cancellationToken = default) where T : BaseModel =>
         ToDataSourceResultAsync<T, T>(query, request, selector, collectionSelectors, cancellationToken);
 
+    public Task<DataSourceResult> ToDataSourceResultAsync<T>(IQueryable<T> query, FiltersRequest request,
+        CancellationToken cancellationToken) where T : BaseModel =>
+        ToDataSourceResultAsync<T, T>(query, request, null, null, cancellationToken);
+
     public Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
         Expression<Func<T, T>> selector, params KendoSelectorData[] collectionSelectors) where T : BaseModel =>
         ToDataSourceResultAsync<T, TEntity, TDto>(query, request, selector, collectionSelectors, default);

@@ -6,7 +6,25 @@ public class CityMap : BaseReferenceMap<City>
 {
     public CityMap() : base("city")
     {
-        Property(x => x.CountryId);
+        ManyToOne(x => x.Country);
+        // The same column as Country.
+        ReadOnlyProperty(x => x.CountryId);
+        ManyToOne(x => x.Macroregion);
+        ReadOnlyProperty(x => x.MacroregionId);
+        Property(x => x.CityPopulation);
+        Property(x => x.AgglomerationPopulation);
+        Property(x => x.Square);
+        Property(x => x.Latitude);
+        Property(x => x.Longitude);
+        Property(x => x.SalaryDriverFrom);
+        Property(x => x.SalaryDriverTo);
+        Property(x => x.FuelCostFrom);
+        Property(x => x.FuelCostTo);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.CreatedById);
+        ManyToOne(x => x.PipelineStatus);
+        ReadOnlyProperty(x => x.PipelineStatusId);
         ManyToOne(x => x.Microregion);
         // The same column as Microregion.
         ReadOnlyProperty(x => x.MicroregionId);

@@ -15,5 +15,22 @@ public class ClusterTransportVehicleMap : BaseMap<ClusterTransportVehicle>
         Property(x => x.NumPlacesMin);
         Property(x => x.NumPlacesMax);
         Property(x => x.SequenceNumber);
+        ManyToOne(x => x.Color);
+        ReadOnlyProperty(x => x.ColorId);
+        Property(x => x.IsUsedForEmployeeDelivery);
+        Property(x => x.MinimumRevenuePerMonth);
+        Property(x => x.DesirableRevenuePerMonth);
+        Property(x => x.CostNew);
+        Property(x => x.Const5Years);
+        Property(x => x.Const10Years);
+        Property(x => x.AverageFuelConsumptionCityFrom);
+        Property(x => x.AverageFuelConsumptionCityTo);
+        Property(x => x.AverageFuelConsumptionIntercityFrom);
+        Property(x => x.AverageFuelConsumptionIntercityTo);
+        Property(x => x.AverageFuelConsumptionPerHourFrom);
+        Property(x => x.AverageFuelConsumptionPerHourTo);
+        Property(x => x.MaxDeliveryPrice);
+        Property(x => x.MinDeliveryPrice);
+        Property(x => x.AverageCostPerRide);
     }
 }

@@ -2,4 +2,11 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class ContractMap() : BaseMap<Contract>("contract");
+public class ContractMap : BaseMap<Contract>
+{
+    public ContractMap() : base("contract")
+    {
+        Property(x => x.Number);
+        Property(x => x.LastChangePrice);
+    }
+}

@@ -9,8 +9,9 @@ public class DocumentLogMap : BaseMap<DocumentLog>
         ManyToOne(x => x.KnowledgeBaseDocuments);
         ReadOnlyProperty(x => x.KnowledgeBaseDocumentsId);
         Property(x => x.IsCompleteKnowledgeBaseDocument);
-        Property(x => x.CreatedOn);
-        ManyToOne(x => x.CreatedBy);
+        // Creation stamps: a later save of the same row (the controller reuses its id) leaves them as stored.
+        Property(x => x.CreatedOn, m => m.Update(false));
+        ManyToOne(x => x.CreatedBy, m => m.Update(false));
         ReadOnlyProperty(x => x.CreatedById);
     }
 }

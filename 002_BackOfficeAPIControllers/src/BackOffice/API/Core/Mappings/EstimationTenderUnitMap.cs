@@ -10,5 +10,7 @@ public class EstimationTenderUnitMap : BaseMap<EstimationTenderUnit>
         Property(x => x.Value);
         Property(x => x.Comment);
         ManyToOne(x => x.EstimationTender);
+        // The same column as EstimationTender.
+        ReadOnlyProperty(x => x.EstimationTenderId);
     }
 }

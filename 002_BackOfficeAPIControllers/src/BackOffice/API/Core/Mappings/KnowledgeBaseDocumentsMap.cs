@@ -1,3 +1,4 @@
+using NHibernate.Mapping.ByCode;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
@@ -9,6 +10,12 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
         ManyToOne(x => x.CategoryDocument);
         // The same column as CategoryDocument.
         ReadOnlyProperty(x => x.CategoryDocumentId);
+        Bag(x => x.TraceHistory, c =>
+        {
+            c.Key(k => k.Column("entity_id"));
+            c.Where($"entity_type = {(int)Common.Enums.EntityType.KnowledgeBaseDocuments}");
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Property(x => x.TimeToAudio);
         Property(x => x.TimeToRead);
         Property(x => x.TimeToVideo);

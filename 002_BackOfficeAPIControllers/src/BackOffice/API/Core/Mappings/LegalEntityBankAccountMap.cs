@@ -7,6 +7,7 @@ public class LegalEntityBankAccountMap : BaseMap<LegalEntityBankAccount>
     public LegalEntityBankAccountMap() : base("legal_entity_bank_account")
     {
         ManyToOne(x => x.Bank);
+        Property(x => x.Number);
         Bag(x => x.LegalEntities, c =>
         {
             c.Table("legal_entity_bank_account_legal_entity");

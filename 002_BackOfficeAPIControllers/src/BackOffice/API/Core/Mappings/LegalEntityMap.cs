@@ -11,5 +11,6 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.INN);
         Property(x => x.KPP);
+        ManyToOne(x => x.City);
     }
 }

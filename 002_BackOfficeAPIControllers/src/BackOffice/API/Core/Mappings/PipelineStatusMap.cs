@@ -10,6 +10,8 @@ public class PipelineStatusMap : BaseReferenceMap<PipelineStatus>
         // The same column as Color.
         ReadOnlyProperty(x => x.ColorId);
         ManyToOne(x => x.Pipeline);
+        // The same column as Pipeline.
+        ReadOnlyProperty(x => x.PipelineId);
         Property(x => x.IsStart);
         Bag(x => x.Groups, c =>
         {

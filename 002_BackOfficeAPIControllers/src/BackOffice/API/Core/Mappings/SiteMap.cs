@@ -7,5 +7,9 @@ public class SiteMap : BaseReferenceMap<Site>
     public SiteMap() : base("site")
     {
         Property(x => x.CmsId);
+        ManyToOne(x => x.Microregion);
+        ManyToOne(x => x.City);
+        // The same column as City.
+        ReadOnlyProperty(x => x.CityId);
     }
 }

@@ -9,5 +9,6 @@ public class TenderMap : BaseMap<Tender>
         ManyToOne(x => x.PipelineStatus);
         // The same column as PipelineStatus.
         ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.EstimationTender);
     }
 }

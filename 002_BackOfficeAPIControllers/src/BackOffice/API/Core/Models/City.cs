@@ -5,7 +5,41 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class City : BaseReferenceModel
 {
+    public virtual Country Country { get; set; }
+
     public virtual int? CountryId { get; set; }
+
+    public virtual MacroregionCountry Macroregion { get; set; }
+
+    public virtual int? MacroregionId { get; set; }
+
+    public virtual int? CityPopulation { get; set; }
+
+    public virtual int? AgglomerationPopulation { get; set; }
+
+    public virtual int? Square { get; set; }
+
+    public virtual double? Latitude { get; set; }
+
+    public virtual double? Longitude { get; set; }
+
+    public virtual decimal? SalaryDriverFrom { get; set; }
+
+    public virtual decimal? SalaryDriverTo { get; set; }
+
+    public virtual decimal? FuelCostFrom { get; set; }
+
+    public virtual decimal? FuelCostTo { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
 
     public virtual Microregion Microregion { get; set; }
 

@@ -29,6 +29,45 @@ public class ClusterTransportVehicle : BaseModel
 
     public virtual int? SequenceNumber { get; set; }
 
+    public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
+
+    public virtual bool IsUsedForEmployeeDelivery { get; set; }
+
+    public virtual int MinimumRevenuePerMonth { get; set; }
+
+    public virtual int DesirableRevenuePerMonth { get; set; }
+
+    public virtual int CostNew { get; set; }
+
+    public virtual int Const5Years { get; set; }
+
+    public virtual int Const10Years { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionCityFrom { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionCityTo { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionIntercityFrom { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionIntercityTo { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionPerHourFrom { get; set; }
+
+    public virtual decimal? AverageFuelConsumptionPerHourTo { get; set; }
+
+    public virtual int? MaxDeliveryPrice { get; set; }
+
+    public virtual int? MinDeliveryPrice { get; set; }
+
+    public virtual int? AverageCostPerRide { get; set; }
+
+    /// <summary>
+    /// "min - max" seats, as the grid shows them.
+    /// </summary>
+    public virtual string NumPlaces => $"{NumPlacesMin} - {NumPlacesMax}";
+
     /// <summary>
     /// The name after the cluster's sequence number: "N. Type. min - max. Comfort class".
     /// </summary>

@@ -12,4 +12,6 @@ public class EstimationTenderUnit : BaseModel
     public virtual string Comment { get; set; }
 
     public virtual EstimationTender EstimationTender { get; set; }
+
+    public virtual int? EstimationTenderId { get; set; }
 }

@@ -9,6 +9,11 @@ public class KnowledgeBaseDocuments : BaseReferenceModel
 
     public virtual int? CategoryDocumentId { get; set; }
 
+    /// <summary>
+    /// The document's pipeline status changes (pipeline_trace rows of this document).
+    /// </summary>
+    public virtual ICollection<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
+
     public virtual int? TimeToAudio { get; set; }
 
     public virtual int? TimeToRead { get; set; }

@@ -12,4 +12,6 @@ public class LegalEntity : BaseReferenceModel
     public virtual string INN { get; set; }
 
     public virtual string KPP { get; set; }
+
+    public virtual City City { get; set; }
 }

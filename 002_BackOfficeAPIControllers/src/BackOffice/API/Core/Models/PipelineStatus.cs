@@ -9,7 +9,14 @@ public class PipelineStatus : BaseReferenceModel
 
     public virtual int? ColorId { get; set; }
 
+    /// <summary>
+    /// The status's color as the grids show it.
+    /// </summary>
+    public virtual string ColorHex => Color?.ColorValue;
+
     public virtual Pipeline Pipeline { get; set; }
+
+    public virtual int? PipelineId { get; set; }
 
     /// <summary>
     /// The status a new record of the pipeline starts in (one per pipeline).

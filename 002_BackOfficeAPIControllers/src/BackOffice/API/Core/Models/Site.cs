@@ -6,4 +6,10 @@ namespace BackOffice.API.Core.Models;
 public class Site : BaseReferenceModel
 {
     public virtual int? CmsId { get; set; }
+
+    public virtual Microregion Microregion { get; set; }
+
+    public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
 }

@@ -7,6 +7,11 @@ public class TransportCategory : BaseReferenceModel
 {
     public virtual int? SequenceNumber { get; set; }
 
+    /// <summary>
+    /// "N. Name", the category after its sequence number, as the vehicle grids show it.
+    /// </summary>
+    public virtual string NameWithNumber => SequenceNumber == null ? Name : $"{SequenceNumber}. {Name}";
+
     public virtual int? MinimumInDay { get; set; }
 
     public virtual int? AverageCostFuelCity { get; set; }

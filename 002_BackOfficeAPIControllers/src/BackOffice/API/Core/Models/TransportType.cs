@@ -3,4 +3,9 @@ namespace BackOffice.API.Core.Models;
 public class TransportType : BaseReferenceModel
 {
     public virtual int? SequenceNumber { get; set; }
+
+    /// <summary>
+    /// The name after its sequence number, as TransportCategory shows its own.
+    /// </summary>
+    public virtual string NameWithNumber => SequenceNumber == null ? Name : $"{SequenceNumber}. {Name}";
 }

@@ -37,6 +37,11 @@ public class TransportVehicle : BaseModel
         string.Join(", ", new[] { TransportModel?.ModelName, NumPlaces.HasValue ? "Мест: " + NumPlaces.Value : null, StateNumber }
             .Where(p => !string.IsNullOrEmpty(p)));
 
+    /// <summary>
+    /// The same text under the name the GLONASS mileage and driver feedback grids read.
+    /// </summary>
+    public virtual string FullName => EntityTextFullName;
+
     public override string EntityUrl => $"/TransportVehicle/EditTransportVehicle?id={Id}";
 
     public virtual string EntityLinkWithFullName => $"<a href='{EntityUrl}' target='_blank'>{EntityTextFullName}</a>";

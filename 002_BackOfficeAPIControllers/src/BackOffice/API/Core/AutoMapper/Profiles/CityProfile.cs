@@ -13,5 +13,20 @@ public class CityProfile : Profile
     {
         CreateMap<SimpleDto, City>();
         CreateMap<City, CityDto>();
+        CreateMap<City, CityShortDto>();
+        CreateMap<City, SimpleDto>();
+        CreateMap<MacroregionCountry, ShortMacroregionCountryDto>();
+        // The city's form: its own fields, related records as references by id.
+        CreateMap<CityDto, City>()
+            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country == null || s.Country.Id == 0 ? null : new Country { Id = s.Country.Id }))
+            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion == null || s.Macroregion.Id == 0 ? null : new MacroregionCountry { Id = s.Macroregion.Id }))
+            .ForMember(d => d.Microregion, o => o.MapFrom(s => s.Microregion == null || s.Microregion.Id == 0 ? null : new Microregion { Id = s.Microregion.Id }))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null || s.CreatedBy.Id == 0 ? null : new Employee { Id = s.CreatedBy.Id }))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null || s.PipelineStatus.Id == 0 ? null : new PipelineStatus { Id = s.PipelineStatus.Id }))
+            .ForMember(d => d.CountryId, o => o.Ignore())
+            .ForMember(d => d.MacroregionId, o => o.Ignore())
+            .ForMember(d => d.MicroregionId, o => o.Ignore())
+            .ForMember(d => d.CreatedById, o => o.Ignore())
+            .ForMember(d => d.PipelineStatusId, o => o.Ignore());
     }
 }

@@ -10,5 +10,6 @@ public class DriverLicenceCategoryProfile : Profile
     {
         CreateMap<DriverLicenceCategory, DriverLicenceCategoryDto>().ReverseMap();
         CreateMap<DriverLicenceCategory, ComboboxDto>();
+        CreateMap<SimpleDto, DriverLicenceCategory>();
     }
 }

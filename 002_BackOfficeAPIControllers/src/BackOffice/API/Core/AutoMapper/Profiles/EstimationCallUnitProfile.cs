@@ -16,6 +16,14 @@ public class EstimationCallUnitProfile : Profile
             .ForMember(d => d.CheckListCallVersionId, o => o.MapFrom(e => e.CheckListUnitCall == null ? 0 : e.CheckListUnitCall.CheckListCallVersionId ?? 0));
         CreateMap<EstimationCallUnitDto, EstimationCallUnit>();
         CreateMap<EstimationCall, SimpleDto>();
+        CreateMap<EstimationCall, EstimationCallDto>()
+            .ForMember(d => d.CheckListCallVersion, o => o.MapFrom(e => e.CheckListCallVersion == null ? null : new SimpleDto { Id = e.CheckListCallVersion.Id }));
+        // The controller saves the units itself.
+        CreateMap<EstimationCallDto, EstimationCall>()
+            .ForMember(e => e.Units, o => o.Ignore())
+            .ForMember(e => e.CreatedById, o => o.Ignore())
+            .ForMember(e => e.CheckListCallVersion, o => o.MapFrom(d => d.CheckListCallVersion == null ? null : new CheckListCallVersion { Id = d.CheckListCallVersion.Id }));
+        CreateMap<EstimationCall, ComboboxDto>();
         CreateMap<SimpleDto, EstimationCall>();
         CreateMap<EstimationCallUnit, ComboboxDto>();
     }

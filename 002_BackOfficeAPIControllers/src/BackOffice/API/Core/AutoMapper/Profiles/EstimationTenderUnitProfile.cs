@@ -13,8 +13,14 @@ public class EstimationTenderUnitProfile : Profile
         CreateMap<EstimationTenderUnit, EstimationTenderUnitDto>()
             .ForMember(d => d.CheckListTenderNameToString, o => o.MapFrom(e => e.CheckListTender == null ? string.Empty : e.CheckListTender.Name.NewLineToBr()))
             .ForMember(d => d.ValueToString, o => o.MapFrom(e => e.Value.HasValue ? e.Value.Value.ToRusString() : string.Empty));
-        CreateMap<EstimationTenderUnitDto, EstimationTenderUnit>();
+        CreateMap<EstimationTenderUnitDto, EstimationTenderUnit>().ForMember(e => e.EstimationTenderId, o => o.Ignore());
         CreateMap<EstimationTender, SimpleDto>();
+        CreateMap<EstimationTender, EstimationTenderDto>()
+            .ForMember(d => d.Tender, o => o.Ignore())
+            .ForMember(d => d.ApprovedBy, o => o.Ignore());
+        // The controller saves the units itself.
+        CreateMap<EstimationTenderDto, EstimationTender>().ForMember(e => e.Units, o => o.Ignore());
+        CreateMap<EstimationTender, ComboboxDto>();
         CreateMap<SimpleDto, EstimationTender>();
         CreateMap<SimpleDto, CheckListTender>();
         CreateMap<EstimationTenderUnit, ComboboxDto>();

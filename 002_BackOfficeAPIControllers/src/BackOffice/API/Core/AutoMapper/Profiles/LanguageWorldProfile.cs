@@ -10,5 +10,7 @@ public class LanguageWorldProfile : Profile
     {
         CreateMap<LanguageWorld, LanguageWorldDto>().ReverseMap();
         CreateMap<LanguageWorld, ComboboxDto>();
+        // A language in other records' lists (a microregion's languages) is shown by its Russian name.
+        CreateMap<LanguageWorld, SimpleDto>().ForMember(d => d.Name, o => o.MapFrom(s => s.NameRus));
     }
 }

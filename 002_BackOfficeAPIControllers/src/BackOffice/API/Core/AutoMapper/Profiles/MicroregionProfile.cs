@@ -10,6 +10,19 @@ public class MicroregionProfile : Profile
     {
         // A microregion chosen in a form as the record's reference.
         CreateMap<SimpleDto, Microregion>();
-        CreateMap<Microregion, MicroregionDto>();
+        CreateMap<Microregion, MicroregionDto>()
+            .ForMember(d => d.OfficialLanguagesString, o => o.MapFrom(s => string.Join(", ", s.OfficialLanguages.Select(l => l.NameRus))))
+            .ForMember(d => d.OtherLanguagesString, o => o.MapFrom(s => string.Join(", ", s.OtherLanguages.Select(l => l.NameRus))));
+        CreateMap<Microregion, ComboboxDto>();
+        // The form's references come by id; the languages are not edited in it.
+        CreateMap<MicroregionDto, Microregion>()
+            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country == null || s.Country.Id == 0 ? null : new Country { Id = s.Country.Id }))
+            .ForMember(d => d.CountryId, o => o.Ignore())
+            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion == null || s.Macroregion.Id == 0 ? null : new MacroregionCountry { Id = s.Macroregion.Id }))
+            .ForMember(d => d.MacroregionId, o => o.Ignore())
+            .ForMember(d => d.RegionalCenter, o => o.MapFrom(s => s.RegionalCenter == null || s.RegionalCenter.Id == 0 ? null : new City { Id = s.RegionalCenter.Id }))
+            .ForMember(d => d.CreatedById, o => o.Ignore())
+            .ForMember(d => d.OfficialLanguages, o => o.Ignore())
+            .ForMember(d => d.OtherLanguages, o => o.Ignore());
     }
 }

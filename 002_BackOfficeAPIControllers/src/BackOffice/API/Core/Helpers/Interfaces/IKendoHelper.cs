@@ -34,6 +34,12 @@ public interface IKendoHelper
         CancellationToken cancellationToken = default) where T : BaseModel;
 
     /// <summary>
+    /// The entity form without a projection, called with the token in third place.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T>(IQueryable<T> query, FiltersRequest request,
+        CancellationToken cancellationToken) where T : BaseModel;
+
+    /// <summary>
     /// The entity form with the grid's DTO named: sorts on the DTO's columns are pointed at the entity's paths, and the
     /// page's records (projected through the selector, filled by the collection selectors) stay entities.
     /// </summary>

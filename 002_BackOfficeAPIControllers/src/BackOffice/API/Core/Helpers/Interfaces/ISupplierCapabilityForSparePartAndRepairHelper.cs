@@ -1,0 +1,9 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+public interface ISupplierCapabilityForSparePartAndRepairHelper
+    : IFilterHelper<SupplierCapabilityForSparePartAndRepair, SupplierCapabilityForSparePartAndRepairFilterDto>
+{
+}

@@ -1,0 +1,22 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// A comment on any entity: the entity's type and id say which one. Entity holds the commented entity when the
+/// caller has it at hand; the row keeps its type and id.
+/// </summary>
+public class EntityComment : BaseModel
+{
+    public virtual string Comment { get; set; }
+
+    public virtual EntityType EntityType { get; set; }
+
+    public virtual int EntityId { get; set; }
+
+    public virtual BaseModel Entity { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+}

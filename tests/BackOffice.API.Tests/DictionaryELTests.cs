@@ -1,0 +1,59 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace BackOffice.API.Tests;
+
+public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        return client;
+    }
+
+    private static async Task<string> Message(HttpResponseMessage response) =>
+        (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>();
+
+    [Fact]
+    public async Task LaborCalendar_GeneratesACountrysYearOnce()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var countryId = (int)session.Save(new Country { Name = "Страна" });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        Assert.Equal(HttpStatusCode.OK, (await client.PostAsync($"api/LaborCalendar/GenerateLaborCalendar/2027/{countryId}", null)).StatusCode);
+        var again = await client.PostAsync($"api/LaborCalendar/GenerateLaborCalendar/2027/{countryId}", null);
+        Assert.Equal(HttpStatusCode.BadRequest, again.StatusCode);
+        Assert.Equal("Календарь страны на 2027 год уже создан", await Message(again));
+
+        var february = new { countries = new[] { countryId }, dateFrom = "2027-02-01", dateTo = "2027-02-28", request = new { page = 1, pageSize = 50 } };
+        var page = await (await client.PostAsJsonAsync("api/LaborCalendar/Filtered", february)).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal(28, page!["dataCount"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task KnowledgeBaseDocCategory_RefusesItsOwnSubcategoryAsParent()
+    {
+        var client = await SignedInClient();
+        var root = (await (await client.PutAsJsonAsync("api/KnowledgeBaseDocCategory", new { name = "Root" })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+        var child = (await (await client.PutAsJsonAsync("api/KnowledgeBaseDocCategory", new { name = "Child", parent = new { id = root } }))
+            .Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+
+        var cycle = await client.PutAsJsonAsync("api/KnowledgeBaseDocCategory", new { id = root, name = "Root", parent = new { id = child } });
+        Assert.Equal(HttpStatusCode.BadRequest, cycle.StatusCode);
+        Assert.Equal("Невозможно выбрать рубрику, потому что она содержится в качестве подрубрики в редактируемой рубрике", await Message(cycle));
+        var names = await client.GetFromJsonAsync<JsonNode>("api/KnowledgeBaseDocCategory/GetForComboboxWithHierarchyRoute");
+        Assert.Equal("Root | Child", names!["data"]![1]!["name"]!.GetValue<string>());
+    }
+}

@@ -1,0 +1,52 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+
+namespace BackOffice.API.Tests;
+
+public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        return client;
+    }
+
+    [Fact]
+    public async Task PermissionGroup_GivesItsMembersItsPages()
+    {
+        var client = await SignedInClient();
+        var role = (await client.GetFromJsonAsync<JsonNode>("api/PermissionGroup/ForList"))!["data"]![0]!["id"]!.GetValue<int>();
+        var put = await client.PutAsJsonAsync("api/PermissionGroup", new
+        {
+            id = role, russianName = "Админы", author = new { id = factory.AdminId },
+            permissionPages = new[] { new { url = "/Order/Index" }, new { url = "/Employee/Index" } },
+            employees = new[] { new { id = factory.AdminId } }, responsibles = Array.Empty<object>()
+        });
+        Assert.Equal(HttpStatusCode.OK, put.StatusCode);
+
+        var current = await client.GetFromJsonAsync<JsonNode>("api/Employee/GetCurrent");
+        Assert.Equal(2, current!["data"]!["roles"]![0]!["permissionPages"]!.AsArray().Count);
+
+        var grid = new { roles = new[] { role }, pages = new[] { "/order/index" }, employee = Array.Empty<int>(), request = new { page = 1, pageSize = 10 } };
+        var found = await (await client.PostAsJsonAsync("api/PermissionGroup/EmployeesAndPermFiltered", grid)).Content.ReadFromJsonAsync<JsonNode>();
+        var pages = found!["data"]![0]!["roles"]![0]!["permissionPages"]!.AsArray();
+        Assert.Equal("/order/index", Assert.Single(pages)!["url"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task PassengerAge_RejectsANamelessRecord()
+    {
+        var response = await (await SignedInClient()).PutAsJsonAsync("api/PassengerAge", new { name = "" });
+
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        Assert.Equal("Введите название.", (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+}
