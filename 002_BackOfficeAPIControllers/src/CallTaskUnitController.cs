@@ -2,7 +2,6 @@ using System.Text;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Filters;
 using Common.Code;
 using Common.DTO;
 using Kendo.Mvc.UI;

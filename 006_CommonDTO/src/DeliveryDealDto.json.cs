@@ -14,6 +14,19 @@ namespace Common.DTO
     internal sealed class DeliveryDealContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         /// <summary>
+        /// These are the options the direct write handlers were written against, and
+        /// GeneratedSerializerOptions exposes them so the library can test runtime options for
+        /// compatibility.
+        /// </summary>
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions()
+        {
+            // This must agree with the DefaultIgnoreCondition in the attribute above and with the
+            // default checks inside the serialize handlers. If they differ, the direct handlers
+            // and the metadata path would omit different members.
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault
+        };
+
+        /// <summary>
         /// The default associated <see cref="global::System.Text.Json.Serialization.JsonSerializerContext"/> instance.
         /// </summary>
         public static DeliveryDealContext Default { get; } = new DeliveryDealContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
@@ -2546,17 +2559,5 @@ namespace Common.DTO
             return null;
         }
 
-        /// <summary>
-        /// These are the options the direct write handlers were written against, and
-        /// GeneratedSerializerOptions exposes them so the library can test runtime options for
-        /// compatibility.
-        /// </summary>
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions()
-        {
-            // This must agree with the DefaultIgnoreCondition in the attribute above and with the
-            // default checks inside the serialize handlers. If they differ, the direct handlers
-            // and the metadata path would omit different members.
-            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault
-        };
     }
 }

@@ -33,6 +33,21 @@ namespace Common.DTO
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> _String;
 
         /// <summary>
+        /// The single setting is WhenWritingDefault: a property equal to default(T) is left out.
+        /// That default is null for strings and nullables and 0 for int, double and decimal. No
+        /// naming policy or number handling is set, so keys keep the C# names' casing and numbers
+        /// are written as JSON numbers. GeneratedSerializerOptions hands this same instance to
+        /// every context.
+        /// </summary>
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions()
+        {
+            // Must match the attribute on the class. The write handler's checks (HasValue, !=
+            // null, Equals against zero) implement exactly this rule and do not read the setting
+            // at run time.
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
+        };
+
+        /// <summary>
         /// The default <see cref="global::System.Text.Json.JsonSerializerOptions"/> instance.
         /// </summary>
         public static global::Common.DTO.EmployeeOperationalReportContext Default { get; } = new global::Common.DTO.EmployeeOperationalReportContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
@@ -103,21 +118,6 @@ namespace Common.DTO
         private static readonly global::System.Text.Json.JsonEncodedText PropName_Text = global::System.Text.Json.JsonEncodedText.Encode("Text");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_EntityLink = global::System.Text.Json.JsonEncodedText.Encode("EntityLink");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_EntityUrl = global::System.Text.Json.JsonEncodedText.Encode("EntityUrl");
-
-        /// <summary>
-        /// The single setting is WhenWritingDefault: a property equal to default(T) is left out.
-        /// That default is null for strings and nullables and 0 for int, double and decimal. No
-        /// naming policy or number handling is set, so keys keep the C# names' casing and numbers
-        /// are written as JSON numbers. GeneratedSerializerOptions hands this same instance to
-        /// every context.
-        /// </summary>
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions()
-        {
-            // Must match the attribute on the class. The write handler's checks (HasValue, !=
-            // null, Equals against zero) implement exactly this rule and do not read the setting
-            // at run time.
-            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
-        };
 
         /// <summary>
         /// Initializes a new instance of this context class.

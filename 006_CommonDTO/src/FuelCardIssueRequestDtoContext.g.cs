@@ -7,6 +7,11 @@ namespace Common.DTO
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.36612")]
     internal sealed class FuelCardIssueRequestDtoContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
+        {
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
+        };
+
         /// <summary>
         /// The default <see cref="global::System.Text.Json.JsonSerializerOptions"/> and rules for this context.
         /// </summary>
@@ -16,11 +21,6 @@ namespace Common.DTO
         /// The source-generated options associated with this context.
         /// </summary>
         protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
-
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
-        {
-            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
-        };
 
         /// <summary>
         /// Initializes a new instance of the <see cref="FuelCardIssueRequestDtoContext"/> class.

@@ -702,4 +702,8 @@ public enum EntityType
     /// <summary> Бронь площадок для приема туристов </summary>
     [Description("Бронь площадок для приема туристов")]
     TouristsPickupPoint = 145,
+
+    /// <summary> Номер задачи обзвона (its status trace is keyed by this type) </summary>
+    [Description("Номер задачи обзвона")]
+    CallTaskUnit = 146,
 }

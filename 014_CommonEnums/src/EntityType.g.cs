@@ -289,6 +289,7 @@ public static partial class EntityTypeExtensions
                 "CounterpartyContractFile" => true,
                 "CounterpartyInvoiceFile" => true,
                 "TouristsPickupPoint" => true,
+                "CallTaskUnit" => true,
                 _ => false
             };
     }

@@ -834,6 +834,9 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.TouristsPickupPoint):
                 value = EntityType.TouristsPickupPoint;
                 return true;
+            case nameof(EntityType.CallTaskUnit):
+                value = EntityType.CallTaskUnit;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

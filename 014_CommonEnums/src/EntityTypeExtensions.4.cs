@@ -1423,6 +1423,11 @@ public static partial class EntityTypeExtensions
             result = EntityType.TouristsPickupPoint;
             return true;
         }
+        if (toLower.Equals("CallTaskUnit".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CallTaskUnit;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1666,6 +1666,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.TouristsPickupPoint;
 		    return true;
 	    }
+	    if (name.Equals("CallTaskUnit".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CallTaskUnit;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

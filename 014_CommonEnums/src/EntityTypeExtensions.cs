@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 140;
+        public const int Length = 141;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -160,6 +160,7 @@ namespace Common.Enums
                 EntityType.CounterpartyContractFile => "Файл договора контрагента",
                 EntityType.CounterpartyInvoiceFile => "Файл счёта контрагента",
                 EntityType.TouristsPickupPoint => "Бронь площадок для приема туристов",
+                EntityType.CallTaskUnit => "Номер задачи обзвона",
                 _ => value.ToString(),
             };
         }
@@ -313,6 +314,7 @@ namespace Common.Enums
                 EntityType.CounterpartyContractFile => true,
                 EntityType.CounterpartyInvoiceFile => true,
                 EntityType.TouristsPickupPoint => true,
+                EntityType.CallTaskUnit => true,
                 _ => false,
             };
         }

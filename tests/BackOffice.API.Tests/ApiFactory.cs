@@ -7,6 +7,9 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Npgsql;
 
+// Each test class starts the API on its own database; one at a time keeps PostgreSQL's connection slots in bounds.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BackOffice.API.Tests;
 
 /// <summary>

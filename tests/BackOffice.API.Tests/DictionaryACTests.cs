@@ -54,4 +54,26 @@ public class DictionaryACTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(100, page["data"]!["percentSum"]!.GetValue<int>());
         Assert.Contains("L. Logistics", page["data"]!["items"]!.AsArray().Select(i => i!["accountingDirection"]!.GetValue<string>()));
     }
+
+    [Fact]
+    public async Task CallTaskUnit_ShowsOnlyItsOwnStatusHistory()
+    {
+        var client = await SignedInClient();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var taskId = (int)session.Save(new CallTask { CreatedOn = DateTime.UtcNow });
+        var status = new PipelineStatus { Name = "Дозвон" };
+        session.Save(status);
+        await session.Commit();
+
+        var unit = await (await client.PutAsJsonAsync("api/CallTaskUnit", new { phone = "79001112233", callTask = new { id = taskId } })).Content.ReadFromJsonAsync<JsonNode>();
+        var unitId = unit!["data"]!["id"]!.GetValue<int>();
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        session.Save(new PipelineTrace { EntityType = Common.Enums.EntityType.CallTaskUnit, EntityId = unitId, ChangedOn = new DateTime(2026, 1, 2, 10, 0, 0), ToStatus = status });
+        session.Save(new PipelineTrace { EntityType = Common.Enums.EntityType.City, EntityId = unitId, ChangedOn = new DateTime(2026, 1, 3, 10, 0, 0), ToStatus = status });
+        await session.Commit();
+
+        var grid = await (await client.PostAsJsonAsync("api/CallTaskUnit/Filtered", new { id = taskId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal("02.01.2026 10:00 Дозвон", grid!["data"]![0]!["historyText"]!.GetValue<string>());
+    }
 }

@@ -61,6 +61,9 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
 
         using var screen = await client.GetAsync("/Dict/PassengerType");
         Assert.Equal(HttpStatusCode.OK, screen.StatusCode);
+        // CheckRoles given a role by the screen's TypeFilter arguments
+        using var roleScreen = await client.GetAsync("/DebtCollectionRequests");
+        Assert.Equal(HttpStatusCode.OK, roleScreen.StatusCode);
 
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);

@@ -32,6 +32,16 @@ public class DtoRulesTests
         Assert.Equal(dto.DateType, back.DateType);
     }
 
+    [Fact]
+    public void DeliveryDeal_ContextWritesOnlyWhatIsSet()
+    {
+        // The context's options must exist before its Default instance is made from them.
+        var json = JsonSerializer.Serialize(new DeliveryDealDto { Price = 5 }, typeof(DeliveryDealDto), DeliveryDealDto.GetContext());
+
+        Assert.Contains("\"Price\":5", json);
+        Assert.DoesNotContain("PotentialMonthlyDealRevenue", json);
+    }
+
     [Theory]
     [InlineData(90, 3, 50)]   // minutes against a plan in hours
     [InlineData(100, 3, 55)]  // truncated, not rounded

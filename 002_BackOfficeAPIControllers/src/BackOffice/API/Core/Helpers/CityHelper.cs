@@ -53,7 +53,7 @@ public class CityHelper(
             Macroregion = c.MacroregionId != null ? new MacroregionCountry { Id = c.Macroregion.Id, Name = c.Macroregion.Name, NameRus = c.Macroregion.NameRus } : null,
             MicroregionId = c.MicroregionId,
             Microregion = c.MicroregionId != null ? new Microregion { Id = c.Microregion.Id, Name = c.Microregion.Name, Utc = c.Microregion.Utc } : null,
-            CreatedBy = c.CreatedById != null ? new Employee { Id = c.CreatedBy.Id, Client = c.CreatedBy.ClientId != null ? new Client { Id = c.CreatedBy.Client.Id, Name = c.CreatedBy.Client.Name } : null } : null,
+            CreatedBy = c.CreatedById != null ? new Employee { Id = c.CreatedBy.Id, Name = c.CreatedBy.Name } : null,
             PipelineStatus = c.PipelineStatusId != null ? new PipelineStatus { Id = c.PipelineStatus.Id, Name = c.PipelineStatus.Name } : null
         }, []);
 

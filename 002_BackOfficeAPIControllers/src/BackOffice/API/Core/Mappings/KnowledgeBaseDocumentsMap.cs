@@ -12,7 +12,8 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
         ReadOnlyProperty(x => x.CategoryDocumentId);
         Bag(x => x.TraceHistory, c =>
         {
-            c.Key(k => k.Column("entity_id"));
+            // entity_id points at whichever entity entity_type names: no foreign key.
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
             c.Where($"entity_type = {(int)Common.Enums.EntityType.KnowledgeBaseDocuments}");
             c.Inverse(true);
         }, r => r.OneToMany());
