@@ -6,6 +6,7 @@ using BackOffice.API.Core.Repositories;
 using BackOffice.API.Filters;
 using BackOffice.API.HostedServices;
 using BackOffice.API.Middlewares;
+using Calvirel.Messenger.Client.Extensions;
 using CALVIREL.Common.Services;
 using CALVIREL.Common.Services.Interfaces;
 using Common.Config;
@@ -40,6 +41,8 @@ services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCl
 services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
 // Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).
 services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.Services.LibreOfficeConverterService>();
+// WABA, SMS and Telegram go through the messenger at Messenger:MessengerUrl (stubs/MessengerServer here).
+services.AddMessenger(builder.Configuration.GetSection("Messenger"));
 services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
 services.AddHostedService<StartupService>();
 services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));

@@ -11,7 +11,6 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Code;
 using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;

@@ -1,12 +1,10 @@
 using AutoMapper;
-using BackOffice.API.Core.Authorization;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
-using CALVIREL.Common.Collections;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -110,7 +108,7 @@ public class RepairStationController
                         ),
                         Expression.MemberInit(
                             Expression.New(typeof(Employee)),
-                            Expression.Bind(typeof(Employee).GetMethod("set_Id"), Expression.Property(Expression.Property(c, typeof(RepairStation).GetMethod("get_CreatedBy")), typeof(Employee).GetMethod("get_Id"))),
+                            Expression.Bind(typeof(BaseModel).GetMethod("set_Id"), Expression.Property(Expression.Property(c, typeof(RepairStation).GetMethod("get_CreatedBy")), typeof(BaseModel).GetMethod("get_Id"))),
                             Expression.Bind(typeof(Employee).GetMethod("set_Client"),
                                 Expression.Condition(
                                     Expression.Property(

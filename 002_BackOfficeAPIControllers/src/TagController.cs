@@ -3,14 +3,12 @@ using System.Linq.Expressions;
 using AutoMapper;
 
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Helpers.Core;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 
 using Common.Code;
-using Common.Code.Extensions;
 using Common.DTO;
 using Common.Enums;
 
@@ -90,7 +88,7 @@ namespace BackOffice.API.Controllers
         public override async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
         {
             var validationResult = await DeleteValidation<Tag>(id);
-            if (!validationResult.deleteAllow)
+            if (!validationResult.isValid)
             {
                 var tag = await _tagRepository.Query().FirstOrDefaultAsync(q => q.Id == id, cancellationToken);
                 var entityNames = (await _tagEntityRepository.Query()
@@ -109,9 +107,9 @@ namespace BackOffice.API.Controllers
                     }
                 }
 
-                validationResult.errorMessage = "Невозможно удалить. Имеются связанные сущности: " +
+                validationResult.message = "Невозможно удалить. Имеются связанные сущности: " +
                     $"{String.Join(", ", names)}";
-                return BadRequest(validationResult.errorMessage);
+                return BadRequest(validationResult.message);
             }
 
             await _tagRepository.DeleteByIdAsync(id, cancellationToken);

@@ -203,16 +203,17 @@ public class WabaController : BaseController
 			Language = template.Language
 		};
 
-		// Every parameter goes into a single component in the order given. With a null or empty
+		// Every parameter goes into a single body component as text, in the order given. With a null or empty
 		// list, Components is left unset and the template is sent without parameters.
 		if (dto.Parameters?.Any() == true)
 		{
 			var components = new List<ComponentInfo>();
 
-			var parameters = dto.Parameters.ConvertAll(param => new ParameterInfo { Value = param });
+			var parameters = dto.Parameters.ConvertAll(param => new ParameterInfo { Type = "text", Value = param });
 
 			components.Add(new ComponentInfo
 			{
+				Type = "body",
 				Parameters = parameters
 			});
 

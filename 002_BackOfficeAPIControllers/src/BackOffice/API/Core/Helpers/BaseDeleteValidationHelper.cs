@@ -1,3 +1,4 @@
+using NHibernate.Engine;
 using System.Text;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
@@ -8,7 +9,7 @@ using NHibernate.Type;
 namespace BackOffice.API.Core.Helpers;
 
 /// <summary>
-/// Finds references to a record through the many-to-one properties of every mapped entity.
+/// Finds references to a record through the many-to-one properties and many-to-many collections of every mapped entity.
 /// </summary>
 public class BaseDeleteValidationHelper(ISession session) : IBaseDeleteValidationHelper
 {
@@ -24,10 +25,18 @@ public class BaseDeleteValidationHelper(ISession session) : IBaseDeleteValidatio
 
             for (var i = 0; i < metadata.PropertyNames.Length; i++)
             {
-                if (metadata.PropertyTypes[i] is not ManyToOneType reference || !reference.ReturnedClass.IsAssignableFrom(typeof(T)))
+                string hql;
+                if (metadata.PropertyTypes[i] is ManyToOneType reference && reference.ReturnedClass.IsAssignableFrom(typeof(T)))
+                    hql = $"select e.id from {entityType.FullName} e where e.{metadata.PropertyNames[i]}.id = :id";
+                // A many-to-many collection (tags of a record ...) holds the record through its link table.
+                else if (metadata.PropertyTypes[i] is CollectionType collection
+                         && ((ISessionFactoryImplementor)session.SessionFactory).GetCollectionPersister(collection.Role) is { IsManyToMany: true } persister
+                         && persister.ElementType.ReturnedClass.IsAssignableFrom(typeof(T)))
+                    hql = $"select e.id from {entityType.FullName} e join e.{metadata.PropertyNames[i]} l where l.id = :id";
+                else
                     continue;
 
-                var ids = await session.CreateQuery($"select e.id from {entityType.FullName} e where e.{metadata.PropertyNames[i]}.id = :id")
+                var ids = await session.CreateQuery(hql)
                     .SetParameter("id", id)
                     .SetMaxResults(MaxIdsShown)
                     .ListAsync<int>();

@@ -107,7 +107,7 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         return query;
     }
 
-    private static IQueryable<T> Sort<T>(IQueryable<T> query, FiltersRequest request)
+    internal static IQueryable<T> Sort<T>(IQueryable<T> query, FiltersRequest request)
     {
         var first = true;
         foreach (var sort in request.Sorts ?? [])

@@ -46,13 +46,6 @@ public class PipelineHelper(IRepository<PipelineStatus> pipelineStatusRepository
     {
         if (request?.Sorts.AnySafe() != true) return query.OrderBy(i => i.Name);
 
-        var first = true;
-        foreach (var sort in request.Sorts)
-        {
-            query = query.OrderBy(sort.Member, sort.SortDirection, !first);
-            first = false;
-        }
-
-        return query;
+        return KendoHelper.Sort(query, request);
     }
 }

@@ -19,6 +19,8 @@ public class ClientMap : BaseMap<Client>
         ManyToOne(x => x.PipelineStatus);
         // The same column as PipelineStatus.
         ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.City);
+        ReadOnlyProperty(x => x.CityId);
         Bag(x => x.ClientNeeds, c =>
         {
             c.Key(k => k.Column("client_id"));

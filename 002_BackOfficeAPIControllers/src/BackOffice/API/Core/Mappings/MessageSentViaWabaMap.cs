@@ -1,4 +1,7 @@
 using BackOffice.API.Core.Models;
+using Calvirel.Messenger.Common.Enums;
+using Common.Enums;
+using NHibernate.Type;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -8,9 +11,10 @@ public class MessageSentViaWabaMap : BaseMap<MessageSentViaWaba>
     {
         Property(x => x.CreatedOn);
         Property(x => x.StatusUpdatedOn);
-        Property(x => x.WabaStatus);
-        Property(x => x.TypeMessage);
-        Property(x => x.Type);
+        // Status, direction and type are stored by name, as the log's grid shows them.
+        Property(x => x.WabaStatus, m => m.Type<EnumStringType<WabaStatus>>());
+        Property(x => x.TypeMessage, m => m.Type<EnumStringType<WabaTypeMessage>>());
+        Property(x => x.Type, m => m.Type<EnumStringType<WabaMessageType>>());
         Property(x => x.WabaResult);
         Property(x => x.MessageId);
         Property(x => x.Content);
@@ -19,7 +23,9 @@ public class MessageSentViaWabaMap : BaseMap<MessageSentViaWaba>
         Property(x => x.SendOn);
         ManyToOne(x => x.Client);
         ManyToOne(x => x.Contact);
+        ReadOnlyProperty(x => x.ContactId);
         ManyToOne(x => x.SendBy);
+        ReadOnlyProperty(x => x.SendById);
         ManyToOne(x => x.WabaNumber);
     }
 }

@@ -16,6 +16,7 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.FuelSensorInstallationDate);
         ManyToOne(x => x.LocationCity);
         ReadOnlyProperty(x => x.LocationCityId);
+        ManyToOne(x => x.RennenixProducer);
         Bag(x => x.PossibleClients, c =>
         {
             c.Key(k => k.Column("vehicle_id"));

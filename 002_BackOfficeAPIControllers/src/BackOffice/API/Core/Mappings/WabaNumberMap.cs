@@ -11,5 +11,6 @@ public class WabaNumberMap : BaseMap<WabaNumber>
         Property(x => x.ApiKey);
         Property(x => x.IsDefault);
         Property(x => x.IsActive);
+        Property(x => x.Guid);
     }
 }

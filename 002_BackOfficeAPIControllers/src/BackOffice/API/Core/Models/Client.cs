@@ -32,4 +32,8 @@ public class Client : BaseModel
     /// What the client's contacts said they need.
     /// </summary>
     public virtual ICollection<ClientNeed> ClientNeeds { get; set; } = new List<ClientNeed>();
+
+    public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
 }

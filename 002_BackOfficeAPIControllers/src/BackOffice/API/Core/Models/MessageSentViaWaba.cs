@@ -1,3 +1,6 @@
+using Calvirel.Messenger.Common.Enums;
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -9,14 +12,14 @@ public class MessageSentViaWaba : BaseModel
 
     public virtual DateTime? StatusUpdatedOn { get; set; }
 
-    public virtual string WabaStatus { get; set; }
+    public virtual WabaStatus WabaStatus { get; set; }
 
     /// <summary>
     /// Входящее/Исходящее
     /// </summary>
-    public virtual string TypeMessage { get; set; }
+    public virtual WabaTypeMessage TypeMessage { get; set; }
 
-    public virtual string Type { get; set; }
+    public virtual WabaMessageType Type { get; set; }
 
     public virtual string WabaResult { get; set; }
 
@@ -34,7 +37,11 @@ public class MessageSentViaWaba : BaseModel
 
     public virtual Contact Contact { get; set; }
 
+    public virtual int? ContactId { get; set; }
+
     public virtual Employee SendBy { get; set; }
+
+    public virtual int? SendById { get; set; }
 
     public virtual WabaNumber WabaNumber { get; set; }
 }

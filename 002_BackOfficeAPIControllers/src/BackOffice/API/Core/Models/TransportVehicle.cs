@@ -26,6 +26,11 @@ public class TransportVehicle : BaseModel
     public virtual int? LocationCityId { get; set; }
 
     /// <summary>
+    /// The travel partner site's producer that lists the vehicle.
+    /// </summary>
+    public virtual RennenixProducer RennenixProducer { get; set; }
+
+    /// <summary>
     /// Госномер: the number and its region code.
     /// </summary>
     public virtual string StateNumber => (Number + " " + NumberCity).Trim();

@@ -14,4 +14,9 @@ public class WabaNumber : BaseModel
     public virtual bool IsDefault { get; set; }
 
     public virtual bool IsActive { get; set; }
+
+    /// <summary>
+    /// The number's service id at the messenger, handed to every WABA call beside the API key.
+    /// </summary>
+    public virtual Guid Guid { get; set; }
 }
