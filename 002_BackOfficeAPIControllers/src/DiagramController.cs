@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Controllers;
 
 /// <summary>

@@ -11,7 +11,6 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Linq.Expressions;
 using Utils.Kendo;
-using Utils.Kendo.Extensions;
 
 using CALVIREL.Common.Services.Interfaces;
 

@@ -706,4 +706,8 @@ public enum EntityType
     /// <summary> Номер задачи обзвона (its status trace is keyed by this type) </summary>
     [Description("Номер задачи обзвона")]
     CallTaskUnit = 146,
+
+    /// <summary> Диаграмма </summary>
+    [Description("Диаграмма")]
+    Diagram = 147,
 }

@@ -290,6 +290,7 @@ public static partial class EntityTypeExtensions
                 "CounterpartyInvoiceFile" => true,
                 "TouristsPickupPoint" => true,
                 "CallTaskUnit" => true,
+                "Diagram" => true,
                 _ => false
             };
     }

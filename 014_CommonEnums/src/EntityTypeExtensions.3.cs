@@ -837,6 +837,9 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.CallTaskUnit):
                 value = EntityType.CallTaskUnit;
                 return true;
+            case nameof(EntityType.Diagram):
+                value = EntityType.Diagram;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

@@ -1671,6 +1671,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.CallTaskUnit;
 		    return true;
 	    }
+	    if (name.Equals("Diagram".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Diagram;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -161,6 +161,7 @@ namespace Common.Enums
                 EntityType.CounterpartyInvoiceFile => "Файл счёта контрагента",
                 EntityType.TouristsPickupPoint => "Бронь площадок для приема туристов",
                 EntityType.CallTaskUnit => "Номер задачи обзвона",
+                EntityType.Diagram => "Диаграмма",
                 _ => value.ToString(),
             };
         }
@@ -315,6 +316,7 @@ namespace Common.Enums
                 EntityType.CounterpartyInvoiceFile => true,
                 EntityType.TouristsPickupPoint => true,
                 EntityType.CallTaskUnit => true,
+                EntityType.Diagram => true,
                 _ => false,
             };
         }

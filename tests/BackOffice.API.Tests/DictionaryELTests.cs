@@ -56,4 +56,25 @@ public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var names = await client.GetFromJsonAsync<JsonNode>("api/KnowledgeBaseDocCategory/GetForComboboxWithHierarchyRoute");
         Assert.Equal("Root | Child", names!["data"]![1]!["name"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task LogistPrice_KeepsOnePriceACityAndCluster()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var typeId = (int)session.Save(new CityType { Name = "Миллионник" });
+        var cityId = (int)session.Save(new City { Name = "Город", Type = new CityType { Id = typeId } });
+        session.Save(new City { Name = "Другой" });
+        var clusterId = (int)session.Save(new ClusterTransportVehicle());
+        await session.Commit();
+        var client = await SignedInClient();
+
+        await client.PutAsJsonAsync("api/LogistPrice", new { price = 10, cityId, clusterId });
+        await client.PutAsJsonAsync("api/LogistPrice", new { price = 25, cityId, clusterId });
+
+        var filter = new { cluster = new[] { clusterId }, cityType = new[] { typeId }, request = new { page = 1, pageSize = 10 } };
+        var grid = (await (await client.PostAsJsonAsync("api/LogistPrice/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(25, Assert.Single(grid["dtos"]!.AsArray())!["price"]!.GetValue<decimal>());
+        Assert.Equal(cityId, Assert.Single(grid["cities"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal(100, grid["filledPercent"]!.GetValue<int>());
+    }
 }

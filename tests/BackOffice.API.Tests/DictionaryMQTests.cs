@@ -2,6 +2,9 @@ using System.Net;
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
 
@@ -48,5 +51,24 @@ public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
         Assert.Equal("Введите название.", (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Parking_IsSavedOnlyInAKnownCityAndListedForItsClient()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var clientId = (int)session.Save(new Client { Name = "Клиент" });
+        session.Save(new City { Name = "Тверь" });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var unknown = await client.PutAsJsonAsync("api/Parking", new { clientId, cityName = "Нигде", address = "ул. Мира, 1" });
+        Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
+        var saved = await client.PutAsJsonAsync("api/Parking", new { clientId, cityName = "Тверь", address = "ул. Мира, 1" });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+        var grid = new { clientId, request = new { page = 1, pageSize = 10 } };
+        var found = await (await client.PostAsJsonAsync("api/Parking/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal("Тверь", Assert.Single(found!["data"]!.AsArray())!["cityName"]!.GetValue<string>());
     }
 }

@@ -28,5 +28,8 @@ public class CityMap : BaseReferenceMap<City>
         ManyToOne(x => x.Microregion);
         // The same column as Microregion.
         ReadOnlyProperty(x => x.MicroregionId);
+        ManyToOne(x => x.Type);
+        // The same column as Type.
+        ReadOnlyProperty(x => x.TypeId);
     }
 }

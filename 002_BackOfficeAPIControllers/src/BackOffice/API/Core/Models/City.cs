@@ -44,4 +44,8 @@ public class City : BaseReferenceModel
     public virtual Microregion Microregion { get; set; }
 
     public virtual int? MicroregionId { get; set; }
+
+    public virtual CityType Type { get; set; }
+
+    public virtual int? TypeId { get; set; }
 }

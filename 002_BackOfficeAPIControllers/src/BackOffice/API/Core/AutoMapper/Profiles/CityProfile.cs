@@ -27,6 +27,8 @@ public class CityProfile : Profile
             .ForMember(d => d.MacroregionId, o => o.Ignore())
             .ForMember(d => d.MicroregionId, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())
-            .ForMember(d => d.PipelineStatusId, o => o.Ignore());
+            .ForMember(d => d.PipelineStatusId, o => o.Ignore())
+            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type == null || s.Type.Id == 0 ? null : new CityType { Id = s.Type.Id }))
+            .ForMember(d => d.TypeId, o => o.Ignore());
     }
 }

@@ -1,0 +1,11 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class FileEntityHistoryMap : BaseMap<FileEntityHistory>
+{
+    public FileEntityHistoryMap() : base("file_entity_history")
+    {
+        ManyToOne(x => x.FileEntity);
+    }
+}

@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Тип города
+/// </summary>
+public class CityType : BaseReferenceModel
+{
+}

@@ -1,0 +1,9 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// A history row of a stored file (removed before the file it points to).
+/// </summary>
+public class FileEntityHistory : BaseModel
+{
+    public virtual FileEntity FileEntity { get; set; }
+}

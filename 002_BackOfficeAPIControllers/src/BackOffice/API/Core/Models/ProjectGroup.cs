@@ -1,0 +1,8 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Группа проектов / процессов (the level between a programme and a project).
+/// </summary>
+public class ProjectGroup : BaseReferenceModel
+{
+}
