@@ -33,7 +33,7 @@ services.AddSingleton<IAppSessionFactory, AppSessionFactory>();
 services.AddScoped(s => s.GetRequiredService<IAppSessionFactory>().OpenSession());
 services.AddScoped(typeof(IRepository<>), typeof(Repository<>));
 // Each helper and service of the Core is registered for its own interfaces.
-foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericType: false }
+foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericType: false, IsNested: false }
              && t.Namespace is "BackOffice.API.Core.Helpers" or "BackOffice.API.Core.Services" or "BackOffice.API.Core.Validation"))
     foreach (var contract in type.GetInterfaces())
         services.TryAddScoped(contract, type);

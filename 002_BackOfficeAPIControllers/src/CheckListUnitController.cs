@@ -6,6 +6,7 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
+using Common.Enums;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc;
 using Kendo.Mvc.UI;
@@ -94,7 +95,7 @@ namespace BackOffice.API.Controllers
                 string fullName = $"№ {entity.Id}: {name}";
                 var employee = await _employeeService.GetCurrentAsync(cancellationToken);
 		        _ticketEmailHelper.SendEmailOnTicketChange(entity, entity, employee, false, fullName, entityName + ":",
-			        changedFields: [Common.Enums.ChangedField.CheckList]);
+			        changedFields: [Common.Enums.ChangedField.CheckListUnits]);
 		        _slackApiService.SendSlackMessageOnTicketChange(entity, entity, employee);
 
 		        if (entity is Ticket ticket)
@@ -102,7 +103,7 @@ namespace BackOffice.API.Controllers
                     var comment = new TicketComment { Ticket = ticket };
                     comment.CreatedBy = employee;
                     comment.CreatedOn = DateTime.UtcNow;
-                    comment.CommentType = Common.Enums.TicketCommentType.System;
+                    comment.CommentType = Common.Enums.TicketCommentType.Change;
                     comment.Text = "Внесены правки в чек-лист";
 
                     await _ticketCommentRepository.SaveAsync(comment, cancellationToken); 
@@ -112,7 +113,7 @@ namespace BackOffice.API.Controllers
                     var comment = new TicketTemplateComment { Template = template };
                     comment.CreatedBy = employee;
                     comment.CreatedOn = DateTime.UtcNow;
-                    comment.CommentType = Common.Enums.TicketCommentType.System;
+                    comment.CommentType = Common.Enums.TicketCommentType.Change;
                     comment.Text = "Внесены правки в чек-лист";
 
                     await _ticketTemplateCommentRepository.SaveAsync(comment, cancellationToken);

@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using CALVIREL.Common.Services.Interfaces;
 using NHibernate.Linq;
-using BackOffice.API.Core.Attributes;
 using BackOffice.API.Core.Interfaces;
 using AutoMapper;
 using Common.Code;

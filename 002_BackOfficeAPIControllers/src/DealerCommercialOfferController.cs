@@ -1,7 +1,6 @@
 using AutoMapper;
 using BackOffice.API.Controllers;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Helper;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
@@ -13,10 +12,9 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
-using Utils.Tables;
-using Common.DTO.Mail;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Interfaces;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {

@@ -7,7 +7,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.Code.Constants;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Http;
@@ -16,12 +15,12 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.Extensions.Logging;
 using BackOffice.API.Core;
 using Utils.Kendo;
-using BackOffice.API.Code;
 using System.Linq.Expressions;
 using Common.Enums;
 using Common.Helpers;
 using Utils.Converter;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {

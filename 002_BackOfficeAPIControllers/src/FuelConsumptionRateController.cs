@@ -1,16 +1,12 @@
 using AutoMapper;
-using BackOffice.API.Core.AccessPolicies;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Filters;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
-using BackOffice.API.Core.Types;
 using Common;
 using Common.Code;
 using Common.DTO;
-using Common.Exceptions;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Http;

@@ -172,7 +172,7 @@ public class GpsMobileController : BaseController
 		var qry = _gpsMobileRepository.Query();
 		qry = type switch
 		{
-			GpsDataType.Courier => qry.Where(g => g.ContactId == id),
+			GpsDataType.Contact => qry.Where(g => g.ContactId == id),
 			GpsDataType.Producer => qry.Where(g => g.Ride.ProducerId == id),
 			GpsDataType.Vehicle => qry.Where(g => g.VehicleId == id),
 			GpsDataType.Ride => qry.Where(g => g.RideId == id),
@@ -205,7 +205,7 @@ public class GpsMobileController : BaseController
 		
 		switch (type)
 		{
-			case GpsDataType.Courier:
+			case GpsDataType.Contact:
 				
 				// Distinct ids come from the tracking points first. The names are then loaded in a
 				// second query through an id list.

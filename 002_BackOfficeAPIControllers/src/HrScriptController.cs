@@ -11,6 +11,7 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -66,7 +67,7 @@ public class HrScriptController : BaseController
             // below finds each item's latest editor. The list is not limited to the items on the
             // current page.
             var auditHistory = await _auditHistoryRepository.Query().OrderByDescending(i => i.CreatedOn)
-                .Where(s => s.EntityType == EntityType.HrScript && s.EntityField == AuditableEntityField.LastModifiedBy)
+                .Where(s => s.EntityType == EntityType.HrScript && s.EntityField == AuditableEntityField.HrScriptLastModifiedDate)
                 .Select(s => new AuditHistory
                 {
                     CreatedOn = s.CreatedOn,
@@ -87,7 +88,7 @@ public class HrScriptController : BaseController
                 // The first match is the most recent edit because of the ordering above. Items
                 // with no audit row get an empty link, not null.
                 item.LastModifiedCardUrlLink = auditHistory
-                    .FirstOrDefault(s => s.EntityField == AuditableEntityField.LastModifiedBy && s.EntityId == item.Id)
+                    .FirstOrDefault(s => s.EntityField == AuditableEntityField.HrScriptLastModifiedDate && s.EntityId == item.Id)
                     ?.CreatedBy?.CardUrlLink ?? string.Empty;
                 // Stored dates are UTC and are shifted by the user's hour offset for display. For
                 // example, 10:00 UTC with an offset of 3 becomes 13:00. A missing offset adds 0.

@@ -222,7 +222,7 @@ public class IncomeAndExpenseFormController : BaseDictionaryController<IncomeAnd
             var sort = filter.Request.Sorts[0];
             if (sort.Member == nameof(IncomeAndExpenseFormForGridDto.Code))
             {
-                forms = (sort.SortDirection == Kendo.Mvc.ListSortDirection.Ascending ? forms.OrderBy(e => e.Code) : forms.OrderByDescending(e => e.Code)).ToList();
+                forms = (sort.SortDirection == System.ComponentModel.ListSortDirection.Ascending ? forms.OrderBy(e => e.Code) : forms.OrderByDescending(e => e.Code)).ToList();
                 filter.Request.Sorts.Clear();
             }
         }

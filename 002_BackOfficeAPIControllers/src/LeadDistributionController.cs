@@ -16,7 +16,6 @@ using NHibernate.Linq;
 using System.Linq.Expressions;
 using Utils.Kendo;
 
-using Employee = BackOffice.API.Core.Models.Employee;
 using LeadDistribution = BackOffice.API.Core.Models.LeadDistribution;
 using Microregion = BackOffice.API.Core.Models.Microregion;
 using Country = BackOffice.API.Core.Models.Country;
@@ -75,7 +74,7 @@ public class LeadDistributionController : BaseDictionaryController<LeadDistribut
     {
         // Editing requires the LeadDistribution_Edit permission. A refusal is returned as a 400
         // response, not a 403.
-        var hasAccess = await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.LeadDistribution_Edit);
+        var hasAccess = await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.ChangeLeadDistribution);
         if (!hasAccess)
             return BadRequest("Недостаточно прав.");
 
@@ -122,7 +121,7 @@ public class LeadDistributionController : BaseDictionaryController<LeadDistribut
             return BadRequest(message);
         }
 
-        var hasAccess = await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.LeadDistribution_Edit);
+        var hasAccess = await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.ChangeLeadDistribution);
         if (!hasAccess)
             return BadRequest("Недостаточно прав.");
 

@@ -11,7 +11,6 @@ using BackOffice.API.Core.Validation;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.FilterDto;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Caching.Memory;

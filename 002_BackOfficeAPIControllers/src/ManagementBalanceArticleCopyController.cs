@@ -8,7 +8,6 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
-using Common.Code.Interfaces;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc.UI;

@@ -66,8 +66,7 @@ namespace BackOffice.API.Controllers
             // returns every link.
             if (filter.Type.HasValue)
             {
-                // The filter value is cast to a nullable int to match the entity's Type column.
-                source = source.Where(i => i.Type == (int?)filter.Type);
+                source = source.Where(i => i.Type == filter.Type);
             }
 
             if (filter.IncomeAndExpenseItemId.HasValue)

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -8,12 +7,9 @@ using Common.Code;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Authorization;
-using Calvirel.Messenger.Common.Constants.Enums;
 using BackOffice.API.Core.Constants;
 using System.Security.AccessControl;
-using BackOffice.API.Core.Models.Base;
 using NHibernate.Linq;
-using Common.Exceptions;
 
 namespace BackOffice.API.Controllers;
 

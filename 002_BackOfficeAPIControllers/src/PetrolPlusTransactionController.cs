@@ -10,7 +10,9 @@ using Common.DTO.Code;
 using Common.Enums;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using System.ComponentModel;
 using System.Linq.Expressions;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -119,7 +121,7 @@ public class PetrolPlusTransactionController : BaseController
         }
         
         var list = await _kendoHelper.ToDataSourceResultAsync<PetrolPlusTransaction, PetrolPlusTransactionDto>(query, filter.Request, cancellationToken);
-        var data = list.GetData();
+        var data = list.GetData<PetrolPlusTransactionDto>();
 
         // The totals cover the whole filtered query, not only the returned page. They are skipped
         // when nothing matched, so no aggregate runs over an empty set.

@@ -45,9 +45,9 @@ namespace BackOffice.API.Controllers
         public virtual async Task<IActionResult> Delete(int id, [FromHeader] int processGroupId, [FromHeader] EntityType entityType, CancellationToken cancellationToken)
         {
             var validation = await DeleteValidation<ProcessGroupActivity>(id);
-            if (!validation.Allow)
+            if (!validation.isValid)
             {
-                return BadRequest(validation.Message);
+                return BadRequest(validation.message);
             }
 
             // The lookup matches on entity type, group and the linked entity's id. The id from the

@@ -95,7 +95,7 @@ public class QualityEstimationController(
         // to the in-memory model when nothing is found.
         var estimation = await qualityEstimationHelper.GetEstimationForEntity(dto.EntityId, dto.EntityType) ?? model;
 
-        return Ok(estimation);
+        return Ok<QualityEstimationDto>(estimation);
     }
 
     public override async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
@@ -130,7 +130,7 @@ public class QualityEstimationController(
         if (data == null)
             return BadRequest("Оценка не найдена");
 
-        return Ok(data);
+        return Ok<QualityEstimationDto>(data);
     }
 
     [HttpGet]

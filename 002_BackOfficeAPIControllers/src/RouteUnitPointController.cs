@@ -7,6 +7,7 @@ using Common.Code;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers
 {

@@ -1,16 +1,13 @@
 using AutoMapper;
-using BackOffice.API.Core.Enums;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
-using Common.Code.Exceptions;
 using Common.DTO;
 using CALVIREL.Common.Enums;
 using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using Scalar.AspNetCore;
 using Utils.Kendo;
 using BackOffice.API.Core.Interfaces;
 

@@ -68,7 +68,7 @@ namespace BackOffice.API.Controllers
             query = _ticketCostHelper.GetSortedQuery(query, filter);
             query = _ticketCostHelper.GetFilteredQuery(query, filter);
 
-            var groupCost = filter.GroupCost.GetValueOrDefault();
+            var groupCost = filter.GroupCost;
             // GroupCost and the cost range are cleared before the second query is built. Totals
             // and grouped sums then cover every matching record, not only those inside the cost
             // range.
@@ -217,7 +217,7 @@ namespace BackOffice.API.Controllers
                 Employee = new List<int>(1) { employeeId },
                 DateFrom = dateNow,
                 DateTo = dateNow,
-                PeriodType = DateFilter.Custom
+                PeriodType = DateFilter.DateFixLab
             };
 
             var queryTicketCost = _ticketCostRepository.Query();

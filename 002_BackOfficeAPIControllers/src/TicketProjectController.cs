@@ -176,13 +176,13 @@ public class TicketProjectController : BaseController
         // Ticket totals are counted over the whole filtered query before paging, so they describe
         // every matching project, not just the page sent back.
         var activeStatusIds = await _pipelineStatusGroupRepository.Query()
-            .Where(i => i.Id is 3 or 4 or 17)
+            .Where(i => i.Id == 3 || i.Id == 4 || i.Id == 17)
             .SelectMany(i => i.PipelineStatuses)
             .Select(i => i.Id)
             .ToListAsync(cancellationToken);
 
         var closedStatusIds = await _pipelineStatusGroupRepository.Query()
-            .Where(i => i.Id is 5) //5 - Закрыт
+            .Where(i => i.Id == 5) //5 - Закрыт
             .SelectMany(i => i.PipelineStatuses)
             .Select(i => i.Id)
             .ToListAsync(cancellationToken);
@@ -194,8 +194,8 @@ public class TicketProjectController : BaseController
 
         // Templates, cycles and reminders whose Enabled id is 3 are left out of their sums.
         // Project templates and diagrams are counted with no such filter.
-        var templatesCountSum = await query.SelectMany(i => i.TicketTemplates).Where(i => i.Enabled.Id != 3).CountAsync(t => t.TemplateType == TicketTemplateType.Template, cancellationToken);
-        var cyclesCountSum = await query.SelectMany(i => i.TicketTemplates).Where(i => i.Enabled.Id != 3).CountAsync(t => t.TemplateType == TicketTemplateType.Cycle, cancellationToken);
+        var templatesCountSum = await query.SelectMany(i => i.TicketTemplates).Where(i => i.Enabled.Id != 3).CountAsync(t => t.TemplateType == Common.Enums.TemplateType.Template, cancellationToken);
+        var cyclesCountSum = await query.SelectMany(i => i.TicketTemplates).Where(i => i.Enabled.Id != 3).CountAsync(t => t.TemplateType == Common.Enums.TemplateType.Cycle, cancellationToken);
         var remindersCountSum = await query.SelectMany(i => i.Reminders).Where(i => i.Enabled.Id != 3).CountAsync(cancellationToken);
         var projectTemplatesCountSum = await query.SelectMany(x => x.ProjectTemplates).CountAsync(cancellationToken);
 

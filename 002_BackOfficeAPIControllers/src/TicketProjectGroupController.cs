@@ -12,6 +12,7 @@ using Common.Enums;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Utils.Kendo;
 
 namespace BackOffice.API.Controllers;
@@ -63,16 +64,16 @@ public class TicketProjectGroupController(
 
        // Получаем ID активных статусов
        var activeStatusIds = await _pipelineStatusGroupRepository.Query()
-           .Where(i => i.Id == (int) PipelineStatusGroups.InProgress ||
-                       i.Id == (int) PipelineStatusGroups.AwaitingCustomer ||
-                       i.Id == (int) PipelineStatusGroups.OnPause)
+           .Where(i => i.Id == (int) PipelineStatusGroupEnum.ActiveForContractorTickets ||
+                       i.Id == (int) PipelineStatusGroupEnum.ActiveForInitiatorTickets ||
+                       i.Id == (int) PipelineStatusGroupEnum.UnpublishedTickets)
            .SelectMany(i => i.PipelineStatuses)
            .Select(i => i.Id)
            .ToListAsync(cancellationToken);
 
        // Получаем ID конченых статусов
        var closedStatusIds = await _pipelineStatusGroupRepository.Query()
-           .Where(i => i.Id == (int) PipelineStatusGroups.Ended)
+           .Where(i => i.Id == (int) PipelineStatusGroupEnum.ClosedTickets)
            .SelectMany(i => i.PipelineStatuses)
            .Select(i => i.Id)
            .ToListAsync(cancellationToken);
@@ -90,15 +91,15 @@ public class TicketProjectGroupController(
        // Archived templates are left out. Individual templates are counted here and regular ones
        // in the next query, so each enabled template counts in at most one of the two.
        var templatesCountSum = await query.SelectMany(i => i.TicketProjects).SelectMany(i => i.TicketTemplates)
-           .Where(i => i.Enabled.Id != (int) ActivityModels.OnArchive)
-           .CountAsync(t => t.TemplateType == TemplateType.Individual, cancellationToken);
+           .Where(i => i.Enabled.Id != (int) ActivityEnum.Disabled)
+           .CountAsync(t => t.TemplateType == TemplateType.Template, cancellationToken);
 
        var cyclesCountSum = await query.SelectMany(i => i.TicketProjects).SelectMany(i => i.TicketTemplates)
-           .Where(i => i.Enabled.Id != (int) ActivityModels.OnArchive)
-           .CountAsync(t => t.TemplateType == TemplateType.Regular, cancellationToken);
+           .Where(i => i.Enabled.Id != (int) ActivityEnum.Disabled)
+           .CountAsync(t => t.TemplateType == TemplateType.Cycle, cancellationToken);
 
        var regularManagementsCountSum = await query.SelectMany(i => i.TicketProjects).SelectMany(i => i.Reminders)
-           .Where(i => i.Enabled.Id != (int)ActivityModels.OnArchive)
+           .Where(i => i.Enabled.Id != (int)ActivityEnum.Disabled)
            .CountAsync(cancellationToken);
 
        // Unlike templates and reminders, project templates are counted with no archive filter.

@@ -15,11 +15,12 @@ using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using Employee = BackOffice.API.Core.Models.Employee;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Utils.Kendo;
 
 using AutoMapper;
 
-using Common.Code.Constants;
 
 public class TicketProjectTypeController(
     IRepository<TicketProjectType> repository,
@@ -63,15 +64,15 @@ public class TicketProjectTypeController(
         // "Active" means any status in the New, TaskInProgress or NotEnoughInput groups. A ticket
         // whose status sits in any other group, apart from Ended, is counted in neither total.
         var activeStatusIds = await _pipelineStatusGroupRepository.Query()
-            .Where(i => i.Id == (int)PipelineStatusGroupCode.New
-                        || i.Id == (int)PipelineStatusGroupCode.TaskInProgress
-                        || i.Id == (int)PipelineStatusGroupCode.NotEnoughInput)
+            .Where(i => i.Id == (int)PipelineStatusGroupEnum.ActiveForContractorTickets
+                        || i.Id == (int)PipelineStatusGroupEnum.ActiveForInitiatorTickets
+                        || i.Id == (int)PipelineStatusGroupEnum.UnpublishedTickets)
             .SelectMany(i => i.PipelineStatuses)
             .Select(i => i.Id)
             .ToListAsync(cancellationToken);
 
         var closedStatusIds = await _pipelineStatusGroupRepository.Query()
-            .Where(i => i.Id == (int)PipelineStatusGroupCode.Ended)
+            .Where(i => i.Id == (int)PipelineStatusGroupEnum.ClosedTickets)
             .SelectMany(i => i.PipelineStatuses)
             .Select(i => i.Id)
             .ToListAsync(cancellationToken);
@@ -93,19 +94,19 @@ public class TicketProjectTypeController(
         var templatesCountSum = await query
             .SelectMany(i => i.TicketProjects)
             .SelectMany(i => i.TicketTemplates)
-            .Where(i => i.Enabled.Id != (int)ActivityModelEnum.Deleted)
-            .CountAsync(t => t.TemplateType == TemplateType.Templates, cancellationToken);
+            .Where(i => i.Enabled.Id != (int)ActivityEnum.Disabled)
+            .CountAsync(t => t.TemplateType == TemplateType.Template, cancellationToken);
 
         var cyclesCountSum = await query
             .SelectMany(i => i.TicketProjects)
             .SelectMany(i => i.TicketTemplates)
-            .Where(i => i.Enabled.Id != (int)ActivityModelEnum.Deleted)
-            .CountAsync(t => t.TemplateType == TemplateType.BkTemplates, cancellationToken);
+            .Where(i => i.Enabled.Id != (int)ActivityEnum.Disabled)
+            .CountAsync(t => t.TemplateType == TemplateType.Cycle, cancellationToken);
 
         var remindersCountSum = await query
             .SelectMany(i => i.TicketProjects)
             .SelectMany(i => i.Reminders)
-            .Where(i => i.Enabled.Id != (int)ActivityModelEnum.Deleted)
+            .Where(i => i.Enabled.Id != (int)ActivityEnum.Disabled)
             .CountAsync(cancellationToken);
 
         var projectTemplatesCountSum = await query

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Filtration;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

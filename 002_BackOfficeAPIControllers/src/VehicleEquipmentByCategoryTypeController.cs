@@ -23,6 +23,7 @@ using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -270,7 +271,7 @@ namespace BackOffice.API.Controllers
             var resultData = await KendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
             var result = new VehicleEquipmentByCategoryTypeTransportDto()
             {
-                Items = resultData.GetData<VehicleEquipmentByCategoryTypeDto>(),
+                Items = resultData.GetData<VehicleEquipmentByCategoryType>().MapToListOf<VehicleEquipmentByCategoryTypeDto>(Mapper),
                 VehicleEquipmentTypePriceSum = await query.SumAsync(e => e.VehicleEquipmentType.Price, cancellationToken) ?? 0
             };
 

@@ -26,6 +26,11 @@ namespace Common.DTO
         public string? Code { get; set; }
 
         /// <summary>
+        /// Balance of the school transport card; set on the decision maker when above zero.
+        /// </summary>
+        public decimal? SchoolTransportBalance { get; set; }
+
+        /// <summary>
         /// Static, so a caller can get the serializer context from the type alone, without creating
         /// an instance.
         /// </summary>

@@ -52,6 +52,19 @@ public class CustomerOutflowRequestForGridDto : BaseTicketForGridDto, IContextSe
 
     [DisplayName("Менеджер отдела ведения")]
     public string ClientDeliveryManagerCardUrlLink { get; set; } = string.Empty;
+
+    [DisplayName("Страна")]
+    public string CityCountryName { get; set; } = string.Empty;
+
+    [DisplayName("Макрорегион")]
+    public string CityMacroregionNameRus { get; set; } = string.Empty;
+
+    [DisplayName("Микрорегион")]
+    public string CityMicroregionName { get; set; } = string.Empty;
+
+    [DisplayName("Город")]
+    public string CityName { get; set; } = string.Empty;
+
     /// <summary>
     /// Unlike the other strings it has no initializer, so it stays null until assigned.
     /// </summary>

@@ -65,4 +65,19 @@ public class DealerCommercialOfferDto: PipelineEntityDto, IContextSerializable
     /// Defaults to empty rather than null, so it serializes as an empty string until set.
     /// </summary>
     public string CreatedByCardUrlLink { get; set; } = string.Empty;
+
+    [DisplayName("Цена в рублях на текущую дату")]
+    public double? RubPriceOnCurrentDate { get; set; }
+
+    [DisplayName("Цена в рублях на дату актуализации")]
+    public double? RubPriceOnActualizationDate { get; set; }
+
+    [DisplayName("Новое ТС")]
+    public bool? IsNewVehicle { get; set; }
+
+    [DisplayName("Год выпуска")]
+    public int? ManufactureYear { get; set; }
+
+    [DisplayName("Способ доставки")]
+    public Common.Enums.DeliveryWayEnum? DeliveryWay { get; set; }
 }

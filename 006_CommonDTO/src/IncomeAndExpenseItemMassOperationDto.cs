@@ -17,6 +17,10 @@ public class IncomeAndExpenseItemMassOperationDto : BaseDto, IContextSerializabl
     public bool? DistributeToWarehouses { get; set; }
     public int? Duration { get; set; }
 
+    public bool? AutoCalculatingRevenue { get; set; }
+
+    public bool? CheckExpenses { get; set; }
+
 
     /// <summary>
     /// Supplies the generated serializer context, so this type serializes without runtime

@@ -125,6 +125,12 @@ namespace Common.DTO
         /// </summary>
         public int Id { get; set; }
 
+        /// <summary>
+        /// A transaction not saved yet (PetrolPlusTransactionController.Put stamps the creator and the initial status).
+        /// </summary>
+        [System.Text.Json.Serialization.JsonIgnore]
+        public bool IsNew => Id == 0;
+
         public string? Text { get; set; }
 
         public string? EntityLink { get; set; }

@@ -105,6 +105,13 @@ namespace Common.DTO
         /// Returns the shared Default instance of the generated context, so callers serialize this
         /// type with generated metadata rather than creating a new context each time.
         /// </summary>
+        /// <summary>
+        /// The GitLab project tied to this one, and its full name (filled from GitLab).
+        /// </summary>
+        public int? GitProjectId { get; set; }
+
+        public string GitProjectName { get; set; } = string.Empty;
+
         public static JsonSerializerContext GetContext()
         {
             return TicketProjectForGridContext.Default;

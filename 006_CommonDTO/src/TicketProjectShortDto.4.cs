@@ -14,6 +14,11 @@ namespace Common.DTO
         public virtual int? TicketProjectGroupId { get; set; }
 
         /// <summary>
+        /// The project group (between programme and project) the project belongs to.
+        /// </summary>
+        public virtual int? ProjectGroupId { get; set; }
+
+        /// <summary>
         /// Supplies this type's serializer context for IContextSerializable.
         /// </summary>
         public static JsonSerializerContext GetContext()

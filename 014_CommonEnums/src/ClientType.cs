@@ -20,4 +20,10 @@ public enum ClientType
 
     [Description("Поставщик основной")]
     GeneralProducer = 5,
+
+    /// <summary>
+    /// A sole trader (ИП), as a client registered by phone is created.
+    /// </summary>
+    [Description("ИП")]
+    Ip = 6,
 }

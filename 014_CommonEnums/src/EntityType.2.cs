@@ -710,4 +710,16 @@ public enum EntityType
     /// <summary> Диаграмма </summary>
     [Description("Диаграмма")]
     Diagram = 147,
+
+    /// <summary> Портфель проектов </summary>
+    [Description("Портфель проектов")]
+    TicketProjectGroup = 148,
+
+    /// <summary> Программа проектов </summary>
+    [Description("Программа проектов")]
+    TicketProjectType = 149,
+
+    /// <summary> Оснащение ТС </summary>
+    [Description("Оснащение ТС")]
+    BoTransportVehicleEquipment = 150,
 }

@@ -291,6 +291,9 @@ public static partial class EntityTypeExtensions
                 "TouristsPickupPoint" => true,
                 "CallTaskUnit" => true,
                 "Diagram" => true,
+                "TicketProjectGroup" => true,
+                "TicketProjectType" => true,
+                "BoTransportVehicleEquipment" => true,
                 _ => false
             };
     }

@@ -840,6 +840,16 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.Diagram):
                 value = EntityType.Diagram;
                 return true;
+            case nameof(EntityType.TicketProjectGroup):
+                value = EntityType.TicketProjectGroup;
+                return true;
+            case nameof(EntityType.TicketProjectType):
+                value = EntityType.TicketProjectType;
+                return true;
+
+            case nameof(EntityType.BoTransportVehicleEquipment):
+                value = EntityType.BoTransportVehicleEquipment;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

@@ -1433,6 +1433,21 @@ public static partial class EntityTypeExtensions
             result = EntityType.Diagram;
             return true;
         }
+        if (toLower.Equals("TicketProjectGroup".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TicketProjectGroup;
+            return true;
+        }
+        if (toLower.Equals("TicketProjectType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TicketProjectType;
+            return true;
+        }
+        if (toLower.Equals("BoTransportVehicleEquipment".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.BoTransportVehicleEquipment;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1676,6 +1676,22 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.Diagram;
 		    return true;
 	    }
+	    if (name.Equals("TicketProjectGroup".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TicketProjectGroup;
+		    return true;
+	    }
+	    if (name.Equals("TicketProjectType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TicketProjectType;
+		    return true;
+	    }
+
+	    if (name.Equals("BoTransportVehicleEquipment".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.BoTransportVehicleEquipment;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

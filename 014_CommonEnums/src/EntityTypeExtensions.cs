@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 141;
+        public const int Length = 145;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -162,6 +162,9 @@ namespace Common.Enums
                 EntityType.TouristsPickupPoint => "Бронь площадок для приема туристов",
                 EntityType.CallTaskUnit => "Номер задачи обзвона",
                 EntityType.Diagram => "Диаграмма",
+                EntityType.TicketProjectGroup => "Портфель проектов",
+                EntityType.TicketProjectType => "Программа проектов",
+                EntityType.BoTransportVehicleEquipment => "Оснащение ТС",
                 _ => value.ToString(),
             };
         }
@@ -317,6 +320,9 @@ namespace Common.Enums
                 EntityType.TouristsPickupPoint => true,
                 EntityType.CallTaskUnit => true,
                 EntityType.Diagram => true,
+                EntityType.TicketProjectGroup => true,
+                EntityType.TicketProjectType => true,
+                EntityType.BoTransportVehicleEquipment => true,
                 _ => false,
             };
         }

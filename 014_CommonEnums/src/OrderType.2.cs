@@ -41,5 +41,11 @@ public enum OrderType
     Storage,
     Event,
     Rennenix,
-    Guide
+    Guide,
+
+    /// <summary>Охота: the hunting tours' categories of orders.</summary>
+    HuntingTour,
+    Delivery,
+    Courier,
+    Assembly
 }

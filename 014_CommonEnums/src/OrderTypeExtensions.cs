@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 10;
+    public const int Length = 14;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -30,6 +30,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Event => nameof(global::Common.Enums.OrderType.Event),
             global::Common.Enums.OrderType.Rennenix => nameof(global::Common.Enums.OrderType.Rennenix),
             global::Common.Enums.OrderType.Guide => nameof(global::Common.Enums.OrderType.Guide),
+            global::Common.Enums.OrderType.HuntingTour => nameof(global::Common.Enums.OrderType.HuntingTour),
+            global::Common.Enums.OrderType.Delivery => nameof(global::Common.Enums.OrderType.Delivery),
+            global::Common.Enums.OrderType.Courier => nameof(global::Common.Enums.OrderType.Courier),
+            global::Common.Enums.OrderType.Assembly => nameof(global::Common.Enums.OrderType.Assembly),
             _ => value.ToString(),
         };
     }
@@ -51,6 +55,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Event  => true,
             global::Common.Enums.OrderType.Rennenix  => true,
             global::Common.Enums.OrderType.Guide  => true,
+            global::Common.Enums.OrderType.HuntingTour  => true,
+            global::Common.Enums.OrderType.Delivery  => true,
+            global::Common.Enums.OrderType.Courier  => true,
+            global::Common.Enums.OrderType.Assembly  => true,
             _ => false,
         };
     }
@@ -93,6 +101,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Event) => true,
             nameof(global::Common.Enums.OrderType.Rennenix) => true,
             nameof(global::Common.Enums.OrderType.Guide) => true,
+            nameof(global::Common.Enums.OrderType.HuntingTour) => true,
+            nameof(global::Common.Enums.OrderType.Delivery) => true,
+            nameof(global::Common.Enums.OrderType.Courier) => true,
+            nameof(global::Common.Enums.OrderType.Assembly) => true,
             _ => false,
         };
     }
@@ -135,6 +147,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Event) => true,
             nameof(global::Common.Enums.OrderType.Rennenix) => true,
             nameof(global::Common.Enums.OrderType.Guide) => true,
+            nameof(global::Common.Enums.OrderType.HuntingTour) => true,
+            nameof(global::Common.Enums.OrderType.Delivery) => true,
+            nameof(global::Common.Enums.OrderType.Courier) => true,
+            nameof(global::Common.Enums.OrderType.Assembly) => true,
             _ => false,
         };
     }
@@ -288,6 +304,26 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Guide;
                 return true;
             }
+            case string value11 when value11.Equals(nameof(global::Common.Enums.OrderType.HuntingTour), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.HuntingTour;
+                return true;
+            }
+            case string value12 when value12.Equals(nameof(global::Common.Enums.OrderType.Delivery), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Delivery;
+                return true;
+            }
+            case string value13 when value13.Equals(nameof(global::Common.Enums.OrderType.Courier), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Courier;
+                return true;
+            }
+            case string value14 when value14.Equals(nameof(global::Common.Enums.OrderType.Assembly), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Assembly;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -373,6 +409,26 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Guide):
             {
                 value = global::Common.Enums.OrderType.Guide;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.HuntingTour):
+            {
+                value = global::Common.Enums.OrderType.HuntingTour;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Delivery):
+            {
+                value = global::Common.Enums.OrderType.Delivery;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Courier):
+            {
+                value = global::Common.Enums.OrderType.Courier;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Assembly):
+            {
+                value = global::Common.Enums.OrderType.Assembly;
                 return true;
             }
             case var stringValue:
@@ -525,6 +581,26 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Guide;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.HuntingTour).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.HuntingTour;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Delivery).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Delivery;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Courier).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Courier;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Assembly).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Assembly;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -607,6 +683,26 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Guide;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.HuntingTour).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.HuntingTour;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Delivery).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Delivery;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Courier).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Courier;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Assembly).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Assembly;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -635,7 +731,11 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Storage,
             global::Common.Enums.OrderType.Event,
             global::Common.Enums.OrderType.Rennenix,
-            global::Common.Enums.OrderType.Guide
+            global::Common.Enums.OrderType.Guide,
+            global::Common.Enums.OrderType.HuntingTour,
+            global::Common.Enums.OrderType.Delivery,
+            global::Common.Enums.OrderType.Courier,
+            global::Common.Enums.OrderType.Assembly
         };
     }
 
@@ -655,7 +755,11 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Storage),
             nameof(global::Common.Enums.OrderType.Event),
             nameof(global::Common.Enums.OrderType.Rennenix),
-            nameof(global::Common.Enums.OrderType.Guide)
+            nameof(global::Common.Enums.OrderType.Guide),
+            nameof(global::Common.Enums.OrderType.HuntingTour),
+            nameof(global::Common.Enums.OrderType.Delivery),
+            nameof(global::Common.Enums.OrderType.Courier),
+            nameof(global::Common.Enums.OrderType.Assembly)
         };
     }
 }

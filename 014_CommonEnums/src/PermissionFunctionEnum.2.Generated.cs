@@ -469,6 +469,11 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.AddEditMonIncExp;
                 return true;
             }
+            if (MemoryExtensions.Equals(name, "Разрешает изменять виды статей ДР".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = PermissionFunctionEnum.Incomeandexpenseform_Modify;
+                return true;
+            }
         }
         // From here on, code names are compared, and this always happens whether or not
         // descriptions were allowed. For example, "admintender" and "ADMINTENDER" both give
@@ -875,6 +880,11 @@ public static partial class PermissionFunctionEnumExtensions
         if (MemoryExtensions.Equals(name, "AddEditMonIncExp", StringComparison.OrdinalIgnoreCase))
         {
             result = PermissionFunctionEnum.AddEditMonIncExp;
+            return true;
+        }
+        if (MemoryExtensions.Equals(name, "Incomeandexpenseform_Modify", StringComparison.OrdinalIgnoreCase))
+        {
+            result = PermissionFunctionEnum.Incomeandexpenseform_Modify;
             return true;
         }
         // Any text that int.TryParse accepts ends up here, and the result is always true. The

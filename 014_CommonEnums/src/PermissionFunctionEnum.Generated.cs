@@ -246,6 +246,9 @@ public static partial class PermissionFunctionEnumExtensions
                 case not null when name.Equals("Разрешает добавлять и редактировать виды статей ДДС", global::System.StringComparison.OrdinalIgnoreCase):
                     value = PermissionFunctionEnum.AddEditMonIncExp;
                     return true;
+                case not null when name.Equals("Разрешает изменять виды статей ДР", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = PermissionFunctionEnum.Incomeandexpenseform_Modify;
+                    return true;
             }
         }
 #endif
@@ -487,6 +490,9 @@ public static partial class PermissionFunctionEnumExtensions
                 return true;
             case not null when name.Equals("AddEditMonIncExp", global::System.StringComparison.OrdinalIgnoreCase):
                 value = PermissionFunctionEnum.AddEditMonIncExp;
+                return true;
+            case not null when name.Equals("Incomeandexpenseform_Modify", global::System.StringComparison.OrdinalIgnoreCase):
+                value = PermissionFunctionEnum.Incomeandexpenseform_Modify;
                 return true;
             default:
                 if (int.TryParse(name, out var numericValue))

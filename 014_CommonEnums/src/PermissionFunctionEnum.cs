@@ -369,4 +369,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает добавлять и редактировать виды статей ДДС")]
     AddEditMonIncExp = 84,
+    /// <summary>
+    /// Разрешает изменять виды статей ДР
+    /// </summary>
+    [Description("Разрешает изменять виды статей ДР")]
+    Incomeandexpenseform_Modify = 85,
 }

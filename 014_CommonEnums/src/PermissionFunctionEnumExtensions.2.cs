@@ -176,6 +176,7 @@ public static partial class PermissionFunctionEnumExtensions
             "CanMassChangeQuickTickets" => true,
             "SeldonFilter_AddOrEdit" => true,
             "AddEditMonIncExp" => true,
+            "Incomeandexpenseform_Modify" => true,
             _ => false,
         };
     }

@@ -265,6 +265,9 @@ namespace Common.Enums
                     case "Разрешает добавлять и редактировать виды статей ДДС":
                         value = PermissionFunctionEnum.AddEditMonIncExp;
                         return true;
+                    case "Разрешает изменять виды статей ДР":
+                        value = PermissionFunctionEnum.Incomeandexpenseform_Modify;
+                        return true;
                 }
             }
             // Reached when metadata matching is off, or when no description matched. Member names
@@ -510,6 +513,9 @@ namespace Common.Enums
                     return true;
                 case nameof(PermissionFunctionEnum.AddEditMonIncExp):
                     value = PermissionFunctionEnum.AddEditMonIncExp;
+                    return true;
+                case nameof(PermissionFunctionEnum.Incomeandexpenseform_Modify):
+                    value = PermissionFunctionEnum.Incomeandexpenseform_Modify;
                     return true;
                 // Anything that is neither a description nor a member name is tried as a number.
                 // This lets stored numeric values round-trip as well as names.

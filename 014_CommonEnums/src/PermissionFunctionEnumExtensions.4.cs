@@ -440,6 +440,11 @@ public static partial class PermissionFunctionEnumExtensions
                 result = PermissionFunctionEnum.AddEditMonIncExp;
                 return true;
             }
+            if (MemoryExtensions.Equals(span, "Разрешает изменять виды статей ДР".AsSpan(), StringComparison.Ordinal))
+            {
+                result = PermissionFunctionEnum.Incomeandexpenseform_Modify;
+                return true;
+            }
         }
         // Member names are compared case-sensitively, so "admintender" or "ADMINTENDER" is not
         // recognised here. Such input falls through to the integer parse and then fails. This
@@ -844,6 +849,11 @@ public static partial class PermissionFunctionEnumExtensions
         if (MemoryExtensions.Equals(name, "AddEditMonIncExp".AsSpan(), StringComparison.Ordinal))
         {
             result = PermissionFunctionEnum.AddEditMonIncExp;
+            return true;
+        }
+        if (MemoryExtensions.Equals(name, "Incomeandexpenseform_Modify".AsSpan(), StringComparison.Ordinal))
+        {
+            result = PermissionFunctionEnum.Incomeandexpenseform_Modify;
             return true;
         }
         // The integer fallback runs only after every description and member name has failed, so

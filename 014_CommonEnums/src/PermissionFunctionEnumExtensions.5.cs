@@ -88,6 +88,7 @@ public static partial class PermissionFunctionEnumExtensions
 			PermissionFunctionEnum.CanMassChangeQuickTickets,
 			PermissionFunctionEnum.SeldonFilter_AddOrEdit,
 			PermissionFunctionEnum.AddEditMonIncExp,
+			PermissionFunctionEnum.Incomeandexpenseform_Modify,
 		};
 
 	/// <summary>
@@ -174,5 +175,6 @@ public static partial class PermissionFunctionEnumExtensions
 			"CanMassChangeQuickTickets",
 			"SeldonFilter_AddOrEdit",
 			"AddEditMonIncExp",
+			"Incomeandexpenseform_Modify",
 		};
 }

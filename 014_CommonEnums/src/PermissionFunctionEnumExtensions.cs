@@ -10,7 +10,7 @@ public static partial class PermissionFunctionEnumExtensions
     /// <summary>
     /// The number of members in the PermissionFunctionEnum enum
     /// </summary>
-    public const int Length = 79;
+    public const int Length = 80;
     
     /// <summary>
     /// Returns a <see cref="System.String" /> that represents this instance.
@@ -101,6 +101,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.CanMassChangeQuickTickets => "Может массово изменять быстрые задачи",
             PermissionFunctionEnum.SeldonFilter_AddOrEdit => "Разрешает добавлять и редактировать фильтры Seldon",
             PermissionFunctionEnum.AddEditMonIncExp => "Разрешает добавлять и редактировать виды статей ДДС",
+            PermissionFunctionEnum.Incomeandexpenseform_Modify => "Разрешает изменять виды статей ДР",
             _ => value.ToString(),
         };
 
@@ -192,6 +193,7 @@ public static partial class PermissionFunctionEnumExtensions
             PermissionFunctionEnum.CanMassChangeQuickTickets => true,
             PermissionFunctionEnum.SeldonFilter_AddOrEdit => true,
             PermissionFunctionEnum.AddEditMonIncExp => true,
+            PermissionFunctionEnum.Incomeandexpenseform_Modify => true,
             _ => false,
         };
 
@@ -381,6 +383,7 @@ public static partial class PermissionFunctionEnumExtensions
             case "CanMassChangeQuickTickets": return true; 
             case "SeldonFilter_AddOrEdit": return true; 
             case "AddEditMonIncExp": return true; 
+            case "Incomeandexpenseform_Modify": return true; 
             default: break;
         }
 

@@ -10,6 +10,7 @@ namespace Common.Enums
     public enum RecruitersDashboardDateType : byte
     {
         CallDate,
+        Moscow,
     }
 
     /// <summary>Provides a set of static methods for working with <see cref="RecruitersDashboardDateType" />.</summary>
@@ -19,7 +20,7 @@ namespace Common.Enums
         /// <summary>
         /// Gets the number of items in the enum
         /// </summary>
-        public const int Length = 1;
+        public const int Length = 2;
 
         /// <summary>
         /// Returns a <see cref="System.String"/> that represents this <see cref="RecruitersDashboardDateType" />.
@@ -29,6 +30,7 @@ namespace Common.Enums
             value switch
             {
                 RecruitersDashboardDateType.CallDate => "Дата звонка",
+                RecruitersDashboardDateType.Moscow => "Московское время",
                 _ => value.ToString(),
             };
 
@@ -41,6 +43,7 @@ namespace Common.Enums
             value switch
             {
                 RecruitersDashboardDateType.CallDate => true,
+                RecruitersDashboardDateType.Moscow => true,
                 _ => false,
             };
 
@@ -66,6 +69,7 @@ namespace Common.Enums
                 isDefined = name switch
                 {
                     "Дата звонка" => true,
+                    "Московское время" => true,
                     _ => false,
                 };
             }
@@ -73,6 +77,7 @@ namespace Common.Enums
             return isDefined || name switch
             {
                 "CallDate" => true,
+                "Moscow" => true,
                 _ => false,
             };
         }
@@ -99,6 +104,7 @@ namespace Common.Enums
                 isDefined = name switch
                 {
                     var _ when name.Equals("Дата звонка".AsSpan(), StringComparison.Ordinal) => true,
+                    var _ when name.Equals("Московское время".AsSpan(), StringComparison.Ordinal) => true,
                     _ => false,
                 };
             }
@@ -106,6 +112,7 @@ namespace Common.Enums
             return isDefined || name switch
             {
                 var _ when name.Equals("CallDate".AsSpan(), StringComparison.Ordinal) => true,
+                var _ when name.Equals("Moscow".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -190,6 +197,9 @@ namespace Common.Enums
                     case string s when s.Equals("Дата звонка", StringComparison.OrdinalIgnoreCase):
                         value = RecruitersDashboardDateType.CallDate;
                         return true;
+                    case string s when s.Equals("Московское время", StringComparison.OrdinalIgnoreCase):
+                        value = RecruitersDashboardDateType.Moscow;
+                        return true;
                 }
             }
 
@@ -197,6 +207,9 @@ namespace Common.Enums
             {
                 case string s when s.Equals("CallDate", StringComparison.OrdinalIgnoreCase):
                     value = RecruitersDashboardDateType.CallDate;
+                    return true;
+                case string s when s.Equals("Moscow", StringComparison.OrdinalIgnoreCase):
+                    value = RecruitersDashboardDateType.Moscow;
                     return true;
                 default:
                     if (int.TryParse(name, out var asInt))
@@ -220,10 +233,19 @@ namespace Common.Enums
                 return true;
             }
 
+            if (allowMatchingMetadataAttribute && name == "Московское время")
+            {
+                value = RecruitersDashboardDateType.Moscow;
+                return true;
+            }
+
             switch (name)
             {
                 case "CallDate":
                     value = RecruitersDashboardDateType.CallDate;
+                    return true;
+                case "Moscow":
+                    value = RecruitersDashboardDateType.Moscow;
                     return true;
                 default:
                     if (int.TryParse(name, out var asInt))
@@ -318,10 +340,19 @@ namespace Common.Enums
                 return true;
             }
 
+            if (allowMatchingMetadataAttribute && name.Equals("Московское время".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = RecruitersDashboardDateType.Moscow;
+                return true;
+            }
+
             switch (name)
             {
                 case var _ when name.Equals("CallDate".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = RecruitersDashboardDateType.CallDate;
+                    return true;
+                case var _ when name.Equals("Moscow".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = RecruitersDashboardDateType.Moscow;
                     return true;
                 default:
                     if (int.TryParse(name, out var asInt))
@@ -349,10 +380,19 @@ namespace Common.Enums
                 return true;
             }
 
+            if (allowMatchingMetadataAttribute && name.Equals("Московское время".AsSpan(), StringComparison.Ordinal))
+            {
+                result = RecruitersDashboardDateType.Moscow;
+                return true;
+            }
+
             switch (name)
             {
                 case var _ when name.Equals("CallDate".AsSpan(), StringComparison.Ordinal):
                     result = RecruitersDashboardDateType.CallDate;
+                    return true;
+                case var _ when name.Equals("Moscow".AsSpan(), StringComparison.Ordinal):
+                    result = RecruitersDashboardDateType.Moscow;
                     return true;
                 default:
                     if (int.TryParse(name, out var asInt))
@@ -374,7 +414,8 @@ namespace Common.Enums
         public static RecruitersDashboardDateType[] GetValues() =>
             new[]
             {
-                RecruitersDashboardDateType.CallDate
+                RecruitersDashboardDateType.CallDate,
+                RecruitersDashboardDateType.Moscow
             };
 
         /// <summary>
@@ -383,7 +424,8 @@ namespace Common.Enums
         public static string[] GetNames() =>
             new[]
             {
-                "CallDate"
+                "CallDate",
+                "Moscow"
             };
     }
 }

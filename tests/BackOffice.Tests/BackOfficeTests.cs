@@ -64,6 +64,8 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         // CheckRoles given a role by the screen's TypeFilter arguments
         using var roleScreen = await client.GetAsync("/DebtCollectionRequests");
         Assert.Equal(HttpStatusCode.OK, roleScreen.StatusCode);
+        // a journal whose grid stands in a shared partial (_BaseInvoiceFactJournal)
+        Assert.Contains("grInvoiceFacts", await client.GetStringAsync("/InvoiceFact/InvoiceFacts"));
 
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);

@@ -6,7 +6,6 @@ namespace AspNetCoreGeneratedDocument
     using System.Linq;
     using System.Threading.Tasks;
     using Common.DTO;
-    using Common.DTO.Models;
     using Common.Enums;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
@@ -255,7 +254,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 52 "/Views/Advance/Advances.cshtml"
            Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).ComboBox().BackComboBox().Name("cbDatePeriod")
-                    .FillFromEnum<AdvanceDateType>(false, false).Value(0.ToString()).Text(AdvanceDateType.CreatedOn.ToStringFast()));
+                    .FillFromEnum<AdvanceDateType>(false, false).Value(0.ToString()).Text(AdvanceDateType.CreateDate.ToStringFast()));
 
 #line default
 #line hidden
@@ -504,7 +503,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\r\n<script>\r\n    var grAdvance, cbDatePeriod, cbClientRecipient, msRecipientLegalEntity, msCreatedBy, msLegalEntityCash, dtStart, dtEnd, ntbFrom, ntbTo;\r\n    var msLegalEntityCashResponsible, msLegalEntityCashDepartment, msLegalEntityCashSubordination, msLegalEntityCashCompanyOffice, msLegalEntityCashPost;\r\n    var msLegalEntityCashBoard;\r\n\r\n    $(() => {\r\n        autoInitControls();\r\n        setTimeout(() => {\r\n            setFilters(grAdvance);\r\n        }, 500);\r\n        adjustGridHeight();\r\n    });\r\n\r\n    function filters() {\r\n        return {\r\n            '");
 #nullable restore
 #line 122 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.DateFrom));
+        Write(nameof(AdvanceFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -512,7 +511,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': dtStart.value(),\r\n            \'");
 #nullable restore
 #line 123 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.DateTo));
+        Write(nameof(AdvanceFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -520,7 +519,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': dtEnd.value(),\r\n            \'");
 #nullable restore
 #line 124 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.AdvanceDateType));
+        Write(nameof(AdvanceFilterDto.AdvanceDateType));
 
 #line default
 #line hidden
@@ -528,7 +527,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': cbDatePeriod.value(),\r\n            \'");
 #nullable restore
 #line 125 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.ClientRecipient));
+        Write(nameof(AdvanceFilterDto.ClientRecipient));
 
 #line default
 #line hidden
@@ -536,7 +535,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': simpleDtoOrNull(cbClientRecipient.value()),\r\n            \'");
 #nullable restore
 #line 126 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.RecipientLegalEntity));
+        Write(nameof(AdvanceFilterDto.RecipientLegalEntity));
 
 #line default
 #line hidden
@@ -544,7 +543,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msRecipientLegalEntity.value(),\r\n            \'");
 #nullable restore
 #line 127 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCash));
+        Write(nameof(AdvanceFilterDto.LegalEntityCash));
 
 #line default
 #line hidden
@@ -552,7 +551,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCash.value(),\r\n            \'");
 #nullable restore
 #line 128 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.CreatedBy));
+        Write(nameof(AdvanceFilterDto.CreatedBy));
 
 #line default
 #line hidden
@@ -560,7 +559,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msCreatedBy.value(),\r\n            \'");
 #nullable restore
 #line 129 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.SumFrom));
+        Write(nameof(AdvanceFilterDto.SumFrom));
 
 #line default
 #line hidden
@@ -568,7 +567,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': ntbFrom.value(),\r\n            \'");
 #nullable restore
 #line 130 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.SumTo));
+        Write(nameof(AdvanceFilterDto.SumTo));
 
 #line default
 #line hidden
@@ -576,7 +575,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': ntbTo.value(),\r\n            \'");
 #nullable restore
 #line 131 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashResponsible));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashResponsible));
 
 #line default
 #line hidden
@@ -584,7 +583,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCashResponsible.value(),\r\n            \'");
 #nullable restore
 #line 132 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashDepartment));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashDepartment));
 
 #line default
 #line hidden
@@ -592,7 +591,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCashDepartment.value(),\r\n            \'");
 #nullable restore
 #line 133 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashSubordination));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashSubordination));
 
 #line default
 #line hidden
@@ -600,7 +599,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCashSubordination.value(),\r\n            \'");
 #nullable restore
 #line 134 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashCompanyOffice));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashCompanyOffice));
 
 #line default
 #line hidden
@@ -608,7 +607,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCashCompanyOffice.value(),\r\n            \'");
 #nullable restore
 #line 135 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashPost));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashPost));
 
 #line default
 #line hidden
@@ -616,7 +615,7 @@ Write(Kendo.Mvc.UI.HtmlHelperExtension.Kendo(Html).Grid<AdvanceForGridDto>().Bac
             WriteLiteral("\': msLegalEntityCashPost.value(),\r\n            \'");
 #nullable restore
 #line 136 "/Views/Advance/Advances.cshtml"
-        Write(nameof(AdvancesFilteredDataRequest.LegalEntityCashBoard));
+        Write(nameof(AdvanceFilterDto.LegalEntityCashBoard));
 
 #line default
 #line hidden

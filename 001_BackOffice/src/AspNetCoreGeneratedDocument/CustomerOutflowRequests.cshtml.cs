@@ -81,7 +81,6 @@ namespace AspNetCoreGeneratedDocument
     
     #nullable restore
     #line 9 "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml"
-    using BackOffice.Extensions.Front;
     
     #line default
     #line hidden
@@ -214,7 +213,7 @@ namespace AspNetCoreGeneratedDocument
                         WriteLiteral("\r\n                <div class=\"col-sm-3 pe-1\">Клиент</div>\r\n                <div class=\"col-sm-9\">\r\n                    ");
 #nullable restore
 #line 76 "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml"
-               Write(Html.Kendo().MultiSelect().BackMultiSelect().DynamicClientMultiSelect(name: "msClientDynamic"));
+               Write(Html.Kendo().MultiSelect().BackMultiSelect().DynamicClientMultiSelect(multiSelectName: "msClientDynamic"));
 
 #line default
 #line hidden
@@ -236,7 +235,7 @@ namespace AspNetCoreGeneratedDocument
                         WriteLiteral("\r\n                <div class=\"col-sm-3 pe-1\">Статус</div>\r\n                <div class=\"col-sm-9\">\r\n                    ");
 #nullable restore
 #line 82 "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml"
-               Write(Html.Kendo().MultiSelect().BackMultiSelect().Name("msPipelineStatus").DataSource(ds => ds.Read(r => r.Action("GetForComboBoxFiltered", "PipelineStatus", new { entityName = nameof(Common.DTO.CustomerOutflowRequest) }))));
+               Write(Html.Kendo().MultiSelect().BackMultiSelect().Name("msPipelineStatus").DataSource(ds => ds.Read(r => r.Action("GetForComboBoxFiltered", "PipelineStatus", new { entityType = EntityType.CustomerOutflowRequest }))));
 
 #line default
 #line hidden
@@ -286,7 +285,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 115 "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml"
                Write(Html.Kendo().ComboBox().BackComboBox().Name("ddPeriodType")
-                    .FillFromEnum<DateFilter>(exceptValues: new Enum[] { DateFilter.BeforeDate, DateFilter.AfterDate }).SelectedIndex(0));
+                    .FillFromEnum<DateFilter>().SelectedIndex(0));
 
 #line default
 #line hidden

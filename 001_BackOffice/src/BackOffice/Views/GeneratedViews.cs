@@ -68,3 +68,4 @@ using Microsoft.AspNetCore.Razor.Hosting;
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_HistoryWithBeginningDate_EditorTemplates_HistoryWithBeginningDateEdit), "mvc.1.0.view", "/Views/HistoryWithBeginningDate/EditorTemplates/HistoryWithBeginningDateEdit.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Dictionary_Dicts__PipelineStatusGroup), "mvc.1.0.view", "/Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Dictionary_Dicts__RoomType), "mvc.1.0.view", "/Views/Dictionary/Dicts/_RoomType.cshtml")]
+[assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_CustomerOutflowRequest_CustomerOutflowRequests), "mvc.1.0.view", "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml")]

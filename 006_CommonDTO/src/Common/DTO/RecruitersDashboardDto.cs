@@ -4,11 +4,11 @@ public class RecruitersDashboardDto
 {
     public int CallLengthFact { get; set; }
     public int CallLengthPlan { get; set; }
-    public string Employee { get; set; }
+    public int Employee { get; set; }
     public string EmployeeEntityLink { get; set; }
     public string EmployeeInitials { get; set; }
     public int PercentageOfCompletion { get; set; }
-    public string Post { get; set; }
+    public int? Post { get; set; }
     public string PostEntityLink { get; set; }
     public string PostText { get; set; }
 }

@@ -37,7 +37,7 @@ namespace Kendo.Mvc.UI.Fluent
         public TBuilder Batch(bool enabled) => Self;
         public TBuilder AutoSync(bool enabled) => Self;
         public TBuilder OfflineStorage(string key) => Self;
-        public TBuilder Events(Action<WidgetEventBuilder> configurator) => Run(configurator, new WidgetEventBuilder());
+        public TBuilder Events(Action<DataSourceEventBuilder> configurator) => Run(configurator, new DataSourceEventBuilder());
         public TBuilder Model(Action<DataSourceModelBuilder<TModel>> configurator) => Run(configurator, new DataSourceModelBuilder<TModel>());
         public TBuilder Schema(Action<DataSourceSchemaBuilder<TModel>> configurator) => Run(configurator, new DataSourceSchemaBuilder<TModel>());
         public TBuilder Aggregates(Action<DataSourceAggregateDescriptorFactory<TModel>> configurator) => Run(configurator, new DataSourceAggregateDescriptorFactory<TModel>());

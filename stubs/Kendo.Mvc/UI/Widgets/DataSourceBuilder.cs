@@ -33,7 +33,7 @@ namespace Kendo.Mvc.UI.Fluent
         public DataSourceBuilder<TModel> Batch(bool enabled) => this;
         public DataSourceBuilder<TModel> AutoSync(bool enabled) => this;
         public DataSourceBuilder<TModel> Type(string type) => this;
-        public DataSourceBuilder<TModel> Events(Action<WidgetEventBuilder> configurator) => Invoke(configurator, new WidgetEventBuilder());
+        public DataSourceBuilder<TModel> Events(Action<DataSourceEventBuilder> configurator) => Invoke(configurator, new DataSourceEventBuilder());
         public DataSourceBuilder<TModel> Model(Action<DataSourceModelBuilder<TModel>> configurator) => Invoke(configurator, new DataSourceModelBuilder<TModel>());
         public DataSourceBuilder<TModel> Aggregates(Action<DataSourceAggregateFactory<TModel>> configurator) => Invoke(configurator, new DataSourceAggregateFactory<TModel>());
         public DataSourceBuilder<TModel> Group(Action<DataSourceMemberFactory<TModel>> configurator) => Invoke(configurator, new DataSourceMemberFactory<TModel>());

@@ -74,7 +74,7 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         ToDataSourceResultAsync<T, TEntity, TDto>(query, request, selector, collectionSelectors, default);
 
     public Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
-        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken) where T : BaseModel
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors = null, CancellationToken cancellationToken = default) where T : BaseModel
     {
         request ??= new FiltersRequest();
         RemapSorts<T, TDto>(request);

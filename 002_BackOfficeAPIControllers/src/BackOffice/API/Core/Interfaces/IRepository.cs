@@ -16,6 +16,10 @@ public interface IRepository<T> where T : BaseModel
     /// </summary>
     IQueryable<T> Query(int id);
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Whether the record with this id exists.
+    /// </summary>
+    Task<bool> ExistsAsync(int id, CancellationToken cancellationToken = default);
     Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
     /// <summary>
     /// Saves a new entity or the changes of a loaded one.

@@ -10,5 +10,10 @@ public class AuditHistoryMap : BaseMap<AuditHistory>
         Property(x => x.Changes, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.CreatedById);
+        Property(x => x.EntityType);
+        Property(x => x.EntityId);
+        Property(x => x.EntityField);
+        Property(x => x.Value);
     }
 }

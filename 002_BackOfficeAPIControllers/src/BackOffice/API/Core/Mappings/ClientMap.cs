@@ -26,5 +26,12 @@ public class ClientMap : BaseMap<Client>
             c.Key(k => k.Column("client_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.DecisionMaker);
+        ReadOnlyProperty(x => x.DecisionMakerId);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        ManyToOne(x => x.QualityDepartmentStatus);
+        ManyToOne(x => x.OfficeManager);
+        Property(x => x.ClientType);
     }
 }

@@ -17,5 +17,8 @@ public class ContactMap : BaseReferenceMap<Contact>
             c.Key(k => k.Column("contact_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.SchoolTransportBalance);
     }
 }

@@ -8,5 +8,14 @@ public class ContractMap : BaseMap<Contract>
     {
         Property(x => x.Number);
         Property(x => x.LastChangePrice);
+        Property(x => x.DateFrom);
+        ManyToOne(x => x.Source);
+        ManyToOne(x => x.SourceLegalEntity);
+        ManyToOne(x => x.Client);
+        ManyToOne(x => x.ClientLegalEntity);
+        ManyToOne(x => x.ResponsibleManager);
+        ReadOnlyProperty(x => x.ResponsibleManagerId);
+        Property(x => x.ActOriginalReceived);
+        ManyToOne(x => x.SendingDocument, m => m.Cascade(NHibernate.Mapping.ByCode.Cascade.All));
     }
 }

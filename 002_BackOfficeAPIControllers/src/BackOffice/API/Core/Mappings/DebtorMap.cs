@@ -6,5 +6,6 @@ public class DebtorMap : BaseMap<Debtor>
 {
     public DebtorMap() : base("debtor")
     {
+        ManyToOne(x => x.SlackChannel);
     }
 }

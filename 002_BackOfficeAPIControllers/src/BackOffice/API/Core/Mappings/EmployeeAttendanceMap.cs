@@ -7,7 +7,12 @@ public class EmployeeAttendanceMap : BaseMap<EmployeeAttendance>
     public EmployeeAttendanceMap() : base("employee_attendance")
     {
         Property(x => x.Date);
-        Property(x => x.TypeOfWorkingDayId);
+        ManyToOne(x => x.TypeOfWorkingDay);
+        // The same column as TypeOfWorkingDay.
+        ReadOnlyProperty(x => x.TypeOfWorkingDayId);
+        Property(x => x.TalriVel);
+        Property(x => x.WorkHours);
+        Property(x => x.Archived);
         ManyToOne(x => x.Employee);
         ManyToOne(x => x.Shift);
         // The same columns as Employee and Shift.

@@ -33,6 +33,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.FiredOn);
         Property(x => x.LastActivity);
         ManyToOne(x => x.City);
+        ManyToOne(x => x.Country);
         ManyToOne(x => x.StatusEmployee);
         ManyToOne(x => x.Post);
         // The same column as Post.

@@ -6,7 +6,12 @@ public class FileEntityMap : BaseMap<FileEntity>
 {
     public FileEntityMap() : base("file_entity")
     {
+        Property(x => x.Src);
         ManyToOne(x => x.Diagram);
         ReadOnlyProperty(x => x.DiagramId);
+        ManyToOne(x => x.Lead);
+        // The same column as Lead.
+        ReadOnlyProperty(x => x.LeadId);
+        ManyToOne(x => x.DealerCommercialOffer);
     }
 }

@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -7,5 +8,27 @@ public class FuelCardMap : BaseMap<FuelCard>
     public FuelCardMap() : base("fuel_card")
     {
         Property(x => x.CardNumber);
+        ManyToOne(x => x.Supplier);
+        ReadOnlyProperty(x => x.SupplierId);
+        ManyToOne(x => x.Contract);
+        ReadOnlyProperty(x => x.ContractId);
+        ManyToOne(x => x.Holder);
+        ReadOnlyProperty(x => x.HolderId);
+        ManyToOne(x => x.Contact);
+        ReadOnlyProperty(x => x.ContactId);
+        ManyToOne(x => x.PhoneNumber);
+        ReadOnlyProperty(x => x.PhoneNumberId);
+        Property(x => x.Email);
+        Property(x => x.CardLimit);
+        Property(x => x.CardLimitType);
+        Property(x => x.ExtraRestrictions);
+        Property(x => x.IssueDate);
+        Property(x => x.BlockDate);
+        // The attachments are written by the card's own attachment list (FuelCardVehicle).
+        Bag(x => x.Attachments, m =>
+        {
+            m.Key(k => k.Column("fuel_card_id"));
+            m.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

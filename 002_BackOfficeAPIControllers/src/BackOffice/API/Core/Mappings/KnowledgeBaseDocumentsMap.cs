@@ -10,6 +10,9 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
         ManyToOne(x => x.CategoryDocument);
         // The same column as CategoryDocument.
         ReadOnlyProperty(x => x.CategoryDocumentId);
+        ManyToOne(x => x.PipelineStatus);
+        // The same column as PipelineStatus.
+        ReadOnlyProperty(x => x.PipelineStatusId);
         Bag(x => x.TraceHistory, c =>
         {
             // entity_id points at whichever entity entity_type names: no foreign key.
@@ -21,5 +24,13 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
         Property(x => x.TimeToRead);
         Property(x => x.TimeToVideo);
         Property(x => x.TimeToTask);
+        Property(x => x.TimeSpecialist);
+        // Rows made before the column existed are documents.
+        Property(x => x.IsFolder, m => m.Column(c => { c.Name("is_folder"); c.Default(false); c.NotNullable(true); }));
+        Bag(x => x.Childs, c =>
+        {
+            c.Key(k => k.Column("parent_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

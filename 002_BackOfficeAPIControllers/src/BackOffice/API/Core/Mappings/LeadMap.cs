@@ -2,6 +2,9 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
+/// <summary>
+/// Root of the lead kinds: EventLead, TelemarketingLead and TourismLead add their own tables joined by id.
+/// </summary>
 public class LeadMap : BaseMap<Lead>
 {
     public LeadMap() : base("lead")
@@ -9,5 +12,41 @@ public class LeadMap : BaseMap<Lead>
         ManyToOne(x => x.City);
         // The same column as City.
         ReadOnlyProperty(x => x.CityId);
+        Property(x => x.Name);
+        Property(x => x.CompanyName);
+        Property(x => x.Phone);
+        Property(x => x.Email);
+        Property(x => x.Url);
+        ManyToOne(x => x.Client);
+        // The same column as Client.
+        ReadOnlyProperty(x => x.ClientId);
+        ManyToOne(x => x.Site);
+        ManyToOne(x => x.Microregion);
+        Property(x => x.EntityType);
+        Property(x => x.MainLeadType);
+        Property(x => x.Type);
+        Property(x => x.DealType);
+        Property(x => x.NonTargetedLeadType);
+        ManyToOne(x => x.WayType);
+        // The same column as WayType.
+        ReadOnlyProperty(x => x.WayTypeId);
+        ManyToOne(x => x.PipelineStatus);
+        // The same column as PipelineStatus.
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.LeadAcquisitionChannel);
+        ManyToOne(x => x.LeadProductionMethod);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
+        ManyToOne(x => x.Responsible);
+        // The same column as Responsible.
+        ReadOnlyProperty(x => x.ResponsibleId);
+        Property(x => x.ResponsibleSetOn);
+        Property(x => x.CommentFromObvirex, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.ObvirexVisit);
+        ManyToOne(x => x.CallBaseRecord);
+        Property(x => x.EventStartDate);
+        Property(x => x.EventDuration);
     }
 }

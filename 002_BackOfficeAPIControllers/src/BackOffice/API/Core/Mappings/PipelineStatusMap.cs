@@ -13,6 +13,8 @@ public class PipelineStatusMap : BaseReferenceMap<PipelineStatus>
         // The same column as Pipeline.
         ReadOnlyProperty(x => x.PipelineId);
         Property(x => x.IsStart);
+        Property(x => x.IsEnd);
+        Property(x => x.ToDo);
         Bag(x => x.Groups, c =>
         {
             c.Table("pipeline_status_group_status");

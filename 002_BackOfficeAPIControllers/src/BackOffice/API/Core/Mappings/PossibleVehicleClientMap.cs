@@ -10,6 +10,10 @@ public class PossibleVehicleClientMap : BaseMap<PossibleVehicleClient>
         ReadOnlyProperty(x => x.VehicleId);
         ManyToOne(x => x.PossibleClient);
         ReadOnlyProperty(x => x.PossibleClientId);
+        ManyToOne(x => x.DefaultDriver);
+        ReadOnlyProperty(x => x.DefaultDriverId);
+        ManyToOne(x => x.BackupDriver);
+        ReadOnlyProperty(x => x.BackupDriverId);
         Property(x => x.PropertyType);
     }
 }

@@ -6,5 +6,7 @@ public class RideMap : BaseMap<Ride>
 {
     public RideMap() : base("ride")
     {
+        ManyToOne(x => x.Producer);
+        ReadOnlyProperty(x => x.ProducerId);
     }
 }

@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -9,5 +10,10 @@ public class SlackChannelMap : BaseReferenceMap<SlackChannel>
         Property(x => x.ChannelId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        Bag(x => x.ChannelEmployees, c =>
+        {
+            c.Table("slack_channel_employee");
+            c.Key(k => k.Column("slack_channel_id"));
+        }, r => r.ManyToMany(m => m.Column("employee_id")));
     }
 }

@@ -1,17 +1,37 @@
 using NHibernate.Mapping.ByCode;
+using NHibernate.Mapping.ByCode.Conformist;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class TicketTemplateMap : BaseReferenceMap<TicketTemplate>
+public class TicketTemplateMap : SubclassMapping<TicketTemplate>
 {
-    public TicketTemplateMap() : base("ticket_template")
+    public TicketTemplateMap()
     {
-        Property(x => x.TemplateType);
-        Set(x => x.Contractors, c =>
+        DiscriminatorValue("template");
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.TicketType);
+        Property(x => x.NeedTesting);
+        Property(x => x.Private);
+        Property(x => x.IsAdaptation);
+        ManyToOne(x => x.Initiator);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.Priority);
+        ManyToOne(x => x.PipelineStatus);
+        Property(x => x.DaysToComplete);
+        Property(x => x.CompleteToTime);
+        Property(x => x.ContractorForecastCosts);
+        Set(x => x.Observers, c =>
         {
-            c.Table("ticket_template_contractor");
+            c.Table("ticket_template_observer");
             c.Key(k => k.Column("ticket_template_id"));
         }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Bag(x => x.Comments, c =>
+        {
+            c.Key(k => k.Column("template_id"));
+            c.Inverse(true);
+            c.Cascade(Cascade.All);
+        }, r => r.OneToMany());
     }
 }

@@ -17,6 +17,8 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         ManyToOne(x => x.LocationCity);
         ReadOnlyProperty(x => x.LocationCityId);
         ManyToOne(x => x.RennenixProducer);
+        // Rows stored before the column came read as not our own.
+        Property(x => x.IsOwnTransport, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Bag(x => x.PossibleClients, c =>
         {
             c.Key(k => k.Column("vehicle_id"));

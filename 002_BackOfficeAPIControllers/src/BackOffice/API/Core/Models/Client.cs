@@ -36,4 +36,21 @@ public class Client : BaseModel
     public virtual City City { get; set; }
 
     public virtual int? CityId { get; set; }
+
+    /// <summary>
+    /// The contact who decides for the client.
+    /// </summary>
+    public virtual Contact DecisionMaker { get; set; }
+
+    public virtual int? DecisionMakerId { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
+
+    public virtual Employee OfficeManager { get; set; }
+
+    public virtual Common.Enums.ClientType ClientType { get; set; }
 }

@@ -12,6 +12,20 @@ public class Contact : BaseReferenceModel
     /// </summary>
     public virtual ICollection<ClientPostRelation> ClientPostRelations { get; set; } = new List<ClientPostRelation>();
 
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// Balance of the contact's school transport card.
+    /// </summary>
+    public virtual decimal? SchoolTransportBalance { get; set; }
+
+    /// <summary>
+    /// The contact's full name as the lists show it (the name itself).
+    /// </summary>
+    public virtual string FullName => Name;
+
     /// <summary>
     /// "Surname N. P." from a three-word name; any other name as it is.
     /// </summary>

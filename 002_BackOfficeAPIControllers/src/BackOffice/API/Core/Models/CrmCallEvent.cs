@@ -9,4 +9,32 @@ public class CrmCallEvent : BaseModel
     /// The call's estimation, once it is scored.
     /// </summary>
     public virtual EstimationCall EstimationCall { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    /// <summary>
+    /// The employees on either end of the call, when the call is an employee's.
+    /// </summary>
+    public virtual Employee InitiatorEmployee { get; set; }
+
+    public virtual int? InitiatorEmployeeId { get; set; }
+
+    public virtual Employee AnsweredEmployee { get; set; }
+
+    public virtual int? AnsweredEmployeeId { get; set; }
+
+    /// <summary>
+    /// Whole length of the call, in seconds.
+    /// </summary>
+    public virtual int Duration { get; set; }
+
+    /// <summary>
+    /// Seconds of dialling before the call was answered.
+    /// </summary>
+    public virtual int DealTime { get; set; }
+
+    /// <summary>
+    /// The conversation itself: the call's length less its dialling.
+    /// </summary>
+    public virtual TimeSpan TalkTime => TimeSpan.FromSeconds(Duration - DealTime);
 }

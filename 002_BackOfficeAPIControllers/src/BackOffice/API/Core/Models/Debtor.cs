@@ -5,4 +5,8 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class Debtor : BaseModel
 {
+    /// <summary>
+    /// The Slack channel where the debt is worked on.
+    /// </summary>
+    public virtual SlackChannel SlackChannel { get; set; }
 }

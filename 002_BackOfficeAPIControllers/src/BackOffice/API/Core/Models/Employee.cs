@@ -63,6 +63,11 @@ public class Employee : BaseModel
 
     public virtual City City { get; set; }
 
+    /// <summary>
+    /// The country whose labour calendar the employee's attendance follows.
+    /// </summary>
+    public virtual Country Country { get; set; }
+
     public virtual StatusEmployee StatusEmployee { get; set; }
 
     public virtual HoldingPost Post { get; set; }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -15,5 +17,16 @@ public class EmployeeAttendance : BaseModel
 
     public virtual int? ShiftId { get; set; }
 
+    public virtual TypeOfWorkingDay TypeOfWorkingDay { get; set; }
+
     public virtual int? TypeOfWorkingDayId { get; set; }
+
+    /// <summary>
+    /// The plan row or the fact row of the day.
+    /// </summary>
+    public virtual TalriVel? TalriVel { get; set; }
+
+    public virtual int? WorkHours { get; set; }
+
+    public virtual bool? Archived { get; set; }
 }

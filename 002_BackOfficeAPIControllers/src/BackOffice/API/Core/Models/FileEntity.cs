@@ -2,8 +2,19 @@ namespace BackOffice.API.Core.Models;
 
 public class FileEntity : BaseModel
 {
+    /// <summary> Name of the stored file in the file store. </summary>
+    public virtual string Src { get; set; }
+
     /// <summary> The diagram whose scheme this file holds. </summary>
     public virtual Diagram Diagram { get; set; }
 
     public virtual int? DiagramId { get; set; }
+
+    /// <summary> The lead the file is attached to. </summary>
+    public virtual Lead Lead { get; set; }
+
+    public virtual int? LeadId { get; set; }
+
+    /// <summary> The dealer's commercial offer the file is attached to. </summary>
+    public virtual DealerCommercialOffer DealerCommercialOffer { get; set; }
 }

@@ -1,3 +1,6 @@
+using Common.Enums;
+using Common.Extensions;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -6,4 +9,66 @@ namespace BackOffice.API.Core.Models;
 public class FuelCard : BaseModel
 {
     public virtual string CardNumber { get; set; }
+
+    /// <summary>
+    /// Поставщик карты (the fuel card company).
+    /// </summary>
+    public virtual Client Supplier { get; set; }
+
+    public virtual int? SupplierId { get; set; }
+
+    public virtual Contract Contract { get; set; }
+
+    public virtual int? ContractId { get; set; }
+
+    /// <summary>
+    /// Держатель карты (our company that holds the card).
+    /// </summary>
+    public virtual Client Holder { get; set; }
+
+    public virtual int? HolderId { get; set; }
+
+    public virtual Contact Contact { get; set; }
+
+    public virtual int? ContactId { get; set; }
+
+    public virtual ContactInfo PhoneNumber { get; set; }
+
+    public virtual int? PhoneNumberId { get; set; }
+
+    public virtual string Email { get; set; }
+
+    public virtual double? CardLimit { get; set; }
+
+    public virtual FuelCardLimitType? CardLimitType { get; set; }
+
+    public virtual string ExtraRestrictions { get; set; }
+
+    public virtual DateTime? IssueDate { get; set; }
+
+    public virtual DateTime? BlockDate { get; set; }
+
+    /// <summary>
+    /// Who (employee, vehicle) the card was handed to, from each start date on.
+    /// </summary>
+    public virtual IList<FuelCardVehicle> Attachments { get; set; } = new List<FuelCardVehicle>();
+
+    public virtual string PhoneNumberToString => PhoneNumber?.ContactData ?? string.Empty;
+
+    public virtual string CardLimitTypeToString => CardLimitType?.GetDescription() ?? string.Empty;
+
+    /// <summary>
+    /// "№ N от dd.MM.yyyy", as the fuel card expenses list names a contract.
+    /// </summary>
+    public virtual string ContractName => Contract == null ? string.Empty : $"№ {Contract.Number} от {Contract.DateFrom:dd.MM.yyyy}";
+
+    /// <summary>
+    /// Name of the employee the card was last handed to.
+    /// </summary>
+    public virtual string CardEmployeeAttachment =>
+        Attachments.Where(a => a.StartDate != null).OrderByDescending(a => a.StartDate).FirstOrDefault()?.CardHolder?.Client?.Name ?? string.Empty;
+
+    public override string EntityUrl => $"/FuelCard/EditFuelCard?id={Id}";
+
+    public override string EntityLink => $"<a href='{EntityUrl}' target='_blank'>{CardNumber ?? Id.ToString()}</a>";
 }

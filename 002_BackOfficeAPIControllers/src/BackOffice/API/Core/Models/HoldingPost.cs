@@ -28,4 +28,9 @@ public class HoldingPost : BaseReferenceModel
     public virtual bool PostIsActive { get; set; }
 
     public override string EntityUrl => $"/HoldingPost/Card/{Id}";
+
+    /// <summary>
+    /// "Code. Name", or the name alone when the post has no code (as HoldingPostDto.Text).
+    /// </summary>
+    public virtual string Text => Code != null ? Code + ". " + Name : Name;
 }

@@ -1,5 +1,29 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
-public class Invoice : BaseModel
+/// <summary>
+/// Счет: a request for payment from the source to the recipient, with its lines.
+/// </summary>
+public class Invoice : BaseFinDocument
 {
+    public virtual DateTime InvoiceDate { get; set; }
+
+    public virtual StatusProviderAccountToPay Status { get; set; }
+
+    public virtual Employee Responsible { get; set; }
+
+    public virtual IList<InvoiceItem> Items { get; set; } = new List<InvoiceItem>();
+
+    /// <summary>
+    /// Records of other kinds the invoice is tied to (many to many).
+    /// </summary>
+    public virtual IList<InvoiceRelatedEntity> InvoiceRelatedEntities { get; set; } = new List<InvoiceRelatedEntity>();
+
+    public override string EntityUrl => $"/Invoice/EditInvoice/{Id}";
+
+    /// <summary>
+    /// The other side of the invoice: the recipient when the source is one of our companies.
+    /// </summary>
+    public virtual Client Counterparty => ClientSource?.IsOur == true ? ClientRecipient : ClientSource;
 }

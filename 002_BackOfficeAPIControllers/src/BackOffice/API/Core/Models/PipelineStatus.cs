@@ -24,6 +24,16 @@ public class PipelineStatus : BaseReferenceModel
     public virtual bool IsStart { get; set; }
 
     /// <summary>
+    /// A final status: what is in it is done.
+    /// </summary>
+    public virtual bool IsEnd { get; set; }
+
+    /// <summary>
+    /// What is to be done with a record in this status.
+    /// </summary>
+    public virtual string ToDo { get; set; }
+
+    /// <summary>
     /// The groups the status is in: the other side of PipelineStatusGroup.PipelineStatuses.
     /// </summary>
     public virtual ICollection<PipelineStatusGroup> Groups { get; set; } = new List<PipelineStatusGroup>();

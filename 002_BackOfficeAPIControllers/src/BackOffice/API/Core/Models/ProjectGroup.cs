@@ -5,4 +5,7 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class ProjectGroup : BaseReferenceModel
 {
+    public virtual TicketProjectGroup TicketProjectGroup { get; set; }
+
+    public virtual TicketProjectType TicketProjectType { get; set; }
 }

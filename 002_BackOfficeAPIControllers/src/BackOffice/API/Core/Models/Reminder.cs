@@ -15,4 +15,10 @@ public class Reminder : BaseReferenceModel
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
+
+    public virtual ActivityModel Enabled { get; set; }
+
+    public virtual int? EnabledId { get; set; }
+
+    public virtual ICollection<TicketProject> TicketProjects { get; set; } = new HashSet<TicketProject>();
 }

@@ -5,5 +5,12 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class Ride : BaseModel
 {
+    /// <summary>
+    /// Поставщик: the carrier that runs the ride.
+    /// </summary>
+    public virtual Client Producer { get; set; }
+
+    public virtual int? ProducerId { get; set; }
+
     public override string EntityUrl => $"/Ride/SpecificRide?rideId={Id}";
 }

@@ -10,4 +10,9 @@ public class SlackChannel : BaseReferenceModel
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// The employees who are members of the channel.
+    /// </summary>
+    public virtual ICollection<Employee> ChannelEmployees { get; set; } = new List<Employee>();
 }

@@ -1,5 +1,54 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
+/// <summary>
+/// Шаблон задачи: the task that is created from it (text, initiator, contractors, observers, priority, projects, time to complete).
+/// </summary>
 public class TicketTemplate : BaseTicketTemplate
 {
+    public TicketTemplate()
+    {
+        TemplateType = TemplateType.Template;
+    }
+
+    /// <summary>
+    /// A new template created by the given employee, who is its initiator.
+    /// </summary>
+    public TicketTemplate(Employee createdBy) : this()
+    {
+        CreatedBy = createdBy;
+        Initiator = createdBy;
+        CreatedOn = DateTime.UtcNow;
+    }
+
+    public virtual string Description { get; set; }
+
+    public virtual TicketType TicketType { get; set; } = TicketType.Ticket;
+
+    public virtual bool NeedTesting { get; set; }
+
+    public virtual bool Private { get; set; }
+
+    public virtual bool IsAdaptation { get; set; }
+
+    public virtual Employee Initiator { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual TicketPriority Priority { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? DaysToComplete { get; set; }
+
+    public virtual TimeSpan? CompleteToTime { get; set; }
+
+    public virtual TimeSpan ContractorForecastCosts { get; set; }
+
+    public virtual ICollection<Employee> Observers { get; set; } = new HashSet<Employee>();
+
+    public virtual ICollection<TicketTemplateComment> Comments { get; set; } = new List<TicketTemplateComment>();
 }

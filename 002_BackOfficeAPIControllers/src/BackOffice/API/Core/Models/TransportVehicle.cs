@@ -31,6 +31,11 @@ public class TransportVehicle : BaseModel
     public virtual RennenixProducer RennenixProducer { get; set; }
 
     /// <summary>
+    /// Our own vehicle (not a partner's): its category's equipment is checked on it.
+    /// </summary>
+    public virtual bool IsOwnTransport { get; set; }
+
+    /// <summary>
     /// Госномер: the number and its region code.
     /// </summary>
     public virtual string StateNumber => (Number + " " + NumberCity).Trim();

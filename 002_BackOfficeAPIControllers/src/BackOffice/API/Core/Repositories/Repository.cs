@@ -25,6 +25,8 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
         return Query().AnyAsync(query, cancellationToken);
     }
 
+    public Task<bool> ExistsAsync(int id, CancellationToken cancellationToken = default) => Query(id).AnyAsync(cancellationToken);
+
     public async Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default)
     {
         await Session.SaveOrUpdateAsync(entity, cancellationToken);

@@ -1,5 +1,8 @@
 using System.Net.Http.Json;
+using BackOffice.API.Code.Authorization.Interfaces;
+using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using Common.Enums;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 
@@ -24,5 +27,55 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
         var response = await Client.PostAsJsonAsync(url, new { text }, cancellationToken);
         if (!response.IsSuccessStatusCode)
             logger.LogWarning("Slack answered {Status} to: {Text}", response.StatusCode, text);
+    }
+
+    public void SendSlackMessageOnTicketChange(ITicketComments oldEntity, ITicketComments newEntity, Employee changedBy)
+    {
+        if (newEntity == null) return;
+        var text = $"{changedBy?.Initials} изменил(а) {newEntity.EntityType.ToStringFast()} №{newEntity.Id}: {newEntity.Name}";
+        if (oldEntity is BaseTicket before && newEntity is BaseTicket after && before.Responsible?.Id != after.Responsible?.Id)
+            text += $"; исполнитель: {before.Responsible?.Initials} → {after.Responsible?.Initials}";
+        _ = SendMessageAsync(text);
+    }
+
+    public void SendSlackMessageOnAddComment(BaseModel comment)
+    {
+        var (entity, author, text) = comment switch
+        {
+            TicketComment c => ((ITicketComments)c.Ticket, c.CreatedBy, c.Text),
+            TicketTemplateComment c => ((ITicketComments)c.Template, c.CreatedBy, c.Text),
+            _ => (null, null, null)
+        };
+        if (entity == null) return;
+        _ = SendMessageAsync($"{author?.Initials} прокомментировал(а) {entity.EntityType.ToStringFast()} №{entity.Id}: {entity.Name}\n{text}");
+    }
+
+    public Task InviteUserToChannel(string channelId, string slackLogin) =>
+        CallAsync("conversations.invite", new { channel = channelId, users = slackLogin });
+
+    public Task KickUserFromChannel(string channelId, string slackLogin) =>
+        CallAsync("conversations.kick", new { channel = channelId, user = slackLogin });
+
+    /// <summary>
+    /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
+    /// a token the call is only logged.
+    /// </summary>
+    private async Task CallAsync(string method, object body)
+    {
+        var token = configuration["Slack:Token"];
+        if (string.IsNullOrEmpty(token))
+        {
+            logger.LogInformation("Slack is not configured, {Method} not called: {Body}", method, body);
+            return;
+        }
+
+        var request = new HttpRequestMessage(HttpMethod.Post, $"{configuration["Slack:ApiUrl"] ?? "https://slack.com/api"}/{method}")
+        {
+            Content = JsonContent.Create(body)
+        };
+        request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+        var response = await Client.SendAsync(request);
+        if (!response.IsSuccessStatusCode)
+            logger.LogWarning("Slack answered {Status} to {Method}", response.StatusCode, method);
     }
 }

@@ -47,10 +47,10 @@ public interface IKendoHelper
         Expression<Func<T, T>> selector, params KendoSelectorData[] collectionSelectors) where T : BaseModel;
 
     /// <summary>
-    /// The same, cancellable.
+    /// The same, cancellable (the collection selectors may be left out).
     /// </summary>
     Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
-        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken) where T : BaseModel;
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors = null, CancellationToken cancellationToken = default) where T : BaseModel;
 
     /// <summary>
     /// Filters, sorts and pages rows already in memory (report rows, DTOs) and maps them to TDto.

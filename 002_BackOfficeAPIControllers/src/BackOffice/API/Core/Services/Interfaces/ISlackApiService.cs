@@ -6,4 +6,25 @@ public interface ISlackApiService
     /// Posts the text to the company's Slack channel.
     /// </summary>
     Task SendMessageAsync(string text, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Adds the Slack user to the channel.
+    /// </summary>
+    Task InviteUserToChannel(string channelId, string slackLogin);
+
+    /// <summary>
+    /// Removes the Slack user from the channel.
+    /// </summary>
+    Task KickUserFromChannel(string channelId, string slackLogin);
+
+    /// <summary>
+    /// Tells the channel who changed a task or template and what its responsible is now.
+    /// </summary>
+    void SendSlackMessageOnTicketChange(BackOffice.API.Code.Authorization.Interfaces.ITicketComments oldEntity,
+        BackOffice.API.Code.Authorization.Interfaces.ITicketComments newEntity, BackOffice.API.Core.Models.Employee changedBy);
+
+    /// <summary>
+    /// Tells the channel about a new comment on a task or template.
+    /// </summary>
+    void SendSlackMessageOnAddComment(BackOffice.API.Core.Models.BaseModel comment);
 }

@@ -1,0 +1,11 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+/// <summary>
+/// The check list of one task or template.
+/// </summary>
+public interface ICheckListUnitHelper : IFilterHelper<CheckListUnit, CheckListUnitFilterDto>
+{
+}

@@ -1,0 +1,13 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+public interface IManagementBalanceArticleHelper : IFilterHelper<ManagementBalanceArticle, ManagementBalanceArticleFilterDto>
+{
+    /// <summary>
+    /// The grid's articles with the folders above them (from the folders given): each one linked to its folder,
+    /// folders that hold none of the articles left out, in code order.
+    /// </summary>
+    List<ManagementBalanceArticle> NormalizeData(List<ManagementBalanceArticle> articles, List<ManagementBalanceArticle> folders);
+}

@@ -1,0 +1,8 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+public interface IPetrolPlusHelper : IFilterHelper<PetrolPlusTransaction, PetrolPlusTransactionFilterDto>
+{
+}

@@ -1,0 +1,26 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Models;
+using CALVIREL.Common.Extensions;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class ManagementBalanceArticleHelper : IManagementBalanceArticleHelper
+{
+    public IQueryable<ManagementBalanceArticle> GetFilteredQuery(IQueryable<ManagementBalanceArticle> query, ManagementBalanceArticleFilterDto filter)
+    {
+        if (filter.PipelineStatuses.NeedFiltering()) query = query.Where(a => filter.PipelineStatuses.Contains(a.Document.PipelineStatus.Id));
+        if (filter.ArticleIsConsolidated.HasValue) query = query.Where(a => a.ArticleIsConsolidated == filter.ArticleIsConsolidated.Value);
+        if (filter.AmountsAreConsolidated.HasValue) query = query.Where(a => a.AmountsAreConsolidated == filter.AmountsAreConsolidated.Value);
+        if (filter.AllArticles.HasValue)
+            query = filter.AllArticles.Value ? query.Where(a => a.AllArticles == true) : query.Where(a => a.AllArticles != true);
+        if (filter.PaymentsAreUsedInTheCalculation.HasValue)
+            query = filter.PaymentsAreUsedInTheCalculation.Value ? query.Where(a => a.PaymentsAreUsedInTheCalculation == true) : query.Where(a => a.PaymentsAreUsedInTheCalculation != true);
+        if (filter.ActsAreUsedInTheCalculation.HasValue)
+            query = filter.ActsAreUsedInTheCalculation.Value ? query.Where(a => a.ActsAreUsedInTheCalculation == true) : query.Where(a => a.ActsAreUsedInTheCalculation != true);
+        return query;
+    }
+
+    public List<ManagementBalanceArticle> NormalizeData(List<ManagementBalanceArticle> articles, List<ManagementBalanceArticle> folders) =>
+        TreeNormalizer.Normalize(articles.Concat(folders).ToList(), a => a.Id, a => a.ParentId, a => a.IsGroup, a => a.Code, (a, p) => a.Parent = p);
+}

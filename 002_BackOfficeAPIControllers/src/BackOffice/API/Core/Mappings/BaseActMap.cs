@@ -1,0 +1,47 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using NHibernate;
+using NHibernate.Mapping.ByCode.Conformist;
+
+namespace BackOffice.API.Core.Mappings;
+
+/// <summary>
+/// All kinds of acts share one table; the type column tells the kind (the ActType number).
+/// </summary>
+public class BaseActMap : BaseFinDocumentMap<BaseAct>
+{
+    public BaseActMap() : base("base_act")
+    {
+        Discriminator(d =>
+        {
+            d.Column("type");
+            d.Type(NHibernateUtil.Int32);
+        });
+        DiscriminatorValue(-1);
+        // Written through the discriminator.
+        ReadOnlyProperty(x => x.Type);
+        Property(x => x.DocDate);
+        ManyToOne(x => x.ResponsibleManager);
+        Property(x => x.OriginalReceived);
+    }
+}
+
+public class ServiceAcceptanceActMap : SubclassMapping<ServiceAcceptanceAct>
+{
+    public ServiceAcceptanceActMap() => DiscriminatorValue((int)ActType.ServiceAcceptanceAct);
+}
+
+public class ServiceReceiptActMap : SubclassMapping<ServiceReceiptAct>
+{
+    public ServiceReceiptActMap() => DiscriminatorValue((int)ActType.ServiceReceiptAct);
+}
+
+public class PackingActMap : SubclassMapping<PackingAct>
+{
+    public PackingActMap() => DiscriminatorValue((int)ActType.PackingAct);
+}
+
+public class AdvanceMap : SubclassMapping<Advance>
+{
+    public AdvanceMap() => DiscriminatorValue((int)ActType.AdvanceAct);
+}

@@ -1,0 +1,37 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using NHibernate;
+using NHibernate.Mapping.ByCode.Conformist;
+
+namespace BackOffice.API.Core.Mappings;
+
+/// <summary>
+/// Issued and received invoice-facts share one table; the type column tells which (the InvoiceFactType number).
+/// </summary>
+public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
+{
+    public BaseInvoiceFactMap() : base("base_invoice_fact")
+    {
+        Discriminator(d =>
+        {
+            d.Column("type");
+            d.Type(NHibernateUtil.Int32);
+        });
+        DiscriminatorValue(-1);
+        // Written through the discriminator.
+        ReadOnlyProperty(x => x.Type);
+        Property(x => x.DocDate);
+        ManyToOne(x => x.ResponsibleManager);
+        Property(x => x.InvoiceFactReceived);
+    }
+}
+
+public class InvoiceFactMap : SubclassMapping<InvoiceFact>
+{
+    public InvoiceFactMap() => DiscriminatorValue((int)InvoiceFactType.InvoiceFact);
+}
+
+public class InvoiceReceivedMap : SubclassMapping<InvoiceReceived>
+{
+    public InvoiceReceivedMap() => DiscriminatorValue((int)InvoiceFactType.InvoiceReceived);
+}

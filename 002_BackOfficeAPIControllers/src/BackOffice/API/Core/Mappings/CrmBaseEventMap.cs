@@ -1,0 +1,16 @@
+using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
+{
+    public CrmBaseEventMap() : base("crm_base_event")
+    {
+        Bag(x => x.BoundLeads, c =>
+        {
+            c.Table("crm_base_event_lead");
+            c.Key(k => k.Column("crm_base_event_id"));
+        }, r => r.ManyToMany(m => m.Column("lead_id")));
+    }
+}

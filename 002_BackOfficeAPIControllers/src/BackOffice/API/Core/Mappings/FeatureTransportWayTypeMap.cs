@@ -1,0 +1,13 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class FeatureTransportWayTypeMap : BaseMap<FeatureTransportWayType>
+{
+    public FeatureTransportWayTypeMap() : base("feature_transport_way_type")
+    {
+        ManyToOne(x => x.TransportWayType);
+        // The same column as TransportWayType.
+        ReadOnlyProperty(x => x.TransportWayTypeId);
+    }
+}

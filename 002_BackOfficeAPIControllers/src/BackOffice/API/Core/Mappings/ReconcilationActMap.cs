@@ -1,0 +1,18 @@
+using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class ReconcilationActMap : BaseMap<ReconcilationAct>
+{
+    public ReconcilationActMap() : base("reconcilation_act")
+    {
+        ManyToOne(x => x.OurClient);
+        ManyToOne(x => x.OurLegalEntity);
+        ManyToOne(x => x.Client);
+        ManyToOne(x => x.LegalEntity);
+        Property(x => x.DateFrom);
+        Property(x => x.DateTo);
+        ManyToOne(x => x.SendingDocument, m => m.Cascade(Cascade.All));
+    }
+}

@@ -1,0 +1,22 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Акт: a closing document of one of the ActType kinds (one table, the type tells the kind).
+/// </summary>
+public class BaseAct : BaseFinDocument
+{
+    public virtual ActType Type { get; set; }
+
+    public virtual DateTime DocDate { get; set; }
+
+    public virtual Employee ResponsibleManager { get; set; }
+
+    /// <summary>
+    /// The signed original came back.
+    /// </summary>
+    public virtual bool OriginalReceived { get; set; }
+
+    public override string EntityUrl => $"/Act/EditFinAct/{Id}";
+}

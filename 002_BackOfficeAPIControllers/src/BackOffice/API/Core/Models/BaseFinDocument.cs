@@ -1,0 +1,33 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Base of the financial documents (invoices, acts, invoice-facts): number, creation stamps and
+/// the two sides, the source and the recipient, each a client and its legal entity.
+/// </summary>
+public abstract class BaseFinDocument : BaseModel
+{
+    public virtual string Number { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
+
+    public virtual Client ClientSource { get; set; }
+
+    public virtual int? ClientSourceId { get; set; }
+
+    public virtual LegalEntity SourceLegalEntity { get; set; }
+
+    public virtual Client ClientRecipient { get; set; }
+
+    public virtual int? ClientRecipientId { get; set; }
+
+    public virtual LegalEntity RecipientLegalEntity { get; set; }
+
+    /// <summary>
+    /// When and how the document was sent to the recipient.
+    /// </summary>
+    public virtual SendingDocument SendingDocument { get; set; }
+}

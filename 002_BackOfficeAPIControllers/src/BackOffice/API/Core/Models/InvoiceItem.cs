@@ -1,0 +1,11 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// A line of an invoice.
+/// </summary>
+public class InvoiceItem : BaseModel
+{
+    public virtual Invoice Invoice { get; set; }
+
+    public virtual decimal TotalSum { get; set; }
+}

@@ -1,0 +1,18 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// An activity of a process group: any entity (a reminder, a ticket template, a cycle ...) named by its type and id.
+/// Entity holds the linked entity once the helper has loaded it; the row keeps its type and id.
+/// </summary>
+public class ProcessGroupActivity : BaseModel
+{
+    public virtual ProcessGroup ProcessGroup { get; set; }
+
+    public virtual EntityType? EntityType { get; set; }
+
+    public virtual int? EntityId { get; set; }
+
+    public virtual BaseModel Entity { get; set; }
+}

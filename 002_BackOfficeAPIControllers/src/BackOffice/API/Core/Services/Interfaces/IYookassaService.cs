@@ -1,0 +1,12 @@
+namespace BackOffice.API.Core.Services.Interfaces;
+
+/// <summary>
+/// Card payments through the payment service.
+/// </summary>
+public interface IYookassaService
+{
+    /// <summary>
+    /// Issues a new payment link for the invoice: (the link, true), or (the reason, false).
+    /// </summary>
+    Task<(string, bool)> RefreshPaymentLinkForInvoice(int invoiceId, string name, decimal paymentSum);
+}

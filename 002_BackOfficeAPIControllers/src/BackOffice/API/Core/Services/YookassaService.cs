@@ -1,0 +1,45 @@
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Microsoft.Extensions.Configuration;
+using ISession = NHibernate.ISession;
+
+namespace BackOffice.API.Core.Services;
+
+/// <summary>
+/// Stand-in for the YooKassa payment service (billing is not rebuilt): a payment link is issued under the
+/// "Yookassa:PaymentUrl" setting and recorded on the invoice as a pending payment; without the setting no link is issued.
+/// </summary>
+public class YookassaService(ISession session, IConfiguration configuration, IEmployeeService employeeService) : IYookassaService
+{
+    /// <summary>
+    /// How long an issued link stays valid.
+    /// </summary>
+    private static readonly TimeSpan LinkLifetime = TimeSpan.FromDays(1);
+
+    public async Task<(string, bool)> RefreshPaymentLinkForInvoice(int invoiceId, string name, decimal paymentSum)
+    {
+        var paymentUrl = configuration["Yookassa:PaymentUrl"];
+        if (string.IsNullOrEmpty(paymentUrl))
+            return ("Эквайринг не настроен.", false);
+
+        var invoice = await session.GetAsync<Invoice>(invoiceId);
+        if (invoice == null)
+            return ("Счет не найден.", false);
+
+        var now = DateTime.UtcNow;
+        var payment = new InvoicePaymentAcquiring
+        {
+            Invoice = invoice,
+            Name = name,
+            PaymentSum = paymentSum,
+            PaymentLink = $"{paymentUrl.TrimEnd('/')}/{Guid.NewGuid():N}",
+            PaymentLinkEnd = now + LinkLifetime,
+            Status = "pending",
+            CreatedOn = now,
+            CreatedBy = await employeeService.GetCurrentAsync()
+        };
+        await session.SaveAsync(payment);
+
+        return (payment.PaymentLink, true);
+    }
+}

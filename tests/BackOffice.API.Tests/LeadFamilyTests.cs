@@ -1,0 +1,105 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace BackOffice.API.Tests;
+
+public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        return client;
+    }
+
+    private async Task Insert(params string[] sql)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var statement in sql)
+            await session.CreateSQLQuery(statement).ExecuteUpdateAsync();
+        await session.Commit();
+    }
+
+    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
+        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+
+    [Fact]
+    public async Task TransportWayType_ListsHuntingKindsApartFromTheRest()
+    {
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/TransportWayType", new { name = "Охота", orderType = 12, isVisible = true });
+        await client.PutAsJsonAsync("api/TransportWayType", new { name = "Доставка", orderType = 13, isVisible = true });
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "api/TransportWayType/GetForListByOrderType");
+        request.Headers.Add("orderType", "12");
+        var hunting = (await Data(await client.SendAsync(request))).AsArray();
+
+        Assert.Equal(["Охота"], hunting.Select(t => t!["name"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task Calculation_CopyGoesToTheFirstLegWithoutACalculation()
+    {
+        await Insert("insert into client (id, name) values (9001, 'Перевозчик')",
+            "insert into base_calculation_request (id, route_pack_id) values (9001, 77)",
+            "insert into base_route_unit (id, pack_id) values (9001, 77), (9002, 77), (9003, 77)");
+        var client = await SignedInClient();
+        var request = new { calculationRequest = new { id = 9001 }, producer = new { id = 9001 }, price = 1000 };
+        var first = await Data(await client.PutAsJsonAsync("api/Calculation", new { request.calculationRequest, request.producer, request.price, routeUnit = new { id = 9001 } }));
+        await client.PutAsJsonAsync("api/Calculation", new { request.calculationRequest, request.producer, request.price, routeUnit = new { id = 9003 } });
+
+        var copyId = (await Data(await client.PutAsync($"api/Calculation/copy/{first["id"]}", null))).GetValue<int>();
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var leg = await session.CreateSQLQuery($"select route_unit_id from base_calculation where id = {copyId}").UniqueResultAsync<int>();
+        Assert.Equal(9002, leg);
+    }
+
+    [Fact]
+    public async Task EventSearchQuery_StartsInThePipelinesFirstStatus()
+    {
+        await Insert("insert into pipeline (id, name, type) values (9001, 'Мероприятия', 97)",
+            "insert into pipeline_status (id, name, pipeline_id, is_start, is_end) values (9001, 'Новый', 9001, true, false)");
+        var client = await SignedInClient();
+
+        var saved = await Data(await client.PutAsJsonAsync("api/EventSearchQuery", new { searchQuery = "выставка" }));
+
+        Assert.Equal("Новый", saved["pipelineStatusName"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task LeadDistribution_RefusesAnEmployeeWithoutTheRight()
+    {
+        var client = await SignedInClient();
+
+        var response = await client.PutAsJsonAsync("api/LeadDistribution", new { responsibles = new[] { new { id = factory.AdminId } } });
+
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        Assert.Equal("Недостаточно прав.", (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task RouteUnitPoint_ListsALegsPointsByNumber()
+    {
+        await Insert("insert into base_route_unit (id) values (9101)");
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/RouteUnitPoint", new[]
+        {
+            new { routeUnitId = 9101, number = 2, localityName = "Бердск" },
+            new { routeUnitId = 9101, number = 1, localityName = "Новосибирск" }
+        });
+
+        var points = (await Data(await client.PostAsJsonAsync("api/RouteUnitPoint/Filtered", new { id = 9101 }))).AsArray();
+
+        Assert.Equal(["Новосибирск", "Бердск"], points.Select(p => p!["localityName"]!.GetValue<string>()));
+    }
+}

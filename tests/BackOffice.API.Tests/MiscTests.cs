@@ -1,0 +1,136 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace BackOffice.API.Tests;
+
+public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        return client;
+    }
+
+    private async Task<int[]> Seed(params BaseModel[] entities)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
+        await session.Commit();
+        return ids;
+    }
+
+    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
+        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+
+    [Fact]
+    public async Task QualityEstimation_ValueIsTheWeightOfTheMetPoints()
+    {
+        var version = new QualityAssessmentChecklistVersion { Name = "Звонок", QualityEntityType = EntityType.Employee };
+        var greeting = new QualityAssessmentChecklistVersionUnit { Name = "Приветствие", Weight = 30, QualityAssessmentChecklistVersion = version };
+        var needs = new QualityAssessmentChecklistVersionUnit { Name = "Потребность", Weight = 70, QualityAssessmentChecklistVersion = version };
+        var ids = await Seed(version, greeting, needs);
+        var client = await SignedInClient();
+
+        var put = await client.PutAsJsonAsync("api/QualityEstimation", new
+        {
+            entityId = factory.AdminId, entityType = (int)EntityType.Employee, qualityAssessmentChecklistVersion = new { id = ids[0] },
+            units = new[] { new { qualityAssessmentChecklistVersionUnitId = ids[1], value = true }, new { qualityAssessmentChecklistVersionUnitId = ids[2], value = false } }
+        });
+        Assert.Equal(30, (await Data(put))["value"]!.GetValue<int>());
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "api/QualityEstimation/GetEstimationForEntity");
+        request.Headers.Add("id", factory.AdminId.ToString());
+        request.Headers.Add("type", ((int)EntityType.Employee).ToString());
+        var units = (await Data(await client.SendAsync(request)))["units"]!.AsArray();
+        Assert.Equal("Приветствие", Assert.Single(units, u => u!["value"]!.GetValue<bool>())!["qualityAssessmentChecklistVersionUnitName"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task ProcessGroupActivity_IsDeletedByItsEntity()
+    {
+        var group = (await Seed(new ProcessGroup { Name = "Продажи" }))[0];
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/ProcessGroupActivity", new { entityId = 7, entityType = (int)EntityType.Reminder, processGroup = new { id = group } });
+
+        HttpRequestMessage Delete()
+        {
+            var request = new HttpRequestMessage(HttpMethod.Delete, "api/ProcessGroupActivity/deleteByType/7");
+            request.Headers.Add("processGroupId", group.ToString());
+            request.Headers.Add("entityType", ((int)EntityType.Reminder).ToString());
+            return request;
+        }
+        Assert.Equal(HttpStatusCode.OK, (await client.SendAsync(Delete())).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.SendAsync(Delete())).StatusCode);
+    }
+
+    [Fact]
+    public async Task EmployeeAttendance_ListsTheMonthsPlanAndTogglesTheBlock()
+    {
+        var shift = (await Seed(new Shift { Name = "День" }))[0];
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/EmployeeAttendance", new object[]
+        {
+            new { employee = new { id = factory.AdminId }, date = "2026-03-02T00:00:00", talriVel = (int)TalriVel.Plan, shift = new { id = shift } },
+            new { employee = new { id = factory.AdminId }, date = "2026-03-02T00:00:00", talriVel = (int)TalriVel.Fact },
+            new { employee = new { id = factory.AdminId }, date = "2026-04-01T00:00:00", talriVel = (int)TalriVel.Plan, shift = new { id = shift } }
+        });
+
+        var grid = new { month = "2026-03-15", talriVel = (int)TalriVel.Plan, request = new { page = 1, pageSize = 10 } };
+        var rows = (await Data(await client.PostAsJsonAsync("api/EmployeeAttendance/Filtered", grid))).AsArray();
+        Assert.Equal("День", Assert.Single(rows)!["shiftName"]!.GetValue<string>());
+
+        async Task<bool> Block()
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, "api/EmployeeAttendance/Block");
+            request.Headers.Add("month", "3");
+            request.Headers.Add("year", "2026");
+            return (await Data(await client.SendAsync(request))).GetValue<bool>();
+        }
+        Assert.True(await Block());
+        Assert.False(await Block());
+    }
+
+    [Fact]
+    public async Task EmployeeFeedback_FiltersByTheMonthAssessed()
+    {
+        var question = (await Seed(new EmployeeQuestion { Name = "Как прошёл месяц?" }))[0];
+        var client = await SignedInClient();
+        foreach (var (month, score) in new[] { ("2026-05-01", 4), ("2026-06-01", 2) })
+            await client.PutAsJsonAsync("api/EmployeeFeedback", new { employee = new { id = factory.AdminId }, employeeQuestion = new { id = question }, month, score });
+
+        var grid = new { dateType = (int)EmployeeFeedbackType.Month, dateFrom = "2026-05-01", dateTo = "2026-05-31", request = new { page = 1, pageSize = 10 } };
+        var data = await Data(await client.PostAsJsonAsync("api/EmployeeFeedback/Filtered", grid));
+        Assert.Equal(4, Assert.Single(data["items"]!.AsArray())!["score"]!.GetValue<int>());
+        Assert.Equal(4, data["score"]!.GetValue<double>());
+    }
+
+    [Fact]
+    public async Task KnowledgeBaseCourse_NestsItsFoldersAndRefusesARepeat()
+    {
+        var ids = await Seed(new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true }, new KnowledgeBaseDocuments { Name = "Модуль", IsFolder = true },
+            new KnowledgeBaseDocuments { Name = "Урок", TimeToRead = 90 });
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[0] }, child = new { id = ids[1] }, learningSequence = 1 });
+        await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[1] }, child = new { id = ids[2] }, learningSequence = 1 });
+
+        var repeat = await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[1] }, child = new { id = ids[2] } });
+        Assert.Equal(HttpStatusCode.BadRequest, repeat.StatusCode);
+
+        var menu = (await Data(await client.PostAsync($"api/KnowledgeBaseDocumentFolder/GetCourseHierarchy/{ids[0]}", null))).AsArray();
+        var lesson = Assert.Single(Assert.Single(menu)!["childs"]!.AsArray())!;
+        Assert.Equal("1.1", lesson["courseHierarchyId"]!.GetValue<string>());
+        Assert.Equal("01:30", lesson["timeToStudy"]!.GetValue<string>());
+    }
+}
