@@ -14,6 +14,7 @@ using CALVIREL.Common.Extensions;
 using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 

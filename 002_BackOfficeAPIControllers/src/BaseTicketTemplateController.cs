@@ -293,13 +293,13 @@ namespace BackOffice.API.Controllers
                 case ProjectForChangelog.BackOffice:
                     variable.AddRange(new List<VariableName>
                     {
-                        VariableName.BackOfficeChangelogTemplateId,
+                        VariableName.ChangelogTemplateId,
                     });
                     break;
-                case ProjectForChangelog.CalvirelMessenger:
+                case ProjectForChangelog.ProduerCrm:
                     variable.AddRange(new List<VariableName>
                     {
-                        VariableName.CalvirelMessengerChangelogTemplateId,
+                        VariableName.ProducerCrmChangelogTemplateId,
                         VariableName.CalvirelMessengerChangelogReceivingEmployeeId,
                     });
                     break;
@@ -309,7 +309,7 @@ namespace BackOffice.API.Controllers
 
             // The initiator employee id is read from this variable; if it does not resolve to an
             // employee, no tickets are created.
-            var initiatorId = await _variableService.GetVariable<int>(VariableName.TemplateIdForChangeLog);
+            var initiatorId = await _variableService.GetVariable<int>(VariableName.ChangelogCreatorId);
 
             var initiator =
                 await _employeeRepository.GetByIdAsync(initiatorId);
@@ -391,7 +391,7 @@ namespace BackOffice.API.Controllers
                 comment,
                 new List<ChangedField>
                 {
-                    ChangedField.Comments
+                    ChangedField.Comment
                 });
             _slackApiService.SendSlackMessageOnAddComment(comment);
 

@@ -11,7 +11,6 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Linq.Expressions;
 using Utils.Kendo;
-using Role = Common.Role;
 
 namespace BackOffice.API.Controllers;
 

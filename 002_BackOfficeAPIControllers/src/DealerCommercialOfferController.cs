@@ -78,10 +78,12 @@ namespace BackOffice.API.Controllers
                     // One query fetches both rates: today's (UTC) and the one on
                     // ActualizationDate. When ActualizationDate is null, only today's rate can
                     // match.
+                    // Taken out of the query: the query provider evaluates the day on its own and fails on a missing date.
+                    var actualizationDay = model.ActualizationDate?.Date;
                     var currencyData = await _currencyHistoryRepository.Query()
                         .Where(c => c.Currency.Id == model.Currency.Id 
                         && (c.ReceivedDate.Value.Date == DateTime.UtcNow.Date 
-                        || (model.ActualizationDate != null && c.ReceivedDate.Value.Date == model.ActualizationDate!.Value.Date)))
+                        || (actualizationDay != null && c.ReceivedDate.Value.Date == actualizationDay)))
                         .Select(c => new
                         {
                             c.Value,

@@ -1,3 +1,5 @@
+using CALVIREL.Common.Extensions;
+
 namespace BackOffice.API.Controllers;
 
 public class DeveloperTicketController : TicketCommonController
@@ -158,9 +160,9 @@ public class DeveloperTicketController : TicketCommonController
         validateTicket.MergeRequestLink = oldTicket.MergeRequestLink;
         var validationResult = await _developerTicketValidator.ValidateAsync(validateTicket);
 
-        if (!validationResult.IsValid)
+        if (!validationResult.isValid)
         {
-            return BadRequest(validationResult.ErrorMessage);
+            return BadRequest(validationResult.message);
         }
         
         oldTicket = await _developerTicketHelper.Update(validateTicket, oldTicket, ticketDto, newTicket, employee);
@@ -190,9 +192,9 @@ public class DeveloperTicketController : TicketCommonController
             taskValidate!.Responsible = responsible;
             
             var validationClonResult = await _ticketValidator.ValidateAsync(taskValidate);
-            if (!validationClonResult.IsValid)
+            if (!validationClonResult.isValid)
             {
-                return BadRequest(validationClonResult.ErrorMessage);
+                return BadRequest(validationClonResult.message);
             }
         }
 

@@ -1,14 +1,11 @@
 using AutoMapper;
 using BackOffice.API.Controllers;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using Microsoft.AspNetCore.Mvc;
-using BackOffice.API.Static;
 using CALVIREL.Common.Services.Interfaces;
 using NHibernate.Linq;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Infrastructure.Repositories;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using BackOffice.API.Core.Interfaces;
@@ -16,9 +13,7 @@ using Common.Code;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
 using BackOffice.API.Core.Services.Interfaces;
-using Common.DTO.v2;
 using System.Net;
-using BackOffice.API.PropAttribute;
 using System;
 
 namespace BackOffice.API.Controllers;

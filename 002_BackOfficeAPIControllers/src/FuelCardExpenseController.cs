@@ -13,6 +13,8 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+// The sort direction of the grid request (Sort.SortDirection) under the name this controller gives it.
+using DirectionSort = System.ComponentModel.ListSortDirection;
 
 namespace BackOffice.API.Controllers;
 

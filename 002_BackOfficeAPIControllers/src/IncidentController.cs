@@ -37,12 +37,12 @@ public class IncidentController : BaseController
 	{
 		switch (incidentType)
 		{
-			case IncidentType.Incident:
+			case IncidentType.Parent:
 				// Projects only Id and Name so the query loads no other columns; results are
 				// sorted by name for dropdown display.
 				var incidents = await _parentIncidentRepository.Query().Select(p => new ParentIncident { Id = p.Id, Name = p.Name }).OrderBy(i => i.Name).ToListAsync();
 				return Ok<List<SimpleDto>>(incidents, 0);
-			case IncidentType.SubIncident:
+			case IncidentType.Child:
 				// A null or unmatched parent header matches no row, so the result is an empty list
 				// rather than an error.
 				var subIncidents = await _parentIncidentRepository.Query().Where(x => x.Id == parent).SelectMany(x => x.ChildIncidents).ToListAsync();
@@ -63,7 +63,7 @@ public class IncidentController : BaseController
 		Kendo.Mvc.UI.DataSourceResult result = null;
 		switch (filter.IncidentType)
 		{
-			case IncidentType.Incident:
+			case IncidentType.Parent:
 				{
 					// FetchMany loads child incidents in the same query so mapping to IncidentDto
 					// does not issue one query per row.
@@ -71,7 +71,7 @@ public class IncidentController : BaseController
 					result = await _kendoHelper.ToDataSourceResultAsync<ParentIncident, IncidentDto>(query, filter.Request);
 				}
 				break;
-			case IncidentType.SubIncident:
+			case IncidentType.Child:
 				{
 					var query = _childIncidentRepository.Query().FetchMany(i => i.ParentIncidents);
 					result = await _kendoHelper.ToDataSourceResultAsync<ChildIncident, IncidentDto>(query, filter.Request);
@@ -97,7 +97,7 @@ public class IncidentController : BaseController
 			incidentDto.CreatedOn = DateTime.UtcNow;
 		}
 		// Any type other than SubIncident is saved as a parent incident.
-		if (incidentDto.IncidentType == IncidentType.SubIncident)
+		if (incidentDto.IncidentType == IncidentType.Child)
 		{
 			var subIncident = incidentDto.MapTo<ChildIncident>(Mapper);
 			subIncident = await _childIncidentRepository.SaveOrUpdateAsync(subIncident);
@@ -132,10 +132,10 @@ public class IncidentController : BaseController
 		{
 			switch (kind.Value)
 			{
-				case IncidentType.Incident:
+				case IncidentType.Parent:
 					await _parentIncidentRepository.DeleteByIdAsync(id);
 					break;
-				case IncidentType.SubIncident:
+				case IncidentType.Child:
 					await _childIncidentRepository.DeleteByIdAsync(id);
 					break;
 			}

@@ -116,7 +116,7 @@ namespace BackOffice.API.Controllers
                     result = await _mergeRepositoryHelper.MergeDepartments(source, destination, cancellationToken);
                     break;
 
-                case MergeEntity.FinanceResponsibilityCenter:
+                case MergeEntity.FinancialResponsibilityCenter:
                     result = await _mergeRepositoryHelper.MergeFinancialResponsibilityCenters(source, destination, cancellationToken);
                     break;
 
@@ -128,7 +128,7 @@ namespace BackOffice.API.Controllers
                     result = await _mergeRepositoryHelper.MergeTypeOfPlanningMeetings(source, destination, cancellationToken);
                     break;
 
-                case MergeEntity.IncidentAuthor:
+                case MergeEntity.Author:
                     result = await _mergeRepositoryHelper.MergeAuthors(source, destination, cancellationToken);
                     break;
 
@@ -168,7 +168,7 @@ namespace BackOffice.API.Controllers
                     result = await _mergeRepositoryHelper.MergeProcessGroups(source, destination, cancellationToken);
                     break;
 
-                case MergeEntity.TicketsProject:
+                case MergeEntity.TicketProject:
                     result = await _mergeRepositoryHelper.MergeTicketProjects(source, destination, cancellationToken);
                     break;
 

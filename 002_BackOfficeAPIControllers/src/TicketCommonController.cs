@@ -1,6 +1,5 @@
 using System.Web;
 using AutoMapper;
-using BackOffice.API.Code.Attributes;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -185,7 +184,7 @@ public abstract class TicketCommonController : BaseController
             commentDto.CurrentTicketCosts > 0)
         {
             var updatedInformation = commentDto.MapTo<TicketComment>(Mapper);
-            updatedInformation.CommentType = TicketCommentType.CommentSystem;
+            updatedInformation.CommentType = TicketCommentType.Change;
             updatedInformation.CreatedBy = currentEmployee;
             updatedInformation.Text =
                 !string.IsNullOrWhiteSpace(commentDto.TextChangeForecastUntilEndTicketCosts) &&
@@ -210,7 +209,7 @@ public abstract class TicketCommonController : BaseController
             return BadRequest("Переданы некорректные данные.");
         }
 
-        if (comment.CommentType == TicketCommentType.CommentSystem)
+        if (comment.CommentType == TicketCommentType.Change)
             return Ok(true);
 
         _gitlabService.CreateComment(comment);
@@ -223,7 +222,7 @@ public abstract class TicketCommonController : BaseController
             await TicketRepository.SaveAsync(comment.Ticket);
         }
 
-        var changedFields = new List<ChangedField> { ChangedField.TicketObservers };
+        var changedFields = new List<ChangedField> { ChangedField.Observers };
         var mail = await MailTicketRepository.Query()
             .FirstOrDefaultAsync(x => x.ToSend && x.ChangedFields.Any(z => changedFields.Contains(z)));
 
@@ -231,13 +230,13 @@ public abstract class TicketCommonController : BaseController
         {
             var header = mail.Header.Reflection(comment.Ticket, '<', '>');
             var sender = mail.Sender.Reflection(comment.Ticket, '<', '>');
-            var subject = ticket.TicketType == TicketType.TechnicalSupport ? "Инцидент:" : sender;
+            var subject = ticket.TicketType == TicketType.IncidentTicket ? "Инцидент:" : sender;
             TicketEmailHelper.SendEmailOnTicketChange(comment.Ticket!, comment.Ticket!, comment.CreatedBy, false,
                 header, subject, comment, changedFields);
         }
 
         //Отправка на телефон меседжа
-        if (comment.Ticket.TicketType == TicketType.BackOfficeRequest &&
+        if (comment.Ticket.TicketType == TicketType.TransportTicket &&
             comment.Ticket.Responsible != null && comment.CreatedBy != null &&
             comment.Ticket.Responsible.Id != comment.CreatedBy.Id)
         {

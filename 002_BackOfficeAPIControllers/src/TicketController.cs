@@ -4,14 +4,12 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using AutoMapper;
-using BackOffice.API.Core;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -21,7 +19,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
 using Utils.Kendo.Gantt;
-using Employee = BackOffice.API.Core.Models.Employee;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -625,22 +623,22 @@ namespace BackOffice.API.Controllers
             // request is rejected.
             switch (dto.TicketType)
             {
-                case TicketType.Developer:
+                case TicketType.DeveloperTicket:
                     ticket = await _developerTicketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
-                case TicketType.Incident:
+                case TicketType.IncidentTicket:
                     ticket = await _incidentTicketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
-                case TicketType.Quick:
+                case TicketType.QuickTicket:
                     ticket = await _quickTicketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
-                case TicketType.Task:
+                case TicketType.Ticket:
                     ticket = await _ticketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
-                case TicketType.Transport:
+                case TicketType.TransportTicket:
                     ticket = await _transportTicketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
-                case TicketType.Taxi:
+                case TicketType.TaxiTicket:
                     ticket = await _taxiTicketRepository.GetByIdAsync(dto.Id, cancellationToken);
                     break;
             }
@@ -679,14 +677,14 @@ namespace BackOffice.API.Controllers
             ticket.Responsible = newContractor;
 
             // The former contractor stays informed as an observer, except on quick tickets.
-            if (ticket.TicketType != TicketType.Quick && oldContractor is not null)
+            if (ticket.TicketType != TicketType.QuickTicket && oldContractor is not null)
             {
                 ticket.Observers.Add(oldContractor);
             }
 
             await BaseTicketRepository.UpdateAsync(ticket, cancellationToken);
 
-            BaseTicketHelper.AddNewComment(comment, ticket, DateTime.UtcNow, TicketCommentType.Log, currentEmployee);
+            BaseTicketHelper.AddNewComment(comment, ticket, DateTime.UtcNow, TicketCommentType.Change, currentEmployee);
 
             // Only developer and incident tickets have their assignee synced to GitLab.
             if (ticket is DeveloperTicket developerTicket)

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -57,8 +56,8 @@ public class TicketCycleController : BaseTicketTemplateController<TicketCycle, T
         // description that are not blank, and, for SD_Regular templates only, a schedule. Other
         // template types pass without a schedule.
         var isChecked = templateDto.Contractors.Count > 0 
-                        && ((templateDto.TemplateType == TemplateType.SD_Regular && templateDto.Schedule is not null)
-                            || templateDto.TemplateType != TemplateType.SD_Regular)
+                        && ((templateDto.TemplateType == TemplateType.Cycle && templateDto.Schedule is not null)
+                            || templateDto.TemplateType != TemplateType.Cycle)
                         && !string.IsNullOrWhiteSpace(templateDto.Name)
                         && !string.IsNullOrWhiteSpace(templateDto.Description);
         // ForEdit is the inverse of completeness, so any missing piece above sets it to true.

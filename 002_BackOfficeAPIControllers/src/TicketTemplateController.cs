@@ -138,7 +138,7 @@ public class TicketTemplateController : BaseTicketTemplateController<TicketTempl
         // Only Simple templates are listed. The projection fetches Id and Name alone, and the list
         // is not paged.
         var entity = await Repository.Query()
-            .Where(c => c.TemplateType == TemplateType.Simple)
+            .Where(c => c.TemplateType == TemplateType.Template)
             .Select(c => new TicketTemplate
             {
                 Id = c.Id,
@@ -374,7 +374,7 @@ public class TicketTemplateController : BaseTicketTemplateController<TicketTempl
         // ordering, so which 10 are returned is not fixed.
         var entities = await Repository.Query()
             .Where(i => (i.Id == id || i.Name.Contains(text) || i.Name.Contains(inverted))
-                        && i.TemplateType == TemplateType.Simple && i.IsAdaptation)
+                        && i.TemplateType == TemplateType.Template && i.IsAdaptation)
             .Select(c => new BaseTicket
             {
                 Id = c.Id,

@@ -96,6 +96,22 @@ public class TraineeDto : PipelineEntityDto, IContextSerializable, IHasTicketsDt
     [DisplayName("Последний рабочий день")]
     public DateOnly? FiredOnFact { get; set; }  // Последний рабочий день
 
+    // Columns of the Trainees grid (the candidate's LeadCandidate, the vacant post of the application, the salaries whose
+    // sums TraineeTransportDto carries).
+    public string? CandidateLeadCandidateInitials { get; set; }
+    public string? CandidateLeadCandidateCardUrlLink { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostEntityText { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityText { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityLink { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostBoardName { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostOwnerStructureInitials { get; set; }
+    public string? CandidateApplicationForRecruitmentVacantHoldingPostOwnerStructureCardUrlLink { get; set; }
+    public decimal? SalaryOnProbation { get; set; }
+    public decimal? SalaryAfterProbation { get; set; }
+    public decimal? SalaryOnProbationCalvirel { get; set; }
+    public decimal? SalaryAfterProbationCalvirel { get; set; }
+    public string? CurrencyName { get; set; }
+
     public static JsonSerializerContext GetContext()
     {
         return TraineeContext.Default;

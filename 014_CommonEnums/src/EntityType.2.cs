@@ -722,4 +722,28 @@ public enum EntityType
     /// <summary> Оснащение ТС </summary>
     [Description("Оснащение ТС")]
     BoTransportVehicleEquipment = 150,
+
+    /// <summary> Сделка </summary>
+    [Description("Сделка")]
+    Deal = 151,
+
+    /// <summary> Базовый запрос на расчёт </summary>
+    [Description("Базовый запрос на расчёт")]
+    BaseCalculationRequest = 152,
+
+    /// <summary> Запрос на расчёт </summary>
+    [Description("Запрос на расчёт")]
+    CalculationRequest = 153,
+
+    /// <summary> Базовая сделка </summary>
+    [Description("Базовая сделка")]
+    BaseDeal = 154,
+
+    /// <summary> Потенциальный клиент </summary>
+    [Description("Потенциальный клиент")]
+    PotentialClient = 155,
+
+    /// <summary> Партнёрская сделка </summary>
+    [Description("Партнёрская сделка")]
+    PartnershipDeal = 156,
 }

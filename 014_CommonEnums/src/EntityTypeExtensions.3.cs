@@ -851,6 +851,30 @@ public static partial class EntityTypeExtensions
                 value = EntityType.BoTransportVehicleEquipment;
                 return true;
 
+            case nameof(EntityType.Deal):
+                value = EntityType.Deal;
+                return true;
+
+            case nameof(EntityType.BaseCalculationRequest):
+                value = EntityType.BaseCalculationRequest;
+                return true;
+
+            case nameof(EntityType.CalculationRequest):
+                value = EntityType.CalculationRequest;
+                return true;
+
+            case nameof(EntityType.BaseDeal):
+                value = EntityType.BaseDeal;
+                return true;
+
+            case nameof(EntityType.PotentialClient):
+                value = EntityType.PotentialClient;
+                return true;
+
+            case nameof(EntityType.PartnershipDeal):
+                value = EntityType.PartnershipDeal;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

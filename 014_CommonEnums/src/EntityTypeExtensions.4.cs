@@ -1448,6 +1448,36 @@ public static partial class EntityTypeExtensions
             result = EntityType.BoTransportVehicleEquipment;
             return true;
         }
+        if (toLower.Equals("Deal".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Deal;
+            return true;
+        }
+        if (toLower.Equals("BaseCalculationRequest".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.BaseCalculationRequest;
+            return true;
+        }
+        if (toLower.Equals("CalculationRequest".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CalculationRequest;
+            return true;
+        }
+        if (toLower.Equals("BaseDeal".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.BaseDeal;
+            return true;
+        }
+        if (toLower.Equals("PotentialClient".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.PotentialClient;
+            return true;
+        }
+        if (toLower.Equals("PartnershipDeal".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.PartnershipDeal;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

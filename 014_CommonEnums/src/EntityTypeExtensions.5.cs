@@ -1693,6 +1693,42 @@ public static partial class EntityTypeExtensions
 		    return true;
 	    }
 
+	    if (name.Equals("Deal".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Deal;
+		    return true;
+	    }
+
+	    if (name.Equals("BaseCalculationRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.BaseCalculationRequest;
+		    return true;
+	    }
+
+	    if (name.Equals("CalculationRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CalculationRequest;
+		    return true;
+	    }
+
+	    if (name.Equals("BaseDeal".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.BaseDeal;
+		    return true;
+	    }
+
+	    if (name.Equals("PotentialClient".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.PotentialClient;
+		    return true;
+	    }
+
+	    if (name.Equals("PartnershipDeal".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.PartnershipDeal;
+		    return true;
+	    }
+
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current
 		// culture, which accepts an optional sign and surrounding whitespace. A value outside the

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 145;
+        public const int Length = 151;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -165,6 +165,12 @@ namespace Common.Enums
                 EntityType.TicketProjectGroup => "Портфель проектов",
                 EntityType.TicketProjectType => "Программа проектов",
                 EntityType.BoTransportVehicleEquipment => "Оснащение ТС",
+                EntityType.Deal => "Сделка",
+                EntityType.BaseCalculationRequest => "Базовый запрос на расчёт",
+                EntityType.CalculationRequest => "Запрос на расчёт",
+                EntityType.BaseDeal => "Базовая сделка",
+                EntityType.PotentialClient => "Потенциальный клиент",
+                EntityType.PartnershipDeal => "Партнёрская сделка",
                 _ => value.ToString(),
             };
         }
@@ -323,6 +329,12 @@ namespace Common.Enums
                 EntityType.TicketProjectGroup => true,
                 EntityType.TicketProjectType => true,
                 EntityType.BoTransportVehicleEquipment => true,
+                EntityType.Deal => true,
+                EntityType.BaseCalculationRequest => true,
+                EntityType.CalculationRequest => true,
+                EntityType.BaseDeal => true,
+                EntityType.PotentialClient => true,
+                EntityType.PartnershipDeal => true,
                 _ => false,
             };
         }

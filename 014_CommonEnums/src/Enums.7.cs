@@ -422,7 +422,12 @@ public enum VariableName
     VehicleRowIndex = 73,
 
     /// <inheritdoc cref="FinTransactions.Common.LogisticSetting.HoldingResponsibleActualizationLogist.LAST_UPDATE_HOLDING_RESPONSIBLE" />
-    LastUpdateHoldingResponsible = 74
+    LastUpdateHoldingResponsible = 74,
+
+    /// <summary>
+    /// The employee who receives the messenger's changelog tasks.
+    /// </summary>
+    CalvirelMessengerChangelogReceivingEmployeeId = 75
 }
 
 /// <summary>

@@ -90,5 +90,25 @@ public enum MergeEntity
     /// <summary>
     ///     Филиал
     /// </summary>
-    [Description("Филиал")] CompanyOffice
+    [Description("Филиал")] CompanyOffice,
+
+    /// <summary>
+    ///     Типы проектов
+    /// </summary>
+    [Description("Типы проектов")] TicketProjectType,
+
+    /// <summary>
+    ///     Группы проектов
+    /// </summary>
+    [Description("Группы проектов")] TicketProjectGroup,
+
+    /// <summary>
+    ///     Группы процессов
+    /// </summary>
+    [Description("Группы процессов")] ProcessGroup,
+
+    /// <summary>
+    ///     Типы контрагентов
+    /// </summary>
+    [Description("Типы контрагентов")] ClientType
 }

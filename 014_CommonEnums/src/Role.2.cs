@@ -215,5 +215,11 @@ public enum Role
     OutflowRequests = 154,
 
     [Description("Доступ к заявкам на передачу клиентов")]
-    TransferRequests = 155
+    TransferRequests = 155,
+
+    [Description("Главный ревизор")]
+    ChiefInspector = 156,
+
+    [Description("Администратор заявок на покупку")]
+    ЗаявкиНаПокупкуАдмин = 157
 }

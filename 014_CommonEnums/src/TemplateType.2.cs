@@ -18,4 +18,10 @@ public enum TemplateType
     /// </summary>
     [Description("Цикл")]
     Cycle,
+
+    /// <summary>
+    /// Копия: each task made from the template follows the one made before it
+    /// </summary>
+    [Description("Копия")]
+    Copy,
 }

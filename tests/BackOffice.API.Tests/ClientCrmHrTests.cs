@@ -40,7 +40,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task ClientRegistration_RegistersAPhoneOnceThenSetsItsBalance()
     {
         await Insert("insert into employee (id, login, is_active, utc) values (261, 'registrar', false, 0)",
-            "insert into contact_info_type (id) values (1)", "insert into quality_department_status (id) values (1)");
+            "insert into contact_info_type (id) values (1) on conflict do nothing", "insert into quality_department_status (id) values (1)");
         var client = await SignedInClient();
 
         await client.PostAsJsonAsync("api/ClientRegistration/discount-for-authorization", new { phone = "+7 (900) 555-01-02" });
@@ -51,6 +51,66 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var registered = await session.Query<Client>().Where(c => c.DecisionMaker.ContactInfos.Any(i => i.ContactData == "79005550102"))
             .Select(c => c.DecisionMaker.SchoolTransportBalance).ToListAsync();
         Assert.Equal(150m, Assert.Single(registered));
+    }
+
+    [Fact]
+    public async Task Commutation_LeavesAClientsCallsToItsDealResponsible()
+    {
+        await Insert("insert into contact_info_type (id) values (1) on conflict do nothing",
+            "insert into employee (id, login, is_active, utc, internal_number) values (262, 'manager', true, 0, '102')");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var contact = new Contact { Name = "Контакт" };
+        var owner = new Client { Name = "Клиент" };
+        session.Save(contact);
+        session.Save(owner);
+        session.Save(new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79007770000" });
+        session.Save(new ClientPostRelation { Client = owner, Contact = contact });
+        session.Save(new BaseDeal { Client = owner, Responsible = new Employee { Id = 262 } });
+        session.Save(new Lead { Phone = "79007770000" });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        Assert.False(await client.GetFromJsonAsync<bool>("api/Commutation/IsAvailableForEmployee/999/89007770000"));
+        Assert.True(await client.GetFromJsonAsync<bool>("api/Commutation/IsAvailableForEmployee/102/89007770000"));
+    }
+
+    [Fact]
+    public async Task Merge_MovesWhatPointedAtTheSourceAndDeletesIt()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var source = new Client { Name = "Дубль" };
+        var destination = new Client { Name = "Клиент" };
+        session.Save(source);
+        session.Save(destination);
+        var deal = (int)session.Save(new BaseDeal { Client = source });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "api/Merge/MergeEntities");
+        request.Headers.Add("type", ((int)Common.Enums.MergeEntity.Client).ToString());
+        request.Headers.Add("src", source.Id.ToString());
+        request.Headers.Add("dest", destination.Id.ToString());
+        await client.SendAsync(request);
+
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(destination.Id, (await check.GetAsync<BaseDeal>(deal))!.Client.Id);
+        Assert.Null(await check.GetAsync<Client>(source.Id));
+    }
+
+    [Fact]
+    public async Task CrmBaseEvent_FindsTheClientOfTheCardItIsShownOn()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var owner = new Client { Name = "Клиент лида" };
+        session.Save(owner);
+        var lead = (int)session.Save(new Lead { Client = owner });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var found = await client.PostAsJsonAsync("api/CrmBaseEvent/GetClientForCurrentPage", new { entityType = Common.Enums.EntityType.Lead, id = lead });
+        Assert.Equal("Клиент лида", (await found.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["name"]!.GetValue<string>());
+        var unknown = await client.PostAsJsonAsync("api/CrmBaseEvent/GetClientForCurrentPage", new { entityType = Common.Enums.EntityType.HrScript, id = lead });
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, unknown.StatusCode);
     }
 
     [Fact]

@@ -102,4 +102,17 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(["Новосибирск", "Бердск"], points.Select(p => p!["localityName"]!.GetValue<string>()));
     }
+
+    [Fact]
+    public async Task DealerCommercialOffer_ConvertsItsPriceAtTodaysRate()
+    {
+        await Insert("insert into currency (id, name, iso) values (9001, 'Евро', 'EUR')",
+            "insert into currency_history (currency_id, received_date, value) values (9001, current_date, 95.5)");
+        var client = await SignedInClient();
+        var saved = await Data(await client.PutAsJsonAsync("api/DealerCommercialOffer", new { price = 1000, currency = new { id = 9001 } }));
+
+        var offer = await Data(await client.GetAsync($"api/DealerCommercialOffer/{saved["id"]}"));
+
+        Assert.Equal(95500, offer["rubPriceOnCurrentDate"]!.GetValue<double>());
+    }
 }

@@ -133,4 +133,29 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("1.1", lesson["courseHierarchyId"]!.GetValue<string>());
         Assert.Equal("01:30", lesson["timeToStudy"]!.GetValue<string>());
     }
+    [Fact]
+    public async Task MonthlyProject_ShowsTheMonthsSpentHoursAgainstThePlan()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var admin = session.Load<Employee>(factory.AdminId);
+        var project = new TicketProject { Name = "Сайт" };
+        session.Save(project);
+        var ticket = new Ticket { Name = "Форма заявки", Responsible = admin, TicketProjects = { project } };
+        session.Save(ticket);
+        session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 120, EditedOn = new DateTime(2026, 7, 10) });
+        session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 600, EditedOn = new DateTime(2026, 8, 3) });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        await client.PutAsJsonAsync("api/MonthlyProject", new
+        {
+            contractor = new { id = factory.AdminId }, date = "2026-07-01", ticketProject = new { id = project.Id }, contractorPlan = 4, teamPlan = 8
+        });
+
+        var data = await Data(await client.PostAsJsonAsync("api/MonthlyProject/Filtered", new { request = new { page = 1, pageSize = 10 } }));
+        var plan = Assert.Single(data["items"]!.AsArray())!;
+        Assert.Equal(2, plan["ticketCostForContractor"]!.GetValue<int>());
+        Assert.Equal(50, plan["ticketCostForContractorPercent"]!.GetValue<int>());
+        Assert.Equal(1, plan["activeTaskContractor"]!.GetValue<int>());
+    }
 }

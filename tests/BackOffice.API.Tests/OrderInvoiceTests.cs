@@ -5,6 +5,7 @@ using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
@@ -119,5 +120,29 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var calculation = await check.GetAsync<OrderEgalmezaCalculation>(saved["id"]!.GetValue<int>());
         Assert.Equal(factory.AdminId, calculation.Logist.Id);
         Assert.Equal(requestId, calculation.CalculationRequest.Id);
+    }
+
+    [Fact]
+    public async Task AccountRequest_NeedsItsManagerAndStartsInThePipelinesFirstStatus()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = session.Get<Employee>(factory.AdminId).Post;
+        session.Save(new Permission { Post = post, ReferencedType = PermissionObjectType.AccountRequest, Types = { PermissionTypes.Read } });
+        var pipeline = new Pipeline { Name = "Запросы", Type = EntityType.AccountRequest };
+        session.Save(pipeline);
+        var start = (int)session.Save(new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true });
+        var operationId = (int)session.Save(new OperationType { Name = "Исправление" });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var nameless = await client.PutAsJsonAsync("api/AccountRequest", new { operationType = new { id = operationId }, dtEnd = DateTime.Today });
+        Assert.Equal(HttpStatusCode.BadRequest, nameless.StatusCode);
+        var put = await client.PutAsJsonAsync("api/AccountRequest",
+            new { initiator = new { id = factory.AdminId }, operationType = new { id = operationId }, dtEnd = DateTime.Today });
+        Assert.Equal(start, (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["pipelineStatus"]!["id"]!.GetValue<int>());
+
+        var grid = new { pipelineStatus = new[] { start }, request = Page };
+        var found = await (await client.PostAsJsonAsync("api/AccountRequest/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal("Исправление", Assert.Single(found!["data"]!.AsArray())!["operationTypeName"]!.GetValue<string>());
     }
 }

@@ -62,13 +62,14 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var ticket = Task("Отчёт", null);
         ticket.InitiatorForecastCosts = TimeSpan.FromHours(2);
         session.Save(ticket);
-        var admin = session.Load<Employee>(factory.AdminId);
-        session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 30, EditedOn = DateTime.UtcNow });
-        session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 45, EditedOn = DateTime.UtcNow.AddDays(-2) });
+        var worker = new Employee { Login = "worker", IsActive = true };
+        session.Save(worker);
+        session.Save(new TicketCost { Ticket = ticket, Employee = worker, Cost = 30, EditedOn = DateTime.UtcNow });
+        session.Save(new TicketCost { Ticket = ticket, Employee = worker, Cost = 45, EditedOn = DateTime.UtcNow.AddDays(-2) });
         await session.Commit();
         var client = await SignedInClient();
 
-        var filter = new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = Array.Empty<string>(), employee = new[] { factory.AdminId }, groupCost = true };
+        var filter = new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = Array.Empty<string>(), employee = new[] { worker.Id }, groupCost = true };
         var grid = (await (await client.PostAsJsonAsync("api/TicketCost/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         Assert.All(grid["items"]!.AsArray(), r => Assert.Equal(75, r!["cost"]!.GetValue<int>()));
         Assert.Equal(75, grid["cost"]!.GetValue<int>());
@@ -92,5 +93,75 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.True(list.Single(u => u!["id"]!.GetValue<int>() == root)!["hasChildren"]!.GetValue<bool>());
         session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         Assert.Equal(2, await session.Query<TicketComment>().CountAsync(c => c.Ticket.Id == ticketId && c.Text == "Внесены правки в чек-лист"));
+    }
+
+    [Fact]
+    public async Task Ticket_PutSavesTheTaskWithItsCommentAndTheTimeSpent()
+    {
+        var client = await SignedInClient();
+        var saved = await client.PutAsJsonAsync("api/Ticket", new
+        {
+            name = "Новая задача", initiator = new { id = factory.AdminId }, newContractors = new[] { new { id = factory.AdminId } },
+            dtStart = "2026-12-13T10:00:00", dtEnd = "2026-12-20T00:00:00", initiatorForecastCosts = 90, newTicketComment = new { text = "Начать с отчёта" }
+        });
+        var id = (await saved.Content.ReadFromJsonAsync<JsonNode>())!["data"]![0]!["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Ticket/Comment", new { ticket = new { id }, text = "Сделано", commentType = 1, currentTicketCosts = 20, textChangeCurrentTicketCosts = "+20 мин" });
+
+        var filter = new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = Array.Empty<string>(), contractor = new[] { factory.AdminId } };
+        var row = (await (await client.PostAsJsonAsync("api/Ticket/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!
+            .AsArray().Single(r => r!["id"]!.GetValue<int>() == id)!;
+        Assert.Equal(90, row["initiatorForecastCosts"]!.GetValue<int>());
+        Assert.Equal(20, row["totalCosts"]!.GetValue<int>());
+        var comments = (await client.GetFromJsonAsync<JsonNode>($"api/Ticket/Comment/{id}"))!["data"]!.AsArray().Select(c => c!["text"]!.GetValue<string>()).ToList();
+        Assert.Equal(3, comments.Count);
+        Assert.Contains("Начать с отчёта", comments);
+    }
+
+    [Fact]
+    public async Task Incident_ASubIncidentIsListedUnderItsParent()
+    {
+        var client = await SignedInClient();
+        var parent = (await (await client.PutAsJsonAsync("api/Incident", new { name = "Авария", incidentType = 1 })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Incident", new { name = "Колесо", incidentType = 2, parentIncidents = new[] { new { id = parent } } });
+
+        var grid = (await (await client.PostAsJsonAsync("api/Incident/Filtered", new { incidentType = 1, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))
+            .Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        Assert.Equal("Колесо", grid.Single(r => r!["id"]!.GetValue<int>() == parent)!["childIncidentsToString"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Situation_AnEditIsLoggedOnTheRequestWithWhatChanged()
+    {
+        var client = await SignedInClient();
+        object Card(int id, string name) => new
+        {
+            id, name, initiator = new { id = factory.AdminId }, responsible = new { id = factory.AdminId }, decisionVariants = "Да / Нет", decision = "Да",
+            dtStart = "2026-12-13T10:00:00", dtEnd = "2026-12-14T00:00:00"
+        };
+        var id = (await (await client.PutAsJsonAsync("api/Situation", Card(0, "Купить сервер?"))).Content.ReadFromJsonAsync<JsonNode>())!["data"]![0]!["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Situation", Card(id, "Купить два сервера?"));
+
+        var card = (await client.GetFromJsonAsync<JsonNode>($"api/Situation/{id}"))!["data"]!;
+        Assert.Equal(("Купить два сервера?", "Да"), (card["name"]!.GetValue<string>(), card["decision"]!.GetValue<string>()));
+        var log = (await client.GetFromJsonAsync<JsonNode>($"api/Situation/Comment/{id}"))!["data"]!.AsArray();
+        Assert.Equal("Изменено: Название", Assert.Single(log)!["text"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task TicketCycle_KeepsItsScheduleAndLogsTheEdit()
+    {
+        var client = await SignedInClient();
+        var id = (await (await client.PutAsJsonAsync("api/TicketCycle", new { name = "x" })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/TicketCycle", new
+        {
+            id, name = "Еженедельный отчёт", description = "Собрать отчёт", templateType = 2, initiator = new { id = factory.AdminId }, contractors = new[] { new { id = factory.AdminId } },
+            schedule = new { scheduleType = 2, everyWeekInterval = 1, everyWeekDaysOfWeek = "Mon" }
+        });
+
+        var card = (await client.GetFromJsonAsync<JsonNode>($"api/TicketCycle/{id}"))!["data"]!;
+        Assert.Equal("Еженедельно (1): Mon", card["scheduleToString"]!.GetValue<string>());
+        Assert.False(card["forEdit"]!.GetValue<bool>());
+        var log = (await client.GetFromJsonAsync<JsonNode>($"api/TicketCycle/LoadComments/{id}"))!["data"]!.AsArray();
+        Assert.StartsWith("Изменено: Название, Описание, Исполнитель", Assert.Single(log)!["text"]!.GetValue<string>());
     }
 }

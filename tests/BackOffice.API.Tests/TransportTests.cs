@@ -100,13 +100,33 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new TransportVehicle { Number = "C2", TransportModel = model });
         var type = new VehicleEquipmentType { Name = "Аптечка", Price = 1500 };
         session.Save(type);
+        var kind = new VehicleEquipmentCategory { Name = "Безопасность" };
+        session.Save(kind);
         await session.Commit();
 
-        var link = new { vehicleEquipmentType = new { id = type.Id }, transportCategory = new { id = category.Id }, transportCategories = Array.Empty<int>() };
+        var link = new { vehicleEquipmentType = new { id = type.Id }, vehicleEquipmentCategory = new { id = kind.Id }, transportCategory = new { id = category.Id }, transportCategories = Array.Empty<int>() };
         Assert.True((await client.PutAsJsonAsync("api/VehicleEquipmentByCategoryType/", link)).IsSuccessStatusCode);
         Assert.False((await (await client.PutAsJsonAsync("api/VehicleEquipmentByCategoryType/", link)).Content.ReadFromJsonAsync<JsonNode>())!["success"]!.GetValue<bool>());
 
         session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         Assert.Equal("C1", Assert.Single(session.Query<VehicleEquipment>().Select(e => e.Vehicle.Number).ToList()));
     }
+
+    [Fact]
+    public async Task FuelCardExpense_GridTakesThePeriodsMonthsAndTotalsTheMarkup()
+    {
+        var client = await LogIn();
+        foreach (var (month, sum) in new[] { (10, 500m), (11, 1100m), (11, 330m) })
+            await client.PutAsJsonAsync("api/FuelCardExpense/", new { period = new DateTime(2026, month, 1), sum, realSum = sum == 500m ? 500m : sum / 1.1m });
+
+        var grid = await client.PostAsJsonAsync("api/FuelCardExpense/Filtered", new
+        {
+            periodStart = new DateTime(2026, 11, 20), periodEnd = new DateTime(2026, 11, 25), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        });
+        var data = (await grid.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(2, data["items"]!.AsArray().Count);
+        Assert.Equal(130m, data["markupSumSum"]!.GetValue<decimal>());
+        Assert.Equal(0.1m, Math.Round(data["markupPercentForFooterAverage"]!.GetValue<decimal>(), 4));
+    }
 }
+

@@ -66,6 +66,8 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Equal(HttpStatusCode.OK, roleScreen.StatusCode);
         // a journal whose grid stands in a shared partial (_BaseInvoiceFactJournal)
         Assert.Contains("grInvoiceFacts", await client.GetStringAsync("/InvoiceFact/InvoiceFacts"));
+        // Report reuses the Employees screen (FullInfo false)
+        Assert.Contains("grEmployees", await client.GetStringAsync("/Employee/Report"));
 
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);

@@ -13,14 +13,10 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using BackOffice;
-    using BackOffice.Conditions.User;
     using BackOffice.Extensions;
     using BackOffice.Models;
-    using BackOffice.Resources;
     using BackOffice.Services.Interfaces;
     using Common.Enums;
-    using Common.Enums.Interfaces;
-    using Common.Enums.User;
     using CALVIREL.Common.Extensions;
     using Kendo.Mvc.UI;
     using Utils.Converter;
@@ -44,7 +40,7 @@ namespace AspNetCoreGeneratedDocument
 #line (4,2)-(5,1) 104 "/Views/Main/Permissions.cshtml"
 
     ViewData["Title"] = "Права доступа";
-    var isSecurityAdmin = await PermissionService.UserHasPermission(PermissionFunctionEnum.AdminResources);
+    var isSecurityAdmin = await PermissionService.UserHasPermission(PermissionFunctionEnum.CanEditEmployeePermissions);
 
 #line default
 #line hidden

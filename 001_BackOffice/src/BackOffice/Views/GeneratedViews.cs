@@ -69,3 +69,6 @@ using Microsoft.AspNetCore.Razor.Hosting;
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Dictionary_Dicts__PipelineStatusGroup), "mvc.1.0.view", "/Views/Dictionary/Dicts/_PipelineStatusGroup.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Dictionary_Dicts__RoomType), "mvc.1.0.view", "/Views/Dictionary/Dicts/_RoomType.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_CustomerOutflowRequest_CustomerOutflowRequests), "mvc.1.0.view", "/Views/CustomerOutflowRequest/CustomerOutflowRequests.cshtml")]
+[assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Advance_Advances), "mvc.1.0.view", "/Views/Advance/Advances.cshtml")]
+[assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Main_Permissions), "mvc.1.0.view", "/Views/Main/Permissions.cshtml")]
+[assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Trainee_Trainees), "mvc.1.0.view", "/Views/Trainee/Trainees.cshtml")]

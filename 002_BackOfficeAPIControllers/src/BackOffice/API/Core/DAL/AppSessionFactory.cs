@@ -61,6 +61,13 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
         return session;
     }
 
+    public IStatelessSession OpenStatelessSession()
+    {
+        if (Factory == null) CreateSessionFactory();
+
+        return Factory.OpenStatelessSession();
+    }
+
     private static string ToSnakeCase(string name) =>
         string.Concat(name.Select((c, i) => i > 0 && char.IsUpper(c) && !char.IsUpper(name[i - 1]) ? "_" + char.ToLowerInvariant(c) : char.ToLowerInvariant(c).ToString()));
 

@@ -16,4 +16,9 @@ public interface IAppSessionFactory
     /// Opens a session with its transaction begun; CloseSessionFilter commits it.
     /// </summary>
     ISession OpenSession();
+
+    /// <summary>
+    /// Opens a stateless session without a transaction: each insert is written at once.
+    /// </summary>
+    IStatelessSession OpenStatelessSession();
 }

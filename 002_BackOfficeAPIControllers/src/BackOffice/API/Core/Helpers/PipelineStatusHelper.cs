@@ -14,4 +14,13 @@ public class PipelineStatusHelper(IRepository<PipelineStatus> pipelineStatusRepo
 
     public Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType) =>
         pipelineStatusRepository.Query().FirstOrDefaultAsync(s => s.Pipeline.Type == entityType && s.IsStart);
+
+    public IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter)
+    {
+        if (filter.Ids is { Count: > 0 })
+            query = query.Where(s => filter.Ids.Contains(s.Id));
+        if (filter.PipelineEntity is { Count: > 0 })
+            query = query.Where(s => filter.PipelineEntity.Contains(s.Pipeline.Type));
+        return query;
+    }
 }

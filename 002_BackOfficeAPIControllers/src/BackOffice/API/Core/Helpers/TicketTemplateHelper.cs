@@ -7,6 +7,15 @@ namespace BackOffice.API.Core.Helpers;
 
 public class TicketTemplateHelper : ITicketTemplateHelper
 {
+    public IQueryable<TicketTemplate> GetFiltered(IQueryable<TicketTemplate> query, TicketTemplateFilterDto filter) =>
+        query.Where(t => t.TemplateType != TemplateType.Cycle);
+
+    /// <summary>
+    /// The grid reads whole template records (people and projects come with them), so no projection is made.
+    /// </summary>
+    public (System.Linq.Expressions.Expression<Func<TicketTemplate, TicketTemplate>>, Utils.Kendo.KendoSelectorData[]) CreateSelector(string[] columns) =>
+        (null, []);
+
     public IQueryable<T> FilterByTicketTemplate<T>(IQueryable<T> query, List<TicketTemplate> ticketTemplates, List<int> ids,
         CountTicketTemplateFilterDto filter, EntityType entityType) where T : BaseModel
     {

@@ -33,6 +33,16 @@ public interface IRepository<T> where T : BaseModel
     /// Detaches the entity from the session, so later flushes leave its row alone.
     /// </summary>
     Task EvictAsync(T entity, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// The entity of the id as the session holds it (read from the database when first used).
+    /// </summary>
+    Task<T> LoadAsync(int id, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Detaches the entities from the session, so changes made to them are not saved.
+    /// </summary>
+    Task EvictAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default);
     /// <summary>
     /// Copies the state of a detached or new entity onto the session's instance of it and returns that instance.
     /// </summary>

@@ -11,6 +11,7 @@ public class BaseCalculationRequestMap : BaseMap<BaseCalculationRequest>
         // The same column as WayType.
         ReadOnlyProperty(x => x.WayTypeId);
         Property(x => x.RoutePackId);
+        ManyToOne(x => x.Client);
         Bag(x => x.Calculations, c =>
         {
             c.Key(k => k.Column("calculation_request_id"));

@@ -17,5 +17,9 @@ public class ContractMap : BaseMap<Contract>
         ReadOnlyProperty(x => x.ResponsibleManagerId);
         Property(x => x.ActOriginalReceived);
         ManyToOne(x => x.SendingDocument, m => m.Cascade(NHibernate.Mapping.ByCode.Cascade.All));
+        ManyToOne(x => x.FinancialResponsibilityCenter);
+        ReadOnlyProperty(x => x.FinancialResponsibilityCenterId);
+        ManyToOne(x => x.IncomeAndExpenseItem);
+        ReadOnlyProperty(x => x.IncomeAndExpenseItemId);
     }
 }

@@ -12,5 +12,12 @@ public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
             c.Table("crm_base_event_lead");
             c.Key(k => k.Column("crm_base_event_id"));
         }, r => r.ManyToMany(m => m.Column("lead_id")));
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.AdditionalData);
+        Property(x => x.EventType);
+        ManyToOne(x => x.Responsible);
+        ManyToOne(x => x.PipelineStatus);
+        ManyToOne(x => x.City);
     }
 }

@@ -9,5 +9,7 @@ public class DeveloperTicketMap : JoinedSubclassMapping<DeveloperTicket>
     {
         Table("developer_ticket");
         Key(k => k.Column("id"));
+        Property(x => x.RequestLink);
+        Property(x => x.MergeRequestLink);
     }
 }

@@ -7,5 +7,6 @@ public class FileEntityHistoryMap : BaseMap<FileEntityHistory>
     public FileEntityHistoryMap() : base("file_entity_history")
     {
         ManyToOne(x => x.FileEntity);
+        Property(x => x.EntityId);
     }
 }

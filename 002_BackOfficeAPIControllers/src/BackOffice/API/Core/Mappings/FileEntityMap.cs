@@ -7,6 +7,8 @@ public class FileEntityMap : BaseMap<FileEntity>
     public FileEntityMap() : base("file_entity")
     {
         Property(x => x.Src);
+        ManyToOne(x => x.Ticket);
+        ManyToOne(x => x.TicketTemplate);
         ManyToOne(x => x.Diagram);
         ReadOnlyProperty(x => x.DiagramId);
         ManyToOne(x => x.Lead);

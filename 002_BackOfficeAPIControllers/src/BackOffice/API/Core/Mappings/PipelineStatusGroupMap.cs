@@ -8,6 +8,8 @@ public class PipelineStatusGroupMap : BaseReferenceMap<PipelineStatusGroup>
     {
         Property(x => x.SortIndex);
         ManyToOne(x => x.Color);
+        // The same column as Color.
+        ReadOnlyProperty(x => x.ColorId);
         Bag(x => x.PipelineStatuses, c =>
         {
             c.Table("pipeline_status_group_status");

@@ -15,6 +15,7 @@ public class PipelineStatusMap : BaseReferenceMap<PipelineStatus>
         Property(x => x.IsStart);
         Property(x => x.IsEnd);
         Property(x => x.ToDo);
+        Property(x => x.SortIndex);
         Bag(x => x.Groups, c =>
         {
             c.Table("pipeline_status_group_status");

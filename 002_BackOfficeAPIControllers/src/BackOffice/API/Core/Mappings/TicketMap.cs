@@ -18,6 +18,8 @@ public class TicketMap : JoinedSubclassMapping<Ticket>
         Property(x => x.HasChangeLog);
         ManyToOne(x => x.Department);
         ManyToOne(x => x.Template);
+        // The same column as Template.
+        Property(x => x.TemplateId, m => { m.Column("template_id"); m.Insert(false); m.Update(false); });
         ManyToOne(x => x.OwnSoftware);
         ManyToOne(x => x.SoftwareVersion);
         Property(x => x.InitiatorForecastCosts);

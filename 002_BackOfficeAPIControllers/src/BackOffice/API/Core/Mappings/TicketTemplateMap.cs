@@ -27,6 +27,19 @@ public class TicketTemplateMap : SubclassMapping<TicketTemplate>
             c.Table("ticket_template_observer");
             c.Key(k => k.Column("ticket_template_id"));
         }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Bag(x => x.CheckListUnits, c =>
+        {
+            // entity_id points at a task or a template, as entity_type says: no foreign key.
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
+            c.Where($"entity_type = {(int)Common.Enums.CheckListUnitEntity.BaseTicketTemplate}");
+            c.Inverse(true);
+            c.OrderBy("sort_index");
+        }, r => r.OneToMany());
+        Bag(x => x.KnowledgeBaseDocuments, c =>
+        {
+            c.Table("ticket_template_knowledge_base_document");
+            c.Key(k => k.Column("ticket_template_id"));
+        }, r => r.ManyToMany(m => m.Column("knowledge_base_documents_id")));
         Bag(x => x.Comments, c =>
         {
             c.Key(k => k.Column("template_id"));

@@ -15,4 +15,6 @@ public class BaseCalculationRequest : BaseModel
     public virtual int? RoutePackId { get; set; }
 
     public virtual IList<BaseCalculation> Calculations { get; set; } = new List<BaseCalculation>();
+
+    public virtual Client Client { get; set; }
 }

@@ -36,5 +36,16 @@ public class Contract : BaseModel
 
     public virtual SendingDocument SendingDocument { get; set; }
 
+    /// <summary>
+    /// ЦФО and статья доходов/расходов the contract's money is booked to.
+    /// </summary>
+    public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter { get; set; }
+
+    public virtual int? FinancialResponsibilityCenterId { get; set; }
+
+    public virtual IncomeAndExpenseItem IncomeAndExpenseItem { get; set; }
+
+    public virtual int? IncomeAndExpenseItemId { get; set; }
+
     public override string EntityUrl => $"/Contract/EditContract/{Id}";
 }

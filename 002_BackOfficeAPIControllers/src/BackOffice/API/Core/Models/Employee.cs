@@ -111,6 +111,11 @@ public class Employee : BaseModel
     public override string EntityUrl => $"/Employee/Card/{Id}";
 
     /// <summary>
+    /// "Initials (login)", as the ticket logs name an employee.
+    /// </summary>
+    public virtual string NameWithLogin => $"{Initials} ({Login})";
+
+    /// <summary>
     /// Address of the employee's card, which the grids show under the initials.
     /// </summary>
     public virtual string CardUrlLink => EntityUrl;
@@ -119,4 +124,9 @@ public class Employee : BaseModel
     /// The permission groups (roles) the employee is in.
     /// </summary>
     public virtual ICollection<PermissionGroup> Roles { get; set; } = new List<PermissionGroup>();
+
+    /// <summary>
+    /// The employee is in a permission group of this role.
+    /// </summary>
+    public virtual bool HasRole(Common.Enums.Role role) => Roles.Any(r => r.Role == role);
 }

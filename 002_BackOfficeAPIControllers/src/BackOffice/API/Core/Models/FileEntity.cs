@@ -5,6 +5,16 @@ public class FileEntity : BaseModel
     /// <summary> Name of the stored file in the file store. </summary>
     public virtual string Src { get; set; }
 
+    /// <summary>
+    /// The ticket the file is attached to.
+    /// </summary>
+    public virtual BaseTicket Ticket { get; set; }
+
+    /// <summary>
+    /// The ticket template the file is attached to.
+    /// </summary>
+    public virtual BaseTicketTemplate TicketTemplate { get; set; }
+
     /// <summary> The diagram whose scheme this file holds. </summary>
     public virtual Diagram Diagram { get; set; }
 

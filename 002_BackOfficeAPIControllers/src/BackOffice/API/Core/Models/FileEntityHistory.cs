@@ -6,4 +6,9 @@ namespace BackOffice.API.Core.Models;
 public class FileEntityHistory : BaseModel
 {
     public virtual FileEntity FileEntity { get; set; }
+
+    /// <summary>
+    /// The record (ticket, deal ...) the file belonged to.
+    /// </summary>
+    public virtual int? EntityId { get; set; }
 }

@@ -34,6 +34,11 @@ public class PipelineStatus : BaseReferenceModel
     public virtual string ToDo { get; set; }
 
     /// <summary>
+    /// The status's place in its pipeline (the kanban's columns follow it).
+    /// </summary>
+    public virtual int SortIndex { get; set; }
+
+    /// <summary>
     /// The groups the status is in: the other side of PipelineStatusGroup.PipelineStatuses.
     /// </summary>
     public virtual ICollection<PipelineStatusGroup> Groups { get; set; } = new List<PipelineStatusGroup>();

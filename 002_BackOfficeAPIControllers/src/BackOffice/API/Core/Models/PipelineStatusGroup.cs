@@ -9,6 +9,8 @@ public class PipelineStatusGroup : BaseReferenceModel
 
     public virtual HtmlColor Color { get; set; }
 
+    public virtual int? ColorId { get; set; }
+
     public virtual ICollection<PipelineStatus> PipelineStatuses { get; set; } = new List<PipelineStatus>();
 
     /// <summary>

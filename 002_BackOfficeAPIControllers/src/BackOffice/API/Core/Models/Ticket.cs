@@ -37,6 +37,8 @@ public class Ticket : BaseTicket
 
     public virtual BaseTicketTemplate Template { get; set; }
 
+    public virtual int? TemplateId { get; set; }
+
     public virtual OwnSoftware OwnSoftware { get; set; }
 
     public virtual SoftwareVersion SoftwareVersion { get; set; }

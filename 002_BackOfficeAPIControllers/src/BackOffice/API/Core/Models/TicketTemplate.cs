@@ -51,4 +51,14 @@ public class TicketTemplate : BaseTicketTemplate
     public virtual ICollection<Employee> Observers { get; set; } = new HashSet<Employee>();
 
     public virtual ICollection<TicketTemplateComment> Comments { get; set; } = new List<TicketTemplateComment>();
+
+    /// <summary>
+    /// The check list its tasks get.
+    /// </summary>
+    public virtual ICollection<CheckListUnit> CheckListUnits { get; set; } = new List<CheckListUnit>();
+
+    /// <summary>
+    /// The knowledge base documents the template is pinned to (their time to do the task counts its forecast).
+    /// </summary>
+    public virtual ICollection<KnowledgeBaseDocuments> KnowledgeBaseDocuments { get; set; } = new List<KnowledgeBaseDocuments>();
 }

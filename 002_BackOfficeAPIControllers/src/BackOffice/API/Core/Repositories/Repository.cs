@@ -60,6 +60,16 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
         await DeleteAsync(await Session.LoadAsync<T>(id, cancellationToken), cancellationToken);
     }
 
+    public async Task EvictAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+    {
+        foreach (var entity in entities) await Session.EvictAsync(entity, cancellationToken);
+    }
+
+    public Task<T> LoadAsync(int id, CancellationToken cancellationToken = default)
+    {
+        return Session.LoadAsync<T>(id, cancellationToken);
+    }
+
     public Task EvictAsync(T entity, CancellationToken cancellationToken = default)
     {
         return Session.EvictAsync(entity, cancellationToken);

@@ -50,6 +50,12 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
         _ = SendMessageAsync($"{author?.Initials} прокомментировал(а) {entity.EntityType.ToStringFast()} №{entity.Id}: {entity.Name}\n{text}");
     }
 
+    public void SendSlackMessageOnPipelineEntityChange(List<string> slackAccounts, string header, string title, string url)
+    {
+        foreach (var account in slackAccounts ?? [])
+            _ = CallAsync("chat.postMessage", new { channel = account, text = $"{header}\n<{url}|{title}>" });
+    }
+
     public Task InviteUserToChannel(string channelId, string slackLogin) =>
         CallAsync("conversations.invite", new { channel = channelId, users = slackLogin });
 

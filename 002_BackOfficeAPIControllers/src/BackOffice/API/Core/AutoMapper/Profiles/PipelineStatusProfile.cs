@@ -12,5 +12,8 @@ public class PipelineStatusProfile : Profile
     public PipelineStatusProfile()
     {
         CreateMap<SimpleDto, PipelineStatus>();
+        // A kanban column.
+        CreateMap<PipelineStatus, PipelineStatusSimpleDto>()
+            .ForMember(d => d.Color, o => o.MapFrom(s => s.ColorHex));
     }
 }

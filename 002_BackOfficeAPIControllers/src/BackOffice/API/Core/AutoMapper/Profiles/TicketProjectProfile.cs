@@ -51,7 +51,6 @@ public class TicketProjectProfile : Profile
         CreateMap<TicketProject, TicketProjectShortDto>();
         CreateMap<TicketProjectShortDto, TicketProject>()
             .ForMember(d => d.TicketProjectType, o => o.Ignore());
-        CreateMap<SimpleDto, TicketProject>();
         CreateMap<TicketProject, ComboboxDto>();
     }
 

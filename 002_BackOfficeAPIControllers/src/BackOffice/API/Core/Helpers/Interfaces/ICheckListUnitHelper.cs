@@ -8,4 +8,8 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// </summary>
 public interface ICheckListUnitHelper : IFilterHelper<CheckListUnit, CheckListUnitFilterDto>
 {
+    /// <summary>
+    /// Gives the task a copy of the check list (points and sub-points, not done).
+    /// </summary>
+    Task SaveUnitsToTicket(int ticketId, List<CheckListUnit> units);
 }

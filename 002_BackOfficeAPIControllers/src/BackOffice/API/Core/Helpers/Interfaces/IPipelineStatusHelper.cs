@@ -18,4 +18,9 @@ public interface IPipelineStatusHelper
     /// The start status of the pipeline of this entity type; null when it has none.
     /// </summary>
     Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType);
+
+    /// <summary>
+    /// The statuses of the given ids and of the pipelines of the given entity types.
+    /// </summary>
+    IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter);
 }

@@ -27,4 +27,9 @@ public interface ISlackApiService
     /// Tells the channel about a new comment on a task or template.
     /// </summary>
     void SendSlackMessageOnAddComment(BackOffice.API.Core.Models.BaseModel comment);
+
+    /// <summary>
+    /// Tells each Slack user about a record of a pipeline (its title linked to its card).
+    /// </summary>
+    void SendSlackMessageOnPipelineEntityChange(List<string> slackAccounts, string header, string title, string url);
 }
