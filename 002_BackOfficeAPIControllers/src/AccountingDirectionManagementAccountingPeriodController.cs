@@ -192,7 +192,7 @@ namespace BackOffice.API.Controllers
                     ManagementAccountingPeriod = new ManagementAccountingPeriod { Id = dto.ManagementAccountingPeriodId }
                 };
                 await _accountingDirectionManagementAccountingPeriodRepository.SaveAsync(model, cancellationToken);
-                return Ok(model);
+                return Ok(Mapper.Map<AccountingDirectionManagementAccountingPeriodDto>(model));
             }
             // On update the stored entry list is replaced with the mapped list, and the incoming
             // dto is returned instead of the stored model.

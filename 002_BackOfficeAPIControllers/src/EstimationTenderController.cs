@@ -91,7 +91,7 @@ public class EstimationTenderController : BaseDictionaryController<EstimationTen
         }
 
         await InvalidateCache();
-        return Ok(model);
+        return Ok(Mapper.Map<EstimationTenderDto>(model));
     }
 
     public override async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)

@@ -44,6 +44,6 @@ public class EventFocusController : BaseDictionaryController<EventFocus, EventFo
 
         await InvalidateCache();
         
-        return Ok(model);
+        return Ok(Mapper.Map<EventFocusDto>(model));
     }
 }

@@ -25,6 +25,16 @@ public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
         (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>();
 
     [Fact]
+    public async Task EventFocus_ANewFocusIsAnsweredWithItsCreator()
+    {
+        var client = await SignedInClient();
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        var response = await client.PutAsJsonAsync("api/EventFocus", new { name = "Выставка" });
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal($"/Employee/Card/{factory.AdminId}", (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["createdByCardUrlLink"]!.GetValue<string>());
+    }
+
+    [Fact]
     public async Task LaborCalendar_GeneratesACountrysYearOnce()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();

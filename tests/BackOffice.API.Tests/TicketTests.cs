@@ -130,6 +130,21 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task Incident_AParentWithASubIncidentIsNotDeleted()
+    {
+        var client = await SignedInClient();
+        async Task<int> Put(object incident) => (await (await client.PutAsJsonAsync("api/Incident", incident)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+        var parent = await Put(new { name = "Пожар", incidentType = 1 });
+        var child = await Put(new { name = "Дым", incidentType = 2, parentIncidents = new[] { new { id = parent } } });
+
+        var refused = await client.DeleteAsync($"api/Incident/delete/{parent}");
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains($"ChildIncident: {child}", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.True((await client.DeleteAsync($"api/Incident/delete/{child}")).IsSuccessStatusCode);
+        Assert.True((await client.DeleteAsync($"api/Incident/delete/{parent}")).IsSuccessStatusCode);
+    }
+
+    [Fact]
     public async Task Situation_AnEditIsLoggedOnTheRequestWithWhatChanged()
     {
         var client = await SignedInClient();

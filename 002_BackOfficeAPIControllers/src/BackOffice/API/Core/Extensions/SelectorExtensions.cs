@@ -66,7 +66,7 @@ public static class SelectorExtensions
         return Expression.Lambda<Func<T, T>>(Expression.MemberInit(((MemberInitExpression)first.Body).NewExpression, bindings), x);
     }
 
-    private sealed class ParameterReplacer(ParameterExpression from, ParameterExpression to) : ExpressionVisitor
+    internal sealed class ParameterReplacer(ParameterExpression from, Expression to) : ExpressionVisitor
     {
         protected override Expression VisitParameter(ParameterExpression node) => node == from ? to : node;
     }

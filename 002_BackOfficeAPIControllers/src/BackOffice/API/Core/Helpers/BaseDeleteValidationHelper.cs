@@ -26,12 +26,12 @@ public class BaseDeleteValidationHelper(ISession session) : IBaseDeleteValidatio
             for (var i = 0; i < metadata.PropertyNames.Length; i++)
             {
                 string hql;
-                if (metadata.PropertyTypes[i] is ManyToOneType reference && reference.ReturnedClass.IsAssignableFrom(typeof(T)))
+                if (metadata.PropertyTypes[i] is ManyToOneType reference && Links<T>(reference.ReturnedClass))
                     hql = $"select e.id from {entityType.FullName} e where e.{metadata.PropertyNames[i]}.id = :id";
                 // A many-to-many collection (tags of a record ...) holds the record through its link table.
                 else if (metadata.PropertyTypes[i] is CollectionType collection
                          && ((ISessionFactoryImplementor)session.SessionFactory).GetCollectionPersister(collection.Role) is { IsManyToMany: true } persister
-                         && persister.ElementType.ReturnedClass.IsAssignableFrom(typeof(T)))
+                         && Links<T>(persister.ElementType.ReturnedClass, persister.IsInverse))
                     hql = $"select e.id from {entityType.FullName} e join e.{metadata.PropertyNames[i]} l where l.id = :id";
                 else
                     continue;
@@ -48,4 +48,11 @@ public class BaseDeleteValidationHelper(ISession session) : IBaseDeleteValidatio
 
         return message.ToString();
     }
+
+    /// <summary>
+    /// A link names the record's class or a base of it, or, for a base T (BaseIncident ...), one of T's subclasses, which may
+    /// keep the link in its own table; the inverse side of a subclass link the record itself owns (a sub-incident's parents) is not one.
+    /// </summary>
+    private static bool Links<T>(Type linked, bool inverse = false) =>
+        linked.IsAssignableFrom(typeof(T)) || !inverse && typeof(T).IsAssignableFrom(linked);
 }

@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
@@ -12,40 +13,41 @@ namespace BackOffice.API.Core.Helpers;
 public class KnowledgeBaseDocumentFolderHelper(ISession session) : IKnowledgeBaseDocumentFolderHelper
 {
     public (Expression<Func<KnowledgeBaseDocumentFolder, KnowledgeBaseDocumentFolder>>, KendoSelectorData[]) CreateSelector(string[] columns) =>
-        (l => new KnowledgeBaseDocumentFolder
-        {
-            Id = l.Id,
-            LearningSequence = l.LearningSequence,
-            Required = l.Required,
-            ParentId = l.ParentId,
-            ChildId = l.ChildId,
-            Parent = l.ParentId != null ? new KnowledgeBaseDocuments
-            {
-                Id = l.Parent.Id, Name = l.Parent.Name, IsFolder = l.Parent.IsFolder, TimeToRead = l.Parent.TimeToRead,
-                TimeToAudio = l.Parent.TimeToAudio, TimeToTask = l.Parent.TimeToTask, TimeToVideo = l.Parent.TimeToVideo,
-                TimeSpecialist = l.Parent.TimeSpecialist,
-                PipelineStatus = l.Parent.PipelineStatusId != null ? new PipelineStatus { Id = l.Parent.PipelineStatus.Id, Name = l.Parent.PipelineStatus.Name } : null
-            } : null,
-            Child = l.ChildId != null ? new KnowledgeBaseDocuments { Id = l.Child.Id, Name = l.Child.Name } : null
-        }, []);
+        (Selector(l => l.ParentId, l => l.Parent), []);
 
     public (Expression<Func<KnowledgeBaseDocumentFolder, KnowledgeBaseDocumentFolder>>, KendoSelectorData[]) CreateSelectorForDocumentAndFolder(string[] columns) =>
-        (l => new KnowledgeBaseDocumentFolder
+        (Selector(l => l.ChildId, l => l.Child), []);
+
+    /// <summary>
+    /// The link with its child's id and name, and as its Parent the card of the document that documentId and document
+    /// name on the link (its parent; for the grid of documents and folders, its child).
+    /// </summary>
+    private static Expression<Func<KnowledgeBaseDocumentFolder, KnowledgeBaseDocumentFolder>> Selector(
+        Expression<Func<KnowledgeBaseDocumentFolder, int?>> documentId, Expression<Func<KnowledgeBaseDocumentFolder, KnowledgeBaseDocuments>> document)
+    {
+        Expression<Func<KnowledgeBaseDocumentFolder, int?, KnowledgeBaseDocuments, KnowledgeBaseDocumentFolder>> selector = (l, id, d) => new KnowledgeBaseDocumentFolder
         {
             Id = l.Id,
             LearningSequence = l.LearningSequence,
             Required = l.Required,
             ParentId = l.ParentId,
             ChildId = l.ChildId,
-            Parent = l.ChildId != null ? new KnowledgeBaseDocuments
+            Parent = id != null ? new KnowledgeBaseDocuments
             {
-                Id = l.Child.Id, Name = l.Child.Name, IsFolder = l.Child.IsFolder, TimeToRead = l.Child.TimeToRead,
-                TimeToAudio = l.Child.TimeToAudio, TimeToTask = l.Child.TimeToTask, TimeToVideo = l.Child.TimeToVideo,
-                TimeSpecialist = l.Child.TimeSpecialist,
-                PipelineStatus = l.Child.PipelineStatusId != null ? new PipelineStatus { Id = l.Child.PipelineStatus.Id, Name = l.Child.PipelineStatus.Name } : null
+                Id = d.Id, Name = d.Name, IsFolder = d.IsFolder, TimeToRead = d.TimeToRead,
+                TimeToAudio = d.TimeToAudio, TimeToTask = d.TimeToTask, TimeToVideo = d.TimeToVideo,
+                TimeSpecialist = d.TimeSpecialist,
+                PipelineStatus = d.PipelineStatusId != null ? new PipelineStatus { Id = d.PipelineStatus.Id, Name = d.PipelineStatus.Name } : null
             } : null,
             Child = l.ChildId != null ? new KnowledgeBaseDocuments { Id = l.Child.Id, Name = l.Child.Name } : null
-        }, []);
+        };
+        // id and d become documentId and document, read from the link itself: the same tree as if written out.
+        var link = selector.Parameters[0];
+        Expression OnLink(LambdaExpression part) => new SelectorExtensions.ParameterReplacer(part.Parameters[0], link).Visit(part.Body);
+        var body = new SelectorExtensions.ParameterReplacer(selector.Parameters[1], OnLink(documentId)).Visit(selector.Body);
+        body = new SelectorExtensions.ParameterReplacer(selector.Parameters[2], OnLink(document)).Visit(body);
+        return Expression.Lambda<Func<KnowledgeBaseDocumentFolder, KnowledgeBaseDocumentFolder>>(body, link);
+    }
 
     public IQueryable<KnowledgeBaseDocumentFolderForGridDto> GetFilteredQuery(IQueryable<KnowledgeBaseDocumentFolder> query, int id)
     {

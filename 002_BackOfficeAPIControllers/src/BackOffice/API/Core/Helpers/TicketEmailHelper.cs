@@ -1,7 +1,7 @@
-using System.Net.Mail;
 using BackOffice.API.Code.Authorization.Interfaces;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
 using Common.Enums;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
@@ -9,10 +9,9 @@ using Microsoft.Extensions.Logging;
 namespace BackOffice.API.Core.Helpers;
 
 /// <summary>
-/// Sends through the SMTP server of the "Smtp:Host"/"Smtp:Port" settings from "Smtp:From"; without a host the mail is
-/// only logged.
+/// Sends through IEmailService from the "Smtp:From" address.
 /// </summary>
-public class TicketEmailHelper(IConfiguration configuration, ILogger<TicketEmailHelper> logger) : ITicketEmailHelper
+public class TicketEmailHelper(IConfiguration configuration, IEmailService emailService, ILogger<TicketEmailHelper> logger) : ITicketEmailHelper
 {
     public void SendEmailOnTicketChange(ITicketComments oldEntity, ITicketComments newEntity, Employee changedBy, bool isNew = false,
         string header = null, string subject = null, BaseModel comment = null, List<ChangedField> changedFields = null)
@@ -30,19 +29,9 @@ public class TicketEmailHelper(IConfiguration configuration, ILogger<TicketEmail
                    + (changedFields?.Count > 0 ? $"<p>Изменено: {string.Join(", ", changedFields.Select(f => f.ToStringFast()))}</p>" : string.Empty)
                    + (CommentText(comment) is { Length: > 0 } text ? $"<p>{changedBy?.Initials}: {text}</p>" : string.Empty);
 
-        var host = configuration["Smtp:Host"];
-        if (string.IsNullOrEmpty(host))
-        {
-            logger.LogInformation("SMTP is not configured, mail \"{Title}\" to {Recipients} not sent", title, string.Join(", ", recipients));
-            return;
-        }
-
         try
         {
-            using var client = new SmtpClient(host, int.TryParse(configuration["Smtp:Port"], out var port) ? port : 25);
-            using var message = new MailMessage { From = new MailAddress(configuration["Smtp:From"] ?? "backoffice@localhost"), Subject = title, Body = body, IsBodyHtml = true };
-            recipients.ForEach(message.To.Add);
-            client.Send(message);
+            emailService.SendEmail(body, title, configuration["Smtp:From"] ?? "backoffice@localhost", "BackOffice", recipients.ToArray()).GetAwaiter().GetResult();
         }
         catch (Exception ex)
         {

@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate;
 using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
@@ -21,5 +22,18 @@ public abstract class BaseFinDocumentMap<T> : BaseMap<T> where T : BaseFinDocume
         ReadOnlyProperty(x => x.ClientRecipientId);
         ManyToOne(x => x.RecipientLegalEntity);
         ManyToOne(x => x.SendingDocument, m => m.Cascade(Cascade.All));
+    }
+
+    /// <summary>
+    /// The kinds of a document share its table; the int type column tells the kind (-1: the base class itself).
+    /// </summary>
+    protected void TypeDiscriminator()
+    {
+        Discriminator(d =>
+        {
+            d.Column("type");
+            d.Type(NHibernateUtil.Int32);
+        });
+        DiscriminatorValue(-1);
     }
 }

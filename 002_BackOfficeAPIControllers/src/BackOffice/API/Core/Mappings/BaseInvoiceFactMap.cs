@@ -1,6 +1,5 @@
 using BackOffice.API.Core.Models;
 using Common.Enums;
-using NHibernate;
 using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
@@ -12,12 +11,7 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
 {
     public BaseInvoiceFactMap() : base("base_invoice_fact")
     {
-        Discriminator(d =>
-        {
-            d.Column("type");
-            d.Type(NHibernateUtil.Int32);
-        });
-        DiscriminatorValue(-1);
+        TypeDiscriminator();
         // Written through the discriminator.
         ReadOnlyProperty(x => x.Type);
         Property(x => x.DocDate);

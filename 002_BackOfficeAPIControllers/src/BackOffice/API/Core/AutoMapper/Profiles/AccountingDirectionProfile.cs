@@ -16,5 +16,6 @@ public class AccountingDirectionProfile : Profile
         CreateMap<SimpleDto, HoldingPost>();
         CreateMap<AccountingDirectionManagementAccountingPeriodItem, AccountingDirectionManagementAccountingPeriodItemDto>();
         CreateMap<AccountingDirectionManagementAccountingPeriodItemDto, AccountingDirectionManagementAccountingPeriodItem>();
+        CreateMap<AccountingDirectionManagementAccountingPeriod, AccountingDirectionManagementAccountingPeriodDto>();
     }
 }
