@@ -11,7 +11,8 @@ public class CityProfile : Profile
 {
     public CityProfile()
     {
-        CreateMap<SimpleDto, City>();
+        // A SimpleDto's Type is its EntityType, not the city's type.
+        CreateMap<SimpleDto, City>().ForMember(d => d.Type, o => o.Ignore());
         CreateMap<City, CityDto>();
         CreateMap<City, CityShortDto>();
         CreateMap<City, SimpleDto>();
