@@ -53,7 +53,10 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
     {
         await base.DisposeAsync();
         NpgsqlConnection.ClearAllPools();
-        Execute($"DROP DATABASE IF EXISTS {_database} WITH (FORCE)");
+        // A connection the stopping host's background work still opens may race the drop: try again.
+        for (var attempt = 1; ; attempt++)
+            try { Execute($"DROP DATABASE IF EXISTS {_database} WITH (FORCE)"); break; }
+            catch (PostgresException) when (attempt < 3) { await Task.Delay(1000); }
     }
 
     private static void Execute(string sql)
