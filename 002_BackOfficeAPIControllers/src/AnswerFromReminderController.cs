@@ -9,7 +9,6 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Validation.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using BackOffice.API.DataAccess.Extensions;
 using Common.Helpers;
 using CALVIREL.Common.Extensions;
 using Kendo.Mvc;
@@ -254,7 +253,7 @@ namespace BackOffice.API.Controllers
                         {
                             switch (reminder.Schedule.ScheduleType)
                             {
-                                case ScheduleType.Daily:
+                                case ScheduleType.Day:
                                     {
                                         if (reminder.Schedule.EveryDayWorkDays)
                                         {
@@ -277,7 +276,7 @@ namespace BackOffice.API.Controllers
                                         }
                                         break;
                                     }
-                                case ScheduleType.Weekly:
+                                case ScheduleType.Week:
                                     {
                                         if (reminder.Schedule.EveryWeekInterval <= 0 ||
                                            !DateTimeHelper.CheckWeeks(startDate.Date, createdDate, reminder.Schedule.EveryWeekInterval) ||
@@ -290,7 +289,7 @@ namespace BackOffice.API.Controllers
                                         FillData(startDate, reminder, employee, currentAnswers, list, filter);
                                         break;
                                     }
-                                case ScheduleType.Monthly:
+                                case ScheduleType.Month:
                                     {
                                         // Scheduled day of the month, counted from the start or
                                         // the end. Example: interval 3 from the end of a 31-day
@@ -326,7 +325,7 @@ namespace BackOffice.API.Controllers
                                         FillData(startDate, reminder, employee, currentAnswers, list, filter);
                                         break;
                                     }
-                                case ScheduleType.Quarterly:
+                                case ScheduleType.Quartal:
                                     {
                                         // The scheduled day is the Nth day of each quarter.
                                         // Interval 1 gives the first day of the quarter.
@@ -341,7 +340,7 @@ namespace BackOffice.API.Controllers
                                         FillData(startDate, reminder, employee, currentAnswers, list, filter);
                                         break;
                                     }
-                                case ScheduleType.Yearly:
+                                case ScheduleType.Year:
                                     {
                                         // Matches on day and month only, so the year of
                                         // EveryYearInterval plays no part.
@@ -365,7 +364,7 @@ namespace BackOffice.API.Controllers
 
             var model = new AnswerFromReminderTransportDto
             {
-                Items = data.GetData(),
+                Items = data.GetData<AnswerFromReminderForReportDto>(),
                 AverageCallbackTime = list.Any() ? list.Average(c => c.Difference) : 0
             };
 
@@ -444,18 +443,18 @@ namespace BackOffice.API.Controllers
             // inside the resend window, otherwise delayed. An answer at or before the remind time
             // has no difference and gets ReceivedWithoutStatus.
             var status = answerDateTime is null
-                ? AnswerFromReminderStatus.NotReceived
+                ? AnswerFromReminderStatus.NoReply
                 : difference is not null 
                     ? difference <= reSendingTimeSpan 
-                        ? AnswerFromReminderStatus.ReceivedOnTime
-                        : AnswerFromReminderStatus.ReceivedWithDelay
-                    : AnswerFromReminderStatus.ReceivedWithoutStatus;
+                        ? AnswerFromReminderStatus.AllowedAnswer
+                        : AnswerFromReminderStatus.AfterAnswer
+                    : AnswerFromReminderStatus.AdvanceAnswer;
 
             // Drops the row when a status filter is set and this status is not in it. The second
             // half of the condition requires difference to have no value and also compares it with
             // the range. A comparison with a null int? is always false, so in practice only the
             // status filter removes rows here.
-            if (filter.Statuses.NeedFiltering() && (!filter.Statuses.NeedFiltering() || !filter.Statuses.Contains(status)) || !difference.HasValue && (difference < filter.DifferenceRange[0] || difference > filter.DifferenceRange[1]) && (status != AnswerFromReminderStatus.NotReceived || filter.DifferenceRange[0] != 0))
+            if (filter.Statuses.NeedFiltering() && (!filter.Statuses.NeedFiltering() || !filter.Statuses.Contains(status)) || !difference.HasValue && (difference < filter.DifferenceRange[0] || difference > filter.DifferenceRange[1]) && (status != AnswerFromReminderStatus.NoReply || filter.DifferenceRange[0] != 0))
                 return;
 
             list.Add(new AnswerFromReminderForReportDto
@@ -473,7 +472,7 @@ namespace BackOffice.API.Controllers
                 Difference = difference ?? 0,
                 MaxValidTime = maxValidTime.ToString("hh\\:mm"),
                 ReminderPersonalReminderAboutPlans = reminder.PersonalReminderAboutPlans.ToRusString(),
-                NumberSended = reminder.NumberSended,
+                CountSended = reminder.NumberSended,
                 ReSending = reminder.ReSending,
                 ReminderEntityLink = reminder.EntityLink,
             });

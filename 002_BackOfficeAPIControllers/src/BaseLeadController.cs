@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
@@ -11,12 +10,12 @@ using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
 using Common.DTO;
 using BackOffice.API.Core.Helpers.Interfaces;
-using BackOffice.API.Core.Interfaces.Services;
 using NHibernate.Linq;
 using BackOffice.API.Core.Services;
 using Microsoft.AspNetCore.Authorization;
 using Common.Enums;
 using System.Security.Claims;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -274,9 +273,9 @@ namespace BackOffice.API.Controllers
 
                 // Updates run the full lead validator, unlike creates, which run only the phone,
                 // email and name rules.
-                var validationResult = await _leadValidator.ValidateAsync(newLead);
+                var (isValid, errorMessage) = await _leadValidator.ValidateAsync(newLead);
 
-                if (!validationResult.IsValid) return BadRequest(validationResult.ErrorMessage);
+                if (!isValid) return BadRequest(errorMessage);
 
                 // Incoming values are merged onto the loaded entity so the session updates the
                 // tracked instance.
@@ -290,9 +289,9 @@ namespace BackOffice.API.Controllers
             }
             else
             {
-                var validationResult = await _leadValidator.ValidateAsync(newLead, new List<Type>() { typeof(IncorrectPhoneLeadRule), typeof(IncorrectEmailLeadRule), typeof(ShouldHaveNotNullOrWhiteSpaceName) });
+                var (isValid, errorMessage) = await _leadValidator.ValidateAsync(newLead, new List<Type>() { typeof(IncorrectPhoneLeadRule), typeof(IncorrectEmailLeadRule), typeof(ShouldHaveNotNullOrWhiteSpaceName) });
 
-                if (!validationResult.IsValid) return BadRequest(validationResult.ErrorMessage);
+                if (!isValid) return BadRequest(errorMessage);
 
                 // LeadProductionMethod decides the extra steps: 6 and 4 are obvirex-sourced, and
                 // any other value, null included, skips the switch.

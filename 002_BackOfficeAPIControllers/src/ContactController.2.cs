@@ -5,7 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Enum;
+using Common.Enums;
 using Common.Code;
 using Common.DTO;
 using Common.Extensions;

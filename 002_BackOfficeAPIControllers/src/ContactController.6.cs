@@ -5,29 +5,18 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Common.Utils;
 using BackOffice.API.Core.Models;
-using Common.Validate;
 using NHibernate.Linq;
 using System.Threading;
 using Common.DTO;
-using BackOffice.API.Core.Excel;
 using ExcelDataReader;
 using Microsoft.Extensions.Options;
-using Common.Sender;
-using Common.Models.Settings;
-using static Common.Sender.CommonSender;
 using Microsoft.AspNetCore.StaticFiles;
 using System.Linq;
-using Common.Maps;
 using System.Web;
-using Common.Kafka;
-using Common.Kafka.Configs;
-using Common.Handlers;
 using Microsoft.Extensions.Primitives;
 using System.Text.Json;
 using Calvirel.Messenger.Client;
 using Calvirel.Messenger.Common;
-using Chat = Calvirel.Messenger.Common.Chat;
-using Message = Calvirel.Messenger.Common.Message;
 
 namespace BackOffice.API.Controllers;
 
@@ -36,6 +25,8 @@ public partial class ContactController : BaseController
     /// <summary>
     /// Получить контакты заказчиков из связанных заказов
     /// </summary>
+    [HttpGet]
+    [Route("ContactsByOrder/{orderId}")]
     public async Task<IActionResult> GetCustomerContactsFromLinkedOrders(int orderId,
         CancellationToken cancellationToken)
     {

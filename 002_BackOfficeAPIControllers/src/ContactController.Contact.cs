@@ -19,8 +19,8 @@ namespace BackOffice.API.Controllers
         /// <returns>Статус операции</returns>
         /// <response code="200">Контакта сохранен успешно</response>
         /// <response code="400">Ошибка сохранения контакта</response>
-        [HttpPost]
-        [Authorize(Policy = nameof(PermissionKey.Clients_Contacts_Create))]
+        [HttpPut]
+        [Route("CreateFromWidget")]
         public async Task<IActionResult> Save(ContactForEditClient dto)
         {
             var existContacts = await _contactInfoRepository.Query()

@@ -90,7 +90,7 @@ public class CrmMeetingEventController : BaseController
             // employee, and start in the initial pipeline status for meeting events.
             newMeeting.EventType = CrmEventType.Auto;
             newMeeting.CreatedBy = await _employeeService.GetCurrentAsync();
-            newMeeting.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.MeetingEvent);
+            newMeeting.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.CrmMeetingEvent);
 
 			var (meetingIsValid, meetingValidationMessage) = await _crmMeetingEventValidator.ValidateAsync(newMeeting);
 			if (!meetingIsValid)

@@ -105,7 +105,7 @@ public class CrmMessageEventController : BaseController
 		// Employees with EmailHandleMode None are left out; every other employee mailbox is
 		// returned together with its mode.
 		var clientEmails =  await _employeeRepository.Query()
-			.Where(i=>i.EmailHandleMode != EmailHandleMode.None)
+			.Where(i=>i.EmailHandleMode != EmailHandleMode.Nothing)
 			.Select(i=> new TransportCrmEmailForParseDto
 			{
 				Email = i.Email,

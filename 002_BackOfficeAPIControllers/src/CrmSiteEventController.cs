@@ -11,7 +11,6 @@ using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using Utils.Converters;
 using Utils.Kendo;
 
 namespace BackOffice.API.Controllers;

@@ -89,7 +89,7 @@ public class CurrencyController : BaseController
     {
         // Deletion is refused while any Country still references this currency; the validation
         // message goes back as a 400.
-        var (isValid, errorMessage) = await DeleteValidation<Currency>(id, typeof(Country));
+        var (isValid, errorMessage) = await DeleteValidation<Currency>(id);
         if (!isValid)
         {
             return BadRequest(errorMessage);

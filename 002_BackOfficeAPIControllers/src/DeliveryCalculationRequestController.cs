@@ -96,7 +96,7 @@ namespace BackOffice.API.Controllers
                 var (validationSuccess, validationText) = await _baseCalculationRequestValidator.ValidateAsync(model, (PipelineStatusEnum)entity.PipelineStatus.Id);
                 if (!validationSuccess) return BadRequest(validationText);
                 // With no distribution algorithm a logistician must be picked by hand.
-                if (dto.AlgoritmDistribution == AlgoritmDistribution.None && dto.Responsible == null) return BadRequest($"Введите логиста");
+                if (dto.AlgoritmDistribution == AlgoritmDistribution.Manual && dto.Responsible == null) return BadRequest($"Введите логиста");
 
                 // The logistician is reassigned when the algorithm changes or the client flags a
                 // change, replacing any Responsible sent in the DTO.
@@ -124,7 +124,7 @@ namespace BackOffice.API.Controllers
             // requests skip this check.
             if (dto.DtEnd != entity.DtEnd && !dto.IsNew)
             {
-                if (!await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.CanEditCalculationDueDate, employee))
+                if (!await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.ChangeDeadlineInCalculationRequest, employee))
                 {
                     return Forbid();
                 }

@@ -49,13 +49,13 @@ namespace BackOffice.API.Controllers
             // leaves the saved entry visible.
             await InvalidateCache();
 
-            if (dto.EntityId != null && dto.EntityField == HistoryWithBeginningDateEntityField.Bonus && dto.EntityType == EntityType.HoldingPost)
+            if (dto.EntityId != null && dto.EntityField == HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus && dto.EntityType == EntityType.HoldingPost)
             {
                 // Looks up the earliest-dated other bonus entry for the same holding post. Only
                 // Value and BeginningDate are projected, so the result is a detached object, not a
                 // loaded entity.
                 var oldHistoryWithBeginningDateQuery = await _historyWithBeginningDateRepository.Query()
-                    .Where(e => e.Id != model.Id && e.EntityId == dto.EntityId && e.EntityField == HistoryWithBeginningDateEntityField.Bonus && e.EntityType == EntityType.HoldingPost)
+                    .Where(e => e.Id != model.Id && e.EntityId == dto.EntityId && e.EntityField == HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus && e.EntityType == EntityType.HoldingPost)
                     .OrderBy(e => e.BeginningDate)
                     .Select(e => new HistoryWithBeginningDate()
                     {
@@ -104,12 +104,12 @@ namespace BackOffice.API.Controllers
             await _historyWithBeginningDateRepository.DeleteByIdAsync(id, cancellationToken);
             await InvalidateCache();
 
-            if (entity.EntityId != null && entity.EntityField == HistoryWithBeginningDateEntityField.Bonus && entity.EntityType == EntityType.HoldingPost)
+            if (entity.EntityId != null && entity.EntityField == HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus && entity.EntityType == EntityType.HoldingPost)
             {
                 // After deletion, the remaining earliest-dated bonus entry becomes the statistic's
                 // value. If none remain, the bonus falls back to 0.
                 var bonus = await _historyWithBeginningDateRepository.Query()
-                    .Where(e => e.Id != id && e.EntityId == entity.EntityId && e.EntityField == HistoryWithBeginningDateEntityField.Bonus && e.EntityType == EntityType.HoldingPost)
+                    .Where(e => e.Id != id && e.EntityId == entity.EntityId && e.EntityField == HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus && e.EntityType == EntityType.HoldingPost)
                     .OrderBy(e => e.BeginningDate)
                     .Select(e => e.Value)
                     .FirstOrDefaultAsync(cancellationToken);

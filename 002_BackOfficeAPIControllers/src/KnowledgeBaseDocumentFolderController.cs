@@ -52,7 +52,7 @@ public class KnowledgeBaseDocumentFolderController : BaseController
             query = query.Where(c => c.Child.Id == filter.Id);
         // With no client sort, rows come in learning order, keeping paging stable across requests.
         if (!filter.Request.Sorts.AnySafe())
-            filter.Request.Sorts.Add(new Common.DTO.Code.Sort("LearningSequence", System.ComponentModel.ListSortDirection.Ascending));
+            (filter.Request.Sorts ??= []).Add(new Common.DTO.Code.Sort("LearningSequence", System.ComponentModel.ListSortDirection.Ascending));
         var (selector, selectorData) = _knowledgeBaseDocumentFolderHelper.CreateSelector(filter.Columns);
         var dataSource = await _kendoHelper.ToDataSourceResultAsync<KnowledgeBaseDocumentFolder, KnowledgeBaseDocumentFolderForGridDto>(query, filter.Request, selector, selectorData);
         var folderItems = dataSource.GetData<KnowledgeBaseDocumentFolderForGridDto>();

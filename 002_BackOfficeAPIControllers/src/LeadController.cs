@@ -23,6 +23,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Utils.Kendo;
 using Utils.Phone;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -115,8 +116,8 @@ namespace BackOffice.API.Controllers
 
             var result = await _kendoHelper.ToDataSourceResultAsync<Lead, LeadForGridDto>(query,
                 filter.Request,
-                selectExpression: selectExpression,
-                selectorData: kendoSelectorList.ToArray());
+                selector: selectExpression,
+                collectionSelectors: kendoSelectorList.ToArray());
             return Ok(result.Data, result.Total);
         }
 
@@ -129,7 +130,7 @@ namespace BackOffice.API.Controllers
                 ? new Employee { Id = leadDto.Responsible.Id }
                 : null;
             var oldLead = await _leadRepository.GetByIdAsync(leadDto.Id);
-            if (oldLead?.LeadProductionMethod?.Id == (int)LeadProductionMethodEnum.EmailOut)
+            if (oldLead?.LeadProductionMethod?.Id == (int)LeadProductionMethodEnum.FromEmailParse)
             {
                 await LeadHelper.SendSlackMessageLeadResponsibleChanged(oldLead, newResponsible);
             }
@@ -571,7 +572,7 @@ namespace BackOffice.API.Controllers
             if (massOperationWithLeadDto.ResponsibleId.HasValue && massOperationWithLeadDto.ResponsibleId != 0)
             {
                 if (!await _permissionService
-                        .EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.CanChangeResponsibleFromLeadCard))
+                        .EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.CanMassChangeResponsibleLead))
                 {
                     return BadRequest("Нет прав для массового обновления ответственного");
                 }

@@ -12,6 +12,7 @@ using Common.Enums;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Linq.Expressions;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {

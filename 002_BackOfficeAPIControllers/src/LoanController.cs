@@ -9,18 +9,16 @@ using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Jobs.Helpers;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using BackOffice.Common;
-using BackOffice.Common.DTO;
 using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
 using Common.Enums;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -152,7 +150,7 @@ namespace BackOffice.API.Controllers
         {
             var validate = await DeleteValidation<Loan>(id);
 
-            if (!validate.isSuccess)
+            if (!validate.isValid)
                 return BadRequest(validate.message);
 
             await _loanRepository.DeleteByIdAsync(id);

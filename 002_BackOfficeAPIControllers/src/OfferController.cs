@@ -63,7 +63,7 @@ namespace BackOffice.API.Controllers
                     case "DealStatusChangedOn":
                         // Deals with no trace history sort as the default date, so they come first
                         // ascending and last descending.
-                        filtered = attribute.SortDirection == Utils.Kendo.Sort.Desc
+                        filtered = attribute.SortDirection == Common.DTO.Code.SortDirection.Desc
                             ? filtered.OrderByDescending(c =>
                                 c.Deal.TraceHistory.Count > 0 ? c.Deal.TraceHistory.Max(y => y.ChangedOn) : default)
                             : filtered.OrderBy(c =>
@@ -76,28 +76,28 @@ namespace BackOffice.API.Controllers
                         // The enum members are sorted through an expression built by the extension
                         // rather than by their numeric values.
                         var methodExpression = EnumSortExtensions.ToEnumSortExpression<Offer, OfferMethod>(c => c.Method);
-                        filtered = attribute.SortDirection == Utils.Kendo.Sort.Desc
+                        filtered = attribute.SortDirection == Common.DTO.Code.SortDirection.Desc
                             ? filtered.OrderByDescending(methodExpression)
                             : filtered.OrderBy(methodExpression);
                         filter.Request.Sorts.Clear();
                         break;
                     case "OfferStatusToString":
                         var offerStatusExpression = EnumSortExtensions.ToEnumSortExpression<Offer, OfferStatus>(c => c.OfferStatus);
-                        filtered = attribute.SortDirection == Utils.Kendo.Sort.Desc
+                        filtered = attribute.SortDirection == Common.DTO.Code.SortDirection.Desc
                             ? filtered.OrderByDescending(offerStatusExpression)
                             : filtered.OrderBy(offerStatusExpression);
                         filter.Request.Sorts.Clear();
                         break;
                     case "PricingTypeToString":
                         var pricingTypeExpression = EnumSortExtensions.ToEnumSortExpression<Offer, PricingType>(c => c.PricingType);
-                        filtered = attribute.SortDirection == Utils.Kendo.Sort.Desc
+                        filtered = attribute.SortDirection == Common.DTO.Code.SortDirection.Desc
                             ? filtered.OrderByDescending(pricingTypeExpression)
                             : filtered.OrderBy(pricingTypeExpression);
                         filter.Request.Sorts.Clear();
                         break;
                     case "TypePriceToString":
                         var typePriceExpression = EnumSortExtensions.ToEnumSortExpression<Offer, TypePrice>(c => c.TypePrice);
-                        filtered = attribute.SortDirection == Utils.Kendo.Sort.Desc
+                        filtered = attribute.SortDirection == Common.DTO.Code.SortDirection.Desc
                             ? filtered.OrderByDescending(typePriceExpression)
                             : filtered.OrderBy(typePriceExpression);
                         filter.Request.Sorts.Clear();
@@ -132,10 +132,10 @@ namespace BackOffice.API.Controllers
                 var routeUnits = new List<DeliveryRouteUnit>();
                 // Route units are fetched only when the page holds route-pack deals, and only for
                 // packs that have an id.
-                if (data.Any(i => i.DealDealType == DealType.RoutePack))
+                if (data.Any(i => i.DealDealType == DealType.Delivery))
                 {
                     var routePacks = data
-                        .Where(i => i.DealDealType == DealType.RoutePack && i.DealRoutePackId.HasValue)
+                        .Where(i => i.DealDealType == DealType.Delivery && i.DealRoutePackId.HasValue)
                         .Select(i => i.DealRoutePackId!.Value).ToList();
 
                     if (routePacks.Any())
@@ -154,7 +154,7 @@ namespace BackOffice.API.Controllers
 
                 data.ForEach(m =>
                 {
-                    if (m.DealDealType == DealType.RoutePack)
+                    if (m.DealDealType == DealType.Delivery)
                     {
                         if (m.DealRoutePackId.HasValue)
                         {
@@ -172,9 +172,9 @@ namespace BackOffice.API.Controllers
                                     // the formula; ties at the minimum take whichever offer the
                                     // group lists first.
                                     if (g.FirstOrDefault(o => o.Price == g.Min(p => p.Price)).TypePrice ==
-                                        TypePrice.WEIGHT)
+                                        TypePrice.PerRace)
                                     {
-                                        // Weight-priced units are scaled by 4.2 and the number of
+                                        // Per-trip-priced units are scaled by 4.2 and the number of
                                         // weekdays on the route unit, e.g. a minimum of 100 on a
                                         // unit with 3 weekdays adds 100 * 4.2 * 3 = 1260; a unit
                                         // missing from the loaded route units adds 0.

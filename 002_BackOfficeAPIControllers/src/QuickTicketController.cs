@@ -8,17 +8,16 @@ using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
 using Common.Enums;
-using BackOffice.API.Core;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using CALVIREL.Common.Enums;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Authorization;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -104,11 +103,11 @@ public class QuickTicketController : TicketCommonController
     public async Task<IActionResult> GetForEntity(TicketForEntityFilterDto filter)
     {
         var tasks = _quickTicketRepository.Query()
-            .Where(i => i.BoundEntityId == filter.EntityId && i.BoundEntityType == (int) filter.EntityType);
+            .Where(i => i.BoundEntityId == filter.EntityId && i.BoundEntityType == filter.EntityType);
         // With no sort requested the newest tasks come first.
         if (!filter.Request.Sorts.AnySafe())
         {
-            filter.Request.Sorts.Add(new Sort("Id", ListSortDirection.Descending));
+            (filter.Request.Sorts ??= []).Add(new Sort("Id", ListSortDirection.Descending));
         }
         
         var selector = _quickTicketHelper.CreateSelectorForEntity(filter.Columns);
@@ -212,7 +211,7 @@ public class QuickTicketController : TicketCommonController
         var tasks = _quickTicketRepository.Query();
         tasks = await _quickTicketHelper.GetFilteredQuery(tasks, filter);
         
-        if (filter.Request.Sorts.Any())
+        if (filter.Request.Sorts.AnySafe())
         {
             // Only the first sort is checked. StatusChangedOn is not a mapped column, so it is
             // ordered by the latest TraceHistory change and then all sorts are cleared so the grid

@@ -6,6 +6,7 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
+using CALVIREL.Common.Extensions;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -82,7 +83,7 @@ public class ReminderController : BaseController
 
         query = _reminderHelper.ApplyFilter(query, filter);
 
-        if (filter.Request.Sorts.Any())
+        if (filter.Request.Sorts.AnySafe())
         {
             var sort = filter.Request.Sorts[0];
             if (sort.Member == "LastAnswerDate")
@@ -90,7 +91,7 @@ public class ReminderController : BaseController
                 // Sorting by the date of the newest answer is built here because the Kendo request
                 // cannot express an aggregate over Answers; only the date part is compared, so
                 // answers on the same day tie.
-                query = sort.SortDirection == Kendo.Mvc.SortDirection.Asc
+                query = sort.SortDirection == System.ComponentModel.ListSortDirection.Ascending
                     ? query.OrderBy(e => e.Answers
                         .Max(i => i.CreatedOn).Date)
                     : query.OrderByDescending(e => e.Answers
@@ -145,9 +146,9 @@ public class ReminderController : BaseController
             model.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.Reminder);
         }
 
-        // A missing Enabled value falls back to ActivityModelE.Off, so a reminder saved without it
+        // A missing Enabled value falls back to ActivityEnum.Disabled, so a reminder saved without it
         // is stored as switched off.
-        var enabled = dtoModel.Enabled?.Id ?? (int)ActivityModelE.Off;
+        var enabled = dtoModel.Enabled?.Id ?? (int)ActivityEnum.Disabled;
         model.Name = dtoModel.Name;
         model.Enabled = await _activityModelRepository.GetByIdAsync(enabled, cancellationToken);
         model.Schedule = dtoModel.Schedule;
@@ -242,10 +243,10 @@ public class ReminderController : BaseController
     [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
     public async Task<IActionResult> Delete(int id)
     {
-        // Deletion is refused while ticket projects still refer to this reminder; the validation
-        // message is returned as a bad request.
+        // Links from ticket projects (the reminder's own project list) and from its send logs (deleted
+        // with it) do not stop the deletion; any other link is refused with the validation message.
         var (validationSuccessful, validationMessage) =
-            await DeleteValidation<Reminder>(id, new[] { typeof(TicketProject) });
+            await DeleteValidation<Reminder>(id, new[] { typeof(TicketProject), typeof(ReminderLog) });
         if (!validationSuccessful) return BadRequest(validationMessage);
 
         var reminder = await _reminderRepository.GetByIdAsync(id);

@@ -95,7 +95,7 @@ namespace BackOffice.API.Controllers
                     return BadRequest(errorMessage);
 
 				// Free distribution has no automatic pick, so a responsible logist must be given.
-				if (dto.AlgoritmDistribution == AlgoritmDistribution.Free && dto.Responsible == null)
+				if (dto.AlgoritmDistribution == AlgoritmDistribution.Manual && dto.Responsible == null)
 				{
 					return BadRequest("Введите логиста");
 				}
@@ -132,7 +132,7 @@ namespace BackOffice.API.Controllers
             // permission. If the caller lacks it, the request returns Forbid and nothing is saved.
             if (dto.DtEnd != entity.DtEnd && !dto.IsNew)
             {
-                if (!await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.UpdateCalculationPass, employee))
+                if (!await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.ChangeDeadlineInCalculationRequest, employee))
                 {
                     return Forbid();
                 }

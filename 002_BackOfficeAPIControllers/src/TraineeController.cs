@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.ComponentModel;
 using System.Linq.Expressions;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -80,7 +81,7 @@ namespace BackOffice.API.Controllers
                 switch (sort.Member)
                 {
                     case "GetInWelcomeMeeting":
-                        Expression<Func<Trainee, bool?>> getInWelcomeMeetingSort = GetQuickTicketSort(QuickTicketTypeEnum.GetInWelcomeMeeting);
+                        Expression<Func<Trainee, bool?>> getInWelcomeMeetingSort = GetQuickTicketSort(QuickTicketTypeEnum.InviteToWelcomeMeeting);
 
                         query = sort.SortDirection == ListSortDirection.Ascending
                             ? query.OrderBy(getInWelcomeMeetingSort)
@@ -90,7 +91,7 @@ namespace BackOffice.API.Controllers
                         filter.Request.Sorts.Clear();
                         break;
                     case "IsFeaturedInChannel":
-                        Expression<Func<Trainee, bool?>> isFeaturedInChannelSort = GetQuickTicketSort(QuickTicketTypeEnum.Participation);
+                        Expression<Func<Trainee, bool?>> isFeaturedInChannelSort = GetQuickTicketSort(QuickTicketTypeEnum.IntroduceEmployeeInChannel);
 
                         query = sort.SortDirection == ListSortDirection.Ascending
                             ? query.OrderBy(isFeaturedInChannelSort)
@@ -98,7 +99,7 @@ namespace BackOffice.API.Controllers
                         filter.Request.Sorts.Clear();
                         break;
                     case "FormCompleted":
-                        Expression<Func<Trainee, bool?>> formCompletedSort = GetQuickTicketSort(QuickTicketTypeEnum.Forms);
+                        Expression<Func<Trainee, bool?>> formCompletedSort = GetQuickTicketSort(QuickTicketTypeEnum.SendFormAfterResultsOfAdaptation);
 
                         query = sort.SortDirection == ListSortDirection.Ascending
                             ? query.OrderBy(formCompletedSort)

@@ -3,12 +3,14 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
+using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
 using Common.Helpers;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using TransportClientPossibleDto = Common.DTO.ClientPossibleDto;
 
 namespace BackOffice.API.Controllers
 {
@@ -17,6 +19,13 @@ namespace BackOffice.API.Controllers
 	/// </summary>
 	public partial class TransportVehicleController : BaseController
 	{
+		// Application statuses of a vehicle offered to a client: in application, ready for transportation.
+		private const int ApplicationStatus = 1;
+		private const int TransportationReady = 2;
+
+		// The client's own link to the vehicle, as its list shows it.
+		private static string GetStatus(PossibleVehicleClient possible) => possible == null ? null : Common.Enums.PropertyTypeExtensions.ToStringFast(possible.PropertyType);
+
 		/// <summary>
 		/// Список потенциальных клиентов с фильтром
 		/// </summary>
@@ -77,6 +86,10 @@ namespace BackOffice.API.Controllers
 			// Dimension strings are normalised to a dot decimal separator for the response. For
 			// example, "2,45" becomes "2.45". Null values stay null. These changes come after the
 			// UpdateAsync call above, so that call does not carry them.
+			// The values set below are for the reply only: the vehicle leaves the session (its client links loaded first),
+			// so the request's commit does not store them.
+			await NHibernate.NHibernateUtil.InitializeAsync(transport.PossibleClients);
+			await _transportVehicleRepository.EvictAsync(transport);
 			transport.SetDocumentsTypes(documents);
 			transport.BodyWidth = transport.BodyWidth?.Replace(",", ".");
 			transport.BodyLength = transport.BodyLength?.Replace(",", ".");
@@ -87,7 +100,7 @@ namespace BackOffice.API.Controllers
 
 			// The driver is taken from the first link that is not an own-vehicle link. Its id is
 			// what hasDefaultDriverForProducer compares against.
-			var driver = transport.PossibleClients.FirstOrDefault(p => p.PropertyType != Common.Enums.PropertyType.OwnVehicle)?.DefaultDriver;
+			var driver = transport.PossibleClients.FirstOrDefault(p => p.PropertyType != Common.Enums.PropertyType.Private)?.DefaultDriver;
 			// A linked trailer is any vehicle whose DefaultTruckId points at this vehicle. Only
 			// its existence is reported.
 			var trailer = await _transportVehicleRepository.Query().FirstOrDefaultAsync(t => t.DefaultTruckId == id);
@@ -104,11 +117,11 @@ namespace BackOffice.API.Controllers
 
 			// Unlike the driver picked above, this lookup is limited to clients listed in
 			// ClientId.
-			transport.DefaultDriverId = transport.PossibleClients.FirstOrDefault(p => p.PropertyType != Common.Enums.PropertyType.OwnVehicle && splitted.Contains(p.PossibleClient.Id))?.DefaultDriver?.Id;
+			transport.DefaultDriverId = transport.PossibleClients.FirstOrDefault(p => p.PropertyType != Common.Enums.PropertyType.Private && splitted.Contains(p.PossibleClient.Id))?.DefaultDriver?.Id;
 			transport.HasDefaultDriverForProducer = hasDefaultDriverForProducer;
 			transport.HasLinkedTrailer = trailer != null;
 
-			return Ok(transport);
+			return Ok<TransportVehicleDto>(transport);
 		}
 
 		/// <summary>
@@ -188,7 +201,7 @@ namespace BackOffice.API.Controllers
 					return BadRequest("Не удалось получить или создать модель для переданных данных");
 
 				transport.TransportModel = model;
-				transport.ClientId = transportDto.ClientId;
+				transport.ClientId = transportDto.ClientId?.ToString();
 				transport.DefaultDriverId = transportDto.DriverId;
 			}
 			else
@@ -299,7 +312,7 @@ namespace BackOffice.API.Controllers
 			// dependent entity types.
 			var validation = await DeleteValidation<TransportVehicle>(id, typeof(PossibleVehicleClient), typeof(FileEntity), typeof(PossibleVehicleClientHistory), typeof(GpsMobile), typeof(VehicleEquipment));
 
-			if (!validation.success)
+			if (!validation.isValid)
 				return BadRequest(validation.message);
 
 			var transport = await _transportVehicleRepository.GetByIdAsync(id);
@@ -382,7 +395,7 @@ namespace BackOffice.API.Controllers
 				result.Add(new TransportVehicleShortDto
 				{
 					Id             = item.Id,
-					Category       = item.TransportType?.Name,
+					Category       = item.TransportType?.MapTo<SimpleDto>(Mapper),
 					ClientStatus   = GetStatus(possible),
 					FullName       = item.FullName,
 					Icon           = item.TransportModel.TransportType.SysName,
@@ -431,9 +444,8 @@ namespace BackOffice.API.Controllers
 			// or locked vehicles are excluded.
 			var pvcs = await _possibleVehicleClientHistoryRepository.Query()
 				.Where(s => s.Order.Id == orderId && s.Vehicle.ApplicationStatus.Id != 4 && s.Vehicle.IsLocked != true)
-				.OrderBy(s => s.Vehicle.Id)
 				.GroupBy(s => s.Vehicle.Number)
-				.Select(p => p.First().Vehicle.Id)
+				.Select(p => p.Min(s => s.Vehicle.Id))
 				.ToListAsync(cancellationToken);
 
 			return Ok(pvcs);

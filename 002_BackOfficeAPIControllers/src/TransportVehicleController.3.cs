@@ -74,7 +74,7 @@ public partial class TransportVehicleController : BaseController
             var osgopDocument    = documents.FirstOrDefault(i => i.DocumentType == TransportDocumentType.Osgop);
             var cascoDocument    = documents.FirstOrDefault(i => i.DocumentType == TransportDocumentType.Casco);
             var diagnosticCard   = documents.FirstOrDefault(i => i.DocumentType == TransportDocumentType.DiagnosticCard);
-            var tachographCertif = documents.FirstOrDefault(i => i.DocumentType == TransportDocumentType.TachographCertif);
+            var tachographCertif = documents.FirstOrDefault(i => i.DocumentType == TransportDocumentType.TachographCertificate);
 
             transportDto.OsagoId                    = osagoDocument?.Id;
             transportDto.OsagoEndDate               = osagoDocument?.EndDate;

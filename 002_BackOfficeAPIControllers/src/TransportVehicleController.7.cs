@@ -4,11 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
-using BackOffice.API.Core.DTO;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Services.Dictionaries;
 using BackOffice.API.Core.Validation;
 using Common;
 using Common.DTO;
@@ -16,7 +14,6 @@ using Common.Enums;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using FileType = Common.Enums.FileType;
 
 namespace BackOffice.API.Controllers
 {

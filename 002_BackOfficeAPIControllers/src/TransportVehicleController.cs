@@ -1,32 +1,21 @@
 using AutoMapper;
-using BackOffice.API.Authorization.Attributes;
-using BackOffice.API.Common.Attributes;
-using BackOffice.API.Core.Aux.Mapping.MapperProfiles;
-using BackOffice.API.Core.Exceptions;
-using BackOffice.API.Core.Exceptions.Validation;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Code;
-using BackOffice.API.Core.Models.Response;
-using BackOffice.API.Core.Models.Response.BackofficeDtos;
-using BackOffice.API.Core.Models.Result;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
-using Common.DTO.Employee;
 using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using Scalar.AspNetCore;
 using Utils.Converter;
 using Utils.Kendo;
-using EntityModelsCode = BackOffice.API.Core.Models.Code;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -219,49 +208,49 @@ namespace BackOffice.API.Controllers
                 // NHibernate LINQ.
                 query =
                     query.Where(i =>
-                        filter.ClientProps.Contains(ClientPropsFilterEnum.Email) &&
-                        !i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        filter.ClientProps.Contains(ClientPropsFilterEnum.HaveNothing) &&
+                        !i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 1 ||
                                     ci.ContactInfoTypeId == 2))
                         ||
-                        filter.ClientProps.Contains(ClientPropsFilterEnum.EmailAndHasPhone) &&
-                        i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        filter.ClientProps.Contains(ClientPropsFilterEnum.HavePhoneNumberOnly) &&
+                        i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 1)) &&
-                        !i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        !i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 2))
                         ||
-                        filter.ClientProps.Contains(ClientPropsFilterEnum.EmailAndNonePhone) &&
-                        i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        filter.ClientProps.Contains(ClientPropsFilterEnum.HaveEmailOnly) &&
+                        i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 2)) &&
-                        !i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        !i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 1))
                         ||
-                        filter.ClientProps.Contains(ClientPropsFilterEnum.None) &&
-                        i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        filter.ClientProps.Contains(ClientPropsFilterEnum.HavePhoneNumberAndEmail) &&
+                        i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 2)) &&
-                        i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                             .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                 .Any(ci =>
                                     ci.ContactInfoTypeId == 1))
                         ||
-                        filter.ClientProps.Contains(ClientPropsFilterEnum.All) &&
-                        (i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                        filter.ClientProps.Contains(ClientPropsFilterEnum.HavePhoneNumberOrEmail) &&
+                        (i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                              .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                  .Any(ci =>
                                      ci.ContactInfoTypeId == 2)) ||
-                         i.PossibleClients.Where(p => p.PropertyType == PropertyEnum.Possible)
+                         i.PossibleClients.Where(p => p.PropertyType == PropertyType.Unknown)
                              .Any(p => p.PossibleClient.DecisionMaker.ContactInfos
                                  .Any(ci =>
                                      ci.ContactInfoTypeId == 1))));

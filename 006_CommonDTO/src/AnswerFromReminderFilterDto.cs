@@ -24,6 +24,10 @@ namespace Common.DTO
         /// </summary>
         public int[] DifferenceRange { get; set; } = new int[2];
         public List<int> Active { get; set; } = new List<int>();
+        /// <summary>
+        /// Null keeps every reminder; true or false keeps the personal reminders about plans or the others.
+        /// </summary>
+        public bool? IsPersonalReminderAboutPlans { get; set; }
 
         public static JsonSerializerContext GetContext()
         {

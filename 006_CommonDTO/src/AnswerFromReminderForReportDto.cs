@@ -97,6 +97,12 @@ public class AnswerFromReminderForReportDto : BaseDto, IContextSerializable
     [DisplayName("Время ответа (в мин)")]
     public int Difference { get; set; }
 
+    [DisplayName("Напоминание")]
+    public string ReminderName { get; set; } = string.Empty;
+
+    [DisplayName("Персональное напоминание о планах")]
+    public string ReminderPersonalReminderAboutPlans { get; set; } = string.Empty;
+
     /// <summary>
     /// Static, so the context can be obtained without an instance. System.Text.Json throws when the
     /// returned context has no metadata for this type, so the context must keep registering it.

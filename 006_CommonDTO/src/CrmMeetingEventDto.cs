@@ -17,6 +17,11 @@ namespace Common.DTO
 		public virtual DateTime? MeetingDate { get; set; }
 
 		/// <summary>
+		/// Длительность встречи, "чч:мм"
+		/// </summary>
+		public string MeetingDuration { get; set; }
+
+		/// <summary>
 		/// Returns the precompiled context so serialization of this type needs no reflection.
 		/// </summary>
 		public static JsonSerializerContext GetContext() => CrmMeetingEventContext.Default;

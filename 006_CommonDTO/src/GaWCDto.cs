@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// Constructor order is value then key, reversed from the properties.
 /// </summary>
-public class GaWCDto(string value = "", int key = 0) : Interfaces.IContextSerializable
+public class GaWCDto(string value = "", int key = 0) : SimpleDto, Interfaces.IContextSerializable
 {
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => GaWCContext.Default;
 	public int GawcKey { get; set; } = key;

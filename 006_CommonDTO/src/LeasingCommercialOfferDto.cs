@@ -95,5 +95,32 @@ public class LeasingCommercialOfferDto : PipelineEntityDto, IContextSerializable
     public DateTime CreatedOn { get; set; }
     public string CreatedByCardUrlLink { get; set; } = string.Empty;
 
+    [DisplayName("Новое ТС")]
+    public bool? IsNewVehicle { get; set; }
+
+    [DisplayName("Закупка ТС")]
+    public SimpleDto? ProcurementVehicle { get; set; }
+
+    [DisplayName("Нужно машин")]
+    public int NeedCarsCount { get; set; }
+
+    [DisplayName("Лизинг взят")]
+    public HasLeasingTaken? HasLeasingTaken { get; set; }
+
+    [DisplayName("Юрлицо получатель")]
+    public SimpleDto? RecipientEntity { get; set; }
+
+    [DisplayName("Сотрудник")]
+    public SimpleDto? Employee { get; set; }
+
+    [DisplayName("Год выпуска")]
+    public int? ManufactureYear { get; set; }
+
+    [DisplayName("Дата актуализации")]
+    public DateTime? ActualizationDate { get; set; }
+
+    [DisplayName("Аванс до вычета субсидии с НДС")]
+    public int AdvanceBeforeDeductionOfSubsidyIncludingVAT { get; set; }
+
     public static JsonSerializerContext GetContext() => LeasingCommercialOfferContext.Default;
 }

@@ -554,6 +554,10 @@ public class LeasingCommercialOfferForGridDto : BaseDto, IContextSerializable
     [DisplayName("Формат расчета")]
     public string CalculationFormatName { get; set; } = string.Empty;
 
+    [DisplayName("Дата актуализации")]
+    [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]
+    public DateTime? ActualizationDate { get; set; }
+
     /// <summary>
     /// Уравнение для расчета дисконтированной ставки
     /// </summary>

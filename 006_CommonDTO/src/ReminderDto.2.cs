@@ -158,6 +158,9 @@ public class ReminderDto : PipelineEntityDto, IContextSerializable
                                                 .Select(i => i.CardUrlLink)
                                                 .JoinWith("<br>");
 
+    [DisplayName("Персональное напоминание о планах")]
+    public bool PersonalReminderAboutPlans { get; set; }
+
     [DisplayName("Число ответов")]
     public int AnswersCount { get; set; }
 

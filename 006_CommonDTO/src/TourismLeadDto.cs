@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using Common.Interfaces;
-using CALVIREL.Common.Hardcodes;
 
 namespace Common.DTO;
 
@@ -13,4 +12,16 @@ public class TourismLeadDto : LeadDto, IContextSerializable
     {
         return TourismLeadContext.Default;
     }
+
+    public string Description { get; set; }
+
+    public SimpleDto Vehicle { get; set; }
+
+    public int? Sum { get; set; }
+
+    public SimpleDto FailureReason { get; set; }
+
+    public bool LeadAcquisitionChannelUseForCalculator { get; set; }
+
+    public string VehicleFullName { get; set; }
 }

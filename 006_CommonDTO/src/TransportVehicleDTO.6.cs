@@ -334,4 +334,55 @@ public class TransportVehicleDto : PipelineEntityDto
     public SimpleDto PurchaseType { get; set; }
     public DateTime? PurchaseDate { get; set; }
     public string FreeFromEncumbrances { get; set; }
+
+    // The card's freight and document fields (TransportVehicleController's Put and card reads).
+    public string DocsWeightNumberAuto { get; set; }
+    public string DocsVehicleTypeType { get; set; }
+    public int? DriverId { get; set; }
+    public int? OwnerId { get; set; }
+    public string ManufacturerName { get; set; }
+    public string LoadCapacity { get; set; }
+    public string VolumeAuto { get; set; }
+    public string NumberRegion { get; set; }
+    public string Comment { get; set; }
+    public int? BodyTypeId { get; set; }
+    public int? BodyTypeOwnId { get; set; }
+    public int? DockTypeId { get; set; }
+    public string BodyHeight { get; set; }
+    public string BodyLength { get; set; }
+    public string BodyVolume { get; set; }
+    public string BodyWidth { get; set; }
+    public string BodyLifting { get; set; }
+    public int? AxisCount { get; set; }
+    public int? LocationCityId { get; set; }
+    public int? TransportCapacityAxisId { get; set; }
+    public int? TransportSubTypeId { get; set; }
+    public int? TransportSpecializationId { get; set; }
+    public int? SuspensionTypePerAxisId { get; set; }
+    public int? TransportLiftingType { get; set; }
+    public bool? Trailer { get; set; }
+    public string MaxTons { get; set; }
+    public int? ExtensibleType { get; set; }
+    public string ExtensibleLength { get; set; }
+    public string OriginalPhotoPath { get; set; }
+    public string RegistrationPlace { get; set; }
+    public string GeneralOverload { get; set; }
+    public int? TransportBrandingStatusId { get; set; }
+    public int? PurchaseTypeId { get; set; }
+    public int? ProcurementVehicleId { get; set; }
+    public int? TransportConditionId { get; set; }
+    public int? CompanyOfficeId { get; set; }
+    public string ProducedAt { get; set; }
+    public int? FuelCardId { get; set; }
+    public string FuelCardNumber { get; set; }
+    public string OsagoSourceLegalEntityName { get; set; }
+    public int? OsagoSourceLegalEntityId { get; set; }
+    public string SeriesWithNumberOsago { get; set; }
+    public string OsgopSourceLegalEntityName { get; set; }
+    public int? OsgopSourceLegalEntityId { get; set; }
+    public string SeriesWithNumberOsgop { get; set; }
+    public string CascoSourceLegalEntityName { get; set; }
+    public int? CascoSourceLegalEntityId { get; set; }
+    public string SeriesWithNumberCasco { get; set; }
+    public string DiagnosticCardDiagnosticCardNumber { get; set; }
 }

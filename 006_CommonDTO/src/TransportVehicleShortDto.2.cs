@@ -46,4 +46,33 @@ public class TransportVehicleShortDto : SimpleDto, IContextSerializable
     {
         return TransportVehicleShortContext.Default;
     }
+
+    // The combobox and own-transport lists' fields (TransportVehicleController).
+    public string? NumberPlusTransportModelFullname { get; set; }
+    public string? TransportModelPhotoLink { get; set; }
+    public int? TransportModelNumPlaces { get; set; }
+    public string? TransportModelNumPlacesToString { get; set; }
+    public string? ClientStatus { get; set; }
+    public string? Icon { get; set; }
+    public string? Photo { get; set; }
+    public string? PhotoBig { get; set; }
+    public string? Number { get; set; }
+    public string? ProducedAt { get; set; }
+    public string? Model { get; set; }
+    public string? Producer { get; set; }
+    public string? LoadCapacity { get; set; }
+    public decimal? Volume { get; set; }
+    public string? Length { get; set; }
+    public string? Height { get; set; }
+    public string? TrailerTon { get; set; }
+    public string? PtsNumber { get; set; }
+    public string? PtsSeria { get; set; }
+    public string? WidthOpen { get; set; }
+    public string? TrailerNumber { get; set; }
+    public string? TrailerClient { get; set; }
+    public string? TrailerSupplier { get; set; }
+    public bool OwnTransport { get; set; }
+    public string? DocsWeightTruck { get; set; }
+    public decimal? VolumeSpt { get; set; }
+    public string? Width { get; set; }
 }

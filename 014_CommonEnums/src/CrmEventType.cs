@@ -29,4 +29,5 @@ public enum CrmEventType
     Control = 5,
     Base = 6,
     Lead = 7,
+    Auto = 8,
 }

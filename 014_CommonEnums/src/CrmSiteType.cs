@@ -34,4 +34,6 @@ public enum CrmSiteType
     ForTest = 5, // Для проверки работоспособности приложения
 
     Mtscom = 6,
+    Retail = 7,
+    WebmasterReport = 8,
 }

@@ -29,4 +29,7 @@ public enum EmailHandleMode
 	[Display(Name = "Создавать только события")]
 	[Description("Создавать только события")]
 	CreateOnlyEvent,
+
+	// The shared mailboxes (no employee's own).
+	Common,
 }

@@ -746,4 +746,16 @@ public enum EntityType
     /// <summary> Партнёрская сделка </summary>
     [Description("Партнёрская сделка")]
     PartnershipDeal = 156,
+
+    /// <summary> Займ </summary>
+    [Description("Займ")]
+    Loan = 157,
+
+    /// <summary> Заявка на заказ </summary>
+    [Description("Заявка на заказ")]
+    LeadOrder = 158,
+
+    /// <summary> Забор груза FanCourier </summary>
+    [Description("Забор груза FanCourier")]
+    FanCourierPickup = 159,
 }

@@ -875,6 +875,18 @@ public static partial class EntityTypeExtensions
                 value = EntityType.PartnershipDeal;
                 return true;
 
+            case nameof(EntityType.Loan):
+                value = EntityType.Loan;
+                return true;
+
+            case nameof(EntityType.LeadOrder):
+                value = EntityType.LeadOrder;
+                return true;
+
+            case nameof(EntityType.FanCourierPickup):
+                value = EntityType.FanCourierPickup;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1478,6 +1478,21 @@ public static partial class EntityTypeExtensions
             result = EntityType.PartnershipDeal;
             return true;
         }
+        if (toLower.Equals("Loan".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Loan;
+            return true;
+        }
+        if (toLower.Equals("LeadOrder".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.LeadOrder;
+            return true;
+        }
+        if (toLower.Equals("FanCourierPickup".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.FanCourierPickup;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1729,6 +1729,22 @@ public static partial class EntityTypeExtensions
 		    return true;
 	    }
 
+	    if (name.Equals("Loan".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Loan;
+		    return true;
+	    }
+	    if (name.Equals("LeadOrder".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.LeadOrder;
+		    return true;
+	    }
+	    if (name.Equals("FanCourierPickup".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.FanCourierPickup;
+		    return true;
+	    }
+
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current
 		// culture, which accepts an optional sign and surrounding whitespace. A value outside the

@@ -171,6 +171,9 @@ namespace Common.Enums
                 EntityType.BaseDeal => "Базовая сделка",
                 EntityType.PotentialClient => "Потенциальный клиент",
                 EntityType.PartnershipDeal => "Партнёрская сделка",
+                EntityType.Loan => "Займ",
+                EntityType.LeadOrder => "Заявка на заказ",
+                EntityType.FanCourierPickup => "Забор груза FanCourier",
                 _ => value.ToString(),
             };
         }
@@ -335,6 +338,9 @@ namespace Common.Enums
                 EntityType.BaseDeal => true,
                 EntityType.PotentialClient => true,
                 EntityType.PartnershipDeal => true,
+                EntityType.Loan => true,
+                EntityType.LeadOrder => true,
+                EntityType.FanCourierPickup => true,
                 _ => false,
             };
         }

@@ -25,4 +25,10 @@ public enum TransportDocumentType
     [Description("Сертификат калибровки тахографа")]
     // ReSharper disable once IdentifierTypo
     TachographCertificate,
+
+    [Description("СТС")]
+    STS,
+
+    [Description("ПТС")]
+    PTS,
 }

@@ -135,7 +135,8 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await Insert("insert into types_of_different_business_indicators (id, name, indicator) values (33, 'Минут разговоров в день', 30)",
             "insert into country (id, name) values (185, 'Страна')", "insert into type_of_working_day (id, name) values (1, 'Рабочий')",
             "insert into labor_calendar (date, country_id, type_of_working_day_id) values ('2027-03-01', 185, 1), ('2027-03-02', 185, 1)",
-            $"insert into crm_call_event (initiator_employee_id, duration, deal_time, created_on) values ({factory.AdminId}, 700, 100, '2027-03-01')");
+            "with e as (insert into crm_base_event (created_on, event_type, transport_bound_entity_type) values ('2027-03-01', 2, 0) returning id) " +
+            $"insert into crm_call_event (id, initiator_employee_id, duration, deal_time) select id, {factory.AdminId}, 700, 100 from e");
         var client = await SignedInClient();
 
         var filter = new { dateFrom = "2027-03-01", dateTo = "2027-03-02", request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
@@ -145,5 +146,77 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(60, row["callLengthPlan"]!.GetValue<int>());
         Assert.Equal(10, row["callLengthFact"]!.GetValue<int>());
         Assert.Equal(17, row["percentageOfCompletion"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Trainee_IsCreatedOnceFromACandidateAndShowsItsLatestOffer()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var candidate = new Candidate { Name = "Петров Пётр Петрович" };
+        var dollar = new Currency { Name = "USD", NBRCourse = 90 };
+        session.Save(candidate);
+        session.Save(dollar);
+        session.Save(new CandidateOffer { Candidate = candidate, Date = DateTime.UtcNow.AddDays(-3), SalaryOnProbation = 900, Currency = dollar });
+        session.Save(new CandidateOffer { Candidate = candidate, Date = DateTime.UtcNow, SalaryOnProbation = 1500, Currency = dollar });
+        await session.Commit();
+        var client = await SignedInClient();
+        var dto = new { CandidateId = candidate.Id, ResponsibleId = factory.AdminId, StartDate = DateTime.Today, AdaptationTime = "09:30" };
+
+        await client.PutAsJsonAsync("api/Trainee/CreateTraineeFromCandidate", dto);
+        var again = await (await client.PutAsJsonAsync("api/Trainee/CreateTraineeFromCandidate", dto)).Content.ReadFromJsonAsync<JsonNode>();
+        var grid = await (await client.PostAsJsonAsync("api/Trainee/Filtered",
+            new { Trainee = "петров", Request = new { Page = 1, PageSize = 10, Sorts = Array.Empty<object>() } })).Content.ReadFromJsonAsync<JsonNode>();
+
+        Assert.StartsWith("Стажёр уже создан", again!["message"]!.GetValue<string>());
+        Assert.Equal(1500m, grid!["data"]!["items"]![0]!["salaryOnProbation"]!.GetValue<decimal>());
+        Assert.Equal(135000m, grid["data"]!["salaryOnProbationCalvirel"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task HoldingPostBonus_TakesTheEarliestEntryAndFallsBackOnDelete()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = new HoldingPost { Name = "Менеджер" };
+        session.Save(post);
+        session.Save(new HoldingPostStatistic { HoldingPost = post });
+        await session.Commit();
+        var client = await SignedInClient();
+        object Entry(decimal value, string date) => new
+        {
+            EntityId = post.Id, EntityType = "HoldingPost", EntityField = "HoldingPostStatisticBonus", Value = value, BeginningDate = date
+        };
+
+        await client.PutAsJsonAsync("api/HistoryWithBeginningDate", Entry(500, "2025-01-01"));
+        var later = await (await client.PutAsJsonAsync("api/HistoryWithBeginningDate", Entry(700, "2025-06-01"))).Content.ReadFromJsonAsync<JsonNode>();
+        var afterSecond = await Bonus(post.Id);
+        await client.DeleteAsync($"api/HistoryWithBeginningDate/delete/{later!["data"]!["id"]}");
+
+        Assert.Equal(700m, afterSecond);
+        Assert.Equal(500m, await Bonus(post.Id));
+    }
+
+    private async Task<decimal?> Bonus(int holdingPostId) =>
+        await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<HoldingPostStatistic>()
+            .Where(s => s.HoldingPost.Id == holdingPostId).Select(s => s.CalvirelBonus).FirstAsync();
+
+    [Fact]
+    public async Task ClientPostRelation_FirstPlaceOfWorkIsMainAndPaymentsNeedAPhone()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var contact = new Contact { Name = "Сидоров" };
+        var company = new Client { Name = "Компания" };
+        session.Save(contact);
+        session.Save(company);
+        await session.Commit();
+        var client = await SignedInClient();
+        var dto = new { IsNew = true, ContactId = contact.Id, Client = new { company.Id } };
+
+        var relation = await (await client.PutAsJsonAsync("api/ClientPostRelation", dto)).Content.ReadFromJsonAsync<JsonNode>();
+        var duplicate = await (await client.PutAsJsonAsync("api/ClientPostRelation", dto)).Content.ReadFromJsonAsync<JsonNode>();
+        var payments = await client.GetFromJsonAsync<JsonNode>($"api/ClientPostRelation/ChangeResponsibleForPaymentsStatus/{relation!["data"]!["id"]}");
+
+        Assert.True(relation["data"]!["isMainPlaceOfWork"]!.GetValue<bool>());
+        Assert.Equal("Данный контрагент уже есть в этом контакте", duplicate!["message"]!.GetValue<string>());
+        Assert.Contains("не указан телефон", payments!["message"]!.GetValue<string>());
     }
 }

@@ -50,6 +50,7 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task Calculation_CopyGoesToTheFirstLegWithoutACalculation()
     {
         await Insert("insert into client (id, name) values (9001, 'Перевозчик')",
+            "insert into route_pack (id) values (77)", "insert into base_ticket (id) values (9001)",
             "insert into base_calculation_request (id, route_pack_id) values (9001, 77)",
             "insert into base_route_unit (id, pack_id) values (9001, 77), (9002, 77), (9003, 77)");
         var client = await SignedInClient();
@@ -114,5 +115,37 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var offer = await Data(await client.GetAsync($"api/DealerCommercialOffer/{saved["id"]}"));
 
         Assert.Equal(95500, offer["rubPriceOnCurrentDate"]!.GetValue<double>());
+    }
+
+    [Fact]
+    public async Task Lead_PutRunsTheNewLeadRulesAndTheGridFindsTheLead()
+    {
+        var client = await SignedInClient();
+
+        var refused = await client.PutAsJsonAsync("api/Lead", new { name = "Иван", phone = "12", email = "ivan@" });
+        var saved = await client.PutAsJsonAsync("api/Lead", new { name = "Пётр Лидов", phone = "+7 (912) 345-67-89", email = "petr@example.ru" });
+        var grid = new { leadName = "Лидов", request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var rows = (await Data(await client.PostAsJsonAsync("api/Lead/Filtered", grid))).AsArray();
+
+        Assert.Equal("Некорректный телефон лида: 12<br>Некорректный email лида: ivan@",
+            (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        Assert.Equal(["Пётр Лидов"], rows.Select(r => r!["name"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task Lead_ConvertToClientRefusesAnOrganisationTypeInTheName()
+    {
+        await Insert("insert into organisation_type (id, name) values (9001, 'ООО')",
+            "insert into city (id, name) values (9001, 'Томск')",
+            "insert into lead (id, name, city_id, entity_type, main_lead_type, type, created_on) values (9001, 'Анна', 9001, 8, 0, 0, now())");
+        var client = await SignedInClient();
+
+        var refused = await client.PostAsJsonAsync("api/Lead/ConvertToClinet", new { id = 9001, name = "ООО Ромашка" });
+        var created = await Data(await client.PostAsJsonAsync("api/Lead/ConvertToClinet", new { id = 9001, name = "Ромашка" }));
+
+        Assert.Equal("Название контрагента не должно содержать организационно-правовую форму: ООО",
+            (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.Equal("Ромашка", created["name"]!.GetValue<string>());
     }
 }

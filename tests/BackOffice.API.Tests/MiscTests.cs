@@ -132,6 +132,10 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var lesson = Assert.Single(Assert.Single(menu)!["childs"]!.AsArray())!;
         Assert.Equal("1.1", lesson["courseHierarchyId"]!.GetValue<string>());
         Assert.Equal("01:30", lesson["timeToStudy"]!.GetValue<string>());
+
+        // With no sort list the folders come in learning order.
+        var folders = await client.PostAsJsonAsync("api/KnowledgeBaseDocumentFolder/Filtered", new { id = ids[2], request = new { page = 1, pageSize = 10 } });
+        Assert.Single((await Data(folders))["itemsFolder"]!.AsArray());
     }
     [Fact]
     public async Task MonthlyProject_ShowsTheMonthsSpentHoursAgainstThePlan()
@@ -157,5 +161,30 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(2, plan["ticketCostForContractor"]!.GetValue<int>());
         Assert.Equal(50, plan["ticketCostForContractorPercent"]!.GetValue<int>());
         Assert.Equal(1, plan["activeTaskContractor"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Currency_ACountrysCurrencyIsNotDeleted()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var currency = new Currency { Name = "Тенге", ISO = "KZT" };
+        session.Save(currency);
+        session.Save(new Country { Name = "Казахстан", DefaultCurrency = currency });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var delete = await client.DeleteAsync($"api/Currency/delete/{currency.Id}");
+        Assert.Equal(HttpStatusCode.BadRequest, delete.StatusCode);
+        Assert.Contains("Country", await delete.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task GaWC_IsKeptAsADictionary()
+    {
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/GaWC", new { name = "Alpha++" });
+
+        var data = await Data(await client.PostAsJsonAsync("api/GaWC/Filtered", new { request = new { page = 1, pageSize = 10 } }));
+        Assert.Equal("Alpha++", Assert.Single(data.AsArray())!["name"]!.GetValue<string>());
     }
 }

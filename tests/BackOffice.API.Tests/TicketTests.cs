@@ -179,4 +179,57 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var log = (await client.GetFromJsonAsync<JsonNode>($"api/TicketCycle/LoadComments/{id}"))!["data"]!.AsArray();
         Assert.StartsWith("Изменено: Название, Описание, Исполнитель", Assert.Single(log)!["text"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Reminder_IsListedForItsRecipientAndDeletedWithItsSendLogs()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var channel = new SlackChannel { Name = "#plans", ChannelId = "C1" };
+        session.Save(channel);
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var put = await client.PutAsJsonAsync("api/Reminder", new
+        {
+            name = "План на день", message = "Напишите план", slackChannel = new { id = channel.Id }, employees = new[] { new { id = factory.AdminId } },
+            schedule = new { scheduleType = 1, everyDayInterval = 1 }, remindTime = "1970-01-01T09:00:00", reSending = "1970-01-01T00:15:00", numberSended = 2
+        });
+        var id = (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+
+        var filter = new { employees = new[] { factory.AdminId }, request = new { page = 1, pageSize = 10 } };
+        var grid = (await (await client.PostAsJsonAsync("api/Reminder/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        var row = Assert.Single(grid)!;
+        Assert.Equal("#plans", row["slackChannelName"]!.GetValue<string>());
+        Assert.Equal("Ежедневно (1)", row["scheduleFullName"]!.GetValue<string>());
+
+        Assert.Equal(System.Net.HttpStatusCode.OK, (await client.DeleteAsync($"api/Reminder/delete/{id}")).StatusCode);
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Empty(await session.Query<ReminderLog>().Where(l => l.Reminder.Id == id).ToListAsync());
+    }
+
+    [Fact]
+    public async Task AnswerFromReminder_ReportsEachScheduledDayAsAnsweredInTimeOrNot()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var admin = session.Load<Employee>(factory.AdminId);
+        var today = DateTime.Today;
+        var reminder = new Reminder
+        {
+            Name = "Отчёт", CreatedOn = today.AddDays(-4), Employees = { admin }, RemindTime = new DateTime(1970, 1, 1, 9, 0, 0),
+            ReSending = new DateTime(1970, 1, 1, 0, 15, 0), NumberSended = 2, Schedule = new Schedule { ScheduleType = Common.Enums.ScheduleType.Day, EveryDayInterval = 1 }
+        };
+        session.Save(reminder.Schedule);
+        session.Save(reminder);
+        session.Save(new AnswerFromReminder { Reminder = reminder, AnswerBy = admin, Answer = "Готово", CreatedOn = today.AddDays(-2).AddHours(9).AddMinutes(10) });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var filter = new { dateFrom = today.AddDays(-2).ToString("yyyy-MM-dd"), dateTo = today.AddDays(-1).ToString("yyyy-MM-dd"), request = new { page = 1, pageSize = 10 } };
+        var report = (await (await client.PostAsJsonAsync("api/AnswerFromReminder/AnswerFromReminderReport", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        var rows = report["items"]!.AsArray().OrderBy(r => r!["date"]!.GetValue<DateTime>()).ToList();
+        Assert.Equal(2, rows.Count);
+        Assert.Equal(10, rows[0]!["difference"]!.GetValue<int>());
+        Assert.Equal("Ответ поступил в срок", rows[0]!["status"]!.GetValue<string>());
+        Assert.Equal("Ответ не поступил", rows[1]!["status"]!.GetValue<string>());
+    }
 }

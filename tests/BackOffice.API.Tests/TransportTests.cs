@@ -128,5 +128,47 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(130m, data["markupSumSum"]!.GetValue<decimal>());
         Assert.Equal(0.1m, Math.Round(data["markupPercentForFooterAverage"]!.GetValue<decimal>(), 4));
     }
-}
 
+    [Fact]
+    public async Task TransportVehicle_PutChecksRequiredFieldsAndLoadAndTheCardShowsDotSeparatorsWithoutStoringThem()
+    {
+        var client = await LogIn();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var vehicle = new TransportVehicle { Number = "C1", IsOwnTransport = true };
+        session.Save(vehicle);
+        await session.Commit();
+        object Body(string load) => new { id = vehicle.Id, number = "C1", docsWeightNumberAuto = "77AA", driverId = 1, ownerId = 1, loadCapacity = load, bodyWidth = "2,45" };
+
+        var missing = await client.PutAsJsonAsync("api/TransportVehicle", new { id = vehicle.Id, number = "C1" });
+        Assert.Equal(400, (int)missing.StatusCode);
+        Assert.Equal(400, (int)(await client.PutAsJsonAsync("api/TransportVehicle", Body("900"))).StatusCode);
+        (await client.PutAsJsonAsync("api/TransportVehicle", Body("20"))).EnsureSuccessStatusCode();
+
+        var card = (await client.GetFromJsonAsync<JsonNode>($"api/TransportVehicle/{vehicle.Id}"))!["data"]!;
+        Assert.Equal("2.45", card["bodyWidth"]!.GetValue<string>());
+        var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var stored = await read.GetAsync<TransportVehicle>(vehicle.Id);
+        Assert.Equal(("20", "2,45", (int?)1), (stored.LoadCapacity, stored.BodyWidth, stored.DefaultDriverId));
+    }
+
+    [Fact]
+    public async Task TransportVehicle_MassOperationSetsOnlyTheGivenFieldsOfTheChosenVehicles()
+    {
+        var client = await LogIn();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var city = new City { Name = "Тверь" };
+        session.Save(city);
+        var vehicles = new[] { new TransportVehicle { Number = "D1" }, new TransportVehicle { Number = "D2", HasTowbar = false } };
+        foreach (var v in vehicles) session.Save(v);
+        await session.Commit();
+
+        Assert.Equal(400, (int)(await client.PostAsJsonAsync("api/TransportVehicle/MassOperationsRoute", new { vehicles = Array.Empty<int>() })).StatusCode);
+        (await client.PostAsJsonAsync("api/TransportVehicle/MassOperationsRoute", new { vehicles = new[] { vehicles[0].Id }, city = city.Id, hasTowbar = true })).EnsureSuccessStatusCode();
+
+        var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var first = await read.GetAsync<TransportVehicle>(vehicles[0].Id);
+        var second = await read.GetAsync<TransportVehicle>(vehicles[1].Id);
+        Assert.Equal((city.Id, (bool?)true), (first.LocationCity.Id, first.HasTowbar));
+        Assert.Equal(((City)null, (bool?)false), (second.LocationCity, second.HasTowbar));
+    }
+}

@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.Json;
 using System.Text.RegularExpressions;
 
 namespace BackOffice.Tests;
@@ -68,6 +69,16 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Contains("grInvoiceFacts", await client.GetStringAsync("/InvoiceFact/InvoiceFacts"));
         // Report reuses the Employees screen (FullInfo false)
         Assert.Contains("grEmployees", await client.GetStringAsync("/Employee/Report"));
+
+        // a journal's variant picked by its route parameter (Clients/{param})
+        Assert.Contains("grTransportCompanies", await client.GetStringAsync("/Clients/transportcompanies"));
+        // the footer sums of a journal carry its rows' field names (TicketCosts)
+        Assert.Contains("id=\"grid\"", await client.GetStringAsync("/TicketCost/TicketCosts"));
+        app.Api.Answers["TicketCost"] = """{"Code":200,"Data":{"Items":[{"TicketId":9,"InitiatorForecastCosts":60}],"InitiatorForecastCosts":60},"DataCount":1}""";
+        using var costs = JsonDocument.Parse(await client.GetStringAsync("/TicketCost/GetFiltered"));
+        var sum = costs.RootElement.GetProperty("AggregateResults").EnumerateArray().Single(a => a.GetProperty("Field").GetString() == "InitiatorForecastCosts");
+        Assert.Equal(60, sum.GetProperty("Value").GetInt32());
+        Assert.Equal(60, costs.RootElement.GetProperty("Data")[0].GetProperty("InitiatorForecastCosts").GetInt32());
 
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);

@@ -64,12 +64,10 @@ using BackOffice.Extensions
     ;
 #nullable restore
 #line 7 "C:\Users\developer\Source\repos\CALVIREL\Source\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-using Utils.Web.Extensions
 
 #line default
 #line hidden
 #nullable disable
-    ;
 #nullable restore
 #line 8 "C:\Users\developer\Source\repos\CALVIREL\Source\BackOffice\BackOffice\Views\_ViewImports.cshtml"
 using Microsoft.AspNetCore.Mvc.ViewFeatures

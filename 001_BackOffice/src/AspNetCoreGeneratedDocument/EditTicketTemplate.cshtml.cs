@@ -85,7 +85,6 @@ using Common.Enums;
 #nullable disable
 #nullable restore
 #line 12 "C:\Users\admin\source\repos\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-using BackOffice.Configs;
 
 #line default
 #line hidden
@@ -127,7 +126,6 @@ using Microsoft.AspNetCore.SignalR.Client;
 #nullable disable
 #nullable restore
 #line 18 "C:\Users\admin\source\repos\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-using CALVIREL.Common.ADIntegration;
 
 #line default
 #line hidden
@@ -173,7 +171,6 @@ using BackOffice.API.Client;
 #nullable disable
 #nullable restore
 #line 25 "C:\Users\admin\source\repos\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-using CALVIREL.Common.Tables;
 
 #line default
 #line hidden

@@ -10,12 +10,10 @@ namespace AspNetCoreGeneratedDocument
     using System.Threading.Tasks;
     using BackOffice;
     using BackOffice.Models;
-    using BackOffice.Models.Users;
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using Kendo.Mvc;
     using Kendo.Mvc.Infrastructure;
-    using Kendo.Mvc.Utils;
     using Microsoft.AspNetCore.Html;
     using Microsoft.AspNetCore.Http.Features;
     using Microsoft.AspNetCore.Mvc.Formatters;
@@ -26,7 +24,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.ViewFeatures.Buffers;
     using Microsoft.AspNetCore.Mvc.TagHelpers;
     using CALVIREL.Common.Extensions;
-    using CALVIREL.Common.Constants;
     using Microsoft.AspNetCore.SignalR;
     using Microsoft.AspNetCore.Razor.TagHelpers;
     using BackOffice.TagHelpers;
@@ -129,13 +126,13 @@ using Kendo.Mvc.UI.Fluent;
 #nullable restore
 #line 15 "/Views/_ViewImports.cshtml"
 using Kendo.Mvc.UI;
+using Common.DTO;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 16 "/Views/_ViewImports.cshtml"
-using Kendo.Mvc.Models;
 
 #line default
 #line hidden

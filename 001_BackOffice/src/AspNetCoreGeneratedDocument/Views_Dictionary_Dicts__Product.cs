@@ -10,22 +10,16 @@ namespace AspNetCoreGeneratedDocument
     using Common.DTO;
     using Common.Enums;
     using BackOffice;
-    using BackOffice.API.Client.Response;
-    using BackOffice.Areas;
     using BackOffice.Extensions;
     using BackOffice.Models;
-    using BackOffice.Models.Base;
-    using BackOffice.Models.Dictionary;
     using BackOffice.Services;
     using BackOffice.Services.Interfaces;
     using BackOffice.TagHelpers;
-    using BackOffice.Utilities;
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using CALVIREL.Common.Extensions;
-    using Utils.Converter.TagHelpers;
     using BundlerMinifier.TagHelpers;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using System.Security.Claims;
@@ -42,7 +36,7 @@ namespace AspNetCoreGeneratedDocument
         {
             WriteLiteral("<div>\r\n    ");
             Write(BackOffice.Extensions.GridExtensions.DictsGrid<ProductDto>(Html.Kendo().Grid<ProductDto>()
-                .AutoBind(false), hideCreatedInfo: true, widthPopup: 800).DataSource(d =>
+                .AutoBind(false), editableWidth: 800).DataSource(d =>
                 {
                     d
                             .Back()

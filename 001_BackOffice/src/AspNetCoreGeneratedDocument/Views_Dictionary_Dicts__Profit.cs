@@ -9,22 +9,16 @@ namespace AspNetCoreGeneratedDocument
     using Common.DTO;
     using Common.Enums;
     using BackOffice;
-    using BackOffice.API.Client.Response;
-    using BackOffice.Areas;
     using BackOffice.Extensions;
     using BackOffice.Models;
-    using BackOffice.Models.Base;
-    using BackOffice.Models.Dictionary;
     using BackOffice.Services;
     using BackOffice.Services.Interfaces;
     using BackOffice.TagHelpers;
-    using BackOffice.Utilities;
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using CALVIREL.Common.Extensions;
-    using Utils.Converter.TagHelpers;
     using BundlerMinifier.TagHelpers;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using System.Security.Claims;
@@ -39,9 +33,9 @@ namespace AspNetCoreGeneratedDocument
         #pragma warning disable 1998
         public override async global::System.Threading.Tasks.Task ExecuteAsync()
         {
-            bool isUserAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.UserAdmin);
+            bool isUserAdmin = (await UserCache.GetCurrentEmployee()).HasRole(Role.Administrators);
             WriteLiteral("<div>\r\n    ");
-            Write(BackOffice.Extensions.GridExtensions.DictsGrid<ProfitDto>(Html.Kendo().Grid<ProfitDto>(), hideCreatedInfo: true, widthPopup: 800)
+            Write(BackOffice.Extensions.GridExtensions.DictsGrid<ProfitDto>(Html.Kendo().Grid<ProfitDto>(), editableWidth: 800)
                 .Columns(columns =>
                 {
                     columns.Bound(m => m.Id).Width(50);

@@ -25,12 +25,10 @@ using Kendo.Mvc.UI.Fluent;
 #line default
 #line hidden
 #line 4 "/Views/Employee/OrgChart.cshtml"
-using Utils.Jq;
 
 #line default
 #line hidden
 #line 5 "/Views/Employee/OrgChart.cshtml"
-using Common.Dic;
 
 #line default
 #line hidden
@@ -49,7 +47,6 @@ using Common.Enums;
 #line default
 #line hidden
 #line 9 "/Views/Employee/OrgChart.cshtml"
-using BackOffice.Classes;
 
 #line default
 #line hidden
@@ -834,7 +831,7 @@ WriteAttributeValue("", 4454, c.Id, 4454, 5, false);
 #line 498 "/Views/Employee/OrgChart.cshtml"
                                                                                        // The enum is written by name into the query string,
                                                                                        // so the server side must accept these names.
-                                                                                       Write(OrgChartType.NoExpenses);
+                                                                                       Write(OrgChartType.HoldingPostWithoutCpp);
 
 #line default
 #line hidden
@@ -860,7 +857,7 @@ WriteAttributeValue("", 4454, c.Id, 4454, 5, false);
             WriteLiteral("\', { orgChartType: \'");
 #nullable restore
 #line 503 "/Views/Employee/OrgChart.cshtml"
-                                                                                       Write(OrgChartType.WithExpenses);
+                                                                                       Write(OrgChartType.HoldingPostWithCpp);
 
 #line default
 #line hidden

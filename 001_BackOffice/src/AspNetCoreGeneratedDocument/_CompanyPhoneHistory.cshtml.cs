@@ -52,7 +52,6 @@ using Kendo.Mvc;
 #nullable disable
 #nullable restore
 #line 7 "E:\Git\NewBackDev\BackDevProj\BackOffice\Views\_ViewImports.cshtml"
-using Kendo.Mvc.Expressions;
 
 #line default
 #line hidden
@@ -136,14 +135,12 @@ using Common;
 #nullable disable
 #nullable restore
 #line 19 "E:\Git\NewBackDev\BackDevProj\BackOffice\Views\_ViewImports.cshtml"
-using Common.DTO.Global;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 20 "E:\Git\NewBackDev\BackDevProj\BackOffice\Views\_ViewImports.cshtml"
-using BackOffice.API.Client.Common;
 
 #line default
 #line hidden

@@ -97,7 +97,6 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 18 "D:\Projects\Project_2022\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-    using BackOffice.Components;
 
     #line default
     #line hidden
@@ -117,7 +116,6 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 22 "D:\Projects\Project_2022\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-    using ApiExecuteHelper;
 
     #line default
     #line hidden
@@ -127,7 +125,6 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 26 "D:\Projects\Project_2022\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-    using Utils.Datasource;
 
     #line default
     #line hidden
@@ -142,7 +139,6 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 29 "D:\Projects\Project_2022\BackOffice\BackOffice\Views\_ViewImports.cshtml"
-    using Kendo.Mvc.Examples.Shared.Models;
 
     #line default
     #line hidden

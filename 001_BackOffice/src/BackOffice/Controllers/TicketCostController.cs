@@ -48,10 +48,10 @@ public class TicketCostController : BaseController
         // the grid column field names for Kendo to place them.
         var aggregates = new List<Kendo.Mvc.Infrastructure.AggregateResult>
         {
-            AggregateHelper.Sum("TicketContractorForecastCosts", response.Data?.ContractorForecastCosts ?? 0),
-            AggregateHelper.Sum("TicketInitiatorForecastCosts", response.Data?.InitiatorForecastCosts ?? 0),
+            AggregateHelper.Sum("ContractorForecastCosts", response.Data?.ContractorForecastCosts ?? 0),
+            AggregateHelper.Sum("InitiatorForecastCosts", response.Data?.InitiatorForecastCosts ?? 0),
             AggregateHelper.Sum("Cost", response.Data?.Cost ?? 0),
-            AggregateHelper.Sum("TicketForecastUntilEndTicketCosts", response.Data?.ForecastUntilEndTicketCosts ?? 0),
+            AggregateHelper.Sum("ForecastUntilEndTicketCosts", response.Data?.ForecastUntilEndTicketCosts ?? 0),
         };
 
         var result = new DataSourceResult()

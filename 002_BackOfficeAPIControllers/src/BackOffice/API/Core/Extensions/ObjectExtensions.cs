@@ -22,4 +22,9 @@ public static class ObjectExtensions
     };
 
     public static List<T> MapToListOf<T>(this object data, IMapper mapper) => mapper.Map<List<T>>(data);
+
+    /// <summary>
+    /// Null, or an empty string.
+    /// </summary>
+    public static bool IsNullOrEmpty(this object value) => value is null || value is string s && s.Length == 0;
 }

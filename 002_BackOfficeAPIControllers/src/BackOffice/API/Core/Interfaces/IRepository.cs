@@ -17,6 +17,10 @@ public interface IRepository<T> where T : BaseModel
     IQueryable<T> Query(int id);
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     /// <summary>
+    /// The records that match the condition.
+    /// </summary>
+    Task<List<T>> GetByQueryAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
+    /// <summary>
     /// Whether the record with this id exists.
     /// </summary>
     Task<bool> ExistsAsync(int id, CancellationToken cancellationToken = default);

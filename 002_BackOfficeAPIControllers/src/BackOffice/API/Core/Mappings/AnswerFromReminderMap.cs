@@ -8,6 +8,9 @@ public class AnswerFromReminderMap : BaseMap<AnswerFromReminder>
     {
         ManyToOne(x => x.Reminder);
         ManyToOne(x => x.AnswerBy);
+        ReadOnlyProperty(x => x.AnswerById);
+        ManyToOne(x => x.SlackChannel);
+        ReadOnlyProperty(x => x.SlackChannelId);
         Property(x => x.Answer);
         Property(x => x.CreatedOn);
     }

@@ -1,21 +1,51 @@
 using BackOffice.API.Core.Models;
 using NHibernate.Mapping.ByCode;
+using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class BaseCalculationRequestMap : BaseMap<BaseCalculationRequest>
+/// <summary>
+/// A ticket kind: its own table joined on the ticket's id; its kinds join it in turn.
+/// </summary>
+public class BaseCalculationRequestMap : JoinedSubclassMapping<BaseCalculationRequest>
 {
-    public BaseCalculationRequestMap() : base("base_calculation_request")
+    public BaseCalculationRequestMap()
     {
+        Table("base_calculation_request");
+        Key(k => k.Column("id"));
         ManyToOne(x => x.WayType);
         // The same column as WayType.
-        ReadOnlyProperty(x => x.WayTypeId);
-        Property(x => x.RoutePackId);
+        Property(x => x.WayTypeId, m => { m.Insert(false); m.Update(false); });
+        ManyToOne(x => x.RoutePack);
+        // The same column as RoutePack.
+        Property(x => x.RoutePackId, m => { m.Insert(false); m.Update(false); });
         ManyToOne(x => x.Client);
         Bag(x => x.Calculations, c =>
         {
             c.Key(k => k.Column("calculation_request_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.TypeSource);
+        ManyToOne(x => x.InitiatorClient);
+        ManyToOne(x => x.InitiatorContact);
+        ManyToOne(x => x.Microregion);
+        ManyToOne(x => x.City);
+        Property(x => x.AlgoritmDistribution);
+        Set(x => x.GroupLogists, c =>
+        {
+            c.Table("base_calculation_request_group_logist");
+            c.Key(k => k.Column("base_calculation_request_id"));
+        }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Property(x => x.CustomerBudget);
+        Property(x => x.Route);
+        ManyToOne(x => x.Cluster);
+        Property(x => x.PassengerNumberTotal);
+        ManyToOne(x => x.Deal);
+        // The same column as Deal.
+        Property(x => x.DealId, m => { m.Insert(false); m.Update(false); });
+        Property(x => x.SearchProducerBySms);
+        Property(x => x.SmsPeriodInSeconds);
+        Property(x => x.DateStartSearchProducer);
+        ManyToOne(x => x.QualityDepartmentStatus);
     }
 }

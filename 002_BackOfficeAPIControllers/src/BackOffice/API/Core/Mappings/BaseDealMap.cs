@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -9,5 +10,24 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ManyToOne(x => x.Lead);
         ManyToOne(x => x.Client);
         ManyToOne(x => x.Responsible);
+        ManyToOne(x => x.CalculationRequest);
+        Property(x => x.DealType);
+        ManyToOne(x => x.City);
+        ManyToOne(x => x.WayType);
+        ManyToOne(x => x.PipelineStatus);
+        Property(x => x.DealDate);
+        Property(x => x.Price);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.RoutePack);
+        Bag(x => x.TraceHistory, c =>
+        {
+            // entity_id points at whichever entity entity_type names: no foreign key.
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
+            // The deal kinds trace under their own entity types.
+            c.Where($"entity_type in ({(int)Common.Enums.EntityType.Deal}, {(int)Common.Enums.EntityType.BaseDeal}, {(int)Common.Enums.EntityType.RetailDeal}, "
+                + $"{(int)Common.Enums.EntityType.DeliveryDeal}, {(int)Common.Enums.EntityType.TelemarketingDeliveryDeal})");
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -9,6 +9,11 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         ManyToOne(x => x.WayType);
         // The same column as WayType.
         ReadOnlyProperty(x => x.WayTypeId);
-        Property(x => x.PackId);
+        ManyToOne(x => x.Pack);
+        // The same column as Pack.
+        ReadOnlyProperty(x => x.PackId);
+        Property(x => x.Name);
+        Property(x => x.DtStart);
+        Property(x => x.DtEnd);
     }
 }

@@ -31,5 +31,15 @@ public class CityMap : BaseReferenceMap<City>
         ManyToOne(x => x.Type);
         // The same column as Type.
         ReadOnlyProperty(x => x.TypeId);
+        Property(x => x.IsCenter, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        Property(x => x.RegionCode);
+        ManyToOne(x => x.TransportType);
+        Bag(x => x.Clusters, c =>
+        {
+            c.Key(k => k.Column("city_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        // The city's name with its region code: "Name (code)".
+        Property(x => x.FullName, m => m.Formula("(name || coalesce(' (' || region_code || ')', ''))"));
     }
 }

@@ -33,5 +33,11 @@ public class ClientMap : BaseMap<Client>
         ManyToOne(x => x.QualityDepartmentStatus);
         ManyToOne(x => x.OfficeManager);
         Property(x => x.ClientType);
+        ManyToOne(x => x.Holding);
+        ReadOnlyProperty(x => x.HoldingId);
+        Property(x => x.IsProducer);
+        Property(x => x.Site);
+        Property(x => x.SiteCanFind);
+        Property(x => x.UsersHiredTransportForDeliveries);
     }
 }

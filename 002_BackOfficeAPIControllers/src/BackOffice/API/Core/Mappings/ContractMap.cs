@@ -21,5 +21,10 @@ public class ContractMap : BaseMap<Contract>
         ReadOnlyProperty(x => x.FinancialResponsibilityCenterId);
         ManyToOne(x => x.IncomeAndExpenseItem);
         ReadOnlyProperty(x => x.IncomeAndExpenseItemId);
+        Property(x => x.IsMain);
+        ManyToOne(x => x.Type);
+        ReadOnlyProperty(x => x.TypeId);
+        ManyToOne(x => x.Status);
+        ReadOnlyProperty(x => x.StatusId);
     }
 }

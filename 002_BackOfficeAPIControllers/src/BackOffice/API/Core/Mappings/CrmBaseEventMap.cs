@@ -3,6 +3,9 @@ using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
+/// <summary>
+/// Root of the CRM event kinds: CrmCallEvent, CrmSiteEvent, CrmMeetingEvent and CrmMessageEvent add their own tables joined by id.
+/// </summary>
 public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
 {
     public CrmBaseEventMap() : base("crm_base_event")
@@ -12,6 +15,13 @@ public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
             c.Table("crm_base_event_lead");
             c.Key(k => k.Column("crm_base_event_id"));
         }, r => r.ManyToMany(m => m.Column("lead_id")));
+        Bag(x => x.BoundClients, c =>
+        {
+            c.Table("crm_base_event_client");
+            c.Key(k => k.Column("crm_base_event_id"));
+        }, r => r.ManyToMany(m => m.Column("client_id")));
+        Property(x => x.TransportBoundEntityType);
+        Property(x => x.TransportBoundEntityId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         Property(x => x.AdditionalData);

@@ -1,17 +1,29 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class CrmCallEventMap : BaseMap<CrmCallEvent>
+public class CrmCallEventMap : JoinedSubclassMapping<CrmCallEvent>
 {
-    public CrmCallEventMap() : base("crm_call_event")
+    public CrmCallEventMap()
     {
+        Table("crm_call_event");
+        Key(k => k.Column("id"));
         ManyToOne(x => x.EstimationCall);
-        Property(x => x.CreatedOn);
         ManyToOne(x => x.InitiatorEmployee);
-        ReadOnlyProperty(x => x.InitiatorEmployeeId);
+        // The same column as InitiatorEmployee.
+        Property(x => x.InitiatorEmployeeId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
         ManyToOne(x => x.AnsweredEmployee);
-        ReadOnlyProperty(x => x.AnsweredEmployeeId);
+        // The same column as AnsweredEmployee.
+        Property(x => x.AnsweredEmployeeId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
         Property(x => x.Duration);
         Property(x => x.DealTime);
     }

@@ -12,6 +12,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Password);
         Property(x => x.Salt);
         Property(x => x.IsActive);
+        Property(x => x.RealEmployee);
         Property(x => x.SlackLogin);
         // Rows made before the column existed read as UTC+0.
         Property(x => x.Utc, m => m.Column(c => { c.Name("utc"); c.Default(0); c.NotNullable(true); }));
@@ -21,6 +22,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Birth);
         Property(x => x.Phone);
         Property(x => x.Email);
+        Property(x => x.EmailHandleMode);
         // Filled by the database on insert and read back after the insert.
         Property(x => x.InternalUni, m =>
         {
@@ -33,6 +35,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.FiredOn);
         Property(x => x.LastActivity);
         ManyToOne(x => x.City);
+        ReadOnlyProperty(x => x.CityId);
         ManyToOne(x => x.Country);
         ManyToOne(x => x.StatusEmployee);
         ManyToOne(x => x.Post);

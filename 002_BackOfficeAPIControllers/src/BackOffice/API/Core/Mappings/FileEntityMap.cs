@@ -15,5 +15,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         // The same column as Lead.
         ReadOnlyProperty(x => x.LeadId);
         ManyToOne(x => x.DealerCommercialOffer);
+        ManyToOne(x => x.LeasingCommercialOffer);
+        ManyToOne(x => x.TransportVehicle);
+        Property(x => x.Link, m => { m.Column("src"); m.Insert(false); m.Update(false); });
     }
 }

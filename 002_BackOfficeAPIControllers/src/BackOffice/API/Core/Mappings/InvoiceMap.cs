@@ -16,6 +16,11 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
             c.Inverse(true);
             c.Cascade(Cascade.All | Cascade.DeleteOrphans);
         }, r => r.OneToMany());
+        Bag(x => x.Links, c =>
+        {
+            c.Key(k => k.Column("invoice_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         // The links are written through InvoiceRelatedEntity.Invoices.
         Bag(x => x.InvoiceRelatedEntities, c =>
         {

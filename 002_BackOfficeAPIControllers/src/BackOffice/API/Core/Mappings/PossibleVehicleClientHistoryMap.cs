@@ -12,5 +12,6 @@ public class PossibleVehicleClientHistoryMap : BaseMap<PossibleVehicleClientHist
         Property(x => x.PropertyTypeTo);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ManyToOne(x => x.Order);
     }
 }

@@ -1,3 +1,4 @@
+using NHibernate;
 using NHibernate.Mapping.ByCode;
 using BackOffice.API.Core.Models;
 
@@ -18,5 +19,34 @@ public class ReminderMap : BaseReferenceMap<Reminder>
             c.Table("reminder_ticket_project");
             c.Key(k => k.Column("reminder_id"));
         }, r => r.ManyToMany(m => m.Column("ticket_project_id")));
+        ManyToOne(x => x.PipelineStatus);
+        ManyToOne(x => x.Schedule, m => m.Cascade(Cascade.All));
+        ReadOnlyProperty(x => x.ScheduleId);
+        Property(x => x.Message, m => m.Type(NHibernateUtil.StringClob));
+        Property(x => x.RemindTime);
+        Property(x => x.NumberSended);
+        Property(x => x.ReSending);
+        ManyToOne(x => x.SlackChannel);
+        ReadOnlyProperty(x => x.SlackChannelId);
+        Property(x => x.PersonalReminderAboutPlans);
+        ManyToOne(x => x.Responsible);
+        ReadOnlyProperty(x => x.ResponsibleId);
+        ManyToOne(x => x.Debtor);
+        Bag(x => x.Employees, c =>
+        {
+            c.Table("reminder_employee");
+            c.Key(k => k.Column("reminder_id"));
+        }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Bag(x => x.Logs, c =>
+        {
+            c.Key(k => k.Column("reminder_id"));
+            c.Inverse(true);
+            c.Cascade(Cascade.All | Cascade.DeleteOrphans);
+        }, r => r.OneToMany());
+        Bag(x => x.Answers, c =>
+        {
+            c.Key(k => k.Column("reminder_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -8,5 +8,7 @@ public class RideMap : BaseMap<Ride>
     {
         ManyToOne(x => x.Producer);
         ReadOnlyProperty(x => x.ProducerId);
+        ManyToOne(x => x.Vehicle);
+        ManyToOne(x => x.Driver);
     }
 }

@@ -1,13 +1,16 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class SingleCalculationRequestMap : BaseMap<SingleCalculationRequest>
+public class SingleCalculationRequestMap : JoinedSubclassMapping<SingleCalculationRequest>
 {
-    public SingleCalculationRequestMap() : base("single_calculation_request")
+    public SingleCalculationRequestMap()
     {
-        ManyToOne(x => x.WayType);
-        // The same column as WayType.
-        ReadOnlyProperty(x => x.WayTypeId);
+        Table("single_calculation_request");
+        Key(k => k.Column("id"));
+        Property(x => x.DateStart);
+        ManyToOne(x => x.Category);
+        Property(x => x.CountSeats);
     }
 }

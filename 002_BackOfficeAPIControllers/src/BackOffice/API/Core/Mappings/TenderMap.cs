@@ -10,5 +10,8 @@ public class TenderMap : BaseMap<Tender>
         // The same column as PipelineStatus.
         ReadOnlyProperty(x => x.PipelineStatusId);
         ManyToOne(x => x.EstimationTender);
+        Property(x => x.SeldonId);
+        ManyToOne(x => x.Client);
+        ManyToOne(x => x.City);
     }
 }

@@ -33,5 +33,6 @@ public class TransportModelMap : BaseReferenceMap<TransportModel>
             c.Key(k => k.Column("transport_model_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.Photo);
     }
 }

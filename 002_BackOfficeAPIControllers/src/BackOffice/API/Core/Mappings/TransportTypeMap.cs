@@ -7,5 +7,6 @@ public class TransportTypeMap : BaseReferenceMap<TransportType>
     public TransportTypeMap() : base("transport_type")
     {
         Property(x => x.SequenceNumber);
+        Property(x => x.SysName);
     }
 }

@@ -16,5 +16,6 @@ public class VehicleEquipmentMap : BaseMap<VehicleEquipment>
         ManyToOne(x => x.PipelineStatus);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.VehicleId);
     }
 }

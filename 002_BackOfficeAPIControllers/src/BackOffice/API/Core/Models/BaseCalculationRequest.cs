@@ -1,9 +1,12 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// Запрос на расчёт (base of the calculation requests) (only the members the callers read so far).
+/// Запрос на расчёт (base of the calculation requests): a ticket kind (its DTO is a BaseTicketDto; its kinds are deleted
+/// through the ticket) asking the logists for carriers' prices on the legs of its route pack.
 /// </summary>
-public class BaseCalculationRequest : BaseModel
+public class BaseCalculationRequest : BaseTicket
 {
     public virtual TransportWayType WayType { get; set; }
 
@@ -17,4 +20,49 @@ public class BaseCalculationRequest : BaseModel
     public virtual IList<BaseCalculation> Calculations { get; set; } = new List<BaseCalculation>();
 
     public virtual Client Client { get; set; }
+
+    public override EntityType EntityType => EntityType.BaseCalculationRequest;
+
+    /// <summary>
+    /// The route pack (its legs) the request asks prices for.
+    /// </summary>
+    public virtual RoutePack RoutePack { get; set; }
+
+    public virtual TypeSource TypeSource { get; set; }
+
+    /// <summary> Инициатор запроса: контрагент / контакт. </summary>
+    public virtual Client InitiatorClient { get; set; }
+
+    public virtual Contact InitiatorContact { get; set; }
+
+    public virtual Microregion Microregion { get; set; }
+
+    public virtual City City { get; set; }
+
+    /// <summary> How the responsible logist is chosen (ICalculationRequestHelper.GetNextLogist). </summary>
+    public virtual AlgoritmDistribution AlgoritmDistribution { get; set; }
+
+    /// <summary> The logists among whom the request rotates when the group is chosen by hand. </summary>
+    public virtual ISet<Employee> GroupLogists { get; set; } = new HashSet<Employee>();
+
+    public virtual int? CustomerBudget { get; set; }
+
+    public virtual string Route { get; set; }
+
+    public virtual Cluster Cluster { get; set; }
+
+    public virtual int PassengerNumberTotal { get; set; }
+
+    public virtual BaseDeal Deal { get; set; }
+
+    public virtual int? DealId { get; set; }
+
+    /// <summary> Carriers are being searched by SMS, every SmsPeriodInSeconds since DateStartSearchProducer. </summary>
+    public virtual bool SearchProducerBySms { get; set; }
+
+    public virtual int SmsPeriodInSeconds { get; set; }
+
+    public virtual DateTime? DateStartSearchProducer { get; set; }
+
+    public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -12,4 +14,35 @@ public class BaseDeal : BaseModel
 
     /// <summary> The employee who leads the deal. </summary>
     public virtual Employee Responsible { get; set; }
+
+    /// <summary> The calculation request made from the deal (at most one). </summary>
+    public virtual BaseCalculationRequest CalculationRequest { get; set; }
+
+    public virtual DealType DealType { get; set; }
+
+    public virtual City City { get; set; }
+
+    /// <summary> Категория заказа. </summary>
+    public virtual TransportWayType WayType { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    /// <summary> Дата предполагаемого заказа. </summary>
+    public virtual DateTime? DealDate { get; set; }
+
+    /// <summary> Цена продажи. </summary>
+    public virtual decimal Price { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual RoutePack RoutePack { get; set; }
+
+    /// <summary> The deal's moves between the statuses of its pipeline. </summary>
+    public virtual ICollection<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
+
+    public virtual EntityType EntityType => EntityType.Deal;
+
+    public override string EntityUrl => $"/Deal/Card/{Id}";
 }

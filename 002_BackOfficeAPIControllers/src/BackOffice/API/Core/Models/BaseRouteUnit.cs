@@ -13,4 +13,14 @@ public class BaseRouteUnit : BaseModel
     /// The route pack the leg belongs to.
     /// </summary>
     public virtual int? PackId { get; set; }
+
+    public virtual RoutePack Pack { get; set; }
+
+    public virtual string Name { get; set; }
+
+    public virtual DateTime? DtStart { get; set; }
+
+    public virtual DateTime? DtEnd { get; set; }
+
+    public override string ToString() => string.IsNullOrEmpty(Name) ? $"{DtStart:dd.MM.yyyy HH:mm} - {DtEnd:dd.MM.yyyy HH:mm}" : Name;
 }

@@ -48,4 +48,20 @@ public class City : BaseReferenceModel
     public virtual CityType Type { get; set; }
 
     public virtual int? TypeId { get; set; }
+
+    /// <summary>
+    /// The centre of its clusters (the vehicle lists take a cluster's central city's transport type).
+    /// </summary>
+    public virtual bool IsCenter { get; set; }
+
+    public virtual string RegionCode { get; set; }
+
+    public virtual TransportType TransportType { get; set; }
+
+    public virtual IList<ClusterCity> Clusters { get; set; } = new List<ClusterCity>();
+
+    /// <summary>
+    /// "City, Microregion" as the city pickers show it.
+    /// </summary>
+    public virtual string FullName { get; set; }
 }

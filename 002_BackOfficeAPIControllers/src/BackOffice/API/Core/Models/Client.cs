@@ -53,4 +53,30 @@ public class Client : BaseModel
     public virtual Employee OfficeManager { get; set; }
 
     public virtual Common.Enums.ClientType ClientType { get; set; }
+
+    /// <summary>
+    /// The group of companies the client belongs to.
+    /// </summary>
+    public virtual Holding Holding { get; set; }
+
+    public virtual int? HoldingId { get; set; }
+
+    /// <summary>
+    /// The client is a carrier (a producer of our rides).
+    /// </summary>
+    public virtual bool IsProducer { get; set; }
+
+    /// <summary>
+    /// The company name as the vehicle lists show it.
+    /// </summary>
+    public virtual string CompanyNameCorrected => Name?.Trim();
+
+    /// <summary>
+    /// The client's site; SiteCanFind: the site was set by hand (from a lead's card), so it can be looked up.
+    /// </summary>
+    public virtual string Site { get; set; }
+
+    public virtual bool SiteCanFind { get; set; }
+
+    public virtual Common.Enums.UsersHiredTransportForDeliveries UsersHiredTransportForDeliveries { get; set; }
 }

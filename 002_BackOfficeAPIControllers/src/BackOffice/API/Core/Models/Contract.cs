@@ -47,5 +47,23 @@ public class Contract : BaseModel
 
     public virtual int? IncomeAndExpenseItemId { get; set; }
 
+    /// <summary>
+    /// The main contract between the two sides (others are supplementary).
+    /// </summary>
+    public virtual bool IsMain { get; set; }
+
+    public virtual LegalEntityContractType Type { get; set; }
+
+    public virtual int? TypeId { get; set; }
+
+    public virtual ContractStatus Status { get; set; }
+
+    public virtual int? StatusId { get; set; }
+
+    /// <summary>
+    /// How the contract is shown in lists: "№ 15/2 от 05.03.2024".
+    /// </summary>
+    public virtual string Name => $"№ {Number} от {DateFrom:dd.MM.yyyy}";
+
     public override string EntityUrl => $"/Contract/EditContract/{Id}";
 }

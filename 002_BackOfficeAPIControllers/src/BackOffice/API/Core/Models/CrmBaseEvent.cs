@@ -1,11 +1,26 @@
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// Событие CRM (call, meeting, message ...): only the members the callers read so far; the leads it is bound to.
+/// Событие CRM (call, meeting, message ...): root of the event kinds (CrmCallEvent, CrmSiteEvent, CrmMeetingEvent,
+/// CrmMessageEvent), each in its own table joined by id; the leads and clients it is bound to.
 /// </summary>
 public class CrmBaseEvent : BaseModel
 {
     public virtual IList<Lead> BoundLeads { get; set; } = new List<Lead>();
+
+    public virtual IList<Client> BoundClients { get; set; } = new List<Client>();
+
+    /// <summary>
+    /// The record the event is about (a lead, client ...), by its kind and id.
+    /// </summary>
+    public virtual Common.Enums.EntityType TransportBoundEntityType { get; set; }
+
+    public virtual int? TransportBoundEntityId { get; set; }
+
+    /// <summary>
+    /// The bound record itself, looked up by ICrmEventHelper.GetTransportBoundEntity (not stored).
+    /// </summary>
+    public virtual BaseModel TransportBoundEntity { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }
 

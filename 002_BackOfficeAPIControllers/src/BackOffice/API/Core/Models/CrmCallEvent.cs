@@ -1,16 +1,14 @@
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// Звонок в CRM: a call with a client; its speech transcription lines point at it.
+/// Звонок в CRM: a call with a client (a CrmBaseEvent kind); its speech transcription lines point at it.
 /// </summary>
-public class CrmCallEvent : BaseModel
+public class CrmCallEvent : CrmBaseEvent
 {
     /// <summary>
     /// The call's estimation, once it is scored.
     /// </summary>
     public virtual EstimationCall EstimationCall { get; set; }
-
-    public virtual DateTime CreatedOn { get; set; }
 
     /// <summary>
     /// The employees on either end of the call, when the call is an employee's.

@@ -18,6 +18,11 @@ public class Employee : BaseModel
 
     public virtual bool IsActive { get; set; }
 
+    /// <summary>
+    /// Whether the account is a real employee of the company (not a service or test account).
+    /// </summary>
+    public virtual Common.Enums.BinaryEnum RealEmployee { get; set; }
+
     public virtual string SlackLogin { get; set; }
 
     /// <summary>
@@ -41,6 +46,11 @@ public class Employee : BaseModel
     public virtual string Email { get; set; }
 
     /// <summary>
+    /// What the mail parser makes of the employee's mailbox (events, leads or nothing).
+    /// </summary>
+    public virtual Common.Enums.EmailHandleMode EmailHandleMode { get; set; }
+
+    /// <summary>
     /// Unique key the database gives a new row; the login of a new employee is made from it.
     /// </summary>
     public virtual string InternalUni { get; set; }
@@ -62,6 +72,8 @@ public class Employee : BaseModel
     public virtual DateTime? LastActivity { get; set; }
 
     public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
 
     /// <summary>
     /// The country whose labour calendar the employee's attendance follows.

@@ -27,4 +27,13 @@ public class FileEntity : BaseModel
 
     /// <summary> The dealer's commercial offer the file is attached to. </summary>
     public virtual DealerCommercialOffer DealerCommercialOffer { get; set; }
+
+    public virtual LeasingCommercialOffer LeasingCommercialOffer { get; set; }
+
+    public virtual TransportVehicle TransportVehicle { get; set; }
+
+    /// <summary>
+    /// The file's address (the same column as Src).
+    /// </summary>
+    public virtual string Link { get; set; }
 }

@@ -20,6 +20,11 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<InvoiceRelatedEntity> InvoiceRelatedEntities { get; set; } = new List<InvoiceRelatedEntity>();
 
+    /// <summary>
+    /// The bank payments' parts that pay the invoice.
+    /// </summary>
+    public virtual IList<BankPaymentLink> Links { get; set; } = new List<BankPaymentLink>();
+
     public override string EntityUrl => $"/Invoice/EditInvoice/{Id}";
 
     /// <summary>

@@ -14,4 +14,9 @@ public class LegalEntity : BaseReferenceModel
     public virtual string KPP { get; set; }
 
     public virtual City City { get; set; }
+
+    /// <summary>
+    /// The name as documents show it (the legal form is part of the name here).
+    /// </summary>
+    public virtual string NameWithOrgType => Name;
 }

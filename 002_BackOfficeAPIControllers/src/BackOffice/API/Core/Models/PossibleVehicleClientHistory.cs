@@ -18,4 +18,9 @@ public class PossibleVehicleClientHistory : BaseModel
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// The order the vehicle was offered for.
+    /// </summary>
+    public virtual Order Order { get; set; }
 }

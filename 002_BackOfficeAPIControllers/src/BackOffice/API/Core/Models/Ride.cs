@@ -13,4 +13,11 @@ public class Ride : BaseModel
     public virtual int? ProducerId { get; set; }
 
     public override string EntityUrl => $"/Ride/SpecificRide?rideId={Id}";
+
+    public virtual TransportVehicle Vehicle { get; set; }
+
+    /// <summary>
+    /// The driver of the ride (a contact of the vehicle's owner).
+    /// </summary>
+    public virtual Contact Driver { get; set; }
 }

@@ -1,11 +1,31 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// Разовый запрос на расчёт (only the members the callers read so far).
+/// Разовый запрос на расчёт: one trip on a date.
 /// </summary>
-public class SingleCalculationRequest : BaseModel
+public class SingleCalculationRequest : BaseCalculationRequest
 {
-    public virtual TransportWayType WayType { get; set; }
+    public SingleCalculationRequest()
+    {
+        TicketType = TicketType.SingleCalculationRequest;
+    }
 
-    public virtual int? WayTypeId { get; set; }
+    public SingleCalculationRequest(Employee createdBy) : this()
+    {
+        CreatedBy = createdBy;
+        Initiator = createdBy;
+    }
+
+    public virtual DateTime DateStart { get; set; }
+
+    /// <summary> Категория заказа. </summary>
+    public virtual TransportWayType Category { get; set; }
+
+    public virtual int CountSeats { get; set; }
+
+    public override EntityType EntityType => EntityType.SingleCalculationRequest;
+
+    public override string EntityUrl => $"/SingleCalculationRequest/Edit/{Id}";
 }

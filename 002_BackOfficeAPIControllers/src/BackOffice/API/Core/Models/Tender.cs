@@ -7,4 +7,13 @@ public class Tender : BaseModel
     public virtual int? PipelineStatusId { get; set; }
 
     public virtual EstimationTender EstimationTender { get; set; }
+
+    /// <summary>
+    /// The purchase's id in Seldon, for a tender imported from there.
+    /// </summary>
+    public virtual string SeldonId { get; set; }
+
+    public virtual Client Client { get; set; }
+
+    public virtual City City { get; set; }
 }

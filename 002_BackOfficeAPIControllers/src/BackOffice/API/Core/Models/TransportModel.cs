@@ -71,4 +71,9 @@ public class TransportModel : BaseReferenceModel
     public virtual string ModelName =>
         (TransportManufacturer?.Name ?? string.Empty)
         + (!string.IsNullOrEmpty(TransportManufacturer?.Name) && !string.IsNullOrEmpty(Name) ? " " : string.Empty) + Name;
+
+    /// <summary>
+    /// The model's photo.
+    /// </summary>
+    public virtual FileEntity Photo { get; set; }
 }

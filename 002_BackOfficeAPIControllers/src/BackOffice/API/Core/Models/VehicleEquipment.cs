@@ -28,4 +28,6 @@ public class VehicleEquipment : BaseModel
     public virtual Employee CreatedBy { get; set; }
 
     public virtual EntityType EntityType => EntityType.BoTransportVehicleEquipment;
+
+    public virtual int? VehicleId { get; set; }
 }

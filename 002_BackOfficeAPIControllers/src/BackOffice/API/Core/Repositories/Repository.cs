@@ -20,6 +20,11 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
 
     public IQueryable<T> Query(int id) => Session.Query<T>().Where(e => e.Id == id);
 
+    public Task<List<T>> GetByQueryAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default)
+    {
+        return Query().Where(query).ToListAsync(cancellationToken);
+    }
+
     public Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default)
     {
         return Query().AnyAsync(query, cancellationToken);

@@ -56,6 +56,21 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
             _ = CallAsync("chat.postMessage", new { channel = account, text = $"{header}\n<{url}|{title}>" });
     }
 
+    public void SendMessageOnNewLead(Lead lead, string title, string channelId)
+    {
+        var lines = new[] { lead.Name, lead.CompanyName, lead.Phone, lead.Email, lead.LeadAcquisitionChannel?.Name }
+            .Where(l => !string.IsNullOrWhiteSpace(l));
+        _ = CallAsync("chat.postMessage", new { channel = channelId, text = $"{title}\n<{lead.EntityUrl}|Лид № {lead.Id}>\n{string.Join("\n", lines)}" });
+    }
+
+    public (bool, string) PostMessageToUser(List<Employee> employees, string title, string message, SlackChannel channel, string url)
+    {
+        var mentions = string.Join(" ", employees.Where(e => !string.IsNullOrEmpty(e.SlackLogin)).Select(e => $"<@{e.SlackLogin}>"));
+        var text = $"{mentions} <{url}|{title}>\n{message}".Trim();
+        var sent = CallAsync("chat.postMessage", new { channel = channel?.ChannelId, text }).GetAwaiter().GetResult();
+        return (sent, text);
+    }
+
     public Task InviteUserToChannel(string channelId, string slackLogin) =>
         CallAsync("conversations.invite", new { channel = channelId, users = slackLogin });
 
@@ -64,15 +79,15 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
 
     /// <summary>
     /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
-    /// a token the call is only logged.
+    /// a token the call is only logged. True when Slack took the call.
     /// </summary>
-    private async Task CallAsync(string method, object body)
+    private async Task<bool> CallAsync(string method, object body)
     {
         var token = configuration["Slack:Token"];
         if (string.IsNullOrEmpty(token))
         {
             logger.LogInformation("Slack is not configured, {Method} not called: {Body}", method, body);
-            return;
+            return false;
         }
 
         var request = new HttpRequestMessage(HttpMethod.Post, $"{configuration["Slack:ApiUrl"] ?? "https://slack.com/api"}/{method}")
@@ -83,5 +98,6 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
         var response = await Client.SendAsync(request);
         if (!response.IsSuccessStatusCode)
             logger.LogWarning("Slack answered {Status} to {Method}", response.StatusCode, method);
+        return response.IsSuccessStatusCode;
     }
 }

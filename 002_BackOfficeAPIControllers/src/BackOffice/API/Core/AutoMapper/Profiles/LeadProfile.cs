@@ -62,6 +62,19 @@ public class LeadProfile : Profile
             .ForMember(d => d.MainLeadType, o => o.MapFrom(e => e.MainLeadType.ToString()))
             .ForMember(d => d.NonTargetLeadType, o => o.MapFrom(e => e.NonTargetedLeadType == null ? string.Empty : e.NonTargetedLeadType.ToString()))
             .ForMember(d => d.LeadNumber, o => o.MapFrom(e => e.Id));
+        CreateMap<EventLead, EventLeadForGridDto>().IncludeBase<Lead, LeadForGridDto>();
+        CreateMap<TelemarketingLead, TelemarketingLeadForGridDto>().IncludeBase<Lead, LeadForGridDto>();
+        CreateMap<TourismLead, TourismLeadForGridDto>().IncludeBase<Lead, LeadForGridDto>();
+        CreateMap<TourismLead, TourismLeadDto>()
+            .IncludeBase<Lead, LeadDto>()
+            .ForMember(d => d.Vehicle, o => o.MapFrom(e => e.Vehicle == null ? null : new SimpleDto { Id = e.Vehicle.Id, Name = e.Vehicle.FullName }))
+            .ForMember(d => d.VehicleFullName, o => o.MapFrom(e => e.Vehicle == null ? string.Empty : e.Vehicle.FullName))
+            .ForMember(d => d.FailureReason, o => o.MapFrom(e => e.FailureReason == null ? null : new SimpleDto { Id = e.FailureReason.Id, Name = e.FailureReason.Name }))
+            .ForMember(d => d.LeadAcquisitionChannelUseForCalculator, o => o.Ignore());
+        CreateMap<TourismLeadDto, TourismLead>()
+            .IncludeBase<LeadDto, Lead>()
+            .ForMember(e => e.Vehicle, o => o.MapFrom(d => d.Vehicle == null ? null : new TransportVehicle { Id = d.Vehicle.Id }))
+            .ForMember(e => e.FailureReason, o => o.MapFrom(d => d.FailureReason == null ? null : new FailureReason { Id = d.FailureReason.Id }));
         CreateMap<Lead, LeadPipelineEntityDto>()
             .ForMember(d => d.ResponsibleEntityLink, o => o.MapFrom(e => e.Responsible == null ? string.Empty : e.Responsible.EntityLink))
             .ForMember(d => d.ClientEntityLink, o => o.MapFrom(e => e.Client == null ? string.Empty : e.Client.EntityLink));

@@ -32,4 +32,16 @@ public interface ISlackApiService
     /// Tells each Slack user about a record of a pipeline (its title linked to its card).
     /// </summary>
     void SendSlackMessageOnPipelineEntityChange(List<string> slackAccounts, string header, string title, string url);
+
+    /// <summary>
+    /// Posts the message to the channel, mentioning each employee by Slack login, under the title linked to the url;
+    /// gives whether Slack took it and the text sent.
+    /// </summary>
+    /// <summary>
+    /// Posts a new lead (its card link, name, company, phone, email and channel) to the Slack channel under the title.
+    /// </summary>
+    void SendMessageOnNewLead(BackOffice.API.Core.Models.Lead lead, string title, string channelId);
+
+    (bool, string) PostMessageToUser(List<BackOffice.API.Core.Models.Employee> employees, string title, string message,
+        BackOffice.API.Core.Models.SlackChannel channel, string url);
 }

@@ -17,6 +17,16 @@ public interface IValidator<T> where T : BaseModel
     Task<(bool isValid, string message)> ValidateAsync(T model);
 
     /// <summary>
+    /// Runs only the listed rules (classes implementing IValidationRule of T); the messages of those that fail are joined by "&lt;br&gt;".
+    /// </summary>
+    Task<(bool isValid, string message)> ValidateAsync(T model, List<Type> rules);
+
+    /// <summary>
+    /// Runs only the listed rules, none of the validator's base rule set (its ValidateAsync(model)).
+    /// </summary>
+    Task<(bool isValid, string message)> ValidateNotBaseRulesAsync(T model, List<Type> rules);
+
+    /// <summary>
     /// Reloads the data the checks compare with, after a record was saved.
     /// </summary>
     Task UpdateCache();

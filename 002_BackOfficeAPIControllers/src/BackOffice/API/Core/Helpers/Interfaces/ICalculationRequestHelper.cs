@@ -1,0 +1,18 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+public interface ICalculationRequestHelper
+{
+    /// <summary>
+    /// The logist the request goes to under the card's distribution algorithm: the chosen one by hand, nobody when any
+    /// logist may take it, else the next in turn among all logists, those of the request's city or the chosen group.
+    /// </summary>
+    Task<Employee> GetNextLogist(CalculationRequestDto dto, BaseCalculationRequest entity);
+
+    /// <summary>
+    /// Tells the new logist (in Slack) that the request is now theirs.
+    /// </summary>
+    Task NotifyLogistChanged(BaseCalculationRequest entity, Employee logist);
+}

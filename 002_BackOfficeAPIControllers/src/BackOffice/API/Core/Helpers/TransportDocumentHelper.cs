@@ -1,0 +1,16 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class TransportDocumentHelper(IRepository<TransportDocument> transportDocumentRepository) : ITransportDocumentHelper
+{
+    public Task<List<TransportDocument>> GetDocumentForVehicles(IEnumerable<int> vehicleIds)
+    {
+        var ids = vehicleIds.ToList();
+        return transportDocumentRepository.Query()
+            .Where(d => ids.Contains(d.TransportVehicle.Id))
+            .Fetch(d => d.SourceLegalEntity)
+            .OrderByDescending(d => d.EndDate)
+            .ToListAsync();
+    }
+}

@@ -1,0 +1,20 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using NHibernate.Mapping.ByCode;
+using NHibernate.Mapping.ByCode.Conformist;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class DeliveryRouteUnitMap : JoinedSubclassMapping<DeliveryRouteUnit>
+{
+    public DeliveryRouteUnitMap()
+    {
+        Table("delivery_route_unit");
+        Key(k => k.Column("id"));
+        Bag(x => x.Weekdays, c =>
+        {
+            c.Table("delivery_route_unit_weekday");
+            c.Key(k => k.Column("delivery_route_unit_id"));
+        }, r => r.Element(e => { e.Column("weekday"); e.Type<NHibernate.Type.EnumType<Weekday>>(); }));
+    }
+}

@@ -1,0 +1,13 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class HoldingPostStatisticMap : BaseMap<HoldingPostStatistic>
+{
+    public HoldingPostStatisticMap() : base("holding_post_statistic")
+    {
+        ManyToOne(x => x.HoldingPost);
+        ReadOnlyProperty(x => x.HoldingPostId);
+        Property(x => x.CalvirelBonus);
+    }
+}

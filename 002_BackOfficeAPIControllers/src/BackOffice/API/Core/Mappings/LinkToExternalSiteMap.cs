@@ -1,0 +1,13 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class LinkToExternalSiteMap : BaseMap<LinkToExternalSite>
+{
+    public LinkToExternalSiteMap() : base("link_to_external_site")
+    {
+        ManyToOne(x => x.TransportVehicle);
+        ReadOnlyProperty(x => x.TransportVehicleId);
+        Property(x => x.Link);
+    }
+}
