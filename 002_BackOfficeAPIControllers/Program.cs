@@ -39,6 +39,8 @@ foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsC
         services.TryAddScoped(contract, type);
 services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCloudConfig"));
 services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
+// The contract card's rule that gives a contract its payment terms (a class, injected as itself).
+services.AddScoped<BackOffice.API.Core.BusinessLogic.Rules.CreateContractTypePayRule>();
 // Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).
 services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.Services.LibreOfficeConverterService>();
 // WABA, SMS and Telegram go through the messenger at Messenger:MessengerUrl (stubs/MessengerServer here).

@@ -99,7 +99,7 @@ public class ConferenceController : BaseController
                 // Ascending order sorts by planning-meeting type name, then day, then responsible
                 // client name, then business line name. Missing links sort as an empty string, so
                 // conferences without a planning-meeting type come first.
-                query = sort.SortDirection == SortDirection.Asc ?
+                query = sort.SortDirection == System.ComponentModel.ListSortDirection.Ascending ?
                     query
                     .OrderBy(e => e.TypeOfPlanningMeetingId.HasValue
                         ? e.TypeOfPlanningMeeting.Name

@@ -340,8 +340,8 @@ public partial class ContractController : BaseController
 
         var result = new ContractFinItemsDto()
         {
-            Center = contract.FinancialResponsibilityCenter.MapTo<FinancialResponsibilityCenterDto>(Mapper),
-            Item = contract.IncomeAndExpenseItem.MapTo<IncomeAndExpenseItemDto>(Mapper),
+            FinancialResponsibilityCenter = contract.FinancialResponsibilityCenter.MapTo<FinancialResponsibilityCenterDto>(Mapper),
+            IncomeAndExpenseItem = contract.IncomeAndExpenseItem.MapTo<IncomeAndExpenseItemDto>(Mapper),
         };
 
         return Ok(result);
@@ -352,15 +352,15 @@ public partial class ContractController : BaseController
     [ProducesResponseType(typeof(ContractCheckIsMainDto), 200)]
     public async Task<IActionResult> CheckIsMain(ContractDto dto)
     {
-        var resultDto = new ContractCheckIsMainDto { ContractCheckIsMain = ContractCheckIsMain.Ok };
+        var resultDto = new ContractCheckIsMainDto { ContractCheckIsMain = ContractCheckIsMain.AllCool };
 
         /////// валидация
         var entityToValidation = dto.MapTo<Contract>(Mapper);
         var validateResult = await _contractValidator.ValidateAsync(entityToValidation);
 
-        if (!validateResult.isSuccess)
+        if (!validateResult.isValid)
         {
-            return BadRequest(validateResult.Error);
+            return BadRequest(validateResult.message);
         }
         ///////
 
@@ -386,7 +386,7 @@ public partial class ContractController : BaseController
         // основания для предупреждения
         if (entity?.IsMain != true && dto.IsMain && otherMainContract != null)
         {
-            resultDto.ContractCheckIsMain = ContractCheckIsMain.CollisionOnlyIsMain;
+            resultDto.ContractCheckIsMain = ContractCheckIsMain.TrySetNewMain;
             resultDto.CurrentMainContract = otherMainContract.Id;
             return Ok(resultDto);
         }
@@ -399,7 +399,7 @@ public partial class ContractController : BaseController
             // then it joins another currency's group.
             if (entity.Currency?.Id != dto.Currency?.Id)
             {
-                resultDto.ContractCheckIsMain = ContractCheckIsMain.CollisionOnlyIsMain;
+                resultDto.ContractCheckIsMain = ContractCheckIsMain.TrySetNewMain;
                 resultDto.CurrentMainContract = otherMainContract.Id;
                 return Ok(resultDto);
             }
@@ -416,7 +416,7 @@ public partial class ContractController : BaseController
             if (otherMainContract != null)
             {
                 resultDto.CurrentMainContract = otherMainContract.Id;
-                resultDto.ContractCheckIsMain = ContractCheckIsMain.CollisionUpdate;
+                resultDto.ContractCheckIsMain = ContractCheckIsMain.TryCreateNew;
                 return Ok(resultDto);
             }
 
@@ -425,7 +425,7 @@ public partial class ContractController : BaseController
             if (otherContract != null)
             {
                 resultDto.CurrentMainContract = otherContract.Id;
-                resultDto.ContractCheckIsMain = ContractCheckIsMain.CollisionUpdate;
+                resultDto.ContractCheckIsMain = ContractCheckIsMain.TryCreateNew;
                 return Ok(resultDto);
             }
         }
@@ -434,7 +434,7 @@ public partial class ContractController : BaseController
         // main one, so the caller is warned.
         if (entity?.IsMain == true && !dto.IsMain && otherMainContract == null)
         {
-            resultDto.ContractCheckIsMain = ContractCheckIsMain.CollisionOnlyNotIsMain;
+            resultDto.ContractCheckIsMain = ContractCheckIsMain.TryUnsetLastMain;
         }
 
         return Ok(resultDto);
@@ -525,7 +525,7 @@ public partial class ContractController : BaseController
                 contract.Status = new() { Id = (int)ContractStatusEnum.ActNotSigned};
             }
 
-            contract.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.CONTRACTS);
+            contract.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.Contract);
 
             contract.TypePayStatus = new ContractTypePayStatus() { Id = (int)ContractTypePayStatusEnum.CreatedInPlan };
 
@@ -543,9 +543,9 @@ public partial class ContractController : BaseController
             var entityToValidation = dto.MapTo<Contract>(Mapper);
             var validateResult = await _contractValidator.ValidateAsync(entityToValidation);
 
-            if (!validateResult.isSuccess)
+            if (!validateResult.isValid)
             {
-                return BadRequest(validateResult.Error);
+                return BadRequest(validateResult.message);
             }
 
             contract = await UpdateContract(dto);

@@ -15,7 +15,6 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using BackOffice.API.Core.Interfaces;
-using Common.DTO.Orders;
 
 namespace BackOffice.API.Controllers
 {
@@ -128,7 +127,7 @@ namespace BackOffice.API.Controllers
             {
                 // The logo is taken by matching on its name after loading every logo into memory;
                 // when none matches, an empty byte array is used.
-                dto.Logo = _logoRepository.Query().AsList().FirstOrDefault(i => i.Name == "Spar")?.File ?? new byte[] { };
+                dto.Logo = _logoRepository.Query().ToList().FirstOrDefault(i => i.Name == "Spar")?.File ?? new byte[] { };
                 return Ok(dto);
             }
 
@@ -208,6 +207,7 @@ namespace BackOffice.API.Controllers
             return Ok<ContractDto>(contract);
         }
 
+#if false // left out: a repeat of CreateContract(ContractDto, bool); the built copy is in ContractController.2.cs
         /// <summary>
         /// Loads the related entities by Id and saves a new contract; the posted Client,
         /// ClientLegalEntity, Source and SourceLegalEntity must not be null.
@@ -266,6 +266,7 @@ namespace BackOffice.API.Controllers
             return contract;
         }
 
+#endif
         #endregion
 
     }

@@ -1,13 +1,6 @@
 using BackOffice.API.Controllers;
-using BackOffice.API.Core.Dto;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Validators;
-using BackOffice.API.Decorators;
-using BackOffice.API.Extensions;
-using BackOffice.API.Observers;
-using BackOffice.API.Observers.TenderDocObservers;
-using Common.Attributes.Cloud;
 using Common.DTO;
 using Common.Enums;
 using Common.Helpers;
@@ -18,14 +11,12 @@ using Microsoft.Extensions.Primitives;
 using Microsoft.IdentityModel.Logging;
 using NHibernate.Linq;
 using System.Linq.Expressions;
-using Utils.Kendo.CustomModels;
-using static BackOffice.API.Core.Configures.Observer;
 
 namespace BackOffice.API.Controllers
 {
     public partial class ContractController : BaseController
     {
-        public async Task<IActionResult> Delete(int id)
+        private async Task<IActionResult> DoDelete(int id)
         {
             var contract = await _contractRepository.GetByIdAsync(id);
             if (contract == null)
@@ -33,7 +24,7 @@ namespace BackOffice.API.Controllers
                 return BadRequest("Переданы некорректные данные.");
             }
 
-            (bool IsValid, string ErrorMessage) = await DeleteValidation<Contract>(id, removeChecks: [typeof(ContractTypePay), typeof(AgreementsWithSupplier)]);
+            (bool IsValid, string ErrorMessage) = await DeleteValidation<Contract>(id, [typeof(ContractTypePay), typeof(AgreementsWithSupplier)]);
             if (!IsValid)
             {
                 return BadRequest(ErrorMessage);
@@ -56,7 +47,7 @@ namespace BackOffice.API.Controllers
                     int legalEntityClientId;
                     // For supplier contracts the "our" side is Source, otherwise it is Client, so
                     // the link's filter parameters are swapped to match. Missing parties become 0.
-                    if (contract.Type?.Group == TypeGroup.Supplier)
+                    if (contract.Type?.Group == TypeGroup.ToProducer)
                     {
                         ourOrgId = contract.Source?.Id ?? 0;
                         legalEntityId = contract.SourceLegalEntity?.Id ?? 0;
@@ -94,7 +85,7 @@ namespace BackOffice.API.Controllers
             // Projects only the contract id and storage path, so the query does not load whole
             // file entities.
             var files = await _fileEntityRepository.Query()
-                .Where(f => ids.Contains(f.Contract.Id) && f.FileType.Id == (int)FileType.Contract)
+                .Where(f => ids.Contains(f.Contract.Id) && f.FileType.Id == (int)FileTypeEnum.Contract)
                 .Select(f => new FileEntity()
                 {
                     Contract = new Contract

@@ -11,7 +11,6 @@ using BackOffice.API.Core.Validation.Interfaces;
 using Common;
 using Common.Code;
 using Common.Enums;
-using Common.Mapping;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Authorization;
@@ -23,7 +22,7 @@ using Common.Services.Interfaces;
 
 namespace BackOffice.API.Controllers;
 
-public class ContractController : BaseController
+public partial class ContractController : BaseController
 {
     private readonly IRepository<Attorney> _attorneyRepository;
     private readonly IRepository<Client> _clientRepository;
@@ -130,7 +129,7 @@ public class ContractController : BaseController
             // A user with this permission may change the responsible manager on any contract.
             var hasPermissionToChangeContractResponsibleManager =
                 await _permissionService.EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum
-                    .ContractWithoutResponsibleManagerEdit);
+                    .ChangeResponsibleInContract);
 
             // The change is also allowed when both the stored and the incoming contract count as
             // having no responsible manager, so both sides are checked.
@@ -150,9 +149,9 @@ public class ContractController : BaseController
             // Validation runs on the mapped model before saving, so a rejected edit leaves the
             // stored contract untouched.
             var validationResult = await _contractValidator.ValidateAsync(newModel);
-            if (!validationResult.Success)
+            if (!validationResult.isValid)
             {
-                return BadRequest(validationResult.StatusDescription);
+                return BadRequest(validationResult.message);
             }
 
 
@@ -188,7 +187,7 @@ public class ContractController : BaseController
             .SelectMany(i => i.Files)
             .Where(i => !i.Detached);
 
-        if (filter.DateType == ContractDateType.UploadAdditionalAgreement &&
+        if (filter.DateType == ContractDateType.AdditionalAgreements &&
             filter.UploadedAdditionalAgreement.NeedFiltering())
         {
             // When filtering by additional-agreement uploader, only agreement files (types 100 and
@@ -203,7 +202,7 @@ public class ContractController : BaseController
                 || f.FileTypeId == 134
                 || f.FileTypeId == 135);
         }
-        else if (filter.DateType == ContractDateType.UploadDocument &&
+        else if (filter.DateType == ContractDateType.Contract &&
                  filter.UploadedContract.NeedFiltering())
         {
             // Mirror of the agreement branch: contract files are narrowed by uploader and by the
@@ -330,7 +329,7 @@ public class ContractController : BaseController
             .SelectMany(i => i.Files)
             .Where(i => !i.Detached);
 
-        if (filter.DateType == ContractDateType.UploadAdditionalAgreement &&
+        if (filter.DateType == ContractDateType.AdditionalAgreements &&
             filter.UploadedAdditionalAgreement.NeedFiltering())
         {
             fileQuery = fileQuery.Where(f =>
@@ -343,7 +342,7 @@ public class ContractController : BaseController
                 || f.FileTypeId == 134
                 || f.FileTypeId == 135);
         }
-        else if (filter.DateType == ContractDateType.UploadDocument &&
+        else if (filter.DateType == ContractDateType.Contract &&
                  filter.UploadedContract.NeedFiltering())
         {
             // Contract files narrowed by uploader and end-of-day range; agreement files always

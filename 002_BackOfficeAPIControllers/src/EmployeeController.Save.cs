@@ -63,6 +63,10 @@ public partial class EmployeeController
             ? await _statusEmployeeRepository.GetByIdAsync(dto.StatusEmployee.Id, cancellationToken)
             : null;
         entity.City = dto.City?.Id > 0 ? await _employeeRepository.Session.GetAsync<City>(dto.City.Id, cancellationToken) : null;
+        entity.Shift = dto.Shift?.Id > 0 ? await _shiftRepository.GetByIdAsync(dto.Shift.Id, cancellationToken) : null;
+        entity.CompanyOffice = dto.CompanyOffice?.Id > 0
+            ? await _employeeRepository.Session.GetAsync<CompanyOffice>(dto.CompanyOffice.Id, cancellationToken)
+            : null;
         entity.IsActive = dto.IsActive;
         if (entity.CreatedOn == default) entity.CreatedOn = DateTime.UtcNow;
     }

@@ -52,7 +52,7 @@ public class FailureDealReportController : BaseController
             : filters.DateTo.Value.EndOfTheDay().ToUniversalTime();
 
         var employeesIdsQuery = _employeeRepository.Query()
-            .Where(e => e.RealEmployee == RealEmployee.True);
+            .Where(e => e.RealEmployee == BinaryEnum.Yes);
 
         var regionsQuery = _microregionRepository.Query();
 
@@ -83,7 +83,7 @@ public class FailureDealReportController : BaseController
         var leadQuery = _leadHelper.GetFilteredQuery<Lead>(_leadRepository.Query(), 
             new LeadFilterDto
             {
-                DateFrom = dateFrom, DateTo = dateTo, DateType = LeadDateType.DateEdit,
+                DateFrom = dateFrom, DateTo = dateTo, DateType = LeadDateType.CreatedOn,
                 Responsible = employeesIds
             });
 

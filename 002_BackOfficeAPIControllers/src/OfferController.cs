@@ -140,15 +140,13 @@ namespace BackOffice.API.Controllers
 
                     if (routePacks.Any())
                     {
-                        // Only the id and weekdays are projected, since weekday count is the one
-                        // value the weight formula reads.
+                        // The legs come with their weekdays fetched (a projection of the weekday
+                        // collection comes back empty), since weekday count is the one value the
+                        // formula reads.
                         routeUnits = await _deliveryRouteUnitRepository.Query()
                             .Where(i => routePacks.Contains(i.Pack.Id))
-                            .Select(i => new DeliveryRouteUnit
-                            {
-                                Id = i.Id,
-                                Weekdays = i.Weekdays.ToList()
-                            }).ToListAsync();
+                            .FetchMany(i => i.Weekdays)
+                            .ToListAsync();
                     }
                 }
 

@@ -76,12 +76,12 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
         public async Task<IActionResult> GetDriverByProducerAndVehicle(int producerId, [FromHeader] int? vehicleId, CancellationToken cancellationToken)
         {
-            var drivers = await _possibleVehicleClientRepository.Query()
-                .Where(e => e.PossibleClient.Id == producerId)
+            // Distinct runs on the loaded list: the database takes no DISTINCT with an order on an unselected value.
+            var drivers = (await _possibleVehicleClientRepository.Query()
+                .Where(e => e.PossibleClient.Id == producerId && e.DefaultDriver != null)
                 .OrderByDescending(e => e.Vehicle.Id == vehicleId)
                 .Select(e => e.DefaultDriver)
-                .Distinct()
-                .ToListAsync(cancellationToken);
+                .ToListAsync(cancellationToken)).Distinct().ToList();
 
             // Contacts attached to the supplier through its post relations are added too, even if
             // they are not assigned to any vehicle. Relations without a contact are skipped.
@@ -108,12 +108,11 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
         public async Task<IActionResult> GetVehicleByProducerAndDriver(int producerId, [FromHeader] int? driverId, CancellationToken cancellationToken)
         {
-            var result = await _possibleVehicleClientRepository.Query()
+            var result = (await _possibleVehicleClientRepository.Query()
                 .Where(e => e.PossibleClient.Id == producerId)
                 .OrderByDescending(e => e.DefaultDriver.Id == driverId)
                 .Select(e => e.Vehicle)
-                .Distinct()
-                .ToListAsync(cancellationToken);
+                .ToListAsync(cancellationToken)).Distinct().ToList();
 
             return Ok<List<SimpleDto>>(result, 0);
         }
@@ -390,19 +389,19 @@ namespace BackOffice.API.Controllers
                 possibleVehicleClient = await _possibleVehicleClientRepository.UpdateAsync(possibleVehicleClient, cancellationToken);
             }
 
-            if (possibleVehicleClientDto.PropertyType == PropertyType.Own)
+            if (possibleVehicleClientDto.PropertyType == PropertyType.Private)
             {
                 // At most one Own link is kept per vehicle. Every other Own link on the same
                 // vehicle is downgraded to AttractedByProducer and saved.
-                var property = vehicle.PossibleClients.Where(p => p.Id != possibleVehicleClient.Id && p.PropertyType == PropertyType.Own);
+                var property = vehicle.PossibleClients.Where(p => p.Id != possibleVehicleClient.Id && p.PropertyType == PropertyType.Private);
                 foreach (var possibleVehicleClientNotOwn in property)
                 {
-                    possibleVehicleClientNotOwn.PropertyType = PropertyType.AttractedByProducer;
+                    possibleVehicleClientNotOwn.PropertyType = PropertyType.NonPrivate;
                     await _possibleVehicleClientRepository.UpdateAsync(possibleVehicleClientNotOwn, cancellationToken);
                 }
             }
 
-            if (possibleVehicleClient.PropertyType == PropertyType.Own)
+            if (possibleVehicleClient.PropertyType == PropertyType.Private)
             {
                 // A warehouse is created automatically only for an owned vehicle that has both
                 // number parts, and only when the vehicle has no warehouse yet. Repeated saves
@@ -440,7 +439,7 @@ namespace BackOffice.API.Controllers
                     Producer = possibleVehicleClient.PossibleClient,
                     CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken),
                     CreatedOn = DateTime.UtcNow,
-                    PropertyTypeFrom = previousPropertyType,
+                    PropertyTypeFrom = previousPropertyType.Value,
                     PropertyTypeTo = possibleVehicleClient.PropertyType
                 };
                 await _possibleVehicleClientHistoryRepository.SaveAsync(possibleVehicleClientHistory, cancellationToken);

@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 [Authorize]
 public partial class TransportVehicleController : BaseController
 {
-    [Route("api/transportvehicleid/{id:int}")]
+    [Route("/api/transportvehicleid/{id:int}")]
     [HttpGet]
     public async Task<IActionResult> GetByTransportVehicleIdAsync(
         int id) {
@@ -110,7 +110,7 @@ public partial class TransportVehicleController : BaseController
     }
 
 
-    [HttpGet, Route("api/.transportvehicle/locations")]
+    [HttpGet, Route("/api/.transportvehicle/locations")]
     public async Task<IActionResult> GetLocationsAsync(CancellationToken cancellationToken) {
         // Distinct runs after OrderBy. The sort is done by name, so two cities with the same name
         // but different ids both remain.

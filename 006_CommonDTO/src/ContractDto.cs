@@ -421,6 +421,11 @@ namespace Common.DTO
         public bool PaymentTermsChecked { get; set; }
 
         /// <summary>
+        /// The contract's parts by unit of business (copied with the contract).
+        /// </summary>
+        public List<ContractUnitOfBusinessPartDto> UnitOfBusinessPart { get; set; }
+
+        /// <summary>
         /// Builds a contract number from the record's Id and one party's id. The party is chosen by
         /// Type.Group, not by the TypeGroup property of this class. The two can disagree, and only
         /// Type.Group counts here.

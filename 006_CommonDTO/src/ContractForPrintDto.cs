@@ -371,6 +371,11 @@ namespace Common.DTO
         /// Получение контекста сериализации
         /// </summary>
         /// <returns>Контекст</returns>
+        /// <summary>
+        /// The logo printed on the contract.
+        /// </summary>
+        public byte[] Logo { get; set; }
+
         public static JsonSerializerContext GetContext() => ContractForPrintContext.Default;
     }
 }

@@ -5,6 +5,11 @@ namespace Common.DTO;
 /// </summary>
 public class GaWCDto(string value = "", int key = 0) : SimpleDto, Interfaces.IContextSerializable
 {
+    /// <summary>
+    /// The form the serializer reads a dictionary record into (the constructor's parameters name no property).
+    /// </summary>
+    public GaWCDto() : this(string.Empty) { }
+
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext() => GaWCContext.Default;
 	public int GawcKey { get; set; } = key;
 	public string GawcValue { get; set; } = value;

@@ -294,6 +294,8 @@ public static partial class EntityTypeExtensions
                 "TicketProjectGroup" => true,
                 "TicketProjectType" => true,
                 "BoTransportVehicleEquipment" => true,
+                "LeadOrder" => true,
+                "FanCourierPickup" => true,
                 _ => false
             };
     }

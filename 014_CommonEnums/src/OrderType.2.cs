@@ -47,5 +47,10 @@ public enum OrderType
     HuntingTour,
     Delivery,
     Courier,
-    Assembly
+    Assembly,
+
+    /// <summary>Приход / расход / резервный фонд: the money directions a contract's payment terms (ContractTypePay) are kept for.</summary>
+    Income,
+    Outcome,
+    ReserveFund
 }

@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 14;
+    public const int Length = 17;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -34,6 +34,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Delivery => nameof(global::Common.Enums.OrderType.Delivery),
             global::Common.Enums.OrderType.Courier => nameof(global::Common.Enums.OrderType.Courier),
             global::Common.Enums.OrderType.Assembly => nameof(global::Common.Enums.OrderType.Assembly),
+            global::Common.Enums.OrderType.Income => nameof(global::Common.Enums.OrderType.Income),
+            global::Common.Enums.OrderType.Outcome => nameof(global::Common.Enums.OrderType.Outcome),
+            global::Common.Enums.OrderType.ReserveFund => nameof(global::Common.Enums.OrderType.ReserveFund),
             _ => value.ToString(),
         };
     }
@@ -59,6 +62,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Delivery  => true,
             global::Common.Enums.OrderType.Courier  => true,
             global::Common.Enums.OrderType.Assembly  => true,
+            global::Common.Enums.OrderType.Income  => true,
+            global::Common.Enums.OrderType.Outcome  => true,
+            global::Common.Enums.OrderType.ReserveFund  => true,
             _ => false,
         };
     }
@@ -105,6 +111,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Delivery) => true,
             nameof(global::Common.Enums.OrderType.Courier) => true,
             nameof(global::Common.Enums.OrderType.Assembly) => true,
+            nameof(global::Common.Enums.OrderType.Income) => true,
+            nameof(global::Common.Enums.OrderType.Outcome) => true,
+            nameof(global::Common.Enums.OrderType.ReserveFund) => true,
             _ => false,
         };
     }
@@ -151,6 +160,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Delivery) => true,
             nameof(global::Common.Enums.OrderType.Courier) => true,
             nameof(global::Common.Enums.OrderType.Assembly) => true,
+            nameof(global::Common.Enums.OrderType.Income) => true,
+            nameof(global::Common.Enums.OrderType.Outcome) => true,
+            nameof(global::Common.Enums.OrderType.ReserveFund) => true,
             _ => false,
         };
     }
@@ -324,6 +336,21 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Assembly;
                 return true;
             }
+            case string value15 when value15.Equals(nameof(global::Common.Enums.OrderType.Income), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Income;
+                return true;
+            }
+            case string value16 when value16.Equals(nameof(global::Common.Enums.OrderType.Outcome), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Outcome;
+                return true;
+            }
+            case string value17 when value17.Equals(nameof(global::Common.Enums.OrderType.ReserveFund), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.ReserveFund;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -429,6 +456,21 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Assembly):
             {
                 value = global::Common.Enums.OrderType.Assembly;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Income):
+            {
+                value = global::Common.Enums.OrderType.Income;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Outcome):
+            {
+                value = global::Common.Enums.OrderType.Outcome;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.ReserveFund):
+            {
+                value = global::Common.Enums.OrderType.ReserveFund;
                 return true;
             }
             case var stringValue:
@@ -601,6 +643,21 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Assembly;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Income).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Income;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Outcome).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Outcome;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ReserveFund).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.ReserveFund;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -703,6 +760,21 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Assembly;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Income).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Income;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Outcome).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Outcome;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ReserveFund).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.ReserveFund;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -735,7 +807,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.HuntingTour,
             global::Common.Enums.OrderType.Delivery,
             global::Common.Enums.OrderType.Courier,
-            global::Common.Enums.OrderType.Assembly
+            global::Common.Enums.OrderType.Assembly,
+            global::Common.Enums.OrderType.Income,
+            global::Common.Enums.OrderType.Outcome,
+            global::Common.Enums.OrderType.ReserveFund
         };
     }
 
@@ -759,7 +834,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.HuntingTour),
             nameof(global::Common.Enums.OrderType.Delivery),
             nameof(global::Common.Enums.OrderType.Courier),
-            nameof(global::Common.Enums.OrderType.Assembly)
+            nameof(global::Common.Enums.OrderType.Assembly),
+            nameof(global::Common.Enums.OrderType.Income),
+            nameof(global::Common.Enums.OrderType.Outcome),
+            nameof(global::Common.Enums.OrderType.ReserveFund)
         };
     }
 }

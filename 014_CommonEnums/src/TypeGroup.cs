@@ -19,5 +19,9 @@ public enum TypeGroup
     [Description("Внутренние взаиморасчеты")]
     Other = 7,
     Delivery,
-    SalesCluster
+    SalesCluster,
+
+    /// <summary>Оборудование / товары: the contract type a new contract with a client takes by default (its id).</summary>
+    Equipment,
+    Good
 }

@@ -8,7 +8,7 @@ namespace Common.Enums
     [GeneratedCode("NetEscapades.EnumGenerators", "1.0.0-beta09")]
     public static class TypeGroupExtensions
     {
-        public const int Length = 5;
+        public const int Length = 7;
 
         public static string ToStringFast(this TypeGroup value)
         {
@@ -19,6 +19,8 @@ namespace Common.Enums
                 TypeGroup.Other => "Внутренние взаиморасчеты",
                 TypeGroup.Delivery => nameof(TypeGroup.Delivery),
                 TypeGroup.SalesCluster => nameof(TypeGroup.SalesCluster),
+                TypeGroup.Equipment => nameof(TypeGroup.Equipment),
+                TypeGroup.Good => nameof(TypeGroup.Good),
                 _ => value.ToString(),
             };
         }
@@ -32,6 +34,8 @@ namespace Common.Enums
                 TypeGroup.Other => true,
                 TypeGroup.Delivery => true,
                 TypeGroup.SalesCluster => true,
+                TypeGroup.Equipment => true,
+                TypeGroup.Good => true,
                 _ => false,
             };
         }
@@ -64,6 +68,8 @@ namespace Common.Enums
                 "Other" => true,
                 "Delivery" => true,
                 "SalesCluster" => true,
+                "Equipment" => true,
+                "Good" => true,
                 _ => false,
             };
         }
@@ -96,6 +102,8 @@ namespace Common.Enums
                 _ when name.Equals("Other".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("Delivery".AsSpan(), StringComparison.Ordinal) => true,
                 _ when name.Equals("SalesCluster".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("Equipment".AsSpan(), StringComparison.Ordinal) => true,
+                _ when name.Equals("Good".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
         }
@@ -184,6 +192,12 @@ namespace Common.Enums
                 case string s when s.Equals("SalesCluster", StringComparison.OrdinalIgnoreCase):
                     value = TypeGroup.SalesCluster;
                     return true;
+                case string s when s.Equals("Equipment", StringComparison.OrdinalIgnoreCase):
+                    value = TypeGroup.Equipment;
+                    return true;
+                case string s when s.Equals("Good", StringComparison.OrdinalIgnoreCase):
+                    value = TypeGroup.Good;
+                    return true;
                 case string s when Int32.TryParse(name, out int i):
                     value = (TypeGroup)i;
                     return true;
@@ -227,6 +241,12 @@ namespace Common.Enums
                     return true;
                 case "SalesCluster":
                     value = TypeGroup.SalesCluster;
+                    return true;
+                case "Equipment":
+                    value = TypeGroup.Equipment;
+                    return true;
+                case "Good":
+                    value = TypeGroup.Good;
                     return true;
                 case string s when Int32.TryParse(name, out int i):
                     value = (TypeGroup)i;
@@ -315,6 +335,12 @@ namespace Common.Enums
                 case ReadOnlySpan<char> s when s.Equals("SalesCluster".AsSpan(), StringComparison.OrdinalIgnoreCase):
                     result = TypeGroup.SalesCluster;
                     return true;
+                case ReadOnlySpan<char> s when s.Equals("Equipment".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = TypeGroup.Equipment;
+                    return true;
+                case ReadOnlySpan<char> s when s.Equals("Good".AsSpan(), StringComparison.OrdinalIgnoreCase):
+                    result = TypeGroup.Good;
+                    return true;
                 case ReadOnlySpan<char> s when Int32.TryParse(name, out int i):
                     result = (TypeGroup)i;
                     return true;
@@ -359,6 +385,12 @@ namespace Common.Enums
                 case ReadOnlySpan<char> s when s.Equals("SalesCluster".AsSpan(), StringComparison.Ordinal):
                     result = TypeGroup.SalesCluster;
                     return true;
+                case ReadOnlySpan<char> s when s.Equals("Equipment".AsSpan(), StringComparison.Ordinal):
+                    result = TypeGroup.Equipment;
+                    return true;
+                case ReadOnlySpan<char> s when s.Equals("Good".AsSpan(), StringComparison.Ordinal):
+                    result = TypeGroup.Good;
+                    return true;
                 case ReadOnlySpan<char> s when Int32.TryParse(name, out int i):
                     result = (TypeGroup)i;
                     return true;
@@ -377,6 +409,8 @@ namespace Common.Enums
                 TypeGroup.Other,
                 TypeGroup.Delivery,
                 TypeGroup.SalesCluster,
+                TypeGroup.Equipment,
+                TypeGroup.Good,
             };
         }
 
@@ -389,6 +423,8 @@ namespace Common.Enums
                 "Other",
                 "Delivery",
                 "SalesCluster",
+                "Equipment",
+                "Good",
             };
         }
     }

@@ -183,7 +183,8 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var client = await SignedInClient();
         object Entry(decimal value, string date) => new
         {
-            EntityId = post.Id, EntityType = "HoldingPost", EntityField = "HoldingPostStatisticBonus", Value = value, BeginningDate = date
+            EntityId = post.Id, EntityType = Common.Enums.EntityType.HoldingPost,
+            EntityField = Common.Enums.HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus, Value = value, BeginningDate = date
         };
 
         await client.PutAsJsonAsync("api/HistoryWithBeginningDate", Entry(500, "2025-01-01"));
@@ -213,10 +214,31 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var relation = await (await client.PutAsJsonAsync("api/ClientPostRelation", dto)).Content.ReadFromJsonAsync<JsonNode>();
         var duplicate = await (await client.PutAsJsonAsync("api/ClientPostRelation", dto)).Content.ReadFromJsonAsync<JsonNode>();
-        var payments = await client.GetFromJsonAsync<JsonNode>($"api/ClientPostRelation/ChangeResponsibleForPaymentsStatus/{relation!["data"]!["id"]}");
+        var payments = await (await client.GetAsync($"api/ClientPostRelation/ChangeResponsibleForPaymentsStatus/{relation!["data"]!["id"]}"))
+            .Content.ReadFromJsonAsync<JsonNode>();
 
         Assert.True(relation["data"]!["isMainPlaceOfWork"]!.GetValue<bool>());
         Assert.Equal("Данный контрагент уже есть в этом контакте", duplicate!["message"]!.GetValue<string>());
         Assert.Contains("не указан телефон", payments!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Conference_IsSavedWithItsParticipantsAndCopiedToTodaysMorning()
+    {
+        var client = await SignedInClient();
+        object Dto(string end) => new { Theme = "Планёрка", Start = "2026-12-14T10:00:00", End = end, ParticipantsIds = new[] { factory.AdminId } };
+
+        var refused = await (await client.PutAsJsonAsync("api/Conference", Dto("2026-12-14T09:00:00"))).Content.ReadFromJsonAsync<JsonNode>();
+        var saved = await (await client.PutAsJsonAsync("api/Conference", Dto("2026-12-14T11:00:00"))).Content.ReadFromJsonAsync<JsonNode>();
+        var copyId = (await (await client.PutAsync($"api/Conference/copy/{saved!["data"]!["id"]}", null)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        var grid = await (await client.PostAsJsonAsync("api/Conference/Filtered",
+            new { Participant = new[] { factory.AdminId }, Columns = Array.Empty<string>(), Request = new { Page = 1, PageSize = 10, Sorts = Array.Empty<object>() } }))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        var copy = await client.GetFromJsonAsync<JsonNode>($"api/Conference/{copyId}");
+
+        Assert.Equal("Окончание совещания раньше его начала.", refused!["message"]!.GetValue<string>());
+        Assert.Equal(2, grid!["dataCount"]!.GetValue<int>());
+        Assert.Equal(DateTime.Today.AddHours(9), copy!["data"]!["start"]!.GetValue<DateTime>());
+        Assert.Equal(factory.AdminId, copy["data"]!["participantsIds"]![0]!.GetValue<int>());
     }
 }

@@ -70,21 +70,45 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
-    public async Task Offer_OfADeliveryDealNeedsItsLegAndListsUnderTheDeal()
+    public async Task Offer_OfADeliveryDealNeedsItsLegAndCountsTheLegsMonthlyPrice()
     {
         await Insert("insert into route_pack (id) values (8101)", "insert into client (id, name) values (8101, 'Клиент сделки')",
             "insert into base_deal (id, deal_type, client_id, route_pack_id, price, created_on) values (8101, 1, 8101, 8101, 0, now())",
-            "insert into base_route_unit (id, pack_id, name) values (8101, 8101, 'Склад - Офис')", "insert into delivery_route_unit (id) values (8101)");
+            "insert into base_route_unit (id, pack_id, name) values (8101, 8101, 'Склад - Офис')", "insert into delivery_route_unit (id) values (8101)",
+            "insert into delivery_route_unit_weekday (delivery_route_unit_id, weekday) values (8101, 0), (8101, 1), (8101, 2)");
         var client = await SignedInClient();
 
         var refused = await client.PutAsJsonAsync("api/Offer", new { deal = new { id = 8101 }, price = 900 });
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
-        await client.PutAsJsonAsync("api/Offer", new { deal = new { id = 8101 }, routeUnit = new { id = 8101 }, price = 900 });
+        await client.PutAsJsonAsync("api/Offer", new { deal = new { id = 8101 }, routeUnit = new { id = 8101 }, price = 900, typePrice = 2 });
 
         var grid = await Body(await client.PostAsJsonAsync("api/Offer/Filtered",
             new { id = 8101, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>(), filters = Array.Empty<object>() } }));
         var offer = Assert.Single(grid["data"]!.AsArray())!;
         Assert.Equal("Клиент сделки", offer["client"]!.GetValue<string>());
         Assert.Equal("Склад - Офис", offer["routeUnitName"]!.GetValue<string>());
+        // A per-trip price of a leg run three days a week: 900 x 4.2 weeks x 3 a month.
+        Assert.Equal(11340m, offer["dealPrice"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task LeasingCommercialOffer_SolvesItsRateAndTakesTheKeyRateOfItsDate()
+    {
+        await Insert("insert into central_bank_key_rate (id, start_date, percent) values (8201, '2026-01-01', 16), (8202, '2026-10-01', 21)");
+        var client = await SignedInClient();
+
+        var saved = await Body(await client.PutAsJsonAsync("api/LeasingCommercialOffer", new
+        {
+            priceBeforeSubsidyIncludingVAT = 3000000, advanceBeforeDeductionOfSubsidyIncludingVATPercent = 20, identicalPaymentCount = 36,
+            monthlyPaymentIncludingVAT = 80000, needCarsCount = 2, actualizationDate = "2026-11-01T00:00:00"
+        }));
+        var grid = (await Body(await client.PostAsJsonAsync("api/LeasingCommercialOffer/Filtered",
+            new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>(), filters = Array.Empty<object>() } })))["data"]!;
+
+        var row = Assert.Single(grid["items"]!.AsArray())!;
+        Assert.Equal(saved["data"]!["id"]!.GetValue<int>(), row["id"]!.GetValue<int>());
+        Assert.Equal(21m, row["centralBankKeyRatePercent"]!.GetValue<decimal>());
+        Assert.Equal(12.25m, Math.Round(row["leasingRateExcludingInsurance"]!.GetValue<decimal>(), 2));
+        Assert.Equal(6000000m, grid["generalPriceBeforeSubsidyIncludingVAT"]!.GetValue<decimal>());
     }
 }

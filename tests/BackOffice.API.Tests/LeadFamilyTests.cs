@@ -3,6 +3,8 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
@@ -120,10 +122,20 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Lead_PutRunsTheNewLeadRulesAndTheGridFindsTheLead()
     {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        session.Save(new Permission { Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = PermissionObjectType.Lead, Types = { PermissionTypes.Read, PermissionTypes.Create } });
+        await session.Commit();
+        await Insert("insert into city (id, name) values (9101, 'Омск')", "insert into transport_way_type (id, name) values (9101, 'Аренда')",
+            "insert into lead_acquisition_channel (id, name) values (9101, 'Сайт')");
         var client = await SignedInClient();
+        object Card(string name, string phone, string email) => new
+        {
+            name, phone, email, city = new { id = 9101 }, wayType = new { id = 9101 }, leadAcquisitionChannel = new { id = 9101 },
+            responsible = new { id = factory.AdminId }, companyName = "Ромашка", clientNameForEdit = "Ромашка"
+        };
 
-        var refused = await client.PutAsJsonAsync("api/Lead", new { name = "Иван", phone = "12", email = "ivan@" });
-        var saved = await client.PutAsJsonAsync("api/Lead", new { name = "Пётр Лидов", phone = "+7 (912) 345-67-89", email = "petr@example.ru" });
+        var refused = await client.PutAsJsonAsync("api/Lead", Card("Иван", "12", "ivan@"));
+        var saved = await client.PutAsJsonAsync("api/Lead", Card("Пётр Лидов", "+7 (912) 345-67-89", "petr@example.ru"));
         var grid = new { leadName = "Лидов", request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
         var rows = (await Data(await client.PostAsJsonAsync("api/Lead/Filtered", grid))).AsArray();
 
@@ -147,5 +159,19 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Название контрагента не должно содержать организационно-правовую форму: ООО",
             (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
         Assert.Equal("Ромашка", created["name"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task EventLead_GridFiltersByTheEventsFormat()
+    {
+        await Insert("insert into event_format (id, name) values (9201, 'Конференция'), (9202, 'Выставка')",
+            "insert into lead (id, name, entity_type, main_lead_type, type, created_on) values (9201, 'Форум', 122, 0, 0, now()), (9202, 'Ярмарка', 122, 0, 0, now())",
+            "insert into event_lead (id, event_format_id) values (9201, 9201), (9202, 9202)");
+        var client = await SignedInClient();
+
+        var grid = new { eventFormats = new[] { 9202 }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var rows = (await Data(await client.PostAsJsonAsync("api/EventLead/Filtered", grid))).AsArray();
+
+        Assert.Equal(["Ярмарка"], rows.Select(r => r!["name"]!.GetValue<string>()));
     }
 }

@@ -187,4 +187,23 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var data = await Data(await client.PostAsJsonAsync("api/GaWC/Filtered", new { request = new { page = 1, pageSize = 10 } }));
         Assert.Equal("Alpha++", Assert.Single(data.AsArray())!["name"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Product_CountsThePostsAndStatisticsThatMeasureIt()
+    {
+        var client = await SignedInClient();
+        var product = await Data(await client.PutAsJsonAsync("api/Product", new { name = "Обученный водитель" }));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = new HoldingPost { Name = "Наставник" };
+        session.Save(post);
+        var measured = session.Load<Product>(product["id"]!.GetValue<int>());
+        session.Save(new HoldingPostStatistic { HoldingPost = post, Product = measured });
+        session.Save(new HoldingPostStatistic { HoldingPost = post, Product = measured });
+        await session.Commit();
+
+        var data = await Data(await client.PostAsJsonAsync("api/Product/Filtered", new { createdBy = new[] { factory.AdminId }, request = new { page = 1, pageSize = 10 } }));
+        var row = Assert.Single(data.AsArray())!;
+        Assert.Equal(1, row["usedInHoldingPost"]!.GetValue<int>());
+        Assert.Equal(2, row["usedInHoldingPostStatistic"]!.GetValue<int>());
+    }
 }

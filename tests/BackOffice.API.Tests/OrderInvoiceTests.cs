@@ -145,4 +145,83 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var found = await (await client.PostAsJsonAsync("api/AccountRequest/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>();
         Assert.Equal("Исправление", Assert.Single(found!["data"]!.AsArray())!["operationTypeName"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Loan_WeighsTheRateByDebtAndNeedsBothSidesOnUpdate()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var bank = (int)session.Save(new Client { Name = "Банк" });
+        var currency = new { id = (int)session.Save(new Currency { Name = "Рубль", ISO = "RUB" }), nbrCourse = 1 };
+        await session.Commit();
+        var client = await SignedInClient();
+        foreach (var (debt, rate) in new[] { (100m, 10m), (300m, 20m) })
+            Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Loan",
+                new { isNew = true, currentDebt = debt, loanPercent = rate, loanCurrency = currency })).StatusCode);
+
+        var grid = (await (await client.PostAsJsonAsync("api/Loan/Filtered", new { request = Page })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(17.5m, grid["weightedAveragePercent"]!.GetValue<decimal>());
+        Assert.Equal(400m, grid["currentDebt"]!.GetValue<decimal>());
+
+        var id = grid["items"]![0]!["id"]!.GetValue<int>();
+        var oneSided = await client.PutAsJsonAsync("api/Loan", new { id, creditor = new { id = bank }, loanCurrency = currency });
+        Assert.Equal("Выберите заёмщика", (await oneSided.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        var put = await client.PutAsJsonAsync("api/Loan",
+            new { id, currentDebt = 50, creditor = new { id = bank }, borrower = new { id = bank }, loanCurrency = currency });
+        Assert.Equal(50m, (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["currentDebt"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task AutoLink_PaysThePayersOpenInvoiceAndWarnsOfTheRest()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("INSERT INTO auto_link_status (id, name, is_error, is_for_user) VALUES " +
+            "(2, 'Предупреждение при распределении', true, true), (6, 'Успех', false, true)").ExecuteUpdateAsync();
+        var ours = new LegalEntity { Name = "ЮЛ Наше", INN = "7700000001" };
+        var payer = new LegalEntity { Name = "ЮЛ Клиента", INN = "5000000002" };
+        session.Save(ours);
+        session.Save(payer);
+        var invoice = new Invoice { Number = "С-7", InvoiceDate = DateTime.Today, CreatedOn = DateTime.UtcNow, SourceLegalEntity = ours, RecipientLegalEntity = payer };
+        session.Save(invoice);
+        session.Save(new InvoiceItem { Invoice = invoice, TotalSum = 100 });
+        var payment = (int)session.Save(new BankPayment
+        {
+            IsDebit = false, RublesSurface = 150, InnSource = payer.INN, InnRecipient = ours.INN, Destination = "Оплата по счету С-7",
+            DateOperation = DateTime.Today, CreatedOn = DateTime.UtcNow
+        });
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var linked = (await (await client.PostAsync($"api/AutoLink/BankPayment/{payment}", null)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(2, linked["autoLinkStatus"]!["id"]!.GetValue<int>());
+        Assert.Equal(50m, linked["remainsInvoices"]!.GetValue<decimal>());
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(100m, Assert.Single((await check.GetAsync<Invoice>(invoice.Id)).Links).Sum);
+    }
+
+    [Fact]
+    public async Task Contract_GetsItsPaymentTermsAndWarnsOfASecondMainContract()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var ours = new LegalEntity { Name = "ЮЛ Наше Д", Client = new Client { Name = "Наша Д", IsOur = true } };
+        var theirs = new LegalEntity { Name = "ЮЛ Клиента Д", Client = new Client { Name = "Клиент Д" } };
+        session.Save(ours.Client);
+        session.Save(theirs.Client);
+        session.Save(ours);
+        session.Save(theirs);
+        var type = (int)session.Save(new LegalEntityContractType { Name = "С клиентом", Group = TypeGroup.ToClient });
+        session.Save(new TypePayModel { Name = "Предоплата", DefaultOrderType = OrderType.Income });
+        await session.Commit();
+        var client = await SignedInClient();
+        var card = new { isNew = true, isMain = true, number = "Д-1", type = new { id = type }, source = new { id = ours.Client.Id },
+            sourceLegalEntity = new { id = ours.Id }, client = new { id = theirs.Client.Id }, clientLegalEntity = new { id = theirs.Id }, typeGroup = (int)TypeGroup.ToClient };
+
+        var put = await client.PutAsJsonAsync("api/Contract", card);
+        var id = (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(OrderType.Income, Assert.Single((await check.GetAsync<Contract>(id)).Types).OrderType);
+
+        var second = await (await client.PostAsJsonAsync("api/Contract/CheckIsMain", card)).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal((int)ContractCheckIsMain.TrySetNewMain, second!["data"]!["contractCheckIsMain"]!.GetValue<int>());
+        Assert.Equal(id, second["data"]!["currentMainContract"]!.GetValue<int>());
+    }
 }

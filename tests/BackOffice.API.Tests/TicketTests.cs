@@ -224,12 +224,36 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await session.Commit();
         var client = await SignedInClient();
 
-        var filter = new { dateFrom = today.AddDays(-2).ToString("yyyy-MM-dd"), dateTo = today.AddDays(-1).ToString("yyyy-MM-dd"), request = new { page = 1, pageSize = 10 } };
+        var filter = new { dateFrom = today.AddDays(-2).ToString("yyyy-MM-dd"), dateTo = today.AddDays(-1).ToString("yyyy-MM-dd"), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
         var report = (await (await client.PostAsJsonAsync("api/AnswerFromReminder/AnswerFromReminderReport", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         var rows = report["items"]!.AsArray().OrderBy(r => r!["date"]!.GetValue<DateTime>()).ToList();
         Assert.Equal(2, rows.Count);
         Assert.Equal(10, rows[0]!["difference"]!.GetValue<int>());
         Assert.Equal("Ответ поступил в срок", rows[0]!["status"]!.GetValue<string>());
         Assert.Equal("Ответ не поступил", rows[1]!["status"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task QuickTicket_IsListedWithTheRecordItIsBoundTo()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var client = new Client { Name = "ООО Ромашка" };
+        session.Save(client);
+        var type = new QuickTicketType { Name = "Перезвонить" };
+        session.Save(type);
+        await session.Commit();
+        var api = await SignedInClient();
+
+        await api.PutAsJsonAsync("api/QuickTicket", new
+        {
+            name = "Позвонить клиенту", dtEnd = DateTime.Today.AddDays(1), newContractors = new[] { new { id = factory.AdminId } },
+            quickTicketType = new { id = type.Id }, boundEntityId = client.Id, boundEntityType = (int)Common.Enums.EntityType.Client
+        });
+
+        var filter = new { boundEntityType = new[] { (int)Common.Enums.EntityType.Client }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var grid = (await (await api.PostAsJsonAsync("api/QuickTicket/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        var row = Assert.Single(grid)!;
+        Assert.Equal("ООО Ромашка", row["boundEntityName"]!.GetValue<string>());
+        Assert.Equal("Перезвонить", row["quickTicketType"]!.GetValue<string>());
     }
 }

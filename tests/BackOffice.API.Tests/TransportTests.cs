@@ -171,4 +171,27 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((city.Id, (bool?)true), (first.LocationCity.Id, first.HasTowbar));
         Assert.Equal(((City)null, (bool?)false), (second.LocationCity, second.HasTowbar));
     }
+
+    [Fact]
+    public async Task PossibleVehicleClient_PutLinksASupplierOnceAndRecordsTheKindChange()
+    {
+        var client = await LogIn();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var supplier = new Client { Name = "Перевозчик" };
+        session.Save(supplier);
+        var vehicle = new TransportVehicle { Number = "E1" };
+        session.Save(vehicle);
+        await session.Commit();
+        var link = new { vehicle = new { id = vehicle.Id }, possibleClient = new { id = supplier.Id }, propertyType = 2 };
+
+        (await client.PutAsJsonAsync("api/PossibleVehicleClient", link)).EnsureSuccessStatusCode();
+        Assert.Equal(400, (int)(await client.PutAsJsonAsync("api/PossibleVehicleClient", link)).StatusCode);
+
+        var grid = await client.PostAsJsonAsync("api/PossibleVehicleClient/GetForVehicle", new { id = vehicle.Id, request = new { page = 1, pageSize = 10 } });
+        var row = Assert.Single((await grid.Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray())!;
+        Assert.Equal(supplier.Id, row["possibleClient"]!["id"]!.GetValue<int>());
+        var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var history = await read.Query<PossibleVehicleClientHistory>().Where(h => h.Vehicle.Id == vehicle.Id).ToListAsync();
+        Assert.Equal(Common.Enums.PropertyType.NonPrivate, Assert.Single(history).PropertyTypeTo);
+    }
 }

@@ -77,8 +77,21 @@ public class EmployeeHelper(
 
     public async Task<(List<EmployeeForGridDto>, int)> Filtered(EmployeeFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = employeeRepository.Query();
+        var query = GetFilteredQuery(employeeRepository.Query(), filter);
+
+        var data = await kendoHelper.ToDataSourceResultAsync<Employee, EmployeeForGridDto>(query, filter.Request,
+            cancellationToken: cancellationToken);
+        return (data.Data.Cast<EmployeeForGridDto>().ToList(), data.Total);
+    }
+
+    public IQueryable<Employee> GetFilteredQuery(IQueryable<Employee> query, EmployeeFilterDto filter)
+    {
+        if (filter.Id > 0) query = query.Where(e => e.Id == filter.Id);
         if (filter.Names.Count > 0) query = query.Where(e => filter.Names.Contains(e.Id));
+        if (filter.CompanyOffices.Count > 0) query = query.Where(e => filter.CompanyOffices.Contains(e.CompanyOfficeId.Value));
+        if (filter.Boards.Count > 0) query = query.Where(e => filter.Boards.Contains(e.Post.BoardId.Value));
+        if (filter.OwnersStructure.Count > 0) query = query.Where(e => filter.OwnersStructure.Contains(e.Post.OwnerStructure.Id));
+        if (filter.RealEmployee.HasValue) query = query.Where(e => e.RealEmployee == filter.RealEmployee.Value);
         if (filter.Posts.Count > 0) query = query.Where(e => filter.Posts.Contains(e.Post.Id));
         if (filter.Departments.Count > 0) query = query.Where(e => filter.Departments.Contains(e.DepartmentId.Value));
         if (filter.City.Count > 0) query = query.Where(e => filter.City.Contains(e.City.Id));
@@ -88,9 +101,6 @@ public class EmployeeHelper(
         if (filter.BirthMonthes.Count > 0) query = query.Where(e => filter.BirthMonthes.Contains(e.Birth.Value.Month));
         if (filter.Period && filter.DateFrom.HasValue) query = query.Where(e => e.CreatedOn >= filter.DateFrom.Value);
         if (filter.Period && filter.DateTo.HasValue) query = query.Where(e => e.CreatedOn <= filter.DateTo.Value);
-
-        var data = await kendoHelper.ToDataSourceResultAsync<Employee, EmployeeForGridDto>(query, filter.Request,
-            cancellationToken: cancellationToken);
-        return (data.Data.Cast<EmployeeForGridDto>().ToList(), data.Total);
+        return query;
     }
 }

@@ -155,14 +155,9 @@ public class TransportVehicleHelper(
 
     public Task<int> GetOwnId() => Task.FromResult(OwnClientId);
 
-    /// <summary>
-    /// The vehicle's documents; with ownId, only when the vehicle is our company's (its documents are kept for it).
-    /// </summary>
     public async Task<List<TransportDocument>> GetDocuments(TransportVehicle transport, int? ownId = null)
     {
         if (transport == null) return [];
-        if (ownId != null && !transport.IsOwnTransport && transport.PossibleClients.All(p => p.PossibleClient?.Id != ownId))
-            return [];
         return await transportDocumentRepository.Query().Where(d => d.TransportVehicle.Id == transport.Id).ToListAsync();
     }
 

@@ -20,6 +20,10 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ManyToOne(x => x.CreatedBy);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.RoutePack);
+        ReadOnlyProperty(x => x.LeadId);
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.FailureReason);
+        ReadOnlyProperty(x => x.FailureReasonId);
         Bag(x => x.TraceHistory, c =>
         {
             // entity_id points at whichever entity entity_type names: no foreign key.

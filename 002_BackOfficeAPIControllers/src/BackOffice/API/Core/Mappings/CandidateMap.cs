@@ -9,6 +9,7 @@ public class CandidateMap : BaseMap<Candidate>
         Property(x => x.Name);
         Property(x => x.PersonName);
         Property(x => x.Surname);
+        Property(x => x.Patronymic);
         ManyToOne(x => x.Contact);
         ReadOnlyProperty(x => x.ContactId);
         ManyToOne(x => x.City);

@@ -39,5 +39,10 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.Site);
         Property(x => x.SiteCanFind);
         Property(x => x.UsersHiredTransportForDeliveries);
+        Bag(x => x.Parkings, c =>
+        {
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

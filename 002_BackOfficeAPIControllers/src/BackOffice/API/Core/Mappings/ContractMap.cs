@@ -26,5 +26,36 @@ public class ContractMap : BaseMap<Contract>
         ReadOnlyProperty(x => x.TypeId);
         ManyToOne(x => x.Status);
         ReadOnlyProperty(x => x.StatusId);
+        Property(x => x.OrderType);
+        Property(x => x.EndDate);
+        Property(x => x.Unlimited);
+        Property(x => x.IsSigned);
+        ManyToOne(x => x.Currency);
+        ManyToOne(x => x.Attorney);
+        ManyToOne(x => x.ContractLocation);
+        Property(x => x.WillBeScan);
+        Property(x => x.NeedScan);
+        Property(x => x.ScanReceived);
+        Property(x => x.TransferredToFinDep);
+        ManyToOne(x => x.TransferredToFinDepBy);
+        Property(x => x.TransferredToFinDepOn);
+        Property(x => x.TransferredToLawyer);
+        Property(x => x.Comment);
+        Property(x => x.CommentsChangedOn);
+        Property(x => x.NeedPaymentAgreementSum);
+        ManyToOne(x => x.NeedPaymentAgreementChangedBy);
+        Property(x => x.NeedPaymentAgreementChangedOn);
+        Property(x => x.DefermentOfActSign);
+        Property(x => x.WorkflowScheme);
+        ManyToOne(x => x.MoneyFlowItem);
+        ManyToOne(x => x.PipelineStatus);
+        ManyToOne(x => x.TypePayStatus);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.ModifiedOn);
+        ManyToOne(x => x.ModifiedBy);
+        Bag(x => x.Types, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.Files, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.UnitOfBusinessPart, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); m.Cascade(NHibernate.Mapping.ByCode.Cascade.Persist); }, r => r.OneToMany());
     }
 }

@@ -52,6 +52,12 @@ public class EmployeeMap : BaseMap<Employee>
         // The same column as Client.
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.CandidateId);
+        Property(x => x.SlackEmail);
+        Property(x => x.Address);
+        ManyToOne(x => x.Shift);
+        ManyToOne(x => x.CompanyOffice);
+        // The same column as CompanyOffice.
+        ReadOnlyProperty(x => x.CompanyOfficeId);
         Bag(x => x.Roles, c =>
         {
             c.Table("employee_role");

@@ -18,5 +18,13 @@ public class FileEntityMap : BaseMap<FileEntity>
         ManyToOne(x => x.LeasingCommercialOffer);
         ManyToOne(x => x.TransportVehicle);
         Property(x => x.Link, m => { m.Column("src"); m.Insert(false); m.Update(false); });
+        ManyToOne(x => x.Contract);
+        Property(x => x.Detached);
+        ManyToOne(x => x.FileType);
+        ReadOnlyProperty(x => x.FileTypeId);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.CreatedById);
+        Property(x => x.File);
     }
 }

@@ -14,5 +14,6 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         ReadOnlyProperty(x => x.DepartmentId);
         ReadOnlyProperty(x => x.BoardId);
         Property(x => x.PostIsActive);
+        ManyToOne(x => x.FinancialResponsibilityCenter);
     }
 }

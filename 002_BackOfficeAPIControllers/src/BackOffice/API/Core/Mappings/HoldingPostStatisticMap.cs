@@ -8,6 +8,8 @@ public class HoldingPostStatisticMap : BaseMap<HoldingPostStatistic>
     {
         ManyToOne(x => x.HoldingPost);
         ReadOnlyProperty(x => x.HoldingPostId);
+        ManyToOne(x => x.Product);
+        ReadOnlyProperty(x => x.ProductId);
         Property(x => x.CalvirelBonus);
     }
 }

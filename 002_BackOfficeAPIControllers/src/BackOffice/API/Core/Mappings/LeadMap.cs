@@ -21,6 +21,7 @@ public class LeadMap : BaseMap<Lead>
         // The same column as Client.
         ReadOnlyProperty(x => x.ClientId);
         ManyToOne(x => x.Site);
+        ReadOnlyProperty(x => x.SiteId);
         ManyToOne(x => x.Microregion);
         Property(x => x.EntityType);
         Property(x => x.MainLeadType);

@@ -12,5 +12,6 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         Property(x => x.INN);
         Property(x => x.KPP);
         ManyToOne(x => x.City);
+        ManyToOne(x => x.OrganisationType);
     }
 }

@@ -10,5 +10,6 @@ public class RideMap : BaseMap<Ride>
         ReadOnlyProperty(x => x.ProducerId);
         ManyToOne(x => x.Vehicle);
         ManyToOne(x => x.Driver);
+        ManyToOne(x => x.Order);
     }
 }

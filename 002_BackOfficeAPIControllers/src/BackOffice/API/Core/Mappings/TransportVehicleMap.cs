@@ -46,11 +46,9 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.OriginalPhotoPath);
         Property(x => x.ProducedAt);
         Property(x => x.RegistrationPlace);
-        Property(x => x.Renter);
         Property(x => x.VehicleCertificate);
         Property(x => x.VehiclePassport);
         Property(x => x.Vin);
-        Property(x => x.YandexTariffs);
         Property(x => x.NumberRegion);
         Property(x => x.Photo);
         Property(x => x.PhotoBig);
@@ -78,7 +76,6 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.Year);
         Property(x => x.YearsToBuyVehicle);
         Property(x => x.GlonassId);
-        Property(x => x.WialonId);
         Property(x => x.PriceForHour);
         Property(x => x.PricePerKm);
         Property(x => x.Volume);
@@ -89,10 +86,8 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.HasTachographAndSatelliteNavigation, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.IsClientSupplier, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.IsManuallyCreated, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
-        Property(x => x.IsRfNumber, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.ReportDeviation, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.SynchronizedInYgibdd, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
-        Property(x => x.VisibleInCalculator, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.PurchaseDate);
         Property(x => x.VehicleCertificateDate);
         Property(x => x.VehiclePassportDate);

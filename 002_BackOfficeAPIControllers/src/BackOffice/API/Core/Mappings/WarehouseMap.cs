@@ -7,5 +7,9 @@ public class WarehouseMap : BaseReferenceMap<Warehouse>
     public WarehouseMap() : base("warehouse")
     {
         Property(x => x.TransportVehicleId);
+        ManyToOne(x => x.WarehouseType);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.Responsible);
     }
 }

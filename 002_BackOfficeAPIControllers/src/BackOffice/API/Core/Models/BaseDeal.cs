@@ -45,4 +45,18 @@ public class BaseDeal : BaseModel
     public virtual EntityType EntityType => EntityType.Deal;
 
     public override string EntityUrl => $"/Deal/Card/{Id}";
+
+    /// <summary>
+    /// The same columns as Lead and PipelineStatus.
+    /// </summary>
+    public virtual int? LeadId { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
+
+    /// <summary>
+    /// Why the deal failed.
+    /// </summary>
+    public virtual FailureReason FailureReason { get; set; }
+
+    public virtual int? FailureReasonId { get; set; }
 }

@@ -9,6 +9,8 @@ public class Candidate : BaseReferenceModel
 
     public virtual string Surname { get; set; }
 
+    public virtual string Patronymic { get; set; }
+
     /// <summary>
     /// The candidate's contact card (phones, e-mails).
     /// </summary>

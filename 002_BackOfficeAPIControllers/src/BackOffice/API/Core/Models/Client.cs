@@ -67,6 +67,11 @@ public class Client : BaseModel
     public virtual bool IsProducer { get; set; }
 
     /// <summary>
+    /// The client has a kind of general producer.
+    /// </summary>
+    public virtual bool IsGeneralProducer => TypeIsGeneralProducerId != null;
+
+    /// <summary>
     /// The company name as the vehicle lists show it.
     /// </summary>
     public virtual string CompanyNameCorrected => Name?.Trim();
@@ -79,4 +84,9 @@ public class Client : BaseModel
     public virtual bool SiteCanFind { get; set; }
 
     public virtual Common.Enums.UsersHiredTransportForDeliveries UsersHiredTransportForDeliveries { get; set; }
+
+    /// <summary>
+    /// The supplier's parkings.
+    /// </summary>
+    public virtual IList<Parking> Parkings { get; set; } = new List<Parking>();
 }

@@ -37,4 +37,9 @@ public class Contact : BaseReferenceModel
             return parts?.Length == 3 ? $"{parts[0]} {parts[1][0]}. {parts[2][0]}." : Name ?? string.Empty;
         }
     }
+
+    /// <summary>
+    /// The contact's phones and addresses in one line.
+    /// </summary>
+    public virtual string Info => string.Join(", ", ContactInfos.Select(i => i.ContactData).Where(d => !string.IsNullOrEmpty(d)));
 }

@@ -65,5 +65,87 @@ public class Contract : BaseModel
     /// </summary>
     public virtual string Name => $"№ {Number} от {DateFrom:dd.MM.yyyy}";
 
+    public virtual Common.Enums.OrderType? OrderType { get; set; }
+
+    public virtual DateTime? EndDate { get; set; }
+
+    /// <summary>
+    /// No end date.
+    /// </summary>
+    public virtual bool Unlimited { get; set; }
+
+    public virtual bool IsSigned { get; set; }
+
+    public virtual Currency Currency { get; set; }
+
+    public virtual Attorney Attorney { get; set; }
+
+    /// <summary>
+    /// The office that keeps the original.
+    /// </summary>
+    public virtual CompanyOffice ContractLocation { get; set; }
+
+    public virtual Common.Enums.InvoiceWillBePaid? WillBeScan { get; set; }
+
+    public virtual bool NeedScan { get; set; }
+
+    public virtual bool ScanReceived { get; set; }
+
+    public virtual bool TransferredToFinDep { get; set; }
+
+    public virtual Employee TransferredToFinDepBy { get; set; }
+
+    public virtual DateTime? TransferredToFinDepOn { get; set; }
+
+    public virtual bool TransferredToLawyer { get; set; }
+
+    public virtual string Comment { get; set; }
+
+    public virtual DateTime? CommentsChangedOn { get; set; }
+
+    public virtual decimal NeedPaymentAgreementSum { get; set; }
+
+    public virtual Employee NeedPaymentAgreementChangedBy { get; set; }
+
+    public virtual DateTime? NeedPaymentAgreementChangedOn { get; set; }
+
+    /// <summary>
+    /// Days the act may wait for signing.
+    /// </summary>
+    public virtual int DefermentOfActSign { get; set; }
+
+    public virtual string WorkflowScheme { get; set; }
+
+    public virtual MoneyFlowItem MoneyFlowItem { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual ContractTypePayStatus TypePayStatus { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime? ModifiedOn { get; set; }
+
+    public virtual Employee ModifiedBy { get; set; }
+
+    /// <summary>
+    /// Payment terms per order type.
+    /// </summary>
+    public virtual IList<ContractTypePay> Types { get; set; } = new List<ContractTypePay>();
+
+    /// <summary>
+    /// Attached files (file_entity.contract_id): contract scans, additional agreements ...
+    /// </summary>
+    public virtual IList<FileEntity> Files { get; set; } = new List<FileEntity>();
+
+    public virtual IList<ContractUnitOfBusinessPart> UnitOfBusinessPart { get; set; } = new List<ContractUnitOfBusinessPart>();
+
+    /// <summary>
+    /// The group of the contract's type.
+    /// </summary>
+    public virtual Common.Enums.TypeGroup TypeGroup => Type?.Group ?? default;
+
     public override string EntityUrl => $"/Contract/EditContract/{Id}";
 }

@@ -109,6 +109,28 @@ public class Employee : BaseModel
     public virtual int? CandidateId { get; set; }
 
     /// <summary>
+    /// Mail the employee is invited to Slack with; SlackLogin is found by it.
+    /// </summary>
+    public virtual string SlackEmail { get; set; }
+
+    /// <summary>
+    /// Where the employee lives.
+    /// </summary>
+    public virtual string Address { get; set; }
+
+    /// <summary>
+    /// The shift the employee works in.
+    /// </summary>
+    public virtual Shift Shift { get; set; }
+
+    /// <summary>
+    /// The office the employee works in.
+    /// </summary>
+    public virtual CompanyOffice CompanyOffice { get; set; }
+
+    public virtual int? CompanyOfficeId { get; set; }
+
+    /// <summary>
     /// "Surname N. P." from a three-word full name; any other name as it is, empty without a card.
     /// </summary>
     public virtual string Initials

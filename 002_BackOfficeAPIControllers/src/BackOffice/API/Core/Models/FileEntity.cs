@@ -36,4 +36,23 @@ public class FileEntity : BaseModel
     /// The file's address (the same column as Src).
     /// </summary>
     public virtual string Link { get; set; }
+
+    /// <summary> The contract the file is attached to. </summary>
+    public virtual Contract Contract { get; set; }
+
+    /// <summary> Unpinned from its entity, kept for history. </summary>
+    public virtual bool Detached { get; set; }
+
+    public virtual FileType FileType { get; set; }
+
+    public virtual int? FileTypeId { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
+
+    /// <summary> The file's content, where it is kept in the record. </summary>
+    public virtual byte[] File { get; set; }
 }

@@ -33,4 +33,9 @@ public class HoldingPost : BaseReferenceModel
     /// "Code. Name", or the name alone when the post has no code (as HoldingPostDto.Text).
     /// </summary>
     public virtual string Text => Code != null ? Code + ". " + Name : Name;
+
+    /// <summary>
+    /// The ЦФО the post's contracts are booked to.
+    /// </summary>
+    public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter { get; set; }
 }

@@ -10,6 +10,13 @@ public class HoldingPostStatistic : BaseModel
     public virtual int? HoldingPostId { get; set; }
 
     /// <summary>
+    /// The product the statistic measures.
+    /// </summary>
+    public virtual Product Product { get; set; }
+
+    public virtual int? ProductId { get; set; }
+
+    /// <summary>
     /// The bonus paid for the statistic, taken from the holding post's bonus history.
     /// </summary>
     public virtual decimal? CalvirelBonus { get; set; }

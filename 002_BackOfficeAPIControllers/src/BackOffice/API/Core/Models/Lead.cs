@@ -30,6 +30,8 @@ public class Lead : BaseLead
 
     public virtual Site Site { get; set; }
 
+    public virtual int? SiteId { get; set; }
+
     public virtual Microregion Microregion { get; set; }
 
     /// <summary>

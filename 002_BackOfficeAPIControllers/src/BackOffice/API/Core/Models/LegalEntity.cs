@@ -15,6 +15,8 @@ public class LegalEntity : BaseReferenceModel
 
     public virtual City City { get; set; }
 
+    public virtual OrganisationType OrganisationType { get; set; }
+
     /// <summary>
     /// The name as documents show it (the legal form is part of the name here).
     /// </summary>

@@ -20,4 +20,6 @@ public class Ride : BaseModel
     /// The driver of the ride (a contact of the vehicle's owner).
     /// </summary>
     public virtual Contact Driver { get; set; }
+
+    public virtual Order Order { get; set; }
 }

@@ -110,15 +110,11 @@ public class TransportVehicle : BaseModel
 
     public virtual string RegistrationPlace { get; set; }
 
-    public virtual string Renter { get; set; }
-
     public virtual string VehicleCertificate { get; set; }
 
     public virtual string VehiclePassport { get; set; }
 
     public virtual string Vin { get; set; }
-
-    public virtual string YandexTariffs { get; set; }
 
     public virtual string NumberRegion { get; set; }
 
@@ -174,8 +170,6 @@ public class TransportVehicle : BaseModel
 
     public virtual long? GlonassId { get; set; }
 
-    public virtual long? WialonId { get; set; }
-
     public virtual decimal? PriceForHour { get; set; }
 
     public virtual decimal? PricePerKm { get; set; }
@@ -196,13 +190,9 @@ public class TransportVehicle : BaseModel
 
     public virtual bool IsManuallyCreated { get; set; }
 
-    public virtual bool IsRfNumber { get; set; }
-
     public virtual bool ReportDeviation { get; set; }
 
     public virtual bool SynchronizedInYgibdd { get; set; }
-
-    public virtual bool VisibleInCalculator { get; set; }
 
     public virtual DateTime? PurchaseDate { get; set; }
 
@@ -307,20 +297,10 @@ public class TransportVehicle : BaseModel
 
     public virtual string FullNumber => (Number + NumberCity)?.Replace(" ", string.Empty);
 
-    /// <summary>
-    /// The minimum data set: hour price and minimum order hours above 0, a state number of 5 or 6 characters for
-    /// Russian numbers (at least 3 for others) and, for Russian numbers, a region code with a digit.
-    /// </summary>
-    public virtual bool HasMinimumDataSet =>
-        PriceForHour > 0 && MinOrderHours > 0
-        && (IsRfNumber ? Number?.Length is 5 or 6 && (NumberCity ?? string.Empty).Any(char.IsDigit) : Number?.Length >= 3);
-
     // Read-model values the card's reads fill (not stored).
     public virtual bool HasDefaultDriverForProducer { get; set; }
 
     public virtual bool HasLinkedTrailer { get; set; }
-
-    public virtual bool MarkedAsDefault { get; set; }
 
     /// <summary>
     /// The vehicle's documents by type, as the card shows them (filled by SetDocumentsTypes).

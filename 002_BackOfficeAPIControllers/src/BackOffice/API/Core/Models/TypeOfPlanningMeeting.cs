@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -5,4 +7,16 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class TypeOfPlanningMeeting : BaseReferenceModel
 {
+    /// <summary>
+    /// The day of the week the meeting is held.
+    /// </summary>
+    public virtual DaysOfWeek? Day { get; set; }
+
+    public virtual Employee Responsible { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
+
+    public virtual BusinessLine BusinessLine { get; set; }
+
+    public virtual int? BusinessLineId { get; set; }
 }

@@ -8,7 +8,8 @@ using NHibernate.Linq;
 namespace BackOffice.API.Core.Validation;
 
 /// <summary>
-/// An employee's login must be unique; the logins of all employees are kept in the cache.
+/// An employee's login must be unique; the logins of all employees are kept in the cache. The base rule set of a
+/// saved employee adds the mask of its card's name; the rules of a new employee are named by the caller.
 /// </summary>
 public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheService cache) : BaseValidator<Employee>
 {
@@ -21,7 +22,12 @@ public class EmployeeValidator(IRepository<Employee> employeeRepository, ICacheS
         return isValid;
     }
 
-    public override Task<(bool isValid, string message)> ValidateAsync(Employee model) => CheckLoginAsync(model.Login, model.Id);
+    public override async Task<(bool isValid, string message)> ValidateAsync(Employee model)
+    {
+        var (loginValid, loginMessage) = await CheckLoginAsync(model.Login, model.Id);
+        var (rulesValid, rulesMessage) = await RunRulesAsync(model, [typeof(ShouldHaveCorrectlyFilledOutMask)]);
+        return (loginValid && rulesValid, string.Join("<br>", new[] { loginMessage, rulesMessage }.Where(m => m != null)) is { Length: > 0 } m ? m : null);
+    }
 
     private async Task<(bool isValid, string message)> CheckLoginAsync(string login, int id)
     {

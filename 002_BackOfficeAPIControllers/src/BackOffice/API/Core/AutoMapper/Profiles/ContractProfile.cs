@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -13,5 +14,41 @@ public class ContractProfile : Profile
     {
         CreateMap<Contract, SimpleDto>();
         CreateMap<Contract, ContractForComboDto>();
+        CreateMap<LegalEntityContractType, LegalEntityContractTypeDto>();
+        CreateMap<Contract, ContractDto>()
+            .ForMember(d => d.TypeGroup, o => o.MapFrom(s => s.TypeGroup))
+            .ForMember(d => d.TransferedLabel, o => o.MapFrom(s => s.TransferredToFinDep
+                ? $"{s.TransferredToFinDepBy.Initials} {s.TransferredToFinDepOn:dd.MM.yyyy HH:mm}" : string.Empty))
+            .ForMember(d => d.UnitOfBusinessPart, o => o.Ignore());
+        // The card's references come back as records named by id; files, payment terms and audit stay as stored.
+        CreateMap<ContractDto, Contract>()
+            .ForMember(d => d.Client, o => o.MapFrom(s => s.Client.ToModel<Client>()))
+            .ForMember(d => d.ClientLegalEntity, o => o.MapFrom(s => s.ClientLegalEntity.ToModel<LegalEntity>()))
+            .ForMember(d => d.Source, o => o.MapFrom(s => s.Source.ToModel<Client>()))
+            .ForMember(d => d.SourceLegalEntity, o => o.MapFrom(s => s.SourceLegalEntity.ToModel<LegalEntity>()))
+            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type.ToModel<LegalEntityContractType>()))
+            .ForMember(d => d.Status, o => o.MapFrom(s => s.Status.ToModel<ContractStatus>()))
+            .ForMember(d => d.Currency, o => o.MapFrom(s => s.Currency.ToModel<Currency>()))
+            .ForMember(d => d.Attorney, o => o.MapFrom(s => s.Attorney.ToModel<Attorney>()))
+            .ForMember(d => d.ContractLocation, o => o.MapFrom(s => s.ContractLocation.ToModel<CompanyOffice>()))
+            .ForMember(d => d.FinancialResponsibilityCenter, o => o.MapFrom(s => s.FinancialResponsibilityCenter.ToModel<FinancialResponsibilityCenter>()))
+            .ForMember(d => d.IncomeAndExpenseItem, o => o.MapFrom(s => s.IncomeAndExpenseItem.ToModel<IncomeAndExpenseItem>()))
+            .ForMember(d => d.MoneyFlowItem, o => o.MapFrom(s => s.MoneyFlowItem.ToModel<MoneyFlowItem>()))
+            .ForMember(d => d.ResponsibleManager, o => o.MapFrom(s => s.ResponsibleManager.ToModel<Employee>()))
+            .ForMember(d => d.NeedPaymentAgreementChangedBy, o => o.MapFrom(s => s.NeedPaymentAgreementChangedBy.ToModel<Employee>()))
+            .ForMember(d => d.CreatedBy, o => o.Ignore())
+            .ForMember(d => d.CreatedOn, o => o.Ignore())
+            .ForMember(d => d.SendingDocument, o => o.Ignore())
+            .ForMember(d => d.PipelineStatus, o => o.Ignore())
+            .ForMember(d => d.TypePayStatus, o => o.Ignore())
+            .ForMember(d => d.TransferredToFinDepBy, o => o.Ignore())
+            .ForMember(d => d.Types, o => o.Ignore())
+            .ForMember(d => d.Files, o => o.Ignore())
+            .ForMember(d => d.UnitOfBusinessPart, o => o.Ignore());
+        CreateMap<Contract, ContractForMobileDto>()
+            .ForMember(d => d.SourceLegalEntity, o => o.MapFrom(s => s.SourceLegalEntity.Name))
+            .ForMember(d => d.ClientLegalEntity, o => o.MapFrom(s => s.ClientLegalEntity.Name))
+            .ForMember(d => d.DocDate, o => o.MapFrom(s => s.DateFrom ?? default))
+            .ForMember(d => d.File, o => o.Ignore());
     }
 }

@@ -24,7 +24,8 @@ public class EmployeeProfile : Profile
         CreateMap<ContactDto, Contact>();
         CreateMap<Contact, ContactDto>();
         CreateMap<Employee, EmployeeDto>()
-            .ForMember(d => d.Password, o => o.Ignore());
+            .ForMember(d => d.Password, o => o.Ignore())
+            .ForMember(d => d.Birthday, o => o.MapFrom(s => s.Birth.HasValue ? DateOnly.FromDateTime(s.Birth.Value) : (DateOnly?)null));
         // References are set from the form by the controller (SetSubEntitiesAsync); the password, the
         // roles and what the database fills are not taken from the form.
         CreateMap<EmployeeDto, Employee>()
@@ -43,6 +44,10 @@ public class EmployeeProfile : Profile
             .ForMember(d => d.RotationLocation, o => o.Ignore())
             .ForMember(d => d.InternalUni, o => o.Ignore())
             .ForMember(d => d.CreatedOn, o => o.Ignore())
-            .ForMember(d => d.LastActivity, o => o.Ignore());
+            .ForMember(d => d.LastActivity, o => o.Ignore())
+            .ForMember(d => d.Shift, o => o.Ignore())
+            .ForMember(d => d.CompanyOffice, o => o.Ignore())
+            .ForMember(d => d.CompanyOfficeId, o => o.Ignore())
+            .ForMember(d => d.Birth, o => o.MapFrom(s => s.Birthday.HasValue ? s.Birthday.Value.ToDateTime(TimeOnly.MinValue) : (DateTime?)null));
     }
 }

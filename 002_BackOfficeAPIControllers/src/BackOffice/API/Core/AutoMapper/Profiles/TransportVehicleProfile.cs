@@ -42,6 +42,11 @@ public class TransportVehicleProfile : Profile
             .ForMember(d => d.ChildrenTransportation, o => o.Ignore())
             .ForMember(d => d.OfficeManager, o => o.Ignore())
             .ForMember(d => d.ActualisationEmployee, o => o.Ignore());
+        CreateMap<PossibleVehicleClient, PossibleVehicleClientDto>()
+            .ForMember(d => d.VehiclePhotoCount, o => o.Ignore())
+            .ForMember(d => d.VehiclePhotoId, o => o.Ignore())
+            .ForMember(d => d.DefaultDriverPhotoId, o => o.Ignore())
+            .ForMember(d => d.BackupDriverPhotoId, o => o.Ignore());
         CreateMap<PossibleVehicleClient, VehicleOwnerDto>()
             .ForMember(d => d.VehicleId, o => o.MapFrom(s => s.Vehicle.Id))
             .ForMember(d => d.VehiclePipelineStatusColorHex, o => o.MapFrom(s => s.Vehicle.PipelineStatus.ColorHex))

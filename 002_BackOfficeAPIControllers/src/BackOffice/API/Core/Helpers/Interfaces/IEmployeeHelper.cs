@@ -24,4 +24,9 @@ public interface IEmployeeHelper
     /// The grid page of employees that match the filter, and the count of all that match.
     /// </summary>
     Task<(List<EmployeeForGridDto>, int)> Filtered(EmployeeFilterDto filter, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The employees of the query that match the filter's lists and flags (the grid's and the reports' filter).
+    /// </summary>
+    IQueryable<Models.Employee> GetFilteredQuery(IQueryable<Models.Employee> query, EmployeeFilterDto filter);
 }

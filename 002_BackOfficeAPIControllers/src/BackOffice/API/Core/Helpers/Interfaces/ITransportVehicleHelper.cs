@@ -37,7 +37,8 @@ public interface ITransportVehicleHelper
     Task<int> GetOwnId();
 
     /// <summary>
-    /// The vehicle's documents (PTS/STS and the like); with ownId, those of our own company's card too.
+    /// The vehicle's documents (PTS/STS, policies, diagnostic card); ownId names our own company's card, whose vehicles'
+    /// documents are read the same way.
     /// </summary>
     Task<List<TransportDocument>> GetDocuments(TransportVehicle transport, int? ownId = null);
 

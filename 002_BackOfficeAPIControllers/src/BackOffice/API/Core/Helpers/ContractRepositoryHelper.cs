@@ -1,0 +1,55 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class ContractRepositoryHelper(
+    IRepository<Contract> contractRepository,
+    IRepository<LegalEntity> legalEntityRepository,
+    IRepository<LegalEntityContractType> contractTypeRepository,
+    IPipelineStatusHelper pipelineStatusHelper) : IContractRepositoryHelper
+{
+    public async Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId,
+        Employee employee, string documentTypeName)
+    {
+        if (clientLegalEntityId == null || sourceLegalEntityId == null) return null;
+
+        var existing = await contractRepository.Query()
+            .Where(c => c.ClientLegalEntity.Id == clientLegalEntityId && c.SourceLegalEntity.Id == sourceLegalEntityId)
+            .OrderByDescending(c => c.IsMain).ThenByDescending(c => c.DateFrom)
+            .FirstOrDefaultAsync();
+        if (existing != null) return existing;
+
+        var clientLegalEntity = await legalEntityRepository.GetByIdAsync(clientLegalEntityId);
+        var sourceLegalEntity = await legalEntityRepository.GetByIdAsync(sourceLegalEntityId);
+        if (clientLegalEntity == null || sourceLegalEntity == null) return null;
+
+        // The document the contract is made for may name the contract's type.
+        var type = string.IsNullOrWhiteSpace(documentTypeName)
+            ? null
+            : await contractTypeRepository.Query().FirstOrDefaultAsync(t => t.Name == documentTypeName);
+
+        var contract = new Contract
+        {
+            Client = clientLegalEntity.Client,
+            ClientLegalEntity = clientLegalEntity,
+            Source = sourceLegalEntity.Client,
+            SourceLegalEntity = sourceLegalEntity,
+            Type = type,
+            IsMain = true,
+            DateFrom = DateTime.UtcNow,
+            CreatedOn = DateTime.UtcNow,
+            CreatedBy = employee,
+            ResponsibleManager = employee,
+            PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.Contract),
+        };
+        await contractRepository.SaveAsync(contract);
+        // Numbered by its id, as contracts made by the program are.
+        contract.Number = contract.Id.ToString();
+        await contractRepository.UpdateAsync(contract);
+        return contract;
+    }
+}

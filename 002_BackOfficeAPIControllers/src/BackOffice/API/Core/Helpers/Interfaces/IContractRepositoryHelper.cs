@@ -1,0 +1,13 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+public interface IContractRepositoryHelper
+{
+    /// <summary>
+    /// The main contract between the client's and the source's legal entities, created (numbered by its id) when
+    /// there is none.
+    /// </summary>
+    Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId, Employee employee,
+        string documentTypeName);
+}

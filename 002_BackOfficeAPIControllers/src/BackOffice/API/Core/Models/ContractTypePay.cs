@@ -1,0 +1,15 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Способ оплаты договора: the payment terms (TypePay) a contract applies to orders of one order type.
+/// </summary>
+public class ContractTypePay : BaseModel
+{
+    public virtual OrderType OrderType { get; set; }
+
+    public virtual TypePayModel TypePay { get; set; }
+
+    public virtual Contract Contract { get; set; }
+}
