@@ -19,6 +19,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         request.Headers.Add("u-password", "secret");
         var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
         client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
         return client;
     }
 
@@ -51,7 +52,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var saved = (await (await client.PutAsJsonAsync("api/Employee", new
         {
-            name = "Петров Пётр", login = "petrov", shift = new { id = 9001 }, companyOffice = new { id = 9001 },
+            name = "Петров Пётр", email = "p@x.ru", login = "petrov", shift = new { id = 9001 }, companyOffice = new { id = 9001 },
             address = "ул. Ленина, 1", birthday = "1990-05-04"
         })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         var read = (await client.GetFromJsonAsync<JsonNode>($"api/Employee/{saved["id"]}"))!["data"]!;
@@ -72,7 +73,10 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await session.Commit();
         var client = await SignedInClient();
 
-        var report = (await (await client.PostAsJsonAsync("api/Employee/TimeUseByRecruiterRoute", new { employees = new[] { factory.AdminId } }))
+        var report = (await (await client.PostAsJsonAsync("api/Employee/TimeUseByRecruiterRoute", new
+            {
+                employees = new[] { factory.AdminId }, request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() }
+            }))
             .Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         var row = report["items"]!.AsArray().Single()!;
 

@@ -6,7 +6,7 @@ namespace BackOffice.API.Core.Extensions;
 public static class DtoExtensions
 {
     /// <summary>
-    /// A reference to the record the DTO names, carrying its id only; null for no DTO.
+    /// A reference to the record the DTO names, carrying its id only; null for no DTO or an id of 0.
     /// </summary>
-    public static T ToModel<T>(this BaseDto dto) where T : BaseModel, new() => dto == null ? null : new T { Id = dto.Id };
+    public static T ToModel<T>(this BaseDto dto) where T : BaseModel, new() => dto == null || dto.Id == 0 ? null : new T { Id = dto.Id };
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -65,7 +66,7 @@ public class ConferenceHelper(IRepository<Conference> conferenceRepository, IEmp
         Save(dto.Id, dto.Theme, dto.Start, dto.End, dto.TimeZone, dto.TypeInterview, dto.ParticipantsIds.Count > 0 ? dto.ParticipantsIds : dto.Participants.Select(p => p.Id), dto.TicketProjects.Select(p => p.Id),
             conference =>
             {
-                conference.Candidate = dto.Candidate == null || dto.Candidate.Id == 0 ? null : new Candidate { Id = dto.Candidate.Id };
+                conference.Candidate = dto.Candidate.ToModel<Candidate>();
                 conference.TypeOfPlanningMeeting = (dto.TypeOfPlanningMeetingId ?? dto.TypeOfPlanningMeeting?.Id) is > 0 and var meeting
                     ? new TypeOfPlanningMeeting { Id = meeting } : null;
                 conference.Organizer = (dto.OrganizerId ?? dto.Organizer?.Id) is > 0 and var organizer ? new Employee { Id = organizer } : null;

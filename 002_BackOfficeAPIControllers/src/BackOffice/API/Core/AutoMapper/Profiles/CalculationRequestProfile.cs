@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -29,7 +30,7 @@ public class CalculationRequestProfile : Profile
             .ForMember(e => e.InitiatorClient, o => o.MapFrom(d => d.InitiatorClient == null ? null : new Client { Id = d.InitiatorClient.Id }))
             .ForMember(e => e.InitiatorContact, o => o.MapFrom(d => d.InitiatorContact == null ? null : new Contact { Id = d.InitiatorContact.Id }))
             .ForMember(e => e.Initiator, o => o.MapFrom(d => d.Initiator == null ? null : new Employee { Id = d.Initiator.Id }))
-            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible == null || d.Responsible.Id == 0 ? null : new Employee { Id = d.Responsible.Id }))
+            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible.ToModel<Employee>()))
             .ForMember(e => e.Client, o => o.MapFrom(d => d.Client == null ? null : new Client { Id = d.Client.Id }))
             .ForMember(e => e.Microregion, o => o.MapFrom(d => d.Microregion == null ? null : new Microregion { Id = d.Microregion.Id }))
             .ForMember(e => e.City, o => o.MapFrom(d => d.City == null ? null : new City { Id = d.City.Id }))
@@ -38,7 +39,7 @@ public class CalculationRequestProfile : Profile
             .ForMember(e => e.Deal, o => o.MapFrom(d => d.Deal == null ? null : new BaseDeal { Id = d.Deal.Id }))
             .ForMember(e => e.RoutePack, o => o.MapFrom(d => d.RoutePack == null ? null : new RoutePack { Id = d.RoutePack.Id }))
             .ForMember(e => e.QualityDepartmentStatus, o => o.MapFrom(d => d.QualityDepartmentStatus == null ? null : new QualityDepartmentStatus { Id = d.QualityDepartmentStatus.Id }))
-            .ForMember(e => e.PipelineStatus, o => o.MapFrom(d => d.PipelineStatus == null || d.PipelineStatus.Id == 0 ? null : new PipelineStatus { Id = d.PipelineStatus.Id }))
+            .ForMember(e => e.PipelineStatus, o => o.MapFrom(d => d.PipelineStatus.ToModel<PipelineStatus>()))
             .ForMember(e => e.Observers, o => o.MapFrom(d => d.Observers.Select(x => new Employee { Id = x.Id }).ToHashSet()))
             .ForMember(e => e.CreatedBy, o => o.Ignore())
             .ForMember(e => e.Calculations, o => o.Ignore())
@@ -51,7 +52,7 @@ public class CalculationRequestProfile : Profile
             .ForMember(e => e.DealId, o => o.Ignore());
         CreateMap<SingleCalculationRequestDto, SingleCalculationRequest>()
             .IncludeBase<CalculationRequestDto, BaseCalculationRequest>()
-            .ForMember(e => e.Category, o => o.MapFrom(d => d.Category == null || d.Category.Id == 0 ? null : new TransportWayType { Id = d.Category.Id }));
+            .ForMember(e => e.Category, o => o.MapFrom(d => d.Category.ToModel<TransportWayType>()));
         CreateMap<DeliveryCalculationRequestDto, DeliveryCalculationRequest>()
             .IncludeBase<CalculationRequestDto, BaseCalculationRequest>();
     }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -14,7 +15,7 @@ public class CheckListUnitProfile : Profile
         CreateMap<CheckListUnit, CheckListUnitDto>()
             .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null ? null : new CheckListUnitDto { Id = s.Parent.Id }));
         CreateMap<CheckListUnitDto, CheckListUnit>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new CheckListUnit { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<CheckListUnit>()))
             .ForMember(d => d.ChildNodes, o => o.Ignore());
         CreateMap<CheckListUnit, ComboboxDto>();
     }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -19,17 +20,17 @@ public class CityProfile : Profile
         CreateMap<MacroregionCountry, ShortMacroregionCountryDto>();
         // The city's form: its own fields, related records as references by id.
         CreateMap<CityDto, City>()
-            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country == null || s.Country.Id == 0 ? null : new Country { Id = s.Country.Id }))
-            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion == null || s.Macroregion.Id == 0 ? null : new MacroregionCountry { Id = s.Macroregion.Id }))
-            .ForMember(d => d.Microregion, o => o.MapFrom(s => s.Microregion == null || s.Microregion.Id == 0 ? null : new Microregion { Id = s.Microregion.Id }))
-            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null || s.CreatedBy.Id == 0 ? null : new Employee { Id = s.CreatedBy.Id }))
-            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null || s.PipelineStatus.Id == 0 ? null : new PipelineStatus { Id = s.PipelineStatus.Id }))
+            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country.ToModel<Country>()))
+            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion.ToModel<MacroregionCountry>()))
+            .ForMember(d => d.Microregion, o => o.MapFrom(s => s.Microregion.ToModel<Microregion>()))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy.ToModel<Employee>()))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus.ToModel<PipelineStatus>()))
             .ForMember(d => d.CountryId, o => o.Ignore())
             .ForMember(d => d.MacroregionId, o => o.Ignore())
             .ForMember(d => d.MicroregionId, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())
             .ForMember(d => d.PipelineStatusId, o => o.Ignore())
-            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type == null || s.Type.Id == 0 ? null : new CityType { Id = s.Type.Id }))
+            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type.ToModel<CityType>()))
             .ForMember(d => d.TypeId, o => o.Ignore());
     }
 }

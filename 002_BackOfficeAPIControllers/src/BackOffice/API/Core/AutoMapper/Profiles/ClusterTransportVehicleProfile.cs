@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -14,9 +15,9 @@ public class ClusterTransportVehicleProfile : Profile
         // The cluster's own form (ClusterTransportVehicleController.Put) sends every field; a model's ClusterTransport
         // sends only the id, which maps to the same id-only reference. Related dictionaries are references by id.
         CreateMap<ClusterTransportVehicleDto, ClusterTransportVehicle>()
-            .ForMember(d => d.VehicleType, o => o.MapFrom(s => s.VehicleType == null || s.VehicleType.Id == 0 ? null : new TransportType { Id = s.VehicleType.Id }))
-            .ForMember(d => d.ComfortClass, o => o.MapFrom(s => s.ComfortClass == null || s.ComfortClass.Id == 0 ? null : new TransportComfortClass { Id = s.ComfortClass.Id }))
-            .ForMember(d => d.TransportCategory, o => o.MapFrom(s => s.TransportCategory == null || s.TransportCategory.Id == 0 ? null : new TransportCategory { Id = s.TransportCategory.Id }))
+            .ForMember(d => d.VehicleType, o => o.MapFrom(s => s.VehicleType.ToModel<TransportType>()))
+            .ForMember(d => d.ComfortClass, o => o.MapFrom(s => s.ComfortClass.ToModel<TransportComfortClass>()))
+            .ForMember(d => d.TransportCategory, o => o.MapFrom(s => s.TransportCategory.ToModel<TransportCategory>()))
             .ForMember(d => d.Color, o => o.MapFrom(s => s.Color == null ? null : new HtmlColor { Id = s.Color.Id }))
             .ForMember(d => d.VehicleTypeId, o => o.Ignore())
             .ForMember(d => d.ComfortClassId, o => o.Ignore())

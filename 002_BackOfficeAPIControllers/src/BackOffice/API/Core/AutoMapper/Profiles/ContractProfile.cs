@@ -12,8 +12,9 @@ public class ContractProfile : Profile
 {
     public ContractProfile()
     {
-        CreateMap<Contract, SimpleDto>();
-        CreateMap<Contract, ContractForComboDto>();
+        // SimpleDto.Type is an EntityType, not the contract's type.
+        CreateMap<Contract, SimpleDto>().ForMember(d => d.Type, o => o.Ignore());
+        CreateMap<Contract, ContractForComboDto>().ForMember(d => d.Type, o => o.Ignore());
         CreateMap<LegalEntityContractType, LegalEntityContractTypeDto>();
         CreateMap<Contract, ContractDto>()
             .ForMember(d => d.TypeGroup, o => o.MapFrom(s => s.TypeGroup))

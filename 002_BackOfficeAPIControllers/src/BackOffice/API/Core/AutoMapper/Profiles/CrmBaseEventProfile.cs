@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -25,8 +26,8 @@ public class CrmBaseEventProfile : Profile
             .ForMember(e => e.TransportBoundEntity, o => o.Ignore())
             .ForMember(e => e.CreatedBy, o => o.Ignore())
             .ForMember(e => e.PipelineStatus, o => o.Ignore())
-            .ForMember(e => e.City, o => o.MapFrom(d => d.City == null || d.City.Id == 0 ? null : new City { Id = d.City.Id }))
-            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible == null || d.Responsible.Id == 0 ? null : new Employee { Id = d.Responsible.Id }));
+            .ForMember(e => e.City, o => o.MapFrom(d => d.City.ToModel<City>()))
+            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible.ToModel<Employee>()));
 
         CreateMap<Site, SimpleDto>();
         CreateMap<CrmSiteEvent, CrmSiteEventDto>()
@@ -53,7 +54,7 @@ public class CrmBaseEventProfile : Profile
             .ForMember(d => d.MeetingDuration, o => o.MapFrom(s => s.MeetingDuration == null ? null : s.MeetingDuration.Value.ToString(@"hh\:mm")));
         CreateMap<CrmMeetingEventDto, CrmMeetingEvent>()
             .IncludeBase<CrmBaseEventDto, CrmBaseEvent>()
-            .ForMember(e => e.Contact, o => o.MapFrom(d => d.Contact == null || d.Contact.Id == 0 ? null : new Contact { Id = d.Contact.Id }))
+            .ForMember(e => e.Contact, o => o.MapFrom(d => d.Contact.ToModel<Contact>()))
             .ForMember(e => e.MeetingDuration, o => o.MapFrom(d => ParseDuration(d.MeetingDuration)));
         CreateMap<CrmMeetingEvent, CrmMeetingEventForGridDto>()
             .IncludeBase<CrmBaseEvent, CrmBaseEventForGridDto>()
@@ -76,8 +77,8 @@ public class CrmBaseEventProfile : Profile
         CreateMap<CrmSmsDto, CrmSmsEvent>()
             .ForMember(e => e.Id, o => o.Ignore())
             .ForMember(e => e.CreatedOn, o => o.MapFrom(d => d.SendingTime))
-            .ForMember(e => e.Sender, o => o.MapFrom(d => d.SendedBy == null || d.SendedBy.Id == 0 ? null : new Employee { Id = d.SendedBy.Id }))
-            .ForMember(e => e.Receive, o => o.MapFrom(d => d.Client == null || d.Client.Id == 0 ? null : new Client { Id = d.Client.Id }))
+            .ForMember(e => e.Sender, o => o.MapFrom(d => d.SendedBy.ToModel<Employee>()))
+            .ForMember(e => e.Receive, o => o.MapFrom(d => d.Client.ToModel<Client>()))
             .ForMember(e => e.MessageType, o => o.MapFrom(_ => Common.Enums.CrmMessageType.Sms))
             .ForMember(e => e.LeavingType, o => o.MapFrom(_ => Common.Enums.CrmLeavingType.Outgoing))
             .ForMember(e => e.BoundLeads, o => o.Ignore())

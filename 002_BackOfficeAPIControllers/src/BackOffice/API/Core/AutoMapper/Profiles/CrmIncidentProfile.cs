@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -16,8 +17,8 @@ public class CrmIncidentProfile : Profile
         CreateMap<CrmIncidentDto, CrmIncident>()
             .ForMember(e => e.Entity, o => o.Ignore())
             .ForMember(e => e.EntityId, o => o.Ignore())
-            .ForMember(e => e.IncidentType, o => o.MapFrom(d => d.IncidentType == null || d.IncidentType.Id == 0 ? null : new BaseIncident { Id = d.IncidentType.Id }))
-            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible == null || d.Responsible.Id == 0 ? null : new Employee { Id = d.Responsible.Id }));
+            .ForMember(e => e.IncidentType, o => o.MapFrom(d => d.IncidentType.ToModel<BaseIncident>()))
+            .ForMember(e => e.Responsible, o => o.MapFrom(d => d.Responsible.ToModel<Employee>()));
         CreateMap<CrmIncident, CrmIncidentForGridDto>()
             .ForMember(d => d.Entity, o => o.MapFrom(s => s.EntityId == null ? string.Empty : s.EntityId.Value.ToString()))
             .ForMember(d => d.CrmIncidentEntityType, o => o.MapFrom(s => s.CrmIncidentEntityType.GetDescription()))

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -12,7 +13,7 @@ public class EconomicActivityClassifierProfile : Profile
         // No reverse map: it would build the reference from the flattened name fields.
         CreateMap<EconomicActivityClassifierDto, EconomicActivityClassifier>()
             .ForMember(e => e.ParentId, o => o.Ignore())
-            .ForMember(e => e.Parent, o => o.MapFrom(d => d.Parent == null || d.Parent.Id == 0 ? null : new EconomicActivityClassifier { Id = d.Parent.Id }))
+            .ForMember(e => e.Parent, o => o.MapFrom(d => d.Parent.ToModel<EconomicActivityClassifier>()))
             .ForMember(e => e.TransportWayTypes, o => o.MapFrom(d => d.TransportWayTypes.Select(t => new TransportWayType { Id = t.Id }).ToList()));
         CreateMap<EconomicActivityClassifier, ComboboxDto>();
     }

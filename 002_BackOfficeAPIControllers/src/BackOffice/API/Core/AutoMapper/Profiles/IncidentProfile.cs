@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -21,10 +22,10 @@ public class IncidentProfile : Profile
             .IncludeBase<BaseIncident, IncidentDto>()
             .ForMember(d => d.ParentIncidents, o => o.MapFrom(s => s.ParentIncidents.Select(p => new SimpleDto { Id = p.Id, Name = p.Name })));
         CreateMap<IncidentDto, ParentIncident>()
-            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null || s.CreatedBy.Id == 0 ? null : new Employee { Id = s.CreatedBy.Id }))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy.ToModel<Employee>()))
             .ForMember(d => d.ChildIncidents, o => o.Ignore());
         CreateMap<IncidentDto, ChildIncident>()
-            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null || s.CreatedBy.Id == 0 ? null : new Employee { Id = s.CreatedBy.Id }))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy.ToModel<Employee>()))
             .ForMember(d => d.ParentIncidents, o => o.MapFrom(s => s.ParentIncidents.Select(p => new ParentIncident { Id = p.Id }).ToList()));
     }
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
@@ -29,15 +30,15 @@ public class IncomeAndExpenseBudgetProfile : Profile
         CreateMap<IncomeAndExpenseBudgetTPDto, IncomeAndExpenseBudgetTP>()
             .ForMember(d => d.IncomeAndExpenseItem, o => o.MapFrom(s => s.IncomeAndExpenseItem == null || s.IncomeAndExpenseItem.Id == 0 ? null
                 : new IncomeAndExpenseItem { Id = s.IncomeAndExpenseItem.Id }))
-            .ForMember(d => d.Currency, o => o.MapFrom(s => s.Currency == null || s.Currency.Id == 0 ? null : new Currency { Id = s.Currency.Id }))
+            .ForMember(d => d.Currency, o => o.MapFrom(s => s.Currency.ToModel<Currency>()))
             .ForMember(d => d.BudgetId, o => o.Ignore());
 
         CreateMap<FinancialResponsibilityCenter, FinancialResponsibilityCenterDto>();
         CreateMap<FinancialResponsibilityCenter, BaseFinReferenceDto>();
         CreateMap<FinancialResponsibilityCenterDto, FinancialResponsibilityCenter>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new FinancialResponsibilityCenter { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<FinancialResponsibilityCenter>()))
             .ForMember(d => d.ParentId, o => o.Ignore())
-            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null || s.Responsible.Id == 0 ? null : new Employee { Id = s.Responsible.Id }))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.ResponsibleId, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())

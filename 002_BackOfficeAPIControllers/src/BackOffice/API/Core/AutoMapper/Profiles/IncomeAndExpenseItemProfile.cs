@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
@@ -28,15 +29,15 @@ public class IncomeAndExpenseItemProfile : Profile
             .ForMember(d => d.UseCreatedOnForOemDueDate, o => o.MapFrom(s => s.UseCreatedOnForOemDueDate));
         // The controller sets the creation and agreement stamps and the link; the form lists its items itself.
         CreateMap<IncomeAndExpenseItemDto, IncomeAndExpenseItem>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new IncomeAndExpenseItem { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<IncomeAndExpenseItem>()))
             .ForMember(d => d.ParentId, o => o.Ignore())
             .ForMember(d => d.MoneyFlowItem, o => o.MapFrom(s => s.MoneyFlowItem != null && s.MoneyFlowItem.Id > 0 ? new MoneyFlowItem { Id = s.MoneyFlowItem.Id }
                 : s.MoneyFlowItemId > 0 ? new MoneyFlowItem { Id = s.MoneyFlowItemId } : null))
             .ForMember(d => d.MoneyFlowItemId, o => o.Ignore())
-            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null || s.Responsible.Id == 0 ? null : new Employee { Id = s.Responsible.Id }))
-            .ForMember(d => d.InventoryResponsibleBoard, o => o.MapFrom(s => s.InventoryResponsibleBoard == null || s.InventoryResponsibleBoard.Id == 0 ? null : new Board { Id = s.InventoryResponsibleBoard.Id }))
-            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null || s.CreatedBy.Id == 0 ? null : new Employee { Id = s.CreatedBy.Id }))
-            .ForMember(d => d.NeedPaymentAgreementChangedBy, o => o.MapFrom(s => s.NeedPaymentAgreementChangedBy == null || s.NeedPaymentAgreementChangedBy.Id == 0 ? null : new Employee { Id = s.NeedPaymentAgreementChangedBy.Id }))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
+            .ForMember(d => d.InventoryResponsibleBoard, o => o.MapFrom(s => s.InventoryResponsibleBoard.ToModel<Board>()))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy.ToModel<Employee>()))
+            .ForMember(d => d.NeedPaymentAgreementChangedBy, o => o.MapFrom(s => s.NeedPaymentAgreementChangedBy.ToModel<Employee>()))
             .ForMember(d => d.NeedPaymentAgreementChangedOn, o => o.MapFrom(s => s.NeedPaymentAgreementChangedOn == default ? (DateTime?)null : s.NeedPaymentAgreementChangedOn))
             .ForMember(d => d.ManagementBalanceArticles, o => o.MapFrom(s => (s.ManagementBalanceArticles ?? new List<ManagementBalanceArticleDto>())
                 .Where(a => a.Id > 0).Select(a => new ManagementBalanceArticle { Id = a.Id }).ToList()))
@@ -74,7 +75,7 @@ public class IncomeAndExpenseItemProfile : Profile
             .ForMember(d => d.IncomeAndExpenseItems, o => o.MapFrom(s => s.IncomeAndExpenseItems
                 .Select(i => new BaseFinReferenceDto { Id = i.Id, Code = i.Code, Name = i.Name }).ToList()));
         CreateMap<IncomeAndExpenseFormDto, IncomeAndExpenseForm>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new IncomeAndExpenseForm { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<IncomeAndExpenseForm>()))
             .ForMember(d => d.ParentId, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? (int?)null : s.Parent.Id))
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())
@@ -92,9 +93,9 @@ public class IncomeAndExpenseItemProfile : Profile
             .ForMember(d => d.DocumentPipelineStatusChangedOn, o => o.MapFrom(s => s.Document == null ? null
                 : s.Document.TraceHistory.OrderByDescending(t => t.ChangedOn).Select(t => (DateTime?)t.ChangedOn).FirstOrDefault()));
         CreateMap<ManagementBalanceArticleDto, ManagementBalanceArticle>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new ManagementBalanceArticle { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<ManagementBalanceArticle>()))
             .ForMember(d => d.ParentId, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? (int?)null : s.Parent.Id))
-            .ForMember(d => d.Document, o => o.MapFrom(s => s.Document == null || s.Document.Id == 0 ? null : new KnowledgeBaseDocuments { Id = s.Document.Id }))
+            .ForMember(d => d.Document, o => o.MapFrom(s => s.Document.ToModel<KnowledgeBaseDocuments>()))
             .ForMember(d => d.DocumentId, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())
@@ -111,9 +112,9 @@ public class IncomeAndExpenseItemProfile : Profile
             .ForMember(d => d.IncomeAndExpenseItems, o => o.MapFrom(s => s.IncomeAndExpenseItems
                 .Select(i => new SimpleDto { Id = i.Id, Name = i.Code + ". " + i.Name }).ToList()));
         CreateMap<MoneyFlowItemDto, MoneyFlowItem>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new MoneyFlowItem { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<MoneyFlowItem>()))
             .ForMember(d => d.ParentId, o => o.Ignore())
-            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type == null || s.Type.Id == 0 ? null : new TypeMoneyFlowItem { Id = s.Type.Id }))
+            .ForMember(d => d.Type, o => o.MapFrom(s => s.Type.ToModel<TypeMoneyFlowItem>()))
             .ForMember(d => d.IncomeAndExpenseItems, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore());

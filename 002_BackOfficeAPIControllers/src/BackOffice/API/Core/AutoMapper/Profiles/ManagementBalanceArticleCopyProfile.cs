@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -14,7 +15,7 @@ public class ManagementBalanceArticleCopyProfile : Profile
             .ForMember(d => d.DocumentPipelineStatusChangedOn, o => o.Ignore());
         // The controller stamps a new article's creation and keeps the links itself.
         CreateMap<ManagementBalanceArticleCopyDto, ManagementBalanceArticleCopy>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new ManagementBalanceArticleCopy { Id = s.Parent.Id }))
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<ManagementBalanceArticleCopy>()))
             .ForMember(d => d.ParentId, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? (int?)null : s.Parent.Id))
             .ForMember(d => d.Childs, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())

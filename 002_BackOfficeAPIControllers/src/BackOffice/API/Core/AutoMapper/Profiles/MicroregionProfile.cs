@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -16,11 +17,11 @@ public class MicroregionProfile : Profile
         CreateMap<Microregion, ComboboxDto>();
         // The form's references come by id; the languages are not edited in it.
         CreateMap<MicroregionDto, Microregion>()
-            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country == null || s.Country.Id == 0 ? null : new Country { Id = s.Country.Id }))
+            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country.ToModel<Country>()))
             .ForMember(d => d.CountryId, o => o.Ignore())
-            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion == null || s.Macroregion.Id == 0 ? null : new MacroregionCountry { Id = s.Macroregion.Id }))
+            .ForMember(d => d.Macroregion, o => o.MapFrom(s => s.Macroregion.ToModel<MacroregionCountry>()))
             .ForMember(d => d.MacroregionId, o => o.Ignore())
-            .ForMember(d => d.RegionalCenter, o => o.MapFrom(s => s.RegionalCenter == null || s.RegionalCenter.Id == 0 ? null : new City { Id = s.RegionalCenter.Id }))
+            .ForMember(d => d.RegionalCenter, o => o.MapFrom(s => s.RegionalCenter.ToModel<City>()))
             .ForMember(d => d.CreatedById, o => o.Ignore())
             .ForMember(d => d.OfficialLanguages, o => o.Ignore())
             .ForMember(d => d.OtherLanguages, o => o.Ignore());

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -18,7 +19,7 @@ public class MonthlyProjectProfile : Profile
             .ForMember(d => d.TicketCostForTeamPercent, o => o.MapFrom(s => s.TeamPlan > 0 ? s.TicketCostForTeam * 100 / s.TeamPlan : 0));
         // The controller sets the creator and loads the contractor; the spent hours and open tasks are read only.
         CreateMap<MonthlyProjectDto, MonthlyProject>()
-            .ForMember(d => d.Contractor, o => o.MapFrom(s => s.Contractor == null || s.Contractor.Id == 0 ? null : new Employee { Id = s.Contractor.Id }))
+            .ForMember(d => d.Contractor, o => o.MapFrom(s => s.Contractor.ToModel<Employee>()))
             .ForMember(d => d.ContractorId, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore())

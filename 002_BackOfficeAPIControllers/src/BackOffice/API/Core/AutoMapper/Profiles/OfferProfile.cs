@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -21,10 +22,10 @@ public class OfferProfile : Profile
             .ForMember(d => d.DealStatusChangedOn, o => o.MapFrom(s => s.Deal == null || s.Deal.TraceHistory.Count == 0 ? (DateTime?)null : s.Deal.TraceHistory.Max(t => t.ChangedOn)))
             .ForMember(d => d.ResponsiblePostOwnerStructureEntityText, o => o.Ignore());
         CreateMap<OfferDto, Offer>()
-            .ForMember(e => e.Deal, o => o.MapFrom(d => d.Deal == null || d.Deal.Id == 0 ? null : new BaseDeal { Id = d.Deal.Id }))
-            .ForMember(e => e.OurClient, o => o.MapFrom(d => d.OurClient == null || d.OurClient.Id == 0 ? null : new Client { Id = d.OurClient.Id }))
-            .ForMember(e => e.RouteUnit, o => o.MapFrom(d => d.RouteUnit == null || d.RouteUnit.Id == 0 ? null : new DeliveryRouteUnit { Id = d.RouteUnit.Id }))
-            .ForMember(e => e.Cluster, o => o.MapFrom(d => d.Cluster == null || d.Cluster.Id == 0 ? null : new ClusterTransportVehicle { Id = d.Cluster.Id }))
+            .ForMember(e => e.Deal, o => o.MapFrom(d => d.Deal.ToModel<BaseDeal>()))
+            .ForMember(e => e.OurClient, o => o.MapFrom(d => d.OurClient.ToModel<Client>()))
+            .ForMember(e => e.RouteUnit, o => o.MapFrom(d => d.RouteUnit.ToModel<DeliveryRouteUnit>()))
+            .ForMember(e => e.Cluster, o => o.MapFrom(d => d.Cluster.ToModel<ClusterTransportVehicle>()))
             .ForMember(e => e.Client, o => o.Ignore())
             .ForMember(e => e.Responsible, o => o.Ignore())
             .ForMember(e => e.DealId, o => o.Ignore())

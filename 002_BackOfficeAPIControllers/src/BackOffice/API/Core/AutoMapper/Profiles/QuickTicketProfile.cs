@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -21,10 +22,10 @@ public class QuickTicketProfile : Profile
             .ForMember(d => d.QuickTicketTypeName, o => o.MapFrom(s => s.QuickTicketType == null ? string.Empty : s.QuickTicketType.Name));
         CreateMap<QuickTicketDto, QuickTicket>()
             .IncludeBase<BaseTicketDto, BaseTicket>()
-            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator == null || s.Initiator.Id == 0 ? null : new Employee { Id = s.Initiator.Id }))
-            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null || s.Responsible.Id == 0 ? null : new Employee { Id = s.Responsible.Id }))
+            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator.ToModel<Employee>()))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.Observers, o => o.MapFrom(s => s.Observers.Select(e => new Employee { Id = e.Id }).ToHashSet()))
-            .ForMember(d => d.QuickTicketType, o => o.MapFrom(s => s.QuickTicketType == null || s.QuickTicketType.Id == 0 ? null : new QuickTicketType { Id = s.QuickTicketType.Id }))
+            .ForMember(d => d.QuickTicketType, o => o.MapFrom(s => s.QuickTicketType.ToModel<QuickTicketType>()))
             .ForMember(d => d.BoundEntity, o => o.Ignore())
             .ForMember(d => d.TraceHistory, o => o.Ignore());
         CreateMap<QuickTicket, TicketAllForGridDto>()

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -23,7 +24,7 @@ public class RecommendedLandAndRealEstateProfile : Profile
         CreateMap<RecommendedLandAndRealEstateDto, RecommendedLandAndRealEstate>()
             .ForMember(d => d.RealEstateBuyType, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
-            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country == null || s.Country.Id == 0 ? null : new Country { Id = s.Country.Id }))
+            .ForMember(d => d.Country, o => o.MapFrom(s => s.Country.ToModel<Country>()))
             .ForMember(d => d.Macroregions, o => o.MapFrom(s => s.Macroregions.Select(x => new MacroregionCountry { Id = x.Id }).ToList()))
             .ForMember(d => d.Microregions, o => o.MapFrom(s => s.Microregions.Select(x => new Microregion { Id = x.Id }).ToList()))
             .ForMember(d => d.Cities, o => o.MapFrom(s => s.Cities.Select(x => new City { Id = x.Id }).ToList()))

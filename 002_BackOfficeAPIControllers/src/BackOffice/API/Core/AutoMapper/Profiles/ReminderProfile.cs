@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -31,9 +32,9 @@ public class ReminderProfile : Profile
             .ForMember(d => d.SlackUser, o => o.Ignore())
             .ForMember(d => d.SlackUserLink, o => o.Ignore());
         CreateMap<ReminderDto, Reminder>()
-            .ForMember(d => d.Enabled, o => o.MapFrom(s => s.Enabled == null || s.Enabled.Id == 0 ? null : new ActivityModel { Id = s.Enabled.Id }))
-            .ForMember(d => d.SlackChannel, o => o.MapFrom(s => s.SlackChannel == null || s.SlackChannel.Id == 0 ? null : new SlackChannel { Id = s.SlackChannel.Id }))
-            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null || s.Responsible.Id == 0 ? null : new Employee { Id = s.Responsible.Id }))
+            .ForMember(d => d.Enabled, o => o.MapFrom(s => s.Enabled.ToModel<ActivityModel>()))
+            .ForMember(d => d.SlackChannel, o => o.MapFrom(s => s.SlackChannel.ToModel<SlackChannel>()))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.Employees, o => o.MapFrom(s => s.Employees.Select(e => new Employee { Id = e.Id }).ToList()))
             // The card picks one project.
             .ForMember(d => d.TicketProjects, o => o.MapFrom(s => s.TicketProjectId == 0 ? new HashSet<TicketProject>() : new HashSet<TicketProject> { new() { Id = s.TicketProjectId } }))
@@ -46,8 +47,8 @@ public class ReminderProfile : Profile
             .ForMember(d => d.Reminder, o => o.MapFrom(s => s.Reminder == null ? null : new ReminderDto { Id = s.Reminder.Id, Name = s.Reminder.Name }))
             .ForMember(d => d.SlackChannelEntityLink, o => o.MapFrom(s => s.SlackChannel == null ? null : s.SlackChannel.EntityLink));
         CreateMap<AnswerFromReminderDto, AnswerFromReminder>()
-            .ForMember(d => d.Reminder, o => o.MapFrom(s => s.Reminder == null || s.Reminder.Id == 0 ? null : new Reminder { Id = s.Reminder.Id }))
-            .ForMember(d => d.AnswerBy, o => o.MapFrom(s => s.AnswerBy == null || s.AnswerBy.Id == 0 ? null : new Employee { Id = s.AnswerBy.Id }))
+            .ForMember(d => d.Reminder, o => o.MapFrom(s => s.Reminder.ToModel<Reminder>()))
+            .ForMember(d => d.AnswerBy, o => o.MapFrom(s => s.AnswerBy.ToModel<Employee>()))
             .ForMember(d => d.SlackChannel, o => o.Ignore());
     }
 }

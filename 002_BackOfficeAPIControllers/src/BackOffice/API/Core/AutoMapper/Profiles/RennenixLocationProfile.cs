@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -11,6 +12,6 @@ public class RennenixLocationProfile : Profile
         CreateMap<RennenixLocation, RennenixLocationDto>();
         // The form sends the city as a reference by id.
         CreateMap<RennenixLocationDto, RennenixLocation>()
-            .ForMember(d => d.City, o => o.MapFrom(s => s.City == null || s.City.Id == 0 ? null : new City { Id = s.City.Id }));
+            .ForMember(d => d.City, o => o.MapFrom(s => s.City.ToModel<City>()));
     }
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -14,7 +15,7 @@ public class RepairStationProfile : Profile
         CreateMap<RepairStation, ComboboxDto>();
         // The form sends the repair area by id; the creator and creation time are set by the controller.
         CreateMap<RepairStationDto, RepairStation>()
-            .ForMember(d => d.RepairArea, o => o.MapFrom(s => s.RepairArea == null || s.RepairArea.Id == 0 ? null : new RepairArea { Id = s.RepairArea.Id }))
+            .ForMember(d => d.RepairArea, o => o.MapFrom(s => s.RepairArea.ToModel<RepairArea>()))
             .ForMember(d => d.CreatedOn, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.CreatedById, o => o.Ignore());

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -10,7 +11,7 @@ public class ScriptTypeProfile : Profile
     {
         CreateMap<ScriptType, ScriptTypeDto>();
         CreateMap<ScriptTypeDto, ScriptType>()
-            .ForMember(d => d.Pipeline, o => o.MapFrom(s => s.Pipeline == null || s.Pipeline.Id == 0 ? null : new Pipeline { Id = s.Pipeline.Id }));
+            .ForMember(d => d.Pipeline, o => o.MapFrom(s => s.Pipeline.ToModel<Pipeline>()));
         CreateMap<ScriptType, ComboboxDto>();
     }
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -13,7 +14,7 @@ public class SoftwareVersionProfile : Profile
         // The author and creation time are set by the controller, not taken from the client.
         CreateMap<SoftwareVersionDto, SoftwareVersion>()
             .ForMember(d => d.CreatedBy, o => o.Ignore())
-            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware == null || s.OwnSoftware.Id == 0 ? null : new OwnSoftware { Id = s.OwnSoftware.Id }));
+            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware.ToModel<OwnSoftware>()));
         CreateMap<SoftwareVersion, ComboboxDto>();
     }
 }

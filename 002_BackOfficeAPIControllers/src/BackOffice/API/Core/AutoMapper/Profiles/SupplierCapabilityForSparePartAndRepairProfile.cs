@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -17,7 +18,7 @@ public class SupplierCapabilityForSparePartAndRepairProfile : Profile
             .ForMember(d => d.FaultTypeNames, o => o.MapFrom(s => string.Join("<br>", s.FaultTypes.Select(x => x.Name))));
         CreateMap<SupplierCapabilityForSparePartAndRepairDto, SupplierCapabilityForSparePartAndRepair>()
             .ForMember(d => d.CreatedBy, o => o.Ignore())
-            .ForMember(d => d.Client, o => o.MapFrom(s => s.Client == null || s.Client.Id == 0 ? null : new Client { Id = s.Client.Id }))
+            .ForMember(d => d.Client, o => o.MapFrom(s => s.Client.ToModel<Client>()))
             .ForMember(d => d.TransportCategories, o => o.MapFrom(s => (s.TransportCategories ?? new()).Select(x => new TransportCategory { Id = x.Id }).ToList()))
             .ForMember(d => d.TransportManufacturers, o => o.MapFrom(s => (s.TransportManufacturers ?? new()).Select(x => new TransportManufacturer { Id = x.Id }).ToList()))
             .ForMember(d => d.TransportCountries, o => o.MapFrom(s => (s.TransportCountries ?? new()).Select(x => new Country { Id = x.Id }).ToList()))

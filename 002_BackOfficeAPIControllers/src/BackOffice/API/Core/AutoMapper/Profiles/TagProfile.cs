@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -16,7 +17,7 @@ public class TagProfile : Profile
             .ForMember(d => d.Color, o => o.MapFrom(s => s.Color == null ? null : new SimpleDto { Id = s.Color.Id, Name = s.Color.Name }));
         // The form sends the colour by id; the creator and creation time are set by the controller.
         CreateMap<TagDto, Tag>()
-            .ForMember(d => d.Color, o => o.MapFrom(s => s.Color == null || s.Color.Id == 0 ? null : new HtmlColor { Id = s.Color.Id }))
+            .ForMember(d => d.Color, o => o.MapFrom(s => s.Color.ToModel<HtmlColor>()))
             .ForMember(d => d.ColorId, o => o.Ignore())
             .ForMember(d => d.CreatedOn, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())

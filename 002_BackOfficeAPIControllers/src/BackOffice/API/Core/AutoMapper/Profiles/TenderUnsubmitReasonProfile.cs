@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -10,7 +11,7 @@ public class TenderUnsubmitReasonProfile : Profile
     {
         CreateMap<TenderUnsubmitReason, TenderUnsubmitReasonDto>();
         CreateMap<TenderUnsubmitReasonDto, TenderUnsubmitReason>()
-            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null || s.PipelineStatus.Id == 0 ? null : new PipelineStatus { Id = s.PipelineStatus.Id }));
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus.ToModel<PipelineStatus>()));
         CreateMap<TenderUnsubmitReason, ComboboxDto>();
     }
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -19,7 +20,7 @@ public class TicketProfile : Profile
             .ForMember(d => d.ObserversToStringForEdit, o => o.MapFrom(s => string.Join(", ", s.Observers.Select(e => e.Initials))))
             .ForMember(d => d.NewContractors, o => o.Ignore());
         CreateMap<BaseTicketDto, BaseTicket>()
-            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null || s.PipelineStatus.Id == 0 ? null : new Models.PipelineStatus { Id = s.PipelineStatus.Id }))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus.ToModel<Models.PipelineStatus>()))
             .ForMember(d => d.CreatedBy, o => o.Ignore());
         CreateMap<Ticket, TicketDto>()
             .IncludeBase<BaseTicket, BaseTicketDto>()
@@ -32,14 +33,14 @@ public class TicketProfile : Profile
             .ForMember(d => d.NewTicketComment, o => o.Ignore())
             .ForMember(d => d.Result, o => o.MapFrom(s => s.Result ?? string.Empty));
         CreateMap<TicketDto, Ticket>()
-            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator == null || s.Initiator.Id == 0 ? null : new Employee { Id = s.Initiator.Id }))
-            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null || s.Responsible.Id == 0 ? null : new Employee { Id = s.Responsible.Id }))
+            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator.ToModel<Employee>()))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.Observers, o => o.MapFrom(s => s.Observers.Select(e => new Employee { Id = e.Id }).ToHashSet()))
-            .ForMember(d => d.Priority, o => o.MapFrom(s => s.Priority == null || s.Priority.Id == 0 ? null : new TicketPriority { Id = s.Priority.Id }))
-            .ForMember(d => d.Department, o => o.MapFrom(s => s.Department == null || s.Department.Id == 0 ? null : new Department { Id = s.Department.Id }))
-            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware == null || s.OwnSoftware.Id == 0 ? null : new OwnSoftware { Id = s.OwnSoftware.Id }))
-            .ForMember(d => d.SoftwareVersion, o => o.MapFrom(s => s.SoftwareVersion == null || s.SoftwareVersion.Id == 0 ? null : new SoftwareVersion { Id = s.SoftwareVersion.Id }))
-            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null || s.PipelineStatus.Id == 0 ? null : new Models.PipelineStatus { Id = s.PipelineStatus.Id }))
+            .ForMember(d => d.Priority, o => o.MapFrom(s => s.Priority.ToModel<TicketPriority>()))
+            .ForMember(d => d.Department, o => o.MapFrom(s => s.Department.ToModel<Department>()))
+            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware.ToModel<OwnSoftware>()))
+            .ForMember(d => d.SoftwareVersion, o => o.MapFrom(s => s.SoftwareVersion.ToModel<SoftwareVersion>()))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus.ToModel<Models.PipelineStatus>()))
             .ForMember(d => d.TicketProjects, o => o.MapFrom(s => s.TicketProjects.Select(p => new TicketProject { Id = p.Id }).ToList()))
             .ForMember(d => d.PreviousTickets, o => o.MapFrom(s => s.PreviousTickets.Select(t => new BaseTicket { Id = t.Id }).ToList()))
             .ForMember(d => d.FutureTickets, o => o.MapFrom(s => s.FutureTickets.Select(t => new BaseTicket { Id = t.Id }).ToList()))

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -26,7 +27,7 @@ public class TicketProjectGroupProfile : Profile
             .ForMember(d => d.TicketProjectTypeCount, o => o.MapFrom(s => s.TicketProjectTypes.Count))
             .ForMember(d => d.ProjectGroupCount, o => o.MapFrom(s => s.ProjectGroups.Count));
         CreateMap<TicketProjectGroupDto, TicketProjectGroup>()
-            .ForMember(d => d.Curator, o => o.MapFrom(s => s.Curator == null || s.Curator.Id == 0 ? null : new Employee { Id = s.Curator.Id }));
+            .ForMember(d => d.Curator, o => o.MapFrom(s => s.Curator.ToModel<Employee>()));
         CreateMap<TicketProjectGroup, ComboboxDto>();
 
         CreateMap<TicketProjectType, TicketProjectTypeDto>()
@@ -41,7 +42,7 @@ public class TicketProjectGroupProfile : Profile
             .ForMember(d => d.TicketProjectCount, o => o.MapFrom(s => s.TicketProjects.Count))
             .ForMember(d => d.ProjectGroupCount, o => o.MapFrom(s => s.ProjectGroups.Count));
         CreateMap<TicketProjectTypeDto, TicketProjectType>()
-            .ForMember(d => d.Curator, o => o.MapFrom(s => s.Curator == null || s.Curator.Id == 0 ? null : new Employee { Id = s.Curator.Id }))
+            .ForMember(d => d.Curator, o => o.MapFrom(s => s.Curator.ToModel<Employee>()))
             .ForMember(d => d.TicketProjectGroup, o => o.MapFrom(s => s.TicketProjectGroup == null || s.TicketProjectGroup.Id == 0
                 ? null : new TicketProjectGroup { Id = s.TicketProjectGroup.Id }));
         CreateMap<TicketProjectType, ComboboxDto>();

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -23,9 +24,9 @@ public class TicketProjectProfile : Profile
         CreateMap<TicketProjectDto, TicketProject>()
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.PipelineStatus, o => o.Ignore())
-            .ForMember(d => d.TicketProjectGroup, o => o.MapFrom(s => s.TicketProjectGroup == null || s.TicketProjectGroup.Id == 0 ? null : new TicketProjectGroup { Id = s.TicketProjectGroup.Id }))
-            .ForMember(d => d.TicketProjectType, o => o.MapFrom(s => s.TicketProjectType == null || s.TicketProjectType.Id == 0 ? null : new TicketProjectType { Id = s.TicketProjectType.Id }))
-            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware == null || s.OwnSoftware.Id == 0 ? null : new OwnSoftware { Id = s.OwnSoftware.Id }))
+            .ForMember(d => d.TicketProjectGroup, o => o.MapFrom(s => s.TicketProjectGroup.ToModel<TicketProjectGroup>()))
+            .ForMember(d => d.TicketProjectType, o => o.MapFrom(s => s.TicketProjectType.ToModel<TicketProjectType>()))
+            .ForMember(d => d.OwnSoftware, o => o.MapFrom(s => s.OwnSoftware.ToModel<OwnSoftware>()))
             .ForMember(d => d.Responsible, o => o.MapFrom(s => Employee(s.Responsible)))
             .ForMember(d => d.IncidentResponsible, o => o.MapFrom(s => Employee(s.IncidentResponsible)))
             .ForMember(d => d.Customer, o => o.MapFrom(s => Employee(s.Customer)))

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -17,9 +18,9 @@ public class TicketTemplateProfile : Profile
             .ForMember(d => d.Departments, o => o.Ignore())
             .ForMember(d => d.Posts, o => o.Ignore());
         CreateMap<TicketTemplateDto, TicketTemplate>()
-            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator == null || s.Initiator.Id == 0 ? null : new Employee { Id = s.Initiator.Id }))
-            .ForMember(d => d.Priority, o => o.MapFrom(s => s.Priority == null || s.Priority.Id == 0 ? null : new TicketPriority { Id = s.Priority.Id }))
-            .ForMember(d => d.Enabled, o => o.MapFrom(s => s.Enabled == null || s.Enabled.Id == 0 ? null : new ActivityModel { Id = s.Enabled.Id }))
+            .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator.ToModel<Employee>()))
+            .ForMember(d => d.Priority, o => o.MapFrom(s => s.Priority.ToModel<TicketPriority>()))
+            .ForMember(d => d.Enabled, o => o.MapFrom(s => s.Enabled.ToModel<ActivityModel>()))
             .ForMember(d => d.Contractors, o => o.MapFrom(s => s.Contractors.Select(e => new Employee { Id = e.Id }).ToHashSet()))
             .ForMember(d => d.Observers, o => o.MapFrom(s => s.Observers.Select(e => new Employee { Id = e.Id }).ToHashSet()))
             .ForMember(d => d.TicketProjects, o => o.MapFrom(s => s.TicketProjects.Select(p => new TicketProject { Id = p.Id }).ToHashSet()))

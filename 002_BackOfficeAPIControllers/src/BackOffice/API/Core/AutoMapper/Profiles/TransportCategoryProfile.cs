@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -14,7 +15,7 @@ public class TransportCategoryProfile : Profile
         CreateMap<TransportCategoryDto, TransportCategory>()
             .ForMember(d => d.ClusterTransportVehicle, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
-            .ForMember(d => d.Color, o => o.MapFrom(s => s.Color == null || s.Color.Id == 0 ? null : new HtmlColor { Id = s.Color.Id }));
+            .ForMember(d => d.Color, o => o.MapFrom(s => s.Color.ToModel<HtmlColor>()));
         CreateMap<TransportCategory, ComboboxDto>();
         CreateMap<SimpleDto, TransportCategory>();
     }

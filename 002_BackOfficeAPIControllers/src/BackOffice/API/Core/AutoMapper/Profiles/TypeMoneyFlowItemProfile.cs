@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -10,7 +11,7 @@ public class TypeMoneyFlowItemProfile : Profile
     {
         CreateMap<TypeMoneyFlowItem, TypeMoneyFlowItemDto>();
         CreateMap<TypeMoneyFlowItemDto, TypeMoneyFlowItem>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new TypeMoneyFlowItem { Id = s.Parent.Id }));
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<TypeMoneyFlowItem>()));
         CreateMap<TypeMoneyFlowItem, ComboboxDto>();
     }
 }

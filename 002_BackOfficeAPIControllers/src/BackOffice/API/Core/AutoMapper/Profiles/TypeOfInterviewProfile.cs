@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -10,7 +11,7 @@ public class TypeOfInterviewProfile : Profile
     {
         CreateMap<TypeOfInterview, TypeOfInterviewDto>().MaxDepth(2);
         CreateMap<TypeOfInterviewDto, TypeOfInterview>()
-            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent == null || s.Parent.Id == 0 ? null : new TypeOfInterview { Id = s.Parent.Id }));
+            .ForMember(d => d.Parent, o => o.MapFrom(s => s.Parent.ToModel<TypeOfInterview>()));
         CreateMap<TypeOfInterview, ComboboxDto>();
     }
 }
