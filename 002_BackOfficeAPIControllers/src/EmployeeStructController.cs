@@ -66,6 +66,7 @@ namespace BackOffice.API.Controllers
             var employees = await employeeByFilter.Select(e => new Employee
             {
                 Id = e.Id,
+                Name = e.Name,
                 IsActive = e.IsActive,
                 RealEmployee = e.RealEmployee,
 

@@ -83,4 +83,24 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([1, 10, 480, 2], new[] { "callsCount", "callsTime", "workTime", "percentageUsefulTime" }.Select(f => row[f]!.GetValue<int>()));
         Assert.Equal(10, report["talkTimeSum"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task EmployeeStruct_HangsEachEmployeeUnderTheirPostsSuperiorManager()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var admin = await session.GetAsync<Employee>(factory.AdminId);
+        var post = new HoldingPost { Name = "Бухгалтер", Responsible = admin };
+        admin.RealEmployee = Common.Enums.BinaryEnum.Yes;
+        admin.Post = post;
+        await session.SaveAsync(post);
+        var clerkId = (int)await session.SaveAsync(new Employee { Name = "Петров", IsActive = true, RealEmployee = Common.Enums.BinaryEnum.Yes, Post = post });
+        await session.Commit();
+
+        var rows = (await (await (await SignedInClient()).PostAsJsonAsync("api/EmployeeStruct/Filtered", new { request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() } }))
+            .Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        Assert.Null(rows.Single(r => r!["id"]!.GetValue<int>() == factory.AdminId)!["headSalaryId"]);
+        var clerk = rows.Single(r => r!["id"]!.GetValue<int>() == clerkId)!;
+        Assert.Equal(factory.AdminId, clerk["headSalaryId"]!.GetValue<int>());
+        Assert.Equal("Петров", clerk["employeeName"]!.GetValue<string>());
+    }
 }

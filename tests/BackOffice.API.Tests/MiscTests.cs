@@ -206,4 +206,20 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(1, row["usedInHoldingPost"]!.GetValue<int>());
         Assert.Equal(2, row["usedInHoldingPostStatistic"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task TicketTemplate_IsForEditUntilStaffedAndMakesATicketPerEmployee()
+    {
+        var client = await SignedInClient();
+        var id = (await Data(await client.PutAsJsonAsync("api/TicketTemplate", new { isNew = true })))["id"]!.GetValue<int>();
+        Assert.True((await Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
+        await client.PutAsJsonAsync("api/TicketTemplate", new { id, name = "Онбординг", description = "Пройти курс", contractors = new[] { new { id = factory.AdminId } } });
+        Assert.False((await Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "api/TicketTemplate/CreateTicketsByEmployees");
+        request.Headers.Add("id", id.ToString());
+        request.Headers.Add("employees", factory.AdminId.ToString());
+        var ticket = Assert.Single((await Data(await client.SendAsync(request))).AsArray());
+        Assert.Equal("Онбординг", ticket!["name"]!.GetValue<string>());
+    }
 }

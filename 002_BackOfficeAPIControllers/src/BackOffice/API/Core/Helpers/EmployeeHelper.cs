@@ -46,24 +46,26 @@ public class EmployeeHelper(
     public async Task<List<EmployeeOrgChartDto>> GetEmployeeForOrgChart()
     {
         var employees = await employeeRepository.Query().Where(e => e.IsActive)
-            .Select(e => new { e.Id, e.Name, PostId = (int?)e.Post.Id, ResponsiblePostId = (int?)e.Post.Responsible.Id })
+            .Select(e => new { e.Id, e.Name, e.Post.ResponsibleId })
             .ToListAsync();
 
-        // The chief is the first active employee on the post that the employee's post reports to.
-        var chiefByPost = employees.Where(e => e.PostId != null).GroupBy(e => e.PostId.Value).ToDictionary(g => g.Key, g => g.First().Id);
+        // The chief is the superior manager of the employee's post, when active.
+        var active = employees.Select(e => e.Id).ToHashSet();
         return employees.Select(e => new EmployeeOrgChartDto
         {
             Id = e.Id,
             Name = e.Name,
-            ParentId = e.ResponsiblePostId is { } post && chiefByPost.TryGetValue(post, out var chief) && chief != e.Id ? chief : null
+            ParentId = e.ResponsibleId is { } chief && active.Contains(chief) && chief != e.Id ? chief : null
         }).ToList();
     }
 
     public async Task<List<EmployeeOrgChartDto>> GetHoldingPostsForOrgChart(OrgChartType orgChartType)
     {
         var posts = await holdingPostRepository.Query()
-            .Select(p => new EmployeeOrgChartDto { Id = p.Id, Name = p.Name, ParentId = p.Responsible.Id })
+            .Select(p => new EmployeeOrgChartDto { Id = p.Id, Name = p.Name, ParentId = p.Responsible.PostId })
             .ToListAsync();
+        // A post reports to the post of its superior manager.
+        foreach (var post in posts.Where(p => p.ParentId == p.Id)) post.ParentId = null;
         if (orgChartType == OrgChartType.HoldingPostWithoutCpp) return posts;
 
         // The other charts name the active employees on each post.

@@ -89,6 +89,14 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         return Task.FromResult(result);
     }
 
+    public Task<DataSourceResult> ToDataSourceResultAsync<T>(IEnumerable<T> items, FiltersRequest request,
+        CancellationToken cancellationToken = default)
+    {
+        var result = (items ?? []).ToDataSourceResult((request ?? new FiltersRequest()).ToKendo());
+        result.Data = result.Data.Cast<T>().ToList();
+        return Task.FromResult(result);
+    }
+
     public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
         Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken = default) =>
         ToDataSourceResultAsync<T, TDto>(selector == null ? items : items?.Select(selector.Compile()), request, cancellationToken);

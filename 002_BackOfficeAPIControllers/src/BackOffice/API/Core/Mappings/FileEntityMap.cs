@@ -19,6 +19,7 @@ public class FileEntityMap : BaseMap<FileEntity>
         ManyToOne(x => x.TransportVehicle);
         Property(x => x.Link, m => { m.Column("src"); m.Insert(false); m.Update(false); });
         ManyToOne(x => x.Contract);
+        ManyToOne(x => x.Employee);
         Property(x => x.Detached);
         ManyToOne(x => x.FileType);
         ReadOnlyProperty(x => x.FileTypeId);

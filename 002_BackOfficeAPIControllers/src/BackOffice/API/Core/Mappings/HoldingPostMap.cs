@@ -7,6 +7,7 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
     public HoldingPostMap() : base("holding_post")
     {
         ManyToOne(x => x.Responsible);
+        ReadOnlyProperty(x => x.ResponsibleId);
         Property(x => x.Code);
         ManyToOne(x => x.OwnerStructure);
         ManyToOne(x => x.Board);

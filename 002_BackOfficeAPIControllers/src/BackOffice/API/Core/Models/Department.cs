@@ -40,4 +40,6 @@ public class Department : BaseReferenceModel
     /// Code and name, e.g. "12. Sales" (the name alone without a code).
     /// </summary>
     public virtual string EntityLinkText => string.IsNullOrEmpty(Code) ? Name : $"{Code}. {Name}";
+
+    public virtual string Text => EntityLinkText;
 }

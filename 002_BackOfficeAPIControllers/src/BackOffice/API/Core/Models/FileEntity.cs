@@ -40,6 +40,9 @@ public class FileEntity : BaseModel
     /// <summary> The contract the file is attached to. </summary>
     public virtual Contract Contract { get; set; }
 
+    /// <summary> The employee the file belongs to (e.g. the photo, file type 110). </summary>
+    public virtual Employee Employee { get; set; }
+
     /// <summary> Unpinned from its entity, kept for history. </summary>
     public virtual bool Detached { get; set; }
 

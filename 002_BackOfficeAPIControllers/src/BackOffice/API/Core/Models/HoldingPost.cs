@@ -6,9 +6,11 @@ namespace BackOffice.API.Core.Models;
 public class HoldingPost : BaseReferenceModel
 {
     /// <summary>
-    /// The post this one reports to.
+    /// The superior manager (вышестоящий руководитель) of the post.
     /// </summary>
-    public virtual HoldingPost Responsible { get; set; }
+    public virtual Employee Responsible { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
 
     public virtual string Code { get; set; }
 

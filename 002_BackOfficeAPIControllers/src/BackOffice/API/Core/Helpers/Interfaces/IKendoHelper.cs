@@ -59,6 +59,11 @@ public interface IKendoHelper
         CancellationToken cancellationToken = default);
 
     /// <summary>
+    /// Filters, sorts and pages rows already in memory and keeps them as they are (no mapping).
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T>(IEnumerable<T> items, FiltersRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
     /// The same over rows in memory, called in the query form's shape; a given selector is applied to each row.
     /// </summary>
     Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
