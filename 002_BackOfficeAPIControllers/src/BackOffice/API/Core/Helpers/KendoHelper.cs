@@ -81,12 +81,12 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         return ToDataSourceResultAsync<T>(query, request, selector, collectionSelectors, cancellationToken);
     }
 
-    public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
+    public async Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
         CancellationToken cancellationToken = default)
     {
-        var result = (items ?? []).ToDataSourceResult((request ?? new FiltersRequest()).ToKendo());
-        result.Data = result.Data.Cast<T>().ToList().MapToListOf<TDto>(mapper);
-        return Task.FromResult(result);
+        var result = await ToDataSourceResultAsync(items, request, cancellationToken);
+        result.Data = result.Data.MapToListOf<TDto>(mapper);
+        return result;
     }
 
     public Task<DataSourceResult> ToDataSourceResultAsync<T>(IEnumerable<T> items, FiltersRequest request,
