@@ -25,7 +25,8 @@ var services = builder.Services;
 var connectionString = builder.Configuration.GetConnectionString("BackOffice");
 AuthOptions.Key = builder.Configuration["Auth:Key"];
 
-services.AddControllers(o => o.Filters.Add<CloseSessionFilter>());
+// The controllers check ModelState themselves (TransportVehicle's Put), and 001 saves empty records to open their cards.
+services.AddControllers(o => o.Filters.Add<CloseSessionFilter>()).ConfigureApiBehaviorOptions(o => o.SuppressModelStateInvalidFilter = true);
 services.AddHttpContextAccessor();
 services.AddMemoryCache();
 services.AddSingleton<ICacheService>(s => new CacheService(s.GetRequiredService<IMemoryCache>(), true));

@@ -88,19 +88,18 @@ namespace BackOffice.API.Controllers
         {
             if (model.Document != null)
             {
-                // Acts and both invoice-request types share the BaseAct table, and both
-                // invoice-fact types share BaseInvoiceFact, so several enum values map to one
-                // repository.
+                // The act kinds share the BaseAct table, and both invoice-fact kinds share
+                // BaseInvoiceFact, so several enum values map to one repository.
                 switch (model.DocumentType)
                 {
-                    case FinDocumentType.BaseAct:
-                    case FinDocumentType.BaseInvoiceRequest:
-                    case FinDocumentType.BaseAdditionalInvoiceRequest:
+                    case FinDocumentType.ServiceAcceptanceAct:
+                    case FinDocumentType.ServiceReceiptAct:
+                    case FinDocumentType.PackingAct:
                         return await _baseActRepository.GetByIdAsync(model.Document.Id, cancellationToken);
                     case FinDocumentType.Invoice:
                         return await _invoiceRepository.GetByIdAsync(model.Document.Id, cancellationToken);
-                    case FinDocumentType.BaseInvoiceFact:
-                    case FinDocumentType.BaseAdditionalInvoiceFact:
+                    case FinDocumentType.InvoiceFact:
+                    case FinDocumentType.InvoiceReceived:
                         return await _baseInvoiceFactRepository.GetByIdAsync(model.Document.Id, cancellationToken);
                 }
             }

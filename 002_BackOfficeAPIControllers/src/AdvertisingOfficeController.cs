@@ -85,7 +85,7 @@ public class AdvertisingOfficeController : BaseDictionaryController<AdvertisingO
 
         // The period applies only for this date type. For any other type, every qualifying invoice
         // is totalled regardless of when it was created.
-        if (catalogFilter.DateType == AdvertisingOfficeDateType.Payments0605)
+        if (catalogFilter.DateType == AdvertisingOfficeDateType.PeriodPayment)
         {
             // Both bounds are exclusive. A missing bound falls back to the DateTime extreme, so
             // one open end still filters by the other.

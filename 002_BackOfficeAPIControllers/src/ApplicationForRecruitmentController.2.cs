@@ -1,29 +1,19 @@
 using AutoMapper;
-using BackOffice.API.Core.Constans;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.DataAccess;
-using BackOffice.API.Services;
 using Common;
 using Common.DTO;
 using Common.Enums;
-using Common.Services.Implementations;
-using Calvirel.Common;
-using Calvirel.Common.Interfaces;
-using Calvirel.Common.Models;
-using Calvirel.Common.Models.Amqp;
-using Calvirel.Common.Models.Channel;
-using Calvirel.Common.Models.Saas;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Net.Http.Headers;
 using Utils.Converter;
-using Utils.IO;
 using Utils.Kendo;
-using Utils.Reflection;
+
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 

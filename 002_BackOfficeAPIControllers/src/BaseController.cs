@@ -32,6 +32,11 @@ public class BaseController : ControllerBase
 
     protected IMapper Mapper { get; }
 
+    /// <summary>
+    /// The request's cancellation token (the client aborting the request cancels it).
+    /// </summary>
+    protected CancellationToken CancellationToken => HttpContext?.RequestAborted ?? default;
+
     private readonly IBaseDeleteValidationHelper _baseDeleteValidationHelper;
 
 

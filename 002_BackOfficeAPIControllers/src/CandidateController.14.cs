@@ -6,7 +6,6 @@ using AutoMapper;
 using BackOffice.API.Core.Authorization;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
-using BackOffice.API.Core.Interfaces.Repository;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
@@ -15,9 +14,6 @@ using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Phone;
-using BackOffice.API.Core.Enums.Candidates;
-using Common.Filters;
-using BackOffice.API.Core.Files;
 using BackOffice.API.Core.Services;
 
 namespace BackOffice.API.Controllers
@@ -49,6 +45,7 @@ namespace BackOffice.API.Controllers
                     }
                 }
                 
+#if false // left out (another version): CandidateDto (the copy the 003 client and 001 views use) has no Phone
                 if (!string.IsNullOrEmpty(dto.Phone))
                 {
 
@@ -92,6 +89,7 @@ namespace BackOffice.API.Controllers
                         model.Contact = contact;
                     }
                 }
+#endif
 
                 await _candidateHelper.SaveNewCandidate(
                     model, 

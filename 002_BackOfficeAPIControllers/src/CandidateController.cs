@@ -1,6 +1,5 @@
 using AutoMapper;
 using Common.Code;
-using Common.Constants;
 using Common.DTO;
 using Common.Enums;
 using Microsoft.AspNetCore.Hosting;
@@ -20,12 +19,12 @@ using System.Net.Http.Headers;
 using System.Text.RegularExpressions;
 using System.Web;
 using BackOffice.API.Core;
-using BackOffice.API.Core.Configuration;
 using Microsoft.Extensions.Options;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
 using NHibernate;
-using BackOffice.API.Core.Services.Converters;
+
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -117,6 +116,8 @@ public partial class CandidateController : BaseController
 
     #region Candidate methods
 
+#if false // left out (another version): it reads filter.Columns as grid columns with a Group and filter.Request.Take, while the built BaseFilterDto.Columns is a
+          // string[] and FiltersRequest has Page/PageSize; CandidateForGridDto has no IsGroupingLine/PipelineStatusGroup, PipelineStatusGroupForGridDto exists in no part
     /// <summary>
     ///     Фильтр.
     /// </summary>
@@ -171,6 +172,7 @@ public partial class CandidateController : BaseController
         return Ok<CandidateForGridDto>(result.Data, result.Total);
     }
 
+#endif
     /// <summary>
     /// Kanban data by pipeline status: per-status statistics for the filtered candidates, paged
     /// through Kendo, along with the overall candidate count.
@@ -188,10 +190,11 @@ public partial class CandidateController : BaseController
         var candidatesCount = result.Sum(c => c.CandidatesInCurrentStatusCount);
 
         var dsResult = await _kendoHelper.ToDataSourceResultAsync(result, filter.Request);
-        var kanbanResult = new CandidatePipelineStatusTransportDto { Items = dsResult.GetData(), CandidatesCount = candidatesCount };
+        var kanbanResult = new CandidatePipelineStatusTransportDto { Items = dsResult.GetData<CandidatePipelineStatusDto>(), CandidatesCount = candidatesCount };
         return Ok<CandidatePipelineStatusTransportDto>(kanbanResult, dsResult.Total);
     }
 
+#if false // left out (another version): KanbanResultDto has no CandidatesCount (another version's kanban DTO)
     /// <summary>
     ///     Фильтр для канбана.
     /// </summary>
@@ -212,6 +215,7 @@ public partial class CandidateController : BaseController
         return Ok<KanbanResultDto>(kanbanResult, dsResult.Total);
     }
 
+#endif
     /// <summary>
     ///     Получить список (для комбобоксов)
     /// </summary>
@@ -302,6 +306,8 @@ public partial class CandidateController : BaseController
         return (true, string.Empty);
     }
 
+#if false // left out: another version of the PUT (it reads CandidateDto members the built DTO lacks: Comment, HomePhone,
+          // MobilePhone, HeadHunter, Employee, Probation, LaborMarketIsActiveChanged...); the built PUT is CandidateController.14.cs
     /// <summary>
     ///     Сохранить кандидата.
     /// </summary>
@@ -402,6 +408,9 @@ public partial class CandidateController : BaseController
         return BadRequest(errors.FirstOrDefault() ?? string.Empty);
     }
 
+#endif
+
+#if false // left out (another version): CandidateMassDto has no SelectedIds, Resume_reporter_id or ExternalId, and MessageSentViaWaba none of the WABA fields copied here
     /// <summary>
     /// Creates copies of the selected candidates and assigns each copy to one employee. It also
     /// copies their contact info and the WABA messages flagged HeadHunter, then clears the given
@@ -512,6 +521,7 @@ public partial class CandidateController : BaseController
         return BadRequest("Кандидаты не найдены");
     }
 
+#endif
     [HttpGet("GetResumeById")]
     [ProducesResponseType(typeof(ApiResponse<(CandidateDto candidate, string message)>), 200)]
     public async Task<IActionResult> GetResumeById([FromHeader] string resumeId, [FromHeader] int? candidateId = default, [FromHeader] int? applicationId = default,
@@ -606,6 +616,7 @@ public partial class CandidateController : BaseController
         return Ok(data.Select(d => d.MapTo<SimpleDto>(Mapper)));
     }
 
+#if false // left out (another version): CandidateForStreamReportDto exists in no part
     /// <summary>
     ///     Фильтр.
     /// </summary>
@@ -623,6 +634,8 @@ public partial class CandidateController : BaseController
         return Ok(result2);
     }
 
+#endif
+#if false // left out (another version): GroupedKanbanResultDto has no CandidatesCount and its items no Columns (another version's kanban DTOs)
     /// <summary>
     ///     Фильтр для группированного канбана.
     /// </summary>
@@ -643,6 +656,9 @@ public partial class CandidateController : BaseController
         return Ok<GroupedKanbanResultDto>(kanbanResult, dsResult.Total);
     }
 
+#endif
+#if false // left out (another version): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
+          // PipelineStatusId or Commentary, and CandidateFromHhRequestDto exists in no part
     [HttpPost("CandidateUpdateByWaba")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> CandidateUpdateByWaba(CandidateWabaDto dto)
@@ -702,6 +718,7 @@ public partial class CandidateController : BaseController
         return Ok(true);
     }
 
+#endif
     [HttpPost("UpdateCandidateInfo")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> UpdateCandidateInfo(CandidateTelephoneInterviewDto dto)
@@ -741,6 +758,8 @@ public partial class CandidateController : BaseController
         return Ok(true);
     }
 
+#if false // left out (another version): CandidateReportFilterDto has no DateFrom/DateTo and CandidateReportDto none of the
+          // DateTimeCreated/DateResponseFirstClient* columns this report fills
     [HttpPost("QuickTicketReportData")]
     [ProducesResponseType(typeof(ApiResponse<List<CandidateReportDto>>), 200)]
     public async Task<IActionResult> GetQuickTicketReportData(CandidateReportFilterDto filters, CancellationToken cancellationToken)
@@ -769,5 +788,6 @@ public partial class CandidateController : BaseController
 
         return Ok(data);
     }
+#endif
     #endregion
 }

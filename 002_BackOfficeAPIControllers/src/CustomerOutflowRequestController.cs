@@ -7,7 +7,6 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using BackOffice.API.Extensions;
 using Common.Code;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;

@@ -14,6 +14,7 @@ using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Utils.Kendo;
 
 namespace BackOffice.API.Controllers

@@ -15,6 +15,7 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -84,9 +85,9 @@ public class FineController : BaseDictionaryController<Fine, FineDto, FineFilter
         {
             entity.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
             entity.CreatedOn = DateTime.UtcNow;
-            entity.FinePaymentByType = FinePaymentByType.Unpaid;
+            entity.FinePaymentByType = FinePaymentByType.Empty;
             entity.PipelineStatus =
-                await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.PipelineFine);
+                await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.Fine);
         }
         else
         {

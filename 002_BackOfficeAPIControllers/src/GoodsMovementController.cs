@@ -75,7 +75,7 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> GetModelById(int id)
         {
             var model = await _goodsMovementRepository.GetByIdAsync(id);
-            return Ok(model);
+            return Ok<GoodsMovementDto>(model);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace BackOffice.API.Controllers
                 MovementReason = dto.MovementReason,
                 GoodsMovementType = goodsMovementType,
                 EmployeeResponsible = employeeFix,
-                FixGoods = FixGoodsEnum.New
+                FixGoods = FixGoodsEnum.FixNew
             };
             
             var validation = await _goodsMovementValidator.ValidateAsync(result);
@@ -142,14 +142,14 @@ namespace BackOffice.API.Controllers
                     MovementReason = dto.MovementReason,
                     GoodsMovementType = goodsMovementType,
                     EmployeeResponsible = employeeFix,
-                    FixGoods = FixGoodsEnum.New
+                    FixGoods = FixGoodsEnum.FixNew
                 };
                 
                 await _goodsOrganizationRepository.SaveAsync(goodsOrganization);
                 await _goodsMovementRepository.SaveAsync(result);
             }
 
-            return Ok(result);
+            return Ok<GoodsMovementDto>(result);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace BackOffice.API.Controllers
                         GoodsOrganization = goodsOrg,
                         GoodsMovementType = goodsMovementType,
                         EmployeeResponsible = employeeFix,
-                        FixGoods = FixGoodsEnum.Move
+                        FixGoods = FixGoodsEnum.FixMove
                     };
 
                     var validation = await _goodsMovementValidator.ValidateAsync(fixmovement);
@@ -217,7 +217,7 @@ namespace BackOffice.API.Controllers
                     await _goodsOrganizationRepository.UpdateAsync(goodsOrg);
                     var result = await _goodsMovementRepository.SaveOrUpdateAsync(fixmovement);
 
-                    return Ok(result);
+                    return Ok<GoodsMovementDto>(result);
                 }
                 else
                 {
@@ -235,7 +235,7 @@ namespace BackOffice.API.Controllers
                     MovementReason = dto.MovementReason,
                     GoodsMovementType = goodsMovementType,
                     EmployeeResponsible = employeeFix,
-                    FixGoods = FixGoodsEnum.Move
+                    FixGoods = FixGoodsEnum.FixMove
                 };
 
                 var validation = await _goodsMovementValidator.ValidateAsync(fixmovement);
@@ -278,7 +278,7 @@ namespace BackOffice.API.Controllers
                         GoodsOrganization = goodsOrg,
                         GoodsMovementType = goodsMovementType,
                         EmployeeResponsible = employeeFix,
-                        FixGoods = FixGoodsEnum.Out
+                        FixGoods = FixGoodsEnum.FixOut
                     };
 
                     var validation = await _goodsMovementValidator.ValidateAsync(fixmovement);
@@ -302,7 +302,7 @@ namespace BackOffice.API.Controllers
                     await _goodsOrganizationRepository.UpdateAsync(goodsOrg);
                     var result = await _goodsMovementRepository.SaveOrUpdateAsync(fixmovement);
 
-                    return Ok(result);
+                    return Ok<GoodsMovementDto>(result);
                 }
                 else
                 {
@@ -320,7 +320,7 @@ namespace BackOffice.API.Controllers
                     GoodsOrganization = null,
                     GoodsMovementType = goodsMovementType,
                     EmployeeResponsible = employeeFix,
-                    FixGoods = FixGoodsEnum.Out
+                    FixGoods = FixGoodsEnum.FixOut
                 };
                 var validation = await _goodsMovementValidator.ValidateAsync(fixmovement);
                 return BadRequest(validation.Item2);
@@ -383,7 +383,7 @@ namespace BackOffice.API.Controllers
             var model = await _goodsMovementRepository.Query()
                                                       .Where(o => o.GoodsOrganization.Code == code)
                                                       .ToListAsync();
-            return Ok(model.LastOrDefault());
+            return Ok<GoodsMovementDto>(model.LastOrDefault());
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using Kendo.Mvc;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using Utils.Kendo.Request;
 
 namespace BackOffice.API.Controllers;
 
@@ -18,6 +17,8 @@ namespace BackOffice.API.Controllers;
 /// and code lists for comboboxes.
 /// </summary>
 [Route("[controller]")]
+// The client (014 ApiPath.GoodsOrganization, ApiPath.GetForList<> ...) calls api/GoodsOrganization/..., as every other controller is served.
+[Route("api/[controller]")]
 public class GoodsOrganizationController : BaseController
 {
     private readonly IRepository<GoodsMovement> _goodsMovementRepository;

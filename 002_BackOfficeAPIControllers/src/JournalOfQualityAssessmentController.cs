@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

@@ -25,7 +25,7 @@ using Utils.Kendo;
 
 namespace BackOffice.API.Controllers;
 
-public class KnowledgeBaseDocumentController : BaseController
+public partial class KnowledgeBaseDocumentController : BaseController
 {
     private readonly IKendoHelper _kendoHelper;
 
@@ -144,7 +144,7 @@ public class KnowledgeBaseDocumentController : BaseController
             filter.Request,
             selector,
             selectorData
-        )).GetData();
+        )).GetData<KnowledgeBaseDocumentForTreeListDto>();
 
         // The totals come from the filtered query, not the page of items. They cover every
         // matching document regardless of paging.
@@ -190,7 +190,7 @@ public class KnowledgeBaseDocumentController : BaseController
                 PageSize = int.MaxValue,
                 Sorts = sorts,
             }
-        )).GetData();
+        )).GetData<KnowledgeBaseDocumentForTreeListDto>();
 
         // The aggregate values are cast to decimal here. Casting a null nullable aggregate would
         // throw, so CalcAutoSums must return values for an empty result.
@@ -469,7 +469,7 @@ public class KnowledgeBaseDocumentController : BaseController
 
         var res = await _knowledgeBaseDocumentsRepository.SaveOrUpdateAsync(document);
 
-        return Ok(res);
+        return Ok<KnowledgeBaseDocumentForEditDto>(res);
     }
 
     [HttpGet]

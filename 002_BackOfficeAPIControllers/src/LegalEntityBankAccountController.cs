@@ -1,12 +1,9 @@
 using AutoMapper;
-using BackOffice.API.Core.CustomExceptions;
-using BackOffice.API.Core.Attributes;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using BackOffice.API.Models;
 using Common.DTO;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;

@@ -28,9 +28,9 @@ public class LprChangesReportController(IRepository<AuditHistory> auditHistoryRe
     [Route("Filtered")]
     public async Task<IActionResult> PostFiltered(LprChangesReportFilterDto filter, CancellationToken cancellationToken)
     {
-        // Only state changes of decision-makers are reported. Here EntityId is the client id and
+        // Only changes of the clients' decision-maker are reported. Here EntityId is the client id and
         // Value holds the contact id as text.
-        var query = _auditHistoryRepository.Query().Where(i => i.EntityType == EntityType.Lpr && i.EntityField == EntityField.State);
+        var query = _auditHistoryRepository.Query().Where(i => i.EntityType == Common.Enums.EntityType.Client && i.EntityField == Common.Enums.AuditableEntityField.ClientDecisionMaker);
         
         if (filter.ResponsibleDepartments.NeedFiltering())
         {

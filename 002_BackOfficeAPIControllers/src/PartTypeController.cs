@@ -1,6 +1,5 @@
 using AutoMapper;
 using BackOffice.API.Core;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -12,7 +11,6 @@ using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc;
 using Kendo.Mvc.Extensions;
-using Kendo.Mvc.Serialization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
@@ -406,7 +404,7 @@ namespace BackOffice.API.Controllers
       return
       [
         new(nameof(PartType.Files),
-          x => new PartType()
+          (PartType x) => new PartType()
           {
             Id = x.Id,
             Files = x.Files.Select(x => new FileEntity()
@@ -415,7 +413,7 @@ namespace BackOffice.API.Controllers
             }).ToList()
           }),
         new(nameof(PartType.TransportModels),
-          x => new PartType()
+          (PartType x) => new PartType()
           {
             Id = x.Id,
             TransportModels = x.TransportModels!.Select(x => new TransportModel()

@@ -1,5 +1,3 @@
-using BackOffice.API.Core.Controllers.Base;
-
 namespace BackOffice.API.Controllers;
 
 public partial class TransportScheduleController : BaseController

@@ -2,27 +2,20 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using AutoMapper;
-using BackOffice.API.Core.Models.Binding;
-using BackOffice.API.Core.Models.Comparer;
-using CALVIREL.Common.Models;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Cors;
 using Microsoft.AspNetCore.Mvc;
 using Kendo.Mvc;
 using Utils.Kendo;
-using BackOffice.API.Common.Extensions;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Models.DB;
-using BackOffice.API.Core.Models.UserData;
-using Common.AsyncTask;
 using Common.DTO;
-using CALVIREL.Common.Api;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.Options;
 using NHibernate;
 using Utils.Converter;
 using System.Linq.Expressions;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers;
 

@@ -16,10 +16,11 @@ namespace BackOffice.API.Client.Builders
         public Task<ApiResponse<bool>> Authenticate(string login, string password, CancellationToken cancellationToken = default)
         {
             // The key names u-login and u-password must match what the server reads, or sign-in
-            // fails.
+            // fails; the server also requires the calling service and its user agent, which it audits.
             var parameters = new Dictionary<string, string>
             {
-                { "u-login", login }, { "u-password", password }
+                { "u-login", login }, { "u-password", password },
+                { Constants.HeaderServiceId, ((int)Common.Enums.ServiceIdType.BackOffice).ToString() }, { Constants.HeaderUserAgent, "BackOffice" }
             };
             return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Authentication.Login(),
                 method: HttpMethod.Post, parameters, cancellationToken: cancellationToken);

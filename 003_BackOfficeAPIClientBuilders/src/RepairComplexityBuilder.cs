@@ -14,7 +14,8 @@ namespace BackOffice.API.Client.Builders
         }
 
         /// <inheritdoc />
+        /// <remarks>The API serves this list as getForList (RepairComplexityController.GetForList), not the common ForList.</remarks>
         public Task<ApiResponse<List<RepairComplexityDto>>> GetForList(CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<List<RepairComplexityDto>, RepairComplexityDto>(ApiPath.GetForList<ApiPath.RepairComplexity>(), cancellationToken: cancellationToken);
+            => ApiQuery.ExecuteAsync<List<RepairComplexityDto>, RepairComplexityDto>($"api/{ApiPath.CtrlName<ApiPath.RepairComplexity>()}/getForList", cancellationToken: cancellationToken);
     }
 }

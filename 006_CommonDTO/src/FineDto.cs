@@ -185,6 +185,10 @@ public class FineDto : PipelineEntityDto, IContextSerializable
     public int? RecipientLegalEntityId { get; set; }
     public bool? LegalEntityRequisitesFilled { get; set; }
 
+    [DisplayName("Платёжное поручение")]
+    public int? PaymentOrderId { get; set; }
+    public string? PaymentOrderEntityUrl { get; set; }
+
     public string? InvoiceNumber { get; set; }
     public int? InvoiceId { get; set; }
     /// <summary>

@@ -222,4 +222,64 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var ticket = Assert.Single((await Data(await client.SendAsync(request))).AsArray());
         Assert.Equal("Онбординг", ticket!["name"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task KnowledgeBaseDocument_TakesItsCategorysCycleAndHangsUnderItsFolder()
+    {
+        var cycle = new UpdateCycle { Name = "Раз в год" };
+        var category = new KnowledgeBaseDocCategory { Name = "Регламенты", UpdateCycle = cycle };
+        var folder = new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true, TimeToVideo = 5 };
+        await Seed(cycle, category, folder);
+        var client = await SignedInClient();
+        async Task<int> Create(string name, int timeToRead) => (await Data(await client.PutAsJsonAsync("api/KnowledgeBaseDocument",
+            new { isNew = true, name, timeToRead, categoryDocument = new { id = category.Id, name = category.Name } })))["id"]!.GetValue<int>();
+        var first = await Create("Регламент", 10);
+        var second = await Create("Инструкция", 3);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        session.Save(new KnowledgeBaseDocumentFolder { Parent = folder, Child = session.Load<KnowledgeBaseDocuments>(second), LearningSequence = 2 });
+        session.Save(new KnowledgeBaseDocumentFolder { Parent = folder, Child = session.Load<KnowledgeBaseDocuments>(first), LearningSequence = 1 });
+        await session.Commit();
+
+        var card = await Data(await client.GetAsync($"api/KnowledgeBaseDocument/{first}"));
+        Assert.Equal(cycle.Id, card["updateCycle"]!["id"]!.GetValue<int>());
+        Assert.Equal(folder.Id, card["parentId"]!.GetValue<int>());
+        Assert.Equal(second, card["nextId"]!.GetValue<int>());
+
+        var grid = await Data(await client.PostAsJsonAsync("api/KnowledgeBaseDocument/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal(18, grid["sumCommonTimeToStudy"]!.GetValue<decimal>());
+        var rows = grid["items"]!.AsArray();
+        Assert.Equal(2, rows.Single(r => r!["id"]!.GetValue<int>() == folder.Id)!["docsCount"]!.GetValue<int>());
+        Assert.Equal(folder.Id, rows.Single(r => r!["id"]!.GetValue<int>() == second)!["parentId"]!.GetValue<int>());
+
+        var unnamed = await client.PutAsJsonAsync("api/KnowledgeBaseDocument", new { id = first, name = "", categoryDocument = new { id = category.Id, name = category.Name } });
+        Assert.Equal(HttpStatusCode.BadRequest, unnamed.StatusCode);
+    }
+
+    [Fact]
+    public async Task AdvertisingOffice_TotalsTheFullyPaidInvoicesOfThePeriod()
+    {
+        var our = new Client { Name = "Наша компания", IsOur = true };
+        var ourEntity = new LegalEntity { Name = "ООО Наше", Client = our };
+        var customer = new Client { Name = "Таксопарк" };
+        var customerEntity = new LegalEntity { Name = "ООО Таксопарк", Client = customer };
+        var contract = new Contract { Number = "Основной договор", Source = customer, ClientLegalEntity = ourEntity };
+        var seeded = new List<BaseModel> { our, ourEntity, customer, customerEntity, contract };
+        foreach (var (created, total, paid) in new[] { (new DateTime(2026, 11, 1), 100m, 100m), (new DateTime(2026, 12, 1), 250m, 250m), (new DateTime(2026, 12, 2), 500m, 100m) })
+        {
+            var invoice = new Invoice { CreatedOn = created, InvoiceDate = created, ClientSource = customer, RecipientLegalEntity = ourEntity };
+            seeded.AddRange([invoice, new InvoiceItem { Invoice = invoice, TotalSum = total }, new BankPaymentLink { Invoice = invoice, Sum = paid }]);
+        }
+        await Seed([.. seeded]);
+        var client = await SignedInClient();
+        await client.PutAsJsonAsync("api/AdvertisingOffice", new { isNew = true, client = new { id = customer.Id }, ourLegalEntity = new { id = ourEntity.Id }, workTableLink = "example.com/table" });
+
+        async Task<JsonNode> Grid(object period) => await Data(await client.PostAsJsonAsync("api/AdvertisingOffice/Filtered", period));
+        var all = await Grid(new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } });
+        Assert.Equal(350m, all["paymentsForPeriod"]!.GetValue<decimal>());
+        var row = Assert.Single(all["items"]!.AsArray())!;
+        Assert.Equal(contract.Id.ToString(), row["contractName"]!.GetValue<string>());
+        Assert.Equal("ООО Таксопарк", row["clientLegalEntities"]!.GetValue<string>());
+        var december = await Grid(new { dateType = (int)AdvertisingOfficeDateType.PeriodPayment, dateFrom = new DateTime(2026, 11, 15), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } });
+        Assert.Equal(250m, december["paymentsForPeriod"]!.GetValue<decimal>());
+    }
 }

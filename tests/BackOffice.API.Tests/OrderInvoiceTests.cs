@@ -224,4 +224,70 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((int)ContractCheckIsMain.TrySetNewMain, second!["data"]!["contractCheckIsMain"]!.GetValue<int>());
         Assert.Equal(id, second["data"]!["currentMainContract"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task ReconcilationAct_SaldoIsDebitLessCreditSeenFromOurLegalEntity()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        LegalEntity ours = new() { Name = "ЮЛ Наше С" }, theirs = new() { Name = "ЮЛ Клиента С" };
+        session.Save(ours);
+        session.Save(theirs);
+        session.Save(new ServiceAcceptanceAct { Number = "1", DocDate = new(2026, 1, 10), SourceLegalEntity = ours, RecipientLegalEntity = theirs, TotalSum = 1000 });
+        session.Save(new ServiceAcceptanceAct { Number = "2", DocDate = new(2026, 2, 5), SourceLegalEntity = ours, RecipientLegalEntity = theirs, TotalSum = 500 });
+        session.Save(new ServiceReceiptAct { Number = "3", DocDate = new(2026, 2, 7), SourceLegalEntity = theirs, RecipientLegalEntity = ours, TotalSum = 200 });
+        session.Save(new BankPayment { DateOperation = new(2026, 2, 10), SourceLegalEntity = theirs, RecipientLegalEntity = ours, RublesSurface = 450 });
+        await session.Commit();
+        var client = await SignedInClient();
+        var filter = new { ourLegalEntity = ours.Id, legalEntity = theirs.Id, dateFrom = "2026-02-01", dateTo = "2026-02-28", request = Page };
+
+        var rows = (await (await client.PostAsJsonAsync("api/ReconcilationAct/GetForDebitList", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(500m, rows["debitSum"]!.GetValue<decimal>());
+        Assert.Equal(650m, rows["creditSum"]!.GetValue<decimal>());
+        Assert.Equal(3, rows["items"]!.AsArray().Count);
+        var saldo = (await (await client.PostAsJsonAsync("api/ReconcilationAct/GetSaldo", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(1000m, saldo["startSaldo"]!.GetValue<decimal>());
+        Assert.Equal(850m, saldo["finishSaldo"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task LegalEntityBankAccount_OneMainPerEntityAndNoTwinNumber()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var entity = new LegalEntity { Name = "ЮЛ Счета" };
+        var bank = new Bank { Name = "Банк" };
+        var currency = new Currency { Name = "Рубль" };
+        var type = new TypeBankAccountModel { Name = "Расчётный" };
+        foreach (var e in new BaseModel[] { entity, bank, currency, type }) session.Save(e);
+        await session.Commit();
+        var client = await SignedInClient();
+        object Account(string number, bool isMain) => new { number, isMain, bank = new { id = bank.Id }, currency = new { id = currency.Id },
+            typeBankAccount = new { id = type.Id }, dtStartUsing = "2026-01-01", legalEntities = new[] { new { id = entity.Id } } };
+
+        var notMain = await client.PutAsJsonAsync("api/LegalEntityBankAccount", Account("401", false));
+        Assert.Contains("основным", (await notMain.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        await client.PutAsJsonAsync("api/LegalEntityBankAccount", Account("401", true));
+        await client.PutAsJsonAsync("api/LegalEntityBankAccount", Account("402", true));
+        var twin = await client.PutAsJsonAsync("api/LegalEntityBankAccount", Account("402", false));
+        Assert.Equal(HttpStatusCode.BadRequest, twin.StatusCode);
+
+        var groups = (await (await client.GetAsync($"api/LegalEntityBankAccount/getForComboboxGroup/{entity.Id}")).Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        Assert.Equal([1, 0], groups.OrderBy(g => g!["id"]!.GetValue<int>()).Select(g => g!["groupId"]!.GetValue<int>()));
+    }
+
+    [Fact]
+    public async Task AccountRequestDocument_LinksTheDocumentOfItsKind()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var act = new PackingAct { Number = "ТН-1", DocDate = new(2026, 3, 1) };
+        var request = new AccountRequest { Name = "Исправить накладную" };
+        session.Save(act);
+        session.Save(request);
+        await session.Commit();
+        var client = await SignedInClient();
+
+        var put = await client.PutAsJsonAsync("api/AccountRequestDocument", new { documentType = (int)FinDocumentType.PackingAct, document = new { id = act.Id }, accountRequest = new { id = request.Id } });
+        Assert.Equal("ТН-1", (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["document"]!["name"]!.GetValue<string>());
+        var list = (await (await client.PostAsJsonAsync("api/AccountRequestDocument/Filtered", new { id = request.Id, request = Page })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
+        Assert.Contains($"/Act/EditFinAct/{act.Id}", Assert.Single(list)!["documentLink"]!.GetValue<string>());
+    }
 }

@@ -54,6 +54,9 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         using var client = NewClient();
         using var login = await PostLogin(client, "petrov", "secret");
         Assert.Equal(HttpStatusCode.Redirect, login.StatusCode);
+        // the API refuses a sign-in check that names no calling service and user agent
+        Assert.Equal("1", app.Api.LoginHeaders["ServiceId"]);
+        Assert.False(string.IsNullOrEmpty(app.Api.LoginHeaders["User-Agent"]));
 
         var json = await client.GetStringAsync("/PassengerType/GetForCombobox");
 
@@ -79,6 +82,10 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         var sum = costs.RootElement.GetProperty("AggregateResults").EnumerateArray().Single(a => a.GetProperty("Field").GetString() == "InitiatorForecastCosts");
         Assert.Equal(60, sum.GetProperty("Value").GetInt32());
         Assert.Equal(60, costs.RootElement.GetProperty("Data")[0].GetProperty("InitiatorForecastCosts").GetInt32());
+
+        // an edit page of a missing entry goes back to its dictionary page, under the key the Dictionary action reads
+        using var missing = await client.GetAsync("/EditFine/4");
+        Assert.Equal("/Dict/Fine", missing.Headers.Location!.OriginalString);
 
         var denied = await client.GetStringAsync("/Main/NoPermission?ReturnUrl=%2FPassengerType");
         Assert.Contains("/PassengerType", denied);

@@ -58,7 +58,7 @@ namespace BackOffice.Controllers
             var model = await ApiService.Fine().Get(id, stoppingToken);
             if (model.Data == null)
             {
-                return RedirectToAction("Dictionary", "Dictionary", new { entity = "Fine" });
+                return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "Fine" });
             }
             return View(model.Data);
         }

@@ -42,7 +42,7 @@ public class HoldingController(IApiService apiService) : PageEditableDictionaryC
 	{
 		// With no id, the user is sent back to the generic dictionary page with id "Holding".
 		if (id == null)
-			return RedirectToAction(nameof(DictionaryController.Dictionary), ApiPath.CtrlName<DictionaryController>(), new { id = "Holding" });
+			return RedirectToAction(nameof(DictionaryController.Dictionary), ApiPath.CtrlName<DictionaryController>(), new { dictionary = "Holding" });
 
 		var result = await ApiService.Holding().Get((int)id);
 		// A holding that no longer exists shows the deleted-entity page instead of an empty

@@ -22,7 +22,7 @@ public class HoldingPostStatisticController(IApiService apiService) : PopupEdita
         if (!id.HasValue)
         {
             // With no id there is nothing to edit, so the user goes back to the dictionary list.
-            return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new { nameDictionary = "HoldingPostStatistic" });
+            return RedirectToAction(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "HoldingPostStatistic" });
         }
 
         var holdingPostStatistic = (await ApiService.HoldingPostStatistic().Get(id.GetValueOrDefault())).Data;

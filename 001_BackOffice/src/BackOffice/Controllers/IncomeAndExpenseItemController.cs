@@ -54,7 +54,7 @@ namespace BackOffice.Controllers
             {
                 return RedirectToAction(nameof(DictionaryController.Dictionary), ControllerNames.Dictionary, new
                 {
-                    dictName = "IncomeAndExpenseItem"
+                    dictionary = "IncomeAndExpenseItem"
                 });
             }
 
@@ -64,7 +64,7 @@ namespace BackOffice.Controllers
             {
                 return RedirectToAction(nameof(DictionaryController.Dictionary), ControllerNames.Dictionary, new
                 {
-                    dictName = "IncomeAndExpenseItem"
+                    dictionary = "IncomeAndExpenseItem"
                 });
             }
 

@@ -45,13 +45,13 @@ public class MapObjectController(IApiService apiService)
     /// </summary>
     public async Task<IActionResult> EditMapObject(int? id, CancellationToken cancellationToken) {
         if (id is null or 0) {
-            return this.RedirectToAction("Dictionary", "Dictionary", new {dictionaryName=ApiPath.CtrlName<MapObjectController>()});
+            return this.RedirectToAction("Dictionary", "Dictionary", new {dictionary=ApiPath.CtrlName<MapObjectController>()});
         }
         
         var response = await ApiService.GenericDictionary<MapObjectDto, BaseFilterDto>().Get(id.Value, cancellationToken);
 
         if (response.Data is null) {
-            return this.RedirectToAction("Dictionary", "Dictionary", new {dictionaryName=ApiPath.CtrlName<MapObjectController>()});
+            return this.RedirectToAction("Dictionary", "Dictionary", new {dictionary=ApiPath.CtrlName<MapObjectController>()});
         }
 
         return View(response.Data);

@@ -41,7 +41,7 @@ namespace BackOffice.Controllers
             {
                 // An unknown or unreadable id sends the user back to the dictionary list rather
                 // than showing an error page.
-                return RedirectToAction("Dictionary", "Dictionary", new {dict = "MoneyFlowItem"});
+                return RedirectToAction("Dictionary", "Dictionary", new {dictionary = "MoneyFlowItem"});
             }
 
             var model = response.Data;

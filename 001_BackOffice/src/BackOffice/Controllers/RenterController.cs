@@ -35,7 +35,7 @@ public class RenterController : PopupEditableDictionaryController<RenterDto, Ren
         if (id is null)
             return RedirectToAction("Dictionary", "Dictionary", new
             {
-                entity = "Renter"
+                dictionary = "Renter"
             });
 
         var model = (await ApiService.Renter().Edit(id.Value)).Data;

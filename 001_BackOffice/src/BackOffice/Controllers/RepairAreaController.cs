@@ -27,14 +27,14 @@ namespace BackOffice.Controllers
             // Zero and negative ids are rejected before the backend call.
             if (id == null || id <= 0)
             {
-                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { type = "RepairArea" }) ?? "");
+                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "RepairArea" }) ?? "");
             }
 
             var dto = await ApiService.RepairArea().Get(id.Value, cancellationToken);
 
             if (dto.Data == null)
             {
-                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { type = "RepairArea" }) ?? "");
+                return Redirect(Url.Action(nameof(DictionaryController.Dictionary), "Dictionary", new { dictionary = "RepairArea" }) ?? "");
             }
 
             return View(dto.Data);

@@ -46,13 +46,13 @@ namespace BackOffice.Controllers
             if (id is null or <= 0)
             {
                 // Url.Action can return null, so the fallback is an empty redirect target.
-                return Redirect(Url.Action("Dictionary", "Dictionary", new { nameDictionary = "RepairWork" }) ?? "");
+                return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "RepairWork" }) ?? "");
             }
             var result = await ApiService.RepairWork().Get(id.Value, cancellationToken);
 
             if (result.Data is null)
             {
-                return Redirect(Url.Action("Dictionary", "Dictionary", new { nameDictionary = "RepairWork" }) ?? "");
+                return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "RepairWork" }) ?? "");
             }
 
             return View(result.Data);

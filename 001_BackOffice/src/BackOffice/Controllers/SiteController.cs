@@ -90,7 +90,7 @@ public class SiteController : PopupEditableDictionaryController<SiteDto, SiteFil
 		// dictionary page.
 		if (id is null or 0)
 		{
-			return Redirect(Url.Action("Dictionary", "Dictionary", new { entityType = "Site" }) ?? string.Empty);
+			return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "Site" }) ?? string.Empty);
 		}
 
 		var site = (await ApiService.Site().GetById(id.Value)).Data;
@@ -99,7 +99,7 @@ public class SiteController : PopupEditableDictionaryController<SiteDto, SiteFil
 		// rendering an empty view.
 		if (site == null)
 		{
-			return Redirect(Url.Action("Dictionary", "Dictionary", new { entityType = "Site" }) ?? string.Empty);
+			return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "Site" }) ?? string.Empty);
 		}
 
 		return View(site);

@@ -121,7 +121,7 @@ namespace BackOffice.Controllers
             // Without an id the user goes back to the dictionary list page.
             if (!id.HasValue)
             {
-                return RedirectToAction("Dictionary", "Dictionary", new { dictionaryName = "TransportWayType" });
+                return RedirectToAction("Dictionary", "Dictionary", new { dictionary = "TransportWayType" });
             }
 
             var response = await ApiService.TransportWayType().Get(id.Value);

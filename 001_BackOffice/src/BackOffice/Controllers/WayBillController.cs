@@ -21,7 +21,7 @@ public class WayBillController(IApiService apiService) : BaseDictionaryControlle
         // instead of calling the service.
         if (id == null || id == 0)
         {
-            return Redirect(Url.Action("Dictionary", "Dictionary", new { entityName = "WayBill" }) ?? "");
+            return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "WayBill" }) ?? "");
         }
 
         var result = await ApiService.WayBill().Get((int)id);
@@ -31,7 +31,7 @@ public class WayBillController(IApiService apiService) : BaseDictionaryControlle
         // An unknown id also returns to the list rather than rendering an empty editor.
         if (entity is null)
         {
-            return Redirect(Url.Action("Dictionary", "Dictionary", new { entityName = "WayBill" }) ?? "");
+            return Redirect(Url.Action("Dictionary", "Dictionary", new { dictionary = "WayBill" }) ?? "");
         }
 
         return View(entity);

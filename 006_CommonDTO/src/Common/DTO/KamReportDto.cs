@@ -11,7 +11,7 @@ public class KamReportDto
     public int? NewClientsCount { get; set; }
     public int? NewDealsCount { get; set; }
     public int? OutflowClientsCount { get; set; }
-    public int? Profit { get; set; }
-    public int? Revenue { get; set; }
+    public decimal? Profit { get; set; }
+    public decimal? Revenue { get; set; }
     public int? TransportCompanyMeetingsCount { get; set; }
 }

@@ -34,7 +34,8 @@ namespace Kendo.Mvc.UI
             var tag = CreateTag("input");
             tag.TagRenderMode = TagRenderMode.SelfClosing;
             tag.Attributes["type"] = Type;
-            var value = WidgetBase.Format(Value, Format);
+            // A number input takes the plain invariant number; Format is how the widget shows it.
+            var value = Type == "number" ? Convert.ToString(Value, System.Globalization.CultureInfo.InvariantCulture) : WidgetBase.Format(Value, Format);
             if (value != null)
                 tag.Attributes["value"] = value;
             if (Min != null)

@@ -45,6 +45,8 @@ public abstract class WidgetBase
     internal static string Format(object value, string format) => value switch
     {
         null => null,
+        // Kendo takes a format as "{0:n2}" or as "n2".
+        IFormattable f when format?.Contains("{0") == true => string.Format(format, f),
         IFormattable f when !string.IsNullOrEmpty(format) => f.ToString(format, null),
         bool b => b ? "true" : "false",
         _ => Convert.ToString(value)

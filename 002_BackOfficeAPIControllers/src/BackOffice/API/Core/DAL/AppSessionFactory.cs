@@ -45,6 +45,8 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
                 })
                 .AddMapping(mapper.CompileMappingForAllExplicitlyAddedEntities());
             config.LinqToHqlGeneratorsRegistry<LinqToHqlGeneratorsRegistry>();
+            config.AddSqlFunction(DateTimeAddDaysGenerator.FunctionName,
+                new NHibernate.Dialect.Function.SQLFunctionTemplate(NHibernate.NHibernateUtil.DateTime, "(?1 + (?2) * interval '1 day')"));
 
             EnsureDbCreated(config);
 

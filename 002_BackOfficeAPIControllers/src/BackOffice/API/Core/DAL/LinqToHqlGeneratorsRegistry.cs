@@ -3,7 +3,7 @@ using NHibernate.Linq.Functions;
 namespace BackOffice.API.Core.DAL;
 
 /// <summary>
-/// NHibernate's LINQ translations plus the string checks the controllers use in their queries.
+/// NHibernate's LINQ translations plus the string checks and the day arithmetic the controllers use in their queries.
 /// </summary>
 public class LinqToHqlGeneratorsRegistry : DefaultLinqToHqlGeneratorsRegistry
 {
@@ -12,5 +12,8 @@ public class LinqToHqlGeneratorsRegistry : DefaultLinqToHqlGeneratorsRegistry
         var isNullOrEmpty = new StringIsNullOrEmptyGenerator();
         foreach (var method in isNullOrEmpty.SupportedMethods)
             RegisterGenerator(method, isNullOrEmpty);
+        var addDays = new DateTimeAddDaysGenerator();
+        foreach (var method in addDays.SupportedMethods)
+            RegisterGenerator(method, addDays);
     }
 }

@@ -1,15 +1,18 @@
 using System.Linq.Expressions;
+using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Enums;
+using Common.Helpers;
 using NHibernate.Linq;
 using Utils.Kendo;
 using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ClientHelper(ISession session) : IClientHelper
+public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper mapper) : IClientHelper
 {
     public IQueryable<Client> GetFilteredQuery(IQueryable<Client> query, ClientNeedFilterDto filter)
     {
@@ -19,6 +22,8 @@ public class ClientHelper(ISession session) : IClientHelper
             ? query.Where(c => c.PipelineStatusId == null || statuses.Contains(c.PipelineStatusId.Value))
             : query.Where(c => c.PipelineStatusId != null && statuses.Contains(c.PipelineStatusId.Value));
     }
+
+    public IQueryable<Client> GetFilteredQuery(IQueryable<Client> query, ClientFilterDto filter) => Filter(query, filter);
 
     public (Expression<Func<ClientNeed, ClientNeed>> selector, KendoSelectorData[] data) CreateClientNeedSelector(string[] columns) =>
         (session.SessionFactory.CreateSelector<ClientNeed>(columns), []);
@@ -59,5 +64,233 @@ public class ClientHelper(ISession session) : IClientHelper
         };
         await session.SaveAsync(client);
         return (client, null);
+    }
+
+    public async Task<ClientTransportDto> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = Filter(session.Query<Client>(), filter);
+        // The count columns are no client's field: a sort on one orders by the count itself and leaves the grid helper no sort.
+        var sort = filter.Request?.Sorts?.FirstOrDefault();
+        if (sort != null && CountSorts().TryGetValue(sort.Member, out var count))
+        {
+            query = sort.SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(count) : query.OrderByDescending(count);
+            filter.Request.Sorts.Clear();
+        }
+
+        var page = await kendoHelper.ToDataSourceResultAsync<Client, Client, ClientForGridDto>(query, filter.Request, null, null, cancellationToken);
+        var clients = page.Data.Cast<Client>().ToList();
+        var rows = mapper.Map<List<ClientForGridDto>>(clients);
+        var ids = clients.Select(c => c.Id).ToList();
+
+        var leads = await ClientIds(session.Query<Lead>().Where(l => ids.Contains(l.Client.Id)).Select(l => l.Client.Id), cancellationToken);
+        var deals = await session.Query<BaseDeal>().Where(d => ids.Contains(d.Client.Id))
+            .Select(d => new { d.Client.Id, d.DealType }).ToListAsync(cancellationToken);
+        var requests = await ClientIds(session.Query<BaseCalculationRequest>().Where(r => ids.Contains(r.Client.Id)).Select(r => r.Client.Id), cancellationToken);
+        var singleRequests = await ClientIds(session.Query<SingleCalculationRequest>().Where(r => ids.Contains(r.Client.Id)).Select(r => r.Client.Id), cancellationToken);
+        var orders = await ClientIds(session.Query<Order>().Where(o => ids.Contains(o.Client.Id)).Select(o => o.Client.Id), cancellationToken);
+        var constOrders = await ClientIds(session.Query<ConstOrder>().Where(o => ids.Contains(o.Client.Id)).Select(o => o.Client.Id), cancellationToken);
+        var rides = await session.Query<Ride>().Where(r => ids.Contains(r.Order.Client.Id))
+            .Select(r => new { r.Order.Client.Id, r.Order.OrderType }).ToListAsync(cancellationToken);
+        var legalEntities = await session.Query<LegalEntity>().Where(l => ids.Contains(l.Client.Id))
+            .Select(l => new { l.Client.Id, l.Name }).ToListAsync(cancellationToken);
+
+        foreach (var row in rows)
+        {
+            row.LeadsCount = leads.Count(id => id == row.Id);
+            row.SingleDealsCount = deals.Count(d => d.Id == row.Id && d.DealType == DealType.Retail);
+            row.DealsCount = deals.Count(d => d.Id == row.Id);
+            row.ConstDealsCount = row.DealsCount - row.SingleDealsCount;
+            row.DealsCalculationRequestsCount = requests.Count(id => id == row.Id);
+            row.SingleCalculationRequestsCount = singleRequests.Count(id => id == row.Id);
+            row.ConstCalculationRequestsCount = row.DealsCalculationRequestsCount - row.SingleCalculationRequestsCount;
+            row.SingleOrdersCount = orders.Count(id => id == row.Id);
+            row.ConstOrdersCount = constOrders.Count(id => id == row.Id);
+            row.OrdersCount = row.SingleOrdersCount + row.ConstOrdersCount;
+            row.SingleRides = rides.Count(r => r.Id == row.Id && r.OrderType != OrderType.Const);
+            row.ConstRides = rides.Count(r => r.Id == row.Id && r.OrderType == OrderType.Const);
+            row.AllRides = row.SingleRides + row.ConstRides;
+            row.LegalEntitiesString = string.Join(", ", legalEntities.Where(l => l.Id == row.Id).Select(l => l.Name));
+        }
+
+        return new ClientTransportDto { Clients = rows };
+    }
+
+    public async Task<ClientTransportDto> GetClientAutosumsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = Filter(session.Query<Client>(), filter);
+        var ids = query.Select(c => c.Id);
+        var deals = session.Query<BaseDeal>().Where(d => ids.Contains(d.Client.Id));
+        var rides = session.Query<Ride>().Where(r => ids.Contains(r.Order.Client.Id));
+        var result = new ClientTransportDto
+        {
+            MonthlyIncomePotential = await query.SumAsync(c => c.MonthlyIncomePotential, cancellationToken) ?? 0,
+            DealsCount = await deals.CountAsync(cancellationToken),
+            SingleDealsCount = await deals.CountAsync(d => d.DealType == DealType.Retail, cancellationToken),
+            DealsCalculationRequestsCount = await session.Query<BaseCalculationRequest>().CountAsync(r => ids.Contains(r.Client.Id), cancellationToken),
+            SingleCalculationRequestsCount = await session.Query<SingleCalculationRequest>().CountAsync(r => ids.Contains(r.Client.Id), cancellationToken),
+            SingleOrdersCount = await session.Query<Order>().CountAsync(o => ids.Contains(o.Client.Id), cancellationToken),
+            ConstOrdersCount = await session.Query<ConstOrder>().CountAsync(o => ids.Contains(o.Client.Id), cancellationToken),
+            ConstRides = await rides.CountAsync(r => r.Order.OrderType == OrderType.Const, cancellationToken),
+            AllRides = await rides.CountAsync(cancellationToken),
+        };
+        result.ConstDealsCount = result.DealsCount - result.SingleDealsCount;
+        result.ConstCalculationRequestsCount = result.DealsCalculationRequestsCount - result.SingleCalculationRequestsCount;
+        result.OrdersCount = result.SingleOrdersCount + result.ConstOrdersCount;
+        result.SingleRides = result.AllRides - result.ConstRides;
+        return result;
+    }
+
+    public async Task<List<ClientShortDto>> GetClientsByLoadDynamic(string text, bool? isSupplierSparePartAndService, CancellationToken cancellationToken)
+    {
+        text = System.Web.HttpUtility.UrlDecode(text)?.Trim();
+        if (string.IsNullOrEmpty(text)) return [];
+        int.TryParse(text, out var id);
+        var lower = text.ToLower();
+        var inverted = text.ChangeLayoutText().ToLower();
+        var query = session.Query<Client>().Where(c => c.Id == id || c.Name.ToLower().Contains(lower) || c.Name.ToLower().Contains(inverted));
+        if (isSupplierSparePartAndService == true) query = query.Where(c => c.TypeSupplierSparePartAndService != null);
+        var clients = await query.Fetch(c => c.City).ThenFetch(c => c.Microregion).OrderBy(c => c.Name).Take(10).ToListAsync(cancellationToken);
+        return mapper.Map<List<ClientShortDto>>(clients);
+    }
+
+    public Task<List<SimpleDto>> GetClientClusters(int clientId, CancellationToken cancellationToken) =>
+        session.Query<ClusterCity>()
+            .Where(cc => session.Query<Client>().Any(c => c.Id == clientId && c.City == cc.City))
+            .Select(cc => new SimpleDto { Id = cc.Cluster.Id, Name = cc.Cluster.Name })
+            .Distinct()
+            .ToListAsync(cancellationToken);
+
+    private Dictionary<string, Expression<Func<Client, int>>> CountSorts() => new()
+    {
+        [nameof(ClientForGridDto.LeadsCount)] = c => session.Query<Lead>().Count(l => l.Client == c),
+        [nameof(ClientForGridDto.DealsCount)] = c => session.Query<BaseDeal>().Count(d => d.Client == c),
+        [nameof(ClientForGridDto.SingleDealsCount)] = c => session.Query<BaseDeal>().Count(d => d.Client == c && d.DealType == DealType.Retail),
+        [nameof(ClientForGridDto.ConstDealsCount)] = c => session.Query<BaseDeal>().Count(d => d.Client == c && d.DealType != DealType.Retail),
+        [nameof(ClientForGridDto.DealsCalculationRequestsCount)] = c => session.Query<BaseCalculationRequest>().Count(r => r.Client == c),
+        [nameof(ClientForGridDto.SingleOrdersCount)] = c => session.Query<Order>().Count(o => o.Client == c),
+        [nameof(ClientForGridDto.ConstOrdersCount)] = c => session.Query<ConstOrder>().Count(o => o.Client == c),
+        [nameof(ClientForGridDto.OrdersCount)] = c => session.Query<BaseOrder>().Count(o => o.Client == c),
+        [nameof(ClientForGridDto.AllRides)] = c => session.Query<Ride>().Count(r => r.Order.Client == c),
+    };
+
+    private static async Task<List<int>> ClientIds(IQueryable<int> query, CancellationToken cancellationToken) => await query.ToListAsync(cancellationToken);
+
+    /// <summary>
+    /// The grid filter's criteria over what a client holds: its card, city, contacts, legal entities and counts of its
+    /// leads, deals, calculation requests, orders, rides and vehicles.
+    /// </summary>
+    private IQueryable<Client> Filter(IQueryable<Client> query, ClientFilterDto filter)
+    {
+        if (filter.Client != null) query = query.Where(c => c.Id == filter.Client);
+        if (!string.IsNullOrWhiteSpace(filter.NameContains))
+        {
+            var name = filter.NameContains.Trim().ToLower();
+            query = query.Where(c => c.Name.ToLower().Contains(name));
+        }
+        if (filter.Pipeline != null) query = query.Where(c => c.PipelineStatus.Pipeline.Id == filter.Pipeline);
+        if (filter.PipelineStatus?.Count > 0)
+            query = GetFilteredQuery(query, new ClientNeedFilterDto { PipelineStatus = filter.PipelineStatus });
+        if (filter.PipelineStatusGroups?.Count > 0)
+            query = query.Where(c => c.PipelineStatus.Groups.Any(g => filter.PipelineStatusGroups.Contains(g.Id)));
+        if (filter.Creator?.Count > 0) query = query.Where(c => filter.Creator.Contains(c.CreatedBy.Id));
+        if (filter.Manager?.Count > 0) query = query.Where(c => filter.Manager.Contains(c.OfficeManager.Id));
+        if (filter.Segment?.Count > 0) query = query.Where(c => filter.Segment.Contains(c.SegmentId.Value));
+        if (filter.Tags?.Count > 0)
+            query = query.Where(c => session.Query<TagEntity>().Any(t => t.EntityType == EntityType.Client && t.EntityId == c.Id
+                                                                         && t.Tags.Any(tag => filter.Tags.Contains(tag.Id))));
+        if (filter.Holding?.Count > 0) query = query.Where(c => filter.Holding.Contains(c.HoldingId.Value));
+        if (filter.ClientType?.Count > 0) query = query.Where(c => filter.ClientType.Contains(c.ClientType));
+        if (filter.QualityDepartmentStatus?.Count > 0) query = query.Where(c => filter.QualityDepartmentStatus.Contains(c.QualityDepartmentStatus.Id));
+        if (filter.UsersHiredTransportForDeliveries?.Count > 0)
+        {
+            var values = filter.UsersHiredTransportForDeliveries.Select(v => (UsersHiredTransportForDeliveries)v).ToList();
+            query = query.Where(c => values.Contains(c.UsersHiredTransportForDeliveries));
+        }
+        var producer = filter.IsProducer is null or BinaryEnum.All ? filter.Producer : filter.IsProducer == BinaryEnum.Yes;
+        if (producer != null) query = query.Where(c => c.IsProducer == producer);
+        if (filter.TransportCompany != null) query = query.Where(c => c.TransportCompany == filter.TransportCompany);
+        if (!string.IsNullOrWhiteSpace(filter.Site)) query = query.Where(c => c.Site.Contains(filter.Site.Trim()));
+        if (filter.SiteFill != null) query = query.Where(c => (c.Site != null && c.Site != "") == filter.SiteFill);
+        if (filter.HasParking != null) query = query.Where(c => c.Parkings.Any() == filter.HasParking);
+        if (filter.DecisionMakerFilled != null) query = query.Where(c => (c.DecisionMaker != null) == filter.DecisionMakerFilled);
+        if (filter.DecisionMakerHasPhone != null)
+            query = query.Where(c => c.DecisionMaker.ContactInfos.Any(i => i.ContactInfoType.Id == 1) == filter.DecisionMakerHasPhone);
+        if (filter.ClientNeedsFilled != null) query = query.Where(c => c.ClientNeeds.Any() == filter.ClientNeedsFilled);
+        if (filter.MonthlyIncomePotentialFrom != null) query = query.Where(c => c.MonthlyIncomePotential >= filter.MonthlyIncomePotentialFrom);
+        if (filter.MonthlyIncomePotentialTo != null) query = query.Where(c => c.MonthlyIncomePotential <= filter.MonthlyIncomePotentialTo);
+        if (filter.Country != null) query = query.Where(c => c.City.CountryId == filter.Country);
+        if (filter.Macroregion?.Count > 0) query = query.Where(c => filter.Macroregion.Contains(c.City.MacroregionId.Value));
+        if (filter.Microregion?.Count > 0) query = query.Where(c => filter.Microregion.Contains(c.City.MicroregionId.Value));
+        if (filter.City?.Count > 0) query = query.Where(c => filter.City.Contains(c.CityId.Value));
+        if (filter.CityType?.Count > 0) query = query.Where(c => filter.CityType.Contains(c.City.TypeId.Value));
+        if (filter.LegalEntity != null)
+            query = query.Where(c => session.Query<LegalEntity>().Any(l => l.Id == filter.LegalEntity && l.Client == c));
+        if (!string.IsNullOrWhiteSpace(filter.Inn))
+            query = query.Where(c => session.Query<LegalEntity>().Any(l => l.Client == c && l.INN.Contains(filter.Inn.Trim())));
+        if (!string.IsNullOrWhiteSpace(filter.Contact))
+        {
+            var contact = filter.Contact.Trim().ToLower();
+            var phone = Utils.Phone.PhoneHelper.GetRawPhoneNumber(filter.Contact) is { Length: > 0 } raw ? raw : contact;
+            query = query.Where(c => c.ClientPostRelations.Any(r => r.Contact.Name.ToLower().Contains(contact)
+                                                                   || r.Contact.ContactInfos.Any(i => i.ContactData.Contains(phone))));
+        }
+
+        if (filter.DateStart != null || filter.DateEnd != null)
+        {
+            var from = filter.DateStart ?? DateTime.MinValue;
+            var to = filter.DateEnd?.Date.AddDays(1) ?? DateTime.MaxValue;
+            query = filter.DatePeriodType switch
+            {
+                DateClientEnum.OrderDateStart => query.Where(c => session.Query<BaseOrder>().Any(o => o.Client == c && o.DtOrder >= from && o.DtOrder < to)),
+                DateClientEnum.ClientNeedCreatedOn => query.Where(c => c.ClientNeeds.Any(n => n.CreatedOn >= from && n.CreatedOn < to)),
+                _ => query.Where(c => c.CreatedOn >= from && c.CreatedOn < to)
+            };
+        }
+
+        if (filter.CountLeadsFrom != null || filter.CountLeadsTo != null)
+        {
+            var (from, to) = (filter.CountLeadsFrom ?? 0, filter.CountLeadsTo ?? int.MaxValue);
+            var wayTypes = filter.LeadWayTypes ?? [];
+            query = query.Where(c => session.Query<Lead>().Count(l => l.Client == c && (wayTypes.Count == 0 || wayTypes.Contains(l.WayType.Id))) >= from
+                                     && session.Query<Lead>().Count(l => l.Client == c && (wayTypes.Count == 0 || wayTypes.Contains(l.WayType.Id))) <= to);
+        }
+        if (filter.CountDealsFrom != null || filter.CountDealsTo != null)
+        {
+            var (from, to) = (filter.CountDealsFrom ?? 0, filter.CountDealsTo ?? int.MaxValue);
+            var types = filter.DealTypes ?? [];
+            var creators = filter.DealCreatedBy ?? [];
+            query = query.Where(c => session.Query<BaseDeal>().Count(d => d.Client == c && (types.Count == 0 || types.Contains(d.DealType))
+                                                                           && (creators.Count == 0 || creators.Contains(d.CreatedBy.Id))) >= from
+                                     && session.Query<BaseDeal>().Count(d => d.Client == c && (types.Count == 0 || types.Contains(d.DealType))
+                                                                              && (creators.Count == 0 || creators.Contains(d.CreatedBy.Id))) <= to);
+        }
+        if (filter.CountCalculationRequestsFrom != null || filter.CountCalculationRequestsTo != null)
+        {
+            var (from, to) = (filter.CountCalculationRequestsFrom ?? 0, filter.CountCalculationRequestsTo ?? int.MaxValue);
+            query = query.Where(c => session.Query<BaseCalculationRequest>().Count(r => r.Client == c) >= from
+                                     && session.Query<BaseCalculationRequest>().Count(r => r.Client == c) <= to);
+        }
+        if (filter.CountOrdersFrom != null || filter.CountOrdersTo != null)
+        {
+            var (from, to) = (filter.CountOrdersFrom ?? 0, filter.CountOrdersTo ?? int.MaxValue);
+            var types = filter.OrderTypes ?? [];
+            query = query.Where(c => session.Query<BaseOrder>().Count(o => o.Client == c && (types.Count == 0 || types.Contains(o.OrderType))) >= from
+                                     && session.Query<BaseOrder>().Count(o => o.Client == c && (types.Count == 0 || types.Contains(o.OrderType))) <= to);
+        }
+        if (filter.CountRidesFrom != null || filter.CountRidesTo != null)
+        {
+            var (from, to) = (filter.CountRidesFrom ?? 0, filter.CountRidesTo ?? int.MaxValue);
+            var types = filter.RideTypes ?? [];
+            query = query.Where(c => session.Query<Ride>().Count(r => r.Order.Client == c && (types.Count == 0 || types.Contains(r.Order.OrderType))) >= from
+                                     && session.Query<Ride>().Count(r => r.Order.Client == c && (types.Count == 0 || types.Contains(r.Order.OrderType))) <= to);
+        }
+        if (filter.CountVehicleFrom != null || filter.CountVehicleTo != null)
+        {
+            var (from, to) = (filter.CountVehicleFrom ?? 0, filter.CountVehicleTo ?? int.MaxValue);
+            query = query.Where(c => session.Query<PossibleVehicleClient>().Count(p => p.PossibleClient == c && p.Vehicle != null) >= from
+                                     && session.Query<PossibleVehicleClient>().Count(p => p.PossibleClient == c && p.Vehicle != null) <= to);
+        }
+
+        return query;
     }
 }

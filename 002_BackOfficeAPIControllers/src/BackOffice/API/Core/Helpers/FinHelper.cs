@@ -13,4 +13,11 @@ public class FinHelper(ISession session) : IFinHelper
         var last = numbers.Select(n => long.TryParse(n, out var value) ? value : 0).DefaultIfEmpty(0).Max();
         return (last + 1).ToString();
     }
+
+    public async Task<string> GenerateCode<T>() where T : BaseModel
+    {
+        var codes = await session.CreateQuery($"select e.Code from {typeof(T).Name} e where e.Code is not null").ListAsync<string>();
+        var last = codes.Select(n => long.TryParse(n, out var value) ? value : 0).DefaultIfEmpty(0).Max();
+        return (last + 1).ToString();
+    }
 }

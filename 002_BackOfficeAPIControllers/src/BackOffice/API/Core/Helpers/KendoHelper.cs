@@ -98,7 +98,7 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
     }
 
     public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
-        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken = default) =>
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors = null, CancellationToken cancellationToken = default) =>
         ToDataSourceResultAsync<T, TDto>(selector == null ? items : items?.Select(selector.Compile()), request, cancellationToken);
 
     public async Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)

@@ -9,6 +9,10 @@ public class ActItemMap : BaseReferenceMap<ActItem>
         ManyToOne(x => x.GoodsModel);
         // The same column as GoodsModel.
         ReadOnlyProperty(x => x.GoodsModelId);
+        ManyToOne(x => x.Act);
+        // Rows made before the column existed read as 0.
+        Property(x => x.Sum, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
+        Property(x => x.TotalSum);
         Bag(x => x.WarehouseMovements, c =>
         {
             c.Key(k => k.Column("act_item_id"));

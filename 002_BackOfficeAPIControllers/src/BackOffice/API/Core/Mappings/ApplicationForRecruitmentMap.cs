@@ -10,6 +10,11 @@ public class ApplicationForRecruitmentMap : BaseMap<ApplicationForRecruitment>
         ManyToOne(x => x.VacantHoldingPost);
         ReadOnlyProperty(x => x.VacantHoldingPostId);
         ManyToOne(x => x.Initiator);
+        ReadOnlyProperty(x => x.InitiatorId);
+        Property(x => x.SalaryFrom);
+        Property(x => x.SalaryTo);
+        ManyToOne(x => x.Currency);
+        ReadOnlyProperty(x => x.CurrencyId);
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
     }

@@ -24,6 +24,7 @@ public class BankPaymentMap : BaseMap<BankPayment>
         ManyToOne(x => x.ClientRecipient);
         ManyToOne(x => x.RecipientLegalEntity);
         ManyToOne(x => x.PaymentType);
+        ManyToOne(x => x.Contract);
         Bag(x => x.Links, c =>
         {
             c.Key(k => k.Column("bank_payment_id"));

@@ -17,6 +17,18 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         Property(x => x.DocDate);
         ManyToOne(x => x.ResponsibleManager);
         Property(x => x.OriginalReceived);
+        ManyToOne(x => x.Contract);
+        Property(x => x.TotalSum);
+        Bag(x => x.NomenclatureItems, c =>
+        {
+            c.Key(k => k.Column("act_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.InvoiceActs, c =>
+        {
+            c.Key(k => k.Column("act_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }
 

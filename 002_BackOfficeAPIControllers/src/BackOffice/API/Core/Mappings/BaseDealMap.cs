@@ -11,6 +11,7 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ManyToOne(x => x.Client);
         ManyToOne(x => x.Responsible);
         ManyToOne(x => x.CalculationRequest);
+        ManyToOne(x => x.ContractCheckRequest);
         Property(x => x.DealType);
         ManyToOne(x => x.City);
         ManyToOne(x => x.WayType);
@@ -22,6 +23,7 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ManyToOne(x => x.RoutePack);
         ReadOnlyProperty(x => x.LeadId);
         ReadOnlyProperty(x => x.PipelineStatusId);
+        ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.FailureReason);
         ReadOnlyProperty(x => x.FailureReasonId);
         Bag(x => x.TraceHistory, c =>

@@ -21,6 +21,7 @@ public abstract class BaseFinDocumentMap<T> : BaseMap<T> where T : BaseFinDocume
         ManyToOne(x => x.ClientRecipient);
         ReadOnlyProperty(x => x.ClientRecipientId);
         ManyToOne(x => x.RecipientLegalEntity);
+        ReadOnlyProperty(x => x.RecipientLegalEntityId);
         ManyToOne(x => x.SendingDocument, m => m.Cascade(Cascade.All));
     }
 

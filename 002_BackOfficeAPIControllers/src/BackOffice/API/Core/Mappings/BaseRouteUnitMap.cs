@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -15,5 +16,10 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         Property(x => x.Name);
         Property(x => x.DtStart);
         Property(x => x.DtEnd);
+        Bag(x => x.Points, c =>
+        {
+            c.Key(k => k.Column("route_unit_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

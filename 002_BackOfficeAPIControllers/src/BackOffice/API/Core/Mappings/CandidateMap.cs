@@ -24,6 +24,34 @@ public class CandidateMap : BaseMap<Candidate>
         ReadOnlyProperty(x => x.ReasonsForFefusalId);
         ManyToOne(x => x.Trainee);
         ReadOnlyProperty(x => x.TraineeId);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
+        Property(x => x.Status);
+        ManyToOne(x => x.PipelineStatus);
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        Property(x => x.Commentary, m => m.Length(4000));
+        Property(x => x.CommentHH, m => m.Length(10000));
+        Property(x => x.LastDateOfRenew);
+        Property(x => x.BirthYear);
+        Property(x => x.SalaryInCurrency);
+        ManyToOne(x => x.Currency);
+        Property(x => x.SalaryInCALVIREL);
+        Property(x => x.LinkToResume);
+        ManyToOne(x => x.RecruitmentChannel);
+        ManyToOne(x => x.HeadHunterFilter);
+        ManyToOne(x => x.Vacancy);
+        Property(x => x.IsWork);
+        Property(x => x.CandidateCreationType);
+        Property(x => x.IsCandidateApprovedBeforeInterview);
+        Property(x => x.WabaStart);
+        Property(x => x.WabaEnd);
+        Property(x => x.WabaResult);
+        Bag(x => x.TraceHistory, c =>
+        {
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
+            c.Where($"entity_type = {(int)Common.Enums.EntityType.Candidate}");
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.Offers, c =>
         {
             c.Key(k => k.Column("candidate_id"));

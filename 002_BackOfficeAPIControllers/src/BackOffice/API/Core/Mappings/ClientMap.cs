@@ -32,6 +32,8 @@ public class ClientMap : BaseMap<Client>
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.QualityDepartmentStatus);
         ManyToOne(x => x.OfficeManager);
+        ReadOnlyProperty(x => x.OfficeManagerId);
+        Property(x => x.TransportCompany);
         Property(x => x.ClientType);
         ManyToOne(x => x.Holding);
         ReadOnlyProperty(x => x.HoldingId);
@@ -44,5 +46,18 @@ public class ClientMap : BaseMap<Client>
             c.Key(k => k.Column("client_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.LegalEntities, c =>
+        {
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        ManyToOne(x => x.TypeSupplierSparePartAndService);
+        // The same column as TypeSupplierSparePartAndService.
+        ReadOnlyProperty(x => x.TypeSupplierSparePartAndServiceId);
+        Property(x => x.MonthlyIncomePotential);
+        ManyToOne(x => x.Segment);
+        // The same column as Segment.
+        ReadOnlyProperty(x => x.SegmentId);
+        Property(x => x.SegmentName);
     }
 }

@@ -10,9 +10,11 @@ public class ContractMap : BaseMap<Contract>
         Property(x => x.LastChangePrice);
         Property(x => x.DateFrom);
         ManyToOne(x => x.Source);
+        ReadOnlyProperty(x => x.SourceId);
         ManyToOne(x => x.SourceLegalEntity);
         ManyToOne(x => x.Client);
         ManyToOne(x => x.ClientLegalEntity);
+        ReadOnlyProperty(x => x.ClientLegalEntityId);
         ManyToOne(x => x.ResponsibleManager);
         ReadOnlyProperty(x => x.ResponsibleManagerId);
         Property(x => x.ActOriginalReceived);

@@ -27,6 +27,7 @@ public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
         Property(x => x.AdditionalData);
         Property(x => x.EventType);
         ManyToOne(x => x.Responsible);
+        ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.PipelineStatus);
         ManyToOne(x => x.City);
     }

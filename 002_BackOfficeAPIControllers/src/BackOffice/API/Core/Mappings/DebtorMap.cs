@@ -7,5 +7,6 @@ public class DebtorMap : BaseMap<Debtor>
     public DebtorMap() : base("debtor")
     {
         ManyToOne(x => x.SlackChannel);
+        ManyToOne(x => x.DebtCollectionRequest);
     }
 }

@@ -54,6 +54,8 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.CandidateId);
         Property(x => x.SlackEmail);
         Property(x => x.Address);
+        // Rows made before the column existed read as not receiving.
+        Property(x => x.ShouldReceiveLimitSms, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         ManyToOne(x => x.Shift);
         ManyToOne(x => x.CompanyOffice);
         // The same column as CompanyOffice.

@@ -14,6 +14,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         ManyToOne(x => x.Lead);
         // The same column as Lead.
         ReadOnlyProperty(x => x.LeadId);
+        ManyToOne(x => x.Candidate);
+        ReadOnlyProperty(x => x.CandidateId);
         ManyToOne(x => x.DealerCommercialOffer);
         ManyToOne(x => x.LeasingCommercialOffer);
         ManyToOne(x => x.TransportVehicle);
@@ -26,6 +28,7 @@ public class FileEntityMap : BaseMap<FileEntity>
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         ReadOnlyProperty(x => x.CreatedById);
+        Property(x => x.FineId);
         Property(x => x.File);
     }
 }

@@ -7,6 +7,7 @@ public class InvoiceItemMap : BaseMap<InvoiceItem>
     public InvoiceItemMap() : base("invoice_item")
     {
         ManyToOne(x => x.Invoice);
+        ReadOnlyProperty(x => x.InvoiceId);
         Property(x => x.TotalSum);
     }
 }

@@ -27,6 +27,21 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
         Property(x => x.TimeSpecialist);
         // Rows made before the column existed are documents.
         Property(x => x.IsFolder, m => m.Column(c => { c.Name("is_folder"); c.Default(false); c.NotNullable(true); }));
+        ManyToOne(x => x.Author);
+        ManyToOne(x => x.Responsible);
+        ManyToOne(x => x.FormatDocument);
+        ManyToOne(x => x.TypeDocument);
+        ManyToOne(x => x.UpdateCycle);
+        ManyToOne(x => x.BusinessLine);
+        ManyToOne(x => x.FileCard);
+        Property(x => x.IsEmployeeCourse, m => m.Column(c => { c.Name("is_employee_course"); c.Default(false); c.NotNullable(true); }));
+        Property(x => x.IsUpdateActive, m => m.Column(c => { c.Name("is_update_active"); c.Default(false); c.NotNullable(true); }));
+        Property(x => x.DocumentForDriver, m => m.Column(c => { c.Name("document_for_driver"); c.Default(false); c.NotNullable(true); }));
+        Property(x => x.Link);
+        Property(x => x.Description);
+        Property(x => x.KnowledgeBaseDocumentsOwner);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
         Bag(x => x.Childs, c =>
         {
             c.Key(k => k.Column("parent_id"));

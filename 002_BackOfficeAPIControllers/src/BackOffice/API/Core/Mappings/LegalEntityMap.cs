@@ -13,5 +13,14 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         Property(x => x.KPP);
         ManyToOne(x => x.City);
         ManyToOne(x => x.OrganisationType);
+        // The same column as OrganisationType.
+        ReadOnlyProperty(x => x.OrganisationTypeId);
+        Property(x => x.NameForPaymentDocsCut);
+        Set(x => x.BankAccounts, c =>
+        {
+            c.Table("legal_entity_bank_account_legal_entity");
+            c.Key(k => k.Column("legal_entity_id"));
+            c.Inverse(true);
+        }, r => r.ManyToMany(m => m.Column("legal_entity_bank_account_id")));
     }
 }

@@ -1,12 +1,13 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class OrderMap : BaseMap<Order>
+public class OrderMap : JoinedSubclassMapping<Order>
 {
-    public OrderMap() : base("`order`")
+    public OrderMap()
     {
-        ManyToOne(x => x.Client);
-        ReadOnlyProperty(x => x.ClientId);
+        Table("`order`");
+        Key(k => k.Column("id"));
     }
 }

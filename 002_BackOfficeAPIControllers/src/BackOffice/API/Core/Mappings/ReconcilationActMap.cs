@@ -14,5 +14,13 @@ public class ReconcilationActMap : BaseMap<ReconcilationAct>
         Property(x => x.DateFrom);
         Property(x => x.DateTo);
         ManyToOne(x => x.SendingDocument, m => m.Cascade(Cascade.All));
+        ManyToOne(x => x.CreatedBy, m => m.Update(false));
+        ReadOnlyProperty(x => x.CreatedById);
+        Property(x => x.CreatedOn, m => m.Update(false));
+        Property(x => x.FillData);
+        Property(x => x.ReconciliationAgree);
+        Property(x => x.OriginalReceived);
+        ManyToOne(x => x.ReconcilationActOriginalReceivedCheckedBy);
+        Property(x => x.ReconcilationActOriginalReceivedCheckedDate);
     }
 }

@@ -11,5 +11,6 @@ public class RepairMap : BaseMap<Repair>
         Property(x => x.DateFrom);
         Property(x => x.DateTo);
         Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

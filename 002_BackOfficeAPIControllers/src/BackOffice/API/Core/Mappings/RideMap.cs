@@ -11,5 +11,16 @@ public class RideMap : BaseMap<Ride>
         ManyToOne(x => x.Vehicle);
         ManyToOne(x => x.Driver);
         ManyToOne(x => x.Order);
+        // The same columns as Order, Driver and Vehicle.
+        ReadOnlyProperty(x => x.OrderId);
+        ReadOnlyProperty(x => x.DriverId);
+        ReadOnlyProperty(x => x.VehicleId);
+        Property(x => x.DtRide);
+        Property(x => x.DtStart);
+        Property(x => x.DtEnd);
+        Property(x => x.IsConst);
+        ManyToOne(x => x.RouteUnit);
+        Property(x => x.ProducerPrice);
+        Property(x => x.ProducerPriceClean);
     }
 }

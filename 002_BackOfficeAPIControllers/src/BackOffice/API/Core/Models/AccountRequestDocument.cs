@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 namespace BackOffice.API.Core.Models;
@@ -12,4 +13,19 @@ public class AccountRequestDocument : BaseModel
     public virtual FinDocumentType DocumentType { get; set; }
 
     public virtual int? DocumentId { get; set; }
+
+    private IDocument _document;
+
+    /// <summary>
+    /// The document itself when it was loaded (not stored: DocumentType and DocumentId tell it); setting it keeps DocumentId.
+    /// </summary>
+    public virtual IDocument Document
+    {
+        get => _document;
+        set
+        {
+            _document = value;
+            DocumentId = value?.Id;
+        }
+    }
 }

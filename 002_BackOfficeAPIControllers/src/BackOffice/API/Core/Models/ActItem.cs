@@ -9,5 +9,17 @@ public class ActItem : BaseReferenceModel
 
     public virtual int? GoodsModelId { get; set; }
 
+    public virtual BaseAct Act { get; set; }
+
+    /// <summary>
+    /// Стоимость (without VAT).
+    /// </summary>
+    public virtual decimal Sum { get; set; }
+
+    /// <summary>
+    /// Стоимость всего.
+    /// </summary>
+    public virtual decimal? TotalSum { get; set; }
+
     public virtual IList<WarehouseMovement> WarehouseMovements { get; set; } = new List<WarehouseMovement>();
 }

@@ -16,9 +16,37 @@ public class ApplicationForRecruitment : BaseModel
 
     public virtual Employee Initiator { get; set; }
 
+    public virtual int? InitiatorId { get; set; }
+
+    /// <summary>
+    /// The salary range offered for the post, in Currency.
+    /// </summary>
+    public virtual decimal SalaryFrom { get; set; }
+
+    public virtual decimal SalaryTo { get; set; }
+
+    public virtual Currency Currency { get; set; }
+
+    public virtual int? CurrencyId { get; set; }
+
+    /// <summary>
+    /// The range in roubles (times the currency's rate; a missing currency or rate counts as roubles).
+    /// </summary>
+    public virtual decimal SalaryFromCalvirel => SalaryFrom * (Currency?.NBRCourse ?? 1);
+
+    public virtual decimal SalaryToCalvirel => SalaryTo * (Currency?.NBRCourse ?? 1);
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }
+
+    /// <summary>
+    /// How lists name an application: its date, post, initiator and status (the order the vacancy grid sorts it by).
+    /// </summary>
+    public virtual string Name => string.Join(" ", new[]
+    {
+        CreatedOn == default ? null : CreatedOn.ToString("dd.MM.yyyy"), VacantHoldingPost?.Name, Initiator?.Client?.Name, PipelineStatus?.Name
+    }.Where(p => !string.IsNullOrEmpty(p)));
 
     public override string EntityUrl => $"/ApplicationForRecruitment/Card/{Id}";
 }

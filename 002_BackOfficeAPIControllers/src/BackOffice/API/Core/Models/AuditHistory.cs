@@ -23,7 +23,7 @@ public class AuditHistory : BaseModel
     /// </summary>
     public virtual Common.Enums.EntityType EntityType { get; set; }
 
-    public virtual int EntityId { get; set; }
+    public virtual int? EntityId { get; set; }
 
     public virtual Common.Enums.AuditableEntityField EntityField { get; set; }
 

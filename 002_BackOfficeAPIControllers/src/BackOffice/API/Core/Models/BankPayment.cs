@@ -47,6 +47,11 @@ public class BankPayment : BaseModel
 
     public virtual PaymentType PaymentType { get; set; }
 
+    /// <summary>
+    /// The contract the payment is made under.
+    /// </summary>
+    public virtual Contract Contract { get; set; }
+
     public virtual IList<BankPaymentLink> Links { get; set; } = new List<BankPaymentLink>();
 
     /// <summary>

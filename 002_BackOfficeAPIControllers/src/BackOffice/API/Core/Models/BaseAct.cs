@@ -18,5 +18,22 @@ public class BaseAct : BaseFinDocument
     /// </summary>
     public virtual bool OriginalReceived { get; set; }
 
+    public virtual Contract Contract { get; set; }
+
+    /// <summary>
+    /// Сумма акта.
+    /// </summary>
+    public virtual decimal? TotalSum { get; set; }
+
+    /// <summary>
+    /// The act's lines.
+    /// </summary>
+    public virtual IList<ActItem> NomenclatureItems { get; set; } = new List<ActItem>();
+
+    /// <summary>
+    /// The invoices the act is issued against.
+    /// </summary>
+    public virtual IList<InvoiceAct> InvoiceActs { get; set; } = new List<InvoiceAct>();
+
     public override string EntityUrl => $"/Act/EditFinAct/{Id}";
 }

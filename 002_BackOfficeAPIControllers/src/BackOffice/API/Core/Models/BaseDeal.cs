@@ -18,6 +18,9 @@ public class BaseDeal : BaseModel
     /// <summary> The calculation request made from the deal (at most one). </summary>
     public virtual BaseCalculationRequest CalculationRequest { get; set; }
 
+    /// <summary> The contract check request made from the deal (at most one). </summary>
+    public virtual ContractCheckRequest ContractCheckRequest { get; set; }
+
     public virtual DealType DealType { get; set; }
 
     public virtual City City { get; set; }
@@ -52,6 +55,8 @@ public class BaseDeal : BaseModel
     public virtual int? LeadId { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
 
     /// <summary>
     /// Why the deal failed.

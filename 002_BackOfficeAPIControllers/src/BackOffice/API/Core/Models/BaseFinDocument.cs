@@ -1,10 +1,12 @@
+using BackOffice.API.Core.Interfaces;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
 /// Base of the financial documents (invoices, acts, invoice-facts): number, creation stamps and
 /// the two sides, the source and the recipient, each a client and its legal entity.
 /// </summary>
-public abstract class BaseFinDocument : BaseModel
+public abstract class BaseFinDocument : BaseModel, IDocument
 {
     public virtual string Number { get; set; }
 
@@ -25,6 +27,8 @@ public abstract class BaseFinDocument : BaseModel
     public virtual int? ClientRecipientId { get; set; }
 
     public virtual LegalEntity RecipientLegalEntity { get; set; }
+
+    public virtual int? RecipientLegalEntityId { get; set; }
 
     /// <summary>
     /// When and how the document was sent to the recipient.

@@ -22,5 +22,13 @@ public class BaseRouteUnit : BaseModel
 
     public virtual DateTime? DtEnd { get; set; }
 
+    public virtual IList<RouteUnitPoint> Points { get; set; } = new List<RouteUnitPoint>();
+
+    /// <summary>
+    /// The addresses of the points in their order, e.g. "Москва - Тверь".
+    /// </summary>
+    public virtual string RoutePointsToString =>
+        string.Join(" - ", Points.OrderBy(p => p.Number).Select(p => p.Address).Where(a => !string.IsNullOrEmpty(a)));
+
     public override string ToString() => string.IsNullOrEmpty(Name) ? $"{DtStart:dd.MM.yyyy HH:mm} - {DtEnd:dd.MM.yyyy HH:mm}" : Name;
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -50,6 +52,60 @@ public class Candidate : BaseReferenceModel
     public virtual Trainee Trainee { get; set; }
 
     public virtual int? TraineeId { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual CandidateStatus Status { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
+
+    public virtual string Commentary { get; set; }
+
+    /// <summary>
+    /// What hh.ru's resume said beyond the recognised fields (the post among them).
+    /// </summary>
+    public virtual string CommentHH { get; set; }
+
+    public virtual DateTime? LastDateOfRenew { get; set; }
+
+    public virtual DateTime? BirthYear { get; set; }
+
+    public virtual decimal? SalaryInCurrency { get; set; }
+
+    public virtual Currency Currency { get; set; }
+
+    /// <summary>
+    /// The resume's salary in roubles (SalaryInCurrency times the currency's rate).
+    /// </summary>
+    public virtual decimal? SalaryInCALVIREL { get; set; }
+
+    public virtual string LinkToResume { get; set; }
+
+    public virtual RecruitmentChannel RecruitmentChannel { get; set; }
+
+    public virtual HeadHunterFilter HeadHunterFilter { get; set; }
+
+    public virtual Vacancy Vacancy { get; set; }
+
+    public virtual YesNo? IsWork { get; set; }
+
+    public virtual CandidateCreationType CandidateCreationType { get; set; }
+
+    public virtual bool? IsCandidateApprovedBeforeInterview { get; set; }
+
+    public virtual DateTime? WabaStart { get; set; }
+
+    public virtual DateTime? WabaEnd { get; set; }
+
+    public virtual WabaResultStatus? WabaResult { get; set; }
+
+    public virtual ICollection<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
+
+    public virtual EntityType EntityType => EntityType.Candidate;
 
     public virtual ICollection<CandidateOffer> Offers { get; set; } = new List<CandidateOffer>();
 

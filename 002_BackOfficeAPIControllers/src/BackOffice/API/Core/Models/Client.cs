@@ -52,6 +52,16 @@ public class Client : BaseModel
 
     public virtual Employee OfficeManager { get; set; }
 
+    /// <summary>
+    /// The same column as OfficeManager.
+    /// </summary>
+    public virtual int? OfficeManagerId { get; set; }
+
+    /// <summary>
+    /// The client is a transport company (ТК).
+    /// </summary>
+    public virtual bool TransportCompany { get; set; }
+
     public virtual Common.Enums.ClientType ClientType { get; set; }
 
     /// <summary>
@@ -89,4 +99,42 @@ public class Client : BaseModel
     /// The supplier's parkings.
     /// </summary>
     public virtual IList<Parking> Parkings { get; set; } = new List<Parking>();
+
+    /// <summary>
+    /// The client's legal entities.
+    /// </summary>
+    public virtual IList<LegalEntity> LegalEntities { get; set; } = new List<LegalEntity>();
+
+    /// <summary>
+    /// Тип поставщика запчастей и СТО: set for the clients that supply spare parts and service.
+    /// </summary>
+    public virtual TypeSupplierSparePartAndService TypeSupplierSparePartAndService { get; set; }
+
+    public virtual int? TypeSupplierSparePartAndServiceId { get; set; }
+
+    /// <summary>
+    /// Расчетная месячная выручка в национальной валюте страны.
+    /// </summary>
+    public virtual decimal? MonthlyIncomePotential { get; set; }
+
+    /// <summary>
+    /// Сегмент; SegmentName: the segment's name typed by hand when no segment is chosen.
+    /// </summary>
+    public virtual ClientSegment Segment { get; set; }
+
+    public virtual int? SegmentId { get; set; }
+
+    public virtual string SegmentName { get; set; }
+
+    /// <summary>
+    /// The name with the client's city and the city's region, as the pick lists show it: "Name (City, Region)".
+    /// </summary>
+    public virtual string NameWithCityAndRegion
+    {
+        get
+        {
+            var place = string.Join(", ", new[] { City?.Name, City?.Microregion?.Name }.Where(p => !string.IsNullOrEmpty(p)));
+            return place.Length == 0 ? Name : $"{Name} ({place})";
+        }
+    }
 }

@@ -27,6 +27,11 @@ public class Contact : BaseReferenceModel
     public virtual string FullName => Name;
 
     /// <summary>
+    /// The contact as reports name it.
+    /// </summary>
+    public virtual string EntityText => Name;
+
+    /// <summary>
     /// "Surname N. P." from a three-word name; any other name as it is.
     /// </summary>
     public virtual string SurnameWithInitials

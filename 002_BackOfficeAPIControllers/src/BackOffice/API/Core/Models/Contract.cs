@@ -16,6 +16,8 @@ public class Contract : BaseModel
     /// </summary>
     public virtual Client Source { get; set; }
 
+    public virtual int? SourceId { get; set; }
+
     public virtual LegalEntity SourceLegalEntity { get; set; }
 
     /// <summary>
@@ -24,6 +26,8 @@ public class Contract : BaseModel
     public virtual Client Client { get; set; }
 
     public virtual LegalEntity ClientLegalEntity { get; set; }
+
+    public virtual int? ClientLegalEntityId { get; set; }
 
     public virtual Employee ResponsibleManager { get; set; }
 

@@ -35,6 +35,11 @@ public class CrmBaseEvent : BaseModel
 
     public virtual Employee Responsible { get; set; }
 
+    /// <summary>
+    /// The same column as Responsible.
+    /// </summary>
+    public virtual int? ResponsibleId { get; set; }
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual City City { get; set; }

@@ -9,4 +9,9 @@ public class Debtor : BaseModel
     /// The Slack channel where the debt is worked on.
     /// </summary>
     public virtual SlackChannel SlackChannel { get; set; }
+
+    /// <summary>
+    /// The debt collection request the debtor works on (a request belongs to one debtor at most).
+    /// </summary>
+    public virtual DebtCollectionRequest DebtCollectionRequest { get; set; }
 }

@@ -163,4 +163,9 @@ public class Employee : BaseModel
     /// The employee is in a permission group of this role.
     /// </summary>
     public virtual bool HasRole(Common.Enums.Role role) => Roles.Any(r => r.Role == role);
+
+    /// <summary>
+    /// The employee gets the SMS of financial events (limits); cleared when he leaves a fin event type's recipients.
+    /// </summary>
+    public virtual bool ShouldReceiveLimitSms { get; set; }
 }

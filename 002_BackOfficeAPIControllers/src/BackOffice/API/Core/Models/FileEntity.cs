@@ -25,6 +25,11 @@ public class FileEntity : BaseModel
 
     public virtual int? LeadId { get; set; }
 
+    /// <summary> The candidate the file (a resume, a scan) is attached to. </summary>
+    public virtual Candidate Candidate { get; set; }
+
+    public virtual int? CandidateId { get; set; }
+
     /// <summary> The dealer's commercial offer the file is attached to. </summary>
     public virtual DealerCommercialOffer DealerCommercialOffer { get; set; }
 
@@ -55,6 +60,11 @@ public class FileEntity : BaseModel
     public virtual Employee CreatedBy { get; set; }
 
     public virtual int? CreatedById { get; set; }
+
+    /// <summary>
+    /// The fine the file belongs to (its ruling, violation photo or payment order).
+    /// </summary>
+    public virtual int? FineId { get; set; }
 
     /// <summary> The file's content, where it is kept in the record. </summary>
     public virtual byte[] File { get; set; }

@@ -25,6 +25,11 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<BankPaymentLink> Links { get; set; } = new List<BankPaymentLink>();
 
+    /// <summary>
+    /// The acts issued against the invoice.
+    /// </summary>
+    public virtual IList<InvoiceAct> InvoiceActs { get; set; } = new List<InvoiceAct>();
+
     public override string EntityUrl => $"/Invoice/EditInvoice/{Id}";
 
     /// <summary>

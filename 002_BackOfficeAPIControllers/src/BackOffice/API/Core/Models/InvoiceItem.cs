@@ -7,5 +7,7 @@ public class InvoiceItem : BaseModel
 {
     public virtual Invoice Invoice { get; set; }
 
+    public virtual int? InvoiceId { get; set; }
+
     public virtual decimal TotalSum { get; set; }
 }

@@ -1,3 +1,3 @@
 namespace BackOffice.API.Core.Models;
 
-public class KnowledgeBaseDocumentFormat : BaseModel;
+public class KnowledgeBaseDocumentFormat : BaseReferenceModel;

@@ -44,5 +44,43 @@ public class KnowledgeBaseDocuments : BaseReferenceModel
     /// <summary>
     /// The whole time to study the document: listening, reading, watching and the task.
     /// </summary>
+    public virtual Author Author { get; set; }
+
+    public virtual Employee Responsible { get; set; }
+
+    public virtual KnowledgeBaseDocumentFormat FormatDocument { get; set; }
+
+    public virtual KnowledgeBaseDocumentType TypeDocument { get; set; }
+
+    public virtual UpdateCycle UpdateCycle { get; set; }
+
+    public virtual BusinessLine BusinessLine { get; set; }
+
+    /// <summary>
+    /// The card of the document's files.
+    /// </summary>
+    public virtual FileCard FileCard { get; set; }
+
+    public virtual bool IsEmployeeCourse { get; set; }
+
+    public virtual bool IsUpdateActive { get; set; }
+
+    public virtual bool DocumentForDriver { get; set; }
+
+    public virtual string Link { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual Common.Enums.KnowledgeBaseDocumentsOwner? KnowledgeBaseDocumentsOwner { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// The document's card page (the address 001 links to).
+    /// </summary>
+    public override string EntityUrl => $"/EditKnowledgeBaseDocuments/{Id}";
+
     public virtual int? CommonTimeToStudy => (TimeToAudio ?? 0) + (TimeToRead ?? 0) + (TimeToVideo ?? 0) + (TimeToTask ?? 0);
 }

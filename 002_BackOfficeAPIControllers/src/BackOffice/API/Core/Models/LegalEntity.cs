@@ -17,6 +17,18 @@ public class LegalEntity : BaseReferenceModel
 
     public virtual OrganisationType OrganisationType { get; set; }
 
+    public virtual int? OrganisationTypeId { get; set; }
+
+    /// <summary>
+    /// The short name payment documents carry.
+    /// </summary>
+    public virtual string NameForPaymentDocsCut { get; set; }
+
+    /// <summary>
+    /// The entity's bank accounts (the accounts' side keeps the links).
+    /// </summary>
+    public virtual ICollection<LegalEntityBankAccount> BankAccounts { get; set; } = new List<LegalEntityBankAccount>();
+
     /// <summary>
     /// The name as documents show it (the legal form is part of the name here).
     /// </summary>

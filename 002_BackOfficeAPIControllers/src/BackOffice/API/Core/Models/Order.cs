@@ -1,8 +1,13 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
-public class Order : BaseModel
+/// <summary>
+/// Заказ (разовый); its card is 001's /Order/EditOrder page.
+/// </summary>
+public class Order : BaseOrder
 {
-    public virtual Client Client { get; set; }
+    public virtual EntityType EntityType => EntityType.Order;
 
-    public virtual int? ClientId { get; set; }
+    public override string EntityUrl => $"/Order/EditOrder/{Id}";
 }

@@ -16,5 +16,7 @@ public class Repair : BaseModel
 
     public virtual DateTime CreatedOn { get; set; }
 
+    public virtual Employee CreatedBy { get; set; }
+
     public override string EntityUrl => $"/Repair/Card/{Id}";
 }

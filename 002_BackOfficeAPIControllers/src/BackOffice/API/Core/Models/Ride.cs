@@ -21,5 +21,40 @@ public class Ride : BaseModel
     /// </summary>
     public virtual Contact Driver { get; set; }
 
-    public virtual Order Order { get; set; }
+    /// <summary>
+    /// The order (single or regular) the ride serves.
+    /// </summary>
+    public virtual BaseOrder Order { get; set; }
+
+    public virtual int? OrderId { get; set; }
+
+    public virtual int? DriverId { get; set; }
+
+    public virtual int? VehicleId { get; set; }
+
+    /// <summary>
+    /// The day of the ride.
+    /// </summary>
+    public virtual DateTime? DtRide { get; set; }
+
+    public virtual DateTime? DtStart { get; set; }
+
+    public virtual DateTime? DtEnd { get; set; }
+
+    /// <summary>
+    /// A ride of a regular (const) order, not a single one.
+    /// </summary>
+    public virtual bool IsConst { get; set; }
+
+    /// <summary>
+    /// The route leg the ride runs.
+    /// </summary>
+    public virtual BaseRouteUnit RouteUnit { get; set; }
+
+    /// <summary>
+    /// The ride's price for the client, and the carrier's (producer's) price for it.
+    /// </summary>
+    public virtual decimal ProducerPrice { get; set; }
+
+    public virtual decimal ProducerPriceClean { get; set; }
 }

@@ -10,7 +10,6 @@ public class ConferenceProfile : Profile
     public ConferenceProfile()
     {
         CreateMap<TypeOfPlanningMeeting, TypeOfPlanningMeetingDto>();
-        CreateMap<Candidate, CandidateDto>();
         CreateMap<Conference, ConferenceDto>()
             .ForMember(d => d.EntityType, o => o.MapFrom(_ => EntityType.Conference))
             .ForMember(d => d.CreatedById, o => o.MapFrom(s => s.CreatedById ?? 0))

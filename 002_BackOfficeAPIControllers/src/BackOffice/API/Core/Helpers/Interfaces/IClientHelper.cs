@@ -13,6 +13,11 @@ public interface IClientHelper
     IQueryable<Client> GetFilteredQuery(IQueryable<Client> query, ClientNeedFilterDto filter);
 
     /// <summary>
+    /// The clients the grid filter keeps.
+    /// </summary>
+    IQueryable<Client> GetFilteredQuery(IQueryable<Client> query, ClientFilterDto filter);
+
+    /// <summary>
     /// The projection of the client need grid's columns.
     /// </summary>
     (Expression<Func<ClientNeed, ClientNeed>> selector, KendoSelectorData[] data) CreateClientNeedSelector(string[] columns);
@@ -32,4 +37,25 @@ public interface IClientHelper
     /// Creates a client from the card (name, city, site, hired transport); gives it, or the reason it was not created.
     /// </summary>
     Task<(Client client, string error)> CreateClient(ClientDto dto, Employee createdBy);
+
+    /// <summary>
+    /// The clients grid: the filtered, sorted page of clients with their counts of leads, deals, calculation requests, orders and rides.
+    /// </summary>
+    Task<ClientTransportDto> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The grid's footer: the same counts summed over every client the filter keeps.
+    /// </summary>
+    Task<ClientTransportDto> GetClientAutosumsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The pick list: clients whose id is the text or whose name holds it (in either keyboard layout);
+    /// isSupplierSparePartAndService keeps the spare part and service suppliers only.
+    /// </summary>
+    Task<List<ClientShortDto>> GetClientsByLoadDynamic(string text, bool? isSupplierSparePartAndService, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The clusters the client's city belongs to.
+    /// </summary>
+    Task<List<SimpleDto>> GetClientClusters(int clientId, CancellationToken cancellationToken);
 }

@@ -11,4 +11,9 @@ public interface IFinHelper
     /// The next number of a document of this kind: one more than the greatest numeric number its documents have.
     /// </summary>
     Task<string> GenerateNumber<T>() where T : BaseFinDocument;
+
+    /// <summary>
+    /// The next code of a coded reference (bank account ...): one more than the greatest numeric Code its records have.
+    /// </summary>
+    Task<string> GenerateCode<T>() where T : BaseModel;
 }

@@ -67,7 +67,7 @@ public interface IKendoHelper
     /// The same over rows in memory, called in the query form's shape; a given selector is applied to each row.
     /// </summary>
     Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IEnumerable<T> items, FiltersRequest request,
-        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors, CancellationToken cancellationToken = default);
+        Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors = null, CancellationToken cancellationToken = default);
 
     /// <summary>
     /// When set, the selector is applied to the page's query itself, in one query, instead of to the page's ids.

@@ -1,0 +1,105 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common.DTO;
+using Common.Enums;
+using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class CandidateHelper(IRepository<Candidate> candidateRepository, IRepository<PipelineStatus> pipelineStatusRepository,
+    IRepository<PipelineStatusGroup> pipelineStatusGroupRepository, IRepository<PipelineTrace> pipelineTraceRepository,
+    IEmployeeService employeeService) : ICandidateHelper
+{
+    public IQueryable<Candidate> GetFilteredQuery(IQueryable<Candidate> query, CandidateFilterDto filter)
+    {
+        if (filter.Id != default)
+            query = query.Where(c => c.Id == filter.Id);
+        if (filter.PipelineStatus.Count > 0)
+            query = query.Where(c => filter.PipelineStatus.Contains(c.PipelineStatus.Id));
+        if (filter.DateTo.HasValue)
+        {
+            // The filter holds only the end of the period: everything up to the end of that day.
+            var to = filter.DateTo.Value.Date.AddDays(1);
+            query = filter.DateType switch
+            {
+                CandidateDateType.UpdateOn => query.Where(c => c.LastDateOfRenew < to),
+                CandidateDateType.StatusChangedOn => query.Where(c => c.TraceHistory.Any(t => t.ChangedOn < to)),
+                CandidateDateType.WabaStart => query.Where(c => c.WabaStart < to),
+                CandidateDateType.WabaEnd => query.Where(c => c.WabaEnd < to),
+                CandidateDateType.ContactCreatedOn => query.Where(c => c.Contact.CreatedOn < to),
+                _ => query.Where(c => c.CreatedOn < to),
+            };
+        }
+
+        return query;
+    }
+
+    public async Task<List<CandidatePipelineStatusDto>> GetPipelineStatusStats(IQueryable<Candidate> candidates, string[] columns)
+    {
+        var groups = await pipelineStatusGroupRepository.Query()
+            .Where(g => g.PipelineStatuses.Any(s => s.Pipeline.Type == EntityType.Candidate))
+            .FetchMany(g => g.PipelineStatuses)
+            .ToListAsync();
+        var current = await candidates.Where(c => c.PipelineStatus != null)
+            .GroupBy(c => c.PipelineStatus.Id)
+            .Select(g => new { StatusId = g.Key, Count = g.Count() })
+            .ToListAsync();
+        var ids = candidates.Select(c => c.Id);
+        // A candidate passed through a status when the pipeline left it (the trace's From status).
+        var passed = await pipelineTraceRepository.Query()
+            .Where(t => t.EntityType == EntityType.Candidate && ids.Contains(t.EntityId.Value) && t.FromStatus != null)
+            .Select(t => new { t.EntityId, StatusId = t.FromStatus.Id })
+            .Distinct()
+            .ToListAsync();
+
+        return groups.Select(g =>
+        {
+            var statusIds = g.PipelineStatuses.Select(s => s.Id).ToHashSet();
+            return new CandidatePipelineStatusDto
+            {
+                Id = g.Id,
+                PipelineStatusGroupId = g.Id,
+                PipelineStatusGroupName = g.Name,
+                PipelineStatusGroupSortIndex = g.SortIndex,
+                PipelineStatusGroupColorColorValue = g.Color?.ColorValue ?? string.Empty,
+                CandidatesInCurrentStatusCount = current.Where(c => statusIds.Contains(c.StatusId)).Sum(c => c.Count),
+                CandidatesPassedThroughStatusCount = passed.Where(p => statusIds.Contains(p.StatusId)).Select(p => p.EntityId).Distinct().Count()
+            };
+        }).ToList();
+    }
+
+    public Task<List<Candidate>> SearchCandidates(string text, int? exceptId, int take)
+    {
+        var query = candidateRepository.Query();
+        if (exceptId.HasValue)
+            query = query.Where(c => c.Id != exceptId.Value);
+        if (!string.IsNullOrWhiteSpace(text))
+        {
+            var lower = text.Trim().ToLower();
+            query = query.Where(c => c.Name.ToLower().Contains(lower) || c.Surname.ToLower().Contains(lower)
+                                     || c.PersonName.ToLower().Contains(lower) || c.Patronymic.ToLower().Contains(lower));
+        }
+
+        return query.OrderByDescending(c => c.Id).Take(take).ToListAsync();
+    }
+
+    public async Task<Candidate> SaveNewCandidate(Candidate candidate, ApplicationForRecruitment application, Vacancy vacancy,
+        HeadHunterFilter headHunterFilter)
+    {
+        candidate.Id = default;
+        candidate.CreatedOn = DateTime.Now;
+        candidate.CreatedBy ??= await employeeService.GetCurrentAsync();
+        candidate.Status = CandidateStatus.Opened;
+        candidate.Name = string.Join(" ", new[] { candidate.Surname, candidate.PersonName, candidate.Patronymic }.Where(n => !string.IsNullOrWhiteSpace(n)));
+        candidate.ApplicationForRecruitment = application ?? candidate.ApplicationForRecruitment;
+        candidate.Vacancy = vacancy ?? candidate.Vacancy;
+        candidate.HeadHunterFilter = headHunterFilter ?? candidate.HeadHunterFilter;
+        candidate.PipelineStatus ??= await pipelineStatusRepository.Query()
+            .Where(s => s.IsStart && s.Pipeline.Type == EntityType.Candidate)
+            .FirstOrDefaultAsync();
+        return await candidateRepository.SaveAsync(candidate);
+    }
+}

@@ -1,0 +1,76 @@
+using Common.Enums;
+
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Root of the order kinds (Order, ConstOrder): the client, dates, people and status every order card shows.
+/// </summary>
+public class BaseOrder : BaseModel
+{
+    public virtual Client Client { get; set; }
+
+    public virtual int? ClientId { get; set; }
+
+    /// <summary>
+    /// Дата заказа.
+    /// </summary>
+    public virtual DateTime? DtOrder { get; set; }
+
+    public virtual OrderType OrderType { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
+
+    public virtual Employee Responsible { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
+
+    /// <summary>
+    /// Менеджер отдела ведения.
+    /// </summary>
+    public virtual Employee ServiceManager { get; set; }
+
+    public virtual int? ServiceManagerId { get; set; }
+
+    public virtual Contact Contact { get; set; }
+
+    public virtual string Commentary { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
+
+    public virtual RoutePack RoutePack { get; set; }
+
+    public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
+
+    /// <summary>
+    /// Категория заказа.
+    /// </summary>
+    public virtual TransportWayType WayType { get; set; }
+
+    public virtual int? WayTypeId { get; set; }
+
+    public virtual Contract Contract { get; set; }
+
+    public virtual int? ContractId { get; set; }
+
+    public virtual FailureReason FailureReason { get; set; }
+
+    /// <summary>
+    /// The order's rides, each with its carrier (producer) and prices.
+    /// </summary>
+    public virtual IList<Ride> Producers { get; set; } = new List<Ride>();
+
+    /// <summary>
+    /// Plan revenue and consumption: the rides' prices and their carriers' prices (as the order grid sums them).
+    /// </summary>
+    public virtual decimal PlanRevenue => Producers.Sum(p => p.ProducerPrice);
+
+    public virtual decimal PlanConsumption => Producers.Sum(p => p.ProducerPriceClean);
+}

@@ -1,0 +1,11 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// Неисправность ТС: a failure found on a vehicle (the parts that fit it are those of the vehicle or its model).
+/// </summary>
+public class TransportFailure : BaseModel
+{
+    public virtual TransportVehicle TransportVehicle { get; set; }
+
+    public virtual int? TransportVehicleId { get; set; }
+}

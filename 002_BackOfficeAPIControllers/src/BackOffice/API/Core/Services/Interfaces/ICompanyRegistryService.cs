@@ -1,0 +1,15 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Services.Interfaces;
+
+/// <summary>
+/// The outside register of companies a contract check request reads the counterparty from.
+/// </summary>
+public interface ICompanyRegistryService
+{
+    /// <summary>
+    /// Puts what the register knows of the legal entity (kind of activity, registration date, enforcement proceedings of the
+    /// last 12 months, arbitration cases) onto the request; returns null, or why nothing could be read.
+    /// </summary>
+    Task<string> FillFromRegistryAsync(ContractCheckRequest request, LegalEntity legalEntity, CancellationToken cancellationToken = default);
+}

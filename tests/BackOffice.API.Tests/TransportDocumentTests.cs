@@ -1,0 +1,104 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using Microsoft.Extensions.DependencyInjection;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+
+namespace BackOffice.API.Tests;
+
+public class TransportDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task<HttpClient> SignedInClient()
+    {
+        var client = factory.CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        return client;
+    }
+
+    private async Task<int[]> Seed(params BaseModel[] entities)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
+        await session.Commit();
+        return ids;
+    }
+
+    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
+        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+
+    [Fact]
+    public async Task GoodsMovement_ANewItemGetsTheNextCodeMovesForwardOnlyAndGoesOutOnce()
+    {
+        var model = new GoodsModels { Name = "ThinkPad", GoodsSubtype = new GoodsSubtypes { Name = "Ноутбуки", GoodsType = new GoodsTypes { Name = "Техника" } } };
+        var card = new Client { Name = "Петров Пётр Петрович" };
+        var ids = await Seed(model.GoodsSubtype.GoodsType, model.GoodsSubtype, model, new GoodsMovementTypes { Name = "Выдача" }, card,
+            new Employee { Login = "keeper", Client = card });
+        var keeper = ids[5];
+        var client = await SignedInClient();
+        object Fix(string code, int become, DateTime date, int amount = 1) => new
+        {
+            code, dateMovement = date, goodsType = ids[0], goodsModel = ids[2], goodsMovementType = ids[3], employeeWas = factory.AdminId,
+            employeeBecome = become, employeeFixId = factory.AdminId, movementReason = "Выдача", amount, fixType = 1
+        };
+
+        Assert.False((await client.PutAsJsonAsync("api/GoodsMovement/FixNew", Fix(null, factory.AdminId, new DateTime(2026, 3, 1), 0))).IsSuccessStatusCode);
+        var movementId = (await Data(await client.PutAsJsonAsync("api/GoodsMovement/FixNew", Fix(null, factory.AdminId, new DateTime(2026, 3, 1)))))["id"]!.GetValue<int>();
+        var code = (await Data(await client.PostAsync("api/GoodsMovement/GetUniqueCode", null))).GetValue<string>();
+        await client.PutAsJsonAsync("api/GoodsMovement/GoodCode", new { id = movementId, code, dateMovement = DateTime.Today, movementReason = "код" });
+        Assert.Equal((int.Parse(code) + 1).ToString(), (await Data(await client.PostAsync("api/GoodsMovement/GetUniqueCode", null))).GetValue<string>());
+
+        var moved = await Data(await client.PutAsJsonAsync("api/GoodsMovement/FixMove", Fix(code, keeper, new DateTime(2026, 3, 5))));
+        Assert.Equal("Петров П. П.", moved["employeeBecomeInitials"]!.GetValue<string>());
+        Assert.Equal("Ноутбуки", moved["goodsSubtypeName"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/GoodsMovement/FixMove", Fix(code, factory.AdminId, new DateTime(2026, 3, 4)))).StatusCode);
+        var held = await client.PostAsJsonAsync("api/GoodsOrganization/GetCodesForComboboxByFilter", new { goodsModel = ids[2], employeeWas = keeper });
+        Assert.Equal(code, Assert.Single((await Data(held)).AsArray())!.GetValue<string>());
+
+        Assert.True((await client.PutAsJsonAsync("api/GoodsMovement/FixOut", Fix(code, keeper, new DateTime(2026, 3, 6)))).IsSuccessStatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/GoodsMovement/FixOut", Fix(code, keeper, new DateTime(2026, 3, 7)))).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/GoodsMovement/FixMove", Fix("нет такого", keeper, new DateTime(2026, 3, 7)))).StatusCode);
+    }
+
+    [Fact]
+    public async Task Fine_GridTotalsTheDiscountsAndAnEditedFineFindsItsRideAndItsDriver()
+    {
+        var pipeline = new Pipeline { Name = "Штрафы", Type = EntityType.Fine };
+        var vehicle = new TransportVehicle { Number = "А123ВС77" };
+        var contact = new Contact { Name = "Сидоров Сидор Сидорович" };
+        var driverCard = new Client { Name = "Сидоров Сидор Сидорович" };
+        var order = new Order { OrderType = (OrderType)1 };
+        var ride = new Ride { Vehicle = vehicle, Driver = contact, Order = order, DtRide = new DateTime(2026, 3, 1, 8, 0, 0),
+            RouteUnit = new BaseRouteUnit { DtStart = new DateTime(2026, 3, 1, 8, 0, 0), DtEnd = new DateTime(2026, 3, 1, 12, 0, 0) } };
+        var ids = await Seed(pipeline, new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true }, vehicle, contact, driverCard,
+            new ClientPostRelation { Client = driverCard, Contact = contact }, new Employee { Login = "driver", Client = driverCard }, order, ride.RouteUnit, ride);
+        var client = await SignedInClient();
+
+        await client.PutAsJsonAsync("api/Fine/", new { vehicleId = ids[2], date = new DateTime(2026, 3, 1, 10, 0, 0), sum = 1000m, discountDate = DateTime.UtcNow.AddDays(10) });
+        var repeated = await Data(await client.PutAsJsonAsync("api/Fine/", new { vehicleId = ids[2], date = new DateTime(2026, 3, 2, 10, 0, 0), sum = 500m }));
+        Assert.Equal("Новый", repeated["pipelineStatusName"]!.GetValue<string>());
+
+        var grid = await Data(await client.PostAsJsonAsync("api/Fine/Filtered", new { request = new { page = 1, pageSize = 10 }, columns = new[] { "Sum", "KPI" } }));
+        Assert.Equal(1500, grid["sum"]!.GetValue<int>());
+        Assert.Equal(1000, grid["sumWithDiscount"]!.GetValue<int>());
+        Assert.Equal(87, grid["totalKPI"]!.GetValue<int>());
+        var onlyRepeated = await Data(await client.PostAsJsonAsync("api/Fine/Filtered", new { repeated = true, request = new { page = 1, pageSize = 10 }, columns = new[] { "Sum" } }));
+        Assert.Equal(500m, Assert.Single(onlyRepeated["items"]!.AsArray())!["sum"]!.GetValue<decimal>());
+
+        // The fine of the 2nd falls on the ride of the 1st (a ride's day or the day after).
+        var id = repeated["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Fine/", new { id, vehicleId = ids[2], uinFromYgibdd = "188101" });
+        var edited = await Data(await client.GetAsync($"api/Fine/{id}"));
+        Assert.Equal(ids[9], edited["rideId"]!.GetValue<int>());
+        Assert.Equal(ids[6], edited["rideDriverId"]!.GetValue<int>());
+        Assert.Equal("188101", edited["uinFromYgibdd"]!.GetValue<string>());
+    }
+}
