@@ -59,7 +59,12 @@ services.AddAuthentication(JwtBearerDefaults.AuthenticationScheme).AddJwtBearer(
     RequireExpirationTime = false,
     IssuerSigningKey = AuthOptions.GetSymmetricSecurityKey()
 });
-services.AddAuthorization(o => o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAuthenticatedUser().Build());
+services.AddAuthorization(o =>
+{
+    o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAuthenticatedUser().Build();
+    // No file gives who may edit candidates beyond signing in.
+    o.AddPolicy(BackOffice.API.Core.Authorization.AuthorizationPolicies.CanEditCandidatePolicy, p => p.RequireAuthenticatedUser());
+});
 
 var app = builder.Build();
 app.UseMiddleware<ExceptionMiddleware>();

@@ -10,6 +10,8 @@ namespace BackOffice.API.Controllers;
 
 public partial class CandidateController : BaseController
 {
+#if false // not yet built: its projection (CandidateController.4.cs) reads MessageSentViaWaba.Candidate/ChatBotStep, and the ChatBot/ChatBotStep
+          // entities and WabaResultStatus.NotSent are not written
     [HttpGet]
     [Route("GetCandidateWabaHistory/{id}")]
     [ProducesResponseType(typeof(ApiResponse<List<CandidateWabaHistoryDto>>), 200)]
@@ -39,6 +41,7 @@ public partial class CandidateController : BaseController
 
         return Ok(result);
     }
+#endif
 
     /// <summary>
     ///     Открепить контакт
@@ -62,6 +65,7 @@ public partial class CandidateController : BaseController
         return Ok(true);
     }
 
+#if false // not yet built: ICandidateHelper.SetLeadEmployeeToCandidate distributes candidates among recruiters by a rule no file gives
     /// <summary>
     ///     Распределить кандидата по менеджеру
     /// </summary>
@@ -82,6 +86,7 @@ public partial class CandidateController : BaseController
 
         return Ok(candidate.LeadCandidate?.Id);
     }
+#endif
 
     /// <summary>
     /// Возвращает список кандидатов без назначенного стажёра, с информацией о менеджерах и количестве таких кандидатов

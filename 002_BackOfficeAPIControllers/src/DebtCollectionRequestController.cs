@@ -13,7 +13,6 @@ using Common.DTO;
 using Common.DTO.Code;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services.Interfaces;
-using Kendo.Mvc;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;

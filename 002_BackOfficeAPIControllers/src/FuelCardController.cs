@@ -14,6 +14,7 @@ using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -354,7 +355,7 @@ public class FuelCardController : BaseController
             // Only the first limit in the list is used; a LimitType of 1 means monthly, any other
             // value means per transaction.
             fuelCard.CardLimit = limit.LimitCurrentBalance;
-            fuelCard.CardLimitType = limit.LimitType == 1 ? FuelCardLimitType.MonthlyLimit : FuelCardLimitType.TransactionLimit;
+            fuelCard.CardLimitType = limit.LimitType == 1 ? FuelCardLimitType.PerMonth : FuelCardLimitType.PerDay;
         }
         var fuelTypes = await _petrolPlusFuelTypeRepository.Query().ToListAsync(cancellationToken);
         // Entries with a non-zero IdUsl are fuel types. The card's fuel types are replaced only

@@ -21,6 +21,8 @@ namespace BackOffice.API.Controllers
   ///  Управление справочником деталей (запчастей)
   /// </summary>
   [Route("[controller]")]
+  // The client (014 ApiPath.PartType) calls api/PartType/..., as every other controller is served.
+  [Route("api/[controller]")]
   public class PartTypeController : BaseDictionaryController<PartType, PartTypeDto, PartTypeFilterDto, PartTypeDto>
   {
     private readonly IRepository<PartType> _partTypeRepository;

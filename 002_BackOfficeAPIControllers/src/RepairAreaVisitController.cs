@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using AutoMapper;
 using BackOffice.API.Core.Helpers.Interfaces;
-using BackOffice.API.Core.Infrastructure;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
@@ -17,6 +16,7 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace BackOffice.API.Controllers
 {

@@ -1,6 +1,5 @@
 using AutoMapper;
 
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

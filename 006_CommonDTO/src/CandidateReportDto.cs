@@ -41,6 +41,9 @@ public class CandidateReportDto : BaseDto, IContextSerializable
 	public string CandidatesNotAnsweredOnTodayDateFrom { get; set; } = string.Empty;
 	public string CandidatesNotAnsweredOnTodayDateTo { get; set; } = string.Empty;
 
+	[DisplayName("Кандидаты без стажёра")]
+	public int CandidatesWithoutTrainee { get; set; }
+
 	/// <summary>
 	/// Returns the shared System.Text.Json context instance, so serializing this DTO needs no
 	/// reflection, provided that context includes this type.

@@ -94,4 +94,75 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var saved = await client.GetFromJsonAsync<JsonNode>($"api/IncomeAndExpenseBudget/{budget}");
         Assert.Equal(2000m, saved!["data"]!["sum"]!.GetValue<decimal>());
     }
+
+    [Fact]
+    public async Task FinEventSettings_OnlyAChiefInspectorChangesTheRecipients()
+    {
+        var client = await SignedInClient();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var admin = session.Get<Employee>(factory.AdminId);
+        admin.ShouldReceiveLimitSms = true;
+        var id = (int)session.Save(new FinEventType { Name = "Изменен ЛФК", Employees = { admin } });
+        await session.Commit();
+        var settings = new { id, employees = Array.Empty<int>(), messageTemplate = "Лимит {0}", timeFrom = "2026-01-01T09:30:00" };
+        Assert.Equal("Недостаточно прав.", (await Put(client, "api/FinEventSettings", settings))["message"]!.GetValue<string>());
+
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var chief = new PermissionGroup { Name = "Chief", Role = Role.ChiefInspector };
+        session.Save(chief);
+        session.Get<Employee>(factory.AdminId).Roles.Add(chief);
+        await session.Commit();
+        Assert.True((await Put(client, "api/FinEventSettings", settings))["success"]!.GetValue<bool>());
+
+        var saved = (await client.GetFromJsonAsync<JsonNode>($"api/FinEventSettings/{id}"))!["data"]!;
+        Assert.Equal("Лимит {0}", saved["messageTemplate"]!.GetValue<string>());
+        Assert.Empty(saved["employees"]!.AsArray());
+        Assert.Equal(new TimeSpan(9, 30, 0), saved["timeFrom"]!.GetValue<DateTime>().TimeOfDay);
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.False(session.Get<Employee>(factory.AdminId).ShouldReceiveLimitSms);
+    }
+
+    [Fact]
+    public async Task DebtCollectionRequest_NumbersItsActsAndFindsTheLastPayment()
+    {
+        var client = await SignedInClient();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        // New requests go to the collector with id 1001.
+        await session.CreateSQLQuery("insert into employee (id, login, is_active) values (1001, 'collector', true)").ExecuteUpdateAsync();
+        var debtor = new Client { Name = "Должник" };
+        session.Save(debtor);
+        var acts = new[] { 1000m, 300m }.Select(sum =>
+        {
+            var act = new ServiceAcceptanceAct { Number = $"A-{sum}", DocDate = DateTime.Today };
+            session.Save(act);
+            session.Save(new ActItem { Name = "Перевозка", Act = act, Sum = sum });
+            return act.Id;
+        }).ToArray();
+        var invoice = new Invoice { Number = "C-1" };
+        session.Save(invoice);
+        session.Save(new InvoiceAct { Invoice = invoice, Act = session.Get<BaseAct>(acts[0]) });
+        foreach (var (day, sum) in new[] { (10, 700m), (20, 200m) })
+        {
+            var payment = new BankPayment { DateOperation = new DateTime(2026, 11, day), RublesSurface = sum };
+            session.Save(payment);
+            session.Save(new BankPaymentLink { BankPayment = payment, Invoice = invoice, Sum = sum });
+        }
+        await session.Commit();
+
+        Assert.Equal("Выберите контрагента", (await Put(client, "api/DebtCollectionRequest", new { isNew = true }))["message"]!.GetValue<string>());
+        var id = (await Put(client, "api/DebtCollectionRequest", new { isNew = true, client = new { id = debtor.Id } }))["data"]!["id"]!.GetValue<int>();
+        foreach (var (act, sum) in acts.Zip(new[] { 900m, 300m }))
+            Assert.True((await Put(client, "api/DebtCollectionRequestDocument", new { isNew = true, request = new { id }, act = new { id = act }, sum }))["success"]!.GetValue<bool>());
+        var again = await Put(client, "api/DebtCollectionRequestDocument", new { isNew = true, request = new { id }, act = new { id = acts[1] }, sum = 1 });
+        Assert.Equal("Этот акт уже есть в заявке", again["message"]!.GetValue<string>());
+
+        var documents = (await (await client.PostAsJsonAsync("api/DebtCollectionRequestDocument/Filtered", new { id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))
+            .Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal(new[] { 1, 2 }, documents["items"]!.AsArray().Select(d => d!["number"]!.GetValue<int>()).Order());
+        Assert.Equal(1200m, documents["sum"]!.GetValue<decimal>());
+        Assert.Equal(1300m, documents["actSum"]!.GetValue<decimal>());
+        var forDebtor = (await client.GetFromJsonAsync<JsonNode>($"api/DebtCollectionRequest/GetForDebtor/{id}"))!["data"]!;
+        Assert.Equal(200m, forDebtor["paymentSum"]!.GetValue<decimal>());
+        Assert.Equal(1200, forDebtor["documentsSum"]!.GetValue<int>());
+    }
 }

@@ -282,4 +282,24 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var december = await Grid(new { dateType = (int)AdvertisingOfficeDateType.PeriodPayment, dateFrom = new DateTime(2026, 11, 15), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } });
         Assert.Equal(250m, december["paymentsForPeriod"]!.GetValue<decimal>());
     }
+
+    [Fact]
+    public async Task TagEntity_BindsTheTagsOfARecordOnce()
+    {
+        var document = new KnowledgeBaseDocuments { Name = "Регламент" };
+        var urgent = new Tag { Name = "Важное" };
+        var check = new Tag { Name = "Проверить" };
+        await Seed(document, urgent, check);
+        var client = await SignedInClient();
+        Task<HttpResponseMessage> Post(string route, Tag tag, int entityId) =>
+            client.PostAsJsonAsync($"api/TagEntity/{route}", new { tagId = tag.Id, entityId, entityType = (int)EntityType.KnowledgeBaseDocuments });
+        await Post("addItem", urgent, document.Id);
+        await Post("addItem", check, document.Id);
+        Assert.Equal(HttpStatusCode.BadRequest, (await Post("removeItem", check, document.Id + 1)).StatusCode);
+        await Post("removeItem", check, document.Id);
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var bound = Assert.Single(session.Query<TagEntity>().Where(t => t.EntityId == document.Id && t.EntityType == EntityType.KnowledgeBaseDocuments).ToList());
+        Assert.Equal("Важное", Assert.Single(bound.Tags).Name);
+    }
 }

@@ -256,4 +256,31 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("ООО Ромашка", row["boundEntityName"]!.GetValue<string>());
         Assert.Equal("Перезвонить", row["quickTicketType"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task ContractCheckRequest_HeadApprovalIsSignedByTheEditorAndTheRegisterCheckNeedsAnInn()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        session.Save(new Permission { Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = Common.Enums.PermissionObjectType.ContractCheckRequest,
+            Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit } });
+        var counterparty = new Client { Name = "ООО Ромашка" };
+        session.Save(counterparty);
+        var legalEntity = new LegalEntity { Name = "ООО Ромашка", Client = counterparty };
+        session.Save(legalEntity);
+        await session.Commit();
+        var api = await SignedInClient();
+        async Task<JsonNode> Data(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+
+        var id = (await Data(await api.PutAsJsonAsync("api/ContractCheckRequest", new { id = 0 })))["id"]!.GetValue<int>();
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, (await api.PutAsJsonAsync("api/ContractCheckRequest", new { id, sum = 5 })).StatusCode);
+        var card = await Data(await api.PutAsJsonAsync("api/ContractCheckRequest", new { id, client = new { id = counterparty.Id }, sum = 150000m, headApprove = true }));
+        Assert.Equal(factory.AdminId, card["headApproveBy"]!["id"]!.GetValue<int>());
+        Assert.False(card["founderApprove"]!.GetValue<bool>());
+
+        var filter = new { request = new { page = 1, pageSize = 10, sorts = new[] { new { member = "StatusChangedOn", sortDirection = 0 } } } };
+        var row = Assert.Single((await Data(await api.PostAsJsonAsync("api/ContractCheckRequest/Filtered", filter))).AsArray())!;
+        Assert.Equal("ООО Ромашка", row["clientName"]!.GetValue<string>());
+        var fill = await (await api.GetAsync($"api/ContractCheckRequest/fillContractCheckRequest/{id}/{legalEntity.Id}")).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal("У юр. лица не указан ИНН.", fill!["message"]!.GetValue<string>());
+    }
 }

@@ -101,4 +101,67 @@ public class TransportDocumentTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal(ids[6], edited["rideDriverId"]!.GetValue<int>());
         Assert.Equal("188101", edited["uinFromYgibdd"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task PartType_NeedsAModelOrVehicleAndLevelsNarrowByTheLevelsAbove()
+    {
+        var models = new[] { new TransportModel { Name = "ПАЗ 3205" }, new TransportModel { Name = "ГАЗель" } };
+        var vehicle = new TransportVehicle { Number = "В777ВВ77", TransportModel = models[0] };
+        var ids = await Seed(models[0], models[1], vehicle, new TransportFailure { TransportVehicle = vehicle });
+        var client = await SignedInClient();
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/PartType/", new { name = "Ничья" })).StatusCode);
+        await client.PutAsJsonAsync("api/PartType/", new { name = "Фильтр", partCode = "W 712", level1 = "Двигатель", level2 = "Фильтры", transportModels = new[] { new { id = ids[0] } } });
+        await client.PutAsJsonAsync("api/PartType/", new { name = "Ремень", level1 = "Двигатель", level2 = "Ремни", transportModels = new[] { new { id = ids[1] } } });
+        await client.PutAsJsonAsync("api/PartType/", new { name = "Колодки", level1 = "Тормоза", level2 = "Колодки", transportModels = new[] { new { id = ids[1] } } });
+
+        async Task<string[]> Levels(object filter) =>
+            (await Data(await client.PostAsJsonAsync("api/PartType/GetLevelsRoute", filter))).AsArray().Select(n => n!["name"]!.GetValue<string>()).ToArray();
+        Assert.Equal(["Ремни", "Фильтры"], await Levels(new { currentLevel = "Level2", level1 = "Двигатель" }));
+        Assert.Equal(["Двигатель", "Тормоза"], await Levels(new { currentLevel = "Level1", transportModels = new[] { ids[1] } }));
+        Assert.Empty(await Levels(new { currentLevel = "Level11" }));
+
+        var forFailure = await Data(await client.GetAsync($"api/PartType/GetTypesForFailures/{ids[3]}"));
+        Assert.Equal("Двигатель / Фильтры (W 712)", Assert.Single(forFailure.AsArray())!["name"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task FuelCard_NeedsAFuelAnIssuedNumberOnceAndACopyKeepsTheTermsWithoutTheNumber()
+    {
+        var fuel = (await Seed(new PetrolPlusFuelType { Name = "ДТ" }))[0];
+        var client = await SignedInClient();
+        object Card(params int[] fuels) => new { cardNumber = "7005", pin = "1234", cardLimit = 20000, cardLimitType = 1, fuelTypes = fuels.Select(id => new { id }) };
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/FuelCard", Card())).StatusCode);
+        var id = (await Data(await client.PutAsJsonAsync("api/FuelCard", Card(fuel)))).GetValue<int>();
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/FuelCard", Card(fuel))).StatusCode);
+        Assert.True((await Data(await client.GetAsync($"api/FuelCard/ForPrint/{id}")))["fillPIN"]!.GetValue<bool>());
+
+        var copy = await Data(await client.GetAsync($"api/FuelCard/ForPrint/{(await Data(await client.GetAsync($"api/FuelCard/copy/{id}"))).GetValue<int>()}"));
+        Assert.Null(copy["cardNumber"]);
+        Assert.Equal("Р/Сут", copy["cardLimitTypeToString"]!.GetValue<string>());
+        Assert.False(copy["fillPIN"]!.GetValue<bool>());
+        // No PetrolPlus account is reachable here: the update finds no card.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync("api/FuelCard/UpdatePetrolPlusCard/7005")).StatusCode);
+    }
+
+    [Fact]
+    public async Task RepairAreaVisit_GridLinksTheRepairsInTheVisitedAreasAndSumsTheMinutes()
+    {
+        var vehicle = new TransportVehicle { Number = "Р001РР" };
+        var areas = new[] { new RepairArea { Name = "Бокс 1" }, new RepairArea { Name = "Мойка" } };
+        var ids = await Seed(vehicle, areas[0], areas[1],
+            new RepairAreaVisit { TransportVehicle = vehicle, DateFrom = new DateTime(2026, 3, 1, 9, 0, 0), DateTo = new DateTime(2026, 3, 1, 11, 30, 0), RepairAreas = { areas[0] } },
+            new RepairAreaVisit { TransportVehicle = vehicle, DateFrom = new DateTime(2026, 3, 2, 10, 0, 0), DateTo = new DateTime(2026, 3, 2, 10, 45, 0), RepairAreas = { areas[1] } },
+            new Repair { TransportVehicle = vehicle, RepairArea = areas[0], DateFrom = new DateTime(2026, 3, 1, 8, 0, 0), DateTo = new DateTime(2026, 3, 2, 12, 0, 0) });
+        var client = await SignedInClient();
+
+        var grid = await Data(await client.PostAsJsonAsync("api/RepairAreaVisit/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal(195, grid["durationSum"]!.GetValue<int>());
+        var items = grid["items"]!.AsArray();
+        // The repair overlaps both visits, but only the first was in its area.
+        Assert.Contains($"/Repair/Card/{ids[5]}", items.Single(i => i!["id"]!.GetValue<int>() == ids[3])!["repairEntityLinks"]!.GetValue<string>());
+        Assert.Equal("", items.Single(i => i!["id"]!.GetValue<int>() == ids[4])!["repairEntityLinks"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsJsonAsync("api/RepairAreaVisit/MassChangeData", new { repairAreaVisits = Array.Empty<int>() })).StatusCode);
+    }
 }

@@ -42,11 +42,15 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
     {
         var raw = Utils.Phone.PhoneHelper.GetRawPhoneNumber(phone);
         if (string.IsNullOrEmpty(raw)) return null;
-        return await session.Query<ClientPostRelation>()
-            .Where(r => r.Client != null && r.Contact.ContactInfos.Any(i => i.ContactInfoType.Id == 1 && i.ContactData == raw))
-            .Select(r => r.Client)
-            .FirstOrDefaultAsync();
+        return (await GetClientsByContactData([raw], phonesOnly: true)).FirstOrDefault();
     }
+
+    public async Task<List<Client>> GetClientsByContactData(ICollection<string> data, bool phonesOnly = false) =>
+        await session.Query<ClientPostRelation>()
+            .Where(r => r.Client != null && r.Contact.ContactInfos.Any(i => (!phonesOnly || i.ContactInfoType.Id == 1) && data.Contains(i.ContactData)))
+            .Select(r => r.Client)
+            .Distinct()
+            .ToListAsync();
 
     public async Task<(Client client, string error)> CreateClient(ClientDto dto, Employee createdBy)
     {

@@ -18,10 +18,10 @@ public class CrmEventHelper(
     ISession session,
     IRepository<CrmBaseEvent> eventRepository,
     IRepository<Lead> leadRepository,
-    IRepository<ContactInfo> contactInfoRepository,
     IRepository<Contact> contactRepository,
     IPipelineStatusHelper pipelineStatusHelper,
-    IEmployeeService employeeService) : ICrmEventHelper
+    IEmployeeService employeeService,
+    IClientHelper clientHelper) : ICrmEventHelper
 {
     /// <summary>
     /// The filter holds only the grid's own request: every event, newest first unless the grid sorts.
@@ -113,13 +113,7 @@ public class CrmEventHelper(
             if (emails.Count > 0) leads.AddRange(await leadRepository.Query().Where(l => emails.Contains(l.Email.ToLower())).ToListAsync());
             foreach (var lead in leads) AddOnce(crmEvent.BoundLeads, lead);
 
-            var clients = await contactInfoRepository.Query()
-                .Where(i => contactData.Contains(i.ContactData) && i.ContactEntity != null)
-                .SelectMany(i => i.ContactEntity.ClientPostRelations)
-                .Where(r => r.Client != null)
-                .Select(r => r.Client)
-                .ToListAsync();
-            foreach (var client in clients) AddOnce(crmEvent.BoundClients, client);
+            foreach (var client in await clientHelper.GetClientsByContactData(contactData)) AddOnce(crmEvent.BoundClients, client);
 
             // A site request, or incoming mail of a mailbox that makes leads, with no open lead for its phone or e-mail
             // becomes a new lead.

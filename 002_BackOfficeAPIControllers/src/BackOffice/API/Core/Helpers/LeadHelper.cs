@@ -19,7 +19,7 @@ namespace BackOffice.API.Core.Helpers;
 /// (site networks, orders, customer types, segments, deal statuses, boards) are not applied.
 /// Contact info type 1 is a phone, 2 an email.
 /// </summary>
-public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmployeeService employeeService) : ILeadHelper
+public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmployeeService employeeService, IClientHelper clientHelper) : ILeadHelper
 {
     private const int PhoneType = 1;
     private const int EmailType = 2;
@@ -225,11 +225,7 @@ public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmp
     {
         var data = ContactData(lead).Select(d => d.data).ToList();
         if (data.Count == 0) return [];
-        return await session.Query<ClientPostRelation>()
-            .Where(r => r.Client != null && r.Contact.ContactInfos.Any(i => data.Contains(i.ContactData)))
-            .Select(r => r.Client)
-            .Distinct()
-            .ToListAsync();
+        return await clientHelper.GetClientsByContactData(data);
     }
 
     public async Task<ClientShortWithContactDto> CreateClientAndContactFromLead(Lead lead, string clientName = null)

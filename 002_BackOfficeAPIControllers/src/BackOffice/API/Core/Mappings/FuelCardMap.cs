@@ -24,6 +24,26 @@ public class FuelCardMap : BaseMap<FuelCard>
         Property(x => x.ExtraRestrictions);
         Property(x => x.IssueDate);
         Property(x => x.BlockDate);
+        Property(x => x.PIN);
+        Property(x => x.CreatedOn);
+        Property(x => x.LastTimeChangeDate);
+        ManyToOne(x => x.PipelineStatus);
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        Property(x => x.CardReturned);
+        Property(x => x.PenaltyPaid);
+        Property(x => x.Discount);
+        Property(x => x.StartTime);
+        Property(x => x.EndTime);
+        Bag(x => x.FuelTypes, c =>
+        {
+            c.Table("fuel_card_fuel_type");
+            c.Key(k => k.Column("fuel_card_id"));
+        }, r => r.ManyToMany(m => m.Column("petrol_plus_fuel_type_id")));
+        Bag(x => x.Weekdays, c =>
+        {
+            c.Table("fuel_card_weekday");
+            c.Key(k => k.Column("fuel_card_id"));
+        }, r => r.Element(e => { e.Column("weekday"); e.Type<NHibernate.Type.EnumType<Common.Enums.Weekday>>(); }));
         // The attachments are written by the card's own attachment list (FuelCardVehicle).
         Bag(x => x.Attachments, m =>
         {

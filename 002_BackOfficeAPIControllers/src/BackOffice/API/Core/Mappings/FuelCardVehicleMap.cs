@@ -8,7 +8,9 @@ public class FuelCardVehicleMap : BaseMap<FuelCardVehicle>
     {
         ManyToOne(x => x.FuelCard);
         ManyToOne(x => x.TransportVehicle);
+        ReadOnlyProperty(x => x.TransportVehicleId);
         ManyToOne(x => x.CardHolder);
+        ReadOnlyProperty(x => x.CardHolderId);
         Property(x => x.StartDate);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);

@@ -7,5 +7,6 @@ public class RepairAreaMap : BaseReferenceMap<RepairArea>
     public RepairAreaMap() : base("repair_area")
     {
         ManyToOne(x => x.TypeRepairArea);
+        ReadOnlyProperty(x => x.TypeRepairAreaId);
     }
 }

@@ -7,7 +7,9 @@ public class RepairMap : BaseMap<Repair>
     public RepairMap() : base("repair")
     {
         ManyToOne(x => x.TransportVehicle);
+        ReadOnlyProperty(x => x.TransportVehicleId);
         ManyToOne(x => x.RepairArea);
+        ReadOnlyProperty(x => x.RepairAreaId);
         Property(x => x.DateFrom);
         Property(x => x.DateTo);
         Property(x => x.CreatedOn);

@@ -53,6 +53,61 @@ public class FuelCard : BaseModel
     /// </summary>
     public virtual IList<FuelCardVehicle> Attachments { get; set; } = new List<FuelCardVehicle>();
 
+    public virtual string PIN { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual DateTime? LastTimeChangeDate { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual int? PipelineStatusId { get; set; }
+
+    /// <summary>
+    /// The card was handed back: its number may be issued again.
+    /// </summary>
+    public virtual bool CardReturned { get; set; }
+
+    public virtual bool? PenaltyPaid { get; set; }
+
+    /// <summary>
+    /// Скидка на топливо по карте, %.
+    /// </summary>
+    public virtual decimal? Discount { get; set; }
+
+    /// <summary>
+    /// The fuels the card may buy.
+    /// </summary>
+    public virtual IList<PetrolPlusFuelType> FuelTypes { get; set; } = new List<PetrolPlusFuelType>();
+
+    /// <summary>
+    /// The days the card works on, and its working hours (only the time of day counts).
+    /// </summary>
+    public virtual IList<Weekday> Weekdays { get; set; } = new List<Weekday>();
+
+    public virtual DateTime? StartTime { get; set; }
+
+    public virtual DateTime? EndTime { get; set; }
+
+    public virtual string FuelTypesToString => string.Join(", ", FuelTypes.Select(f => f.Name));
+
+    /// <summary>
+    /// The vehicle the card was last handed to, as a link.
+    /// </summary>
+    public virtual string LastVehicleEntityLink =>
+        Attachments.Where(a => a.StartDate != null && a.TransportVehicle != null).OrderByDescending(a => a.StartDate).FirstOrDefault()?.TransportVehicle.EntityLinkWithFullName ?? string.Empty;
+
+    /// <summary>
+    /// A new card with this card's terms (supplier, contract, holder, contact, limits, fuels, days and hours) and no number, PIN or history.
+    /// </summary>
+    public virtual FuelCard Clone() => new()
+    {
+        Supplier = Supplier, Contract = Contract, Holder = Holder, Contact = Contact, PhoneNumber = PhoneNumber, Email = Email,
+        CardLimit = CardLimit, CardLimitType = CardLimitType, ExtraRestrictions = ExtraRestrictions, Discount = Discount,
+        PipelineStatus = PipelineStatus, FuelTypes = FuelTypes.ToList(), Weekdays = Weekdays.ToList(), StartTime = StartTime, EndTime = EndTime,
+        IssueDate = DateTime.UtcNow, CreatedOn = DateTime.UtcNow, LastTimeChangeDate = DateTime.UtcNow
+    };
+
     public virtual string PhoneNumberToString => PhoneNumber?.ContactData ?? string.Empty;
 
     public virtual string CardLimitTypeToString => CardLimitType?.GetDescription() ?? string.Empty;

@@ -9,7 +9,11 @@ public class FuelCardVehicle : BaseModel
 
     public virtual TransportVehicle TransportVehicle { get; set; }
 
+    public virtual int? TransportVehicleId { get; set; }
+
     public virtual Employee CardHolder { get; set; }
+
+    public virtual int? CardHolderId { get; set; }
 
     public virtual DateTime? StartDate { get; set; }
 

@@ -8,7 +8,11 @@ public class Repair : BaseModel
 {
     public virtual TransportVehicle TransportVehicle { get; set; }
 
+    public virtual int? TransportVehicleId { get; set; }
+
     public virtual RepairArea RepairArea { get; set; }
+
+    public virtual int? RepairAreaId { get; set; }
 
     public virtual DateTime? DateFrom { get; set; }
 

@@ -6,4 +6,6 @@ namespace BackOffice.API.Core.Models;
 public class RepairArea : BaseReferenceModel
 {
     public virtual TypeRepairArea TypeRepairArea { get; set; }
+
+    public virtual int? TypeRepairAreaId { get; set; }
 }

@@ -3,8 +3,7 @@ using Common.Enums;
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// The tags of one record (EntityType, EntityId). Entity is the record itself, not mapped yet: the tagged entities
-/// (deals) are not written.
+/// The tags of one record (EntityType, EntityId). Entity is the record itself, written as those two columns.
 /// </summary>
 public class TagEntity : BaseModel
 {

@@ -17,9 +17,7 @@ public class ContractCheckRequestProfile : Profile
             .IncludeBase<BaseTicket, BaseTicketDto>()
             .ForMember(d => d.Deal, o => o.MapFrom(s => s.Deal))
             .ForMember(d => d.ClosingDocuments, o => o.MapFrom(s => s.ClosingDocuments.Select(c => new SimpleDto { Id = c.Id, Name = c.Name }).ToList()))
-            .ForMember(d => d.ActivityKind, o => o.Ignore())
-            .ForMember(d => d.FounderApproveBy, o => o.MapFrom(s => s.FounderApproveBy == null ? null : new SimpleDto { Id = s.FounderApproveBy.Id, Name = s.FounderApproveBy.Initials }))
-            .ForMember(d => d.HeadApproveBy, o => o.MapFrom(s => s.HeadApproveBy == null ? null : new SimpleDto { Id = s.HeadApproveBy.Id, Name = s.HeadApproveBy.Initials }));
+            .ForMember(d => d.ActivityKind, o => o.Ignore());
         // References by id; the approvers and their times are the server's (IContractCheckRequestHelper.Update).
         CreateMap<ContractCheckRequestDto, ContractCheckRequest>()
             .IncludeBase<BaseTicketDto, BaseTicket>()

@@ -2,6 +2,7 @@ using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Enums;
 
 namespace BackOffice.API.Core.AutoMapper.Profiles;
 
@@ -26,6 +27,8 @@ public class DebtCollectionRequestProfile : Profile
             .ForMember(d => d.Initiator, o => o.MapFrom(s => s.Initiator.ToModel<Employee>()))
             .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.Observers, o => o.MapFrom(s => s.Observers.Select(e => new Employee { Id = e.Id }).ToHashSet()))
+            // The kind is the request's own (its constructor), whatever the card sends.
+            .ForMember(d => d.TicketType, o => o.Ignore())
             .ForMember(d => d.Documents, o => o.Ignore())
             .ForMember(d => d.Debtors, o => o.Ignore());
         CreateMap<DebtCollectionRequest, DebtCollectionRequestForGridDto>()
@@ -50,6 +53,8 @@ public class DebtCollectionRequestProfile : Profile
             .ForMember(d => d.PaymentDateOperation, o => o.Ignore());
 
         CreateMap<DebtCollectionRequestDocument, DebtCollectionRequestDocumentDto>()
+            .ForMember(d => d.Act, o => o.MapFrom(s => s.Act == null ? null : new SimpleDto { Id = s.Act.Id, Name = s.Act.Number }))
+            .ForMember(d => d.Request, o => o.MapFrom(s => s.Request == null ? null : new SimpleDto { Id = s.Request.Id, Name = s.Request.Name }))
             .ForMember(d => d.ActOriginalReceived, o => o.MapFrom(s => s.Act == null ? string.Empty : s.Act.OriginalReceived ? "Да" : "Нет"))
             // Acts keep no mark of a received scan.
             .ForMember(d => d.ActScanReceived, o => o.Ignore())

@@ -34,6 +34,11 @@ public interface IClientHelper
     Task<Client> GetClientByPhoneNumber(string phone);
 
     /// <summary>
+    /// The clients whose contacts hold any of these phones or e-mails (only phones when asked).
+    /// </summary>
+    Task<List<Client>> GetClientsByContactData(ICollection<string> data, bool phonesOnly = false);
+
+    /// <summary>
     /// Creates a client from the card (name, city, site, hired transport); gives it, or the reason it was not created.
     /// </summary>
     Task<(Client client, string error)> CreateClient(ClientDto dto, Employee createdBy);

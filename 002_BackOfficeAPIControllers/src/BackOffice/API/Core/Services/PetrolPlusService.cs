@@ -1,0 +1,15 @@
+using BackOffice.API.Core.Services.Interfaces;
+
+namespace BackOffice.API.Core.Services;
+
+/// <summary>
+/// Stand-in for the PetrolPlus fuel card company's API (an outside server with the company's own account, not reached from here):
+/// it knows no card, so the card updates answer that no card was found there.
+/// </summary>
+public class PetrolPlusService : IPetrolPlusService
+{
+    public Task<List<PetrolPlusCard>> GetCards(CancellationToken cancellationToken = default) => Task.FromResult(new List<PetrolPlusCard>());
+
+    public Task<List<PetrolPlusCardService>> GetCardLimit(string cardNumber, CancellationToken cancellationToken = default) =>
+        Task.FromResult(new List<PetrolPlusCardService>());
+}
