@@ -100,7 +100,8 @@ namespace BackOffice.API.Controllers
     {
       // Filtering, paging and mapping to ClientForGridDto all happen in the helper. This action
       // only forwards the filter and the request cancellation token.
-      return Ok(await _clientHelper.GetClientsByClientFilter(filter, cancellationToken));
+      var (page, total) = await _clientHelper.GetClientsByClientFilter(filter, cancellationToken);
+      return Ok(page, total);
     }
 
     /// <summary>

@@ -16,8 +16,9 @@ namespace BackOffice.API.Client.Builders
         /// <summary>
         /// The filter is posted as a body. The reply is a transport DTO, not a bare list.
         /// </summary>
+        /// <remarks>The API serves this grid as POST filters (ApplicationForRecruitmentController.Post), not the common Filtered.</remarks>
         public Task<ApiResponse<ApplicationForRecruitmentTransportDto>> GetApplicationForRecruitments(ApplicationForRecruitmentFilterDto filters, CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<ApplicationForRecruitmentTransportDto, ApplicationForRecruitmentFilterDto>(ApiPath.GetFiltered<ApiPath.ApplicationForRecruitment>(),
+            => ApiQuery.ExecuteAsync<ApplicationForRecruitmentTransportDto, ApplicationForRecruitmentFilterDto>($"api/{ApiPath.CtrlName<ApiPath.ApplicationForRecruitment>()}/filters",
                 method: HttpMethod.Post, data: filters, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default)
@@ -43,7 +44,7 @@ namespace BackOffice.API.Client.Builders
         /// Returns only SimpleDto items, for lookups; fetch full records with Get.
         /// </summary>
         public Task<ApiResponse<List<SimpleDto>>> GetForCombobox(CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>(ApiPath.GetForList<ApiPath.ApplicationForRecruitment>(),
+            => ApiQuery.ExecuteAsync<List<SimpleDto>, SimpleDto>($"api/{ApiPath.CtrlName<ApiPath.ApplicationForRecruitment>()}", // served as the plain GET (ApplicationForRecruitmentController.Get)
                 method: HttpMethod.Get, cancellationToken: cancellationToken);
 
         public Task<ApiResponse<ApplicationForRecruitmentDto>> Get(int id, CancellationToken cancellationToken = default)

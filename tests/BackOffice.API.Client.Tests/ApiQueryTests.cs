@@ -64,6 +64,19 @@ public class ApiQueryTests
         Assert.Equal(1250.5m, response.Data);
     }
 
+    [Fact]
+    public async Task ApplicationForRecruitmentGrid_PostsToFiltersRoute()
+    {
+        using var api = new OneShotApi(HttpStatusCode.OK, """{"Code":200,"Data":{"SalaryFrom":1000},"DataCount":1}""");
+
+        var response = await Service(api.Url).ApplicationForRecruitment().GetApplicationForRecruitments(new ApplicationForRecruitmentFilterDto());
+        var request = await api.Request;
+
+        Assert.Equal("POST", request.Method);
+        Assert.Equal("/api/ApplicationForRecruitment/filters", request.Path);
+        Assert.Equal(1000m, response.Data.SalaryFrom);
+    }
+
     private static IApiService Service(string apiUrl)
     {
         var services = new ServiceCollection();

@@ -6,6 +6,9 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Npgsql;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
 
 // Each test class starts the API on its own database; one at a time keeps PostgreSQL's connection slots in bounds.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -58,6 +61,32 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
             try { Execute($"DROP DATABASE IF EXISTS {_database} WITH (FORCE)"); break; }
             catch (PostgresException) when (attempt < 3) { await Task.Delay(1000); }
     }
+
+    /// <summary>
+    /// A client signed in as admin, naming the admin in u-id on every call.
+    /// </summary>
+    public async Task<HttpClient> SignedInClient()
+    {
+        var client = CreateClient();
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
+        request.Headers.Add("u-login", "admin");
+        request.Headers.Add("u-password", "secret");
+        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        client.DefaultRequestHeaders.Add("u-id", AdminId.ToString());
+        return client;
+    }
+
+    public async Task<int[]> Seed(params BaseModel[] entities)
+    {
+        var session = Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
+        await session.Commit();
+        return ids;
+    }
+
+    public static async Task<JsonNode> Data(HttpResponseMessage response) =>
+        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
 
     private static void Execute(string sql)
     {

@@ -10,18 +10,6 @@ namespace BackOffice.API.Tests;
 
 public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     /// <summary>
     /// Rows the code names by fixed ids.
     /// </summary>
@@ -41,7 +29,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     {
         await Insert("insert into employee (id, login, is_active, utc) values (261, 'registrar', false, 0)",
             "insert into contact_info_type (id) values (1) on conflict do nothing", "insert into quality_department_status (id) values (1)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         await client.PostAsJsonAsync("api/ClientRegistration/discount-for-authorization", new { phone = "+7 (900) 555-01-02" });
         var again = await client.PostAsJsonAsync("api/ClientRegistration/discount-for-authorization", new { phone = "8 900 555 01 02", schoolTransportBalance = 150 });
@@ -68,7 +56,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new BaseDeal { Client = owner, Responsible = new Employee { Id = 262 } });
         session.Save(new Lead { Phone = "79007770000" });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         Assert.False(await client.GetFromJsonAsync<bool>("api/Commutation/IsAvailableForEmployee/999/89007770000"));
         Assert.True(await client.GetFromJsonAsync<bool>("api/Commutation/IsAvailableForEmployee/102/89007770000"));
@@ -84,7 +72,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(destination);
         var deal = (int)session.Save(new BaseDeal { Client = source });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var request = new HttpRequestMessage(HttpMethod.Get, "api/Merge/MergeEntities");
         request.Headers.Add("type", ((int)Common.Enums.MergeEntity.Client).ToString());
@@ -105,7 +93,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(owner);
         var lead = (int)session.Save(new Lead { Client = owner });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var found = await client.PostAsJsonAsync("api/CrmBaseEvent/GetClientForCurrentPage", new { entityType = Common.Enums.EntityType.Lead, id = lead });
         Assert.Equal("Клиент лида", (await found.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["name"]!.GetValue<string>());
@@ -117,7 +105,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task HrScript_GivesAPostItsNewestScript()
     {
         await Insert("insert into script_type (id, name) values (1, 'Скрипт')", "insert into ticket_priority (id, name) values (9, 'Обычный')");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var holdingPost = (int)Common.Enums.EntityType.HoldingPost;
         var post = new { entity = new { id = 7 }, entityType = holdingPost, type = new { id = 1 } };
 
@@ -137,7 +125,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into labor_calendar (date, country_id, type_of_working_day_id) values ('2027-03-01', 185, 1), ('2027-03-02', 185, 1)",
             "with e as (insert into crm_base_event (created_on, event_type, transport_bound_entity_type) values ('2027-03-01', 2, 0) returning id) " +
             $"insert into crm_call_event (id, initiator_employee_id, duration, deal_time) select id, {factory.AdminId}, 700, 100 from e");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var filter = new { dateFrom = "2027-03-01", dateTo = "2027-03-02", request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
         var data = (await (await client.PostAsJsonAsync("api/RecruitersDashboard/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
@@ -159,7 +147,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new CandidateOffer { Candidate = candidate, Date = DateTime.UtcNow.AddDays(-3), SalaryOnProbation = 900, Currency = dollar });
         session.Save(new CandidateOffer { Candidate = candidate, Date = DateTime.UtcNow, SalaryOnProbation = 1500, Currency = dollar });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var dto = new { CandidateId = candidate.Id, ResponsibleId = factory.AdminId, StartDate = DateTime.Today, AdaptationTime = "09:30" };
 
         await client.PutAsJsonAsync("api/Trainee/CreateTraineeFromCandidate", dto);
@@ -180,7 +168,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(post);
         session.Save(new HoldingPostStatistic { HoldingPost = post });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         object Entry(decimal value, string date) => new
         {
             EntityId = post.Id, EntityType = Common.Enums.EntityType.HoldingPost,
@@ -209,7 +197,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(contact);
         session.Save(company);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var dto = new { IsNew = true, ContactId = contact.Id, Client = new { company.Id } };
 
         var relation = await (await client.PutAsJsonAsync("api/ClientPostRelation", dto)).Content.ReadFromJsonAsync<JsonNode>();
@@ -225,7 +213,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Conference_IsSavedWithItsParticipantsAndCopiedToTodaysMorning()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         object Dto(string end) => new { Theme = "Планёрка", Start = "2026-12-14T10:00:00", End = end, ParticipantsIds = new[] { factory.AdminId } };
 
         var refused = await (await client.PutAsJsonAsync("api/Conference", Dto("2026-12-14T09:00:00"))).Content.ReadFromJsonAsync<JsonNode>();

@@ -8,18 +8,6 @@ namespace BackOffice.API.Tests;
 
 public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     private async Task Insert(params string[] sql)
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
@@ -31,9 +19,6 @@ public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await session.Commit();
     }
 
-    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
-        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
-
     [Fact]
     public async Task Grid_CountsEachClientsLeadsDealsOrdersAndRidesAndFiltersOnThem()
     {
@@ -44,12 +29,12 @@ public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into base_order (id, client_id, order_type, created_on) values (601, 601, 4, now()), (602, 601, 3, now())",
             "insert into \"order\" (id) values (601)", "insert into const_order (id) values (602)",
             "insert into ride (id, order_id) values (601, 601), (602, 601)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
-        var grid = await Data(await client.PostAsJsonAsync("api/Client/Filtered",
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/Filtered",
             new { countLeadsFrom = 2, request = new { page = 1, pageSize = 10 } }));
-        var sums = await Data(await client.PostAsJsonAsync("api/Client/LoadAutosums", new { }));
-        var byLeads = await Data(await client.PostAsJsonAsync("api/Client/Filtered",
+        var sums = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/LoadAutosums", new { }));
+        var byLeads = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/Filtered",
             new { request = new { page = 1, pageSize = 10, sorts = new[] { new { member = "LeadsCount", sortDirection = 1 } } } }));
 
         var row = Assert.Single(grid["clients"]!.AsArray())!;
@@ -67,12 +52,12 @@ public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into type_supplier_spare_part_and_service (id, name) values (611, 'СТО')",
             "insert into client (id, name, city_id, type_supplier_spare_part_and_service_id, is_our, created_on, is_producer, site_can_find, client_type, users_hired_transport_for_deliveries) values " +
             "(611, 'Ромашка', 611, 611, false, now(), false, false, 0, 0), (612, 'Ромашка-2', null, null, false, now(), false, false, 0, 0)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         client.DefaultRequestHeaders.Add("f-text", "hjvfirf");
 
-        var all = (await Data(await client.GetAsync("api/Client/LoadDynamic"))).AsArray();
+        var all = (await ApiFactory.Data(await client.GetAsync("api/Client/LoadDynamic"))).AsArray();
         client.DefaultRequestHeaders.Add("isSuppliersparepartandservice", "true");
-        var suppliers = (await Data(await client.GetAsync("api/Client/LoadDynamic"))).AsArray();
+        var suppliers = (await ApiFactory.Data(await client.GetAsync("api/Client/LoadDynamic"))).AsArray();
 
         Assert.Equal(2, all.Count);
         Assert.Equal("Ромашка (Тула, Центр)", (string)Assert.Single(suppliers)!["nameWithCityAndRegion"]!);
@@ -86,9 +71,9 @@ public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into transport_vehicle (id, vehicle_price, vin, is_own_transport, has_tachograph_and_satellite_navigation, is_client_supplier, is_manually_created, report_deviation, synchronized_in_ygibdd) values " +
             "(621, 1000, 'X1', false, false, false, false, false, false), (622, 500, null, false, false, false, false, false, false), (623, 700, 'X3', false, false, false, false, false, false)",
             "insert into possible_vehicle_client (id, vehicle_id, possible_client_id, property_type) values (621, 621, 621, 0), (622, 622, 621, 0), (623, 623, 622, 0)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
-        var result = await Data(await client.PostAsJsonAsync("api/Client/GetVehicles", new { id = 621, request = new { page = 1, pageSize = 1 } }));
+        var result = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/GetVehicles", new { id = 621, request = new { page = 1, pageSize = 1 } }));
 
         Assert.Single(result["items"]!.AsArray());
         Assert.Equal((1500, 1), ((int)result["footer"]!["totalVehicleVehiclePrice"]!, (int)result["footer"]!["vehicleVinCount"]!));

@@ -11,18 +11,6 @@ namespace BackOffice.API.Tests;
 
 public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     private NHibernate.ISession Session() => factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
 
     [Fact]
@@ -36,7 +24,7 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new ContactInfo { ContactEntity = contact, ContactData = "79001112233" });
         session.Save(new ClientPostRelation { Client = owner, Contact = contact });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var first = await client.PostAsJsonAsync("api/CrmSiteEvent/RegisterCrmSiteEvent", new { phoneNumber = "+7 (900) 111-22-33", siteType = 1, commentary = "Нужен автобус" });
         var second = await client.PostAsJsonAsync("api/CrmSiteEvent/RegisterCrmSiteEvent", new { phoneNumber = "89001112233", siteType = 1 });
@@ -59,7 +47,7 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(owner);
         session.Save(new ClientPostRelation { Client = owner, Contact = contact });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var refused = await client.PutAsJsonAsync("api/CrmMeetingEvent", new { target = "Знакомство" });
         var saved = await client.PutAsJsonAsync("api/CrmMeetingEvent", new { target = "Знакомство", contact = new { id = contact.Id }, meetingDuration = "01:30" });
@@ -77,7 +65,7 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var lead = new Lead { Name = "Лид", Email = "buyer@example.com" };
         session.Save(lead);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var mail = new[] { new { senderGmail = "Buyer@example.com", receiveGmail = "manager@example.com", gmailMessageId = "m-1", leavingType = 0, messageType = 0, emailHandleMode = 2, files = new[] { new { src = "files/price.pdf" } } } };
 
         await client.PostAsJsonAsync("api/CrmMessageEvent/RegisterGmail", mail);
@@ -96,7 +84,7 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var lead = new Lead { Name = "Лид" };
         session.Save(lead);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         await client.PutAsJsonAsync("api/CrmIncident", new { entity = new { id = lead.Id }, crmIncidentEntityType = (int)Common.Enums.EntityType.Lead, data = "есть" });
         await client.PutAsJsonAsync("api/CrmIncident", new { entity = new { id = 99999 }, crmIncidentEntityType = (int)Common.Enums.EntityType.Lead, data = "нет" });

@@ -12,18 +12,6 @@ namespace BackOffice.API.Tests;
 /// </summary>
 public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     private async Task Insert(params string[] sql)
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
@@ -44,7 +32,7 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into holding_post (id, name) values (29, 'Логист')", "insert into pipeline (id, name, type) values (8001, 'Запросы', 4)",
             "insert into pipeline_status (id, name, pipeline_id, is_start, is_end) values (8001, 'Новый', 8001, true, false)",
             "insert into employee (id, name, login, is_active, post_id) values (8001, 'Первый', 'l1', true, 29), (8002, 'Второй', 'l2', true, 29)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var card = new JsonObject
         {
             ["name"] = "Доставка", ["client"] = new JsonObject { ["id"] = 8001 }, ["microregion"] = new JsonObject { ["id"] = 8001 },
@@ -76,7 +64,7 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
             "insert into base_deal (id, deal_type, client_id, route_pack_id, price, created_on) values (8101, 1, 8101, 8101, 0, now())",
             "insert into base_route_unit (id, pack_id, name) values (8101, 8101, 'Склад - Офис')", "insert into delivery_route_unit (id) values (8101)",
             "insert into delivery_route_unit_weekday (delivery_route_unit_id, weekday) values (8101, 0), (8101, 1), (8101, 2)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var refused = await client.PutAsJsonAsync("api/Offer", new { deal = new { id = 8101 }, price = 900 });
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
@@ -95,7 +83,7 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task LeasingCommercialOffer_SolvesItsRateAndTakesTheKeyRateOfItsDate()
     {
         await Insert("insert into central_bank_key_rate (id, start_date, percent) values (8201, '2026-01-01', 16), (8202, '2026-10-01', 21)");
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var saved = await Body(await client.PutAsJsonAsync("api/LeasingCommercialOffer", new
         {

@@ -10,21 +10,10 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryACTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        return client;
-    }
-
     [Fact]
     public async Task AccountingPeriodSplit_TakesDistinctDirectionsTotallingAHundredPercent()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var directions = new List<int>();
         foreach (var name in new[] { "Logistics", "Sales" })
         {
@@ -58,7 +47,7 @@ public class DictionaryACTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task CallTaskUnit_ShowsOnlyItsOwnStatusHistory()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var taskId = (int)session.Save(new CallTask { CreatedOn = DateTime.UtcNow });
         var status = new PipelineStatus { Name = "Дозвон" };

@@ -7,21 +7,10 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        return client;
-    }
-
     [Fact]
     public async Task ConstRoute_SavesAndRejectsATakenName()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/const-route", new { name = "Route A", forwardDirectionUrl = "http://a" })).StatusCode);
 
         var taken = await client.PutAsJsonAsync("api/const-route", new { name = "route a" });
@@ -32,7 +21,7 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task DriverEstimationUnit_KeepsOneScorePerEmployee()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var ids = new List<int>();
         foreach (var value in new[] { 5, 3 })
         {

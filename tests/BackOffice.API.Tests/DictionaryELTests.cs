@@ -10,25 +10,13 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        return client;
-    }
-
     private static async Task<string> Message(HttpResponseMessage response) =>
         (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>();
 
     [Fact]
     public async Task EventFocus_ANewFocusIsAnsweredWithItsCreator()
     {
-        var client = await SignedInClient();
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        var client = await factory.SignedInClient();
         var response = await client.PutAsJsonAsync("api/EventFocus", new { name = "Выставка" });
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Equal($"/Employee/Card/{factory.AdminId}", (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["createdByCardUrlLink"]!.GetValue<string>());
@@ -40,7 +28,7 @@ public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var countryId = (int)session.Save(new Country { Name = "Страна" });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         Assert.Equal(HttpStatusCode.OK, (await client.PostAsync($"api/LaborCalendar/GenerateLaborCalendar/2027/{countryId}", null)).StatusCode);
         var again = await client.PostAsync($"api/LaborCalendar/GenerateLaborCalendar/2027/{countryId}", null);
@@ -55,7 +43,7 @@ public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task KnowledgeBaseDocCategory_RefusesItsOwnSubcategoryAsParent()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var root = (await (await client.PutAsJsonAsync("api/KnowledgeBaseDocCategory", new { name = "Root" })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
         var child = (await (await client.PutAsJsonAsync("api/KnowledgeBaseDocCategory", new { name = "Child", parent = new { id = root } }))
             .Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
@@ -76,7 +64,7 @@ public class DictionaryELTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new City { Name = "Другой" });
         var clusterId = (int)session.Save(new ClusterTransportVehicle());
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         await client.PutAsJsonAsync("api/LogistPrice", new { price = 10, cityId, clusterId });
         await client.PutAsJsonAsync("api/LogistPrice", new { price = 25, cityId, clusterId });

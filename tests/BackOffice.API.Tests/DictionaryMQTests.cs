@@ -10,22 +10,10 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     [Fact]
     public async Task PermissionGroup_GivesItsMembersItsPages()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var role = (await client.GetFromJsonAsync<JsonNode>("api/PermissionGroup/ForList"))!["data"]![0]!["id"]!.GetValue<int>();
         var put = await client.PutAsJsonAsync("api/PermissionGroup", new
         {
@@ -47,7 +35,7 @@ public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task PassengerAge_RejectsANamelessRecord()
     {
-        var response = await (await SignedInClient()).PutAsJsonAsync("api/PassengerAge", new { name = "" });
+        var response = await (await factory.SignedInClient()).PutAsJsonAsync("api/PassengerAge", new { name = "" });
 
         Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
         Assert.Equal("Введите название.", (await response.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
@@ -60,7 +48,7 @@ public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var clientId = (int)session.Save(new Client { Name = "Клиент" });
         session.Save(new City { Name = "Тверь" });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var unknown = await client.PutAsJsonAsync("api/Parking", new { clientId, cityName = "Нигде", address = "ул. Мира, 1" });
         Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);

@@ -10,21 +10,10 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryRZTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        return client;
-    }
-
     [Fact]
     public async Task RideControlQueue_TakesAPostOnce()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var post = new HoldingPost { Name = "Dispatcher" };
         session.Save(post);
@@ -39,7 +28,7 @@ public class DictionaryRZTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task TypeOfInterview_TellsWhetherATypeStandsInAFolder()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         async Task<int> Put(object type) =>
             (await (await client.PutAsJsonAsync("api/TypeOfInterview", type)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
         async Task<JsonNode> Get(string path) => (await client.GetFromJsonAsync<JsonNode>(path))!["data"]!;

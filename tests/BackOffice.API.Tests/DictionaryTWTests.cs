@@ -10,23 +10,12 @@ namespace BackOffice.API.Tests;
 
 public class DictionaryTWTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        return client;
-    }
-
     private static async Task<JsonNode> Body(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!;
 
     [Fact]
     public async Task WabaNumber_NeedsAKeyOnceAndKeepsIt()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var noKey = await client.PutAsJsonAsync("api/WabaNumber", new { number = "+70000000001" });
         Assert.Equal("Заполните ключ API", (await Body(noKey))["message"]!.GetValue<string>());
 
@@ -40,7 +29,7 @@ public class DictionaryTWTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task TransportOperationalIndicators_WorkOutTheDayOncePerVehicle()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var vehicle = new TransportVehicle { Number = "A001AA" };
         session.Save(vehicle);

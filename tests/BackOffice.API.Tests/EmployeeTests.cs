@@ -11,18 +11,6 @@ namespace BackOffice.API.Tests;
 
 public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     [Fact]
     public async Task EmployeeRules_RunTheNamedRulesAndTheBaseSetChecksLoginAndCardMask()
     {
@@ -48,7 +36,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         await session.CreateSQLQuery("insert into shift (id, name) values (9001, 'Дневная'); insert into company_office (id, name) values (9001, 'Офис')").ExecuteUpdateAsync();
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var saved = (await (await client.PutAsJsonAsync("api/Employee", new
         {
@@ -71,7 +59,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await session.SaveAsync(new CrmCallEvent { InitiatorEmployee = admin, CreatedOn = day.AddHours(10), Duration = 600 });
         await session.SaveAsync(new EmployeeAttendance { Employee = admin, Date = day, WorkHours = 8 });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var report = (await (await client.PostAsJsonAsync("api/Employee/TimeUseByRecruiterRoute", new
             {
@@ -96,7 +84,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var clerkId = (int)await session.SaveAsync(new Employee { Name = "Петров", IsActive = true, RealEmployee = Common.Enums.BinaryEnum.Yes, Post = post });
         await session.Commit();
 
-        var rows = (await (await (await SignedInClient()).PostAsJsonAsync("api/EmployeeStruct/Filtered", new { request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() } }))
+        var rows = (await (await (await factory.SignedInClient()).PostAsJsonAsync("api/EmployeeStruct/Filtered", new { request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() } }))
             .Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray();
         Assert.Null(rows.Single(r => r!["id"]!.GetValue<int>() == factory.AdminId)!["headSalaryId"]);
         var clerk = rows.Single(r => r!["id"]!.GetValue<int>() == clerkId)!;

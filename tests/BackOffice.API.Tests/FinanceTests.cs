@@ -10,18 +10,6 @@ namespace BackOffice.API.Tests;
 
 public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     private static async Task<JsonNode> Put(HttpClient client, string url, object body) =>
         (await (await client.PutAsJsonAsync(url, body)).Content.ReadFromJsonAsync<JsonNode>())!;
 
@@ -35,7 +23,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task IncomeAndExpenseItem_GridShowsThePathAndAnItemIsNoFolder()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var folder = await NewItem(client, true, "Расходы", "100");
         var item = await NewItem(client, false, "Аренда", "101", folder);
 
@@ -52,7 +40,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task ManagementBalanceArticle_TakesAnItemOnce()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var item = await NewItem(client, false, "Выручка", "200");
         var article = (await client.GetFromJsonAsync<JsonNode>("api/ManagementBalanceArticle/New"))!["data"]!.GetValue<int>();
         async Task<JsonNode> Add() => (await (await client.PostAsJsonAsync("api/ManagementBalanceArticle/AddIncomeAndExpenseItem",
@@ -68,7 +56,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task IncomeAndExpenseForm_NeedsItsPermission()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var form = new { isNew = true, name = "Вид", code = "01", ourCode = "A" };
         Assert.Equal("Недостаточно прав.", (await Put(client, "api/IncomeAndExpenseForm", form))["message"]!.GetValue<string>());
 
@@ -82,7 +70,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task IncomeAndExpenseBudget_IsNumberedAndSumsItsLines()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var item = await NewItem(client, false, "Топливо", "300");
         var first = (await Put(client, "api/IncomeAndExpenseBudget", new { isNew = true }))["data"]!;
         var second = (await Put(client, "api/IncomeAndExpenseBudget", new { isNew = true }))["data"]!;
@@ -98,7 +86,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task FinEventSettings_OnlyAChiefInspectorChangesTheRecipients()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var admin = session.Get<Employee>(factory.AdminId);
         admin.ShouldReceiveLimitSms = true;
@@ -125,7 +113,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task DebtCollectionRequest_NumbersItsActsAndFindsTheLastPayment()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         // New requests go to the collector with id 1001.
         await session.CreateSQLQuery("insert into employee (id, login, is_active) values (1001, 'collector', true)").ExecuteUpdateAsync();

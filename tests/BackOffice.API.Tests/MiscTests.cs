@@ -11,57 +11,34 @@ namespace BackOffice.API.Tests;
 
 public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
-    private async Task<int[]> Seed(params BaseModel[] entities)
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
-        await session.Commit();
-        return ids;
-    }
-
-    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
-        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
-
     [Fact]
     public async Task QualityEstimation_ValueIsTheWeightOfTheMetPoints()
     {
         var version = new QualityAssessmentChecklistVersion { Name = "Звонок", QualityEntityType = EntityType.Employee };
         var greeting = new QualityAssessmentChecklistVersionUnit { Name = "Приветствие", Weight = 30, QualityAssessmentChecklistVersion = version };
         var needs = new QualityAssessmentChecklistVersionUnit { Name = "Потребность", Weight = 70, QualityAssessmentChecklistVersion = version };
-        var ids = await Seed(version, greeting, needs);
-        var client = await SignedInClient();
+        var ids = await factory.Seed(version, greeting, needs);
+        var client = await factory.SignedInClient();
 
         var put = await client.PutAsJsonAsync("api/QualityEstimation", new
         {
             entityId = factory.AdminId, entityType = (int)EntityType.Employee, qualityAssessmentChecklistVersion = new { id = ids[0] },
             units = new[] { new { qualityAssessmentChecklistVersionUnitId = ids[1], value = true }, new { qualityAssessmentChecklistVersionUnitId = ids[2], value = false } }
         });
-        Assert.Equal(30, (await Data(put))["value"]!.GetValue<int>());
+        Assert.Equal(30, (await ApiFactory.Data(put))["value"]!.GetValue<int>());
 
         var request = new HttpRequestMessage(HttpMethod.Get, "api/QualityEstimation/GetEstimationForEntity");
         request.Headers.Add("id", factory.AdminId.ToString());
         request.Headers.Add("type", ((int)EntityType.Employee).ToString());
-        var units = (await Data(await client.SendAsync(request)))["units"]!.AsArray();
+        var units = (await ApiFactory.Data(await client.SendAsync(request)))["units"]!.AsArray();
         Assert.Equal("Приветствие", Assert.Single(units, u => u!["value"]!.GetValue<bool>())!["qualityAssessmentChecklistVersionUnitName"]!.GetValue<string>());
     }
 
     [Fact]
     public async Task ProcessGroupActivity_IsDeletedByItsEntity()
     {
-        var group = (await Seed(new ProcessGroup { Name = "Продажи" }))[0];
-        var client = await SignedInClient();
+        var group = (await factory.Seed(new ProcessGroup { Name = "Продажи" }))[0];
+        var client = await factory.SignedInClient();
         await client.PutAsJsonAsync("api/ProcessGroupActivity", new { entityId = 7, entityType = (int)EntityType.Reminder, processGroup = new { id = group } });
 
         HttpRequestMessage Delete()
@@ -78,8 +55,8 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task EmployeeAttendance_ListsTheMonthsPlanAndTogglesTheBlock()
     {
-        var shift = (await Seed(new Shift { Name = "День" }))[0];
-        var client = await SignedInClient();
+        var shift = (await factory.Seed(new Shift { Name = "День" }))[0];
+        var client = await factory.SignedInClient();
         await client.PutAsJsonAsync("api/EmployeeAttendance", new object[]
         {
             new { employee = new { id = factory.AdminId }, date = "2026-03-02T00:00:00", talriVel = (int)TalriVel.Plan, shift = new { id = shift } },
@@ -88,7 +65,7 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         });
 
         var grid = new { month = "2026-03-15", talriVel = (int)TalriVel.Plan, request = new { page = 1, pageSize = 10 } };
-        var rows = (await Data(await client.PostAsJsonAsync("api/EmployeeAttendance/Filtered", grid))).AsArray();
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/EmployeeAttendance/Filtered", grid))).AsArray();
         Assert.Equal("День", Assert.Single(rows)!["shiftName"]!.GetValue<string>());
 
         async Task<bool> Block()
@@ -96,7 +73,7 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
             var request = new HttpRequestMessage(HttpMethod.Get, "api/EmployeeAttendance/Block");
             request.Headers.Add("month", "3");
             request.Headers.Add("year", "2026");
-            return (await Data(await client.SendAsync(request))).GetValue<bool>();
+            return (await ApiFactory.Data(await client.SendAsync(request))).GetValue<bool>();
         }
         Assert.True(await Block());
         Assert.False(await Block());
@@ -105,13 +82,13 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task EmployeeFeedback_FiltersByTheMonthAssessed()
     {
-        var question = (await Seed(new EmployeeQuestion { Name = "Как прошёл месяц?" }))[0];
-        var client = await SignedInClient();
+        var question = (await factory.Seed(new EmployeeQuestion { Name = "Как прошёл месяц?" }))[0];
+        var client = await factory.SignedInClient();
         foreach (var (month, score) in new[] { ("2026-05-01", 4), ("2026-06-01", 2) })
             await client.PutAsJsonAsync("api/EmployeeFeedback", new { employee = new { id = factory.AdminId }, employeeQuestion = new { id = question }, month, score });
 
         var grid = new { dateType = (int)EmployeeFeedbackType.Month, dateFrom = "2026-05-01", dateTo = "2026-05-31", request = new { page = 1, pageSize = 10 } };
-        var data = await Data(await client.PostAsJsonAsync("api/EmployeeFeedback/Filtered", grid));
+        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/EmployeeFeedback/Filtered", grid));
         Assert.Equal(4, Assert.Single(data["items"]!.AsArray())!["score"]!.GetValue<int>());
         Assert.Equal(4, data["score"]!.GetValue<double>());
     }
@@ -119,23 +96,23 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task KnowledgeBaseCourse_NestsItsFoldersAndRefusesARepeat()
     {
-        var ids = await Seed(new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true }, new KnowledgeBaseDocuments { Name = "Модуль", IsFolder = true },
+        var ids = await factory.Seed(new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true }, new KnowledgeBaseDocuments { Name = "Модуль", IsFolder = true },
             new KnowledgeBaseDocuments { Name = "Урок", TimeToRead = 90 });
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[0] }, child = new { id = ids[1] }, learningSequence = 1 });
         await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[1] }, child = new { id = ids[2] }, learningSequence = 1 });
 
         var repeat = await client.PutAsJsonAsync("api/KnowledgeBaseDocumentFolder", new { parent = new { id = ids[1] }, child = new { id = ids[2] } });
         Assert.Equal(HttpStatusCode.BadRequest, repeat.StatusCode);
 
-        var menu = (await Data(await client.PostAsync($"api/KnowledgeBaseDocumentFolder/GetCourseHierarchy/{ids[0]}", null))).AsArray();
+        var menu = (await ApiFactory.Data(await client.PostAsync($"api/KnowledgeBaseDocumentFolder/GetCourseHierarchy/{ids[0]}", null))).AsArray();
         var lesson = Assert.Single(Assert.Single(menu)!["childs"]!.AsArray())!;
         Assert.Equal("1.1", lesson["courseHierarchyId"]!.GetValue<string>());
         Assert.Equal("01:30", lesson["timeToStudy"]!.GetValue<string>());
 
         // With no sort list the folders come in learning order.
         var folders = await client.PostAsJsonAsync("api/KnowledgeBaseDocumentFolder/Filtered", new { id = ids[2], request = new { page = 1, pageSize = 10 } });
-        Assert.Single((await Data(folders))["itemsFolder"]!.AsArray());
+        Assert.Single((await ApiFactory.Data(folders))["itemsFolder"]!.AsArray());
     }
     [Fact]
     public async Task MonthlyProject_ShowsTheMonthsSpentHoursAgainstThePlan()
@@ -149,14 +126,14 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 120, EditedOn = new DateTime(2026, 7, 10) });
         session.Save(new TicketCost { Ticket = ticket, Employee = admin, Cost = 600, EditedOn = new DateTime(2026, 8, 3) });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         await client.PutAsJsonAsync("api/MonthlyProject", new
         {
             contractor = new { id = factory.AdminId }, date = "2026-07-01", ticketProject = new { id = project.Id }, contractorPlan = 4, teamPlan = 8
         });
 
-        var data = await Data(await client.PostAsJsonAsync("api/MonthlyProject/Filtered", new { request = new { page = 1, pageSize = 10 } }));
+        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/MonthlyProject/Filtered", new { request = new { page = 1, pageSize = 10 } }));
         var plan = Assert.Single(data["items"]!.AsArray())!;
         Assert.Equal(2, plan["ticketCostForContractor"]!.GetValue<int>());
         Assert.Equal(50, plan["ticketCostForContractorPercent"]!.GetValue<int>());
@@ -171,7 +148,7 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(currency);
         session.Save(new Country { Name = "Казахстан", DefaultCurrency = currency });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var delete = await client.DeleteAsync($"api/Currency/delete/{currency.Id}");
         Assert.Equal(HttpStatusCode.BadRequest, delete.StatusCode);
@@ -181,18 +158,18 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task GaWC_IsKeptAsADictionary()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         await client.PutAsJsonAsync("api/GaWC", new { name = "Alpha++" });
 
-        var data = await Data(await client.PostAsJsonAsync("api/GaWC/Filtered", new { request = new { page = 1, pageSize = 10 } }));
+        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/GaWC/Filtered", new { request = new { page = 1, pageSize = 10 } }));
         Assert.Equal("Alpha++", Assert.Single(data.AsArray())!["name"]!.GetValue<string>());
     }
 
     [Fact]
     public async Task Product_CountsThePostsAndStatisticsThatMeasureIt()
     {
-        var client = await SignedInClient();
-        var product = await Data(await client.PutAsJsonAsync("api/Product", new { name = "Обученный водитель" }));
+        var client = await factory.SignedInClient();
+        var product = await ApiFactory.Data(await client.PutAsJsonAsync("api/Product", new { name = "Обученный водитель" }));
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var post = new HoldingPost { Name = "Наставник" };
         session.Save(post);
@@ -201,7 +178,7 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new HoldingPostStatistic { HoldingPost = post, Product = measured });
         await session.Commit();
 
-        var data = await Data(await client.PostAsJsonAsync("api/Product/Filtered", new { createdBy = new[] { factory.AdminId }, request = new { page = 1, pageSize = 10 } }));
+        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/Product/Filtered", new { createdBy = new[] { factory.AdminId }, request = new { page = 1, pageSize = 10 } }));
         var row = Assert.Single(data.AsArray())!;
         Assert.Equal(1, row["usedInHoldingPost"]!.GetValue<int>());
         Assert.Equal(2, row["usedInHoldingPostStatistic"]!.GetValue<int>());
@@ -210,16 +187,16 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task TicketTemplate_IsForEditUntilStaffedAndMakesATicketPerEmployee()
     {
-        var client = await SignedInClient();
-        var id = (await Data(await client.PutAsJsonAsync("api/TicketTemplate", new { isNew = true })))["id"]!.GetValue<int>();
-        Assert.True((await Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
+        var client = await factory.SignedInClient();
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/TicketTemplate", new { isNew = true })))["id"]!.GetValue<int>();
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
         await client.PutAsJsonAsync("api/TicketTemplate", new { id, name = "Онбординг", description = "Пройти курс", contractors = new[] { new { id = factory.AdminId } } });
-        Assert.False((await Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
+        Assert.False((await ApiFactory.Data(await client.GetAsync($"api/TicketTemplate/{id}")))["forEdit"]!.GetValue<bool>());
 
         var request = new HttpRequestMessage(HttpMethod.Get, "api/TicketTemplate/CreateTicketsByEmployees");
         request.Headers.Add("id", id.ToString());
         request.Headers.Add("employees", factory.AdminId.ToString());
-        var ticket = Assert.Single((await Data(await client.SendAsync(request))).AsArray());
+        var ticket = Assert.Single((await ApiFactory.Data(await client.SendAsync(request))).AsArray());
         Assert.Equal("Онбординг", ticket!["name"]!.GetValue<string>());
     }
 
@@ -229,9 +206,9 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var cycle = new UpdateCycle { Name = "Раз в год" };
         var category = new KnowledgeBaseDocCategory { Name = "Регламенты", UpdateCycle = cycle };
         var folder = new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true, TimeToVideo = 5 };
-        await Seed(cycle, category, folder);
-        var client = await SignedInClient();
-        async Task<int> Create(string name, int timeToRead) => (await Data(await client.PutAsJsonAsync("api/KnowledgeBaseDocument",
+        await factory.Seed(cycle, category, folder);
+        var client = await factory.SignedInClient();
+        async Task<int> Create(string name, int timeToRead) => (await ApiFactory.Data(await client.PutAsJsonAsync("api/KnowledgeBaseDocument",
             new { isNew = true, name, timeToRead, categoryDocument = new { id = category.Id, name = category.Name } })))["id"]!.GetValue<int>();
         var first = await Create("Регламент", 10);
         var second = await Create("Инструкция", 3);
@@ -240,12 +217,12 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new KnowledgeBaseDocumentFolder { Parent = folder, Child = session.Load<KnowledgeBaseDocuments>(first), LearningSequence = 1 });
         await session.Commit();
 
-        var card = await Data(await client.GetAsync($"api/KnowledgeBaseDocument/{first}"));
+        var card = await ApiFactory.Data(await client.GetAsync($"api/KnowledgeBaseDocument/{first}"));
         Assert.Equal(cycle.Id, card["updateCycle"]!["id"]!.GetValue<int>());
         Assert.Equal(folder.Id, card["parentId"]!.GetValue<int>());
         Assert.Equal(second, card["nextId"]!.GetValue<int>());
 
-        var grid = await Data(await client.PostAsJsonAsync("api/KnowledgeBaseDocument/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/KnowledgeBaseDocument/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
         Assert.Equal(18, grid["sumCommonTimeToStudy"]!.GetValue<decimal>());
         var rows = grid["items"]!.AsArray();
         Assert.Equal(2, rows.Single(r => r!["id"]!.GetValue<int>() == folder.Id)!["docsCount"]!.GetValue<int>());
@@ -269,11 +246,11 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
             var invoice = new Invoice { CreatedOn = created, InvoiceDate = created, ClientSource = customer, RecipientLegalEntity = ourEntity };
             seeded.AddRange([invoice, new InvoiceItem { Invoice = invoice, TotalSum = total }, new BankPaymentLink { Invoice = invoice, Sum = paid }]);
         }
-        await Seed([.. seeded]);
-        var client = await SignedInClient();
+        await factory.Seed([.. seeded]);
+        var client = await factory.SignedInClient();
         await client.PutAsJsonAsync("api/AdvertisingOffice", new { isNew = true, client = new { id = customer.Id }, ourLegalEntity = new { id = ourEntity.Id }, workTableLink = "example.com/table" });
 
-        async Task<JsonNode> Grid(object period) => await Data(await client.PostAsJsonAsync("api/AdvertisingOffice/Filtered", period));
+        async Task<JsonNode> Grid(object period) => await ApiFactory.Data(await client.PostAsJsonAsync("api/AdvertisingOffice/Filtered", period));
         var all = await Grid(new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } });
         Assert.Equal(350m, all["paymentsForPeriod"]!.GetValue<decimal>());
         var row = Assert.Single(all["items"]!.AsArray())!;
@@ -289,8 +266,8 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var document = new KnowledgeBaseDocuments { Name = "Регламент" };
         var urgent = new Tag { Name = "Важное" };
         var check = new Tag { Name = "Проверить" };
-        await Seed(document, urgent, check);
-        var client = await SignedInClient();
+        await factory.Seed(document, urgent, check);
+        var client = await factory.SignedInClient();
         Task<HttpResponseMessage> Post(string route, Tag tag, int entityId) =>
             client.PostAsJsonAsync($"api/TagEntity/{route}", new { tagId = tag.Id, entityId, entityType = (int)EntityType.KnowledgeBaseDocuments });
         await Post("addItem", urgent, document.Id);

@@ -14,18 +14,6 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
 
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     /// <summary>
     /// An invoice from our company to a client, of two lines (100 + 20.5), with a sending record.
     /// </summary>
@@ -51,7 +39,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task InvoiceRelatedEntity_TiesARecordOnceAndListsTheInvoiceWithItsSum()
     {
         var invoice = await NewInvoice();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var link = new { id = invoice.Id, entityType = (int)EntityType.Employee, entityId = factory.AdminId };
 
         Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/InvoiceRelatedEntity", link)).StatusCode);
@@ -68,7 +56,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task SendingDocument_StampsAChangedDateAndIsUnlinkedOnDelete()
     {
         var invoice = await NewInvoice();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var grid = new { request = Page };
         var row = (await (await client.PostAsJsonAsync("api/SendingDocument/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!
             .AsArray().Single(r => r!["id"]!.GetValue<int>() == invoice.Id)!;
@@ -90,7 +78,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task InvoicePaymentAcquiring_IssuesALinkForAKnownInvoiceOnly()
     {
         var invoice = await NewInvoice();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var unknown = await client.PostAsJsonAsync("api/InvoicePaymentAcquiring/AddPayment", new { invoiceId = 0, name = "Оплата", paymentSum = 10 });
         Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
@@ -111,7 +99,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var producerId = (int)session.Save(new Client { Name = "Перевозчик" });
         await session.Commit();
 
-        var put = await (await SignedInClient()).PutAsJsonAsync("api/OrderEgalmezaCalculation/SaveFromEgalmeza",
+        var put = await (await factory.SignedInClient()).PutAsJsonAsync("api/OrderEgalmezaCalculation/SaveFromEgalmeza",
             new { calculationRequest = new { id = requestId }, producer = new { id = producerId }, price = 1500 });
         var saved = (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         Assert.Equal("Перевозчик", saved["producer"]!["name"]!.GetValue<string>());
@@ -133,7 +121,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var start = (int)session.Save(new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true });
         var operationId = (int)session.Save(new OperationType { Name = "Исправление" });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var nameless = await client.PutAsJsonAsync("api/AccountRequest", new { operationType = new { id = operationId }, dtEnd = DateTime.Today });
         Assert.Equal(HttpStatusCode.BadRequest, nameless.StatusCode);
@@ -153,7 +141,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var bank = (int)session.Save(new Client { Name = "Банк" });
         var currency = new { id = (int)session.Save(new Currency { Name = "Рубль", ISO = "RUB" }), nbrCourse = 1 };
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         foreach (var (debt, rate) in new[] { (100m, 10m), (300m, 20m) })
             Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Loan",
                 new { isNew = true, currentDebt = debt, loanPercent = rate, loanCurrency = currency })).StatusCode);
@@ -189,7 +177,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
             DateOperation = DateTime.Today, CreatedOn = DateTime.UtcNow
         });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var linked = (await (await client.PostAsync($"api/AutoLink/BankPayment/{payment}", null)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         Assert.Equal(2, linked["autoLinkStatus"]!["id"]!.GetValue<int>());
@@ -211,7 +199,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var type = (int)session.Save(new LegalEntityContractType { Name = "С клиентом", Group = TypeGroup.ToClient });
         session.Save(new TypePayModel { Name = "Предоплата", DefaultOrderType = OrderType.Income });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var card = new { isNew = true, isMain = true, number = "Д-1", type = new { id = type }, source = new { id = ours.Client.Id },
             sourceLegalEntity = new { id = ours.Id }, client = new { id = theirs.Client.Id }, clientLegalEntity = new { id = theirs.Id }, typeGroup = (int)TypeGroup.ToClient };
 
@@ -237,7 +225,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new ServiceReceiptAct { Number = "3", DocDate = new(2026, 2, 7), SourceLegalEntity = theirs, RecipientLegalEntity = ours, TotalSum = 200 });
         session.Save(new BankPayment { DateOperation = new(2026, 2, 10), SourceLegalEntity = theirs, RecipientLegalEntity = ours, RublesSurface = 450 });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var filter = new { ourLegalEntity = ours.Id, legalEntity = theirs.Id, dateFrom = "2026-02-01", dateTo = "2026-02-28", request = Page };
 
         var rows = (await (await client.PostAsJsonAsync("api/ReconcilationAct/GetForDebitList", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
@@ -259,7 +247,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var type = new TypeBankAccountModel { Name = "Расчётный" };
         foreach (var e in new BaseModel[] { entity, bank, currency, type }) session.Save(e);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         object Account(string number, bool isMain) => new { number, isMain, bank = new { id = bank.Id }, currency = new { id = currency.Id },
             typeBankAccount = new { id = type.Id }, dtStartUsing = "2026-01-01", legalEntities = new[] { new { id = entity.Id } } };
 
@@ -283,7 +271,7 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(act);
         session.Save(request);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var put = await client.PutAsJsonAsync("api/AccountRequestDocument", new { documentType = (int)FinDocumentType.PackingAct, document = new { id = act.Id }, accountRequest = new { id = request.Id } });
         Assert.Equal("ТН-1", (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["document"]!["name"]!.GetValue<string>());

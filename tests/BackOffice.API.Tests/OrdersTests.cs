@@ -16,18 +16,6 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
 
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     /// <summary>
     /// Saves the entities, and gives the admin's post every right on the given kinds of records.
     /// </summary>
@@ -45,22 +33,19 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         return ids;
     }
 
-    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
-        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
-
     [Fact]
     public async Task CustomerOutflowRequest_CountsTheClientsMonthsOfOrders()
     {
         var client = new Client { Name = "Отток" };
         var ids = await Seed([PermissionObjectType.CustomerOutflowRequest], client,
             new Order { Client = client, DtOrder = new DateTime(2025, 11, 30) }, new Order { Client = client, DtOrder = new DateTime(2026, 2, 1) });
-        var http = await SignedInClient();
+        var http = await factory.SignedInClient();
 
-        var saved = await Data(await http.PutAsJsonAsync("api/CustomerOutflowRequest", new { id = 0, client = new { id = ids[0] }, observers = Array.Empty<object>() }));
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/CustomerOutflowRequest", new { id = 0, client = new { id = ids[0] }, observers = Array.Empty<object>() }));
         var edited = await http.PutAsJsonAsync("api/CustomerOutflowRequest", new { id = saved["id"]!.GetValue<int>(), observers = Array.Empty<object>() });
-        var card = await Data(await http.GetAsync($"api/CustomerOutflowRequest/{saved["id"]}"));
+        var card = await ApiFactory.Data(await http.GetAsync($"api/CustomerOutflowRequest/{saved["id"]}"));
         var grid = new { request = new { page = 1, pageSize = 10, sorts = new[] { new { member = "LifeTime", sortDirection = 1 } } } };
-        var row = (await Data(await http.PostAsJsonAsync("api/CustomerOutflowRequest/Filtered", grid))).AsArray().Single(r => r!["clientId"]!.GetValue<int>() == ids[0]);
+        var row = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CustomerOutflowRequest/Filtered", grid))).AsArray().Single(r => r!["clientId"]!.GetValue<int>() == ids[0]);
 
         Assert.Equal("Заявка на отток: Отток", saved["name"]!.GetValue<string>());
         Assert.Equal("Выберите контрагента", (await edited.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
@@ -77,20 +62,20 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var ids = await Seed([PermissionObjectType.CustomerTransferRequest], client, contract, city,
             new ConstOrder { Client = client, Contract = contract, City = city }, new ConstOrder { Client = client, Contract = contract });
         int[] order = [ids[3], ids[4]];
-        var http = await SignedInClient();
+        var http = await factory.SignedInClient();
 
         var noCity = await http.GetAsync($"api/CustomerTransferRequest/CreateFromOrder/{order[1]}");
-        var created = await Data(await http.GetAsync($"api/CustomerTransferRequest/CreateFromOrder/{order[0]}"));
+        var created = await ApiFactory.Data(await http.GetAsync($"api/CustomerTransferRequest/CreateFromOrder/{order[0]}"));
         var again = await http.GetAsync($"api/CustomerTransferRequest/CreateFromOrder/{order[0]}");
         var id = created["id"]!.GetValue<int>();
-        var edited = await Data(await http.PutAsJsonAsync("api/CustomerTransferRequest", new
+        var edited = await ApiFactory.Data(await http.PutAsJsonAsync("api/CustomerTransferRequest", new
         {
             id, client = new { id = ids[0] }, contract = new { id = ids[1] }, bonusAccrueDate = new DateTime(2026, 12, 1), observers = Array.Empty<object>()
         }));
         var noComment = await http.PostAsJsonAsync("api/CustomerTransferRequest/UpdatePlanDueDate", new { customerTransferRequest = new { id }, comment = "" });
         await http.PostAsJsonAsync("api/CustomerTransferRequest/UpdatePlanDueDate", new { customerTransferRequest = new { id }, comment = "a\nb", planDueDate = new DateTime(2027, 1, 15) });
-        var history = (await Data(await http.PostAsJsonAsync("api/CustomerTransferRequest/PlanDueDateHistory", new { id, request = Page }))).AsArray();
-        var row = (await Data(await http.PostAsJsonAsync("api/CustomerTransferRequest/Filtered", new { request = Page }))).AsArray().Single(r => r!["id"]!.GetValue<int>() == id);
+        var history = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CustomerTransferRequest/PlanDueDateHistory", new { id, request = Page }))).AsArray();
+        var row = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CustomerTransferRequest/Filtered", new { request = Page }))).AsArray().Single(r => r!["id"]!.GetValue<int>() == id);
 
         Assert.Equal("Заказ не имеет города", (await noCity.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
         Assert.StartsWith("У клиента в данном городе уже есть заявка", (await again.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
@@ -105,12 +90,12 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
     {
         var client = new Client { Name = "Качество" };
         var ids = await Seed([], client, new ConstOrder { Client = client, DtOrder = new DateTime(2026, 5, 10) }, new ConstOrder { DtOrder = new DateTime(2026, 5, 11) });
-        var http = await SignedInClient();
+        var http = await factory.SignedInClient();
 
         await http.PutAsJsonAsync("api/JournalOfQualityAssessment", new { id = ids[1], rating = 4, qualityComment = "Опоздание" });
         var noClient = await http.PutAsJsonAsync("api/JournalOfQualityAssessment", new { id = ids[2], rating = 5 });
         var filter = new { dateFrom = new DateTime(2026, 5, 1), dateTo = new DateTime(2026, 5, 31), mark = new[] { 4 }, request = Page };
-        var row = Assert.Single((await Data(await http.PostAsJsonAsync("api/JournalOfQualityAssessment/Filtered", filter))).AsArray());
+        var row = Assert.Single((await ApiFactory.Data(await http.PostAsJsonAsync("api/JournalOfQualityAssessment/Filtered", filter))).AsArray());
 
         Assert.Equal("Укажите клиента заказа", (await noClient.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
         Assert.Equal("Качество", row!["clientName"]!.GetValue<string>());

@@ -13,26 +13,6 @@ namespace BackOffice.API.Tests;
 
 public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
-    private async Task<int[]> Seed(params BaseModel[] entities)
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
-        await session.Commit();
-        return ids;
-    }
-
     private static async Task<JsonNode> Body(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!;
 
     private static readonly object Page = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() };
@@ -46,10 +26,10 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var received = new PipelineStatusGroup { Name = "Получены резюме", PipelineStatuses = { fresh } };
         var working = new PipelineStatusGroup { Name = "В работе", PipelineStatuses = { screening } };
         var moved = new Candidate { Name = "Иванов", PipelineStatus = screening };
-        var ids = await Seed(pipeline, fresh, screening, received, working, moved,
+        var ids = await factory.Seed(pipeline, fresh, screening, received, working, moved,
             new Candidate { Name = "Петров", PipelineStatus = fresh }, new Candidate { Name = "Сидоров", PipelineStatus = fresh });
-        await Seed(new PipelineTrace { EntityType = EntityType.Candidate, EntityId = ids[5], ChangedOn = DateTime.Now, FromStatus = fresh, ToStatus = screening });
-        var client = await SignedInClient();
+        await factory.Seed(new PipelineTrace { EntityType = EntityType.Candidate, EntityId = ids[5], ChangedOn = DateTime.Now, FromStatus = fresh, ToStatus = screening });
+        var client = await factory.SignedInClient();
 
         var data = (await Body(await client.PostAsJsonAsync("api/Candidate/PostCandidatesByPipelineStatus",
             new { request = Page, pipelineStatus = new[] { ids[1], ids[2] } })))["data"]!;
@@ -65,8 +45,8 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     {
         var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
         var screening = new PipelineStatus { Name = "Скрининг", Pipeline = pipeline };
-        var ids = await Seed(pipeline, screening, new Currency { Name = "USD", NBRCourse = 90.5m });
-        var client = await SignedInClient();
+        var ids = await factory.Seed(pipeline, screening, new Currency { Name = "USD", NBRCourse = 90.5m });
+        var client = await factory.SignedInClient();
         var card = new { id = 0, surname = "Смирнов", personName = "Олег", linkToResume = "hh.ru/resume/77" };
 
         var created = await client.PutAsJsonAsync("api/Candidate", card);
@@ -89,8 +69,8 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task CandidateDelete_RemovesTheCandidateWithItsFiles()
     {
         var candidate = new Candidate { Name = "Удаляемый" };
-        var ids = await Seed(candidate, new FileEntity { Src = "resume.pdf", Candidate = candidate });
-        var client = await SignedInClient();
+        var ids = await factory.Seed(candidate, new FileEntity { Src = "resume.pdf", Candidate = candidate });
+        var client = await factory.SignedInClient();
 
         Assert.Equal(HttpStatusCode.OK, (await client.DeleteAsync($"api/Candidate/delete/{ids[0]}")).StatusCode);
         Assert.Equal(HttpStatusCode.BadRequest, (await client.DeleteAsync($"api/Candidate/delete/{ids[0]}")).StatusCode);
@@ -104,9 +84,9 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var pipeline = new Pipeline { Name = "Вакансии", Type = EntityType.Vacancy };
         var post = new HoldingPost { Name = "Рекрутер" };
         var application = new ApplicationForRecruitment { VacantHoldingPost = post, CreatedOn = DateTime.Now };
-        await Seed(pipeline, new PipelineStatus { Name = "Черновик", Pipeline = pipeline, IsStart = true }, post, application,
+        await factory.Seed(pipeline, new PipelineStatus { Name = "Черновик", Pipeline = pipeline, IsStart = true }, post, application,
             new SearchChannel { Name = "hh.ru" });
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var invalid = await Body(await client.PutAsJsonAsync("api/Vacancy", new { id = 0, name = "x", incomeLevelFrom = 5, incomeLevelTo = 1 }));
         Assert.Equal("Укажите заявку на подбор персонала<br>Уровень дохода \"от\" больше уровня \"до\"", invalid["message"]!.GetValue<string>());
@@ -114,7 +94,7 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var vacancy = (await Body(await client.PutAsJsonAsync("api/Vacancy", new { id = 0, name = "Рекрутер в офис", applicationForRecruitment = new { id = application.Id } })))["data"]!;
         Assert.Equal(("Рекрутер", "Черновик"), (vacancy["vacancyName"]!.GetValue<string>(), vacancy["pipelineStatusName"]!.GetValue<string>()));
         var id = vacancy["id"]!.GetValue<int>();
-        await Seed(new VacancyStats { VacancyId = id, Date = new DateOnly(2026, 12, 1), Views = 100, Responses = 7 },
+        await factory.Seed(new VacancyStats { VacancyId = id, Date = new DateOnly(2026, 12, 1), Views = 100, Responses = 7 },
             new VacancyStats { VacancyId = id, Date = new DateOnly(2026, 12, 2), Views = 50, Responses = 3 });
 
         var grid = (await Body(await client.PostAsJsonAsync("api/Vacancy/Filtered", new { id, request = Page, columns = new[] { "Name" } })))["data"]!;
@@ -132,7 +112,7 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var call = new PipelineStatus { Name = "Звонок", Pipeline = pipeline };
         var inUsd = new ApplicationForRecruitment { VacantHoldingPost = post, CreatedOn = DateTime.Now, SalaryFrom = 1000, SalaryTo = 2000, Currency = usd };
         var inRoubles = new ApplicationForRecruitment { VacantHoldingPost = post, CreatedOn = DateTime.Now, SalaryFrom = 50000, SalaryTo = 70000 };
-        var ids = await Seed(usd, post, pipeline, screening, call, inUsd, inRoubles,
+        var ids = await factory.Seed(usd, post, pipeline, screening, call, inUsd, inRoubles,
             new Candidate { Name = "А", PipelineStatus = call, ApplicationForRecruitment = inUsd },
             new Candidate { Name = "Б", PipelineStatus = screening, ApplicationForRecruitment = inUsd });
         // The grid leaves out candidates in the statuses of group 25 (screening), a fixed id.
@@ -141,7 +121,7 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await session.CreateSQLQuery("insert into pipeline_status_group_status(pipeline_status_group_id, pipeline_status_id) values (25, :status)")
             .SetParameter("status", ids[3]).ExecuteUpdateAsync();
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var data = (await Body(await client.PostAsJsonAsync("api/ApplicationForRecruitment/filters",
             new { request = Page, vacantHoldingPosts = new[] { ids[1] }, columns = new[] { "VacantHoldingPostName" } })))["data"]!;
@@ -163,9 +143,9 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var recruiter = new Employee { Login = "hr", IsActive = true };
         var withTrainee = new Candidate { Name = "В", PipelineStatus = hired, LeadCandidate = recruiter };
         withTrainee.Trainee = new Trainee { Candidate = withTrainee, CreatedOn = DateTime.Now };
-        await Seed(recruiter, new Candidate { Name = "А", PipelineStatus = hired, LeadCandidate = recruiter },
+        await factory.Seed(recruiter, new Candidate { Name = "А", PipelineStatus = hired, LeadCandidate = recruiter },
             new Candidate { Name = "Б", PipelineStatus = hired, LeadCandidate = recruiter }, withTrainee, withTrainee.Trainee);
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var rows = (await Body(await client.PostAsJsonAsync("api/Candidate/CandidatesWithoutTrainee", new { employees = new[] { recruiter.Id } })))["data"]!.AsArray();
 

@@ -12,26 +12,6 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     private static readonly object Page = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() };
 
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
-    private async Task<int[]> Seed(params BaseModel[] entities)
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
-        await session.Commit();
-        return ids;
-    }
-
     private static async Task<JsonNode> Post(HttpClient client, string url, object filter) =>
         (await (await client.PostAsJsonAsync(url, filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
 
@@ -42,12 +22,12 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var client = new Client { Name = "Ромашка", OfficeManager = kam, CreatedOn = DateTime.UtcNow };
         var carrier = new Client { Name = "ТК", OfficeManager = kam, TransportCompany = true, CreatedOn = DateTime.UtcNow.AddYears(-1) };
         var order = new ConstOrder { Client = client, CreatedOn = DateTime.UtcNow };
-        var ids = await Seed(kam, client, carrier, order,
+        var ids = await factory.Seed(kam, client, carrier, order,
             new Ride { Order = order, ProducerPrice = 1000, ProducerPriceClean = 700 },
             new Ride { Order = order, ProducerPrice = 500, ProducerPriceClean = 450 },
             new CustomerOutflowRequest(kam) { CreatedOn = DateTime.UtcNow });
 
-        var report = await Post(await SignedInClient(), "api/KamReport/Filtered",
+        var report = await Post(await factory.SignedInClient(), "api/KamReport/Filtered",
             new { employees = new[] { ids[0] }, dateFrom = DateTime.UtcNow.AddDays(-1), request = Page });
 
         var row = Assert.Single(report["items"]!.AsArray())!;
@@ -61,15 +41,15 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     {
         var client = new Client { Name = "Лютик", CreatedOn = DateTime.UtcNow };
         var contact = new Contact { Name = "Иван Петров" };
-        await Seed(client, contact);
+        await factory.Seed(client, contact);
         AuditHistory Change(int days) => new()
         {
             EntityType = EntityType.Client, EntityField = AuditableEntityField.ClientDecisionMaker, EntityId = client.Id,
             Value = contact.Id.ToString(), CreatedOn = DateTime.UtcNow.AddDays(-days)
         };
-        await Seed(Change(1), Change(40));
+        await factory.Seed(Change(1), Change(40));
 
-        var rows = (await Post(await SignedInClient(), "api/LprChangesReport/Filtered", new { clients = new[] { client.Id }, request = Page })).AsArray();
+        var rows = (await Post(await factory.SignedInClient(), "api/LprChangesReport/Filtered", new { clients = new[] { client.Id }, request = Page })).AsArray();
 
         var row = Assert.Single(rows)!;
         Assert.Equal(["Лютик", "Иван Петров"], new[] { row["clientName"]!.GetValue<string>(), row["value"]!.GetValue<string>() });
@@ -78,8 +58,8 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task SeldonFilter_ChangeStatusTogglesUseAndStampsTheEmployee_UnknownIdIsRefused()
     {
-        var ids = await Seed(new SeldonFilter { Name = "Перевозки", FilterId = "777" });
-        var client = await SignedInClient();
+        var ids = await factory.Seed(new SeldonFilter { Name = "Перевозки", FilterId = "777" });
+        var client = await factory.SignedInClient();
 
         var changed = (await (await client.GetAsync($"api/SeldonFilter/ChangeStatus/{ids[0]}")).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
         var missing = await client.GetAsync("api/SeldonFilter/ChangeStatus/999");
@@ -93,8 +73,8 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task CreateLeadTicket_KeepsItsClientFilterScheduleAndExcludedStatuses()
     {
         var pipeline = new Pipeline { Name = "Лиды" };
-        var ids = await Seed(pipeline, new BackOffice.API.Core.Models.PipelineStatus { Name = "Новый", Pipeline = pipeline });
-        var client = await SignedInClient();
+        var ids = await factory.Seed(pipeline, new BackOffice.API.Core.Models.PipelineStatus { Name = "Новый", Pipeline = pipeline });
+        var client = await factory.SignedInClient();
 
         var saved = (await (await client.PutAsJsonAsync("api/CreateLeadTicket", new
         {

@@ -10,28 +10,6 @@ namespace BackOffice.API.Tests;
 
 public class RideTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
-    private async Task Seed(params BaseModel[] entities)
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        foreach (var entity in entities) session.Save(entity);
-        await session.Commit();
-    }
-
-    private static async Task<JsonNode> Data(HttpResponseMessage response) =>
-        (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
-
     [Fact]
     public async Task TransportSchedule_ShowsThePeriodsRidesByKindAndTheRepairs()
     {
@@ -39,7 +17,7 @@ public class RideTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var van = new TransportVehicle { Number = "B202BB" };
         var driver = new Contact { Name = "Иванов Иван" };
         var leg = new BaseRouteUnit { Name = "Маршрут 1" };
-        await Seed(bus, van, driver, leg,
+        await factory.Seed(bus, van, driver, leg,
             new RouteUnitPoint { RouteUnit = leg, Number = 2, Address = "Тверь" },
             new RouteUnitPoint { RouteUnit = leg, Number = 1, Address = "Москва" },
             new Ride { Vehicle = bus, Driver = driver, RouteUnit = leg, IsConst = true, DtStart = new(2026, 3, 10, 8, 0, 0), DtEnd = new(2026, 3, 10, 12, 0, 0) },
@@ -47,27 +25,27 @@ public class RideTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new Ride { DtStart = new(2026, 3, 11, 9, 0, 0) },
             new Ride { Vehicle = van, Driver = driver, DtStart = new(2026, 4, 1, 9, 0, 0) },
             new Repair { TransportVehicle = van, DateFrom = new(2026, 3, 15, 10, 0, 0), DateTo = new(2026, 3, 15, 13, 30, 0) });
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
-        var all = (await Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
+        var all = (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
             new { dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 31) }))).AsArray();
         Assert.Equal(new[] { BusynessType.ConstRide, BusynessType.RideWithoutVehicle, BusynessType.Repair, BusynessType.RideWithoutDriver },
             all.Select(i => (BusynessType)i!["busynessType"]!.GetValue<int>()));
         Assert.Equal("Москва - Тверь", all[0]!["routeUnitRoutePointsToString"]!.GetValue<string>());
         Assert.True(all[2]!["isUnavailable"]!.GetValue<bool>());
 
-        var repairs = (await Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
+        var repairs = (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
             new { dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 31), vehicles = new[] { van.Id }, vehicleBusynessTypes = new[] { BusynessType.Repair } }))).AsArray();
         Assert.Equal(van.Id, Assert.Single(repairs)!["vehicleId"]!.GetValue<int>());
 
         // A driver filter leaves the vehicles' repairs out.
-        var driven = (await Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
+        var driven = (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportSchedule/GetSchedule",
             new { dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 31), drivers = new[] { driver.Id } }))).AsArray();
         Assert.Equal(BusynessType.ConstRide, (BusynessType)Assert.Single(driven)!["busynessType"]!.GetValue<int>());
 
         // The other busyness grid pages the repairs and sums the minutes of all of them.
-        await Seed(new Repair { TransportVehicle = bus, DateFrom = new(2026, 3, 20, 10, 0, 0), DateTo = new(2026, 3, 20, 11, 0, 0) });
-        var data = await Data(await client.PostAsJsonAsync("api/TransportSchedule/GetScheduleDataRoute", new
+        await factory.Seed(new Repair { TransportVehicle = bus, DateFrom = new(2026, 3, 20, 10, 0, 0), DateTo = new(2026, 3, 20, 11, 0, 0) });
+        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportSchedule/GetScheduleDataRoute", new
         {
             dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 31), request = new { page = 1, pageSize = 1, sorts = Array.Empty<object>() }
         }));

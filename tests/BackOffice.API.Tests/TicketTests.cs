@@ -10,18 +10,6 @@ namespace BackOffice.API.Tests;
 
 public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task<HttpClient> SignedInClient()
-    {
-        var client = factory.CreateClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, "api/Authentication/Token");
-        request.Headers.Add("u-login", "admin");
-        request.Headers.Add("u-password", "secret");
-        var token = JsonNode.Parse(await (await client.SendAsync(request)).Content.ReadAsStringAsync())!["data"]!.GetValue<string>();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        client.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        return client;
-    }
-
     private static Ticket Task(string name, PipelineStatus status) =>
         new() { Name = name, PipelineStatus = status, DtStart = DateTime.UtcNow, DtEnd = DateTime.UtcNow };
 
@@ -45,7 +33,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
             session.Save(ticket);
         }
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var filter = new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = new[] { "TicketProjects" } };
         var grid = (await (await client.PostAsJsonAsync("api/TicketProjectType/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
@@ -67,7 +55,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(new TicketCost { Ticket = ticket, Employee = worker, Cost = 30, EditedOn = DateTime.UtcNow });
         session.Save(new TicketCost { Ticket = ticket, Employee = worker, Cost = 45, EditedOn = DateTime.UtcNow.AddDays(-2) });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var filter = new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = Array.Empty<string>(), employee = new[] { worker.Id }, groupCost = true };
         var grid = (await (await client.PostAsJsonAsync("api/TicketCost/Filtered", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
@@ -82,7 +70,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var ticketId = (int)session.Save(Task("Переезд", null));
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var root = (await (await client.PutAsJsonAsync("api/CheckListUnit", new { name = "Упаковать", entityType = 1, entityId = ticketId, sortIndex = 1 }))
             .Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
@@ -98,7 +86,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Ticket_PutSavesTheTaskWithItsCommentAndTheTimeSpent()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var saved = await client.PutAsJsonAsync("api/Ticket", new
         {
             name = "Новая задача", initiator = new { id = factory.AdminId }, newContractors = new[] { new { id = factory.AdminId } },
@@ -120,7 +108,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Incident_ASubIncidentIsListedUnderItsParent()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var parent = (await (await client.PutAsJsonAsync("api/Incident", new { name = "Авария", incidentType = 1 })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
         await client.PutAsJsonAsync("api/Incident", new { name = "Колесо", incidentType = 2, parentIncidents = new[] { new { id = parent } } });
 
@@ -132,7 +120,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Incident_AParentWithASubIncidentIsNotDeleted()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         async Task<int> Put(object incident) => (await (await client.PutAsJsonAsync("api/Incident", incident)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
         var parent = await Put(new { name = "Пожар", incidentType = 1 });
         var child = await Put(new { name = "Дым", incidentType = 2, parentIncidents = new[] { new { id = parent } } });
@@ -147,7 +135,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Situation_AnEditIsLoggedOnTheRequestWithWhatChanged()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         object Card(int id, string name) => new
         {
             id, name, initiator = new { id = factory.AdminId }, responsible = new { id = factory.AdminId }, decisionVariants = "Да / Нет", decision = "Да",
@@ -165,7 +153,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task TicketCycle_KeepsItsScheduleAndLogsTheEdit()
     {
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
         var id = (await (await client.PutAsJsonAsync("api/TicketCycle", new { name = "x" })).Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
         await client.PutAsJsonAsync("api/TicketCycle", new
         {
@@ -187,7 +175,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var channel = new SlackChannel { Name = "#plans", ChannelId = "C1" };
         session.Save(channel);
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var put = await client.PutAsJsonAsync("api/Reminder", new
         {
@@ -222,7 +210,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         session.Save(reminder);
         session.Save(new AnswerFromReminder { Reminder = reminder, AnswerBy = admin, Answer = "Готово", CreatedOn = today.AddDays(-2).AddHours(9).AddMinutes(10) });
         await session.Commit();
-        var client = await SignedInClient();
+        var client = await factory.SignedInClient();
 
         var filter = new { dateFrom = today.AddDays(-2).ToString("yyyy-MM-dd"), dateTo = today.AddDays(-1).ToString("yyyy-MM-dd"), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
         var report = (await (await client.PostAsJsonAsync("api/AnswerFromReminder/AnswerFromReminderReport", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
@@ -242,7 +230,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var type = new QuickTicketType { Name = "Перезвонить" };
         session.Save(type);
         await session.Commit();
-        var api = await SignedInClient();
+        var api = await factory.SignedInClient();
 
         await api.PutAsJsonAsync("api/QuickTicket", new
         {
@@ -268,7 +256,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var legalEntity = new LegalEntity { Name = "ООО Ромашка", Client = counterparty };
         session.Save(legalEntity);
         await session.Commit();
-        var api = await SignedInClient();
+        var api = await factory.SignedInClient();
         async Task<JsonNode> Data(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
 
         var id = (await Data(await api.PutAsJsonAsync("api/ContractCheckRequest", new { id = 0 })))["id"]!.GetValue<int>();

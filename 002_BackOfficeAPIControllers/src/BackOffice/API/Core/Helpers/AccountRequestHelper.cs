@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -32,15 +33,11 @@ public class AccountRequestHelper(IRepository<AccountRequest> repository, IPipel
         oldModel.Initiator = Load(model.Initiator);
         oldModel.Responsible = Load(model.Responsible);
         oldModel.DtEnd = model.DtEnd;
-        oldModel.Observers.Clear();
-        foreach (var observer in model.Observers)
-            oldModel.Observers.Add(Load(observer));
-        if (model.PipelineStatus is { Id: > 0 })
-            oldModel.PipelineStatus = Load(model.PipelineStatus);
+        session.CopyObserversAndStatus(oldModel, model);
         oldModel.Name = $"{TicketType.AccountRequest.ToStringFast()}: {oldModel.OperationType?.Name}".TrimEnd(' ', ':');
 
         return await repository.SaveOrUpdateAsync(oldModel);
     }
 
-    private T Load<T>(T entity) where T : BaseModel => entity is { Id: > 0 } ? session.Load<T>(entity.Id) : null;
+    private T Load<T>(T entity) where T : BaseModel => session.LoadReference(entity);
 }

@@ -70,7 +70,7 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
         return (client, null);
     }
 
-    public async Task<ClientTransportDto> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)
+    public async Task<(ClientTransportDto Page, int Total)> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)
     {
         var query = Filter(session.Query<Client>(), filter);
         // The count columns are no client's field: a sort on one orders by the count itself and leaves the grid helper no sort.
@@ -116,7 +116,8 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
             row.LegalEntitiesString = string.Join(", ", legalEntities.Where(l => l.Id == row.Id).Select(l => l.Name));
         }
 
-        return new ClientTransportDto { Clients = rows };
+        // The grid reads its total from the reply's DataCount (001 ClientController.GetClients).
+        return (new ClientTransportDto { Clients = rows }, page.Total);
     }
 
     public async Task<ClientTransportDto> GetClientAutosumsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)

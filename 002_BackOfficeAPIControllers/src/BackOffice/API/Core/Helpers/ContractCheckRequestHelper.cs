@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -32,11 +33,7 @@ public class ContractCheckRequestHelper(IRepository<ContractCheckRequest> reposi
         request.ClosingDocuments.Clear();
         foreach (var document in model.ClosingDocuments)
             request.ClosingDocuments.Add(Load(document));
-        request.Observers.Clear();
-        foreach (var observer in model.Observers)
-            request.Observers.Add(Load(observer));
-        if (model.PipelineStatus is { Id: > 0 })
-            request.PipelineStatus = Load(model.PipelineStatus);
+        session.CopyObserversAndStatus(request, model);
 
         request.Sum = model.Sum;
         request.Nds = model.Nds;
@@ -95,5 +92,5 @@ public class ContractCheckRequestHelper(IRepository<ContractCheckRequest> reposi
         return message is null ? (request, null) : (null, message);
     }
 
-    private T Load<T>(T entity) where T : BaseModel => entity is { Id: > 0 } ? session.Load<T>(entity.Id) : null;
+    private T Load<T>(T entity) where T : BaseModel => session.LoadReference(entity);
 }

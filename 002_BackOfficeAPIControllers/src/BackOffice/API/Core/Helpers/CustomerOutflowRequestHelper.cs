@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -34,15 +35,11 @@ public class CustomerOutflowRequestHelper(IRepository<CustomerOutflowRequest> re
         oldModel.OutflowDate = model.OutflowDate;
         oldModel.Description = model.Description;
         oldModel.DtEnd = model.DtEnd;
-        oldModel.Observers.Clear();
-        foreach (var observer in model.Observers)
-            oldModel.Observers.Add(Load(observer));
-        if (model.PipelineStatus is { Id: > 0 })
-            oldModel.PipelineStatus = Load(model.PipelineStatus);
+        session.CopyObserversAndStatus(oldModel, model);
         oldModel.Name = $"{TicketType.CustomerOutflowRequest.ToStringFast()}: {oldModel.Client?.Name}".TrimEnd(' ', ':');
 
         return await repository.SaveOrUpdateAsync(oldModel);
     }
 
-    private T Load<T>(T entity) where T : BaseModel => entity is { Id: > 0 } ? session.Load<T>(entity.Id) : null;
+    private T Load<T>(T entity) where T : BaseModel => session.LoadReference(entity);
 }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -21,11 +22,7 @@ public class CustomerTransferRequestHelper(IRepository<CustomerTransferRequest> 
         oldModel.Responsible = Load(model.Responsible);
         oldModel.Description = model.Description;
         oldModel.DtEnd = model.DtEnd;
-        oldModel.Observers.Clear();
-        foreach (var observer in model.Observers)
-            oldModel.Observers.Add(Load(observer));
-        if (model.PipelineStatus is { Id: > 0 })
-            oldModel.PipelineStatus = Load(model.PipelineStatus);
+        session.CopyObserversAndStatus(oldModel, model);
 
         if (oldModel.BonusAccrueDate != dto.BonusAccrueDate)
         {
@@ -37,5 +34,5 @@ public class CustomerTransferRequestHelper(IRepository<CustomerTransferRequest> 
         return await repository.SaveOrUpdateAsync(oldModel);
     }
 
-    private T Load<T>(T entity) where T : BaseModel => entity is { Id: > 0 } ? session.Load<T>(entity.Id) : null;
+    private T Load<T>(T entity) where T : BaseModel => session.LoadReference(entity);
 }

@@ -44,9 +44,10 @@ public interface IClientHelper
     Task<(Client client, string error)> CreateClient(ClientDto dto, Employee createdBy);
 
     /// <summary>
-    /// The clients grid: the filtered, sorted page of clients with their counts of leads, deals, calculation requests, orders and rides.
+    /// The clients grid: the filtered, sorted page of clients with their counts of leads, deals, calculation requests, orders and rides,
+    /// and the number of clients that pass the filter (the grid's total).
     /// </summary>
-    Task<ClientTransportDto> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken);
+    Task<(ClientTransportDto Page, int Total)> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken);
 
     /// <summary>
     /// The grid's footer: the same counts summed over every client the filter keeps.
