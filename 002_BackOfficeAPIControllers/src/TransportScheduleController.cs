@@ -48,8 +48,8 @@ public partial class TransportScheduleController : BaseController
     {
         // The cancellation token is handed to the helper, so an aborted request can stop the
         // lookup.
-        var schedule = await _transportScheduleHelper.GetScheduleData(filter, cancellationToken);
-        return Ok(schedule);
+        var (schedule, total) = await _transportScheduleHelper.GetScheduleData(filter, cancellationToken);
+        return Ok(schedule, total);
     }
 
     [HttpPost]

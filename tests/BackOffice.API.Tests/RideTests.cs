@@ -45,10 +45,12 @@ public class RideTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         // The other busyness grid pages the repairs and sums the minutes of all of them.
         await factory.Seed(new Repair { TransportVehicle = bus, DateFrom = new(2026, 3, 20, 10, 0, 0), DateTo = new(2026, 3, 20, 11, 0, 0) });
-        var data = await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportSchedule/GetScheduleDataRoute", new
+        var response = await (await client.PostAsJsonAsync("api/TransportSchedule/GetScheduleDataRoute", new
         {
             dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 31), request = new { page = 1, pageSize = 1, sorts = Array.Empty<object>() }
-        }));
+        })).Content.ReadFromJsonAsync<JsonNode>();
+        var data = response!["data"]!;
+        Assert.Equal(2, response["dataCount"]!.GetValue<int>());
         Assert.Equal(270, data["totalDuration"]!.GetValue<int>());
         Assert.Equal("B202BB", Assert.Single(data["items"]!.AsArray())!["vehicleFullName"]!.GetValue<string>());
     }

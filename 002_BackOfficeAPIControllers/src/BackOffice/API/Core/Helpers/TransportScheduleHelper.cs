@@ -51,7 +51,7 @@ public class TransportScheduleHelper(
         return items.Where(i => types.Length == 0 || types.Contains(i.BusynessType)).OrderBy(i => i.Start).ToList();
     }
 
-    public async Task<TransportScheduleDataTransportDto> GetScheduleData(TransportScheduleFilterDto filter, CancellationToken cancellationToken)
+    public async Task<(TransportScheduleDataTransportDto Data, int Total)> GetScheduleData(TransportScheduleFilterDto filter, CancellationToken cancellationToken)
     {
         var (from, to) = Period(filter);
         var items = (await Repairs(filter, from, to).ToListAsync(cancellationToken))
@@ -73,11 +73,11 @@ public class TransportScheduleHelper(
             .ToList();
 
         var page = await kendoHelper.ToDataSourceResultAsync(items, filter.Request, cancellationToken);
-        return new TransportScheduleDataTransportDto
+        return (new TransportScheduleDataTransportDto
         {
             Items = page.Data.Cast<TransportScheduleDataDto>().ToList(),
             TotalDuration = items.Sum(i => i.Duration)
-        };
+        }, page.Total);
     }
 
     /// <summary>

@@ -15,5 +15,5 @@ public interface ITransportScheduleHelper
     /// <summary>
     /// The vehicles' other busyness (repairs and upkeep) of the period, one page of it, with the minutes of all of it.
     /// </summary>
-    Task<TransportScheduleDataTransportDto> GetScheduleData(TransportScheduleFilterDto filter, CancellationToken cancellationToken);
+    Task<(TransportScheduleDataTransportDto Data, int Total)> GetScheduleData(TransportScheduleFilterDto filter, CancellationToken cancellationToken);
 }
