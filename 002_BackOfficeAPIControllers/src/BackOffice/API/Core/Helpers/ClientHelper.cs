@@ -252,50 +252,36 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
             };
         }
 
-        if (filter.CountLeadsFrom != null || filter.CountLeadsTo != null)
-        {
-            var (from, to) = (filter.CountLeadsFrom ?? 0, filter.CountLeadsTo ?? int.MaxValue);
-            var wayTypes = filter.LeadWayTypes ?? [];
-            query = query.Where(c => session.Query<Lead>().Count(l => l.Client == c && (wayTypes.Count == 0 || wayTypes.Contains(l.WayType.Id))) >= from
-                                     && session.Query<Lead>().Count(l => l.Client == c && (wayTypes.Count == 0 || wayTypes.Contains(l.WayType.Id))) <= to);
-        }
-        if (filter.CountDealsFrom != null || filter.CountDealsTo != null)
-        {
-            var (from, to) = (filter.CountDealsFrom ?? 0, filter.CountDealsTo ?? int.MaxValue);
-            var types = filter.DealTypes ?? [];
-            var creators = filter.DealCreatedBy ?? [];
-            query = query.Where(c => session.Query<BaseDeal>().Count(d => d.Client == c && (types.Count == 0 || types.Contains(d.DealType))
-                                                                           && (creators.Count == 0 || creators.Contains(d.CreatedBy.Id))) >= from
-                                     && session.Query<BaseDeal>().Count(d => d.Client == c && (types.Count == 0 || types.Contains(d.DealType))
-                                                                              && (creators.Count == 0 || creators.Contains(d.CreatedBy.Id))) <= to);
-        }
-        if (filter.CountCalculationRequestsFrom != null || filter.CountCalculationRequestsTo != null)
-        {
-            var (from, to) = (filter.CountCalculationRequestsFrom ?? 0, filter.CountCalculationRequestsTo ?? int.MaxValue);
-            query = query.Where(c => session.Query<BaseCalculationRequest>().Count(r => r.Client == c) >= from
-                                     && session.Query<BaseCalculationRequest>().Count(r => r.Client == c) <= to);
-        }
-        if (filter.CountOrdersFrom != null || filter.CountOrdersTo != null)
-        {
-            var (from, to) = (filter.CountOrdersFrom ?? 0, filter.CountOrdersTo ?? int.MaxValue);
-            var types = filter.OrderTypes ?? [];
-            query = query.Where(c => session.Query<BaseOrder>().Count(o => o.Client == c && (types.Count == 0 || types.Contains(o.OrderType))) >= from
-                                     && session.Query<BaseOrder>().Count(o => o.Client == c && (types.Count == 0 || types.Contains(o.OrderType))) <= to);
-        }
-        if (filter.CountRidesFrom != null || filter.CountRidesTo != null)
-        {
-            var (from, to) = (filter.CountRidesFrom ?? 0, filter.CountRidesTo ?? int.MaxValue);
-            var types = filter.RideTypes ?? [];
-            query = query.Where(c => session.Query<Ride>().Count(r => r.Order.Client == c && (types.Count == 0 || types.Contains(r.Order.OrderType))) >= from
-                                     && session.Query<Ride>().Count(r => r.Order.Client == c && (types.Count == 0 || types.Contains(r.Order.OrderType))) <= to);
-        }
-        if (filter.CountVehicleFrom != null || filter.CountVehicleTo != null)
-        {
-            var (from, to) = (filter.CountVehicleFrom ?? 0, filter.CountVehicleTo ?? int.MaxValue);
-            query = query.Where(c => session.Query<PossibleVehicleClient>().Count(p => p.PossibleClient == c && p.Vehicle != null) >= from
-                                     && session.Query<PossibleVehicleClient>().Count(p => p.PossibleClient == c && p.Vehicle != null) <= to);
-        }
+        var wayTypes = filter.LeadWayTypes ?? [];
+        query = WhereCountBetween(query, c => session.Query<Lead>().Count(l => l.Client == c && (wayTypes.Count == 0 || wayTypes.Contains(l.WayType.Id))),
+            filter.CountLeadsFrom, filter.CountLeadsTo);
+        var dealTypes = filter.DealTypes ?? [];
+        var dealCreators = filter.DealCreatedBy ?? [];
+        query = WhereCountBetween(query, c => session.Query<BaseDeal>().Count(d => d.Client == c && (dealTypes.Count == 0 || dealTypes.Contains(d.DealType))
+                                                                                && (dealCreators.Count == 0 || dealCreators.Contains(d.CreatedBy.Id))),
+            filter.CountDealsFrom, filter.CountDealsTo);
+        query = WhereCountBetween(query, c => session.Query<BaseCalculationRequest>().Count(r => r.Client == c),
+            filter.CountCalculationRequestsFrom, filter.CountCalculationRequestsTo);
+        var orderTypes = filter.OrderTypes ?? [];
+        query = WhereCountBetween(query, c => session.Query<BaseOrder>().Count(o => o.Client == c && (orderTypes.Count == 0 || orderTypes.Contains(o.OrderType))),
+            filter.CountOrdersFrom, filter.CountOrdersTo);
+        var rideTypes = filter.RideTypes ?? [];
+        query = WhereCountBetween(query, c => session.Query<Ride>().Count(r => r.Order.Client == c && (rideTypes.Count == 0 || rideTypes.Contains(r.Order.OrderType))),
+            filter.CountRidesFrom, filter.CountRidesTo);
+        query = WhereCountBetween(query, c => session.Query<PossibleVehicleClient>().Count(p => p.PossibleClient == c && p.Vehicle != null),
+            filter.CountVehicleFrom, filter.CountVehicleTo);
 
         return query;
+    }
+
+    /// <summary>
+    /// The clients whose count lies between the bounds (either may be open); the query as it is when both are.
+    /// </summary>
+    private static IQueryable<Client> WhereCountBetween(IQueryable<Client> query, Expression<Func<Client, int>> count, int? from, int? to)
+    {
+        if (from == null && to == null) return query;
+        var between = Expression.AndAlso(Expression.GreaterThanOrEqual(count.Body, Expression.Constant(from ?? 0)),
+            Expression.LessThanOrEqual(count.Body, Expression.Constant(to ?? int.MaxValue)));
+        return query.Where(Expression.Lambda<Func<Client, bool>>(between, count.Parameters));
     }
 }
