@@ -104,6 +104,14 @@ public class ConversationTopicDto : BaseDto, IContextSerializable
     [DisplayName("Когда обсудить?")]
     [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]
     public DateTime? ConversationDate { get; set; }
+
+    /// <summary>
+    /// Приоритет (название и цвет приоритета темы)
+    /// </summary>
+    [DisplayName("Приоритет")]
+    public string PriorityName { get; set; } = string.Empty;
+
+    public string PriorityColorColorValue { get; set; } = string.Empty;
     
     #endregion
 
@@ -138,6 +146,12 @@ public class ConversationTopicDto : BaseDto, IContextSerializable
     /// </summary>
     [DisplayName("Программа проектов")]
     public string TicketProjectsTypes { get; set; } = string.Empty;
+
+    /// <summary>
+    /// Группы проектов
+    /// </summary>
+    [DisplayName("Группа проектов")]
+    public string ProjectGroups { get; set; } = string.Empty;
 
     /// <summary>
     /// Проекты (линки в перенос строки)

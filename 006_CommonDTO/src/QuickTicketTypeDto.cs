@@ -20,6 +20,9 @@ public class QuickTicketTypeDto : SimpleDto,IContextSerializable
     [DisplayName("Описание")]
     public string Descriptions { get; set; } = string.Empty;
 
+    [DisplayName("Трудозатраты на выполнение")]
+    public TimeSpan LaborCostForExecution { get; set; }
+
     [DisplayName("Создал")]
     public string CreatedByCardUrlLink { get; set; } = string.Empty;
 

@@ -141,6 +141,12 @@ public class ReminderDto : PipelineEntityDto, IContextSerializable
 
     public int TicketProjectId { get; set; }
 
+    /// <summary>
+    /// Every project of the reminder; the card edits them all, TicketProjectId is the first.
+    /// </summary>
+    [DisplayName("Проекты")]
+    public List<SimpleDto> TicketProjects { get; set; } = [];
+
     public int DebtorId { get; set; }
 
     public int CreatedById { get; set; }

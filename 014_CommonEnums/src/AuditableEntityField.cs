@@ -145,7 +145,11 @@ public enum AuditableEntityField
     MoneyFlowItem = 137,
     EmployeeeOrgChartChildLocation = 138,
     /// <summary>
-    /// Add new fields after the highest value (139), not in the gaps.
+    /// Add new fields after the highest value (140), not in the gaps.
     /// </summary>
     HrScriptLastModifiedDate = 139,
+    /// <summary>
+    /// The reminder card's history.
+    /// </summary>
+    Reminder = 140,
 }

@@ -14,5 +14,13 @@ public enum CommonPrivateType
 	/// <summary>
 	/// Приватный
 	/// </summary>
-	Private
+	Private,
+	/// <summary>
+	/// Группа компании
+	/// </summary>
+	CompanyGroup,
+	/// <summary>
+	/// Группа должности
+	/// </summary>
+	PositionGroup
 }

@@ -224,5 +224,23 @@ public enum Role
     ЗаявкиНаПокупкуАдмин = 157,
 
     [Description("Массовые платежи: передача договоров")]
-    MassPaymentUser = 158
+    MassPaymentUser = 158,
+
+    [Description("Руководитель согласования инцидентов")]
+    ApprovalHead = 159,
+
+    [Description("Редактирование лимитов по ЦФО")]
+    LimitEditor = 160,
+
+    [Description("Утверждение расходов по ЦФО")]
+    FrcApprover = 161,
+
+    [Description("Кассир")]
+    Cashier = 162,
+
+    [Description("Установка лимитов сейфа и выдачи")]
+    EditSafeOrGrantLimits = 163,
+
+    [Description("Технический центр")]
+    TechnicalCenter = 164
 }

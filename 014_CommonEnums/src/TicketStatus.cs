@@ -46,5 +46,29 @@ namespace Common.Enums
         [System.ComponentModel.Description("Проверено")]
         [Display(Name = "Проверено")]
         Tested,
+        /// <summary>
+        /// Решено (инцидент)
+        /// </summary>
+        [System.ComponentModel.Description("Решено")]
+        [Display(Name = "Решено")]
+        Solved,
+        /// <summary>
+        /// Разрешено (инцидент)
+        /// </summary>
+        [System.ComponentModel.Description("Разрешено")]
+        [Display(Name = "Разрешено")]
+        Resolved,
+        /// <summary>
+        /// На паузе
+        /// </summary>
+        [System.ComponentModel.Description("На паузе")]
+        [Display(Name = "На паузе")]
+        InPause,
+        /// <summary>
+        /// В работе
+        /// </summary>
+        [System.ComponentModel.Description("В работе")]
+        [Display(Name = "В работе")]
+        InWork,
     }
 }

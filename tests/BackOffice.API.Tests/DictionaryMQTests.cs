@@ -59,4 +59,15 @@ public class DictionaryMQTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var found = await (await client.PostAsJsonAsync("api/Parking/Filtered", grid)).Content.ReadFromJsonAsync<JsonNode>();
         Assert.Equal("Тверь", Assert.Single(found!["data"]!.AsArray())!["cityName"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task QuickTicketType_KeepsAndListsItsLaborCost()
+    {
+        var client = await factory.SignedInClient();
+        var saved = await client.PutAsJsonAsync("api/QuickTicketType", new { name = "Перезвонить", laborCostForExecution = "01:30:00" });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+        var found = await (await client.PostAsJsonAsync("api/QuickTicketType/Filtered", new { request = new { page = 1, pageSize = 10 } })).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal("01:30:00", Assert.Single(found!["data"]!.AsArray())!["laborCostForExecution"]!.GetValue<string>());
+    }
 }

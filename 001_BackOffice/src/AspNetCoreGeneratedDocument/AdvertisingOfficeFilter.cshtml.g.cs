@@ -13,7 +13,6 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice;
     using BackOffice.Controllers;
     using BackOffice.Models;
-    using BackOffice.Utils;
     using BackOffice.Extensions;
     using Utils.Converter;
     using BackOffice.TagHelpers;
@@ -118,7 +117,7 @@ WriteLiteral("col");
                 WriteLiteral("\r\n        <div class=\"col-3 pe-1\">Юридическое лицо площадки</div>\r\n        <div class=\"col\">\r\n            ");
 #nullable restore
 #line 12 "/_production/projects/sln_front/BackOffice/Views/Dictionary/Filters/AdvertisingOfficeFilter.cshtml"
-       Write(Html.Kendo().ComboBox().BackComboBox().AutoBind(false).CustomDynamicLegalEntityCombobox(name: "msLegalEntity", execute: ""));
+       Write(Html.Kendo().ComboBox().BackComboBox().AutoBind(false).CustomDynamicLegalEntityCombobox(name: "msLegalEntity"));
 
 #line default
 #line hidden
@@ -255,7 +254,7 @@ WriteLiteral("col");
                 WriteLiteral("\r\n        <div class=\"col-3 pe-1\">Ответственный сотрудник</div>\r\n        <div class=\"col\">\r\n            ");
 #nullable restore
 #line 40 "/_production/projects/sln_front/BackOffice/Views/Dictionary/Filters/AdvertisingOfficeFilter.cshtml"
-       Write(Html.Kendo().MultiSelect().BackMultiSelect().Name("msResponsible").AutoBind(false).EmployeeMultiSelect(useFullTemplate: true, useSingleSelection: false, useDefaultSelection:true));
+       Write(Html.Kendo().MultiSelect().BackMultiSelect().Name("msResponsible").AutoBind(false).EmployeeMultiSelect());
 
 #line default
 #line hidden

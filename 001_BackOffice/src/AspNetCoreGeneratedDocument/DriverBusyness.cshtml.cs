@@ -230,7 +230,7 @@ namespace AspNetCoreGeneratedDocument
                         Write(Html.Kendo().MultiSelect()
                             .BackMultiSelect()
                             .Name("msBusynessType")
-                            .FillFromEnum<BusynessType>(considerOrders: false, onlyActive: true, exceptValues: new Enum[]{ BusynessType.Warmup, BusynessType.LanguageLearning, BusynessType.Tasks, BusynessType.VacationUnpaid, BusynessType.SickLeaveUnpaid })
+                            .FillFromEnum<BusynessType>()
                         );
                         WriteLiteral("\r\n                </div>\r\n            ");
                     }, AddRowCenterTagHelper);
@@ -289,33 +289,33 @@ namespace AspNetCoreGeneratedDocument
                     .PageSize(50)
                     .Sort(s => s
                         .Add(a => a.Start).Ascending())
-                    .Aggregates(aggr => aggr
-                        .Add(i => i.DriverEntityLink).Count()
-                        .Add(i => i.DriverContactInfos).Count()
-                        .Add(i => i.BusynessTypeToString).Count()
-                        .Add(i => i.Start).Count()
-                        .Add(i => i.End).Count()
-                        .Add(i => i.Duration).Count().Sum()
-                        .Add(i => i.Comment).Count()
-                        .Add(i => i.CreatedOn).Count()
-                        .Add(i => i.CreatedByName).Count()
-                        .Add(i => i.DriverPostEntityLink).Count()
-                        .Add(i => i.DriverPipelineStatusName).Count()
-                        .Add(i => i.TotalSum).Count().Sum()
-                        .Add(i => i.DriverCountryName).Count()
-                        .Add(i => i.DriverMacroregionNameRus).Count()
-                        .Add(i => i.DriverMicroregionName).Count()
-                        .Add(i => i.DriverCityName).Count()
-                        .Add(i => i.PricePerHour).Count()
-                    )
+                    .Aggregates(aggr =>
+                    {
+                        aggr.Add(i => i.DriverEntityLink).Count();
+                        aggr.Add(i => i.DriverContactInfos).Count();
+                        aggr.Add(i => i.BusynessTypeToString).Count();
+                        aggr.Add(i => i.Start).Count();
+                        aggr.Add(i => i.End).Count();
+                        aggr.Add(i => i.Duration).Count().Sum();
+                        aggr.Add(i => i.Comment).Count();
+                        aggr.Add(i => i.CreatedOn).Count();
+                        aggr.Add(i => i.CreatedByName).Count();
+                        aggr.Add(i => i.DriverPostEntityLink).Count();
+                        aggr.Add(i => i.DriverPipelineStatusName).Count();
+                        aggr.Add(i => i.TotalSum).Count().Sum();
+                        aggr.Add(i => i.DriverCountryName).Count();
+                        aggr.Add(i => i.DriverMacroregionNameRus).Count();
+                        aggr.Add(i => i.DriverMicroregionName).Count();
+                        aggr.Add(i => i.DriverCityName).Count();
+                        aggr.Add(i => i.PricePerHour).Count();
+                    })
                 )
                 .Events(e => e.DataBound("grBusyness_onDataBound"))
                 .Columns(columns =>
                 {
-                    columns.IdColumn(
-                            columns.Bound(i => i.Id)
+                    columns.Bound(i => i.Id)
                                 .ClientTemplate("#if ({value} || {value} === 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #}#".FormatNamed("Id", "#=EntityUrl#"))
-                            , 60);
+                            .IdColumn(60);
                     columns.Bound(i => i.DriverEntityLink).ClientGroupHeaderTemplate(GroupHeaderTemplate).Encoded(false).Width(120);
                     columns.Bound(i => i.DriverCountryName).ClientGroupHeaderTemplate(GroupHeaderTemplate).Hidden().Width(120);
                     columns.Bound(i => i.DriverMacroregionNameRus).ClientGroupHeaderTemplate(GroupHeaderTemplate).Hidden().Width(120);

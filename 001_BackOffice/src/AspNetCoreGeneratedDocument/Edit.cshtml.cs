@@ -548,11 +548,11 @@ namespace AspNetCoreGeneratedDocument
                 <a href=""");
             Write(Url.Action("Card", "Employee"));
             WriteLiteral("/${responsibleData.");
-            Write(nameof(SimpleDTO.Id));
+            Write(nameof(SimpleDto.Id));
             WriteLiteral("}\" target=\"_blank\">\r\n                    ${responsibleData.");
-            Write(nameof(UserDTO.Initials));
+            Write(nameof(EmployeeComboboxDto.Initials));
             WriteLiteral("}\r\n                </a>\r\n            `;\r\n        } else employeeCardLink = \'\';\r\n\r\n        typeLabel.text(cbType.dataItem() ? cbType.dataItem().");
-            Write(nameof(HrScriptTypeDto.Name));
+            Write(nameof(SimpleDto.Name));
             WriteLiteral(" : \'\');\r\n        entityLabel.html(cbEntity.dataItem() ? cbEntity.dataItem().");
             Write(nameof(HrScriptDto.TargetEntity.EntityLink));
             WriteLiteral(" : \'\');\r\n        priorityLabel.text(cbPriority.dataItem() ? cbPriority.dataItem().");
@@ -657,7 +657,7 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\":\r\n                if (!selectedRow)\r\n                    return;\r\n\r\n                ajaxDelete(`");
             Write(Url.Action("Delete", "QuestionCandidate"));
             WriteLiteral("?id=${selectedRow.");
-            Write(nameof(DictionaryDto.Id));
+            Write(nameof(QuestionCandidateDto.Id));
             WriteLiteral("} `, null, (response) => {\r\n                    if (response.Message)\r\n                        window.swal.fire(\'Внимание!\', response.Message, \'warning\');\r\n\r\n                    rebindDataSource(grid);\r\n                });\r\n                break;\r\n        }\r\n    }\r\n\r\n    function questionCandidatesCompany_onRequestEnd(e) {\r\n        questionCandidate_onRequestEnd(e, questionCandidatesCompany);\r\n    }\r\n\r\n    function questionCandidatesHoldingPost_onRequestEnd(e) {\r\n        questionCandidate_onRequestEnd(e, questionCandidatesHoldingPost);\r\n    }\r\n\r\n    function questionCandidate_onRequestEnd(e, gridName) {\r\n        if (e.type === \"create\" || e.type === \"update\" && !e.response.Errors)\r\n            rebindDataSource(gridName);\r\n        if (e.response && e.response.Message)\r\n            window.swal.fire(\"Внимание!\", e.response.Message, \"warning\");\r\n        if (e.response && e.response.Value && e.response.Value.Message)\r\n            window.swal.fire(\"Внимание!\", e.response.Value.Message, \"warning\");\r\n    }\r\n\r\n    function " +
                 "questionCandidatesCompany_onEdit(e) {\r\n        grid_onEdit();\r\n        window.ihaspipelinedict_onEdit(e);\r\n    }\r\n\r\n    function questionCandidatesHoldingPost_onEdit(e) {\r\n        grid_onEdit();\r\n        window.ihaspipelinedict_onEdit(e);\r\n    }\r\n</script>");
         }

@@ -11,18 +11,12 @@ using Microsoft.AspNetCore.Mvc.Razor;
 using Microsoft.AspNetCore.Razor.Hosting;
 using Microsoft.AspNetCore.Html;
 using Common;
-using Common.Entities;
-using Common.Entities.Enums;
 using Common.DTO;
 using Common.Enums;
-using Common.Workflow;
-using Common.DTO.EntityListFilter;
 using BackOffice.Services.Interfaces;
-using BackOffice.Resources;
 using Kendo.Mvc.UI;
 using BackOffice;
 using BackOffice.Extensions;
-using Common.DTO.CashRequests;
 using Kendo.Mvc.UI.Fluent;
 #nullable restore
 #line 1 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
@@ -447,7 +441,7 @@ Write(Html.Kendo().Button().Name("btDelete").Content("Удалить").Enable(fa
                 WriteLiteral("\r\n            <div class=\"col-sm-3 pe-1\">\r\n                Сверка согласована\r\n            </div>\r\n            <div class=\"col-sm-9 pe-1\">\r\n                ");
 #nullable restore
 #line 118 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-           Write(Html.Kendo().ComboBox().BackComboBox().Name("cbReconciliationAgree").FillFromEnum<YesNo>().Enable(coordinationOfReconciliationStatements).Value(Model.ReconciliationAgree ? YesNo.Да.ToStringFast() : YesNo.Нет.ToStringFast()).FullWidth());
+           Write(Html.Kendo().ComboBox().BackComboBox().Name("cbReconciliationAgree").FillFromEnum<YesNo>().Enable(coordinationOfReconciliationStatements).Value(Model.ReconciliationAgree ? YesNo.Yes.ToStringFast() : YesNo.No.ToStringFast()).FullWidth());
 
 #line default
 #line hidden
@@ -600,7 +594,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             '");
 #nullable restore
 #line 257 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.Id));
+        Write(nameof(ReconcilationActFilterDto.Id));
 
 #line default
 #line hidden
@@ -616,7 +610,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral(",\r\n            \'");
 #nullable restore
 #line 258 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.Client));
+        Write(nameof(ReconcilationActFilterDto.Client));
 
 #line default
 #line hidden
@@ -624,7 +618,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': cbClient.value(),\r\n            \'");
 #nullable restore
 #line 259 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.LegalEntity));
+        Write(nameof(ReconcilationActFilterDto.LegalEntity));
 
 #line default
 #line hidden
@@ -632,7 +626,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': cbLegalEntity.value(),\r\n            \'");
 #nullable restore
 #line 260 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.OurClient));
+        Write(nameof(ReconcilationActFilterDto.OurClient));
 
 #line default
 #line hidden
@@ -640,7 +634,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': cbOurClient.value(),\r\n            \'");
 #nullable restore
 #line 261 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.OurLegalEntity));
+        Write(nameof(ReconcilationActFilterDto.OurLegalEntity));
 
 #line default
 #line hidden
@@ -648,7 +642,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': cbOurLegalEntity.value(),\r\n            \'");
 #nullable restore
 #line 262 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.DateFrom));
+        Write(nameof(ReconcilationActFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -656,7 +650,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': DateFrom.value(),\r\n            \'");
 #nullable restore
 #line 263 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.DateTo));
+        Write(nameof(ReconcilationActFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -664,7 +658,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': DateTo.value(),\r\n            \'");
 #nullable restore
 #line 264 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.Contract));
+        Write(nameof(ReconcilationActFilterDto.Contract));
 
 #line default
 #line hidden
@@ -672,7 +666,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': msContract.value(),\r\n            \'");
 #nullable restore
 #line 265 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.FillData));
+        Write(nameof(ReconcilationActFilterDto.FillData));
 
 #line default
 #line hidden
@@ -680,7 +674,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': Number(cbFillData.value()),\r\n            \'");
 #nullable restore
 #line 266 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.ReconciliationAgree));
+        Write(nameof(ReconcilationActFilterDto.ReconciliationAgree));
 
 #line default
 #line hidden
@@ -688,7 +682,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\': cbReconciliationAgree.value() === \'");
 #nullable restore
 #line 266 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-                                                                                                                                                                                      Write(YesNo.Да.ToStringFast());
+                                                                                                                                                                                      Write(YesNo.Yes.ToStringFast());
 
 #line default
 #line hidden
@@ -696,7 +690,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
             WriteLiteral("\' ? true : false,\r\n            \'");
 #nullable restore
 #line 267 "B:\BackOfficeCore\source\UI\Views\ReconcilationAct\EditReconcilationAct.cshtml"
-        Write(nameof(ReconcilationActFilter.SendingDocument));
+        Write(nameof(ReconcilationActFilterDto.SendingDocument));
 
 #line default
 #line hidden

@@ -437,11 +437,11 @@ namespace AspNetCoreGeneratedDocument
                         .Editable("() => false")
                         .Width(120);
                     columns
-                        .Bound(i => i.OrderExpendMoneyRecipientLegalEntityNameForPaymentDocsCut)
+                        .Bound(i => i.OrderExpendMoneyRecipientLegalEntity)
                         .ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                        .ClientTemplate(@"#if ({value}) {# <a href='#={href}#' target='_blank'>#= {value} #</a> #}else{#<span>&\#10060;</span>#}#"
-                                    .FormatNamed(nameof(ExpenseFrcApproveItemDto.OrderExpendMoneyRecipientLegalEntityNameForPaymentDocsCut),
-                                        nameof(ExpenseFrcApproveItemDto.OrderExpendMoneyRecipientLegalEntityEntityUrl)))
+                        .ClientTemplate(@"#if ({value}) {# #= {link} # #}else{#<span>&\#10060;</span>#}#"
+                                    .FormatNamed(nameof(ExpenseFrcApproveItemDto.OrderExpendMoneyRecipientLegalEntity),
+                                        nameof(ExpenseFrcApproveItemDto.OrderExpendMoneyRecipientLegalEntityEntityLinkShort)))
                         .Editable("() => false")
                         .Width(120);
                     columns
@@ -563,7 +563,7 @@ namespace AspNetCoreGeneratedDocument
                         a.Add(i => i.OrderExpendMoneyCreatedByCardUrlLink).Count();
                         a.Add(i => i.OrderExpendMoneyInvoiceResponsibleCardUrlLink).Count();
                         a.Add(i => i.OrderExpendMoneyOurPayerLegalEntityNameForPaymentDocsCut).Count();
-                        a.Add(i => i.OrderExpendMoneyRecipientLegalEntityNameForPaymentDocsCut).Count();
+                        a.Add(i => i.OrderExpendMoneyRecipientLegalEntity).Count();
                         a.Add(i => i.OrderExpendMoneyRecipientLegalEntityClient).Count();
                         a.Add(i => i.OrderExpendMoneyAmountMoney).Count();
                         a.Add(i => i.OrderExpendMoneyUnpaidSum).Count();
@@ -814,7 +814,7 @@ namespace AspNetCoreGeneratedDocument
 
         return {
             '");
-                Write(nameof(ExpenseFrcApproveHeaderDto.Columns));
+                Write(nameof(ExpenseFrcApproveFilterDto.Columns));
                 WriteLiteral("\': getVisibleColumns(grExpenseFrcApprove),\r\n            \'");
                 Write(nameof(ExpenseFrcApproveHeaderDto.FinancialResponsibilityCenters));
                 WriteLiteral("\': frc.length > 1 ? frc.filter(x => x !== ");
@@ -826,21 +826,21 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral("\'),\r\n            \'");
                 Write(nameof(ExpenseFrcApproveHeaderDto.Limit));
                 WriteLiteral("\': lbLimit.val() !== \'\' ? lbLimit.val() : 0,\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.OurLegalEntities));
+                Write(nameof(ExpenseFrcApproveFilterDto.OurLegalEntities));
                 WriteLiteral("\': msOurLegalEntity.value(),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.ClientRecipient));
+                Write(nameof(ExpenseFrcApproveFilterDto.ClientRecipient));
                 WriteLiteral("\': cbClientDynamic.value(),\r\n            \'");
                 Write(nameof(ExpenseFrcApproveHeaderDto.Approved));
                 WriteLiteral("\': ddApproved.value() === \"All\" ? null : ddApproved.value(),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.DateFrom));
+                Write(nameof(ExpenseFrcApproveFilterDto.DateFrom));
                 WriteLiteral("\': dtStart.value(),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.DateTo));
+                Write(nameof(ExpenseFrcApproveFilterDto.DateTo));
                 WriteLiteral("\': dtEnd.value(),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.ExpenseFrcApproveDateType));
+                Write(nameof(ExpenseFrcApproveFilterDto.ExpenseFrcApproveDateType));
                 WriteLiteral("\': Number(cbDateType.value()),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.InvoiceIsPayedByBp));
+                Write(nameof(ExpenseFrcApproveFilterDto.InvoiceIsPayedByBp));
                 WriteLiteral("\': NumberOrNull(cbInvoiceIsPayedByBp.value()),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.OrderExpendMoneyInvoiceResponsibles));
+                Write(nameof(ExpenseFrcApproveFilterDto.OrderExpendMoneyInvoiceResponsibles));
                 WriteLiteral(@"': msOrderExpendMoneyInvoiceResponsible.value()
         }
     }
@@ -850,7 +850,7 @@ namespace AspNetCoreGeneratedDocument
             ? simpleDtoOrNull(msFinancialResponsibilityCenter.value().filter(e => e !== ");
                 Write(-1);
                 WriteLiteral(")[0])\r\n            : null;\r\n\r\n        return {\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.FinancialResponsibilityCenter));
+                Write(nameof(ExpenseFrcApproveDto.FinancialResponsibilityCenter));
                 WriteLiteral("\': frc,\r\n            \'");
                 Write(nameof(ExpenseFrcApproveHeaderDto.Date));
                 WriteLiteral("\': dtApproveDate.value() !== null\r\n                ? window.kendo.toString(dtApproveDate.value(), \'");
@@ -858,7 +858,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral("\')\r\n                : \'\',\r\n            \'");
                 Write(nameof(ExpenseFrcApproveHeaderDto.Limit));
                 WriteLiteral("\': lbLimit.val(),\r\n            \'");
-                Write(nameof(ExpenseFrcApproveHeaderDto.TablePart));
+                Write(nameof(ExpenseFrcApproveDto.TablePart));
                 WriteLiteral("\' :grExpenseFrcApprove.dataItems()\r\n        }\r\n    }\r\n\r\n    function refreshData() {\r\n        postMethod(\'");
                 Write(Url.Action("GetDocHeader", "ExpenseFrcApprove"));
                 WriteLiteral(@"',

@@ -12,13 +12,11 @@ namespace AspNetCoreGeneratedDocument
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Mvc.Localization;
-    using BackOffice.Helpers;
     using Common;
     using Common.DTO;
     using Common.Enums;
     using Common.Extensions;
     using CALVIREL.Common.Extensions;
-    using Utils.Extensions;
     using Microsoft.AspNetCore.Mvc.TagHelpers;
 
     #line (1,17)-(1,42) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
@@ -32,7 +30,6 @@ using BackOffice.Extensions;
     #line default
     #line hidden
     #line (3,17)-(3,46) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-using BackOffice.Services.DTO.Security;
 
     #line default
     #line hidden
@@ -167,9 +164,9 @@ Write(Html
             WriteLiteral(";\r\n\r\n    function getConfirmText() {\r\n        return \"Выбранный статус воронки будет удалён. Продолжить?\";\r\n    }\r\n\r\n    function filters() {\r\n        return {\r\n            ");
 #nullable restore
 #line (64,13)-(64,36) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-         // nameof keeps these request keys in step with the FilteringSortingPipelineStatus
+         // nameof keeps these request keys in step with the PipelineStatusFilterDto
          // property names, so renaming a property also renames the key that is sent.
-         Write(nameof(FilteringSortingPipelineStatus.Pipeline));
+         Write(nameof(PipelineStatusFilterDto.Pipeline));
 
 #line default
 #line hidden
@@ -177,7 +174,7 @@ Write(Html
             WriteLiteral(": msPipeline.value(),\r\n            ");
 #nullable restore
 #line (65,13)-(65,32) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-         Write(nameof(FilteringSortingPipelineStatus.Groups));
+         Write(nameof(PipelineStatusFilterDto.Groups));
 
 #line default
 #line hidden
@@ -191,10 +188,9 @@ Write(Html
         setGridPipelineStatusBackColor(grDictionary, '");
 #nullable restore
 #line (70,54)-(70,74) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-                                                 // The two nameofs join into "ColorName" and
-                                                 // "ColorColorValue", which become the field names
-                                                 // passed to the colouring call.
-                                                 Write(nameof(Color) + nameof(Color.Name));
+                                                 // "ColorName" and "ColorColorValue" become the
+                                                 // field names passed to the colouring call.
+                                                 Write(nameof(PipelineStatusDto.ColorName));
 
 #line default
 #line hidden
@@ -202,7 +198,7 @@ Write(Html
             WriteLiteral("', '");
 #nullable restore
 #line (70,76)-(70,97) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-                                                       Write(nameof(Color) + nameof(Color.ColorValue));
+                                                       Write(nameof(PipelineStatusDto.ColorColorValue));
 
 #line default
 #line hidden
@@ -212,7 +208,7 @@ Write(Html
 #line (71,54)-(71,78) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
                                                  // The second call colours the same grid from Group
                                                  // and GroupColor. It runs after the Color pass.
-                                                 Write(nameof(PipelineStatus.Group));
+                                                 Write(nameof(PipelineStatusDto.Group));
 
 #line default
 #line hidden
@@ -220,7 +216,7 @@ Write(Html
             WriteLiteral("\', \'");
 #nullable restore
 #line (71,80)-(71,107) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-                                                        Write(nameof(PipelineStatus.GroupColor));
+                                                        Write(nameof(PipelineStatusDto.GroupColor));
 
 #line default
 #line hidden
@@ -239,7 +235,7 @@ Write(Html
 #line (78,33)-(78,56) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
                             // An empty pipeline stops the save through preventDefault. The colour
                             // step below still runs in that case.
-                            Write(nameof(PipelineStatus.Pipeline));
+                            Write(nameof(PipelineStatusDto.Pipeline));
 
 #line default
 #line hidden
@@ -249,7 +245,7 @@ Write(Html
 #line (81,23)-(81,46) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
                     // The error key uses the same nameof as the field read above, so both refer to
                     // the same field.
-                    Write(nameof(PipelineStatus.Pipeline));
+                    Write(nameof(PipelineStatusDto.Pipeline));
 
 #line default
 #line hidden
@@ -257,7 +253,7 @@ Write(Html
             WriteLiteral("\'] = \"Выберите воронку\";\r\n        if (Object.keys(errors).length > 0) {\r\n            checkValidationErrors(errors);\r\n            e.preventDefault();\r\n        }\r\n\r\n        if (e.model.");
 #nullable restore
 #line (87,21)-(87,40) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-                    Write(nameof(PipelineStatus.Color));
+                    Write(nameof(PipelineStatusDto.Color));
 
 #line default
 #line hidden
@@ -267,7 +263,7 @@ Write(Html
 #line (87,51)-(87,70) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
                                    // A Color object whose Id is 0 is replaced with null before the
                                    // model is sent.
-                                   Write(nameof(PipelineStatus.Color));
+                                   Write(nameof(PipelineStatusDto.Color));
 
 #line default
 #line hidden
@@ -275,7 +271,7 @@ Write(Html
             WriteLiteral(".Id === 0)\r\n            e.model.");
 #nullable restore
 #line (88,21)-(88,40) "Views/Dictionary/Dicts/_PipelineStatus.cshtml"
-                    Write(nameof(PipelineStatus.Color));
+                    Write(nameof(PipelineStatusDto.Color));
 
 #line default
 #line hidden

@@ -20,24 +20,12 @@
         using Common.Extensions;
         using CALVIREL.Common.Extensions;
         using Common;
-        using Common.Data;
         using Common.DTO;
         using Utils.Docs;
         using Utils.Tables;
-        using Utils.Tables.Name;
         using CALVIREL.Common;
-        using Common.Cache;
-        using Common.Classes;
-        using Common.Constants;
         using Common.Enums;
-        using Common.Enums.Statistics;
-        using Common.Helper;
         using Common.Interfaces;
-        using Common.Interfaces.General;
-        using Extensions;
-        using Helpers;
-        using Programmers.ASPNETCore;
-        using WebHost.Helpers;
         using BackOffice.Extensions;
         #line 1 "D:\Projects\RALNONOR\TeldaDex\WebHost\Areas\BackOffice\Views\_ViewImports.cshtml"
         using BackOffice

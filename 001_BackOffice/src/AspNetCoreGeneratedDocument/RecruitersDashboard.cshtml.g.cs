@@ -118,7 +118,7 @@ Write(Html.Kendo().DatePicker().BackDatePicker().Name("dtEnd").Value(DateTime.No
                 ");
 #nullable restore
 #line (24,17)-(24,98) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 4, allowValueChoose: true, showFooter: false).EmployeeMultiSelect(clearButton: true, disable: false, @readonly: true).Name("msEmployee"));
+Write(Html.Kendo().MultiSelect().BackMultiSelect(4).EmployeeMultiSelect().Name("msEmployee"));
 
 #line default
 #line hidden
@@ -143,7 +143,7 @@ Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 4, allowValueChoose: 
                 ");
 #nullable restore
 #line (29,17)-(31,47) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 2, showFooter: false).Name("msPost")
+Write(Html.Kendo().MultiSelect().BackMultiSelect(2).Name("msPost")
                         .Value(new[] { 214 })
                         .DataSource(d => d.Read(r => r.Action("GetForCombobox", "HoldingPost", new { ShortList = true }))));
 
@@ -221,7 +221,7 @@ Write(Html.Kendo().ComboBox().BackComboBox().Name("cbDatePeriod").FillFromEnum<R
                 ");
 #nullable restore
 #line (44,17)-(46,47) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 2, showFooter: false).Name("msBoard")
+Write(Html.Kendo().MultiSelect().BackMultiSelect(2).Name("msBoard")
                         .DataSource(d => d.Read(r => r.Action("GetForCombobox", "Board", new { ShortList = true }))));
 
 #line default
@@ -247,7 +247,7 @@ Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 2, showFooter: false)
                 ");
 #nullable restore
 #line (49,17)-(51,47) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-Write(Html.Kendo().MultiSelect().BackMultiSelect(pageSize: 2, showFooter: false).Name("msDepartment")
+Write(Html.Kendo().MultiSelect().BackMultiSelect(2).Name("msDepartment")
                         .DataSource(d => d.Read(r => r.Action("GetForCombobox", "Department", new { ShortList = true }))));
 
 #line default
@@ -374,7 +374,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             '");
 #nullable restore
 #line (116,18)-(116,28) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.DateFrom));
+           Write(nameof(RecruitersDashboardFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -382,7 +382,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': dtStart.value(),\r\n            \'");
 #nullable restore
 #line (117,18)-(117,26) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.DateTo));
+           Write(nameof(RecruitersDashboardFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -390,7 +390,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': dtEnd.value(),\r\n            \'");
 #nullable restore
 #line (118,18)-(118,48) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.RecruitersDashboardDateType));
+           Write(nameof(RecruitersDashboardFilterDto.RecruitersDashboardDateType));
 
 #line default
 #line hidden
@@ -398,7 +398,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': cbDatePeriod.value(),\r\n            \'");
 #nullable restore
 #line (119,18)-(119,44) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.Employee));
+           Write(nameof(RecruitersDashboardFilterDto.Employee));
 
 #line default
 #line hidden
@@ -406,7 +406,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': msEmployee.value(),\r\n            \'");
 #nullable restore
 #line (120,18)-(120,38) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.Post));
+           Write(nameof(RecruitersDashboardFilterDto.Post));
 
 #line default
 #line hidden
@@ -414,7 +414,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': msPost.value(),\r\n            \'");
 #nullable restore
 #line (121,18)-(121,39) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.Board));
+           Write(nameof(RecruitersDashboardFilterDto.Board));
 
 #line default
 #line hidden
@@ -422,7 +422,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             WriteLiteral("\': msBoard.value(),\r\n            \'");
 #nullable restore
 #line (122,18)-(122,47) "C:/repo/CALVIREL/BackOffice/Views/RecruitersDashboard/RecruitersDashboard.cshtml"
-           Write(nameof(IRecruitersDashboardFiltered.Departament));
+           Write(nameof(RecruitersDashboardFilterDto.Departament));
 
 #line default
 #line hidden

@@ -235,7 +235,7 @@ using BackOffice;
                                                        // Enum values are written in as integers at render
                                                        // time, so the script compares against the same
                                                        // numbers the server serializes.
-                                                       Write((int)ShiftType.NoMarks);
+                                                       Write((int)ShiftVisitType.ShiftNoSet);
 
 #line default
 #line hidden
@@ -248,7 +248,7 @@ using BackOffice;
 #line 179 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
        // nameof keeps these JS keys identical to the TimeKeepingFilterModel property names the
        // action binds. Renaming a property renames the key.
-       Write(nameof(TimeKeepingFilterModel.Date));
+       Write(nameof(Common.DTO.ShiftMarkerCalendarFilterDto.Date));
 
 #line default
 #line hidden
@@ -258,7 +258,7 @@ using BackOffice;
             WriteLiteral(": dtStart.value().toLocaleDateString(\'en\'),\r\n            ");
 #nullable restore
 #line 180 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-       Write(nameof(TimeKeepingFilterModel.EmployeeId));
+       Write(nameof(Common.DTO.ShiftMarkerCalendarFilterDto.EmployeeId));
 
 #line default
 #line hidden
@@ -274,7 +274,7 @@ using BackOffice;
                             case ");
 #nullable restore
 #line 211 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                             Write((int)ShiftMarkerType.Start);
+                             Write((int)ShiftMarkerType.StartWorking);
 
 #line default
 #line hidden
@@ -285,7 +285,7 @@ using BackOffice;
                                        // Popup labels come from each enum member's ToStringFast at
                                        // render time. A marker whose Type matches no case gets
                                        // only its time, with no label.
-                                       Write(ShiftMarkerType.Start.ToStringFast());
+                                       Write(ShiftMarkerType.StartWorking.ToStringFast());
 
 #line default
 #line hidden
@@ -293,7 +293,7 @@ using BackOffice;
             WriteLiteral(": \";\r\n                                break;\r\n                            case ");
 #nullable restore
 #line 214 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                             Write((int)ShiftMarkerType.End);
+                             Write((int)ShiftMarkerType.EndWorking);
 
 #line default
 #line hidden
@@ -301,7 +301,7 @@ using BackOffice;
             WriteLiteral(":\r\n                                message += \"");
 #nullable restore
 #line 215 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                                       Write(ShiftMarkerType.End.ToStringFast());
+                                       Write(ShiftMarkerType.EndWorking.ToStringFast());
 
 #line default
 #line hidden
@@ -309,7 +309,7 @@ using BackOffice;
             WriteLiteral(": \";\r\n                                break;\r\n                            case ");
 #nullable restore
 #line 217 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                             Write((int)ShiftMarkerType.PauseStart);
+                             Write((int)ShiftMarkerType.StartBreak);
 
 #line default
 #line hidden
@@ -317,7 +317,7 @@ using BackOffice;
             WriteLiteral(":\r\n                                message += \"");
 #nullable restore
 #line 218 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                                       Write(ShiftMarkerType.PauseStart.ToStringFast());
+                                       Write(ShiftMarkerType.StartBreak.ToStringFast());
 
 #line default
 #line hidden
@@ -325,7 +325,7 @@ using BackOffice;
             WriteLiteral(": \";\r\n                                break;\r\n                            case ");
 #nullable restore
 #line 220 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                             Write((int)ShiftMarkerType.PauseEnd);
+                             Write((int)ShiftMarkerType.EndBreak);
 
 #line default
 #line hidden
@@ -333,7 +333,7 @@ using BackOffice;
             WriteLiteral(":\r\n                                message += \"");
 #nullable restore
 #line 221 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                                       Write(ShiftMarkerType.PauseEnd.ToStringFast());
+                                       Write(ShiftMarkerType.EndBreak.ToStringFast());
 
 #line default
 #line hidden
@@ -359,7 +359,7 @@ using BackOffice;
                 case ");
 #nullable restore
 #line 240 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                 Write((int)ShiftType.OkTime);
+                 Write((int)ShiftVisitType.WithoutDelay);
 
 #line default
 #line hidden
@@ -367,7 +367,7 @@ using BackOffice;
             WriteLiteral(":\r\n                    style = \"k-green\";\r\n                    break;\r\n                case ");
 #nullable restore
 #line 243 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                 Write((int)ShiftType.Late);
+                 Write((int)ShiftVisitType.Delay);
 
 #line default
 #line hidden
@@ -375,7 +375,7 @@ using BackOffice;
             WriteLiteral(":\r\n                    style = \"k-orange\";\r\n                    break;\r\n                case ");
 #nullable restore
 #line 246 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                 Write((int)ShiftType.NotEnoughMarks);
+                 Write((int)ShiftVisitType.NoMarks);
 
 #line default
 #line hidden
@@ -386,7 +386,7 @@ using BackOffice;
                  // Each class here must match a rule in the style block and a legend swatch. A
                  // Type with no case leaves style empty, and classList.add rejects an empty token,
                  // so every ShiftType the server can send needs a case.
-                 Write((int)ShiftType.IsWillBe);
+                 Write((int)ShiftVisitType.ShiftSet);
 
 #line default
 #line hidden
@@ -394,7 +394,7 @@ using BackOffice;
             WriteLiteral(":\r\n                    style = \"k-blue\";\r\n                    break;\r\n                case ");
 #nullable restore
 #line 252 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                 Write((int)ShiftType.Weekend);
+                 Write((int)ShiftVisitType.Weekend);
 
 #line default
 #line hidden
@@ -402,7 +402,7 @@ using BackOffice;
             WriteLiteral(":\r\n                    style = \"k-pink\";\r\n                    break;\r\n                case ");
 #nullable restore
 #line 255 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
-                 Write((int)ShiftType.NoMarks);
+                 Write((int)ShiftVisitType.ShiftNoSet);
 
 #line default
 #line hidden

@@ -12,7 +12,6 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.API.Client;
     
     #line default
-    using BackOffice.Components;
     
     #line default
     using BackOffice.Extensions;
@@ -21,7 +20,6 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.Models;
     
     #line default
-    using BackOffice.Models.Modals;
     
     #line default
     using Common;
@@ -100,8 +98,8 @@ namespace AspNetCoreGeneratedDocument
 Write(
 
 Html.Kendo().Grid<AdvertisingOfficeDto>()
-    .DictsGrid(filterable: true,
-        aggregates: y => { y.Add(f => f.PaymentsForPeriod).Sum(); y.Add(c => c.ClientName).Count(); y.Add(n => n.OurLegalEntityName).Count(); y.Add(n => n.OurLegalEntityClientName).Count(); y.Add(z => z.OurLegalEntityName).Count(); y.Add(n => n.LeadAcquisitionChannelName).Count(); y.Add(n => n.IndustryString).Count(); y.Add(n => n.ResponsibleName).Count(); y.Add(c => c.PhoneNumberNumberPhone).Count(); y.Add(c => c.CityName).Count(); y.Add(m => m.MicroregionName).Count(); y.Add(m => m.MacroregionNameRus).Count(); y.Add(c => c.ContractName).Count(); y.Add(c => c.CreatedByClientName).Count(); y.Add(cb => cb.CreatedOn).Count(); }, widthPopup: 800)
+    .DictsGrid(
+        aggregates: y => { y.Add(f => f.PaymentsForPeriod).Sum(); y.Add(c => c.ClientName).Count(); y.Add(n => n.OurLegalEntityName).Count(); y.Add(n => n.OurLegalEntityClientName).Count(); y.Add(z => z.OurLegalEntityName).Count(); y.Add(n => n.LeadAcquisitionChannelName).Count(); y.Add(n => n.IndustryString).Count(); y.Add(n => n.ResponsibleName).Count(); y.Add(c => c.PhoneNumberNumberPhone).Count(); y.Add(c => c.CityName).Count(); y.Add(m => m.MicroregionName).Count(); y.Add(m => m.MacroregionNameRus).Count(); y.Add(c => c.ContractName).Count(); y.Add(c => c.CreatedByClientName).Count(); y.Add(cb => cb.CreatedOn).Count(); }, editableWidth: 800)
     .AutoBind(false)
     .Scrollable()
     .Columns(columns =>
@@ -255,7 +253,7 @@ Html.Kendo().Grid<AdvertisingOfficeDto>()
        // The request keys come from nameof on the DTO properties, so renaming a property renames
        // the key and keeps server binding in step. The values come from the filter widgets
        // declared above, which must exist before the grid reads.
-       Write(nameof(AdvertisingOfficeDto.DateFrom));
+       Write(nameof(AdvertisingOfficeFilterDto.DateFrom));
 
 #line default
 #line hidden
@@ -263,7 +261,7 @@ Html.Kendo().Grid<AdvertisingOfficeDto>()
             WriteLiteral(": dtStart.value(),\r\n            ");
 #nullable restore
 #line (53,13)-(53,23) "/Views/Dictionary/Dicts/_AdvertisingOffice.cshtml"
-       Write(nameof(AdvertisingOfficeDto.DateTo));
+       Write(nameof(AdvertisingOfficeFilterDto.DateTo));
 
 #line default
 #line hidden
@@ -271,7 +269,7 @@ Html.Kendo().Grid<AdvertisingOfficeDto>()
             WriteLiteral(": dtEnd.value(),\r\n            ");
 #nullable restore
 #line (54,13)-(54,27) "/Views/Dictionary/Dicts/_AdvertisingOffice.cshtml"
-       Write(nameof(AdvertisingOfficeDto.DateType));
+       Write(nameof(AdvertisingOfficeFilterDto.DateType));
 
 #line default
 #line hidden
@@ -287,7 +285,7 @@ Html.Kendo().Grid<AdvertisingOfficeDto>()
             WriteLiteral(": msClient.value(),\r\n            ");
 #nullable restore
 #line (56,13)-(56,28) "/Views/Dictionary/Dicts/_AdvertisingOffice.cshtml"
-       Write(nameof(AdvertisingOfficeDto.Industries));
+       Write(nameof(AdvertisingOfficeFilterDto.Industries));
 
 #line default
 #line hidden
@@ -303,7 +301,7 @@ Html.Kendo().Grid<AdvertisingOfficeDto>()
             WriteLiteral(": msLegalEntity.value(),\r\n            ");
 #nullable restore
 #line (58,13)-(58,27) "/Views/Dictionary/Dicts/_AdvertisingOffice.cshtml"
-       Write(nameof(AdvertisingOfficeDto.OurClient));
+       Write(nameof(AdvertisingOfficeFilterDto.OurClient));
 
 #line default
 #line hidden

@@ -35,12 +35,10 @@ using BackOffice.Extensions
     ;
 #nullable restore
 #line 4 "H:\LANVIVEL\BackOffice\Views\_ViewImports.cshtml"
-using BackOffice.Helpers
 
 #line default
 #line hidden
 #nullable disable
-    ;
 #nullable restore
 #line 5 "H:\LANVIVEL\BackOffice\Views\_ViewImports.cshtml"
 using BackOffice.Models
@@ -59,12 +57,10 @@ using Common.DTO
     ;
 #nullable restore
 #line 7 "H:\LANVIVEL\BackOffice\Views\_ViewImports.cshtml"
-using BackOffice.Controllers.Ordering
 
 #line default
 #line hidden
 #nullable disable
-    ;
 #nullable restore
 #line 8 "H:\LANVIVEL\BackOffice\Views\_ViewImports.cshtml"
 using Common.Enums
@@ -83,12 +79,10 @@ using CALVIREL.Common.Extensions
     ;
 #nullable restore
 #line 10 "H:\LANVIVEL\BackOffice\Views\_ViewImports.cshtml"
-using static BackOffice.Helpers.HtmlHelper
 
 #line default
 #line hidden
 #nullable disable
-    ;
     /// <summary>
     /// Partial view for the pipeline workflow dictionary: a grid of allowed stage-to-stage moves,
     /// plus script functions that the grid and its editor call by name.
@@ -105,11 +99,11 @@ using static BackOffice.Helpers.HtmlHelper
             WriteLiteral("\r\n");
             // Rights are read on every render, so a change in the user's rights shows up on the
             // next load of this partial.
-            global::System.Collections.Generic.List<Common.DTO.PermissionCheckDto> permissionChecks = await PermissionService.GetPermissions(PermissionObjectType.PipelineWorkflow);
+            global::System.Collections.Generic.List<Common.DTO.PermissionCheckDto> permissionChecks = await PermissionService.GetPermissions(PermissionObjectType.PipelineWorkFlow);
             // A right with no entry in the list counts as denied, so the matching action stays
             // off.
-            var isAddEnabled = permissionChecks.FirstOrDefault(p => p.Type == PermissionTypes.Insert)?.HasPermission ?? false;
-            var isUpdateEnabled = permissionChecks.FirstOrDefault(p => p.Type == PermissionTypes.Update)?.HasPermission ?? false;
+            var isAddEnabled = permissionChecks.FirstOrDefault(p => p.Type == PermissionTypes.Create)?.HasPermission ?? false;
+            var isUpdateEnabled = permissionChecks.FirstOrDefault(p => p.Type == PermissionTypes.Edit)?.HasPermission ?? false;
             var isDeleteEnabled = permissionChecks.FirstOrDefault(p => p.Type == PermissionTypes.Delete)?.HasPermission ?? false;
 
             WriteLiteral("\r\n<div>\r\n    ");

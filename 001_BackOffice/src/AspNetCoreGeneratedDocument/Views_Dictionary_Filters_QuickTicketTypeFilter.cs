@@ -41,24 +41,24 @@ WriteLiteral("<div class=\"col-lg-6\">\r\n    <div class=\"align-items-center d-
             // The names dtStart and dtEnd, and the handlers dtStart_onChange and dtEnd_onChange,
             // must match the page's scripts. Each picker takes half the row minus 5px, which
             // leaves room for the dash between them.
-            Write((((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.DatePicker, Kendo.Mvc.UI.Fluent.DatePickerBuilder>)((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.DatePicker, Kendo.Mvc.UI.Fluent.DatePickerBuilder>)BackOffice.Extensions.DatePickerExtensions.BackDatePicker(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).DatePicker())).Name("dtStart")).HtmlAttributes((object)new { style = "width:calc(50% - 5px);" }).Events((Action<global::Kendo.Mvc.UI.Fluent.DatePickerEventBuilder>)(e => e.Change("dtStart_onChange")))));
+            Write(BackOffice.Extensions.DatePickerExtensions.BackDatePicker(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).DatePicker()).Name("dtStart").HtmlAttributes((object)new { style = "width:calc(50% - 5px);" }).Events(e => e.Change("dtStart_onChange")));
             WriteLiteral("\r\n            -\r\n            ");
-            Write((((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.DatePicker, Kendo.Mvc.UI.Fluent.DatePickerBuilder>)((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.DatePicker, Kendo.Mvc.UI.Fluent.DatePickerBuilder>)BackOffice.Extensions.DatePickerExtensions.BackDatePicker(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).DatePicker())).Name("dtEnd")).HtmlAttributes((object)new { style = "width:calc(50% - 5px);" }).Events((Action<global::Kendo.Mvc.UI.Fluent.DatePickerEventBuilder>)(e => e.Change("dtEnd_onChange")))));
+            Write(BackOffice.Extensions.DatePickerExtensions.BackDatePicker(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).DatePicker()).Name("dtEnd").HtmlAttributes((object)new { style = "width:calc(50% - 5px);" }).Events(e => e.Change("dtEnd_onChange")));
             WriteLiteral("\r\n        </div>\r\n    </div>\r\n    <div class=\"align-items-center d-flex\">\r\n        <label class=\"col-sm-3\">Создал</label>\r\n        <div class=\"col-sm-9\">\r\n            ");
             // The scripts read the chosen creators under the name msCreator. The boolean arguments
             // are positional, so swapping them changes behaviour without any compile error.
-            Write((((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.MultiSelect, Kendo.Mvc.UI.Fluent.MultiSelectBuilder>)BackOffice.Extensions.MultiSelectExtensions.BackMultiSelect(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).MultiSelect(), 4, true, false)).Name("msCreator"))
+            Write(BackOffice.Extensions.MultiSelectExtensions.BackMultiSelect(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).MultiSelect(), 4, true, false).Name("msCreator")
                         .EmployeeMultiSelect(true, false, true));
             WriteLiteral("\r\n        </div>\r\n    </div>\r\n</div>\r\n<div class=\"col-lg-6\">\r\n    <div class=\"align-items-center d-flex\">\r\n        <label class=\"col-sm-3\">Тип периода</label>\r\n        <div class=\"col-sm-9\">\r\n            ");
-            // The box starts on NONE instead of empty: its value is NONE's numeric code as a
-            // string (an int-backed enum's hash code is its value), and its text is the name.
-            Write((((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.ComboBox, Kendo.Mvc.UI.Fluent.ComboBoxBuilder>)((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.ComboBox, Kendo.Mvc.UI.Fluent.ComboBoxBuilder>)BackOffice.Extensions.ComboBoxExtensions.BackComboBox(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).ComboBox())).Name("cbPeriodType")).FillFromEnum<DateFilterQuickTicketType>(removeFirstValue: false, textOnly: true, sortByText: false, withTranslateString: false, nonTranslateValues:[DateFilterQuickTicketType.NONE]).Value(((global::System.Enum)DateFilterQuickTicketType.NONE).GetHashCode().ToString()).Text(((global::System.Enum)DateFilterQuickTicketType.NONE).ToStringFast()).FullWidth()));
+            // The box starts on DateCreate (this program's only member) instead of empty: its value is
+            // the member's numeric code as a string (an int-backed enum's hash code is its value).
+            Write(BackOffice.Extensions.ComboBoxExtensions.BackComboBox(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).ComboBox()).Name("cbPeriodType").FillFromEnum<DateFilterQuickTicketType>().Value(((global::System.Enum)DateFilterQuickTicketType.DateCreate).GetHashCode().ToString()).Text(DateFilterQuickTicketType.DateCreate.ToStringFast()).FullWidth());
             WriteLiteral("\r\n        </div>\r\n    </div>\r\n    <div class=\"align-items-center d-flex\">\r\n        <label class=\"col-sm-3\">Связанные сущности</label>\r\n        <div class=\"col-sm-9\">\r\n            ");
-            // ITicket is the only interface type passed, so the entity types offered are chosen by
+            // HasTickets is the only interface type passed, so the entity types offered are chosen by
             // it. The scripts read them as msEntities.
-            Write((((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.MultiSelect, Kendo.Mvc.UI.Fluent.MultiSelectBuilder>)((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.MultiSelect, Kendo.Mvc.UI.Fluent.MultiSelectBuilder>)BackOffice.Extensions.MultiSelectExtensions.BackMultiSelect(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).MultiSelect())).Name("msEntities"))
-                        .EntityTypeMultiSelect(true, [InterfaceType.ITicket])
-                        .FullWidth()));
+            Write(BackOffice.Extensions.MultiSelectExtensions.BackMultiSelect(Kendo.Mvc.UI.HtmlHelperExtension.Kendo<dynamic>(Html).MultiSelect()).Name("msEntities")
+                        .EntityTypeMultiSelect(true, [InterfaceType.HasTickets])
+                        .FullWidth());
             // This closes the second column that was opened before the period type.
             WriteLiteral("\r\n        </div>\r\n    </div>\r\n</div>");
         }

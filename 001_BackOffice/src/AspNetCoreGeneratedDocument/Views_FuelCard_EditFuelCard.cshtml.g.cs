@@ -12,9 +12,6 @@ namespace AspNetCoreGeneratedDocument
 	using Common.Enums;
 	using Kendo.Mvc.TagHelpers;
 	using BackOffice;
-	using BackOffice.Common;
-	using BackOffice.Enums;
-	using BackOffice.Common.Extensions;
 	using System.Numerics;
 	using Microsoft.AspNetCore.Mvc;
 	using Microsoft.AspNetCore.Mvc.Localization;
@@ -88,9 +85,9 @@ using Microsoft.Extensions.FileSystemGlobbing;
         public override async global::System.Threading.Tasks.Task ExecuteAsync()
         {
             ViewData["Title"] = "Редактирование топливной карты";
-            var permissions = await PermissionService.GetPermissions(PermissionObjectType.CarFuelCard);
+            var permissions = await PermissionService.GetPermissions(PermissionObjectType.FuelCard);
             var isCbcDeleteSet = permissions.Where(e => e.Type == PermissionTypes.Delete).Select(e => (bool?)e.HasPermission).FirstOrDefault() ?? false;
-            var isCbcEditSet = permissions.Where(e => e.Type == PermissionTypes.AddEdit).Select(e => (bool?)e.HasPermission).FirstOrDefault() ?? false;
+            var isCbcEditSet = permissions.Where(e => e.Type == PermissionTypes.Edit).Select(e => (bool?)e.HasPermission).FirstOrDefault() ?? false;
 
             WriteLiteral("\r\n<div class=\"floatingButtons\" style=\"display: none\">\r\n    ");
 #nullable restore
@@ -835,7 +832,7 @@ __BackOffice_TagHelpers_BinaryComboBoxTagHelper.For = ModelExpressionProvider.Cr
 #line (192,17)-(198,18) "/Views/FuelCard/EditFuelCard.cshtml"
            Write(Html.Kendo()
                     .MultiSelectFor(m => m.FuelTypes)
-                        .BackMultiSelect(4, enableSelectAll: true, defaultShowSelectAll: false)
+                        .BackMultiSelect(4)
                         .DataSource(ds => ds.Read(read => read.Action("GetForList", "PetrolPlusFuelType")))
                     .FullWidth());
 
@@ -1011,7 +1008,7 @@ __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Name = (string)__tagHelpe
             '");
 #nullable restore
 #line (266,13)-(266,24) "/Views/FuelCard/EditFuelCard.cshtml"
-Write(nameof(FuelCardJournalDto.Id));
+Write(nameof(FuelCardDto.Id));
 
 #line default
 #line hidden

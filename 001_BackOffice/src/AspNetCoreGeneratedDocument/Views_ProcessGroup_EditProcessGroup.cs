@@ -24,12 +24,10 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.Extensions;
     
     #line 2 "/Views/ProcessGroup/EditProcessGroup.cshtml"
-    using BackOffice.Filters.Users;
     
     #line default
     #line hidden
     #line 4 "/Views/ProcessGroup/EditProcessGroup.cshtml"
-    using BackOffice.Extensions.HTML;
     
     #line default
     #line hidden
@@ -293,7 +291,7 @@ Write(Html.Kendo().Button()
            // employee list but is optional.
            Write(Html.Kendo().ComboBox()
                                                 .Name("cbEmployee")
-                                                .EmployeeComboBox(fullInfo: false)
+                                                .EmployeeComboBox()
                                                 .Value(Model.Employee?.IdToString)
                                                 .FullWidth());
 
@@ -367,7 +365,7 @@ Write(Html.Kendo().Button()
            Write(Html.Kendo().ComboBox()
                                                 .BackComboBox()
                                                 .Name("cbInitiator")
-                                                .EmployeeComboBox(fullInfo: false)
+                                                .EmployeeComboBox()
                                                 .Value(Model.Initiator?.IdToString)
                                                 .FullWidth());
 
@@ -403,7 +401,7 @@ Write(Html.Kendo().Button()
            // until one is picked.
            Write(Html.Kendo().ComboBox()
                                                 .Name("cbResponsible")
-                                                .EmployeeComboBox(fullInfo: false)
+                                                .EmployeeComboBox()
                                                 .Value(Model.Responsible?.IdToString)
                                                 .FullWidth());
 
@@ -440,7 +438,7 @@ Write(Html.Kendo().Button()
            // least one entry before saving.
            Write(Html.Kendo().MultiSelect()
                                                     .Name("msProcessInformationSource")
-                                                    .EmployeeMultiSelect(initialData: true, autoClose: false, serverFiltering: true)
+                                                    .EmployeeMultiSelect().AutoClose(false)
                                                     .Value(Model.ProcessInformationSources.Select(i => i.Id))
                                                     .FullWidth());
 

@@ -11,6 +11,7 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
+    using Microsoft.AspNetCore.Html;
 #nullable restore
 #line 1 "C:\Repositories\welvolor-backoffice\BackOffice\Views\_ViewImports.cshtml"
 using Kendo.Mvc.UI;
@@ -54,8 +55,6 @@ using Common.Enums;
 #line hidden
 #nullable disable
 #nullable restore
-#line 7 "C:\Repositories\welvolor-backoffice\BackOffice\Views\_ViewImports.cshtml"
-using Common.EntityToString;
 
 #line default
 #line hidden
@@ -586,10 +585,10 @@ WriteAttributeValue("", 5993, Model.Employees.Select(i => i.Id).JoinWith(","), 5
             WriteLiteral("\r\n                    </div>\r\n                    <div class=\"col-sm-8 field-param\" style=\"display: none\">\r\n                        ");
 #nullable restore
 #line 145 "C:\Repositories\welvolor-backoffice\BackOffice\Views\Reminder\EditReminder.cshtml"
-                   // Only four projects per page are loaded. isAll = false is sent to
+                   // The chosen projects show in the size-4 tag template. isAll = false is sent to
                    // GetForComboBox to narrow the list.
                    Write(Html.Kendo().MultiSelect()
-                        .BackMultiSelect(pageSize: 4)
+                        .BackMultiSelect(4)
                         .Name("msTicketProjects")
                         .DataSource(ds => ds.Read(read => read.Action("GetForComboBox", "TicketProject", new { isAll = false })))
                         .Value(Model.TicketProjects.Select(i => i.Id)));

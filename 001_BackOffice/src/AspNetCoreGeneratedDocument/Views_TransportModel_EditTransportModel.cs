@@ -96,18 +96,18 @@ using Kendo.Mvc.UI;
     ViewData["Title"] = "Редактирование модели ТС";
     // This only enables or disables the add, edit and delete entries of the external-links context
     // menu. It does not affect the grid's own data source actions.
-    var allowEditLinksToExternalSite = await PermissionService.UserHasPermission(PermissionFunctionEnum.EditLinksToExternalSite);
+    var allowEditLinksToExternalSite = await PermissionService.UserHasPermission(PermissionFunctionEnum.AllowsLinkstoExternalSiteEditing);
     var style25 = new { style = "width:25%;" };
     // "novalue" is the placeholder the vehicle-list link sends when the model has no transport
     // type. It follows the same convention as the other filter parameters hard-coded in that link.
     var ddTransportType = Model.TransportType != null ? Model.TransportType.Id.ToString() : "novalue";
     // Same "novalue" placeholder, used for the manufacturer filter when no manufacturer is set.
     var cbTransportManufacturer = Model.TransportManufacturer != null ? Model.TransportManufacturer.Id.ToString() : "novalue";
-    var ptPermissions = await PermissionService.GetPermissions(PermissionObjectType.ModelsTS);
-    // This grants the Write permission and gates both save buttons. The "Exit without saving"
-    // button is never disabled. A missing Write entry, or one whose HasPermission is not true,
+    var ptPermissions = await PermissionService.GetPermissions(PermissionObjectType.TransportModel);
+    // This reads the Edit permission and gates both save buttons. The "Exit without saving"
+    // button is never disabled. A missing Edit entry, or one whose HasPermission is not true,
     // leaves the saves disabled.
-    var btExitPermission = ptPermissions.Where(e => e.Type == PermissionTypes.Write).Select(e => e.HasPermission).FirstOrDefault()==true;
+    var btExitPermission = ptPermissions.Where(e => e.Type == PermissionTypes.Edit).Select(e => e.HasPermission).FirstOrDefault()==true;
     // Delete is enabled only when a Delete entry exists and its HasPermission is exactly true. A
     // missing entry yields the default value, which is not true.
     var btDeletePermission = ptPermissions.Where(e => e.Type == PermissionTypes.Delete).Select(e => e.HasPermission).FirstOrDefault()==true;
@@ -1393,7 +1393,7 @@ Write(ViewData["Edit"]);
 #nullable restore
 #line 544 "/Views/TransportModel/EditTransportModel.cshtml"
          // The links grid filter always sends a one-element array containing this model's id.
-         Write(nameof(Model.TransportModels));
+         Write(nameof(LinkToExternalSiteFilterDto.TransportModels));
 
 #line default
 #line hidden

@@ -174,7 +174,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral("\r\n</div>\r\n\r\n<script>\r\n    var ddTransportType, msComfortClass, ntbDebtSumFrom, ntbDebtSumTo, msPriority, ddIsUsedForEmployeeDelivery, ntbTransportVehicleNumberFrom, ntbTransportVehicleNumberTo, msTransportCategory;\r\n    var grDictionary;\r\n\r\n    $(document).ready(() => {\r\n        autoInitControls();\r\n    });\r\n\r\n    function getConfirmText() {\r\n        return \"Выбранный кластер транспорта будет удалён. Продолжить?\";\r\n    }\r\n\r\n    function filters() {\r\n        return {\r\n            ");
 #nullable restore
 #line 108 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.VehicleType));
+       Write(nameof(ClusterTransportVehicleFilterDto.VehicleType));
 
 #line default
 #line hidden
@@ -182,7 +182,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral("  : ddTransportType.value(),\r\n            ");
 #nullable restore
 #line 109 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.ComfortClass));
+       Write(nameof(ClusterTransportVehicleFilterDto.ComfortClass));
 
 #line default
 #line hidden
@@ -190,7 +190,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(": msComfortClass.value(),\r\n            ");
 #nullable restore
 #line 110 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.NumPlacesMin));
+       Write(nameof(ClusterTransportVehicleFilterDto.NumPlacesMin));
 
 #line default
 #line hidden
@@ -198,7 +198,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : ntbDebtSumFrom.value(),\r\n            ");
 #nullable restore
 #line 111 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.NumPlacesMax));
+       Write(nameof(ClusterTransportVehicleFilterDto.NumPlacesMax));
 
 #line default
 #line hidden
@@ -206,7 +206,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : ntbDebtSumTo.value(),\r\n            ");
 #nullable restore
 #line 112 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.Priorities));
+       Write(nameof(ClusterTransportVehicleFilterDto.Priorities));
 
 #line default
 #line hidden
@@ -214,7 +214,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : msPriority.value(),\r\n            ");
 #nullable restore
 #line 113 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.IsUsedForEmployeeDelivery));
+       Write(nameof(ClusterTransportVehicleFilterDto.IsUsedForEmployeeDelivery));
 
 #line default
 #line hidden
@@ -222,7 +222,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : ddIsUsedForEmployeeDelivery.value(),\r\n            ");
 #nullable restore
 #line 114 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.TransportVehicleNumberMin));
+       Write(nameof(ClusterTransportVehicleFilterDto.TransportVehicleNumberMin));
 
 #line default
 #line hidden
@@ -230,7 +230,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : ntbTransportVehicleNumberFrom.value(),\r\n            ");
 #nullable restore
 #line 115 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.TransportVehicleNumberMax));
+       Write(nameof(ClusterTransportVehicleFilterDto.TransportVehicleNumberMax));
 
 #line default
 #line hidden
@@ -238,7 +238,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             WriteLiteral(" : ntbTransportVehicleNumberTo.value(),\r\n            ");
 #nullable restore
 #line 116 "Views/Dictionary/Dicts/_ClusterTransportVehicle.cshtml"
-       Write(nameof(TransportVehicleFilter.TransportCategory));
+       Write(nameof(ClusterTransportVehicleFilterDto.TransportCategory));
 
 #line default
 #line hidden

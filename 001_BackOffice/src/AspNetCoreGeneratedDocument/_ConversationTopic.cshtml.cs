@@ -34,7 +34,7 @@ namespace AspNetCoreGeneratedDocument
             Write(
 Html.Kendo().Grid<ConversationTopicDto>()
     .AutoBind(false)
-    .DictsGrid(width: 800, sortField: "CreatedOn", sortDir: ListSortDirection.Descending, aggr: aggr =>
+    .DictsGrid(includeDefaultSort: false, editableWidth: 800, sortField: "CreatedOn", sortDirection: ListSortDirection.Descending, aggregates: aggr =>
     {
         aggr.Add(a => a.CreatedByCardUrlLink).Count();
         aggr.Add(a => a.Topic).Count();

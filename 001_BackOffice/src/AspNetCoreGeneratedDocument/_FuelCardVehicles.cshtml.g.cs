@@ -18,7 +18,6 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.Models;
 
     #line default
-    using BackOffice.Utils;
 
     #line default
     using Common;
@@ -36,19 +35,14 @@ namespace AspNetCoreGeneratedDocument
     using Kendo.Mvc.UI.Fluent;
 
     #line default
-    using CALVIREL.Common.Http;
 
     #line default
-    using CALVIREL.Common.Models.Access;
 
     #line default
-    using CALVIREL.Common.Models.Authorization;
 
     #line default
-    using CALVIREL.Common.Models.Authorization.Navigation;
 
     #line default
-    using CALVIREL.OpenTelemetry.Common;
 
     #line default
     using Microsoft.AspNetCore.Builder;
@@ -113,7 +107,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.Infrastructure;
 
     #line default
-    using Microsoft.Extensions.Configuration.FileExtensions;
 
     #line default
     using Microsoft.Extensions.FileProviders;
@@ -149,21 +142,6 @@ using Kendo.Mvc.UI.Fluent
     #nullable restore
     #line (4,2)-(4,27) 8 "F:\PROJECTS\GIT\Security_BackOffice\BackOffice.Client\Views\FuelCard\_FuelCardVehicles.cshtml"
 using Common.DTO
-
-    #line default
-#line hidden
-#nullable disable
-    ;
-    #line (5,2)-(5,62) 10 "F:\PROJECTS\GIT\Security_BackOffice\BackOffice.Client\Views\FuelCard\_FuelCardVehicles.cshtml"
-using BackOffice.API.Client.CommonDocuments.FilterDefinitions
-
-    #line default
-#line hidden
-#nullable disable
-    ;
-    #line (6,2)-(9,4) 12 "F:\PROJECTS\GIT\Security_BackOffice\BackOffice.Client\Views\FuelCard\_FuelCardVehicles.cshtml"
-using BackOffice.API.Client.OperationDocuments.Requests.ReceiveTransportVehicleFromService
-
 
     #line default
 #line hidden

@@ -15,7 +15,6 @@ namespace AspNetCoreGeneratedDocument
     using System.Linq.Expressions;
     using System.ComponentModel;
     using System.Security.Claims;
-    using Kendo.Mvc.Export;
     using Kendo.Mvc;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Html;
@@ -35,7 +34,6 @@ namespace AspNetCoreGeneratedDocument
     using Common.Enums;
     using BundlerMinifier.TagHelpers;
     using Microsoft.AspNetCore.Authorization;
-    using BackOffice.CustomTagHelpers;
     #line default
     #line hidden
     #nullable restore

@@ -14,7 +14,6 @@ namespace AspNetCoreGeneratedDocument
     using System.Linq.Expressions;
     using System.ComponentModel;
     using System.Security.Claims;
-    using Kendo.Mvc.Export;
     using Kendo.Mvc;
     using Kendo.Mvc.UI.Fluent;
     using Microsoft.AspNetCore.Html;
@@ -34,7 +33,6 @@ namespace AspNetCoreGeneratedDocument
     using Common.Enums;
     using BundlerMinifier.TagHelpers;
     using Microsoft.AspNetCore.Authorization;
-    using BackOffice.CustomTagHelpers;
     #line default
     #line hidden
     #nullable restore
@@ -123,7 +121,7 @@ namespace AspNetCoreGeneratedDocument
          Html.Kendo().Grid<GoodsManufacturesDto>().DictsGrid().Columns(columns =>
         {
             columns.Bound(m => m.Id).Width(60);
-            columns.Bound(m => m.Name);
+            columns.Bound(m => m.Brand);
         })
 
 #line default

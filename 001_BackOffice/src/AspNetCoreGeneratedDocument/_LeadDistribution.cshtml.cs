@@ -18,7 +18,6 @@ using CALVIREL.Common;
 #nullable disable
 #nullable restore
 #line 2 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Models;
 
 #line default
 #line hidden
@@ -32,42 +31,36 @@ using CALVIREL.Common.Extensions;
 #nullable disable
 #nullable restore
 #line 4 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Extensions.Services;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 5 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Views;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 6 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.BLL;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 7 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Enums;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 8 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Models;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 9 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Models.Ticket;
 
 #line default
 #line hidden
@@ -109,14 +102,12 @@ using BackOffice.Controllers;
 #nullable disable
 #nullable restore
 #line 15 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Controllers.dto;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 16 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Security;
 
 #line default
 #line hidden
@@ -130,21 +121,18 @@ using Microsoft.Extensions.Configuration;
 #nullable disable
 #nullable restore
 #line 18 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.ActionCore;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 19 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.ActionCore.Models;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 20 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Models.Dtos;
 
 #line default
 #line hidden
@@ -158,21 +146,18 @@ using BackOffice.API.Client;
 #nullable disable
 #nullable restore
 #line 22 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Controllers.dto.Work;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 23 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using Common.DTO.Dictionary;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 24 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using Common.DTO.Dictionary.ActionMatrix;
 
 #line default
 #line hidden
@@ -190,9 +175,9 @@ using Common.DTO.Dictionary.ActionMatrix;
             WriteLiteral("\r\n");
 #nullable restore
 #line 2 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/Dictionary/Dicts/_LeadDistribution.cshtml"
-      // Editing is allowed only for users holding DepartmentsWithConfirmation. The negated result
-      // is written into the script as notEditable.
-      var disabled = !(await PermissionService.UserHasPermission(PermissionFunctionEnum.DepartmentsWithConfirmation));
+      // Editing is allowed only for users holding ChangeLeadDistribution, the permission the API
+      // checks on save. The negated result is written into the script as notEditable.
+      var disabled = !(await PermissionService.UserHasPermission(PermissionFunctionEnum.ChangeLeadDistribution));
 
 #line default
 #line hidden
@@ -206,7 +191,7 @@ using Common.DTO.Dictionary.ActionMatrix;
 Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(null, true, null, null, 800, aggr =>
 {
     aggr.Add(e => e.CountryName).Count();
-    aggr.Add(e => e.MacroregionCountryNameRus).Count();
+    aggr.Add(e => e.MacroregionCountryName).Count();
     aggr.Add(e => e.MicroregionName).Count();
     aggr.Add(e => e.DepartmentsToString).Count();
     aggr.Add(e => e.TypeOfActionMatrixRegionName).Count();
@@ -229,7 +214,7 @@ Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(nu
                     columns.Bound(i => i.CountryName).Stickable().Locked(true).Width(150).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.CountryName)))
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
 
-                    columns.Bound(i => i.MacroregionCountryNameRus).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MacroregionCountryNameRus)))
+                    columns.Bound(i => i.MacroregionCountryName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MacroregionCountryName)))
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
 
                     columns.Bound(i => i.MicroregionName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MicroregionName)))
@@ -289,7 +274,7 @@ Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(nu
 #line 285 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/Dictionary/Dicts/_LeadDistribution.cshtml"
     // Editors are found by property name, so editor ids must equal these names. Departments and
     // Responsibles are multi-selects, and TypeOfActionMatrixRegion is a combo box.
-    Write(nameof(ILeadDistributionDto.Departments));
+    Write(nameof(LeadDistributionDto.Departments));
 
 #line default
 #line hidden
@@ -297,7 +282,7 @@ Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(nu
             WriteLiteral("\'}`).getKendoMultiSelect();\r\n        responsibles = $(`#${\'");
 #nullable restore
 #line 286 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/Dictionary/Dicts/_LeadDistribution.cshtml"
-    Write(nameof(ILeadDistributionDto.Responsibles));
+    Write(nameof(LeadDistributionDto.Responsibles));
 
 #line default
 #line hidden
@@ -305,7 +290,7 @@ Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(nu
             WriteLiteral("\'}`).getKendoMultiSelect();\r\n        typeOfActionMatrixRegion = $(`#${\'");
 #nullable restore
 #line 287 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/Dictionary/Dicts/_LeadDistribution.cshtml"
-        Write(nameof(ILeadDistributionDto.TypeOfActionMatrixRegion));
+        Write(nameof(LeadDistributionDto.TypeOfActionMatrixRegion));
 
 #line default
 #line hidden

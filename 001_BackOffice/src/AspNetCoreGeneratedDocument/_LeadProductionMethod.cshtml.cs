@@ -17,7 +17,6 @@ using CALVIREL.Common;
 #nullable disable
 #nullable restore
 #line 2 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Models;
 
 #line default
 #line hidden
@@ -31,42 +30,36 @@ using CALVIREL.Common.Extensions;
 #nullable disable
 #nullable restore
 #line 4 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Extensions.Services;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 5 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Views;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 6 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.BLL;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 7 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Enums;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 8 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Models;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 9 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.Models.Ticket;
 
 #line default
 #line hidden
@@ -108,14 +101,12 @@ using BackOffice.Controllers;
 #nullable disable
 #nullable restore
 #line 15 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Controllers.dto;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 16 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Security;
 
 #line default
 #line hidden
@@ -129,21 +120,18 @@ using Microsoft.Extensions.Configuration;
 #nullable disable
 #nullable restore
 #line 18 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.ActionCore;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 19 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Module.ActionCore.Models;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 20 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using CALVIREL.Common.Models.Dtos;
 
 #line default
 #line hidden
@@ -157,21 +145,18 @@ using BackOffice.API.Client;
 #nullable disable
 #nullable restore
 #line 22 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using BackOffice.Controllers.dto.Work;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 23 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using Common.DTO.Dictionary;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 24 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/_ViewImports.cshtml"
-using Common.DTO.Dictionary.ActionMatrix;
 
 #line default
 #line hidden
@@ -258,12 +243,12 @@ Write(Html.Kendo().TreeList<LeadProductionMethodDto>().DictsTreeList()
             }
             Write(__tagHelperExecutionContext.Output);
             __tagHelperExecutionContext = __tagHelperScopeManager.End();
-            // e.sender.value() returns a string, so the enum's integer is written inside quotes to
-            // let === match. A value of 3, for instance, yields === "3".
+            // e.sender.value() returns a string, so the "folder: yes" value 1 is written inside
+            // quotes to let === match, as _LeadAcquisitionChannel's isGroup_onChange does.
             WriteLiteral("\r\n\r\n<script>\r\n    var grDictionary, saveRowExpanded;\r\n\r\n    function isGroup_onChange(e) {\r\n        changeFieldsVisibility(e.sender.value() === \"");
 #nullable restore
 #line 50 "/home/runner/work/BELSANOR/BELSANOR/src/Services/BackOffice/Views/Dictionary/Dicts/_LeadProductionMethod.cshtml"
-                                               Write((int)SourceTicketTypeEnum.Lead);
+                                               Write(1);
 
 #line default
 #line hidden

@@ -31,7 +31,7 @@ namespace AspNetCoreGeneratedDocument
             Write(
 #nullable restore
 #line 2 "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-     Html.Kendo().Grid<Common.DTO.MatrixCoefficientRetailCalculatorDto>().DictsGrid(autoBind: true, width: 800.0).DataSource(ds => ds.Back().Aggregates(aggr =>
+     Html.Kendo().Grid<Common.DTO.MatrixCoefficientRetailCalculatorDto>().DictsGrid(editableWidth: 800.0).AutoBind(true).DataSource(ds => ds.Back().Aggregates(aggr =>
     {
         // Every groupable column needs a count aggregate for its field, because the group header
         // templates print #= count #.
@@ -354,7 +354,7 @@ Write(Url.Action("GetDatesForCalendar", "MatrixCoefficientRetailCalculator"));
             WriteLiteral("\';\r\n        const data = {\r\n            \'");
 #nullable restore
 #line (327,15)-(327,35) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetDatesForCalendarQuery.DateFrom));
+Write(nameof(MatrixCoefficientRetailCalculatorCalData.DateFrom));
 
 #line default
 #line hidden
@@ -362,7 +362,7 @@ Write(nameof(GetDatesForCalendarQuery.DateFrom));
             WriteLiteral("\': dtStartDictEditor.value().toISODate(),\r\n            \'");
 #nullable restore
 #line (328,15)-(328,35) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetDatesForCalendarQuery.DateTo));
+Write(nameof(MatrixCoefficientRetailCalculatorCalData.DateTo));
 
 #line default
 #line hidden
@@ -370,7 +370,7 @@ Write(nameof(GetDatesForCalendarQuery.DateTo));
             WriteLiteral("\': dtEndDictEditor.value().toISODate(),\r\n            \'");
 #nullable restore
 #line (329,15)-(329,32) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetDatesForCalendarQuery.Types));
+Write(nameof(MatrixCoefficientRetailCalculatorCalData.Types));
 
 #line default
 #line hidden
@@ -573,10 +573,9 @@ Write(nameof(MatrixCoefficientRetailCalculatorDto.PeriodInDaysToString));
             WriteLiteral(";\r\n\r\n        if (dates && dates.length > 0) {\r\n            const converted = dates.map((d) => parseDate(d));\r\n            cdPeriodInDays.value(converted[0]);\r\n            cdPeriodInDays.selectDates(converted);\r\n        } else {\r\n            setMonthOnCalendar(cdPeriodInDays, new Date());\r\n        }\r\n    }\r\n\r\n    function filters() {\r\n        return {\r\n            \'");
 #nullable restore
 #line (510,15)-(510,35) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-// Keys built with nameof follow renames in GetMatrixCoefficientRetailCalculatorsQuery.
-// Microregion, Country and Macroregion are plain strings and must be kept in line with the server
-// by hand.
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.PeriodType));
+// The keys are plain strings, as MatrixCoefficientRetailCalculatorFilterDto names none of them,
+// and must be kept in line with the server by hand.
+Write("PeriodType");
 
 #line default
 #line hidden
@@ -592,7 +591,7 @@ Write("Microregion");
             WriteLiteral("\': $(\'#msRegion\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line (512,15)-(512,35) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.DateFrom));
+Write("DateFrom");
 
 #line default
 #line hidden
@@ -600,7 +599,7 @@ Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.DateFrom));
             WriteLiteral("\': $(\'#dtStart\').getKendoDatePicker().value(),\r\n            \'");
 #nullable restore
 #line (513,15)-(513,33) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.DateTo));
+Write("DateTo");
 
 #line default
 #line hidden
@@ -608,7 +607,7 @@ Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.DateTo));
             WriteLiteral("\': $(\'#dtEnd\').getKendoDatePicker().value(),\r\n            \'");
 #nullable restore
 #line (514,15)-(514,37) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.CreatedBy));
+Write("CreatedBy");
 
 #line default
 #line hidden
@@ -632,7 +631,7 @@ Write("Macroregion");
             WriteLiteral("\': $(\'#msMacroregion\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line (517,15)-(517,32) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.Cities));
+Write("Cities");
 
 #line default
 #line hidden
@@ -640,7 +639,7 @@ Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.Cities));
             WriteLiteral("\': $(\'#msCity\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line (518,15)-(518,52) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.TypeRetailCalculatorCoefficients));
+Write("TypeRetailCalculatorCoefficients");
 
 #line default
 #line hidden
@@ -648,7 +647,7 @@ Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.TypeRetailCalculatorCoef
             WriteLiteral("\': $(\'#msTypeRetailCalculatorCoefficient\').getKendoMultiSelect().value(),\r\n            \'");
 #nullable restore
 #line (519,15)-(519,37) "/Views/Dictionary/Dicts/_MatrixCoefficientRetailCalculator.cshtml"
-Write(nameof(GetMatrixCoefficientRetailCalculatorsQuery.DaysCoeff));
+Write("DaysCoeff");
 
 #line default
 #line hidden

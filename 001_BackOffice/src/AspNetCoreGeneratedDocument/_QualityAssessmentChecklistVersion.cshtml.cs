@@ -15,7 +15,6 @@ namespace AspNetCoreGeneratedDocument
 #nullable disable
 #nullable restore
 #line 2 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using Kendo.Mvc.Foundation;
 
 #nullable disable
 #nullable restore
@@ -35,42 +34,34 @@ using global::Common.DTO;
 #nullable disable
 #nullable restore
 #line 6 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.UsersAggregate;
 
 #nullable disable
 #nullable restore
 #line 7 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.DocumentsAggregate;
 
 #nullable disable
 #nullable restore
 #line 8 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.WorkflowAggregate;
 
 #nullable disable
 #nullable restore
 #line 9 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.OutsourcingAggregate;
 
 #nullable disable
 #nullable restore
 #line 10 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.OrderAggregate;
 
 #nullable disable
 #nullable restore
 #line 11 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.ProjectAggregate;
 
 #nullable disable
 #nullable restore
 #line 12 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.PipelineAggregate;
 
 #nullable disable
 #nullable restore
 #line 13 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Domain.AttributesAggregate;
 
 #nullable disable
 #nullable restore
@@ -80,7 +71,6 @@ using global::Common.Enums;
 #nullable disable
 #nullable restore
 #line 15 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Models.Queries;
 
 #nullable disable
 #nullable restore
@@ -90,7 +80,6 @@ using global::BackOffice.Extensions;
 #nullable disable
 #nullable restore
 #line 17 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-using global::BackOffice.Infrastructure.Filtration;
 
 #nullable disable
 #nullable restore
@@ -155,7 +144,7 @@ using global::Kendo.Mvc.UI;
 
 // A single list covers all permission types; each check below picks one entry by Type. If an entry
 // is missing, FirstOrDefault yields null, and that is treated as "no right".
-List<PermissionCheckDto> permissions = await PermissionService.GetPermissions(PermissionObjectType.Dictionary);
+List<PermissionCheckDto> permissions = await PermissionService.GetPermissions(PermissionObjectType.QualityAssessmentChecklistVersion);
 
 #line default
 #line hidden
@@ -235,7 +224,7 @@ Write(Html.Kendo().Grid<QualityAssessmentChecklistVersionDto>().DictsGrid<Qualit
             WriteLiteral(";\r\n        window.disableAdd = !");
 #nullable restore
 #line 54 "/Views/Dictionary/Dicts/_QualityAssessmentChecklistVersion.cshtml"
-                         Write(permissions.Where(e => e.Type == PermissionTypes.Add).Select(e => e.HasPermission).FirstOrDefault().GetValueOrDefault().ToJsBool());
+                         Write(permissions.Where(e => e.Type == PermissionTypes.Create).Select(e => e.HasPermission).FirstOrDefault().GetValueOrDefault().ToJsBool());
 
 #line default
 #line hidden

@@ -15,7 +15,6 @@ namespace AspNetCoreGeneratedDocument
 #nullable disable
 #nullable restore
 #line 2 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using Kendo.Mvc.Foundation;
 
 #nullable disable
 #nullable restore
@@ -35,42 +34,34 @@ using global::Common.DTO;
 #nullable disable
 #nullable restore
 #line 6 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.UsersAggregate;
 
 #nullable disable
 #nullable restore
 #line 7 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.DocumentsAggregate;
 
 #nullable disable
 #nullable restore
 #line 8 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.WorkflowAggregate;
 
 #nullable disable
 #nullable restore
 #line 9 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.OutsourcingAggregate;
 
 #nullable disable
 #nullable restore
 #line 10 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.OrderAggregate;
 
 #nullable disable
 #nullable restore
 #line 11 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.ProjectAggregate;
 
 #nullable disable
 #nullable restore
 #line 12 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.PipelineAggregate;
 
 #nullable disable
 #nullable restore
 #line 13 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Domain.AttributesAggregate;
 
 #nullable disable
 #nullable restore
@@ -80,7 +71,6 @@ using global::Common.Enums;
 #nullable disable
 #nullable restore
 #line 15 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Models.Queries;
 
 #nullable disable
 #nullable restore
@@ -90,7 +80,6 @@ using global::BackOffice.Extensions;
 #nullable disable
 #nullable restore
 #line 17 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-using global::BackOffice.Infrastructure.Filtration;
 
 #nullable disable
 #nullable restore
@@ -195,9 +184,9 @@ Write(Html.Kendo().Grid<QuickTicketTypeDto>().DictsGrid<QuickTicketTypeDto>(null
             '");
 #nullable restore
 #line 55 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-        // The filter keys come from nameof on QuickTicketTypeQuery, so they keep matching the
-        // server query's property names when those are renamed.
-        Write(nameof(QuickTicketTypeQuery.Creator));
+        // The filter keys are plain strings, as QuickTicketTypeFilterDto names none of them, and
+        // must be kept in line with the server by hand.
+        Write("Creator");
 
 #line default
 #line hidden
@@ -205,7 +194,7 @@ Write(Html.Kendo().Grid<QuickTicketTypeDto>().DictsGrid<QuickTicketTypeDto>(null
             WriteLiteral("\':msCreator.value(),\r\n            \'");
 #nullable restore
 #line 56 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-        Write(nameof(QuickTicketTypeQuery.DateFrom));
+        Write("DateFrom");
 
 #line default
 #line hidden
@@ -213,7 +202,7 @@ Write(Html.Kendo().Grid<QuickTicketTypeDto>().DictsGrid<QuickTicketTypeDto>(null
             WriteLiteral("\':dtStart.value(),\r\n            \'");
 #nullable restore
 #line 57 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-        Write(nameof(QuickTicketTypeQuery.DateTo));
+        Write("DateTo");
 
 #line default
 #line hidden
@@ -221,7 +210,7 @@ Write(Html.Kendo().Grid<QuickTicketTypeDto>().DictsGrid<QuickTicketTypeDto>(null
             WriteLiteral("\':dtEnd.value(),\r\n            \'");
 #nullable restore
 #line 58 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-        Write(nameof(QuickTicketTypeQuery.DateType));
+        Write("DateType");
 
 #line default
 #line hidden
@@ -229,7 +218,7 @@ Write(Html.Kendo().Grid<QuickTicketTypeDto>().DictsGrid<QuickTicketTypeDto>(null
             WriteLiteral("\':cbPeriodType.value(),\r\n            \'");
 #nullable restore
 #line 59 "/Views/Dictionary/Dicts/_QuickTicketType.cshtml"
-        Write(nameof(QuickTicketTypeQuery.Entities));
+        Write("Entities");
 
 #line default
 #line hidden

@@ -243,4 +243,6 @@ public partial class OptionBuilder
     public OptionBuilder SuperScript(Action<OptionBuilder> configurator) => Run(configurator);
     public OptionBuilder TableEditing(params object[] values) => this;
     public OptionBuilder TableEditing(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder Sort(Action<OptionBuilder> configurator) => Run(configurator);
+    public OptionBuilder Dir(params object[] values) => this;
 }

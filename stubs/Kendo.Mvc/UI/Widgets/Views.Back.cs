@@ -103,6 +103,8 @@ namespace Kendo.Mvc.UI.Fluent
         public CalendarBuilder WeekNumber(bool weekNumber) => this;
         public CalendarBuilder Selectable(string selectable) => this;
         public CalendarBuilder DisableDates(string handler) => this;
+        /// <summary>The calendar's markup as a string, the form a grid column's ClientTemplate takes.</summary>
+        public HtmlString ToClientTemplate() => new(ToHtmlString());
     }
 
     public class TooltipBuilder : WidgetBuilderBase<ScriptOnlyWidget, TooltipBuilder>

@@ -56,7 +56,14 @@ public class ConversationTopicHelper(ISession session) : IConversationTopicHelpe
             new(nameof(ConversationTopic.TicketProjects), (Expression<Func<ConversationTopic, ConversationTopic>>)(t => new ConversationTopic
             {
                 Id = t.Id,
-                TicketProjects = t.TicketProjects.Select(p => new TicketProject { Id = p.Id, Name = p.Name }).ToList()
+                TicketProjects = t.TicketProjects.Select(p => new TicketProject
+                {
+                    Id = p.Id,
+                    Name = p.Name,
+                    TicketProjectGroup = p.TicketProjectGroupId != null ? new TicketProjectGroup { Name = p.TicketProjectGroup.Name } : null,
+                    TicketProjectType = p.TicketProjectTypeId != null ? new TicketProjectType { Name = p.TicketProjectType.Name } : null,
+                    ProjectGroup = p.ProjectGroupId != null ? new ProjectGroup { Name = p.ProjectGroup.Name } : null
+                }).ToList()
             }))
         ];
         return (selector, collections);

@@ -36,8 +36,10 @@ public class ReminderProfile : Profile
             .ForMember(d => d.SlackChannel, o => o.MapFrom(s => s.SlackChannel.ToModel<SlackChannel>()))
             .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
             .ForMember(d => d.Employees, o => o.MapFrom(s => s.Employees.Select(e => new Employee { Id = e.Id }).ToList()))
-            // The card picks one project.
-            .ForMember(d => d.TicketProjects, o => o.MapFrom(s => s.TicketProjectId == 0 ? new HashSet<TicketProject>() : new HashSet<TicketProject> { new() { Id = s.TicketProjectId } }))
+            // The card sends every project in TicketProjects; a dto that carries none keeps the one TicketProjectId names.
+            .ForMember(d => d.TicketProjects, o => o.MapFrom(s => s.TicketProjects.Count > 0
+                ? s.TicketProjects.Select(p => new TicketProject { Id = p.Id }).ToHashSet()
+                : s.TicketProjectId == 0 ? new HashSet<TicketProject>() : new HashSet<TicketProject> { new() { Id = s.TicketProjectId } }))
             .ForMember(d => d.PipelineStatus, o => o.Ignore())
             .ForMember(d => d.CreatedBy, o => o.Ignore())
             .ForMember(d => d.Debtor, o => o.Ignore())

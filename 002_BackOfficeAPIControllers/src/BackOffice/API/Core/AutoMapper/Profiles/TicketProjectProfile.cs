@@ -53,6 +53,7 @@ public class TicketProjectProfile : Profile
         CreateMap<TicketProjectShortDto, TicketProject>()
             .ForMember(d => d.TicketProjectType, o => o.Ignore());
         CreateMap<TicketProject, ComboboxDto>();
+        CreateMap<TicketProject, SimpleDto>();
     }
 
     private static Employee Employee(SimpleDto dto) => dto == null || dto.Id == 0 ? null : new Employee { Id = dto.Id };
