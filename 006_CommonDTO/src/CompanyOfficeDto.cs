@@ -138,6 +138,12 @@ namespace Common.DTO
 
         [DisplayName("Часовой пояс")]
         public double CityMicroregionUtc { get; set; }
+
+        [DisplayName("Широта")]
+        public double? Latitude { get; set; }
+
+        [DisplayName("Долгота")]
+        public double? Longitude { get; set; }
         public string ResponsibleCardUrlLink { get; set; } = string.Empty;
 
         /// <summary>

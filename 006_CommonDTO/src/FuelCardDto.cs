@@ -110,6 +110,9 @@ public class FuelCardDto : PipelineEntityDto, IContextSerializable
     public int CardReturned { get; set; }
     [DisplayName("Штраф за невозврат оплачен")]
     public bool? PenaltyPaid { get; set; }
+
+    [DisplayName("Скидка, %")]
+    public decimal? Discount { get; set; }
     
     [DisplayName("Рабочие дни недели")]
     public List<Weekday> Weekdays { get; set; } = new();

@@ -374,9 +374,4 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает изменять виды статей ДР")]
     Incomeandexpenseform_Modify = 85,
-    /// <summary>
-    /// Разрешает утверждать расходы сверх лимита ЦФО
-    /// </summary>
-    [Description("Разрешает утверждать расходы сверх лимита ЦФО")]
-    ApproveOverLimit = 86,
 }

@@ -229,18 +229,6 @@ public enum Role
     [Description("Руководитель согласования инцидентов")]
     ApprovalHead = 159,
 
-    [Description("Редактирование лимитов по ЦФО")]
-    LimitEditor = 160,
-
-    [Description("Утверждение расходов по ЦФО")]
-    FrcApprover = 161,
-
-    [Description("Кассир")]
-    Cashier = 162,
-
-    [Description("Установка лимитов сейфа и выдачи")]
-    EditSafeOrGrantLimits = 163,
-
     [Description("Технический центр")]
     TechnicalCenter = 164
 }

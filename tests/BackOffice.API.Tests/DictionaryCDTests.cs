@@ -19,6 +19,18 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task CompanyOffice_KeepsAndReturnsItsCoordinates()
+    {
+        var client = await factory.SignedInClient();
+        var saved = await (await client.PutAsJsonAsync("api/CompanyOffice", new { name = "Офис", rentNow = 1, latitude = 55.7575, longitude = 37.6132 }))
+            .Content.ReadFromJsonAsync<JsonNode>();
+
+        var office = await client.GetFromJsonAsync<JsonNode>($"api/CompanyOffice/{saved!["data"]!["id"]}");
+        Assert.Equal(55.7575, office!["data"]!["latitude"]!.GetValue<double>());
+        Assert.Equal(37.6132, office["data"]!["longitude"]!.GetValue<double>());
+    }
+
+    [Fact]
     public async Task DriverEstimationUnit_KeepsOneScorePerEmployee()
     {
         var client = await factory.SignedInClient();

@@ -174,13 +174,16 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var channel = new SlackChannel { Name = "#plans", ChannelId = "C1" };
         session.Save(channel);
+        var projects = new[] { new TicketProject { Name = "Сайт" }, new TicketProject { Name = "Склад" } };
+        foreach (var project in projects) session.Save(project);
         await session.Commit();
         var client = await factory.SignedInClient();
 
         var put = await client.PutAsJsonAsync("api/Reminder", new
         {
             name = "План на день", message = "Напишите план", slackChannel = new { id = channel.Id }, employees = new[] { new { id = factory.AdminId } },
-            schedule = new { scheduleType = 1, everyDayInterval = 1 }, remindTime = "1970-01-01T09:00:00", reSending = "1970-01-01T00:15:00", numberSended = 2
+            schedule = new { scheduleType = 1, everyDayInterval = 1 }, remindTime = "1970-01-01T09:00:00", reSending = "1970-01-01T00:15:00", numberSended = 2,
+            ticketProjects = projects.Select(p => new { id = p.Id })
         });
         var id = (await put.Content.ReadFromJsonAsync<JsonNode>())!["data"]!["id"]!.GetValue<int>();
 
@@ -189,6 +192,7 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var row = Assert.Single(grid)!;
         Assert.Equal("#plans", row["slackChannelName"]!.GetValue<string>());
         Assert.Equal("Ежедневно (1)", row["scheduleFullName"]!.GetValue<string>());
+        Assert.Equal(["Сайт", "Склад"], row["ticketProjectName"]!.GetValue<string>().Split(", ").Order());
 
         Assert.Equal(System.Net.HttpStatusCode.OK, (await client.DeleteAsync($"api/Reminder/delete/{id}")).StatusCode);
         session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();

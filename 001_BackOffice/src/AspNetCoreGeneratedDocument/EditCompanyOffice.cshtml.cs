@@ -529,7 +529,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral("\r\n        </div>\r\n        <div class=\"col\">\r\n            ");
                 Write(Html.Kendo().ComboBox()
                     .Name("cbRentNow").Text(Model.RentNowToString)
-                    .Value(!Model.RentNow.HasValue ? ((int)YesNo.Нет).ToString() : ((int)Model.RentNow.Value).ToString()).BackComboBox().FillFromEnum<YesNo>());
+                    .Value(!Model.RentNow.HasValue ? ((int)YesNo.No).ToString() : ((int)Model.RentNow.Value).ToString()).BackComboBox().FillFromEnum<YesNo>());
                 WriteLiteral("\r\n        </div>\r\n    ");
             }
             );

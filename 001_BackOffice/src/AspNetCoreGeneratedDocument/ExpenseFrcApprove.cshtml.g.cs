@@ -56,10 +56,10 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\r\n");
             ViewData["Title"] = "Утверждение расходов по ЦФО";
             EmployeeDto user = await UserCache.GetCurrentEmployee();
-            bool canEditLimit = user.HasRole(Role.LimitEditor);
-            bool canApproveFrc = user.HasRole(Role.FrcApprover);
-            bool canApproveOverLimit = await PermissionService.UserHasPermission(PermissionFunctionEnum.ApproveOverLimit);
-            bool cashier = user.HasRole(Role.Cashier);
+            bool canEditLimit = user.HasRole(Role.ChangeExpenseFrcLimit);
+            bool canApproveFrc = user.HasRole(Role.ApproveExpenseFrc);
+            bool canApproveOverLimit = await PermissionService.UserHasPermission(PermissionFunctionEnum.CanApproveExpenseFrcOverLimit);
+            bool cashier = user.HasRole(Role.PayMaster);
             int? frc = user.DefaultFrc?.Id;
             string usersFrcIds = string.Join(", ", user.FinancialResponsibilityCenters.Select(i => i.Id));
             WriteLiteral("\r\n");

@@ -2,12 +2,9 @@ namespace AspNetCoreGeneratedDocument
 {
     using BackOffice;
     using BackOffice.API.Client;
-    using BackOffice.DataSources;
     using BackOffice.Extensions;
     using Common;
     using Common.DTO;
-    using Common.DTO.Filters;
-    using Common.DTO.Mapper;
     using Common.Enums;
     using Common.Extensions;
     using System;
@@ -34,18 +31,7 @@ namespace AspNetCoreGeneratedDocument
         {
     var suffix = $"{Model.EntityType}_{Model.Id}_{Model.EntityField}";
     var titlePopup = !string.IsNullOrEmpty(Model.TitlePopup) ? $"История \"{Model.TitlePopup}\"" : $"История активности";
-    var linkCollection = new List<AuditableEntityField>() { 
-                        AuditableEntityField.OrganizationFinCenter,
-                        AuditableEntityField.Organization,
-                        AuditableEntityField.AgreementAlteration,
-                        AuditableEntityField.OrganizationRoleAssign,
-                        AuditableEntityField.OrganizationsTabFounder,
-                        AuditableEntityField.FKVorkuta,
-                        AuditableEntityField.OrganizationUserAccount,
-                        AuditableEntityField.OrganizationRespUserAccount,
-                        AuditableEntityField.OrganizationFinCenterUserAccount,
-                        AuditableEntityField.CalvirelSection,
-                        AuditableEntityField.IndicationStockConnect};
+    var linkCollection = new List<AuditableEntityField>();
 
             WriteLiteral("\r\n<style>\r\n    .history-wrapper {\r\n        display: flex;\r\n        gap: 4px;\r\n        flex: 1 0 150px;\r\n        font-size: 12px;\r\n        max-width: max-content;\r\n        min-width: 150px;\r\n    }\r\n\r\n    .history-info {\r\n        display: flex;\r\n        flex-direction: column;\r\n    }\r\n\r\n    .history-info a {\r\n        line-height: 1;\r\n        text-wrap: nowrap;\r\n    }\r\n</style>\r\n\r\n<div class=\"history-wrapper\">\r\n    <div class=\"history-btn\">\r\n        ");
    Write(Html.Kendo().Button()
@@ -89,15 +75,7 @@ namespace AspNetCoreGeneratedDocument
                                          .Columns(columns =>
                                          {
                                              columns.Bound(i => i.Id).Width(70);
-                                             if (Model.EntityField.Equals(AuditableEntityField.Birthday))
-                                             {
-                                                 columns.Bound(i => i.Value).ClientTemplate("<div style='text-align: center'>#= kendo.toString(kendo.parseDate(Value),'dd.MM.yyyy')# </div>").Width(180);
-                                             }
-                                             else if (Model.EntityField.Equals(AuditableEntityField.PreferredVisitTime))
-                                             {
-                                                 columns.Bound(i => i.Value).ClientTemplate("<div style='text-align: center'>#=formatTime(parseInt(Value))#</div>").Width(180);
-                                             }
-                                             else if(linkCollection.Contains(Model.EntityField))
+                                             if(linkCollection.Contains(Model.EntityField))
                                              {
                                                 columns.Bound(i => i.Link).Encoded(false).Width(180);
                                               }
@@ -171,9 +149,9 @@ Write((int)Model.EntityField);
             WriteLiteral("\', data, (result) => {\r\n            if (!result || !result.length) return;\r\n\r\n            for (let i = 0; i < result.length; i++) {\r\n                const item = result[i];\r\n                $(`.audit-history-label[data-auditHistoryField=${item.");
                                                              Write(nameof(Model.EntityField));
             WriteLiteral("}]`).html(`\r\n                    ${item.");
-                       Write(nameof(LastAuditHistoryDto.CreatedOnDate));
+                       Write(nameof(AuditHistoryDto.CreatedOnDate));
             WriteLiteral("}\r\n                    ${item.");
-                       Write(nameof(LastAuditHistoryDto.CreatedByCardUrlLink));
+                       Write(nameof(AuditHistoryDto.CreatedByCardUrlLink));
             WriteLiteral("}\r\n                `);\r\n            }\r\n        });\r\n    }\r\n\r\n    function grHistory_");
                      Write(suffix);
             WriteLiteral("_onRequestEnd(e) {\r\n        backDataSource_onRequestEnd(e, grHistory_");

@@ -128,7 +128,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 30 "/Views/Shared/_DriverFilters.cshtml"
     Write(Html.Kendo().MultiSelect()
-        .BackMultiSelect(BackOfficeRowCount.Two, true, false)
+        .BackMultiSelect(2, true, false)
         .Name("driverFilters_msDepartment")
         .DataSource(ds => ds.Read(r => r.Action("GetForCombobox", "Department", new {withAll = true})
         .Data("driverFilters_msDepartment_data")))
@@ -158,7 +158,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 45 "/Views/Shared/_DriverFilters.cshtml"
     Write(Html.Kendo().MultiSelect()
-        .BackMultiSelect(BackOfficeRowCount.Two, true, false)
+        .BackMultiSelect(2, true, false)
         .Name("driverFilters_msPost")
         .AutoBind(false)
         .DataSource(ds => ds.Read(r => r.Action("GetForListFiltered", "HoldingPost")
@@ -187,7 +187,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 57 "/Views/Shared/_DriverFilters.cshtml"
     Write(Html.Kendo().MultiSelect()
-        .BackMultiSelect(BackOfficeRowCount.Two, true, false)
+        .BackMultiSelect(2, true, false)
         .Name("driverFilters_msEmployeePipelineStatus")
         .Events(e => e.Change("driverFilters_msEmployeePipelineStatus_onChange"))
         .PipelineStatusMultiselect(new List<EntityType>{EntityType.Employee}, true, true)
@@ -216,7 +216,7 @@ namespace AspNetCoreGeneratedDocument
 #nullable restore
 #line 70 "/Views/Shared/_DriverFilters.cshtml"
     Write(Html.Kendo().MultiSelect()
-        .BackMultiSelect(BackOfficeRowCount.Two, true, false)
+        .BackMultiSelect(2, true, false)
         .Name("driverFilters_msCity")
         .AutoBind(false)
         .DataSource(ds => ds.Read(r => r.Action("GetCities", "Employee", new {withAll = true}).Type(HttpVerbs.Post)
@@ -297,7 +297,7 @@ namespace AspNetCoreGeneratedDocument
                 ");
 #nullable restore
 #line 118 "/Views/Shared/_DriverFilters.cshtml"
-            Write(nameof(FilterDriverRequestDTO.Departments));
+            Write(nameof(EmployeeFilterDto.Departments));
 
 #line default
 #line hidden
@@ -305,7 +305,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral(": driverFilters_msDepartment.value(),\r\n                ");
 #nullable restore
 #line 119 "/Views/Shared/_DriverFilters.cshtml"
-           Write(nameof(FilterDriverRequestDTO.Posts));
+           Write(nameof(EmployeeFilterDto.Posts));
 
 #line default
 #line hidden
@@ -313,7 +313,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral(": driverFilters_msPost.value(),\r\n                ");
 #nullable restore
 #line 120 "/Views/Shared/_DriverFilters.cshtml"
-           Write(nameof(FilterDriverRequestDTO.Statuses));
+           Write(nameof(EmployeeFilterDto.Statuses));
 
 #line default
 #line hidden
@@ -321,7 +321,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral(": driverFilters_msEmployeePipelineStatus.value(),\r\n                ");
 #nullable restore
 #line 121 "/Views/Shared/_DriverFilters.cshtml"
-           Write(nameof(FilterDriverRequestDTO.IsActive));
+           Write(nameof(EmployeeFilterDto.IsActive));
 
 #line default
 #line hidden

@@ -183,7 +183,7 @@ using Common.DTO
 #nullable disable
             ));
             WriteLiteral("\r\n    ");
-            Write((Kendo.Mvc.UI.Fluent.WidgetBuilderBase<Kendo.Mvc.UI.ContextMenu,Kendo.Mvc.UI.Fluent.ContextMenuBuilder>)(
+            Write((Kendo.Mvc.UI.Fluent.ContextMenuBuilder)(
 #nullable restore
 #line (43, 6) - (47, 10) 10 "F:\PROJECTS\GIT\Security_BackOffice\BackOffice.Client\Views\FuelCard\_FuelCardVehicles.cshtml"
  Html.Kendo().ContextMenu().Name("cmVehicle").Target("#grVehicle")

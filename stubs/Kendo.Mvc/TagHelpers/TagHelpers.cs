@@ -98,9 +98,14 @@ namespace Kendo.Mvc.TagHelpers
         public bool? Spinners { get; set; }
         public string Format { get; set; }
         public string Placeholder { get; set; }
+        public Microsoft.AspNetCore.Mvc.ViewFeatures.ModelExpression For { get; set; }
+        public bool? Enable { get; set; }
 
-        public override void Process(TagHelperContext context, TagHelperOutput output) =>
-            Write(output, new InputWidget(ViewContext, "number") { Value = Value, Min = Min, Max = Max, Step = Step, Placeholder = Placeholder });
+        public override void Process(TagHelperContext context, TagHelperOutput output)
+        {
+            Name ??= For?.Name;
+            Write(output, new InputWidget(ViewContext, "number") { Value = Value ?? For?.Model, Min = Min, Max = Max, Step = Step, Placeholder = Placeholder, Enabled = Enable ?? true });
+        }
     }
 
     [HtmlTargetElement("kendo-button")]

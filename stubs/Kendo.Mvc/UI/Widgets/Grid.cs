@@ -124,6 +124,7 @@ namespace Kendo.Mvc.UI.Fluent
 
         public GridBuilder<T> AutoBind(bool autoBind) => this;
         public GridBuilder<T> Height(object height) => this;
+        public GridBuilder<T> Width(object width) => this;
         public GridBuilder<T> Scrollable(bool enabled = true) => this;
         public GridBuilder<T> Scrollable(Action<OptionBuilder> configurator) => Run(configurator);
         public GridBuilder<T> Sortable(bool enabled = true) => this;

@@ -21,5 +21,7 @@ public class CompanyOfficeMap : BaseReferenceMap<CompanyOffice>
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.Landlord);
         ManyToOne(x => x.Responsible);
+        Property(x => x.Latitude);
+        Property(x => x.Longitude);
     }
 }

@@ -36,4 +36,8 @@ public class CompanyOffice : BaseReferenceModel
     public virtual Client Landlord { get; set; }
 
     public virtual Employee Responsible { get; set; }
+
+    public virtual double? Latitude { get; set; }
+
+    public virtual double? Longitude { get; set; }
 }
