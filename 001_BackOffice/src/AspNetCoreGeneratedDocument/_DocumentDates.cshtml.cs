@@ -10,11 +10,7 @@ namespace AspNetCoreGeneratedDocument
     using BackOffice.TagHelpers;
     using Common;
     using Common.DTO;
-    using Common.DTO.ActualEgalmezaRates;
-    using Common.DTO.Departments;
     using Common.DTO.Interfases;
-    using CALVIREL.Common.DevelopmentExtentions;
-    using CALVIREL.Common.DevelopmentExtentions.Files;
     using CALVIREL.Common.Enums;
     using Kendo.Mvc;
     using Kendo.Mvc.UI;
@@ -38,7 +34,6 @@ namespace AspNetCoreGeneratedDocument
     using Utils;
     using Utils.Converter;
     using Utils.Docs;
-    using static BackOffice.Models.CommonViewModel;
     
     #line default
     #line hidden
@@ -118,7 +113,7 @@ namespace AspNetCoreGeneratedDocument
     var currentEmployee = await UserCache.GetCurrentEmployee();
     // Only this role can change the courier employee. For everyone else the combobox renders
     // disabled, but getSendingDocument still reads its value and sends it.
-    bool hasRoleDsDepartmentManagement = currentEmployee.HasRole(Common.Enums.Role.DeputyHeadOfDepartment);
+    bool hasRoleDsDepartmentManagement = currentEmployee.HasRole(Common.Enums.Role.DsDepartmentManagement);
 
     // The employee row starts hidden unless the current dispatch method is the carrier one. A
     // missing SendingDocument or DispatchMethod gives null, which never equals the enum value, so
