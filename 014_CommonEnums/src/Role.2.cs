@@ -230,5 +230,5 @@ public enum Role
     ApprovalHead = 159,
 
     [Description("Технический центр")]
-    TechnicalCenter = 164
+    TechnicalCenter = 160
 }
