@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -16,9 +17,9 @@ public class ConversationTopicProfile : Profile
             .ForMember(d => d.CreatedOnToString, o => o.MapFrom(s => s.CreatedOn.ToString("dd.MM.yyyy")))
             .ForMember(d => d.TicketsLinks, o => o.MapFrom(s => string.Join(", ", s.Tickets.Select(t => t.EntityLink))))
             .ForMember(d => d.TicketProjectsLinks, o => o.MapFrom(s => string.Join(", ", s.TicketProjects.Select(t => t.EntityLink))))
-            .ForMember(d => d.TicketProjectsGroups, o => o.MapFrom(s => string.Join(", ", s.TicketProjects.Where(p => p.TicketProjectGroup != null).Select(p => p.TicketProjectGroup.Name).Distinct())))
-            .ForMember(d => d.TicketProjectsTypes, o => o.MapFrom(s => string.Join(", ", s.TicketProjects.Where(p => p.TicketProjectType != null).Select(p => p.TicketProjectType.Name).Distinct())))
-            .ForMember(d => d.ProjectGroups, o => o.MapFrom(s => string.Join(", ", s.TicketProjects.Where(p => p.ProjectGroup != null).Select(p => p.ProjectGroup.Name).Distinct())));
+            .ForMember(d => d.TicketProjectsGroups, o => o.MapFrom(s => s.TicketProjects.JoinNames(p => p.TicketProjectGroup)))
+            .ForMember(d => d.TicketProjectsTypes, o => o.MapFrom(s => s.TicketProjects.JoinNames(p => p.TicketProjectType)))
+            .ForMember(d => d.ProjectGroups, o => o.MapFrom(s => s.TicketProjects.JoinNames(p => p.ProjectGroup)));
         // The ticket made for the topic is kept by the controller.
         CreateMap<ConversationTopicDto, ConversationTopic>()
             .ForMember(d => d.Status, o => o.MapFrom(s => s.Status == YesNo.Yes))

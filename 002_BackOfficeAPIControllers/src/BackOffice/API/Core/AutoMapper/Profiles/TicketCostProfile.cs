@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
@@ -17,9 +18,9 @@ public class TicketCostProfile : Profile
             .ForMember(d => d.Observers, o => o.MapFrom(s => s.Ticket == null ? string.Empty : string.Join(", ", s.Ticket.Observers.Select(e => e.Initials))))
             .ForMember(d => d.TicketProjectsName, o => o.MapFrom(s => s.Ticket == null ? string.Empty : string.Join(", ", s.Ticket.TicketProjects.Select(p => p.Name))))
             .ForMember(d => d.TicketProjectGroupName, o => o.MapFrom(s => s.Ticket == null ? string.Empty
-                : string.Join(", ", s.Ticket.TicketProjects.Where(p => p.TicketProjectGroup != null).Select(p => p.TicketProjectGroup.Name).Distinct())))
+                : s.Ticket.TicketProjects.JoinNames(p => p.TicketProjectGroup)))
             .ForMember(d => d.TicketProjectTypeName, o => o.MapFrom(s => s.Ticket == null ? string.Empty
-                : string.Join(", ", s.Ticket.TicketProjects.Where(p => p.TicketProjectType != null).Select(p => p.TicketProjectType.Name).Distinct())))
+                : s.Ticket.TicketProjects.JoinNames(p => p.TicketProjectType)))
             .ForMember(d => d.InitiatorForecastCosts, o => o.MapFrom(s => s.Ticket == null ? 0 : (int)s.Ticket.InitiatorForecastCosts.TotalMinutes))
             .ForMember(d => d.ContractorForecastCosts, o => o.MapFrom(s => s.Ticket == null ? 0 : (int)s.Ticket.ContractorForecastCosts.TotalMinutes))
             .ForMember(d => d.ForecastUntilEndTicketCosts, o => o.MapFrom(s => s.Ticket == null ? 0 : (int)s.Ticket.ForecastUntilEndTicketCosts.TotalMinutes))
