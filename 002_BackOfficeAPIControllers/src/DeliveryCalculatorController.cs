@@ -23,7 +23,7 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> GetTkSelfPriceFiltered(DeliveryCalculatorSelfPricingFilterDto filters)
         {
             // Sorts by Id descending when no sort is given.
-            if (!filters.Request.Sorts.AnySafe()) filters.Request.Sorts.Add(new Sort("Id", System.ComponentModel.ListSortDirection.Descending));
+            if (!filters.Request.Sorts.AnySafe()) (filters.Request.Sorts ??= []).Add(new Sort("Id", System.ComponentModel.ListSortDirection.Descending));
 
             var (result, errorText) = await _deliveryCalculatorHelper.GetTkSelfPriceFiltered(filters);
             // Any non-empty error text from the helper turns the response into a bad request, and

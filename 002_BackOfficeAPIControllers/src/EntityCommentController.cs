@@ -1,14 +1,11 @@
 using AutoMapper;
-using BackOffice.API.Core.Annotations;
 using BackOffice.API.Core.Authorization;
-using BackOffice.API.Core.Comparers;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
-using Common.Cache.EntityComment;
 using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;

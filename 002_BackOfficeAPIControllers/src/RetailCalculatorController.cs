@@ -40,7 +40,7 @@ public class RetailCalculatorController(
 
 		// The helper returns a tuple rather than throwing, so success is detected only by an empty
 		// or null message.
-		return Ok(value: retailCalculator);
+		return Ok(retailCalculator);
 	}
 
 	/// <summary>
@@ -60,6 +60,6 @@ public class RetailCalculatorController(
 		// Same contract as Calculate: a non-empty message wins over whatever result came back.
 		if (!string.IsNullOrEmpty(value: message)) return BadRequest(error: message);
 
-		return Ok(value: retailCalculator);
+		return Ok(retailCalculator);
 	}
 }

@@ -17,6 +17,11 @@ public class EntityCommentDto : BaseDto, IContextSerializable
     public SimpleDto Entity { get; set; }
     public DateTime CreatedOn { get; set; }
 
+    /// <summary>
+    /// The author's name.
+    /// </summary>
+    public string CreatedByClientName { get; set; } = string.Empty;
+
     public static JsonSerializerContext GetContext()
     {
         return EntityCommentContext.Default;

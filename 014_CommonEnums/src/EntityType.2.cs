@@ -758,4 +758,16 @@ public enum EntityType
     /// <summary> Забор груза FanCourier </summary>
     [Description("Забор груза FanCourier")]
     FanCourierPickup = 159,
+
+    /// <summary> Запрос на замену (расчёт) </summary>
+    [Description("Запрос на замену")]
+    ReplacementCalculationRequest = 161,
+
+    /// <summary> Коммерческий запрос на расчёт </summary>
+    [Description("Коммерческий запрос на расчёт")]
+    CommercialCalculationRequest = 162,
+
+    /// <summary> Заявка на операцию с ПК </summary>
+    [Description("Заявка на операцию с ПК")]
+    PCOperationRequest = 163,
 }

@@ -62,6 +62,21 @@ public class CalculationRequestHelper(
         return Task.CompletedTask;
     }
 
+    public Task NotifyAddComment(BaseCalculationRequest entity, string comment, Employee author)
+    {
+        if (entity == null)
+            return Task.CompletedTask;
+        var accounts = new[] { entity.Responsible, entity.Initiator }
+            .Where(e => e != null && e.Id != author?.Id && !string.IsNullOrEmpty(e.SlackLogin))
+            .Select(e => e.SlackLogin)
+            .Distinct()
+            .ToList();
+        if (accounts.Count > 0)
+            slackApiService.SendSlackMessageOnPipelineEntityChange(accounts, $"Новый комментарий к запросу на расчёт {entity.Id}",
+                $"{author?.Initials}: {comment}", entity.EntityUrl);
+        return Task.CompletedTask;
+    }
+
     /// <summary>
     /// Copies the card's fields of a request kind onto the stored request (references as the session's instances)
     /// and saves it; the author and the creation time stay the stored ones.

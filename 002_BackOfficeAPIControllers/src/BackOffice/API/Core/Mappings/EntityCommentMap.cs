@@ -14,5 +14,6 @@ public class EntityCommentMap : BaseMap<EntityComment>
         Property(x => x.EntityId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

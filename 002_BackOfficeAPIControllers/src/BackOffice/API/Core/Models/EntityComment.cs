@@ -14,9 +14,23 @@ public class EntityComment : BaseModel
 
     public virtual int EntityId { get; set; }
 
-    public virtual BaseModel Entity { get; set; }
+    private BaseModel _entity;
+
+    /// <summary> Setting the commented entity records its id. </summary>
+    public virtual BaseModel Entity
+    {
+        get => _entity;
+        set
+        {
+            _entity = value;
+            if (value != null)
+                EntityId = value.Id;
+        }
+    }
 
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
 }

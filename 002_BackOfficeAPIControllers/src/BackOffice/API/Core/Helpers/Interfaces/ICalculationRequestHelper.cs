@@ -15,4 +15,7 @@ public interface ICalculationRequestHelper
     /// Tells the new logist (in Slack) that the request is now theirs.
     /// </summary>
     Task NotifyLogistChanged(BaseCalculationRequest entity, Employee logist);
+
+    /// <summary> Tells the request's logist and initiator (but the comment's author) of a new comment on it. </summary>
+    Task NotifyAddComment(BaseCalculationRequest entity, string comment, Employee author);
 }
