@@ -118,19 +118,16 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<ContractForPrintDto>), 200)]
         public async Task<IActionResult> GetForPrint(int id, CancellationToken cancellationToken)
         {
-            var dto = new ContractForPrintDto();
-
-            // The contract is looked up but, when found, none of its data is copied into the DTO,
-            // so an empty DTO is returned.
-            var contract = await _contractRepository.Query().FirstOrDefaultAsync(i => i.Id == id);
+            var contract = await _contractRepository.Query().FirstOrDefaultAsync(i => i.Id == id, cancellationToken);
             if (contract == null)
             {
-                // The logo is taken by matching on its name after loading every logo into memory;
-                // when none matches, an empty byte array is used.
-                dto.Logo = _logoRepository.Query().ToList().FirstOrDefault(i => i.Name == "Spar")?.File ?? new byte[] { };
-                return Ok(dto);
+                return BadRequest("Договор не найден.");
             }
 
+            // The print carries the contract's data (its map to ContractForPrintDto) and the logo, taken by its
+            // name after loading every logo into memory; when none matches, an empty byte array is used.
+            var dto = Mapper.Map<ContractForPrintDto>(contract);
+            dto.Logo = _logoRepository.Query().ToList().FirstOrDefault(i => i.Name == "Spar")?.File ?? new byte[] { };
             return Ok(dto);
         }
         #endregion

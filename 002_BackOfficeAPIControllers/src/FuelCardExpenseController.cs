@@ -180,12 +180,12 @@ public class FuelCardExpenseController(
 
 
 		// Totals are taken over the whole filtered query before paging, so the footer covers all
-		// matching rows, not only the current page.
-		var sumSum = await data.SumAsync(x => x.Sum);
-		var sumRealSum = await data.SumAsync(x => x.RealSum);
-		var sumMarkupSum = await data.SumAsync(x => x.Sum - x.RealSum);
+		// matching rows, not only the current page; over no rows SQL gives NULL, and the footer zero.
+		var sumSum = await data.SumAsync(x => (decimal?)x.Sum) ?? 0;
+		var sumRealSum = await data.SumAsync(x => (decimal?)x.RealSum) ?? 0;
+		var sumMarkupSum = await data.SumAsync(x => (decimal?)(x.Sum - x.RealSum)) ?? 0;
 		var markupPercentForFooterAverage = await data.AverageAsync(x =>
-			(x.RealSum != 0 ? (x.Sum - x.RealSum) / x.RealSum * 100 : 0) / 100);
+			(decimal?)((x.RealSum != 0 ? (x.Sum - x.RealSum) / x.RealSum * 100 : 0) / 100)) ?? 0;
 
 		// The projection loads only the columns the list shows; contract centre and item names are
 		// not loaded, even though they can be used for sorting.

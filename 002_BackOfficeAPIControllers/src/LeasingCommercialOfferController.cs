@@ -155,8 +155,9 @@ namespace BackOffice.API.Controllers
             var transportDto = new LeasingCommercialTransportDto
             {
                 Items = dto,
-                NeedCarsCount = await offers.Select(c => c.NeedCarsCount).SumAsync(cancellationToken),
-                GeneralPriceBeforeSubsidyIncludingVAT = await offers.Select(c => c.PriceBeforeSubsidyIncludingVAT * c.NeedCarsCount).SumAsync(cancellationToken)
+                // Over no offers SQL gives NULL: an empty journal totals zero.
+                NeedCarsCount = await offers.Select(c => (int?)c.NeedCarsCount).SumAsync(cancellationToken) ?? 0,
+                GeneralPriceBeforeSubsidyIncludingVAT = await offers.Select(c => (int?)(c.PriceBeforeSubsidyIncludingVAT * c.NeedCarsCount)).SumAsync(cancellationToken) ?? 0
             };
             return Ok<LeasingCommercialTransportDto>(transportDto, data.Total);
         }

@@ -10,9 +10,10 @@ public class GlonassVehicleMileageFilterDto : BaseFilterDto
     public DateTime? DateFrom { get; set; }
     public DateTime? DateTo { get; set; }
     /// <summary>
-    /// Which timestamp the date range applies to.
+    /// Which timestamp the date range applies to; the screen's first load sends none, and its grid opens on the
+    /// update date (its first column).
     /// </summary>
-    public GlonassVehicleMileageDateType DateType { get; set; }
+    public GlonassVehicleMileageDateType DateType { get; set; } = GlonassVehicleMileageDateType.CreatedOn;
     public List<int> TransportModel { get; set; } = [];
     public List<int> TransportCategory { get; set; } = [];
     public List<int> TransportType { get; set; } = [];

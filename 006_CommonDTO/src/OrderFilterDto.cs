@@ -150,7 +150,6 @@ public class OrderFilterDto : BaseFilterDto
      /// <summary>
      /// Есть ли в заказе производитель, совпадающий с покупателем
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? HasClientProducer { get; set; }
      
      /// <summary>
@@ -162,13 +161,11 @@ public class OrderFilterDto : BaseFilterDto
      /// <summary>
      /// Есть ли любой производитель в сделке
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? IsAnyProducers { get; set; }
      
      /// <summary>
      /// Есть ли постоянный любой производитель в сделке
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? IsAnyConstProducers { get; set; }
      
      /// <summary>
@@ -269,19 +266,16 @@ public class OrderFilterDto : BaseFilterDto
      /// <summary>
      /// Есть ли незаполненные точки
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? HasEmptyPoints { get; set; }
 
      /// <summary>
      /// Новый заказ
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? NewOrder { get; set; }
      
      /// <summary>
      /// Скрыть заказы с трансферами
      /// </summary>
-     [EnumDataType(typeof(bool))]
      public bool? NoTransferRequest { get; set; }
 }
 

@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Logging;
 
 namespace BackOffice.Middleware;
 
@@ -11,7 +12,7 @@ public class TaskCanceledMiddleware
         _next = next;
     }
 
-    public async Task InvokeAsync(HttpContext context)
+    public async Task InvokeAsync(HttpContext context, ILogger<TaskCanceledMiddleware> logger)
     {
         try
         {
@@ -25,8 +26,10 @@ public class TaskCanceledMiddleware
         {
             context.Response.StatusCode = 499;
         }
-        catch (Exception)
+        catch (Exception e)
         {
+            // The error page tells the user nothing of the cause: the log keeps it.
+            logger.LogError(e, "{Method} {Path} failed", context.Request.Method, context.Request.Path);
             context.Response.Redirect("/Main/Error");
         }
     }

@@ -15,8 +15,11 @@ public class CityProfile : Profile
         // A SimpleDto's Type is its EntityType, not the city's type.
         CreateMap<SimpleDto, City>().ForMember(d => d.Type, o => o.Ignore());
         CreateMap<City, CityDto>();
-        CreateMap<City, CityShortDto>();
+        // The city shown and searched with its region, as clients show their city: "name, region".
+        CreateMap<City, CityShortDto>()
+            .ForMember(d => d.CityWithRegion, o => o.MapFrom(s => s.Microregion == null ? s.Name : s.Name + ", " + s.Microregion.Name));
         CreateMap<City, SimpleDto>();
+        CreateMap<City, ComboboxDto>();
         CreateMap<MacroregionCountry, ShortMacroregionCountryDto>();
         // The city's form: its own fields, related records as references by id.
         CreateMap<CityDto, City>()

@@ -46,10 +46,49 @@ public class ContractProfile : Profile
             .ForMember(d => d.Types, o => o.Ignore())
             .ForMember(d => d.Files, o => o.Ignore())
             .ForMember(d => d.UnitOfBusinessPart, o => o.Ignore());
+        // A contract as it is printed: its number, date, type, manager and attorney, and the two sides (client and
+        // source, each with its legal entity), from which Utils.Docs' contract export fills the print's fields.
+        CreateMap<Contract, ContractForPrintDto>().ConvertUsing((s, _, context) => new ContractForPrintDto
+        {
+            Id = s.Id,
+            Number = s.Number ?? string.Empty,
+            DateFrom = s.DateFrom,
+            OrderType = s.OrderType,
+            TypeGroup = s.TypeGroup,
+            Type = context.Mapper.Map<LegalEntityContractTypeDto>(s.Type),
+            ResponsibleManager = context.Mapper.Map<EmployeeShortDto>(s.ResponsibleManager),
+            Attorney = context.Mapper.Map<AttorneyDto>(s.Attorney),
+            Client = ForPrint(s.Client, context),
+            ClientLegalEntity = ForPrint(s.ClientLegalEntity, context),
+            Source = ForPrint(s.Source, context),
+            SourceLegalEntity = ForPrint(s.SourceLegalEntity, context)
+        });
         CreateMap<Contract, ContractForMobileDto>()
             .ForMember(d => d.SourceLegalEntity, o => o.MapFrom(s => s.SourceLegalEntity.Name))
             .ForMember(d => d.ClientLegalEntity, o => o.MapFrom(s => s.ClientLegalEntity.Name))
             .ForMember(d => d.DocDate, o => o.MapFrom(s => s.DateFrom ?? default))
             .ForMember(d => d.File, o => o.Ignore());
     }
+
+    private static ClientDto ForPrint(Client client, ResolutionContext context) => client == null ? null : new ClientDto
+    {
+        Id = client.Id,
+        Name = client.Name,
+        IsOur = client.IsOur,
+        IsProducer = client.IsProducer,
+        City = context.Mapper.Map<CityShortDto>(client.City)
+    };
+
+    private static LegalEntityDto ForPrint(LegalEntity legalEntity, ResolutionContext context) => legalEntity == null ? null : new LegalEntityDto
+    {
+        Id = legalEntity.Id,
+        Name = legalEntity.Name,
+        FullName = legalEntity.Name,
+        NameForPaymentDocs = legalEntity.Name,
+        NameForPaymentDocsCut = legalEntity.NameForPaymentDocsCut,
+        INN = legalEntity.INN,
+        KPP = legalEntity.KPP,
+        IsOur = legalEntity.Client?.IsOur ?? false,
+        City = context.Mapper.Map<CityShortDto>(legalEntity.City)
+    };
 }

@@ -1,0 +1,75 @@
+using System.Net;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+
+namespace BackOffice.Tests;
+
+/// <summary>The screens a new user opens first, signed in, against the stand-in API.</summary>
+public class NewUserScreenTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
+{
+    [Fact]
+    public async Task DictionaryPageThatHadNoBody_ListsARecord()
+    {
+        var client = await SignedIn();
+        app.Api.Answers["UsefulContactForDriver"] = """{"Code":200,"Data":[{"Id":4,"Name":"Шиномонтаж","Phone":"+79000000000"}],"DataCount":1}""";
+
+        var page = await client.GetStringAsync("/Dict/UsefulContactForDriver");
+        Assert.Contains("grDictionary", page);
+        Assert.Contains("QuestionsToContact", page);
+
+        using var rows = JsonDocument.Parse(await client.GetStringAsync("/UsefulContactForDriver/GetFiltered"));
+        var row = Assert.Single(rows.RootElement.GetProperty("Data").EnumerateArray());
+        Assert.Equal("Шиномонтаж", row.GetProperty("Name").GetString());
+        Assert.Equal(1, rows.RootElement.GetProperty("Total").GetInt32());
+    }
+
+    [Fact]
+    public async Task ScreensThatEndedInViewNotFound_Open()
+    {
+        var client = await SignedIn();
+
+        Assert.Contains("grFarmerClients", await client.GetStringAsync("/Employee/FarmerDesktop"));
+        Assert.Contains("grVehiclesAndDrivers", await client.GetStringAsync("/TransportVehicle/VehiclesAndDrivers"));
+    }
+
+    [Fact]
+    public async Task CitySearch_FindsTheCityByTheTextShownWithItsRegion()
+    {
+        var client = await SignedIn();
+        app.Api.Answers["City"] = """{"Code":200,"Data":[{"Id":1,"Name":"Химки","CityWithRegion":"Химки, Московская область"},{"Id":2,"Name":"Тверь","CityWithRegion":"Тверь, Тверская область"}],"DataCount":2}""";
+
+        var found = Regex.Unescape(await client.GetStringAsync("/City/GetForComboboxFiltered?text=хим"));
+
+        Assert.Contains("\"Химки, Московская область\"", found);
+        Assert.DoesNotContain("Тверь", found);
+    }
+
+    [Fact]
+    public async Task OrdersGrid_WithItsYesNoFilters_ReachesTheApi()
+    {
+        var client = await SignedIn();
+        app.Api.Answers["Order"] = """{"Code":200,"Data":[],"DataCount":0}""";
+
+        using var response = await client.GetAsync("/Order/GetFiltered?HasClientProducer=true&NewOrder=false");
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        lock (app.Api.Paths) Assert.Contains(app.Api.Paths, p => p.Contains("Order"));
+    }
+
+    private async Task<HttpClient> SignedIn()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
+        var form = await client.GetStringAsync("/Main/Login");
+        var token = Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+        using var login = await client.PostAsync("/Main/Login", new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["Login"] = "petrov",
+            ["Password"] = "secret",
+            ["__RequestVerificationToken"] = token,
+        }));
+        Assert.Equal(HttpStatusCode.Redirect, login.StatusCode);
+        return client;
+    }
+}
