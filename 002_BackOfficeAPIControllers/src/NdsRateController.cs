@@ -1,12 +1,10 @@
 using System.Linq.Expressions;
 using System.Text;
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Specifications;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;

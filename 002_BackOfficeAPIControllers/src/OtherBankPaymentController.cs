@@ -3,7 +3,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
-using Common.DTO.DictionaryDtos;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using System.Linq.Expressions;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Abstractions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

@@ -1,3 +1,4 @@
+using Common.Enums;
 using Common.Interfaces;
 using System.Text.Json.Serialization;
 
@@ -10,6 +11,14 @@ public class TypePayDto : BaseDto, IContextSerializable
 {
     public TypePayPercentDto TypePayPercent { get; set; }
     public TypePayPostponementDto TypePayPostponement { get; set; }
+
+    public TypeDay? TypeDay { get; set; }
+
+    public MovementType? MovementType { get; set; }
+
+    public OrderType? DefaultOrderType { get; set; }
+
+    public int OrderOfPriority { get; set; }
 
     public static JsonSerializerContext GetContext()
     {

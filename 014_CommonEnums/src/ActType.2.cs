@@ -23,4 +23,11 @@ public enum ActType
     [EnumOrder(1)]
     [Description("Авансовый отчет")]
     AdvanceAct = 3,
+
+    /// <summary>
+    /// Акт поставщика: NdsRateController takes the VAT rate of such an act from its source legal entity (no file gives the value: the next free one).
+    /// </summary>
+    [EnumOrder(5)]
+    [Description("Акт поставщика")]
+    Provider = 4,
 }

@@ -13,6 +13,7 @@ public class ActItemMap : BaseReferenceMap<ActItem>
         // Rows made before the column existed read as 0.
         Property(x => x.Sum, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         Property(x => x.TotalSum);
+        ManyToOne(x => x.NomenclatureItem);
         Bag(x => x.WarehouseMovements, c =>
         {
             c.Key(k => k.Column("act_item_id"));

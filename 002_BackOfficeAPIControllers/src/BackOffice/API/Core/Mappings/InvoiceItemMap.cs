@@ -9,5 +9,6 @@ public class InvoiceItemMap : BaseMap<InvoiceItem>
         ManyToOne(x => x.Invoice);
         ReadOnlyProperty(x => x.InvoiceId);
         Property(x => x.TotalSum);
+        ManyToOne(x => x.NomenclatureItem);
     }
 }

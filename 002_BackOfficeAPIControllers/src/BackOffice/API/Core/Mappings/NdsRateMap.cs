@@ -6,5 +6,7 @@ public class NdsRateMap : BaseReferenceMap<NdsRate>
 {
     public NdsRateMap() : base("nds_rate")
     {
+        Property(x => x.Rate);
+        Property(x => x.IsInclude);
     }
 }

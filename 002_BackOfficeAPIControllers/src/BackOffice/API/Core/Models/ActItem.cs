@@ -21,5 +21,10 @@ public class ActItem : BaseReferenceModel
     /// </summary>
     public virtual decimal? TotalSum { get; set; }
 
+    /// <summary>
+    /// The line's nomenclature, VAT rate, unit, price and sums.
+    /// </summary>
+    public virtual NomenclatureItem NomenclatureItem { get; set; }
+
     public virtual IList<WarehouseMovement> WarehouseMovements { get; set; } = new List<WarehouseMovement>();
 }

@@ -10,4 +10,9 @@ public class InvoiceItem : BaseModel
     public virtual int? InvoiceId { get; set; }
 
     public virtual decimal TotalSum { get; set; }
+
+    /// <summary>
+    /// The line's nomenclature, VAT rate, unit, price and sums.
+    /// </summary>
+    public virtual NomenclatureItem NomenclatureItem { get; set; }
 }

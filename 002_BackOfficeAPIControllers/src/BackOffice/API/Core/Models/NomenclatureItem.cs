@@ -1,0 +1,39 @@
+namespace BackOffice.API.Core.Models;
+
+/// <summary>
+/// A nomenclature line of an invoice or an act: what is sold, its VAT rate, unit, quantity, price and sums.
+/// </summary>
+public class NomenclatureItem : BaseModel
+{
+    public virtual NdsRate NDSRate { get; set; }
+
+    public virtual int? NDSRateId { get; set; }
+
+    public virtual FinMeasurementUnit MeasurementUnit { get; set; }
+
+    public virtual int Num { get; set; }
+
+    /// <summary>
+    /// Наименование для печати.
+    /// </summary>
+    public virtual string Name { get; set; }
+
+    public virtual decimal Number { get; set; }
+
+    public virtual decimal Price { get; set; }
+
+    /// <summary>
+    /// Стоимость.
+    /// </summary>
+    public virtual decimal Sum { get; set; }
+
+    /// <summary>
+    /// Сумма НДС.
+    /// </summary>
+    public virtual decimal NDSSum { get; set; }
+
+    /// <summary>
+    /// Стоимость всего.
+    /// </summary>
+    public virtual decimal TotalSum { get; set; }
+}
