@@ -33,6 +33,7 @@ services.AddSingleton<ICacheService>(s => new CacheService(s.GetRequiredService<
 services.AddSingleton<IAppSessionFactory, AppSessionFactory>();
 services.AddScoped(s => s.GetRequiredService<IAppSessionFactory>().OpenSession());
 services.AddScoped(typeof(IRepository<>), typeof(Repository<>));
+services.AddScoped<INonGenericRepository, NonGenericRepository>();
 // Each helper and service of the Core is registered for its own interfaces.
 foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericType: false, IsNested: false }
              && t.Namespace is "BackOffice.API.Core.Helpers" or "BackOffice.API.Core.Services" or "BackOffice.API.Core.Validation"))

@@ -4,6 +4,7 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Extensions;
 using Common.Helpers;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;

@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
 using AutoMapper;
 
-using BackOffice.API.Common.Helpers;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
@@ -151,7 +150,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
             model = ticketDto.MapTo<PersonalTicket>(Mapper);
             model.CreatedOn = DateTime.UtcNow;
             model.CreatedBy = await _employeeService.GetCurrentAsync().ConfigureAwait(false);
-            model.IsActive = YesNo.Да;
+            model.IsActive = YesNo.Yes;
             model.DtEnd = ticketDto.DtEnd == default ? DateTime.Today.AddHours(23)  : (DateTime)ticketDto.DtEnd;
             if ((model.DtEnd).TimeOfDay.TotalMinutes == 0)
                 model.DtEnd = model.DtEnd.AddHours(23);
@@ -166,7 +165,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
 
             if (isChange)
             {
-                if (model.IsActive == YesNo.Нет)
+                if (model.IsActive == YesNo.No)
                 {
                     if (model.Cycle != null)
                     {
@@ -209,26 +208,26 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
         {
             switch (copiedTicket.Cycle)
             {
-                case PersonalTicketCycle.Ежедневно:
+                case PersonalTicketCycle.EveryDay:
                     dtEnd = copiedTicket.DtEnd.AddDays(1);
                     break;
-                case PersonalTicketCycle.Рабочие_дни:
+                case PersonalTicketCycle.EveryWorkDay:
                     var dtEndOnly = DateOnly.FromDateTime(copiedTicket.DtEnd);
                     dtEnd = await _laborCalendarRepository.Query().Where(c => c.Date > dtEndOnly && c.CountryId == 185 && (c.TypeOfWorkingDayId == 1 || c.TypeOfWorkingDayId == 4))
                         .OrderBy(c => c.Date).Select(c => c.Date.ToDateTime(TimeOnly.MinValue)).FirstOrDefaultAsync()
                         .ConfigureAwait(false);
                     dtEnd = dtEnd.Add(copiedTicket.DtEnd.TimeOfDay);
                     break;
-                case PersonalTicketCycle.Еженедельно:
+                case PersonalTicketCycle.EveryWeek:
                     dtEnd = copiedTicket.DtEnd.AddDays(7);
                     break;
-                case PersonalTicketCycle.Ежемесячно:
+                case PersonalTicketCycle.EveryMonth:
                     dtEnd = copiedTicket.DtEnd.AddMonths(1);
                     break;
-                case PersonalTicketCycle.Ежеквартально:
+                case PersonalTicketCycle.EveryQuarter:
                     dtEnd = copiedTicket.DtEnd.AddMonths(3);
                     break;
-                case PersonalTicketCycle.Ежегодно:
+                case PersonalTicketCycle.EveryYear:
                     dtEnd = copiedTicket.DtEnd.AddYears(1);
                     break;
             }
@@ -293,7 +292,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
 
                 if (isChange)
                 {
-                    if (viewModel.IsActive == YesNo.Нет)
+                    if (viewModel.IsActive == YesNo.No)
                     {
                         if (ticket.Cycle != null)
                             await PutCopy(ticket.Id, false);
@@ -403,7 +402,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
             PersonalTicket = ticket
         };
         await _conversationTopicRepository.SaveAsync(topic).ConfigureAwait(false);
-        if (dto.IsClose) ticket.IsActive = YesNo.Нет;
+        if (dto.IsClose) ticket.IsActive = YesNo.No;
         return Ok(topic.Id);
     }
 
@@ -422,7 +421,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
         int ticketId = 0;
         switch (dto.TicketType)
         {
-            case TicketType.Заявка:
+            case TicketType.Ticket:
                 var newTicket = new Ticket
                 {
                     Name = ticket.Name,
@@ -440,7 +439,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                 await _ticketRepository.SaveAsync(newTicket).ConfigureAwait(false);
                 ticketId = newTicket.Id;
                 break;
-            case TicketType.Транспортная_заявка:
+            case TicketType.TransportTicket:
                 var transportTicket = new TransportTicket
                 {
                     Name = ticket.Name,
@@ -458,7 +457,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                 await _transportTicketRepository.SaveAsync(transportTicket).ConfigureAwait(false);
                 ticketId = transportTicket.Id;
                 break;
-            case TicketType.Таксометр:
+            case TicketType.TaxiTicket:
                 var taxiTicket = new TaxiTicket
                 {
                     Name = ticket.Name,
@@ -476,7 +475,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                 await _taxiTicketRepository.SaveAsync(taxiTicket).ConfigureAwait(false);
                 ticketId = taxiTicket.Id;
                 break;
-            case TicketType.Инцидентная_заявка:
+            case TicketType.IncidentTicket:
                 var incidentTicket = new IncidentTicket
                 {
                     Name = ticket.Name,
@@ -497,11 +496,11 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                     BoundEntityId = ticket.Id,
                     BoundEntityType = EntityType.PersonalTicket,
                 };
-                var (resList, error) = await _incidentTicketHelper.Put(incidentTicket.MapTo<IncidentTicketDto>(Mapper), false, true).ConfigureAwait(false);
+                var (resList, error) = await _incidentTicketHelper.Put(incidentTicket, false, true).ConfigureAwait(false);
                 if (string.IsNullOrEmpty(error) && resList.Any())
                     ticketId = resList.FirstOrDefault().Id;
                 break;
-            case TicketType.Заявка_разработчику:
+            case TicketType.DeveloperTicket:
                 var developerTicket = new DeveloperTicket
                 {
                     Name = ticket.Name,
@@ -519,7 +518,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                 await _developerTicketRepository.SaveAsync(developerTicket).ConfigureAwait(false);
                 ticketId = developerTicket.Id;
                 break;
-            case TicketType.Ситуация:
+            case TicketType.Situation:
                 var situation = new Situation
                 {
                     Name = ticket.Name,
@@ -539,7 +538,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
                 break;
         }
         
-        if (dto.IsClose) ticket.IsActive = YesNo.Нет;
+        if (dto.IsClose) ticket.IsActive = YesNo.No;
         return Ok(ticketId);
     }
 

@@ -152,4 +152,9 @@ public enum AuditableEntityField
     /// The reminder card's history.
     /// </summary>
     Reminder = 140,
+
+    /// <summary>
+    /// When a work time was recorded (the audit history shows it in the reader's time zone).
+    /// </summary>
+    TimeOfWorkRecordedOn = 141,
 }

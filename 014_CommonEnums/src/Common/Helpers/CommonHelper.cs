@@ -151,7 +151,7 @@ public static class CommonHelper
     [RequiresUnreferencedCode("Any type search")]
     public static Type? GetModelByName(string typeName)
     {
-        return GetTypeByName($"BackOffice.API.Core.Models.{typeName}, BackOffice.API.Core");
+        return GetTypeByName($"BackOffice.API.Core.Models.{typeName}, BackOffice.API");
     }
 
     [RequiresUnreferencedCode("Any type search")]

@@ -16,7 +16,7 @@ namespace BackOffice.API.Core.DAL;
 /// Builds the session factory on PostgreSQL from the mappings in this assembly and brings the
 /// schema in line with them first.
 /// </summary>
-public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionFactory> logger) : IAppSessionFactory
+public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionFactory> logger, Microsoft.AspNetCore.Http.IHttpContextAccessor httpContextAccessor) : IAppSessionFactory
 {
     private readonly object _lock = new();
 
@@ -47,6 +47,8 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
             config.LinqToHqlGeneratorsRegistry<LinqToHqlGeneratorsRegistry>();
             config.AddSqlFunction(DateTimeAddDaysGenerator.FunctionName,
                 new NHibernate.Dialect.Function.SQLFunctionTemplate(NHibernate.NHibernateUtil.DateTime, "(?1 + (?2) * interval '1 day')"));
+
+            config.AppendListeners(NHibernate.Event.ListenerType.PostUpdate, new NHibernate.Event.IPostUpdateEventListener[] { new AuditEventListener(httpContextAccessor) });
 
             EnsureDbCreated(config);
 

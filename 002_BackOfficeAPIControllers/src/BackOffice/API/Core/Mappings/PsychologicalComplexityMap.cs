@@ -8,5 +8,7 @@ public class PsychologicalComplexityMap : BaseReferenceMap<PsychologicalComplexi
     {
         Property(x => x.Priority);
         ManyToOne(x => x.Color);
+        // The same column as Color.
+        ReadOnlyProperty(x => x.ColorId);
     }
 }

@@ -26,6 +26,8 @@ public class TicketMap : JoinedSubclassMapping<Ticket>
         Property(x => x.ContractorForecastCosts);
         Property(x => x.IndependentForecastCosts);
         Property(x => x.ForecastUntilEndTicketCosts);
+        Property(x => x.BoundEntityId);
+        Property(x => x.BoundEntityType);
         Bag(x => x.TicketProjects, c =>
         {
             c.Table("ticket_ticket_project");

@@ -14,5 +14,10 @@ public class BaseModel : IHasId
     /// </summary>
     public virtual string EntityUrl => string.Empty;
 
+    /// <summary>
+    /// How the record is named in texts such as the audit history.
+    /// </summary>
+    public virtual string EntityText => Id.ToString();
+
     public virtual string EntityLink => $"<a href='{EntityUrl}' target='_blank'>{Id}</a>";
 }

@@ -8,4 +8,6 @@ namespace BackOffice.API.Core.Models;
 public class BaseReferenceModel : BaseModel, IHasName
 {
     public virtual string Name { get; set; }
+
+    public override string EntityText => Name;
 }

@@ -29,7 +29,7 @@ public class Contact : BaseReferenceModel
     /// <summary>
     /// The contact as reports name it.
     /// </summary>
-    public virtual string EntityText => Name;
+    public override string EntityText => Name;
 
     /// <summary>
     /// "Surname N. P." from a three-word name; any other name as it is.

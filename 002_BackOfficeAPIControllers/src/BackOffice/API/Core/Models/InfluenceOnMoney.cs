@@ -5,4 +5,6 @@ public class InfluenceOnMoney : BaseReferenceModel
     public virtual int Priority { get; set; }
 
     public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
 }

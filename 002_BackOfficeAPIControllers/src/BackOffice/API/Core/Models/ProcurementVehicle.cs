@@ -18,5 +18,5 @@ public class ProcurementVehicle : BaseReferenceModel
     /// <summary>
     /// The purchase as the short lists show it: name, number of vehicles and decision date.
     /// </summary>
-    public virtual string EntityText => $"{Name} ({Count} ТС, {DecisionDate:dd.MM.yyyy})";
+    public override string EntityText => $"{Name} ({Count} ТС, {DecisionDate:dd.MM.yyyy})";
 }

@@ -5,4 +5,6 @@ public class PsychologicalComplexity : BaseReferenceModel
     public virtual int Priority { get; set; }
 
     public virtual HtmlColor Color { get; set; }
+
+    public virtual int? ColorId { get; set; }
 }

@@ -53,6 +53,26 @@ public class Ticket : BaseTicket
 
     public virtual ICollection<TicketProject> TicketProjects { get; set; } = new List<TicketProject>();
 
+    private BaseModel _boundEntity;
+
+    public virtual int? BoundEntityId { get; set; }
+
+    public virtual EntityType? BoundEntityType { get; set; }
+
+    /// <summary>
+    /// The record the task was made from (a personal ticket ...): kept as its id and kind.
+    /// </summary>
+    public virtual BaseModel BoundEntity
+    {
+        get => _boundEntity;
+        set
+        {
+            _boundEntity = value;
+            BoundEntityId = value?.Id;
+            BoundEntityType = value != null && Enum.TryParse(NHibernate.NHibernateUtil.GetClass(value).Name, out EntityType type) ? type : null;
+        }
+    }
+
     public virtual ICollection<BaseTicket> PreviousTickets { get; set; } = new List<BaseTicket>();
 
     public virtual ICollection<BaseTicket> FutureTickets { get; set; } = new List<BaseTicket>();

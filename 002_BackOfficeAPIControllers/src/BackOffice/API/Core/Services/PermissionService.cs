@@ -9,8 +9,30 @@ namespace BackOffice.API.Core.Services;
 /// <summary>
 /// Permissions are granted to holding posts; an employee holds those of its post.
 /// </summary>
-public class PermissionService(IRepository<Permission> permissionRepository, IEmployeeService employeeService) : IPermissionService
+public class PermissionService(IRepository<Permission> permissionRepository, IEmployeeService employeeService, IRepository<Employee> employeeRepository) : IPermissionService
 {
+    public IQueryable<T> ApplyPermissionsToQuery<T>(IQueryable<T> query) where T : BaseModel
+    {
+        if (!TryGetObjectType(typeof(T).Name, out var objectType))
+            return query;
+
+        var employeeId = employeeService.GetCurrentId();
+        var postId = employeeId == null
+            ? null
+            : employeeRepository.Query().Where(e => e.Id == employeeId).Select(e => e.PostId).FirstOrDefault();
+        if (postId == null) return query.Where(_ => false);
+
+        var type = objectType.Value;
+        var permissions = permissionRepository.Query()
+            .Where(p => p.Post.Id == postId && p.ReferencedType == type && p.Types.Contains(PermissionTypes.Read))
+            .Select(p => p.ObjectId)
+            .ToList();
+        if (permissions.Contains(null)) return query;
+
+        var ids = permissions.Select(i => i!.Value).ToList();
+        return query.Where(x => ids.Contains(x.Id));
+    }
+
     public bool TryGetObjectType(string code, out PermissionObjectType? objectType)
     {
         objectType = !int.TryParse(code, out _) && Enum.TryParse<PermissionObjectType>(code, out var type)

@@ -23,6 +23,12 @@ public interface IPermissionService
     Task<bool> EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum function, Employee employee = null);
 
     /// <summary>
+    /// The rows of the query that the current employee's post may read: all of them when a read permission covers the
+    /// whole kind of object, else those it names by id; a kind that permissions do not cover is left as it is.
+    /// </summary>
+    IQueryable<T> ApplyPermissionsToQuery<T>(IQueryable<T> query) where T : BaseModel;
+
+    /// <summary>
     /// Drops what the service keeps of posts and departments, after they changed.
     /// </summary>
     void InvalidateCache();
