@@ -14,6 +14,7 @@ using RouteConnectionFilterDto = Common.DTO.RouteConnectionFilterDto;
 using RouteConnectionParkingDto = Common.DTO.RouteConnectionParkingDto;
 using RouteConnectionTransportCategoryDto = Common.DTO.RouteConnectionTransportCategoryDto;
 using BackOffice.API.Core.Interfaces;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -175,7 +176,7 @@ namespace BackOffice.API.Controllers
                 VehicleSpeed = filter.RouteScheduleParams.VehicleSpeed,
                 OurProducerId = filter.RouteScheduleParams.OurProducerId,
                 Filters = filter,
-                CalculateByCategories = filter.RouteScheduleParams.CalculateByCategories ?? false,
+                CalculateByCategories = filter.RouteScheduleParams.CalculateByCategories,
                 UseConnectedRoutes = filter.RouteScheduleParams.UseConnectedRoutes,
                 Criteria = filter.RouteScheduleParams.RouteBagCriteria,
                 ConnectionSubject = filter.RouteScheduleParams?.ConnectionSubject ?? RouteConnectionSubject.Fuel,

@@ -9,6 +9,10 @@ namespace Common.DTO
         /// </summary>
         public int? MinutesBetweenRoutes { get; set; }
         public int? VehicleSpeed { get; set; }
+        public int? MinutesBetweenRoutesCity { get; set; }
+        public int? MinutesBetweenRoutesIntercity { get; set; }
+        public bool UseBiggerCategories { get; set; }
+        public bool UseLowerCategories { get; set; }
         /// <summary>
         /// The lists start empty, so they stay non-null unless something explicitly assigns null.
         /// </summary>

@@ -758,4 +758,12 @@ public enum EntityType
     /// <summary> Забор груза FanCourier </summary>
     [Description("Забор груза FanCourier")]
     FanCourierPickup = 159,
+
+    /// <summary> Стыковка маршрутов </summary>
+    [Description("Стыковка маршрутов")]
+    Connection = 160,
+
+    /// <summary> Стыковка пересадок (группы рейсов стыковки) </summary>
+    [Description("Стыковка пересадок")]
+    ConnectionOfTransfers = 164,
 }

@@ -33,5 +33,8 @@ public enum RouteConnectionSubject
     TakeExistingThenAddOtherRoutesAllowAddVehicle = 5,
 
     [Description("Только не свои маршруты для поставщика")]
-    OnlyOtherRoutesForProducer = 6
+    OnlyOtherRoutesForProducer = 6,
+
+    [Description("Топливо")]
+    Fuel = 7
 }

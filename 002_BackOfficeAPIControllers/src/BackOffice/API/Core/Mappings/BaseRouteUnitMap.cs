@@ -16,6 +16,11 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         Property(x => x.Name);
         Property(x => x.DtStart);
         Property(x => x.DtEnd);
+        Property(x => x.TotalDistance);
+        Property(x => x.ContractClientPrice);
+        ManyToOne(x => x.RideGeography);
+        // The same column as RideGeography.
+        ReadOnlyProperty(x => x.RideGeographyId);
         Bag(x => x.Points, c =>
         {
             c.Key(k => k.Column("route_unit_id"));

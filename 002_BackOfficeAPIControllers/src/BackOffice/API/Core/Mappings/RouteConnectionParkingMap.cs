@@ -8,5 +8,7 @@ public class RouteConnectionParkingMap : BaseMap<RouteConnectionParking>
     {
         ManyToOne(x => x.RouteConnection);
         Property(x => x.Address);
+        Property(x => x.Latitude);
+        Property(x => x.Longitude);
     }
 }

@@ -22,6 +22,23 @@ public class BaseRouteUnit : BaseModel
 
     public virtual DateTime? DtEnd { get; set; }
 
+    /// <summary>
+    /// Город или межгород (1: a ride in the city).
+    /// </summary>
+    public virtual RideGeographyModel RideGeography { get; set; }
+
+    public virtual int? RideGeographyId { get; set; }
+
+    /// <summary>
+    /// The length of the route with passengers, km.
+    /// </summary>
+    public virtual double TotalDistance { get; set; }
+
+    /// <summary>
+    /// The client's price of the route under the contract.
+    /// </summary>
+    public virtual decimal ContractClientPrice { get; set; }
+
     public virtual IList<RouteUnitPoint> Points { get; set; } = new List<RouteUnitPoint>();
 
     /// <summary>

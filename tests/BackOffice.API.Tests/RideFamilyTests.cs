@@ -1,0 +1,141 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Tests;
+
+public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    /// <summary>
+    /// A ride template of a regular order on a route unit from start to end (hours of the day), its points at the coordinates.
+    /// </summary>
+    private static BaseModel[] Template(DateTime day, string name, double start, double end, double latitude, out ConstOrderRideTemplate template)
+    {
+        var routeUnit = new BaseRouteUnit { Name = name, DtStart = day.AddHours(start), DtEnd = day.AddHours(end), TotalDistance = 40 };
+        template = new ConstOrderRideTemplate { RouteUnit = routeUnit, ProducerPrice = 5000 };
+        return
+        [
+            routeUnit, template,
+            new RouteUnitPoint { RouteUnit = routeUnit, Number = 1, Address = name + " A", Latitude = latitude, Longitude = 37.6 },
+            new RouteUnitPoint { RouteUnit = routeUnit, Number = 2, Address = name + " B", Latitude = latitude + 0.1, Longitude = 37.6 }
+        ];
+    }
+
+    private static object Calculation(DateTime day, int? minutesIntercity) => new
+    {
+        dtStart = day, dtEnd = day,
+        routeScheduleParams = new
+        {
+            vehicleSpeed = 60, minutesBetweenRoutesIntercity = minutesIntercity,
+            parkings = new[] { new { address = "Стоянка", latitude = 55.7, longitude = 37.6 } },
+            preferredTimes = Array.Empty<object>(), cheapRoutes = Array.Empty<object>(), routeCategories = Array.Empty<object>()
+        }
+    };
+
+    [Fact]
+    public async Task RouteConnection_IsCalculatedIntoGroupsOfRidesAndListed()
+    {
+        var day = new DateTime(2026, 5, 4);
+        await factory.Seed(
+        [
+            new Pipeline { Name = "Группы", Type = EntityType.RouteConnectionBus },
+            .. Template(day, "Утро", 8, 10, 55.7, out _), .. Template(day, "День", 11, 12, 55.8, out _), .. Template(day, "Обед", 9, 10.5, 55.9, out _)
+        ]);
+        var client = await factory.SignedInClient();
+
+        var created = await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, null)));
+        var id = created["id"]!.GetValue<int>();
+        // Утро (8-10) and День (11-12) are run by one vehicle; Обед (9-10:30) overlaps Утро and takes a second one.
+        Assert.Equal(new[] { "Утро, День", "Обед" }, await RouteNames(id));
+        // Idle km per month: the run from the parking to Обед's start (~22 km), over 25 days.
+        Assert.InRange(created["idleKm"]!.GetValue<int>(), 22 * 25 - 25, 22 * 25 + 25);
+        Assert.True(created["totalKm"]!.GetValue<int>() > created["idleKm"]!.GetValue<int>());
+
+        var list = (await ApiFactory.Data(await client.GetAsync("api/RouteConnection/ForList"))).AsArray();
+        Assert.Contains(list, i => i!["id"]!.GetValue<int>() == id);
+        var grid = (await ApiFactory.Data(await client.PostAsJsonAsync("api/RouteConnection/Filtered",
+            new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+        Assert.Contains(grid, i => i!["id"]!.GetValue<int>() == id && i["name"]!.GetValue<string>() == created["name"]!.GetValue<string>());
+        var card = await ApiFactory.Data(await client.GetAsync($"api/RouteConnection/{id}"));
+        Assert.Equal("Стоянка", card["parkings"]![0]!["address"]!.GetValue<string>());
+
+        // A copy takes the groups of rides as they are; deleting the original leaves the copy.
+        var copyId = (await (await client.PutAsync($"api/RouteConnection/copy/{id}", null)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!.GetValue<int>();
+        Assert.Equal(new[] { "Утро, День", "Обед" }, await RouteNames(copyId));
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/RouteConnection/delete/{id}"))).GetValue<bool>());
+        Assert.Empty(await RouteNames(id));
+        Assert.Equal(new[] { "Утро, День", "Обед" }, await RouteNames(copyId));
+    }
+
+    [Fact]
+    public async Task RouteConnection_KeepsTheMinutesBetweenRoutes_AndRefusesAMissingSchedule()
+    {
+        var day = new DateTime(2026, 5, 5);
+        await factory.Seed([.. Template(day, "Первый", 6, 7, 56.7, out _), .. Template(day, "Второй", 8, 9, 56.8, out _)]);
+        var client = await factory.SignedInClient();
+
+        // With 90 minutes kept between routes, 7:00 + 90 min + the empty run is after 8:00: the two routes take two vehicles.
+        var apart = await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, 90)));
+        Assert.Equal(new[] { "Первый", "Второй" }, await RouteNames(apart["id"]!.GetValue<int>()));
+        var together = await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, 30)));
+        Assert.Equal(new[] { "Первый, Второй" }, await RouteNames(together["id"]!.GetValue<int>()));
+        // A route added later joins the kept group where it fits (9:00 + 30 min before 10:00).
+        await factory.Seed(Template(day, "Третий", 10, 11, 56.9, out _));
+        Assert.Equal(HttpStatusCode.OK, (await client.PostAsync($"api/RouteConnection/AddNewRoutes/{together["id"]}", null)).StatusCode);
+        Assert.Equal(new[] { "Первый, Второй, Третий" }, await RouteNames(together["id"]!.GetValue<int>()));
+
+        var refused = await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", new { dtStart = day });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("api/RouteConnection/Recalculate/999999", null)).StatusCode);
+    }
+
+    [Fact]
+    public async Task RouteConnectionBus_ListsSumsAndTakesRoutesOfOtherGroups_AndRefusesAVehicleTwice()
+    {
+        var day = new DateTime(2026, 5, 6);
+        var vehicle = new TransportVehicle { Number = "C303CC" };
+        await factory.Seed([vehicle, .. Template(day, "Утро", 8, 10, 55.7, out _), .. Template(day, "День", 11, 12, 55.8, out _), .. Template(day, "Обед", 9, 10.5, 55.9, out _)]);
+        var client = await factory.SignedInClient();
+        var connectionId = (await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, null))))["id"]!.GetValue<int>();
+        var busIds = await BusIds(connectionId);
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "api/RouteConnectionBus/ForList");
+        request.Headers.Add("connectionId", connectionId.ToString());
+        var list = (await ApiFactory.Data(await client.SendAsync(request))).AsArray();
+        Assert.Equal(new[] { "Группа 1", "Группа 2" }, list.Select(i => i!["name"]!.GetValue<string>()));
+        var card = await ApiFactory.Data(await client.GetAsync($"api/RouteConnectionBus/{busIds[0]}"));
+        Assert.Equal(10000m, card["templateProducerPrice"]!.GetValue<decimal>());
+        var grid = (await ApiFactory.Data(await client.PostAsJsonAsync("api/RouteConnectionBus/Filtered",
+            new { routeConnectionId = connectionId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+        Assert.Equal(2, grid.Count);
+
+        // A vehicle goes to one group of a connection only.
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/RouteConnectionBus", new { id = busIds[0], transportVehicle = new { id = vehicle.Id } })).StatusCode);
+        var refused = await client.PutAsJsonAsync("api/RouteConnectionBus", new { id = busIds[1], transportVehicle = new { id = vehicle.Id } });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+
+        // Обед's group takes День from the other group: after Обед (10:30) and the empty run (~22 km at 60 km/h) it starts at 11:00.
+        Assert.Equal(HttpStatusCode.OK, (await client.PostAsync($"api/RouteConnectionBus/AddRoutes/{busIds[1]}", null)).StatusCode);
+        Assert.Equal(new[] { "Утро", "Обед, День" }, await RouteNames(connectionId));
+    }
+
+    private async Task<int[]> BusIds(int connectionId)
+    {
+        using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
+        return session.Query<RouteConnectionBus>().Where(b => b.RouteConnection.Id == connectionId).OrderBy(b => b.Number).Select(b => b.Id).ToArray();
+    }
+
+    /// <summary>
+    /// The connection's groups of rides in their order, each the names of its route units in their order joined by ", ".
+    /// </summary>
+    private async Task<string[]> RouteNames(int connectionId)
+    {
+        using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
+        var buses = session.Query<RouteConnectionBus>().Where(b => b.RouteConnection.Id == connectionId).OrderBy(b => b.Number).ToList();
+        return buses.Select(b => string.Join(", ", b.Routes.OrderBy(r => r.Number).Select(r => r.RouteUnit.Name))).ToArray();
+    }
+}
