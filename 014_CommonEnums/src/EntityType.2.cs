@@ -759,6 +759,10 @@ public enum EntityType
     [Description("Забор груза FanCourier")]
     FanCourierPickup = 159,
 
+    /// <summary> Стыковка маршрутов </summary>
+    [Description("Стыковка маршрутов")]
+    Connection = 160,
+
     /// <summary> Запрос на замену (расчёт) </summary>
     [Description("Запрос на замену")]
     ReplacementCalculationRequest = 161,
@@ -770,4 +774,8 @@ public enum EntityType
     /// <summary> Заявка на операцию с ПК </summary>
     [Description("Заявка на операцию с ПК")]
     PCOperationRequest = 163,
+
+    /// <summary> Стыковка пересадок (группы рейсов стыковки) </summary>
+    [Description("Стыковка пересадок")]
+    ConnectionOfTransfers = 164,
 }
