@@ -23,5 +23,7 @@ CREATE USER IF NOT EXISTS 'cms'@'127.0.0.1' IDENTIFIED BY 'cms';
 CREATE USER IF NOT EXISTS 'cms'@'localhost' IDENTIFIED BY 'cms';
 GRANT ALL PRIVILEGES ON transport_cms.* TO 'cms'@'127.0.0.1', 'cms'@'localhost';
 GRANT ALL PRIVILEGES ON gb_pelterix.* TO 'cms'@'127.0.0.1', 'cms'@'localhost';
+-- The tests make (and drop) databases of their own, named cmstest_*.
+GRANT ALL PRIVILEGES ON `cmstest\_%`.* TO 'cms'@'127.0.0.1', 'cms'@'localhost';
 FLUSH PRIVILEGES;
 SQL

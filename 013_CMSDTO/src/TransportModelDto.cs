@@ -145,6 +145,36 @@ namespace CMS.DTO
         public bool IsCanFilter { get; set; }
 
         /// <summary>
+        /// Ids of the resized copies of the model's photos made for the site.
+        /// </summary>
+        public List<int> ConvertedPhotosIds { get; set; } = new();
+
+        /// <summary>
+        /// The site's own price for the model, if it has one.
+        /// </summary>
+        public int? CustomPrice { get; set; }
+
+        public bool IsTempUnable { get; set; }
+
+        public string? ComfortCategoryName { get; set; }
+
+        /// <summary>
+        /// The network's transport type of the BackOffice model's type (matched by name).
+        /// </summary>
+        public TransportTypeDto? NetworkTransportType { get; set; }
+
+        public string? ClusterName { get; set; }
+
+        /// <summary>
+        /// The client tariff's margin on the BackOffice price, and the network tariff's margin on that.
+        /// </summary>
+        public int ClientPrice { get; set; }
+
+        public int ClientNetworkPrice { get; set; }
+
+        public SimpleDto? ClientComfortCategory { get; set; }
+
+        /// <summary>
         /// Class key; ClassName and ClassUrlName describe the same class and must match it.
         /// </summary>
         public int ClassId { get; set; }

@@ -92,14 +92,16 @@ public class CmsApiClientTests
     [InlineData(false, 2)]
     public async Task GetIsAnsweredFromTheCacheOnlyWhenCachingIsOn(bool useCache, int hits)
     {
-        using var server = new Server("""{"Code":200,"Data":[{"Id":1,"Name":"High"}],"DataCount":1}""");
+        // The CMS API writes camelCase; the cached copy is read as the fresh reply is.
+        using var server = new Server("""{"code":200,"data":[{"id":1,"name":"High"}],"dataCount":1}""");
         var service = Service(server.Url, useCache);
 
-        await service.Priority().GetForListAsync();
+        var first = await service.Priority().GetForListAsync();
         var second = await service.Priority().GetForListAsync();
 
         Assert.Equal(hits, server.Requests.Count);
-        Assert.Equal("High", second.Data.Single().Name);
+        Assert.Equal((HttpStatusCode.OK, 1, "High"), (first.Code, first.DataCount, first.Data.Single().Name));
+        Assert.Equal((first.Code, first.DataCount, "High"), (second.Code, second.DataCount, second.Data.Single().Name));
     }
 
     [Fact]

@@ -20,9 +20,9 @@ public class AppSessionFactoryTests(CmsDatabaseFixture fixture) : IClassFixture<
         connection.Open();
         using var command = connection.CreateCommand();
         command.CommandText = "SELECT COUNT(*) FROM information_schema.columns WHERE " +
-                              "(table_schema = 'transport_cms' AND table_name = 'site' AND column_name = 'site_network_id') OR " +
-                              "(table_schema = 'transport_cms' AND table_name = 'page' AND column_name = 'Site_id') OR " +
-                              "(table_schema = 'gb_pelterix' AND table_name = 'employee' AND column_name = 'id')";
+                              $"(table_schema = '{fixture.Cms}' AND table_name = 'site' AND column_name = 'site_network_id') OR " +
+                              $"(table_schema = '{fixture.Cms}' AND table_name = 'page' AND column_name = 'Site_id') OR " +
+                              $"(table_schema = '{fixture.BackOffice}' AND table_name = 'employee' AND column_name = 'id')";
         Assert.Equal(3L, Convert.ToInt64(command.ExecuteScalar()));
     }
 

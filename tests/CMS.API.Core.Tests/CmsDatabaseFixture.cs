@@ -13,7 +13,8 @@ using NHibernate;
 namespace CMS.API.Core.Tests;
 
 /// <summary>
-/// Empties the two schemas on the MariaDB that 012_CMSAPICore/db/start-mariadb.sh starts, then wires
+/// Makes databases of its own on the MariaDB that 012_CMSAPICore/db/start-mariadb.sh starts (dropped at
+/// the end), then wires
 /// the core as the CMS API does: session factory, sessions, repositories, services, helpers, AutoMapper.
 /// </summary>
 public sealed class CmsDatabaseFixture : IDisposable
@@ -22,20 +23,27 @@ public sealed class CmsDatabaseFixture : IDisposable
 
     public ServiceProvider Services { get; }
 
-    private readonly MySqlConnection _lock;
+    private readonly MySqlConnection _connection;
+
+    /// <summary>
+    /// The run's own databases: the CMS tables and the BackOffice tables the mappings read.
+    /// </summary>
+    public string Cms { get; } = "cmstest_" + Guid.NewGuid().ToString("N");
+    public string BackOffice => Cms + "_bo";
 
     public CmsDatabaseFixture()
     {
-        // CMS.API.Tests empties the same schemas: the two test runs take turns.
-        _lock = new MySqlConnection(Configuration["Database:MySqlServer"]);
-        _lock.Open();
-        using (var command = _lock.CreateCommand())
+        var server = new MySqlConnectionStringBuilder(Configuration["Database:MySqlServer"]);
+        _connection = new MySqlConnection(server.ConnectionString);
+        _connection.Open();
+        using (var command = _connection.CreateCommand())
         {
-            command.CommandText = "SELECT GET_LOCK('cms_test_schemas', 600); SET FOREIGN_KEY_CHECKS = 0; " +
-                                  "DROP DATABASE IF EXISTS gb_pelterix; CREATE DATABASE gb_pelterix; " +
-                                  "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms; SET FOREIGN_KEY_CHECKS = 1;";
+            command.CommandText = $"CREATE DATABASE {Cms}; CREATE DATABASE {BackOffice};";
             command.ExecuteNonQuery();
         }
+        server.Database = Cms;
+        Configuration["Database:MySqlServer"] = server.ConnectionString;
+        Configuration["Database:BackOfficeSchema"] = BackOffice;
 
         var services = new ServiceCollection();
         services.AddLogging();
@@ -54,6 +62,12 @@ public sealed class CmsDatabaseFixture : IDisposable
     public void Dispose()
     {
         Services.Dispose();
-        _lock.Dispose();
+        MySqlConnection.ClearAllPools();
+        using (var command = _connection.CreateCommand())
+        {
+            command.CommandText = $"SET FOREIGN_KEY_CHECKS = 0; DROP DATABASE IF EXISTS {Cms}; DROP DATABASE IF EXISTS {BackOffice}; SET FOREIGN_KEY_CHECKS = 1;";
+            command.ExecuteNonQuery();
+        }
+        _connection.Dispose();
     }
 }

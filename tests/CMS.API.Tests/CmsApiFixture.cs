@@ -9,39 +9,44 @@ using MySql.Data.MySqlClient;
 namespace CMS.API.Tests;
 
 /// <summary>
-/// Starts the CMS API from its own Program on 127.0.0.1 over emptied MariaDB schemas (see
-/// 012_CMSAPICore/db/start-mariadb.sh) and registers 011's client the way the CMS web app does.
+/// Starts the CMS API from its own Program on 127.0.0.1 over databases of its own on the MariaDB
+/// that 012_CMSAPICore/db/start-mariadb.sh starts (dropped at the end) and registers 011's client the way the CMS web app does.
 /// </summary>
 public sealed class CmsApiFixture : IDisposable
 {
     public const string Token = "test-token";
     public const int EmployeeId = 1;
 
-    private readonly MySqlConnection _lock;
+    private readonly MySqlConnection _connection;
     private readonly WebApplicationFactory<Program> _factory;
 
     public ServiceProvider Client { get; }
 
+    /// <summary>
+    /// The run's own databases: the CMS tables and the BackOffice tables the mappings read.
+    /// </summary>
+    public string Cms { get; } = "cmstest_" + Guid.NewGuid().ToString("N");
+    public string BackOffice => Cms + "_bo";
+
     public CmsApiFixture()
     {
-        var database = new ConfigurationBuilder().AddJsonFile("appsettings.json").Build()["Database:MySqlServer"];
+        var server = new MySqlConnectionStringBuilder(new ConfigurationBuilder().AddJsonFile("appsettings.json").Build()["Database:MySqlServer"]);
 
-        // CMS.API.Core.Tests empties the same schemas: the two test runs take turns.
-        _lock = new MySqlConnection(database);
-        _lock.Open();
-        Execute(_lock, "SELECT GET_LOCK('cms_test_schemas', 600); SET FOREIGN_KEY_CHECKS = 0; " +
-                       "DROP DATABASE IF EXISTS gb_pelterix; CREATE DATABASE gb_pelterix; " +
-                       "DROP DATABASE IF EXISTS transport_cms; CREATE DATABASE transport_cms; SET FOREIGN_KEY_CHECKS = 1;");
+        _connection = new MySqlConnection(server.ConnectionString);
+        _connection.Open();
+        Execute(_connection, $"CREATE DATABASE {Cms}; CREATE DATABASE {BackOffice};");
+        server.Database = Cms;
 
         _factory = new WebApplicationFactory<Program>().WithWebHostBuilder(b => b
             .UseSetting("urls", "http://127.0.0.1:0")
-            .UseSetting("Database:MySqlServer", database)
+            .UseSetting("Database:MySqlServer", server.ConnectionString)
+            .UseSetting("Database:BackOfficeSchema", BackOffice)
             .UseSetting("Authentication:Token", Token));
         _factory.UseKestrel(0);
         _factory.StartServer();
 
         // The employee the client's "u-id" header names (BackOffice table, audited by the CMS tables).
-        Execute(_lock, $"INSERT INTO gb_pelterix.employee (id) VALUES ({EmployeeId})");
+        Execute(_connection, $"INSERT INTO {BackOffice}.employee (id) VALUES ({EmployeeId})");
 
         var services = new ServiceCollection();
         services.AddMemoryCache();
@@ -63,7 +68,7 @@ public sealed class CmsApiFixture : IDisposable
     /// <summary>
     /// Rows that no route of the client writes (BackOffice tables, SEO planning rows).
     /// </summary>
-    public void Sql(string sql) => Execute(_lock, sql);
+    public void Sql(string sql) => Execute(_connection, sql);
 
     private static void Execute(MySqlConnection connection, string sql)
     {
@@ -75,7 +80,9 @@ public sealed class CmsApiFixture : IDisposable
     {
         Client.Dispose();
         _factory.Dispose();
-        _lock.Dispose();
+        MySqlConnection.ClearAllPools();
+        Execute(_connection, $"SET FOREIGN_KEY_CHECKS = 0; DROP DATABASE IF EXISTS {Cms}; DROP DATABASE IF EXISTS {BackOffice}; SET FOREIGN_KEY_CHECKS = 1;");
+        _connection.Dispose();
     }
 
     private sealed record Options(Uri Url, string Token, IHttpClientFactory Factory) : ICmsApiOptions

@@ -62,10 +62,35 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Transport_models_of_a_site_and_of_its_service_come_through_the_helper()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "minibus.example", ProjectNameForSite = "Minibus" })).Data;
+        await Api.TransportModel().UpdateTransportAsync(new TransportModelEditDto { Name = "Crafter", Url = "crafter", CurrentSiteId = site.Id, ModelIsVisibleInCurrentSite = true });
+        await Api.TransportModel().UpdateTransportAsync(new TransportModelEditDto { Name = "Transit", Url = "transit" });
+
+        var model = Assert.Single((await Api.TransportModel().GetTransportModelsAsync(site.Id)).Data);
+        Assert.Equal("Crafter", model.Name);
+
+        var serviceId = (await Api.Service().CreateAsync(site.Id, 0)).Data;
+        Assert.True((await Api.TransportModel().GetToggleTransportToServiceAsync(serviceId, model.Id)).Success);
+        Assert.Equal(["Crafter"], (await Api.TransportModel().GetTransportModelByServiceIdAsync(site.Id, serviceId)).Data.Select(m => m.Name));
+        Assert.Empty((await Api.TransportModel().GetTransportModelByServiceIdAsync(site.Id, serviceId + 1000)).Data);
+    }
+
+    [Fact]
+    public async Task Site_network_saved_without_a_priority_is_saved()
+    {
+        var saved = await Api.SiteNetwork().UpdateAsync(new SiteNetworkDto { Name = "Vans" });
+
+        Assert.True(saved.Success, saved.Message);
+        Assert.Equal("Vans", (await Api.SiteNetwork().GetAsync(saved.Data.Id)).Data.Name);
+    }
+
+    [Fact]
     public async Task Site_gets_its_own_copies_of_its_network_pages_once()
     {
         const int network = 90;
-        fixture.Sql($"INSERT INTO transport_cms.site_network (id, name, back_id) VALUES ({network}, 'Coaches', 0)");
+        fixture.Sql($"INSERT INTO {fixture.Cms}.site_network (id, name, back_id) VALUES ({network}, 'Coaches', 0)");
         var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "coach.example", ProjectNameForSite = "Coach", SiteNetworkId = network })).Data;
         foreach (var url in new[] { "/rent", "/about" })
         {
@@ -87,9 +112,9 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     public async Task Employees_of_a_site_are_those_of_its_seo_planning()
     {
         var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "staff.example", ProjectNameForSite = "Staff" })).Data;
-        fixture.Sql("INSERT INTO gb_pelterix.client (id, name) VALUES (7, 'Petrov Petr Petrovich'); INSERT INTO gb_pelterix.holding_post (id, name) VALUES (3, 'SEO'); " +
-                    "INSERT INTO gb_pelterix.employee (id, client_id, post_id) VALUES (2, 7, 3); " +
-                    $"INSERT INTO transport_cms.seo_planing (site_id, employee_id) VALUES ({site.Id}, 2), ({site.Id}, 2), (NULL, {CmsApiFixture.EmployeeId})");
+        fixture.Sql($"INSERT INTO {fixture.BackOffice}.client (id, name) VALUES (7, 'Petrov Petr Petrovich'); INSERT INTO {fixture.BackOffice}.holding_post (id, name) VALUES (3, 'SEO'); " +
+                    $"INSERT INTO {fixture.BackOffice}.employee (id, client_id, post_id) VALUES (2, 7, 3); " +
+                    $"INSERT INTO {fixture.Cms}.seo_planing (site_id, employee_id) VALUES ({site.Id}, 2), ({site.Id}, 2), (NULL, {CmsApiFixture.EmployeeId})");
 
         var employee = Assert.Single((await Api.Employee().GetEmployeeBySite(site.Id)).Data);
         Assert.Equal((2, "Petrov Petr Petrovich", 3, "SEO"), (employee.Id, employee.Name, employee.ProfessionId, employee.ProfessionName));

@@ -59,6 +59,37 @@ public sealed class CmsWebTests : IDisposable
     }
 
     [Fact]
+    public async Task SiteNetworksScreenRendersTheGridOverItsDataAction()
+    {
+        var client = Client();
+        await SignInAsync(client);
+
+        var html = await client.GetStringAsync("/SiteNetworks");
+
+        Assert.Contains("id=\"grSiteNetworks\"", html);
+        Assert.Contains("data-read-url=\"/SiteNetwork/GetFiltered\"", html);
+        Assert.Contains("data-edit-url=\"/EditSiteNetwork/\"", html);
+        var rows = await client.PostAsync("/SiteNetwork/GetFiltered", new FormUrlEncodedContent(new Dictionary<string, string> { ["page"] = "1" }));
+        using var json = JsonDocument.Parse(await rows.Content.ReadAsStringAsync());
+        Assert.Equal(7, json.RootElement.GetProperty("Data")[0].GetProperty("Id").GetInt32());
+    }
+
+    [Fact]
+    public async Task SiteNetworkCardShowsTheRecordInAFormPostingToItsSaveAction()
+    {
+        var client = Client();
+        await SignInAsync(client);
+
+        var response = await client.GetAsync("/EditSiteNetwork/7");
+        var html = await response.Content.ReadAsStringAsync();
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Contains("action=\"/SiteNetwork/Update\"", html);
+        Assert.Contains("name=\"Name\" value=\"Coaches\"", html);
+        Assert.Contains(_apiCalls, c => c.Contains("SiteNetwork", StringComparison.OrdinalIgnoreCase) && c.EndsWith("/7"));
+    }
+
+    [Fact]
     public async Task WrongPasswordStaysOnTheLoginPage()
     {
         _passwordAccepted = false;
@@ -95,6 +126,7 @@ public sealed class CmsWebTests : IDisposable
             lock (_apiCalls) _apiCalls.Add(path);
             object data = path.Contains("Authentication", StringComparison.OrdinalIgnoreCase) ? _passwordAccepted
                 : path.Contains("GetByLogin", StringComparison.OrdinalIgnoreCase) ? new { Id = 3, Name = "Editor" }
+                : System.Text.RegularExpressions.Regex.IsMatch(context.Request.Url.AbsolutePath, @"/\d+$") ? new { Id = 7, Url = "example.test", Name = "Coaches" }
                 : new[] { new { Id = 7, Url = "example.test" } };
             var body = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(new { Code = 200, Data = data, DataCount = 42, Message = "" }));
             context.Response.ContentType = "application/json";

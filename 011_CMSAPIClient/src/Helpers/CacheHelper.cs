@@ -48,8 +48,16 @@ public class CacheHelper
     {
         try
         {
-            return (JsonSerializer.Deserialize<CmsApiResponse<T>>(content) ?? new CmsApiResponse<T>(),
-                string.Empty);
+            // Read as the fresh reply is read (CmsApiQuery): the envelope, then its Data as T.
+            var raw = (CmsApiResponse)JsonSerializer.Deserialize(content, typeof(CmsApiResponse), CmsContext.Default)!;
+            var result = CmsApiResponse<T>.FromRaw(raw);
+
+            if (raw.Data is not null)
+                result.Data = (T)JsonSerializer.Deserialize(raw.Data, typeof(T), CmsContext.Default)!;
+
+            result.RawJson = content;
+
+            return (result, string.Empty);
         }
         catch (Exception ex)
         {

@@ -15,8 +15,8 @@ namespace CMS.API.Controllers;
 /// </summary>
 public class TransportModelController(IRepository<TransportModel> repository, IRepository<Service> serviceRepository,
     IRepository<BackTransportModel> backTransportModelRepository, IRepository<BackClusterTransportVehicle> clusterRepository,
-    IRepository<AutoparkCategory> autoparkCategoryRepository, IRepository<TransportModelSiteData> siteDataRepository,
-    IRepository<Site> siteRepository, IFilterHelper<TransportModel, TransportModelFilterDto> filterHelper, IKendoHelper kendoHelper, IMapper mapper)
+    IRepository<TransportModelSiteData> siteDataRepository, IRepository<Site> siteRepository,
+    IFilterHelper<TransportModel, TransportModelFilterDto> filterHelper, ITransportModelHelper transportModelHelper, IKendoHelper kendoHelper, IMapper mapper)
     : EntityControllerBase<TransportModel, TransportModelDto>(repository, kendoHelper, mapper)
 {
     [HttpPost("Filtered")]
@@ -76,29 +76,19 @@ public class TransportModelController(IRepository<TransportModel> repository, IR
     /// </summary>
     [HttpGet("BySite/{siteId:int}")]
     public async Task<IActionResult> GetTransportModels(int siteId) =>
-        Answer(Mapper.Map<List<TransportModelDto>>(await Repository.Query()
-            .Where(m => m.CurrentSitesData.Any(d => d.SiteId == siteId && d.IsVisible)).ToListAsync()));
+        Answer(await transportModelHelper.GetModels(siteId, m => m.CurrentSitesData.Any(d => d.SiteId == siteId && d.IsVisible)));
 
     [HttpGet("ByServiceUrl/{siteId:int}")]
-    public async Task<IActionResult> GetTransportModelsByServiceUrl(int siteId, string url)
-    {
-        var service = await serviceRepository.Query().FirstOrDefaultAsync(s => s.SiteId == siteId && s.Url == url);
-        return Answer(Mapper.Map<List<TransportModelDto>>(service?.TransportModels.ToList() ?? []));
-    }
+    public async Task<IActionResult> GetTransportModelsByServiceUrl(int siteId, string url) =>
+        Answer(await transportModelHelper.GetModelsByService(siteId, s => s.SiteId == siteId && s.Url == url));
 
     [HttpGet("ByServiceId/{siteId:int}/{serviceId:int}")]
-    public async Task<IActionResult> GetTransportModelsByServiceId(int siteId, int serviceId)
-    {
-        var service = await serviceRepository.GetByIdAsync(serviceId);
-        return Answer(Mapper.Map<List<TransportModelDto>>(service?.TransportModels.ToList() ?? []));
-    }
+    public async Task<IActionResult> GetTransportModelsByServiceId(int siteId, int serviceId) =>
+        Answer(await transportModelHelper.GetModelsByService(siteId, s => s.Id == serviceId));
 
     [HttpGet("ByCategoryId/{siteId:int}/{categoryId:int}")]
-    public async Task<IActionResult> GetTransportModelsByCategoryId(int siteId, int categoryId)
-    {
-        var category = await autoparkCategoryRepository.GetByIdAsync(categoryId);
-        return Answer(Mapper.Map<List<TransportModelDto>>(category?.Buses.ToList() ?? []));
-    }
+    public async Task<IActionResult> GetTransportModelsByCategoryId(int siteId, int categoryId) =>
+        Answer(await transportModelHelper.GetModelsByAutoparkCategory(siteId, c => c.Id == categoryId));
 
     /// <summary>
     /// Links the model to the service, or unlinks it when it is linked already.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using CMS.API.Core.Config;
 using CMS.API.Core.DAL.Generators;
 using CMS.API.Core.Listeners;
@@ -12,6 +13,7 @@ using HibernatingRhinos.Profiler.Appender.NHibernate;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
+using MySql.Data.MySqlClient;
 using NHibernate;
 using NHibernate.Caches.CoreMemoryCache;
 using NHibernate.Cfg;
@@ -106,8 +108,12 @@ namespace CMS.API.Core.DAL;
              }
          }
          
-         // Unqualified table names resolve to this schema.
-         config.AddProperties( new Dictionary<string, string>{{"default_schema", "transport_cms"}});
+         // Unqualified table names resolve to this schema: the connection string's database.
+         config.AddProperties( new Dictionary<string, string>{{"default_schema", new MySqlConnectionStringBuilder(_config.MySqlServer).Database}});
+
+         // The BackOffice tables (gb_pelterix in the mappings) stand in the schema the settings name.
+         if (!string.IsNullOrEmpty(_config.BackOfficeSchema))
+             UseBackOfficeSchema(config, _config.BackOfficeSchema);
 
          // Listeners are added only in Production, so other environments never run them.
          if (_isProduction) 
@@ -125,6 +131,20 @@ namespace CMS.API.Core.DAL;
          return config.BuildSessionFactory();
      }
      
+     private static void UseBackOfficeSchema(Configuration cfg, string schema)
+     {
+         const string mapped = "gb_pelterix";
+
+         foreach (var table in cfg.ClassMappings.Select(c => c.Table).Concat(cfg.CollectionMappings.Select(c => c.CollectionTable)))
+         {
+             if (table?.Schema == mapped)
+                 table.Schema = schema;
+         }
+
+         foreach (var formula in cfg.ClassMappings.SelectMany(c => c.PropertyIterator).SelectMany(p => p.ColumnIterator).OfType<NHibernate.Mapping.Formula>())
+             formula.FormulaString = formula.FormulaString.Replace(mapped + ".", schema + ".");
+     }
+
      /// <summary>
      /// Migrations always run, whether validation passed or the schema had to be updated first.
      /// </summary>

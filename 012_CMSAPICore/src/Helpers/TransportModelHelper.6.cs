@@ -13,7 +13,7 @@ namespace CMS.API.Core.Helpers;
 public partial class TransportModelHelper : ITransportModelHelper
 {
     public async Task<List<TransportModelDto>> GetByIds(
-        int siteId)
+        int siteId, Expression<Func<Service, bool>> whereFunc)
     {
         var (site, siteNetworkId) = await GetSiteForModels(siteId);
 

@@ -82,7 +82,7 @@ namespace CMS.API.Core.Helpers
 			
 			// This may be null when the network has no back-office entry; it is passed to
 			// ToNatCurrency as it is.
-			var backSiteNetwork = backSiteNetworks.Find(e => e.SiteNetworkId == siteNetworkId);
+			var backSiteNetwork = backSiteNetworks.Find(e => e.Id == siteNetworkId);
 			foreach (var transport in transportModelDtoList)
 			{
 				var backModel = backTransportModels.Find(m => m.Id == transport.BackTransportModelId);
@@ -125,10 +125,10 @@ namespace CMS.API.Core.Helpers
 					{
 						// Missing tariff values become 0; prices are converted to local currency.
 						transport.MinOrderHours = tariff.MinOrderHour ?? 0;
-						transport.PricePerHour = ToNatCurrency(
+						transport.PricePerHour = ConvertToNetworkPrice(
 							(decimal)tariff.PricePerHour.GetValueOrDefault(),
 							backSiteNetwork);
-						transport.PricePerKm = ToNatCurrency(
+						transport.PricePerKm = ConvertToNetworkPrice(
 							(decimal)tariff.PricePerKm.GetValueOrDefault(),
 							backSiteNetwork);
 						transport.TimeOfSupply = tariff.TimeOfSupply ?? 0;

@@ -75,9 +75,10 @@ public partial class TransportModelHelper : ITransportModelHelper
         int siteId,
         Expression<Func<Service, bool>> whereFunc)
     {
+        // The models linked to the matching services (transport_models_to_services).
         var query = _serviceRepository
             .Query(whereFunc)
-            .Select(s => s.TransportModel);
+            .SelectMany(s => s.TransportModels);
 
         var models = await query.ToListAsync();
         return await ConvertToDto(models, await _siteRepository.GetAsync(siteId), null);
@@ -89,7 +90,7 @@ public partial class TransportModelHelper : ITransportModelHelper
     {
         List<TransportModel> models = await _autoparkCategoryRepository
             .Query(whereFunc)
-            .Select(s => s.TransportModel)
+            .SelectMany(s => s.Buses)
             .ToListAsync();
         return await ConvertToDto(models, await _siteRepository.GetAsync(siteId), null);
     }
@@ -122,11 +123,12 @@ public partial class TransportModelHelper : ITransportModelHelper
         int? siteNetworkId)
     {
         var modelIds = models.Select(x => x.Id).ToList();
-        // Both queries are started before either is awaited, so they can overlap. Each uses the
-        // full id list, which keeps the per-model loop below free of database calls.
+        // Each query uses the full id list, which keeps the per-model loop below free of database
+        // calls. They run one after the other: one session takes one query at a time.
         Task<List<CustomPrice>> customPriceTask = _customPriceRepository
             .Query(cpr => modelIds.Contains(cpr.Model.Id))
             .ToListAsync();
+        List<CustomPrice> customPrice = await customPriceTask;
         Task<List<TransportModelPhoto>> transportModelPhotoTask = _transportModelPhotoRepository
             .Query(e =>
                 e.SiteId == site.Id &&
@@ -135,7 +137,6 @@ public partial class TransportModelHelper : ITransportModelHelper
                 e.TransportModelId == null ||
                 modelIds.Contains(e.TransportModelId ?? -1))
             .ToListAsync();
-        List<CustomPrice> customPrice = await customPriceTask;
         List<TransportModelPhoto> transportModelPhoto = await transportModelPhotoTask;
         List<TransportModelDto> dtoList = models.Select(
                 model =>
@@ -200,8 +201,7 @@ public partial class TransportModelHelper : ITransportModelHelper
         List<int> ids = transportModelDtoList.Select(e => e.Id).ToList();
         List<TransportModel> transportModel = await _transportModelRepository
             .Query(e => ids.Contains(e.Id))
-            .FetchMany(e => e.Service)
-            .Fetch(e => e.Site)
+            .FetchMany(e => e.Services)
             .ToListAsync();
         List<int> uniqueBackModelIds = transportModelDtoList.Select(e => e.BackTransportModelId).Distinct().ToList();
         List<BackTransportModel> backTransportModel = await _backTransportModelRepository
@@ -213,7 +213,7 @@ public partial class TransportModelHelper : ITransportModelHelper
             .Where(e => !string.IsNullOrEmpty(e.ClusterTransport?.Name))
             .Select(e => e.ClusterTransport.Name.ToLowerInvariant())
             .ToHashSet();
-        Tariff? tariff = await _tariffRepository.FirstOrDefaultAsync(e => e.Site.Network.Id == siteNetworkId);
+        Tariff? tariff = await _tariffRepository.FirstOrDefaultAsync(e => e.Site!.SiteNetwork.Id == siteNetworkId);
         // When no tariff exists for the network, the tariff != null check makes this query return
         // nothing. Every model then stops before ClientNetworkPrice is set.
         List<Tariff> tariffsWithAdditional = await _tariffRepository
@@ -239,7 +239,7 @@ public partial class TransportModelHelper : ITransportModelHelper
             {
                 TransportType? netTransport =
                     await _transportTypeRepository.FirstOrDefaultAsync(e => e.Name == backType.Name);
-                if (netTransport != null) transport.NetworkTransportType = netTransport.ToDTO();
+                if (netTransport != null) transport.NetworkTransportType = _mapper.Map<TransportTypeDto>(netTransport);
             }
 
             transport.ClusterName = backModel.ClusterTransport?.Name.ToLowerInvariant();
@@ -253,10 +253,9 @@ public partial class TransportModelHelper : ITransportModelHelper
             // MarginPercent is treated as a percentage of the back-office price, and null counts
             // as 0. For example, price 2000 with 15 gives 300. The cast to int drops any fraction.
             transport.ClientPrice = (int)(backModel.Price * (clientTariff.MarginPercent.GetValueOrDefault() / 100));
-            transport.ClientComfortCategory = (await _transportClassRepository.FirstOrDefaultAsync(
-                (q) => q.Name == (backModel.ComfortClass?.Name == "Эконом"
-                    ? "Бюджет"
-                    : backModel.ComfortClass?.Name)))?.ToDTO();
+            var comfortName = backModel.ComfortClass?.Name == "Эконом" ? "Бюджет" : backModel.ComfortClass?.Name;
+            var comfortClass = await _transportClassRepository.FirstOrDefaultAsync(q => q.Name == comfortName);
+            transport.ClientComfortCategory = comfortClass == null ? null : _mapper.Map<SimpleDto>(comfortClass);
             // The network price is taken from the tariff that lists the client tariff as its
             // additional tariff. The same percentage rule applies: ClientPrice 300 with 50 gives
             // 150.
@@ -377,7 +376,7 @@ public partial class TransportModelHelper : ITransportModelHelper
         // dropping to 0. A price of exactly 50 is also left as is.
         if (price > 50)
         {
-            price = siteNetwork is { TypeOfRounding: TypeOfRounding.Up }
+            price = siteNetwork is { TypeOfRounding: TypeOfRounding.InLargeDirection }
                 ? price + (50 - remainder)
                 : price - remainder;
         }

@@ -49,6 +49,7 @@ public class BackTransportModelMap : BaseBackOfficeMap<BackTransportModel>
         });
         Property(x => x.CmsName, m => { m.Column("urlname"); });
         Property(x => x.NumPlaces, m => { m.Column("num_places"); });
+        Property(x => x.Price, m => { m.Column("price"); });
 
         ManyToOne(x => x.ComfortClass, m => { m.Column("comfort_class"); });
         ManyToOne(x => x.ClusterTransport, m => { m.Column("cluster_id"); });

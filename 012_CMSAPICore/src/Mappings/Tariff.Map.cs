@@ -32,6 +32,21 @@ namespace CMS.API.Core.Mappings
 				m.Update(false);
 			});
 
+			Property(i => i.MarginPercent, m =>
+			{
+				m.Column("margin_percent");
+			});
+
+			ManyToOne(i => i.Site, m =>
+			{
+				m.Column("site_id");
+			});
+
+			ManyToOne(i => i.AdditionalTariff, m =>
+			{
+				m.Column("additional_tariff_id");
+			});
+
 			Property(i => i.MinOrderHour, m =>
 			{
 				m.Column("min_order_hour");

@@ -51,5 +51,11 @@ public class TransportAuditableModelPhotoMap : BaseAuditableModelMap<TransportMo
         ManyToOne(i => i.TransportModel, y => { y.Column("TransportModel_id"); });
         ManyToOne(i => i.Site, y => { y.Column("Site_id"); });
         ManyToOne(i => i.SiteNetwork, y => { y.Column("site_network_id"); });
+
+        Bag(i => i.ConvertedPhotos, c =>
+        {
+            c.Key(k => k.Column("photo_id"));
+            c.Inverse(true);
+        }, i => i.OneToMany());
     }
 }

@@ -47,6 +47,11 @@ namespace CMS.API.Core.Models
         public virtual int? NumPlaces { get; set; }
 
         /// <summary>
+        /// Цена (the BackOffice price that client tariffs add their margin to)
+        /// </summary>
+        public virtual decimal Price { get; set; }
+
+        /// <summary>
         /// Название CMS
         /// </summary>
 

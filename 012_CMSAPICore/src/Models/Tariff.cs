@@ -45,5 +45,20 @@ namespace CMS.API.Core.Models
         /// Кластер id
         /// </summary>
         public virtual int? ClusterId { get; set; }
+
+        /// <summary>
+        /// The site whose network the tariff prices for.
+        /// </summary>
+        public virtual Site? Site { get; set; }
+
+        /// <summary>
+        /// The client tariff this one adds its margin on top of.
+        /// </summary>
+        public virtual Tariff? AdditionalTariff { get; set; }
+
+        /// <summary>
+        /// Margin in percent of the price it applies to.
+        /// </summary>
+        public virtual decimal? MarginPercent { get; set; }
     }
 }

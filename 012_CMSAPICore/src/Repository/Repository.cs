@@ -36,6 +36,21 @@ public class Repository<T> : IRepository<T> where T : BaseModel
         return _session.Query<T>().Where(i => i.Id == id);
     }
 
+    public IQueryable<T> Query(Expression<Func<T, bool>> predicate)
+    {
+        return _session.Query<T>().Where(predicate);
+    }
+
+    public Task<T?> GetAsync(int? id, CancellationToken cancellationToken = default)
+    {
+        return GetByIdAsync(id, cancellationToken);
+    }
+
+    public async Task<T?> FirstOrDefaultAsync(Expression<Func<T, bool>> predicate, CancellationToken cancellationToken = default)
+    {
+        return await Query().FirstOrDefaultAsync(predicate, cancellationToken);
+    }
+
     public bool Exists(int id)
     {
         return Exists(q => q.Id == id);

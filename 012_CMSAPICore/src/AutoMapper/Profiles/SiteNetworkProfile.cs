@@ -24,7 +24,7 @@ namespace CMS.API.Core.AutoMapper.Profiles
 
             //Dto => Entity
             CreateMap<SiteNetworkDto, SiteNetwork>()
-                .ForMember(d => d.Priority, o => o.MapFrom(i => new Priority { Id = i.PriorityId }));
+                .ForMember(d => d.Priority, o => o.MapFrom(i => i.PriorityId > 0 ? new Priority { Id = i.PriorityId } : null));
 
             //Entity => SimpleDto
             CreateMap<SiteNetwork, SimpleDto>()

@@ -11,6 +11,7 @@ public class TransportTypeProfile : Profile
         CreateMap<TransportType, TransportTypeDto>();
         CreateMap<TransportTypeDto, TransportType>();
         CreateMap<TransportType, SimpleDto>();
+        CreateMap<TransportClass, SimpleDto>();
         // Back types and comfort classes map only to the simple form, for use in lookup lists.
         CreateMap<BackTransportType, SimpleDto>();
         CreateMap<BackTransportComfortClass, SimpleDto>();

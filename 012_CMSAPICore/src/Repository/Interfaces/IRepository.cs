@@ -21,6 +21,9 @@ public interface IRepository<T> where T : BaseModel
     Task<List<T>> GetAllCacheableAsync(CancellationToken cancellationToken = default);
     IQueryable<T> Query();
     IQueryable<T> Query(int id);
+    IQueryable<T> Query(Expression<Func<T, bool>> predicate);
+    Task<T?> GetAsync(int? id, CancellationToken cancellationToken = default);
+    Task<T?> FirstOrDefaultAsync(Expression<Func<T, bool>> predicate, CancellationToken cancellationToken = default);
     /// <summary>
     /// Load can give a proxy that is not fetched until it is used, unlike GetById.
     /// </summary>
