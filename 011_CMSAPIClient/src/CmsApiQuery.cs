@@ -22,7 +22,8 @@ public class CmsApiQuery : ICmsApiQuery
     private readonly bool _useCache;
     private readonly IMemoryCache _cache;
     private readonly CacheHelper _helper;
-    private readonly List<string> _cacheKeys = [];
+    // The memory cache is shared by every request's query, and so are the keys saved in it.
+    private static readonly List<string> _cacheKeys = [];
 
     public CmsApiQuery(ICmsApiOptions apiOptions, IMemoryCache cache, CacheHelper helper)
     {
@@ -61,6 +62,7 @@ public class CmsApiQuery : ICmsApiQuery
 
             var response = await ExecuteInternal<TReturn>(apiRequest,
                 allowCache ? _helper.GetCacheKey(resource, headers) : null, cancellationToken);
+            InvalidateCacheAfterChange(method, useCacheForRequest);
 
             return response;
         }
@@ -103,6 +105,7 @@ public class CmsApiQuery : ICmsApiQuery
 
             var response = await ExecuteInternal<TReturn>(apiRequest,
                 allowCache ? _helper.GetCacheKey(key, headers) : null, cancellationToken);
+            InvalidateCacheAfterChange(method, useCacheForRequest);
 
             return response;
         }
@@ -171,12 +174,24 @@ public class CmsApiQuery : ICmsApiQuery
 
     public void InvalidateCache()
     {
-        _helper.InvalidateCache(_cache, _cacheKeys);
+        lock (_cacheKeys)
+            _helper.InvalidateCache(_cache, _cacheKeys);
     }
 
     public void RemoveCacheByKey(string url)
     {
-        _helper.RemoveCacheByKey(_cache, _cacheKeys, url);
+        lock (_cacheKeys)
+            _helper.RemoveCacheByKey(_cache, _cacheKeys, url);
+    }
+
+    /// <summary>
+    /// A change (PUT, DELETE, or a request its caller keeps out of the cache) makes the stored replies
+    /// stale, so lists and cards read after it come from the API again.
+    /// </summary>
+    private void InvalidateCacheAfterChange(HttpMethod method, bool? useCacheForRequest)
+    {
+        if (method == HttpMethod.Put || method == HttpMethod.Delete || useCacheForRequest == false)
+            InvalidateCache();
     }
 
 
@@ -215,7 +230,8 @@ public class CmsApiQuery : ICmsApiQuery
             if (!_useCache || cacheKey is null)
                 return result;
 
-            _helper.SaveToCache(_cache, _cacheKeys, cacheKey, content);
+            lock (_cacheKeys)
+                _helper.SaveToCache(_cache, _cacheKeys, cacheKey, content);
         }
         catch (Exception ex)
         {

@@ -105,6 +105,28 @@ public class CmsApiClientTests
     }
 
     [Fact]
+    public async Task AChangeInOneRequestClearsTheRepliesCachedByAnother()
+    {
+        using var server = new Server("""{"code":200,"data":[{"id":1,"name":"High"}],"dataCount":1}""");
+        var services = new ServiceCollection();
+        services.AddMemoryCache();
+        services.AddHttpClient();
+        services.AddSingleton<CacheHelper>();
+        services.AddScoped<ICmsApiOptions>(sp => new Options(server.Url, true, sp.GetRequiredService<IHttpClientFactory>()));
+        services.AddScoped<ICmsApiQuery, CmsApiQuery>();
+        services.AddScoped<ICmsApiService, CmsApiService>();
+        var provider = services.BuildServiceProvider();
+        ICmsApiService Request() => provider.CreateScope().ServiceProvider.GetRequiredService<ICmsApiService>();
+
+        await Request().Priority().GetForListAsync();
+        await Request().Priority().GetForListAsync();
+        await Request().Priority().DeleteAsync(1);
+        await Request().Priority().GetForListAsync();
+
+        Assert.Equal(["GET", "DELETE", "GET"], server.Requests.Select(r => r.Method));
+    }
+
+    [Fact]
     public async Task PostsWithOtherBodiesAreNotAnsweredFromTheCache()
     {
         using var server = new Server("""{"Code":200,"Data":[],"DataCount":0}""");
