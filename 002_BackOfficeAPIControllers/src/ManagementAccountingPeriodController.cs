@@ -17,6 +17,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq.Expressions;
 using System.Text;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -74,7 +75,7 @@ public class ManagementAccountingPeriodController : BaseController
 
         var sum = new ManagementAccountingPeriodFooterDto();
         if (mapped.Total > 0)
-            sum.Sum = await query.SumAsync(s => s.Sum) ?? 0;
+            sum.Sum = await query.SumAsync(s => (decimal?)s.Sum) ?? 0;
         output.Footer = sum;
 
         var actTotalSum = new ManagementAccountingPeriodFooterDto();
@@ -191,7 +192,7 @@ public class ManagementAccountingPeriodController : BaseController
                     newPeriods.Add(m);
                 }
 
-                var status = await _pipelineStatusHelper.GetInitialStatusForPipelineType(PipelineType.ManagementAccountingPeriod);
+                var status = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ManagementAccountingPeriod);
                 foreach (var period in newPeriods)
                 {
                     period.PipelineStatus = status;
@@ -206,7 +207,7 @@ public class ManagementAccountingPeriodController : BaseController
                 model.CreatedBy = currentEmployee;
                 model.Order = order;
                 model.Month = dto.Month.StartOfMonth();
-                model.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(PipelineType.ManagementAccountingPeriod);
+                model.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ManagementAccountingPeriod);
                 await _managementAccountingPeriodHelper.SetStatus(model);
                 await _managementAccountingPeriodRepository.SaveOrUpdateAsync(model);
                 dto = model.MapTo<ManagementAccountingPeriodDto>(Mapper);
@@ -365,7 +366,7 @@ public class ManagementAccountingPeriodController : BaseController
         var actSum = await _baseActRepository.Query(id)
             .SelectMany(a => a.NomenclatureItems)
             .SumAsync(i => i.TotalSum) ?? 0;
-        var periodsSum = await _managementAccountingPeriodRepository.Query().Where(p => p.Act.Id == id).SumAsync(s => s.Sum) ?? 0;
+        var periodsSum = await _managementAccountingPeriodRepository.Query().Where(p => p.Act.Id == id).SumAsync(s => (decimal?)s.Sum) ?? 0;
 
         return Ok(actSum - periodsSum);
     }
@@ -412,7 +413,7 @@ public class ManagementAccountingPeriodController : BaseController
                 newPeriods.Add(m);
             }
 
-            var status = await _pipelineStatusHelper.GetInitialStatusForPipelineType(PipelineType.ManagementAccountingPeriod);
+            var status = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ManagementAccountingPeriod);
             foreach (var period in newPeriods)
             {
                 period.PipelineStatus = status;
@@ -430,7 +431,7 @@ public class ManagementAccountingPeriodController : BaseController
                 Month = dateMonth.StartOfMonth(),
                 Sum = sum,
                 Contract = act?.Contract,
-                PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(PipelineType.ManagementAccountingPeriod)
+                PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ManagementAccountingPeriod)
             };
 
             await _managementAccountingPeriodHelper.SetStatus(period);
@@ -498,7 +499,7 @@ public class ManagementAccountingPeriodController : BaseController
             Order = new Order { Id = map.OrderId.Value },
             Sum = sum,
             Contract = act.Contract,
-            PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(PipelineType.ManagementAccountingPeriod)
+            PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ManagementAccountingPeriod)
         };
 
         await _managementAccountingPeriodHelper.SetStatus(newPeriod);

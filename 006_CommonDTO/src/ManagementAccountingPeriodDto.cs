@@ -117,6 +117,21 @@ public class ManagementAccountingPeriodDto : BaseDto, IContextSerializable
     /// </summary>
     public int? OrderId => Order?.Id;
 
+    /// <summary>
+    /// Менеджер для обсуждения
+    /// </summary>
+    public SimpleDto ManagerForDiscuss { get; set; }
+
+    /// <summary>
+    /// Результат проверки расхода
+    /// </summary>
+    public SimpleDto IncomeAndExpenseItemStatus { get; set; }
+
+    /// <summary>
+    /// A record not saved yet (the card sends id 0).
+    /// </summary>
+    public bool IsNew => Id == 0;
+
     #endregion
 
     

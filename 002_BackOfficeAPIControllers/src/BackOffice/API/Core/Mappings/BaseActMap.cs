@@ -19,6 +19,7 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         Property(x => x.OriginalReceived);
         ManyToOne(x => x.Contract);
         Property(x => x.TotalSum);
+        ManyToOne(x => x.IncomeAndExpenseItem);
         Bag(x => x.NomenclatureItems, c =>
         {
             c.Key(k => k.Column("act_id"));

@@ -38,5 +38,7 @@ public class BaseOrderMap : BaseMap<BaseOrder>
             c.Key(k => { k.Column("order_id"); k.ForeignKey("none"); });
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.InvoiceLinks, c => { c.Key(k => { k.Column("order_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.Debts, c => { c.Key(k => { k.Column("order_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
     }
 }

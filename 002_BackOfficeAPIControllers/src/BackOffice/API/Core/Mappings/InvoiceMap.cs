@@ -21,6 +21,11 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
             c.Key(k => k.Column("invoice_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.InvoiceLinks, c =>
+        {
+            c.Key(k => k.Column("invoice_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.InvoiceActs, c =>
         {
             c.Key(k => k.Column("invoice_id"));

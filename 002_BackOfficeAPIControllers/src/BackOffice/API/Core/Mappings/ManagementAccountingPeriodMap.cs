@@ -6,5 +6,22 @@ public class ManagementAccountingPeriodMap : BaseMap<ManagementAccountingPeriod>
 {
     public ManagementAccountingPeriodMap() : base("management_accounting_period")
     {
+        ManyToOne(x => x.Act);
+        ReadOnlyProperty(x => x.ActId);
+        ManyToOne(x => x.Order);
+        ReadOnlyProperty(x => x.OrderId);
+        ManyToOne(x => x.Contract);
+        ReadOnlyProperty(x => x.ContractId);
+        Property(x => x.Month);
+        Property(x => x.Sum);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        ManyToOne(x => x.ChangedBy);
+        Property(x => x.ChangedOn);
+        ManyToOne(x => x.PipelineStatus);
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.IncomeAndExpenseItemStatus);
+        ReadOnlyProperty(x => x.IncomeAndExpenseItemStatusId);
+        ManyToOne(x => x.ManagerForDiscuss);
     }
 }

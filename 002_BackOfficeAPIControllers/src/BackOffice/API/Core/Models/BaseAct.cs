@@ -28,6 +28,11 @@ public class BaseAct : BaseFinDocument
     /// <summary>
     /// The act's lines.
     /// </summary>
+    /// <summary>
+    /// Статья доходов и расходов of the act (its duration spreads the act over the accounting periods).
+    /// </summary>
+    public virtual IncomeAndExpenseItem IncomeAndExpenseItem { get; set; }
+
     public virtual IList<ActItem> NomenclatureItems { get; set; } = new List<ActItem>();
 
     /// <summary>

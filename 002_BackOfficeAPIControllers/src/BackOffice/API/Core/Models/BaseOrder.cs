@@ -68,6 +68,16 @@ public class BaseOrder : BaseModel
     public virtual IList<Ride> Producers { get; set; } = new List<Ride>();
 
     /// <summary>
+    /// The invoices' links to the order, each with the part of its invoice the order takes.
+    /// </summary>
+    public virtual IList<OrderInvoice> InvoiceLinks { get; set; } = new List<OrderInvoice>();
+
+    /// <summary>
+    /// The order's debts (the client's unpaid money for it).
+    /// </summary>
+    public virtual IList<Debt> Debts { get; set; } = new List<Debt>();
+
+    /// <summary>
     /// Plan revenue and consumption: the rides' prices and their carriers' prices (as the order grid sums them).
     /// </summary>
     public virtual decimal PlanRevenue => Producers.Sum(p => p.ProducerPrice);

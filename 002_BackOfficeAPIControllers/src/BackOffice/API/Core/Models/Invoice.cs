@@ -30,6 +30,11 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<InvoiceAct> InvoiceActs { get; set; } = new List<InvoiceAct>();
 
+    /// <summary>
+    /// The invoice's links to orders, each with the part of the invoice the order takes.
+    /// </summary>
+    public virtual IList<OrderInvoice> InvoiceLinks { get; set; } = new List<OrderInvoice>();
+
     public override string EntityUrl => $"/Invoice/EditInvoice/{Id}";
 
     /// <summary>
