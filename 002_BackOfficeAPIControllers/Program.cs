@@ -3,6 +3,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Repositories;
+using BackOffice.API.Core.SignalR.Hubs;
 using BackOffice.API.Filters;
 using BackOffice.API.HostedServices;
 using BackOffice.API.Middlewares;
@@ -50,6 +51,7 @@ services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
 services.AddHostedService<StartupService>();
 services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));
 services.AddHangfireServer();
+services.AddSignalR();
 
 // Callers send the token that the Authentication controller's Token action issues; it has no expiry.
 services.AddAuthentication(JwtBearerDefaults.AuthenticationScheme).AddJwtBearer(o => o.TokenValidationParameters = new TokenValidationParameters
@@ -72,4 +74,7 @@ app.UseAuthentication();
 app.UseAuthorization();
 app.UseMiddleware<PermissionMiddleware>();
 app.MapControllers();
+// 001's CallTaskService and CorrespondenceService connect without a token (their HubConnections send none).
+app.MapHub<CallTaskHub>("/ws/callTask").AllowAnonymous();
+app.MapHub<CorrespondenceHub>("/ws/correspondence").AllowAnonymous();
 app.Run();

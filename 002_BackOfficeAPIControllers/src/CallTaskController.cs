@@ -4,12 +4,14 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
+using BackOffice.API.Core.SignalR.Hubs;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
 using Common.DTO;
 using Hangfire;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.SignalR;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers
@@ -23,6 +25,7 @@ namespace BackOffice.API.Controllers
         private readonly IRepository<CallTaskUnit> _callTaskUnitRepository;
         private readonly IValidator<CallTask> _callTaskValidator;
         private readonly IRepository<Employee> _employeeRepository;
+        private readonly IHubContext<CallTaskHub> _callTaskHub;
 
         public CallTaskController(
             IMapper mapper,
@@ -33,6 +36,7 @@ namespace BackOffice.API.Controllers
             IRepository<CallTaskUnit> callTaskUnitRepository,
             IValidator<CallTask> callTaskValidator,
             IRepository<Employee> employeeRepository,
+            IHubContext<CallTaskHub> callTaskHub,
             IBaseDeleteValidationHelper? baseDeleteValidationHelper = null) : base(mapper, baseDeleteValidationHelper)
         {
             _callTaskRepository = callTaskRepository;
@@ -42,6 +46,7 @@ namespace BackOffice.API.Controllers
             _callTaskUnitRepository = callTaskUnitRepository;
             _callTaskValidator = callTaskValidator;
             _employeeRepository = employeeRepository;
+            _callTaskHub = callTaskHub;
         }
 
         [HttpPost]
@@ -131,6 +136,7 @@ namespace BackOffice.API.Controllers
             task.IsActive = isActive;
 
             await _callTaskRepository.UpdateAsync(task, cancellationToken);
+            await _callTaskHub.Clients.All.SendAsync(CallTaskHub.ToggleIsActive, id, isActive, cancellationToken);
 
             if (isActive)
             {

@@ -6,6 +6,8 @@ using Common.Code;
 using Common.DTO;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.SignalR;
+using BackOffice.API.Core.SignalR.Hubs;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers;
@@ -14,15 +16,18 @@ public class CallTaskUnitController : BaseController
 {
     private readonly IRepository<CallTaskUnit> _callTaskUnitRepository;
     private readonly IKendoHelper _kendoHelper;
+    private readonly IHubContext<CallTaskHub> _callTaskHub;
 
     public CallTaskUnitController(
         AutoMapper.IMapper mapper,
         IRepository<CallTaskUnit> callTaskUnitRepository,
         IKendoHelper kendoHelper,
+        IHubContext<CallTaskHub> callTaskHub,
         IBaseDeleteValidationHelper baseDeleteValidationHelper = null) : base(mapper, baseDeleteValidationHelper)
     {
         _callTaskUnitRepository = callTaskUnitRepository;
         _kendoHelper = kendoHelper;
+        _callTaskHub = callTaskHub;
     }
 
     [HttpPost]
@@ -55,6 +60,10 @@ public class CallTaskUnitController : BaseController
         existing.CallTask = dto.CallTask is null ? null : new CallTask { Id = dto.CallTask.Id };
 
         await _callTaskUnitRepository.SaveOrUpdateAsync(existing, cancellationToken);
+        if (dto.CallTask is not null)
+        {
+            await _callTaskHub.Clients.All.SendAsync(CallTaskHub.RefreshUnits, dto.CallTask.Id, cancellationToken);
+        }
         // The total is passed as 0 because a single saved unit is returned, not a page.
         return Ok<CallTaskUnitDto>(existing, 0);
     }

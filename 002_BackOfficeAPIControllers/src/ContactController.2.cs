@@ -98,6 +98,7 @@ namespace BackOffice.API.Controllers
 
                     var clientPostRelation = new ClientPostRelation
                     {
+                        Contact = contact,
                         Client = client,
                         IsWorking = true
                     };
@@ -252,7 +253,7 @@ namespace BackOffice.API.Controllers
                 // FirstOrDefaultAsync yields 0, and the second lookup by id 0 is expected to come
                 // back empty.
                 var newContactId = await _redirectInfoRepository.Query().Where(r =>
-                    r.EntityType == EntityType.Contact && r.OldId == contactId).Select(r => r.NewId)
+                    r.EntityType == (int)RedirectEntityType.Contact && r.OldId == contactId).Select(r => r.NewId)
                     .FirstOrDefaultAsync(cancellationToken);
                 contact = await _contactRepository.GetByIdAsync(newContactId, cancellationToken);
             }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using BackOffice.API.Core.Models;
+using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
 using Microsoft.AspNetCore.Mvc;
@@ -17,7 +18,10 @@ public partial class ContactController : BaseController {
     /// Lists contacts ordered by name with their contact infos and posts, in one unpaged result.
     /// The default-driver flag is set only when both clientId and vehicleId are given.
     /// </summary>
-    public async Task<IActionResult> GetContacts(int? clientId, int? vehicleId) {
+    [HttpGet]
+    [Route("ForList")]
+    [ProducesResponseType(typeof(ApiResponse<List<ContactShortDto>>), 200)]
+    public async Task<IActionResult> GetContacts([FromHeader] int? clientId, [FromHeader] int? vehicleId) {
         IQueryable<Contact> query = _contactRepository.Query();
         if (clientId.HasValue) {
             // With a client, the source becomes that client's post relations that have a contact;

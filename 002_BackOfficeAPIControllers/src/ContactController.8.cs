@@ -11,8 +11,8 @@ namespace BackOffice.API.Controllers
     public partial class ContactController : BaseController
     {
         [HttpGet]
-        [Route("Api/ContactController/GetContactsForObvirex")]
-        public async Task<IActionResult> GetContactsForObvirex(int clientId, int? vehicleId, CancellationToken cancellationToken)
+        [Route("ForObvirex")]
+        public async Task<IActionResult> GetContactsForObvirex([FromHeader] int clientId, [FromHeader] int? vehicleId, CancellationToken cancellationToken)
         {
             var query = _contactHelper
                 .GetFilteredQueryForObvirex(_contactRepository.Query(), clientId);

@@ -117,27 +117,27 @@ namespace BackOffice.API.Controllers
 					// The grid column shows a count of relations, not a stored field, so the
 					// ordering is on the collection size.
 					case "ClientPostRelationsCount":
-						query = (filter.Request.Sorts[0].SortDirection == GridSortDirection.Ascending ? query.OrderBy(c => c.ClientPostRelations.Count) : query.OrderByDescending(c => c.ClientPostRelations.Count));
+						query = (filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(c => c.ClientPostRelations.Count) : query.OrderByDescending(c => c.ClientPostRelations.Count));
 						filter.Request.Sorts.Clear();
 						break;
 					case "Name":
 						// Ordering on the trimmed name keeps names with leading spaces from
 						// sorting ahead of the rest.
-						query = (filter.Request.Sorts[0].SortDirection == GridSortDirection.Ascending ? query.OrderBy(c => c.Name.Trim()) : query.OrderByDescending(c => c.Name.Trim()));
+						query = (filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(c => c.Name.Trim()) : query.OrderByDescending(c => c.Name.Trim()));
 						filter.Request.Sorts.Clear();
 						break;
 					// The file columns are ordered by whether the contact has at least one file of
 					// that type.
 					case "PassportFileId":
-						query = (filter.Request.Sorts[0].SortDirection == GridSortDirection.Ascending ? query.OrderBy(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.Passport)) : query.OrderByDescending(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.Passport)));
+						query = (filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.Passport)) : query.OrderByDescending(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.Passport)));
 						filter.Request.Sorts.Clear();
 						break;
 					case "PhotoFileId":
-						query = (filter.Request.Sorts[0].SortDirection == GridSortDirection.Ascending ? query.OrderBy(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.Photo)) : query.OrderByDescending(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.Photo)));
+						query = (filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.Photo)) : query.OrderByDescending(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.Photo)));
 						filter.Request.Sorts.Clear();
 						break;
 					case "RightsFileId":
-						query = (filter.Request.Sorts[0].SortDirection == GridSortDirection.Ascending ? query.OrderBy(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.DriverLicense)) : query.OrderByDescending(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.DriverLicense)));
+						query = (filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending ? query.OrderBy(e => e.Files.Any(r => r.FileTypeId == (int)FileTypes.DriverLicense)) : query.OrderByDescending(e => e.Files.All(r => r.FileTypeId != (int)FileTypes.DriverLicense)));
 						filter.Request.Sorts.Clear();
 						break;
 					// Other members are left in the sort list for the grid helper to apply.
@@ -231,6 +231,7 @@ namespace BackOffice.API.Controllers
 			return Ok(contacts);
 		}
 
+#if false // ForList and ForObvirex read another version's model (Limnited, ClientPostRelation.PostType, ContactInfo.Info/InfoType, MainEmployee); their current-model copies are built: ContactController.7 GetContacts (ForList) and ContactController.8 GetContactsForObvirex (ForObvirex)
 		/// <summary>
 		/// Все контакты для отображения в списке ассортимента
 		/// </summary>
@@ -327,6 +328,7 @@ namespace BackOffice.API.Controllers
 			// Sorting is done in memory on the mapped name, after the query has run.
 			return Ok(contacts.OrderBy(x => x.Name));
 		}
+#endif
 
 		/// <summary>
 		/// Контакт(участник заказа)
@@ -346,7 +348,7 @@ namespace BackOffice.API.Controllers
 			{
 				// When no redirect row exists, FirstOrDefault yields 0, and that is the id looked
 				// up next.
-				var redirect = await _redirectInfoRepository.Query().Where(r => (int)r.EntityType == (int)EntityTypes.Contact && r.OldId == id).Select(r => r.NewId).FirstOrDefaultAsync();
+				var redirect = await _redirectInfoRepository.Query().Where(r => r.EntityType == (int)Common.Enums.RedirectEntityType.Contact && r.OldId == id).Select(r => r.NewId).FirstOrDefaultAsync();
 				contact = await _contactRepository.GetByIdAsync(redirect);
 			}
 			// Total is always sent as 0 for a single item.

@@ -12,6 +12,8 @@ using Calvirel.Messenger.Common.Enums;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using BackOffice.API.Core.SignalR.Hubs;
+using Microsoft.AspNetCore.SignalR;
 
 namespace BackOffice.API.Controllers;
 
@@ -24,6 +26,7 @@ public class WabaController : BaseController
 	private readonly IEmployeeService _employeeService;
 	private readonly IRepository<MessageSentViaWaba> _messageSentViaWabaRepository;
 	private readonly IRepository<Contact> _contactRepository;
+	private readonly IHubContext<CorrespondenceHub> _correspondenceHub;
 
 	public WabaController(
 		IMapper mapper,
@@ -33,7 +36,8 @@ public class WabaController : BaseController
 		IEmployeeService employeeService,
 		IRepository<MessageSentViaWaba> messageSentViaWabaRepository,
 		IRepository<Contact> contactRepository,
-		IRepository<WabaNumber> wabaNumberRepository)
+		IRepository<WabaNumber> wabaNumberRepository,
+		IHubContext<CorrespondenceHub> correspondenceHub)
 		: base(mapper, baseDeleteValidationHelper)
 	{
 		_wabaNumberRepository = wabaNumberRepository;
@@ -42,6 +46,7 @@ public class WabaController : BaseController
 		_employeeService = employeeService;
 		_contactRepository = contactRepository;
 		_wabaGrpcClient = wabaGrpcClient;
+		_correspondenceHub = correspondenceHub;
 	}
 
 	[HttpGet]
@@ -247,6 +252,7 @@ public class WabaController : BaseController
 		};
 
 		await _messageSentViaWabaRepository.SaveAsync(messageSendByWaba);
+		await _correspondenceHub.Clients.All.SendAsync(CorrespondenceHub.RefreshCorrespondence, CorrespondenceHub.GroupName(EntityType.Contact, dto.ContactId));
 		return Ok(new ContactWabaMessageDto { Message = response.Messages.First().Id });
 	}
 
@@ -306,6 +312,7 @@ public class WabaController : BaseController
 		};
 
 		await _messageSentViaWabaRepository.SaveAsync(messageSendByWaba);
+		await _correspondenceHub.Clients.All.SendAsync(CorrespondenceHub.RefreshCorrespondence, CorrespondenceHub.GroupName(EntityType.Contact, dto.ContactId));
 		return Ok(new ContactWabaMessageDto { Message = response.Messages.First().Id });
 	}
 

@@ -25,6 +25,39 @@ namespace Common.DTO
         public EntityType EntityType { get; set; }
 
         public string FullNameWithCells { get; set; } = string.Empty;
+
+        [DisplayName("Фамилия")]
+        public string Surname { get; set; }
+
+        [DisplayName("Имя")]
+        public string PersonName { get; set; }
+
+        [DisplayName("Отчество")]
+        public string Patronymic { get; set; }
+
+        [DisplayName("Баланс карты школьного транспорта")]
+        public decimal? SchoolTransportBalance { get; set; }
+
+        [DisplayName("Серия паспорта")]
+        public string PassportSeries { get; set; }
+
+        [DisplayName("Номер паспорта")]
+        public string PassportNumber { get; set; }
+
+        [DisplayName("Дата выдачи")]
+        public DateTime? PassportDateOfIssue { get; set; }
+
+        [DisplayName("Кем выдан")]
+        public string PassportIssuedBy { get; set; }
+
+        [DisplayName("Дата рождения")]
+        public DateTime? PassportDateOfBirth { get; set; }
+
+        [DisplayName("Место рождения")]
+        public string PassportPlaceOfBirth { get; set; }
+
+        [DisplayName("Адрес регистрации")]
+        public string PassportRegistrationAddress { get; set; }
         public static JsonSerializerContext GetContext() => ContactContext.Default;
     }
 }

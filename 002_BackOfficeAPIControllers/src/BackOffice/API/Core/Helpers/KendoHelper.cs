@@ -56,6 +56,22 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
 
     public bool UseFastSelect { get; set; }
 
+    public async Task<PaginatedData<TDto>> GetPaginatedAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel
+    {
+        var result = await ToDataSourceResultAsync<T>(query, request, selector, collectionSelectors, cancellationToken);
+        return new PaginatedData<TDto> { Data = mapper.Map<TDto>(result.Data.Cast<T>().ToList()), Total = result.Total };
+    }
+
+    public async Task<PaginatedData<TDto>> GetPaginatedAsyncWithContactType<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel
+    {
+        var result = await ToDataSourceResultAsync<T, TEntity, TDto>(query, request, selector, collectionSelectors, cancellationToken);
+        return new PaginatedData<TDto> { Data = mapper.Map<TDto>(result.Data.Cast<T>().ToList()), Total = result.Total };
+    }
+
     public Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
         CancellationToken cancellationToken) where T : BaseModel =>
         ToDataSourceResultAsync<T, TDto>(query, request, null, null, cancellationToken);

@@ -1,6 +1,7 @@
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using Common.DTO;
 
 namespace BackOffice.API.Core.Helpers;
 
@@ -21,4 +22,37 @@ public class MobileNotificationHelper(IRepository<MobileNotification> mobileNoti
             SendNow = true
         });
     }
+
+    /// <summary>
+    /// Notifications by their author, client, contact, type and application, the text searched in name and text, and
+    /// the creation period.
+    /// </summary>
+    public IQueryable<MobileNotification> GetFilteredQuery(IQueryable<MobileNotification> query, MobileNotificationFilterDto filter)
+    {
+        if (filter.SendedBy.Count > 0)
+            query = query.Where(n => filter.SendedBy.Contains(n.CreatedBy.Id));
+        if (filter.ClientId.HasValue)
+            query = query.Where(n => n.Client.Id == filter.ClientId);
+        if (filter.ContactId.HasValue)
+            query = query.Where(n => n.Contact.Id == filter.ContactId);
+        if (filter.TypesNotification.Count > 0)
+            query = query.Where(n => filter.TypesNotification.Contains(n.TypeNotification.Id));
+        if (filter.TypeApplication.HasValue)
+            query = query.Where(n => n.TypeApplication == filter.TypeApplication.Value);
+        if (!string.IsNullOrWhiteSpace(filter.SearchText))
+        {
+            var text = filter.SearchText.Trim().ToLower();
+            query = query.Where(n => n.Text.ToLower().Contains(text) || n.Name.ToLower().Contains(text));
+        }
+        if (filter.DateFrom.HasValue)
+            query = query.Where(n => n.CreatedOn >= filter.DateFrom.Value);
+        if (filter.DateTo.HasValue)
+            query = query.Where(n => n.CreatedOn < filter.DateTo.Value.Date.AddDays(1));
+        return query;
+    }
+
+    /// <summary>
+    /// Shows a hidden notification in the app, or hides a shown one.
+    /// </summary>
+    public void ChangeDisplayStatus(MobileNotification notification) => notification.IsDisplayed = !notification.IsDisplayed;
 }

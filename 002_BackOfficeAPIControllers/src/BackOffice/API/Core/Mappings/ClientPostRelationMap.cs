@@ -11,6 +11,7 @@ public class ClientPostRelationMap : BaseMap<ClientPostRelation>
         ManyToOne(x => x.Contact);
         ReadOnlyProperty(x => x.ContactId);
         ManyToOne(x => x.Post);
+        ReadOnlyProperty(x => x.PostId);
         Property(x => x.IsWorking);
         Property(x => x.IsResponsibleForPayments);
         Property(x => x.IsResponsibleForDocuments);

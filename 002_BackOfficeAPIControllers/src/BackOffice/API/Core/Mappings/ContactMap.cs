@@ -20,5 +20,16 @@ public class ContactMap : BaseReferenceMap<Contact>
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         Property(x => x.SchoolTransportBalance);
+        Property(x => x.Surname);
+        Property(x => x.PersonName);
+        Property(x => x.Patronymic);
+        Property(x => x.Commentary);
+        ManyToOne(x => x.Passport);
+        ReadOnlyProperty(x => x.PassportId);
+        Bag(x => x.Files, c =>
+        {
+            c.Key(k => k.Column("contact_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

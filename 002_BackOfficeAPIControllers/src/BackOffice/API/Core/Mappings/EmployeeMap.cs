@@ -17,6 +17,7 @@ public class EmployeeMap : BaseMap<Employee>
         // Rows made before the column existed read as UTC+0.
         Property(x => x.Utc, m => m.Column(c => { c.Name("utc"); c.Default(0); c.NotNullable(true); }));
         Property(x => x.InternalNumber);
+        Property(x => x.Driver);
         Property(x => x.FirstName);
         Property(x => x.LastName);
         Property(x => x.Birth);

@@ -22,6 +22,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         Property(x => x.Link, m => { m.Column("src"); m.Insert(false); m.Update(false); });
         ManyToOne(x => x.Contract);
         ManyToOne(x => x.Employee);
+        ReadOnlyProperty(x => x.EmployeeId);
+        ManyToOne(x => x.Contact);
         Property(x => x.Detached);
         ManyToOne(x => x.FileType);
         ReadOnlyProperty(x => x.FileTypeId);

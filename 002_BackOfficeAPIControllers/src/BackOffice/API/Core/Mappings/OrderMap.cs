@@ -9,5 +9,6 @@ public class OrderMap : JoinedSubclassMapping<Order>
     {
         Table("`order`");
         Key(k => k.Column("id"));
+        ManyToOne(x => x.Deal);
     }
 }

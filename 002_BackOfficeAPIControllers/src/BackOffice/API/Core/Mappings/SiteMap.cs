@@ -11,5 +11,10 @@ public class SiteMap : BaseReferenceMap<Site>
         ManyToOne(x => x.City);
         // The same column as City.
         ReadOnlyProperty(x => x.CityId);
+        Bag(x => x.PhoneNumbers, c =>
+        {
+            c.Key(k => k.Column("site_id"));
+            c.OrderBy(p => p.Id);
+        }, r => r.OneToMany());
     }
 }

@@ -16,4 +16,14 @@ public class CallTask : BaseModel
     public virtual Employee CreatedBy { get; set; }
 
     public virtual int? CreatedById { get; set; }
+
+    /// <summary>
+    /// The phones to call back.
+    /// </summary>
+    public virtual ICollection<CallTaskUnit> Units { get; set; } = new List<CallTaskUnit>();
+
+    /// <summary>
+    /// How many units the task holds (read from the database).
+    /// </summary>
+    public virtual int UnitsCount { get; set; }
 }

@@ -129,6 +129,11 @@ public class Client : BaseModel
     /// <summary>
     /// The name with the client's city and the city's region, as the pick lists show it: "Name (City, Region)".
     /// </summary>
+    /// <summary>
+    /// The client's name as the mails show it (trimmed).
+    /// </summary>
+    public virtual string SmartFullName => CompanyNameCorrected;
+
     public virtual string NameWithCityAndRegion
     {
         get

@@ -15,6 +15,8 @@ public class ClientPostRelation : BaseModel
 
     public virtual Post Post { get; set; }
 
+    public virtual int? PostId { get; set; }
+
     public virtual bool IsWorking { get; set; }
 
     public virtual bool IsResponsibleForPayments { get; set; }

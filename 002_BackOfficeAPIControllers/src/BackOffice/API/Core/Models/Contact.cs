@@ -21,6 +21,43 @@ public class Contact : BaseReferenceModel
     /// </summary>
     public virtual decimal? SchoolTransportBalance { get; set; }
 
+    public virtual string Surname { get; set; }
+
+    public virtual string PersonName { get; set; }
+
+    public virtual string Patronymic { get; set; }
+
+    public virtual string Commentary { get; set; }
+
+    public virtual Passport Passport { get; set; }
+
+    public virtual int? PassportId { get; set; }
+
+    /// <summary>
+    /// The contact's scans (passport, driver licence, photo).
+    /// </summary>
+    public virtual ICollection<FileEntity> Files { get; set; } = new List<FileEntity>();
+
+    /// <summary>
+    /// Set by the lists: the contact is the default driver of the asked vehicle (not stored).
+    /// </summary>
+    public virtual bool HasDefaultTransportVehicle { get; set; }
+
+    /// <summary>
+    /// Set by the Obvirex list: the contact is the default driver of the asked vehicle (not stored).
+    /// </summary>
+    public virtual bool IsPriority { get; set; }
+
+    /// <summary>
+    /// The contact's phones and addresses, one a line.
+    /// </summary>
+    public virtual string ContactInfosToString => string.Join("\r\n", ContactInfos.Select(i => i.ContactGoodView).Where(d => !string.IsNullOrEmpty(d)));
+
+    /// <summary>
+    /// The notes kept with the contact's phones and addresses, one a line.
+    /// </summary>
+    public virtual string AdditionalDataToString => string.Join("\r\n", ContactInfos.Select(i => i.AdditionalData).Where(d => !string.IsNullOrEmpty(d)));
+
     /// <summary>
     /// The contact's full name as the lists show it (the name itself).
     /// </summary>

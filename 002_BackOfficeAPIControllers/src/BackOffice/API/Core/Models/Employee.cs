@@ -35,6 +35,11 @@ public class Employee : BaseModel
     /// </summary>
     public virtual string InternalNumber { get; set; }
 
+    /// <summary>
+    /// The employee drives (a driver of the client the employee belongs to).
+    /// </summary>
+    public virtual bool Driver { get; set; }
+
     public virtual string FirstName { get; set; }
 
     public virtual string LastName { get; set; }

@@ -48,6 +48,13 @@ public class FileEntity : BaseModel
     /// <summary> The employee the file belongs to (e.g. the photo, file type 110). </summary>
     public virtual Employee Employee { get; set; }
 
+    public virtual int? EmployeeId { get; set; }
+
+    /// <summary>
+    /// The contact the scan belongs to (passport, driver licence, photo).
+    /// </summary>
+    public virtual Contact Contact { get; set; }
+
     /// <summary> Unpinned from its entity, kept for history. </summary>
     public virtual bool Detached { get; set; }
 

@@ -16,4 +16,33 @@ public class MobileNotification : BaseReferenceModel
     public virtual bool SendNow { get; set; }
 
     public virtual bool IsDisplayed { get; set; }
+
+    public virtual Contact Contact { get; set; }
+
+    public virtual TypeNotification TypeNotification { get; set; }
+
+    public virtual int? TypeNotificationId { get; set; }
+
+    public virtual MobileNotificationChannel MobileNotificationChannel { get; set; }
+
+    public virtual Common.Enums.TypeApplication TypeApplication { get; set; }
+
+    /// <summary>
+    /// When the push was sent (none yet: not sent).
+    /// </summary>
+    public virtual DateTime? PushSendDate { get; set; }
+
+    public virtual DateTime? DelayedSendOn { get; set; }
+
+    /// <summary>
+    /// The record the notification opens in the app.
+    /// </summary>
+    public virtual int? BoundEntityId { get; set; }
+
+    public virtual Common.Enums.EntityType? BoundEntityType { get; set; }
+
+    /// <summary>
+    /// The push's data fields (not stored).
+    /// </summary>
+    public virtual IDictionary<string, string> Data { get; set; } = new Dictionary<string, string>();
 }

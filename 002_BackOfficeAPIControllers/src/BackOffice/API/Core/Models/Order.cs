@@ -9,5 +9,10 @@ public class Order : BaseOrder
 {
     public virtual EntityType EntityType => EntityType.Order;
 
+    /// <summary>
+    /// The deal the order was made from.
+    /// </summary>
+    public virtual BaseDeal Deal { get; set; }
+
     public override string EntityUrl => $"/Order/EditOrder/{Id}";
 }

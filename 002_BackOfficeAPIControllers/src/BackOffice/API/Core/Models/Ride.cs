@@ -26,6 +26,11 @@ public class Ride : BaseModel
     /// </summary>
     public virtual BaseOrder Order { get; set; }
 
+    /// <summary>
+    /// The order the ride is carried for.
+    /// </summary>
+    public virtual BaseOrder MainOrder => Order;
+
     public virtual int? OrderId { get; set; }
 
     public virtual int? DriverId { get; set; }

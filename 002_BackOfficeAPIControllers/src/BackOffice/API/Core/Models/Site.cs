@@ -12,4 +12,9 @@ public class Site : BaseReferenceModel
     public virtual City City { get; set; }
 
     public virtual int? CityId { get; set; }
+
+    /// <summary>
+    /// The site's phone numbers (the first is the one the texts name).
+    /// </summary>
+    public virtual IList<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
 }

@@ -79,4 +79,18 @@ public interface IKendoHelper
     /// </summary>
     Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)
         where T : BaseModel;
+
+    /// <summary>
+    /// One page of the query, its entities mapped as a whole onto the page's transport DTO.
+    /// </summary>
+    Task<PaginatedData<TDto>> GetPaginatedAsync<T, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel;
+
+    /// <summary>
+    /// As GetPaginatedAsync, with the grid's sorts on the DTO's columns turned onto the entity's members.
+    /// </summary>
+    Task<PaginatedData<TDto>> GetPaginatedAsyncWithContactType<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
+        Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
+        CancellationToken cancellationToken = default) where T : BaseModel;
 }

@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using Common.DTO;
 
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
@@ -11,4 +12,8 @@ public interface IMobileNotificationHelper
     /// Tells the employee in the mobile application about a new comment on a transport task.
     /// </summary>
     Task CreateTicketNotification(TransportTicket ticket, Employee employee);
+
+    IQueryable<MobileNotification> GetFilteredQuery(IQueryable<MobileNotification> query, MobileNotificationFilterDto filter);
+
+    void ChangeDisplayStatus(MobileNotification notification);
 }

@@ -1,0 +1,189 @@
+using System.Net;
+using System.Net.Http.Json;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using SmsType = Common.Enums.SmsType;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Tests;
+
+public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private HubConnection Hub(string path) => new HubConnectionBuilder()
+        .WithUrl(new Uri(factory.Server.BaseAddress, path), o =>
+        {
+            o.HttpMessageHandlerFactory = _ => factory.Server.CreateHandler();
+            o.Transports = HttpTransportType.LongPolling;
+        })
+        .Build();
+
+    [Fact]
+    public async Task CallTask_ToggleIsActive_TellsTheHubAndCallsBackItsUnits()
+    {
+        var client = await factory.SignedInClient();
+        var employee = new Employee { Login = "caller", Name = "Оператор", InternalNumber = "101" };
+        var status = new PipelineStatus { Name = "Новый" };
+        var task = new CallTask { Employee = employee, CreatedOn = DateTime.UtcNow };
+        var unit = new CallTaskUnit { Phone = "79001234567", CallTask = task, PipelineStatus = status };
+        var ids = await factory.Seed(employee, status, task, unit);
+
+        await using var hub = Hub("ws/callTask");
+        var toggled = new TaskCompletionSource<(int, bool)>();
+        var refreshed = new TaskCompletionSource<int>();
+        hub.On<int, bool>("ToggleIsActive", (id, active) => toggled.TrySetResult((id, active)));
+        hub.On<int>("RefreshUnits", id => refreshed.TrySetResult(id));
+        await hub.StartAsync();
+
+        var response = await client.PostAsync($"api/CallTask/toggleIsActive?id={ids[2]}&isActive=True", null);
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal((ids[2], true), await toggled.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        // The call-back job (Hangfire) calls the unit from the employee's internal number, then asks for a refresh.
+        Assert.Equal(ids[2], await refreshed.Task.WaitAsync(TimeSpan.FromSeconds(60)));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var linkedId = await session.Query<CallTaskUnit>().Where(u => u.Id == ids[3]).Select(u => u.LinkedId).FirstAsync();
+        Assert.Equal(("101", "79001234567"), BackOffice.API.Core.Services.TelephonyService.Calls[linkedId]);
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/CallTask/Filtered",
+            new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        var row = grid.AsArray().Single(r => r!["id"]!.GetValue<int>() == ids[2])!;
+        Assert.Equal(1, row["unitsCount"]!.GetValue<int>());
+        Assert.True(row["isActive"]!.GetValue<bool>());
+    }
+
+    [Fact]
+    public async Task CallTask_Put_RefusesAnEmployeeWithoutInternalNumber()
+    {
+        var client = await factory.SignedInClient();
+        var employee = new Employee { Login = "nonumber", Name = "Без номера" };
+        var task = new CallTask { CreatedOn = DateTime.UtcNow };
+        var ids = await factory.Seed(employee, task);
+
+        var refused = await client.PutAsJsonAsync("api/CallTask", new { id = ids[1], employee = new { id = ids[0] } });
+
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("внутренний номер", await refused.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task Contact_SavedForAClient_ReadWithItsPassport_AndListedForTheClient()
+    {
+        var api = await factory.SignedInClient();
+        var ids = await factory.Seed(new Client { Name = "ООО Карго" });
+
+        var created = new HttpRequestMessage(HttpMethod.Put, "api/Contact") { Content = JsonContent.Create(new { name = "Петров Пётр" }) };
+        created.Headers.Add("client", ids[0].ToString());
+        var id = (await ApiFactory.Data(await api.SendAsync(created)))["id"]!.GetValue<int>();
+        var saved = await api.PutAsJsonAsync("api/Contact", new
+        {
+            id, name = "Петров Пётр Петрович", surname = "Петров", personName = "Пётр", patronymic = "Петрович",
+            passportSeries = "4510", passportNumber = "123456"
+        });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+        var card = await ApiFactory.Data(await api.GetAsync($"api/Contact/{id}"));
+        Assert.Equal("Петров", card["surname"]!.GetValue<string>());
+        Assert.Equal("4510", card["passportSeries"]!.GetValue<string>());
+        var list = await ApiFactory.Data(await api.PostAsJsonAsync("api/Contact/ForClient",
+            new { id = ids[0], request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal("Петров Пётр Петрович", list["items"]!.AsArray().Single()!["name"]!.GetValue<string>());
+        Assert.True(list["items"]![0]!["isWorking"]!.GetValue<bool>());
+    }
+
+    [Fact]
+    public async Task Contact_DuplicatePhone_IsFoundByCheckIfContactExist_AndByText()
+    {
+        var api = await factory.SignedInClient();
+        var firm = new Client { Name = "ООО Дубль" };
+        var contact = new Contact { Name = "Сидоров Семён", CreatedOn = DateTime.UtcNow };
+        var phoneType = new ContactInfoType { Header = "Телефон" };
+        var ids = await factory.Seed(firm, contact, phoneType,
+            new ClientPostRelation { Client = firm, Contact = contact, IsWorking = true },
+            new ContactInfo { ContactEntity = contact, ContactInfoType = phoneType, ContactData = "79161234567" });
+
+        var check = new HttpRequestMessage(HttpMethod.Get, "api/Contact/CheckIfContactExist") { Content = JsonContent.Create(new { phone = "+7 (916) 123-45-67" }) };
+        var found = await ApiFactory.Data(await api.SendAsync(check));
+        Assert.True(found["isExist"]!.GetValue<bool>());
+        Assert.Equal(ids[1], found["id"]!.GetValue<int>());
+        Assert.Equal(ids[0], found["clientId"]!.GetValue<int>());
+
+        var none = new HttpRequestMessage(HttpMethod.Get, "api/Contact/CheckIfContactExist") { Content = JsonContent.Create(new { phone = "79160000000" }) };
+        Assert.NotEqual(true, (await ApiFactory.Data(await api.SendAsync(none)))["isExist"]?.GetValue<bool>());
+
+        var search = new HttpRequestMessage(HttpMethod.Get, "api/Contact/LoadDynamic");
+        search.Headers.Add("f-text", "сидор");
+        Assert.Equal(ids[1], (await ApiFactory.Data(await api.SendAsync(search)))[0]!["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Contact_Put_RefusesANameWithoutLetters()
+    {
+        var api = await factory.SignedInClient();
+
+        var refused = await api.PutAsJsonAsync("api/Contact", new { name = "123" });
+
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("Введите ФИО контакта", await refused.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task MobileNotification_SentNow_IsPushedAndListedForTheApp()
+    {
+        var api = await factory.SignedInClient();
+        var ids = await factory.Seed(new Client { Name = "ООО Пуш" });
+
+        var saved = await ApiFactory.Data(await api.PutAsJsonAsync("api/MobileNotification",
+            new { name = "Рейс", text = "Автобус подан", clientId = ids[0], sendNow = true, isDisplayed = true }));
+        var id = saved["id"]!.GetValue<int>();
+
+        // The push job (Hangfire) sends it through the push stand-in and keeps when it went.
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        for (var i = 0; i < 60 && await session.Query<MobileNotification>().Where(n => n.Id == id).Select(n => n.PushSendDate).FirstAsync() == null; i++)
+        {
+            await Task.Delay(1000);
+            session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        }
+        Assert.Contains(BackOffice.API.Core.Services.PushNotificationService.Sent, p => p.clientId == ids[0] && p.text == "Автобус подан");
+        var listed = await ApiFactory.Data(await api.PostAsJsonAsync("api/MobileNotification/NotificationByFilters", new { clientId = ids[0] }));
+        Assert.Equal("Автобус подан", listed.AsArray().Single()!["text"]!.GetValue<string>());
+
+        var refused = await api.PutAsJsonAsync("api/MobileNotification", new { name = "Пусто", clientId = ids[0] });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("Введите текст уведомления", await refused.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task Sms_TextPerType_AndOneMessageAPhone()
+    {
+        var api = await factory.SignedInClient();
+        var phone = new PhoneNumber { NumberPhone = "88005553535" };
+        var site = new Site { Name = "Сайт", PhoneNumbers = { phone } };
+        var lead = new Lead { Site = site };
+        var deal = new BaseDeal { Lead = lead };
+        var order = new Order { Deal = deal, DtOrder = new DateTime(2026, 3, 2, 9, 30, 0) };
+        var driver = new Contact { Name = "Водитель Иван" };
+        var ride = new Ride { Order = order, Driver = driver, DtStart = new DateTime(2026, 3, 2, 10, 0, 0) };
+        var ids = await factory.Seed(phone, site, lead, deal, order, driver, ride);
+
+        async Task<string> Text(SmsType type) => (await ApiFactory.Data(await api.PostAsJsonAsync("api/Sms/GetTextByType",
+            new { type, order = ids[4], producerRelation = ids[6] }))).GetValue<string>();
+        Assert.Equal($"Ваш заказ №{ids[4]} на 02.03.2026 09:30 принят. Тел.: 88005553535", await Text(SmsType.Type1));
+        Assert.Equal($"Номер вашего заказа: {ids[4]}. Тел.: 88005553535", await Text(SmsType.FromOrderForClientAboutOrderNumber));
+        Assert.StartsWith("02.03.2026 10:00 за вами приедет", await Text(SmsType.FromOrderForClientAboutRoute));
+        Assert.Contains("водитель Водитель Иван", await Text(SmsType.FromOrderForClientAboutRoute));
+        Assert.Equal(string.Empty, await Text(SmsType.FromSendSms));
+
+        var sent = await api.PutAsJsonAsync("api/Sms", new
+        {
+            order = new { id = ids[4] }, text = "Привет", type = SmsType.FromSendSms,
+            phones = new[] { "+7 (900) 111-22-33", "79001112233", "79004445566" }
+        });
+        Assert.Equal(HttpStatusCode.OK, sent.StatusCode);
+        var grid = await ApiFactory.Data(await api.PostAsJsonAsync("api/Sms/Filtered",
+            new { type = new[] { SmsType.FromSendSms }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal(new[] { "79001112233", "79004445566" }, grid.AsArray().Select(r => r!["phone"]!.GetValue<string>()).Order());
+    }
+}
