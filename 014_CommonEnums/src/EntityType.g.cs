@@ -296,6 +296,11 @@ public static partial class EntityTypeExtensions
                 "BoTransportVehicleEquipment" => true,
                 "LeadOrder" => true,
                 "FanCourierPickup" => true,
+                "Connection" => true,
+                "ReplacementCalculationRequest" => true,
+                "CommercialCalculationRequest" => true,
+                "PCOperationRequest" => true,
+                "ConnectionOfTransfers" => true,
                 _ => false
             };
     }

@@ -887,6 +887,26 @@ public static partial class EntityTypeExtensions
                 value = EntityType.FanCourierPickup;
                 return true;
 
+            case nameof(EntityType.Connection):
+                value = EntityType.Connection;
+                return true;
+
+            case nameof(EntityType.ReplacementCalculationRequest):
+                value = EntityType.ReplacementCalculationRequest;
+                return true;
+
+            case nameof(EntityType.CommercialCalculationRequest):
+                value = EntityType.CommercialCalculationRequest;
+                return true;
+
+            case nameof(EntityType.PCOperationRequest):
+                value = EntityType.PCOperationRequest;
+                return true;
+
+            case nameof(EntityType.ConnectionOfTransfers):
+                value = EntityType.ConnectionOfTransfers;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1493,6 +1493,31 @@ public static partial class EntityTypeExtensions
             result = EntityType.FanCourierPickup;
             return true;
         }
+        if (toLower.Equals("Connection".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Connection;
+            return true;
+        }
+        if (toLower.Equals("ReplacementCalculationRequest".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ReplacementCalculationRequest;
+            return true;
+        }
+        if (toLower.Equals("CommercialCalculationRequest".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CommercialCalculationRequest;
+            return true;
+        }
+        if (toLower.Equals("PCOperationRequest".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.PCOperationRequest;
+            return true;
+        }
+        if (toLower.Equals("ConnectionOfTransfers".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ConnectionOfTransfers;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

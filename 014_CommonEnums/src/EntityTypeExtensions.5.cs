@@ -1744,6 +1744,31 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.FanCourierPickup;
 		    return true;
 	    }
+	    if (name.Equals("Connection".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Connection;
+		    return true;
+	    }
+	    if (name.Equals("ReplacementCalculationRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ReplacementCalculationRequest;
+		    return true;
+	    }
+	    if (name.Equals("CommercialCalculationRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CommercialCalculationRequest;
+		    return true;
+	    }
+	    if (name.Equals("PCOperationRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.PCOperationRequest;
+		    return true;
+	    }
+	    if (name.Equals("ConnectionOfTransfers".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ConnectionOfTransfers;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 151;
+        public const int Length = 156;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -174,6 +174,11 @@ namespace Common.Enums
                 EntityType.Loan => "Займ",
                 EntityType.LeadOrder => "Заявка на заказ",
                 EntityType.FanCourierPickup => "Забор груза FanCourier",
+                EntityType.Connection => "Стыковка маршрутов",
+                EntityType.ReplacementCalculationRequest => "Запрос на замену",
+                EntityType.CommercialCalculationRequest => "Коммерческий запрос на расчёт",
+                EntityType.PCOperationRequest => "Заявка на операцию с ПК",
+                EntityType.ConnectionOfTransfers => "Стыковка пересадок",
                 _ => value.ToString(),
             };
         }
@@ -341,6 +346,11 @@ namespace Common.Enums
                 EntityType.Loan => true,
                 EntityType.LeadOrder => true,
                 EntityType.FanCourierPickup => true,
+                EntityType.Connection => true,
+                EntityType.ReplacementCalculationRequest => true,
+                EntityType.CommercialCalculationRequest => true,
+                EntityType.PCOperationRequest => true,
+                EntityType.ConnectionOfTransfers => true,
                 _ => false,
             };
         }
