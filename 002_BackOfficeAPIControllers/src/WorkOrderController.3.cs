@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using System.ComponentModel;
 using System.Net;
 using System.Net.Mime;
 using System.Threading;
 using System.Threading.Tasks;
-using BackOffice.API.Authentification;
-using BackOffice.API.Authentification.Model;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -149,7 +148,7 @@ namespace BackOffice.API.Controllers
 
             KendoHelper.UseFastSelect = true;
 
-			var kendoResult = await KendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
+			var kendoResult = await KendoHelper.ToDataSourceResultAsync<WorkOrder, WorkOrderDto>(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken);
 
             // All totals cover the whole filtered query, not just the returned page. They are
             // skipped and left at zero when no row matches.

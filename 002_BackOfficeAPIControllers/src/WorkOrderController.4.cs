@@ -2,13 +2,11 @@ using AutoMapper;
 using BackOffice.API.Core;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Mappings.Work;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
-using CALVIREL.Common.Utils;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 

@@ -1,10 +1,8 @@
-using BackOffice.API.Core.Abstractions.Controllers;
 using BackOffice.API.Core.Attributes;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Messages;
 using CALVIREL.Common.Services.Interfaces;
 using AutoMapper;
 using Common.DTO;
@@ -13,7 +11,6 @@ using Microsoft.AspNetCore.Mvc;
 using Common.Enums;
 using BackOffice.API.Core.Services.Interfaces;
 using CALVIREL.Common.Extensions;
-using Common.Roles;
 using BackOffice.API.Core.Validation.Interfaces;
 using NHibernate.Linq;
 
@@ -117,6 +114,12 @@ namespace BackOffice.API.Controllers
 
             return Ok(dto);
         }
+
+        /// <summary>
+        /// The grid's list comes with the work sheet totals (WorkOrderBuilder.GetFiltered reads a WorkOrderTransportDto).
+        /// </summary>
+        public override Task<IActionResult> PostAllFiltered(WorkOrderFilterDto filter, CancellationToken cancellationToken) =>
+            GetListWithWorkSheetTotals(filter, cancellationToken);
 
         public override async Task<IActionResult> Put(WorkOrderDto dto, CancellationToken cancellationToken)
         {

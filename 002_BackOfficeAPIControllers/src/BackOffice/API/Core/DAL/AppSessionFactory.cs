@@ -47,6 +47,8 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
             config.LinqToHqlGeneratorsRegistry<LinqToHqlGeneratorsRegistry>();
             config.AddSqlFunction(DateTimeAddDaysGenerator.FunctionName,
                 new NHibernate.Dialect.Function.SQLFunctionTemplate(NHibernate.NHibernateUtil.DateTime, "(?1 + (?2) * interval '1 day')"));
+            config.AddSqlFunction(DateTimeDateSubGenerator.FunctionName,
+                new NHibernate.Dialect.Function.SQLFunctionTemplate(NHibernate.NHibernateUtil.Int32, "cast(extract(epoch from (?1 - ?2)) / 60 as integer)"));
 
             config.AppendListeners(NHibernate.Event.ListenerType.PostUpdate, new NHibernate.Event.IPostUpdateEventListener[] { new AuditEventListener(httpContextAccessor) });
 

@@ -15,5 +15,9 @@ public class LinqToHqlGeneratorsRegistry : DefaultLinqToHqlGeneratorsRegistry
         var addDays = new DateTimeAddDaysGenerator();
         foreach (var method in addDays.SupportedMethods)
             RegisterGenerator(method, addDays);
+
+        var dateSub = new DateTimeDateSubGenerator();
+        foreach (var method in dateSub.SupportedMethods)
+            RegisterGenerator(method, dateSub);
     }
 }

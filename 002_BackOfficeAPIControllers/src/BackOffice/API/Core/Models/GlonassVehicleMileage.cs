@@ -7,6 +7,8 @@ public class GlonassVehicleMileage : BaseModel
 {
     public virtual TransportVehicle TransportVehicle { get; set; }
 
+    public virtual int? TransportVehicleId { get; set; }
+
     public virtual double Mileage { get; set; }
 
     public virtual DateTime MileageActualCreatedOn { get; set; }
