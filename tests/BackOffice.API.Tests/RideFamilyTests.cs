@@ -123,6 +123,39 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new[] { "Утро", "Обед, День" }, await RouteNames(connectionId));
     }
 
+    [Fact]
+    public async Task RouteConnectionRoute_ListsTheRoutesWithTheirFuel_AndRefusesAMoveIntoTheSameGroup()
+    {
+        var day = new DateTime(2026, 5, 7);
+        var city = new City { Name = "Тверь", FuelCostFrom = 50, FuelCostTo = 70 };
+        var category = new TransportCategory { Name = "B", AverageCostFuelCity = 30, AverageCostFuelIntercity = 30 };
+        var cluster = new ClusterTransportVehicle { TransportCategory = category };
+        BaseModel[] InCity(BaseModel[] rows)
+        {
+            ((BaseRouteUnit)rows[0]).CityStart = city;
+            ((BaseRouteUnit)rows[0]).Cluster = cluster;
+            return rows;
+        }
+        await factory.Seed([city, category, cluster,
+            .. InCity(Template(day, "Утро", 8, 10, 55.7, out _)), .. InCity(Template(day, "День", 11, 12, 55.8, out _)), .. InCity(Template(day, "Обед", 9, 10.5, 55.9, out _))]);
+        var client = await factory.SignedInClient();
+        var connectionId = (await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, null))))["id"]!.GetValue<int>();
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/RouteConnectionRoute/Filtered",
+            new { id = connectionId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        var items = grid["items"]!.AsArray();
+        Assert.Equal(new[] { "Утро", "День", "Обед" }, items.Select(i => i!["routeUnitName"]!.GetValue<string>()));
+        Assert.Equal(120, grid["routeDistance"]!.GetValue<double>());
+        // Each route's own fuel: 40 km at 30 l/100 km and the city's mean price 60, without VAT: 60 * 30 / 100 * 40 / 1.2 = 600.
+        Assert.Equal(1800m, grid["routeDistanceFuelPrice"]!.GetValue<decimal>());
+        // The grid adds the empty runs' fuel to each route's own.
+        Assert.All(items, i => Assert.True(i!["routeUnitFuelPrice"]!.GetValue<decimal>() >= 600m));
+
+        var refused = await client.PutAsJsonAsync("api/RouteConnectionRoute/ChangeRoute",
+            new { id = items[0]!["id"]!.GetValue<int>(), busId = items[0]!["busId"]!.GetValue<int>() });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+    }
+
     private async Task<int[]> BusIds(int connectionId)
     {
         using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();

@@ -21,6 +21,12 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         ManyToOne(x => x.RideGeography);
         // The same column as RideGeography.
         ReadOnlyProperty(x => x.RideGeographyId);
+        ManyToOne(x => x.CityStart);
+        // The same column as CityStart.
+        ReadOnlyProperty(x => x.CityStartId);
+        ManyToOne(x => x.Cluster);
+        // The same column as Cluster.
+        ReadOnlyProperty(x => x.ClusterId);
         Bag(x => x.Points, c =>
         {
             c.Key(k => k.Column("route_unit_id"));

@@ -15,5 +15,6 @@ public class RouteConnectionRouteMap : BaseMap<RouteConnectionRoute>
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
         Property(x => x.CreatedOn);
+        Property(x => x.Description);
     }
 }

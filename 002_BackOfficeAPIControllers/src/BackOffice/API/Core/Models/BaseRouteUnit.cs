@@ -39,6 +39,50 @@ public class BaseRouteUnit : BaseModel
     /// </summary>
     public virtual decimal ContractClientPrice { get; set; }
 
+    /// <summary>
+    /// The city the route starts in (its fuel prices and square feed the calculators).
+    /// </summary>
+    public virtual City CityStart { get; set; }
+
+    public virtual int? CityStartId { get; set; }
+
+    /// <summary>
+    /// The class of vehicle the route asks for (its transport category gives the fuel consumption).
+    /// </summary>
+    public virtual ClusterTransportVehicle Cluster { get; set; }
+
+    public virtual int? ClusterId { get; set; }
+
+    /// <summary>
+    /// Whole hours from the start to the end of the route, rounded up; null while either is unknown.
+    /// </summary>
+    public virtual int? TotalHours =>
+        DtStart.HasValue && DtEnd.HasValue && DtEnd >= DtStart
+            ? (int)Math.Ceiling((DtEnd.Value - DtStart.Value).TotalHours)
+            : null;
+
+    /// <summary>
+    /// The cost of the fuel for the route's distance with passengers, without VAT (/1.2): price per litre times
+    /// litres per 100 km (the category's city or intercity figure) over 100 times the km. The price per litre is
+    /// <paramref name="fuelCost"/> when given, else the start city's mean of its bounds (one bound when only one is
+    /// known); the category is <paramref name="category"/> when given, else the cluster's.
+    /// </summary>
+    public virtual decimal GetFuelPrice(decimal? fuelCost, TransportCategory category)
+    {
+        category ??= Cluster?.TransportCategory;
+        var consumption = RideGeographyId == 1
+            ? category?.AverageCostFuelCity ?? 0
+            : category?.AverageCostFuelIntercity ?? 0;
+        var price = fuelCost ?? (CityStart?.FuelCostFrom, CityStart?.FuelCostTo) switch
+        {
+            ({ } from, { } to) => (from + to) / 2,
+            ({ } from, null) => from,
+            (null, { } to) => to,
+            _ => 0
+        };
+        return price * consumption / 100 * (decimal)TotalDistance / 1.2M;
+    }
+
     public virtual IList<RouteUnitPoint> Points { get; set; } = new List<RouteUnitPoint>();
 
     /// <summary>

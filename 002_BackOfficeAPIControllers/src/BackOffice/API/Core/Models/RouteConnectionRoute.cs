@@ -24,8 +24,13 @@ public class RouteConnectionRoute : BaseModel
 
     public virtual DateTime CreatedOn { get; set; }
 
+    /// <summary>
+    /// The logist's note on the route in the connection grid.
+    /// </summary>
+    public virtual string Description { get; set; }
+
     public virtual RouteConnectionRoute Clone() => new()
     {
-        Number = Number, RouteUnit = RouteUnit, Template = Template, PipelineStatus = PipelineStatus, CreatedOn = CreatedOn
+        Number = Number, RouteUnit = RouteUnit, Template = Template, PipelineStatus = PipelineStatus, CreatedOn = CreatedOn, Description = Description
     };
 }

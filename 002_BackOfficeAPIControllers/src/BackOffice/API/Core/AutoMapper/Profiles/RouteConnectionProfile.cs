@@ -30,6 +30,16 @@ public class RouteConnectionProfile : Profile
             .ForMember(d => d.StartTime, o => o.MapFrom(s => s.Start == null ? (DateTime?)null : DateTime.MinValue.Add(s.Start.Value.ToTimeSpan())))
             .ForMember(d => d.FinishTime, o => o.MapFrom(s => s.Finish == null ? (DateTime?)null : DateTime.MinValue.Add(s.Finish.Value.ToTimeSpan())));
         CreateMap<RouteConnectionTransportCategory, RouteConnectionTransportCategoryDto>();
+        // A route of the connection grid: the rest of its route unit, ride template and group comes flattened by name;
+        // the fuel price is the route unit's own (the grid adds the empty runs to it).
+        CreateMap<RouteConnectionRoute, RouteConnectionRouteDto>()
+            .ForMember(d => d.RouteUnitFuelPrice, o => o.MapFrom(s => s.RouteUnit == null ? 0 : s.RouteUnit.GetFuelPrice(null, null)))
+            .ForMember(d => d.RouteUnitDtStartTimeOfDay, o => o.MapFrom(s => s.RouteUnit == null || s.RouteUnit.DtStart == null ? string.Empty : s.RouteUnit.DtStart.Value.ToString("HH:mm")))
+            .ForMember(d => d.RouteUnitDtEndTimeOfDay, o => o.MapFrom(s => s.RouteUnit == null || s.RouteUnit.DtEnd == null ? string.Empty : s.RouteUnit.DtEnd.Value.ToString("HH:mm")))
+            .ForMember(d => d.RouteUnitFirstPointAddress, o => o.MapFrom(s => s.RouteUnit == null ? string.Empty : s.RouteUnit.Points.OrderBy(p => p.Number).Select(p => p.Address).FirstOrDefault() ?? string.Empty))
+            .ForMember(d => d.RouteUnitLastPointAddress, o => o.MapFrom(s => s.RouteUnit == null ? string.Empty : s.RouteUnit.Points.OrderByDescending(p => p.Number).Select(p => p.Address).FirstOrDefault() ?? string.Empty))
+            .ForMember(d => d.RouteUnitPoints, o => o.Ignore())
+            .ForMember(d => d.Parking, o => o.MapFrom(s => s.Bus == null || s.Bus.Parking == null ? string.Empty : s.Bus.Parking.Address));
     }
 
     /// <summary>
