@@ -122,12 +122,12 @@ public class BaseController : ControllerBase
     /// Deletion is always allowed when no validation helper was supplied; otherwise a non-empty
     /// linked-entities text blocks it and becomes the error message.
     /// </summary>
-    protected virtual async Task<(bool isValid, string message)> DeleteValidation<T>(int id, params Type[] exceptionEntities) where T : BaseModel
+    protected virtual async Task<(bool isValid, string message)> DeleteValidation<T>(int id, params Type[] childTypeReferencedToRemove) where T : BaseModel
     {
         if (_baseDeleteValidationHelper == null)
             return (true, string.Empty);
 
-        var linkedEntities = await _baseDeleteValidationHelper.GetLinkedEntities<T>(id, exceptionEntities);
+        var linkedEntities = await _baseDeleteValidationHelper.GetLinkedEntities<T>(id, childTypeReferencedToRemove);
         if (!string.IsNullOrEmpty(linkedEntities))
             return (false, linkedEntities);
 

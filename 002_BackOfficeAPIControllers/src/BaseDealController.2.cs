@@ -4,32 +4,19 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Repositories;
 using BackOffice.API.Core.Validation;
 using BackOffice.API.Filters;
-using BackOffice.API.Services;
-using BackOffice.API.Services.Common;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using OpenTelemetry;
 using System.Linq.Expressions;
 using Common.DTO;
 using Common.Code;
-using Common.Utils.Claims;
 using Common.Enums;
-using Common.Utils.Exceptions;
-using BackOffice.API.Hubs;
-using Kendo.Mvc.Export;
 using BackOffice.API.Core.Interfaces;
 using ExcelDataReader;
 using static System.Net.Mime.MediaTypeNames;
-using static BackOffice.API.Services.Common.GoogleApiService;
-using BackOffice.API.Services.EdoDocuments;
-using Services.FileConverters;
 using System.Security.Cryptography;
 using SixLabors.ImageSharp.Memory;
-using Common.DTO.Contractors;
-using BackOffice.API.Utils.PipelineHelpers;
-using Utils.Dadata;
 using Utils.Converter;
 using System.Text.Json;
 
@@ -183,6 +170,8 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
+#if false // another version's commercial offer: it reads the deal's addresses, heights and transportation units, Offer odds,
+          // Client.DeliveryCalculatorSelfPricings, _geocodeHelper and _shippingCalculatorService, which no copy in the repo holds
         /// <summary>
         /// Получает данные для маршрута коммерческого предложения
         /// </summary>
@@ -432,6 +421,7 @@ namespace BackOffice.API.Controllers
             return Ok(result);
         }
 
+#endif
         /// <summary>
         /// Метод для выполнения массовых операций
         /// </summary>
@@ -598,6 +588,7 @@ namespace BackOffice.API.Controllers
 
         #endregion
 
+#if false // another version's PDF data: ClientFromCarrierDealEditDto and the client's carrier-deal fields are in no copy in the repo
         #region Pdf
 
         /// <summary>
@@ -656,5 +647,6 @@ namespace BackOffice.API.Controllers
 
 
         #endregion
+#endif
     }
 }

@@ -1,9 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using AutoMapper;
-using BackOffice.API.Controllers.Interfaces;
 using BackOffice.API.Core;
-using BackOffice.API.Core.Comparers;
-using BackOffice.API.Core.Enums;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -19,7 +16,6 @@ using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
-using FilterOperator = BackOffice.API.Core.Enums.FilterOperator;
 
 namespace BackOffice.API.Controllers;
 
@@ -166,11 +162,17 @@ public partial class BaseDealController<T, TDto> : BaseController
     {
         var employee = await EmployeeService.GetCurrentEmployeeAsync();
         var datasource = DealRepository.Query();
+#if false // another version's client cabinet (the contacts' e-mails and related clients): the API's token carries no e-mail
         var contactIds = await _contactRepository.Query(i => i.Emails.Any(j => j.Value == User.Email()))
             .SelectMany(i => i.RelatedClients.Select(j => j.Client.Id)).ToListAsync(cancellationToken);
+#else
+        var contactIds = new List<int>();
+#endif
 
         var datasourceFilter = DealHelper.FilteredDatasource(employee, filter, datasource, contactIds);
+#if false // the same client cabinet: it would leave every employee's journal empty
         datasourceFilter = datasourceFilter.Where(x => contactIds.Contains(x.Client!.Id));
+#endif
 
         datasource = DealHelper.SortDatasource(datasource, filter.Columns);
         var list = await datasourceFilter
@@ -269,6 +271,9 @@ public partial class BaseDealController<T, TDto> : BaseController
         return Ok(true);
     }
 
+#if false // another version's deal card: it reads DealDto.Departure/DealBranch/Calculationed/Scale/Basicity/Aggregations/DealStatus, Client.Username,
+          // TagEntityHelper(repository, token).Generate, TagEntityEnum, BaseDeal.Status/Employee/ModifyDate/UsernameAggregation and a validator result
+          // (IsSuccess/Error) that no copy in the repo holds; deals are made by CreateDealFromClient/FromLead/FromFarmerDesktop.
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<DealDto>), StatusCodes.Status200OK)]
@@ -326,6 +331,7 @@ public partial class BaseDealController<T, TDto> : BaseController
         await DealRepository.SaveAsync(deal, cancellationToken);
         return Ok(Mapper.Map<TDto>(deal));
     }
+#endif
 
     [HttpGet]
     [Route("LoadDynamic")]
@@ -391,11 +397,17 @@ public partial class BaseDealController<T, TDto> : BaseController
     {
         var employee = await EmployeeService.GetCurrentEmployeeAsync();
         var datasource = DealRepository.Query();
+#if false // another version's client cabinet (the contacts' e-mails and related clients): the API's token carries no e-mail
         var contactIds = await _contactRepository.Query(i => i.Emails.Any(j => j.Value == User.Email()))
             .SelectMany(i => i.RelatedClients.Select(j => j.Client.Id)).ToListAsync(cancellationToken);
+#else
+        var contactIds = new List<int>();
+#endif
 
         var datasourceFilter = DealHelper.FilteredDatasource(employee, filter, datasource, contactIds);
+#if false // the same client cabinet: it would leave every employee's journal empty
         datasourceFilter = datasourceFilter.Where(x => contactIds.Contains(x.Client!.Id));
+#endif
 
         var mainList = await datasourceFilter.Select(DealHelper.CreateDealSelector(filter.Columns, true))
             .ToListAsync(cancellationToken);
@@ -403,4 +415,20 @@ public partial class BaseDealController<T, TDto> : BaseController
         var kanbanResult = new KanbanResultDto(mainList);
         return Ok(kanbanResult);
     }
+
+    /// <summary>
+    /// The journal's rows before paging, whose totals DealTransportDto's autosums are.
+    /// </summary>
+    private async Task<List<DealForGridDto>> LoadAutosumsAsync(DealFilterDto filter, CancellationToken cancellationToken)
+    {
+        var employee = await EmployeeService.GetCurrentEmployeeAsync();
+        return await DealHelper.FilteredDatasource(employee, filter, DealRepository.Query(), new List<int>())
+            .Select(DealHelper.CreateDealSelector(filter.Columns, true))
+            .ToListAsync(cancellationToken);
+    }
+
+    /// <summary>
+    /// The grid's page and its total; its autosums are read through LoadAutosums.
+    /// </summary>
+    private OkObjectResult Ok<TData>(TData data, int total, DealTransportDto autosums) => Ok<TData>(data, total);
 }

@@ -10,6 +10,8 @@ using CALVIREL.Common.Extensions;
 using NHibernate.Linq;
 using Common.DTO;
 
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+
 namespace BackOffice.API.Controllers;
 
 public class FailureDealReportController : BaseController

@@ -9,7 +9,7 @@ using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
-using CALVIREL.Common.Errors;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.API.Controllers;

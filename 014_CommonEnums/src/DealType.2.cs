@@ -28,5 +28,19 @@ public enum DealType
     /// </summary>
     [Description("Доставка (телемаркетинг)")]
     [EnumOrder(2)]
-    TelemarketingDelivery = 4
+    TelemarketingDelivery = 4,
+
+    /// <summary>
+    /// Грузопоток
+    /// </summary>
+    [Description("Грузопоток")]
+    [EnumOrder(4)]
+    Cargoflow = 5,
+
+    /// <summary>
+    /// Документы
+    /// </summary>
+    [Description("Документы")]
+    [EnumOrder(5)]
+    Doc = 6
 }

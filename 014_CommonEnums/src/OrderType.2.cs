@@ -52,5 +52,6 @@ public enum OrderType
     /// <summary>Приход / расход / резервный фонд: the money directions a contract's payment terms (ContractTypePay) are kept for.</summary>
     Income,
     Outcome,
-    ReserveFund
+    ReserveFund,
+    CourierDelivery
 }

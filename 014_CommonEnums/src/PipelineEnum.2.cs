@@ -419,4 +419,7 @@ public enum PipelineEnum
         /// </summary>
         [Description("Дилеры по продаже ТС")]
         ClientVehicleDealer = 140,
+
+        [Description("БК")]
+        Bk = 141,
 }

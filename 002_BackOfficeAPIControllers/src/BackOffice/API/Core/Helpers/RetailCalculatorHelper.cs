@@ -2,6 +2,7 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Enums;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Core.Helpers;
@@ -13,7 +14,8 @@ namespace BackOffice.API.Core.Helpers;
 /// </summary>
 public class RetailCalculatorHelper(
     IRepository<Tariff> tariffRepository,
-    IRepository<City> cityRepository) : IRetailCalculatorHelper
+    IRepository<City> cityRepository,
+    IRepository<CoefficientForSingleCalculator> coefficientRepository) : IRetailCalculatorHelper
 {
     private const string TariffNotFound = "Тариф для кластера ТС в микрорегионе не найден.";
 
@@ -50,8 +52,22 @@ public class RetailCalculatorHelper(
         var children = dto.IsPassengerTypeChildren ? tariff.ChildrenAgreement ?? 0 : 0;
         var transportCompanyPrice = Math.Max(timePrice, distancePrice) + children;
 
-        var marginCoef = dto.OurMarginCoef ?? 1m;
-        var ourPrice = Math.Round(transportCompanyPrice * marginCoef, 2);
+        // Our margin is the one given, else the calculator's coefficient; an order is urgent when marked so or when it
+        // starts within the coefficients' urgent days, and then the urgent margin coefficient applies on top.
+        var coefficients = await coefficientRepository.Query()
+            .Where(c => c.Id == (int)CoefficientForSingleCalculatorEnum.OurMarginCoef
+                        || c.Id == (int)CoefficientForSingleCalculatorEnum.MarginCoefUrgent
+                        || c.Id == (int)CoefficientForSingleCalculatorEnum.UrgetDayCount)
+            .Select(c => new { c.Id, c.Value })
+            .ToListAsync(cancellationToken);
+        decimal? Coefficient(CoefficientForSingleCalculatorEnum id) => coefficients.FirstOrDefault(c => c.Id == (int)id)?.Value;
+
+        var marginCoef = dto.OurMarginCoef ?? Coefficient(CoefficientForSingleCalculatorEnum.OurMarginCoef) ?? 1m;
+        var urgentDays = Coefficient(CoefficientForSingleCalculatorEnum.UrgetDayCount);
+        var isUrgent = dto.IsUrgent || (dto.StartDate.HasValue && urgentDays.HasValue
+                                        && (dto.StartDate.Value.Date - DateTime.UtcNow.Date).TotalDays < (double)urgentDays.Value);
+        var urgentCoef = isUrgent ? Coefficient(CoefficientForSingleCalculatorEnum.MarginCoefUrgent) ?? 1m : 1m;
+        var ourPrice = Math.Round(transportCompanyPrice * marginCoef * urgentCoef, 2);
 
         var result = new RetailCalculatorDto
         {
@@ -65,8 +81,8 @@ public class RetailCalculatorHelper(
             MinOrderHour = minOrderHour,
             // The distance from which the km price passes the time price of the billed hours.
             MinKm = pricePerKm > 0 ? (int)Math.Ceiling(timePrice / pricePerKm) : 0,
-            IsUrgent = dto.IsUrgent,
-            UrgentOrderCoef = 1,
+            IsUrgent = isUrgent,
+            UrgentOrderCoef = urgentCoef,
             CalculateReverseRoute = reverseRoute,
             ServingTime = servingTime,
             TariffPricePerHour = pricePerHour,

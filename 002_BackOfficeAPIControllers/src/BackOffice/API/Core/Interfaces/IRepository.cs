@@ -15,6 +15,9 @@ public interface IRepository<T> where T : BaseModel
     /// The query of the one record with this id.
     /// </summary>
     IQueryable<T> Query(int id);
+
+    /// <summary> The records that match the predicate. </summary>
+    IQueryable<T> Query(System.Linq.Expressions.Expression<Func<T, bool>> predicate) => Query().Where(predicate);
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     /// <summary>
     /// The records that match the condition.
@@ -29,14 +32,14 @@ public interface IRepository<T> where T : BaseModel
     /// Saves a new entity or the changes of a loaded one.
     /// </summary>
     Task<T> AddAsync(T entity, CancellationToken cancellationToken = default);
-    Task<T> SaveAsync(T entity, CancellationToken cancellationToken = default);
-    Task<T> UpdateAsync(T entity, CancellationToken cancellationToken = default);
+    Task<T> SaveAsync(T model, CancellationToken cancellationToken = default);
+    Task<T> UpdateAsync(T model, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
     /// <summary>
     /// Detaches the entity from the session, so later flushes leave its row alone.
     /// </summary>
-    Task EvictAsync(T entity, CancellationToken cancellationToken = default);
+    Task EvictAsync(T model, CancellationToken cancellationToken = default);
 
     /// <summary>
     /// The entity of the id as the session holds it (read from the database when first used).

@@ -26,6 +26,18 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.FailureReason);
         ReadOnlyProperty(x => x.FailureReasonId);
+        Bag(x => x.Contacts, c =>
+        {
+            c.Table("base_deal_contact");
+            c.Key(k => k.Column("base_deal_id"));
+        }, r => r.ManyToMany(m => m.Column("contact_id")));
+        ManyToOne(x => x.TagEntity);
+        ManyToOne(x => x.Order);
+        Bag(x => x.CrmEvents, c =>
+        {
+            c.Key(k => k.Column("bound_deal_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.TraceHistory, c =>
         {
             // entity_id points at whichever entity entity_type names: no foreign key.

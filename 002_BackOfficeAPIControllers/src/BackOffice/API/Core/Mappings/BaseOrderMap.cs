@@ -10,6 +10,7 @@ public class BaseOrderMap : BaseMap<BaseOrder>
     public BaseOrderMap() : base("base_order")
     {
         ManyToOne(x => x.Client);
+        ManyToOne(x => x.Deal);
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.DtOrder);
         Property(x => x.OrderType);

@@ -26,6 +26,11 @@ public class ClientMap : BaseMap<Client>
             c.Key(k => k.Column("client_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.Deals, c =>
+        {
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         ManyToOne(x => x.DecisionMaker);
         ReadOnlyProperty(x => x.DecisionMakerId);
         Property(x => x.CreatedOn);

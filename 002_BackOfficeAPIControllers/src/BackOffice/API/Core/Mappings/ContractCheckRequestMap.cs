@@ -18,6 +18,7 @@ public class ContractCheckRequestMap : JoinedSubclassMapping<ContractCheckReques
             c.Key(k => k.Column("contract_check_request_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.Deal, m => m.Formula("(select d.id from base_deal d where d.contract_check_request_id = id order by d.id limit 1)"));
         Set(x => x.ClosingDocuments, c =>
         {
             c.Table("contract_check_request_closing_document");

@@ -20,6 +20,8 @@ public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
             c.Table("crm_base_event_client");
             c.Key(k => k.Column("crm_base_event_id"));
         }, r => r.ManyToMany(m => m.Column("client_id")));
+        ManyToOne(x => x.BoundDeal);
+        ManyToOne(x => x.BoundOrder);
         Property(x => x.TransportBoundEntityType);
         Property(x => x.TransportBoundEntityId);
         Property(x => x.CreatedOn);

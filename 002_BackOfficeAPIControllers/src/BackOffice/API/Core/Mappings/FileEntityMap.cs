@@ -17,6 +17,7 @@ public class FileEntityMap : BaseMap<FileEntity>
         ManyToOne(x => x.Candidate);
         ReadOnlyProperty(x => x.CandidateId);
         ManyToOne(x => x.DealerCommercialOffer);
+        ManyToOne(x => x.Deal);
         ManyToOne(x => x.LeasingCommercialOffer);
         ManyToOne(x => x.TransportVehicle);
         Property(x => x.Link, m => { m.Column("src"); m.Insert(false); m.Update(false); });

@@ -9,6 +9,6 @@ public class OrderMap : JoinedSubclassMapping<Order>
     {
         Table("`order`");
         Key(k => k.Column("id"));
-        ManyToOne(x => x.Deal);
+        Property(x => x.ClientPrice);
     }
 }

@@ -22,5 +22,9 @@ public class RideMap : BaseMap<Ride>
         ManyToOne(x => x.RouteUnit);
         Property(x => x.ProducerPrice);
         Property(x => x.ProducerPriceClean);
+        Property(x => x.ProducerCostByPrice);
+        ManyToOne(x => x.VehicleCluster);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -45,7 +45,7 @@ public class BaseCalculationRequest : BaseTicket
     /// <summary> The logists among whom the request rotates when the group is chosen by hand. </summary>
     public virtual ISet<Employee> GroupLogists { get; set; } = new HashSet<Employee>();
 
-    public virtual int? CustomerBudget { get; set; }
+    public virtual decimal? CustomerBudget { get; set; }
 
     public virtual string Route { get; set; }
 

@@ -64,4 +64,16 @@ public class BaseDeal : BaseModel
     public virtual FailureReason FailureReason { get; set; }
 
     public virtual int? FailureReasonId { get; set; }
+
+    /// <summary> The client's contacts the deal is led with. </summary>
+    public virtual IList<Contact> Contacts { get; set; } = new List<Contact>();
+
+    /// <summary> The deal's tags. </summary>
+    public virtual TagEntity TagEntity { get; set; }
+
+    /// <summary> The order made from the deal. </summary>
+    public virtual BaseOrder Order { get; set; }
+
+    /// <summary> The CRM events bound to the deal. </summary>
+    public virtual IList<CrmBaseEvent> CrmEvents { get; set; } = new List<CrmBaseEvent>();
 }

@@ -9,6 +9,11 @@ public class BaseOrder : BaseModel
 {
     public virtual Client Client { get; set; }
 
+    /// <summary>
+    /// The deal the order was made from.
+    /// </summary>
+    public virtual BaseDeal Deal { get; set; }
+
     public virtual int? ClientId { get; set; }
 
     /// <summary>

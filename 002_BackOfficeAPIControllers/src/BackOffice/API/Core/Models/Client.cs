@@ -33,6 +33,9 @@ public class Client : BaseModel
     /// </summary>
     public virtual ICollection<ClientNeed> ClientNeeds { get; set; } = new List<ClientNeed>();
 
+    /// <summary> The client's deals. </summary>
+    public virtual ICollection<BaseDeal> Deals { get; set; } = new List<BaseDeal>();
+
     public virtual City City { get; set; }
 
     public virtual int? CityId { get; set; }

@@ -35,7 +35,8 @@ public class ContractCheckRequest : BaseTicket
     /// </summary>
     public virtual IList<BaseDeal> Deals { get; set; } = new List<BaseDeal>();
 
-    public virtual BaseDeal Deal => Deals.FirstOrDefault();
+    /// <summary> The first of its deals (read from the deals' link; a deal is linked by its ContractCheckRequest). </summary>
+    public virtual BaseDeal Deal { get; set; }
 
     public virtual ISet<ClosingDocument> ClosingDocuments { get; set; } = new HashSet<ClosingDocument>();
 

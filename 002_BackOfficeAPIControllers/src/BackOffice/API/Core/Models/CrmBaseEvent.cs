@@ -10,6 +10,10 @@ public class CrmBaseEvent : BaseModel
 
     public virtual IList<Client> BoundClients { get; set; } = new List<Client>();
 
+    public virtual BaseDeal BoundDeal { get; set; }
+
+    public virtual BaseOrder BoundOrder { get; set; }
+
     /// <summary>
     /// The record the event is about (a lead, client ...), by its kind and id.
     /// </summary>

@@ -8,6 +8,17 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class EntityComment : BaseModel
 {
+    public EntityComment()
+    {
+    }
+
+    /// <summary> A comment written now by the employee. </summary>
+    public EntityComment(Employee createdBy)
+    {
+        CreatedBy = createdBy;
+        CreatedOn = DateTime.UtcNow;
+    }
+
     public virtual string Comment { get; set; }
 
     public virtual EntityType EntityType { get; set; }

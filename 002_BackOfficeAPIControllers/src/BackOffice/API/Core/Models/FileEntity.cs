@@ -33,6 +33,8 @@ public class FileEntity : BaseModel
     /// <summary> The dealer's commercial offer the file is attached to. </summary>
     public virtual DealerCommercialOffer DealerCommercialOffer { get; set; }
 
+    public virtual BaseDeal Deal { get; set; }
+
     public virtual LeasingCommercialOffer LeasingCommercialOffer { get; set; }
 
     public virtual TransportVehicle TransportVehicle { get; set; }

@@ -9,10 +9,8 @@ public class Order : BaseOrder
 {
     public virtual EntityType EntityType => EntityType.Order;
 
-    /// <summary>
-    /// The deal the order was made from.
-    /// </summary>
-    public virtual BaseDeal Deal { get; set; }
+    /// <summary> Цена для клиента. </summary>
+    public virtual decimal? ClientPrice { get; set; }
 
     public override string EntityUrl => $"/Order/EditOrder/{Id}";
 }

@@ -62,4 +62,14 @@ public class Ride : BaseModel
     public virtual decimal ProducerPrice { get; set; }
 
     public virtual decimal ProducerPriceClean { get; set; }
+
+    /// <summary> The producer's cost by the agreed price. </summary>
+    public virtual decimal ProducerCostByPrice { get; set; }
+
+    /// <summary> The vehicle cluster the ride is made with. </summary>
+    public virtual ClusterTransportVehicle VehicleCluster { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

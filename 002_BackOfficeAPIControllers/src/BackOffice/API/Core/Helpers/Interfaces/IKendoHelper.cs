@@ -59,6 +59,12 @@ public interface IKendoHelper
         CancellationToken cancellationToken = default);
 
     /// <summary>
+    /// Rows of T already projected to TDto: sorted and paged as they are.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TDto>(List<TDto> rows, FiltersRequest request,
+        CancellationToken cancellationToken = default) => ToDataSourceResultAsync<TDto>(rows, request, cancellationToken);
+
+    /// <summary>
     /// Filters, sorts and pages rows already in memory and keeps them as they are (no mapping).
     /// </summary>
     Task<DataSourceResult> ToDataSourceResultAsync<T>(IEnumerable<T> items, FiltersRequest request, CancellationToken cancellationToken = default);

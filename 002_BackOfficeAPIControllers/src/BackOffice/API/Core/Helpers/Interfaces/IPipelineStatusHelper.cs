@@ -17,7 +17,7 @@ public interface IPipelineStatusHelper
     /// <summary>
     /// The start status of the pipeline of this entity type; null when it has none.
     /// </summary>
-    Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType);
+    Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType pipelineType);
 
     /// <summary>
     /// The statuses of the given ids and of the pipelines of the given entity types.

@@ -14,6 +14,9 @@ public interface IEmployeeService
 
     Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default);
 
+    /// <summary> The signed-in employee (the deals' journal calls it by this name). </summary>
+    Task<Employee> GetCurrentEmployeeAsync() => GetCurrentAsync();
+
     /// <summary>
     /// Active employees for combo boxes.
     /// </summary>

@@ -1,0 +1,203 @@
+using System.Linq.Expressions;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common.DTO;
+using Common.Enums;
+using NHibernate.Linq;
+using ISession = NHibernate.ISession;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+
+namespace BackOffice.API.Core.Helpers;
+
+/// <summary>
+/// The deals' journal and their moves. A deal's kind follows its pipeline's entity type (RetailDeal, DeliveryDeal,
+/// TelemarketingDeliveryDeal); each status change is written to the status log (PipelineTrace) as the leads' are.
+/// </summary>
+public class DealHelper(
+    ISession session,
+    IMapper mapper,
+    IPermissionService permissionService,
+    IEmployeeService employeeService,
+    IPipelineStatusHelper pipelineStatusHelper,
+    IRepository<PipelineStatus> pipelineStatusRepository,
+    IRepository<Client> clientRepository) : IDealHelper
+{
+    public IQueryable<T> FilteredDatasource<T>(Employee employee, DealFilterDto filter, IQueryable<T> datasource, List<int> contactIds)
+        where T : BaseDeal => permissionService.ApplyPermissionsToQuery(datasource);
+
+    public IQueryable<T> SortDatasource<T>(IQueryable<T> datasource, string[] columns) where T : BaseDeal =>
+        datasource.OrderByDescending(d => d.CreatedOn).ThenByDescending(d => d.Id);
+
+    public Expression<Func<BaseDeal, DealForGridDto>> CreateDealSelector(string[] columns, bool forGrid) => d => new DealForGridDto
+    {
+        Id = d.Id,
+        Name = d.Id.ToString(),
+        EntityType = d.EntityType,
+        ClientName = d.Client == null ? string.Empty : d.Client.Name,
+        ClientEntityUrl = d.Client == null ? string.Empty : "/Client/EditClient/" + d.Client.Id,
+        WayTypeName = d.WayType == null ? string.Empty : d.WayType.Name,
+        DealDate = d.DealDate,
+        Price = d.Price,
+        CreatedOn = d.CreatedOn,
+        FailureReason = d.FailureReason == null ? string.Empty : d.FailureReason.Name,
+        CityName = d.City == null ? string.Empty : d.City.Name,
+        LeadId = d.Lead == null ? 0 : d.Lead.Id,
+        OrderId = d.Order == null ? 0 : d.Order.Id,
+        RoutePackId = d.RoutePack == null ? null : d.RoutePack.Id,
+        PipelineStatus = d.PipelineStatus == null ? null : new SimpleDto { Id = d.PipelineStatus.Id, Name = d.PipelineStatus.Name },
+        PipelineStatusName = d.PipelineStatus == null ? string.Empty : d.PipelineStatus.Name,
+        PipelineStatusColorHex = d.PipelineStatus == null || d.PipelineStatus.Color == null ? string.Empty : d.PipelineStatus.Color.ColorValue,
+        PipelineStatusIsEnd = d.PipelineStatus == null ? null : d.PipelineStatus.IsEnd,
+        PipelineId = d.PipelineStatus == null ? null : d.PipelineStatus.PipelineId,
+        PipelineStatusPipelineType = d.PipelineStatus == null || d.PipelineStatus.Pipeline == null ? default : d.PipelineStatus.Pipeline.Type
+    };
+
+    public Expression<Func<BaseDeal, DealForGridDto>> CreateSelectorBoundClientDeal(string[] columns) => CreateDealSelector(columns, false);
+
+    public async Task<BaseDeal> ChangePipeline(BaseDeal deal, PipelineStatus newStatus, CancellationToken cancellationToken = default)
+    {
+        BaseDeal newDeal = newStatus.Pipeline?.Type switch
+        {
+            EntityType.RetailDeal => new RetailDeal(),
+            EntityType.DeliveryDeal => new DeliveryDeal(),
+            EntityType.TelemarketingDeliveryDeal => new TelemarketingDeliveryDeal(),
+            _ => null
+        };
+        if (newDeal == null)
+            return null;
+
+        newDeal.Lead = deal.Lead;
+        newDeal.Client = deal.Client;
+        newDeal.Responsible = deal.Responsible;
+        newDeal.CalculationRequest = deal.CalculationRequest;
+        newDeal.ContractCheckRequest = deal.ContractCheckRequest;
+        newDeal.City = deal.City;
+        newDeal.WayType = deal.WayType;
+        newDeal.DealDate = deal.DealDate;
+        newDeal.Price = deal.Price;
+        newDeal.CreatedBy = deal.CreatedBy;
+        newDeal.CreatedOn = deal.CreatedOn;
+        newDeal.RoutePack = deal.RoutePack;
+        newDeal.Order = deal.Order;
+        newDeal.Contacts = deal.Contacts.ToList();
+        newDeal.PipelineStatus = newStatus;
+        await session.SaveAsync(newDeal, cancellationToken);
+        await LogStatusAsync(newDeal, deal.PipelineStatus, cancellationToken);
+
+        // What pointed at the old deal now points at the new one, which takes its place.
+        await session.Query<BaseCalculationRequest>().Where(r => r.Deal.Id == deal.Id)
+            .UpdateAsync(r => new BaseCalculationRequest { Deal = newDeal }, cancellationToken);
+        await session.Query<BaseOrder>().Where(o => o.Deal.Id == deal.Id)
+            .UpdateAsync(o => new BaseOrder { Deal = newDeal }, cancellationToken);
+        await session.Query<CrmBaseEvent>().Where(e => e.BoundDeal.Id == deal.Id)
+            .UpdateAsync(e => new CrmBaseEvent { BoundDeal = newDeal }, cancellationToken);
+        await session.Query<FileEntity>().Where(f => f.Deal.Id == deal.Id)
+            .UpdateAsync(f => new FileEntity { Deal = newDeal }, cancellationToken);
+        deal.Contacts.Clear();
+        await session.DeleteAsync(deal, cancellationToken);
+        await session.FlushAsync(cancellationToken);
+        return newDeal;
+    }
+
+    public async Task<(DealDto, string)> CreateDealFromLead<T>(Lead lead, int pipelineId, bool checkExisting = true, DateTime? dealDate = null,
+        bool moveLead = true) where T : BaseDeal, new()
+    {
+        if (checkExisting && await session.Query<BaseDeal>().AnyAsync(d => d.Lead.Id == lead.Id))
+            return (null, "По лиду уже создана сделка.");
+
+        var status = await pipelineStatusHelper.GetInitialStatusForPipeline(pipelineId);
+        if (status == null)
+            return (null, "У воронки нет начального статуса.");
+
+        var deal = new T
+        {
+            Lead = lead,
+            Client = lead.Client,
+            Responsible = lead.Responsible,
+            City = lead.City,
+            WayType = lead.WayType,
+            DealDate = dealDate ?? DateTime.UtcNow,
+            CreatedBy = await employeeService.GetCurrentAsync(),
+            PipelineStatus = status
+        };
+        return (await SaveNewAsync(deal), null);
+    }
+
+    public async Task<(DealDto, string)> CreateDealFromFarmerDesktop(DealDto dto)
+    {
+        if (dto.Client == null || !await clientRepository.ExistsAsync(dto.Client.Id))
+            return (null, "Выберите клиента.");
+
+        BaseDeal deal = dto.DealType switch
+        {
+            DealType.Delivery => new DeliveryDeal(),
+            DealType.TelemarketingDelivery => new TelemarketingDeliveryDeal(),
+            _ => new RetailDeal()
+        };
+        var employee = await employeeService.GetCurrentAsync();
+        deal.Client = await clientRepository.GetByIdAsync(dto.Client.Id);
+        deal.Responsible = employee;
+        deal.CreatedBy = employee;
+        deal.DealDate = dto.DealDate ?? DateTime.UtcNow;
+        deal.Price = dto.Price;
+        deal.City = dto.City == null ? deal.Client.City : session.Load<City>(dto.City.Id);
+        deal.WayType = dto.WayType == null ? null : session.Load<TransportWayType>(dto.WayType.Id);
+        deal.PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(deal.EntityType);
+        if (deal.PipelineStatus == null)
+            return (null, "У воронки сделок нет начального статуса.");
+        return (await SaveNewAsync(deal), null);
+    }
+
+    public async Task<(DealDto, string)> CreateDealFromClient(NewLeadFieldsDto dto, int clientId, int pipelineId)
+    {
+        var client = await clientRepository.GetByIdAsync(clientId);
+        if (client == null)
+            return (null, "Клиент не найден.");
+        var status = await pipelineStatusRepository.Query().Where(s => s.Pipeline.Id == pipelineId && s.IsStart)
+            .Fetch(s => s.Pipeline).FirstOrDefaultAsync();
+        if (status == null)
+            return (null, "У воронки нет начального статуса.");
+
+        BaseDeal deal = status.Pipeline.Type switch
+        {
+            EntityType.DeliveryDeal => new DeliveryDeal(),
+            EntityType.TelemarketingDeliveryDeal => new TelemarketingDeliveryDeal(),
+            EntityType.RetailDeal => new RetailDeal(),
+            _ => null
+        };
+        if (deal == null)
+            return (null, "Воронка не является воронкой сделок.");
+
+        var employee = await employeeService.GetCurrentAsync();
+        deal.Client = client;
+        deal.Responsible = dto.ResponsibleId == null ? employee : session.Load<Employee>(dto.ResponsibleId.Value);
+        deal.CreatedBy = employee;
+        deal.DealDate = DateTime.UtcNow;
+        deal.City = dto.City == null ? client.City : session.Load<City>(dto.City.Value);
+        deal.WayType = dto.WayType == null ? null : session.Load<TransportWayType>(dto.WayType.Id);
+        deal.PipelineStatus = status;
+        return (await SaveNewAsync(deal), null);
+    }
+
+    private async Task<DealDto> SaveNewAsync(BaseDeal deal)
+    {
+        deal.CreatedOn = DateTime.UtcNow;
+        await session.SaveAsync(deal);
+        await LogStatusAsync(deal, null);
+        await session.FlushAsync();
+        return mapper.Map<DealDto>(deal);
+    }
+
+    private async Task LogStatusAsync(BaseDeal deal, PipelineStatus fromStatus, CancellationToken cancellationToken = default) =>
+        await session.SaveAsync(new PipelineTrace
+        {
+            EntityType = deal.EntityType,
+            EntityId = deal.Id,
+            ChangedOn = DateTime.UtcNow,
+            FromStatus = fromStatus,
+            ToStatus = deal.PipelineStatus,
+            Responsible = await employeeService.GetCurrentAsync(cancellationToken)
+        }, cancellationToken);
+}

@@ -1,0 +1,37 @@
+using System.Linq.Expressions;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+/// <summary>
+/// The deals' journal (filter, sort, rows), their moves between pipelines and their creation from a lead, a client
+/// or the farmer's desktop.
+/// </summary>
+public interface IDealHelper
+{
+    /// <summary> The deals the employee may read (by the permissions of the employee's post). </summary>
+    IQueryable<T> FilteredDatasource<T>(Employee employee, DealFilterDto filter, IQueryable<T> datasource, List<int> contactIds) where T : BaseDeal;
+
+    /// <summary> The deals newest first. </summary>
+    IQueryable<T> SortDatasource<T>(IQueryable<T> datasource, string[] columns) where T : BaseDeal;
+
+    /// <summary> A deal as a journal row. </summary>
+    Expression<Func<BaseDeal, DealForGridDto>> CreateDealSelector(string[] columns, bool forGrid);
+
+    /// <summary> A deal as a row of a client's (or a lead's) deals. </summary>
+    Expression<Func<BaseDeal, DealForGridDto>> CreateSelectorBoundClientDeal(string[] columns);
+
+    /// <summary> Moves the deal to a status of another kind's pipeline: a deal of that kind takes its place. </summary>
+    Task<BaseDeal> ChangePipeline(BaseDeal deal, PipelineStatus newStatus, CancellationToken cancellationToken = default);
+
+    /// <summary> A deal of kind T from the lead, in the start status of the pipeline; or an error message. </summary>
+    Task<(DealDto, string)> CreateDealFromLead<T>(Lead lead, int pipelineId, bool checkExisting = true, DateTime? dealDate = null,
+        bool moveLead = true) where T : BaseDeal, new();
+
+    /// <summary> A deal from the farmer's desktop (its client, kind and date); or an error message. </summary>
+    Task<(DealDto, string)> CreateDealFromFarmerDesktop(DealDto dto);
+
+    /// <summary> A deal of the client in the start status of the pipeline; or an error message. </summary>
+    Task<(DealDto, string)> CreateDealFromClient(NewLeadFieldsDto dto, int clientId, int pipelineId);
+}
