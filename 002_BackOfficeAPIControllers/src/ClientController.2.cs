@@ -10,7 +10,9 @@ using NHibernate.Criterion;
 using NHibernate.Linq;
 using NHibernate.SqlCommand;
 using System.ComponentModel.DataAnnotations;
+#if false // the access policies of the other version's Get (below)
 using BackOffice.API.Core.AccessPolicies.Domain;
+#endif
 
 namespace BackOffice.API.Controllers;
 
@@ -19,6 +21,7 @@ namespace BackOffice.API.Controllers;
 /// </summary>
 public partial class ClientController : BaseController
 {
+#if false // GetFake filters by what makes a client "fake" (GetFilteredFakeClientsQuery: cash only, "most"), a rule no file describes
     #region Получение списка
 
     /// <summary>
@@ -59,6 +62,8 @@ public partial class ClientController : BaseController
 
     #endregion
 
+#endif
+
     #region Получение
 
     /// <summary>
@@ -71,6 +76,7 @@ public partial class ClientController : BaseController
     [ProducesResponseType(typeof(ApiResponse<ClientDto>), 200)]
     public async Task<IActionResult> Get(int id)
     {
+#if false // another version's model (access policies, InnerClient/United/Performers/Status/Sphere, the U queue status, ClientDto.OurClientsCount/QueueUStatusId); the card reads the built ClientDto below
         var queueStatusValueType = (int) QueueStatus.QueueU;
 
         var client = await _clientRepository.Query()
@@ -124,6 +130,20 @@ public partial class ClientController : BaseController
         }
 
         return Ok(dto);
+#else
+        var client = await _clientRepository.Query()
+            .Fetch(c => c.City)
+            .Fetch(c => c.CreatedBy)
+            .Fetch(c => c.DecisionMaker)
+            .FirstOrDefaultAsync(c => c.Id == id);
+
+        if (client == null)
+        {
+            return BadRequest("Client not found");
+        }
+
+        return Ok(client.MapTo<ClientDto>(Mapper));
+#endif
     }
 
     #endregion
@@ -174,6 +194,7 @@ public partial class ClientController : BaseController
     [ProducesResponseType(typeof(ApiResponse<ClientDto>), 200)]
     public async Task<IActionResult> Put(ClientDto dto)
     {
+#if false // another version's model (Email, Sphere, Status, Inn, Kpp, InnerClient, ContractorTariffs ... that the built ClientDto and Client lack); the built save is below
         if (dto.Id > 0)
         {
             var isExists = await _clientRepository.Query().AnyAsync(c =>
@@ -233,6 +254,34 @@ public partial class ClientController : BaseController
         var saveDto = entity.MapTo<ClientDto>(Mapper);
 
         return Ok(saveDto);
+#else
+        // The name rules run on the posted values before the stored client is touched.
+        var (isValid, errorMessage) = await _clientValidator.ValidateAsync(dto.MapTo<Client>(Mapper));
+        if (!isValid)
+        {
+            return BadRequest(errorMessage);
+        }
+
+        var entity = dto.Id > 0
+            ? await _clientRepository.GetByIdAsync(dto.Id)
+            : new Client { CreatedOn = DateTime.UtcNow, CreatedBy = await _employeeService.GetCurrentAsync() };
+
+        if (entity == null)
+        {
+            return BadRequest("Client not found");
+        }
+
+        Mapper.Map(dto, entity);
+        entity.Site = _siteHelper.GetCorrectSite(entity.Site);
+        // The card shows the city by name: the chosen city is the stored one, not the posted id alone.
+        entity.City = entity.City == null ? null : await _cityRepository.GetByIdAsync(entity.City.Id);
+
+        await _clientRepository.SaveOrUpdateAsync(entity);
+
+        var saveDto = entity.MapTo<ClientDto>(Mapper);
+
+        return Ok(saveDto);
+#endif
     }
 
     #endregion
@@ -290,6 +339,7 @@ public partial class ClientController : BaseController
 
     #endregion
 
+#if false // not yet built: the cabinet counters (order volume a month, reviews, acts awaiting USRE, downtime issues, invoice debt) need orders, acts, invoices and reviews of other families
     #region Получение Counters для Кабинета
     /// <summary>
     /// Получение Counters для кабинета по Клиенту
@@ -317,6 +367,7 @@ public partial class ClientController : BaseController
         });
     }
     #endregion
+#endif
 
     /// <summary>
     /// Установка статуса является ли контакты проверенным
@@ -372,6 +423,7 @@ public partial class ClientController : BaseController
         return Ok<List<ContactInfoDto>>(list, 0);
     }
 
+#if false // not yet built: the export (ClientForExportDto, PossibleVehicleClient.PossibleClient/Vehicle/PropertyType, ClientPostRelation.Post), the abandoned clients report (orders of the last 14 days) and the manager desktop lists need ClientHelper rules over orders and rides not written yet
     /// <summary>
     /// Получение Клиента по идентификатору для экспорта
     /// </summary>
@@ -468,6 +520,7 @@ public partial class ClientController : BaseController
 
         return Ok<List<ClientForManagerDesktopDto>>(result.Data, result.Total);
     }
+#endif
 
     /// <summary>
     /// Установка статуса "Отказано" для Клиента
@@ -485,6 +538,7 @@ public partial class ClientController : BaseController
         return Ok(true);
     }
 
+#if false // not yet built: the segment report and the consolidated debt reports need debts over acts, invoices and bank payments (finance family), and ImportRecords the Google sheet import of clients
     /// <summary>
     /// Отчет по списку сегментов клиентов
     /// </summary>
@@ -566,6 +620,7 @@ public partial class ClientController : BaseController
     {
         return Ok(await _clientHelper.GetConsolidatedClientMonthDebtReportList(filter));
     }
+#endif
 
     #endregion
 }

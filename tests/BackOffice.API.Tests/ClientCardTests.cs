@@ -186,4 +186,72 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new { type = new[] { SmsType.FromSendSms }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
         Assert.Equal(new[] { "79001112233", "79004445566" }, grid.AsArray().Select(r => r!["phone"]!.GetValue<string>()).Order());
     }
+
+    [Fact]
+    public async Task Client_Card_ReadSavedAndDeleted()
+    {
+        var api = await factory.SignedInClient();
+        var city = new City { Name = "Тверь" };
+        var ids = await factory.Seed(city, new Client { Name = "Карго", City = city, Site = "cargo.ru", CreatedOn = DateTime.UtcNow });
+
+        var card = await ApiFactory.Data(await api.GetAsync($"api/Client/{ids[1]}"));
+        Assert.Equal("Карго", card["name"]!.GetValue<string>());
+        Assert.Equal(ids[0], card["city"]!["id"]!.GetValue<int>());
+
+        card["name"] = "Карго Плюс";
+        card["isProducer"] = true;
+        var saved = await ApiFactory.Data(await api.PutAsJsonAsync("api/Client/", card));
+        Assert.Equal(ids[1], saved["id"]!.GetValue<int>());
+        Assert.Equal("Тверь", saved["city"]!["name"]!.GetValue<string>());
+
+        var reread = await ApiFactory.Data(await api.GetAsync($"api/Client/{ids[1]}"));
+        Assert.Equal("Карго Плюс", reread["name"]!.GetValue<string>());
+        Assert.True(reread["isProducer"]!.GetValue<bool>());
+        Assert.Equal("https://cargo.ru", reread["site"]!.GetValue<string>());
+
+        var created = await ApiFactory.Data(await api.PutAsJsonAsync("api/Client/", new { name = "Новый клиент", city = new { id = ids[0] } }));
+        Assert.True(created["id"]!.GetValue<int>() > 0);
+
+        Assert.True((await ApiFactory.Data(await api.DeleteAsync($"api/Client/delete/{created["id"]!.GetValue<int>()}"))).GetValue<bool>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await api.GetAsync($"api/Client/{created["id"]!.GetValue<int>()}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Client_Save_RefusesANameWithoutLetters_AndDeleteRefusesAClientWithContacts()
+    {
+        var api = await factory.SignedInClient();
+        var client = new Client { Name = "Логистик", CreatedOn = DateTime.UtcNow };
+        var contact = new Contact { Name = "Иванов Иван", CreatedOn = DateTime.UtcNow };
+        var ids = await factory.Seed(client, contact, new ClientPostRelation { Client = client, Contact = contact });
+
+        var refused = await api.PutAsJsonAsync("api/Client/", new { id = ids[0], name = "123" });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("должно содержать буквы", await refused.Content.ReadAsStringAsync());
+        Assert.Equal("Логистик", (await ApiFactory.Data(await api.GetAsync($"api/Client/{ids[0]}")))["name"]!.GetValue<string>());
+
+        var delete = await api.DeleteAsync($"api/Client/delete/{ids[0]}");
+        Assert.Equal(HttpStatusCode.BadRequest, delete.StatusCode);
+        Assert.Contains("ClientPostRelation", await delete.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task Client_Flags_CheckedAndRefused_AndMainContactInfos()
+    {
+        var api = await factory.SignedInClient();
+        var phone = new ContactInfoType { Header = "Телефон" };
+        var contact = new Contact { Name = "Сидоров", CreatedOn = DateTime.UtcNow };
+        var info = new ContactInfo { ContactEntity = contact, ContactInfoType = phone, ContactData = "79005554433" };
+        var client = new Client { Name = "Перевозчик", DecisionMaker = contact, CreatedOn = DateTime.UtcNow };
+        var ids = await factory.Seed(phone, contact, info, client);
+
+        Assert.True((await ApiFactory.Data(await api.GetAsync($"api/Client/ChangeCheckedStatus/{ids[3]}"))).GetValue<bool>());
+        Assert.True((await ApiFactory.Data(await api.GetAsync($"api/Client/ChangeRefusedStatus/{ids[3]}"))).GetValue<bool>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var stored = await session.Query<Client>().Where(c => c.Id == ids[3]).Select(c => new { c.AllowSms, c.Refused }).FirstAsync();
+        Assert.True(stored.AllowSms);
+        Assert.True(stored.Refused);
+
+        var infos = await ApiFactory.Data(await api.GetAsync($"api/Client/GetAllMainContactContactInfos/{ids[3]}"));
+        Assert.Equal("79005554433", infos[0]!["contactData"]!.GetValue<string>());
+    }
 }

@@ -229,4 +229,26 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(DateTime.Today.AddHours(9), copy!["data"]!["start"]!.GetValue<DateTime>());
         Assert.Equal(factory.AdminId, copy["data"]!["participantsIds"]![0]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task Contact_ForCabinet_GivesTheOrderContactsPhoneAndItsKeepersPhone()
+    {
+        await Insert("insert into contact_info_type (id) values (1) on conflict do nothing");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var keeper = new Employee { Login = "keeper", Name = "Менеджер", Phone = "79001230000" };
+        var contact = new Contact { Name = "Заказчик", CreatedBy = keeper };
+        var order = new Order { Contact = contact };
+        session.Save(keeper);
+        session.Save(contact);
+        session.Save(new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79004441122" });
+        session.Save(order);
+        var rideId = (int)session.Save(new Ride { Order = order });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var phones = await ApiFactory.Data(await client.GetAsync($"api/Contact/ForCabinet/{rideId}"));
+
+        Assert.Equal("79004441122", phones["driverPhone"]!.GetValue<string>());
+        Assert.Equal("79001230000", phones["managerPhone"]!.GetValue<string>());
+    }
 }

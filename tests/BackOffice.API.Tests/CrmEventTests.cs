@@ -4,7 +4,12 @@ using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
+using Google.Apis.Sheets.v4;
+using Google.Apis.Sheets.v4.Data;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using Utils.Tables;
+using Utils.Tables.Interfaces;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
@@ -91,5 +96,63 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var incidents = await Session().Query<CrmIncident>().OrderBy(i => i.Id).Select(i => i.EntityId).ToListAsync();
         Assert.Equal(new int?[] { lead.Id, null }, incidents);
+    }
+
+    /// <summary>
+    /// Reads the Sheets stand-in without the Google sign-in (which needs Google's token server).
+    /// </summary>
+    private sealed class UnsignedSheets : IGoogleExcelService
+    {
+        private static SheetsService Service() => new(new Google.Apis.Services.BaseClientService.Initializer());
+        public Task<List<List<string>>> GetAllValuesForTelemarketing(string spreadSheetId, int sheetId) => GetValues(spreadSheetId, sheetId);
+        public async Task<List<List<string>>> GetValues(string spreadSheetId, int sheetId) => (await GetValuesWithError(spreadSheetId, sheetId)).Values;
+        public async Task<(bool Complete, List<List<string>> Values)> GetValuesWithError(string spreadSheetId, int sheetId) =>
+            (true, (await Service().Spreadsheets.Values.Get(spreadSheetId, "Sheet1").ExecuteAsync()).ToStringEnumerable());
+        public Task<bool> AppendTableEndTheList(string spreadSheetId, int sheetId, List<IList<object>> values, string range) => throw new NotSupportedException();
+        public Task<SheetsService> GetSheetService() => Task.FromResult(Service());
+        public Task<bool> UpdateRange(string spreadSheetId, int sheetId, List<IList<object>> values, string range) => throw new NotSupportedException();
+    }
+
+    [Fact]
+    public async Task CallBase_ImportedFromASheet_ListsItsCompanies()
+    {
+        var region = new Microregion { Name = "Тверская область" };
+        var city = new City { Name = "Тверь" };
+        var ids = await factory.Seed(region, city);
+        await new SheetsService(new Google.Apis.Services.BaseClientService.Initializer()).Spreadsheets.Values.Append(new ValueRange
+        {
+            Values = new List<IList<object>>
+            {
+                new List<object> { "Наименование компании", "Город", "Номер телефона", "Кол-во сотрудников" },
+                new List<object> { "Автобаза", "Тверь", "79001112233", "40" },
+                new List<object> { "", "Тверь", "79000000000" },
+                new List<object> { "Склад", "Клин" }
+            }
+        }, "callbase-sheet", "Sheet1").ExecuteAsync();
+        var host = factory.WithWebHostBuilder(b => b.ConfigureTestServices(s => s.AddScoped<IGoogleExcelService, UnsignedSheets>()));
+        var api = host.CreateClient();
+        var signed = await factory.SignedInClient();
+        api.DefaultRequestHeaders.Authorization = signed.DefaultRequestHeaders.Authorization;
+        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+
+        var refused = await api.PutAsJsonAsync("api/CallBase", new { isOptionOne = true, name = "Без региона" });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("Выберите регион базы", await refused.Content.ReadAsStringAsync());
+        Assert.Equal(HttpStatusCode.BadRequest, (await api.PutAsJsonAsync("api/CallBase/PutOptionTwo",
+            new { name = "Тверь", googleSpreadSheetId = "callbase-sheet", sheetId = "ссылка" })).StatusCode);
+
+        Assert.True((await ApiFactory.Data(await api.PutAsJsonAsync("api/CallBase/PutOptionTwo",
+            new { name = "Тверь", microregion = new { id = ids[0] }, googleSpreadSheetId = "callbase-sheet", sheetId = "0" }))).GetValue<bool>());
+
+        var bases = await ApiFactory.Data(await api.PostAsJsonAsync("api/CallBase/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        var row = bases["items"]!.AsArray().Single()!;
+        Assert.Equal("Тверская область", row["microregion"]!.GetValue<string>());
+        var records = await ApiFactory.Data(await api.PostAsJsonAsync("api/CallBaseRecord/Filtered",
+            new { id = row["id"]!.GetValue<int>(), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal(new[] { "Автобаза", "Склад" }, records.AsArray().Select(r => r!["name"]!.GetValue<string>()));
+        Assert.Equal(ids[1], records[0]!["city"]!["id"]!.GetValue<int>());
+        Assert.Equal(40, records[0]!["employeeCount"]!.GetValue<int>());
+        Assert.Null(records[1]!["city"]);
+        Assert.Equal(ids[0], records[1]!["microregion"]!["id"]!.GetValue<int>());
     }
 }

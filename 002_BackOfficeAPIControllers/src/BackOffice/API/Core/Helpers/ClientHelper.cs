@@ -12,8 +12,25 @@ using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper mapper) : IClientHelper
+public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper mapper, IBaseDeleteValidationHelper deleteValidationHelper) : IClientHelper
 {
+    public async Task<(bool isValid, string errorMessage)> ClientDeleteValidation(int id, List<Type> deleteImpossibilityList)
+    {
+        // Only the links from the listed types count: every other mapped type is skipped.
+        var skipped = session.SessionFactory.GetAllClassMetadata().Values
+            .Select(m => m.MappedClass)
+            .Where(t => !deleteImpossibilityList.Any(d => d.IsAssignableFrom(t)))
+            .ToArray();
+        var linked = await deleteValidationHelper.GetLinkedEntities<Client>(id, skipped);
+        return string.IsNullOrEmpty(linked) ? (true, null) : (false, "Контрагент не может быть удален, на него ссылаются:<br/>" + linked);
+    }
+
+    public async Task Delete(Client client)
+    {
+        await session.DeleteAsync(client);
+        await session.FlushAsync();
+    }
+
     public IQueryable<Client> GetFilteredQuery(IQueryable<Client> query, ClientNeedFilterDto filter)
     {
         var statuses = filter.PipelineStatus;

@@ -59,5 +59,7 @@ public class ClientMap : BaseMap<Client>
         // The same column as Segment.
         ReadOnlyProperty(x => x.SegmentId);
         Property(x => x.SegmentName);
+        Property(x => x.AllowSms);
+        Property(x => x.Refused);
     }
 }

@@ -127,6 +127,16 @@ public class Client : BaseModel
     public virtual string SegmentName { get; set; }
 
     /// <summary>
+    /// The client's contacts are checked: SMS may be sent to them.
+    /// </summary>
+    public virtual bool AllowSms { get; set; }
+
+    /// <summary>
+    /// The client refused us ("Отказано").
+    /// </summary>
+    public virtual bool Refused { get; set; }
+
+    /// <summary>
     /// The name with the client's city and the city's region, as the pick lists show it: "Name (City, Region)".
     /// </summary>
     /// <summary>

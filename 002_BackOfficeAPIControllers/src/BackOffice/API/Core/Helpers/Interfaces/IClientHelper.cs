@@ -64,4 +64,14 @@ public interface IClientHelper
     /// The clusters the client's city belongs to.
     /// </summary>
     Task<List<SimpleDto>> GetClientClusters(int clientId, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// A client may be deleted while no record of the given types refers to it; otherwise the message lists those records.
+    /// </summary>
+    Task<(bool isValid, string errorMessage)> ClientDeleteValidation(int id, List<Type> deleteImpossibilityList);
+
+    /// <summary>
+    /// Deletes the client.
+    /// </summary>
+    Task Delete(Client client);
 }
