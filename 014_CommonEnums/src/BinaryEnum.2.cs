@@ -24,4 +24,9 @@ public enum BinaryEnum
     /// Not set: the default of KnowledgeBaseDocumentFilterDto's yes/no criteria.
     /// </summary>
     Null = 2,
+
+    /// <summary>
+    /// The cash desks' filter: not narrowed to the fictitious ones, so the tree of all desks is shown.
+    /// </summary>
+    Smaller = 3,
 }

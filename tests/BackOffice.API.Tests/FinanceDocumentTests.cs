@@ -10,7 +10,7 @@ using Microsoft.Extensions.DependencyInjection;
 namespace BackOffice.API.Tests;
 
 /// <summary>
-/// The finance documents family: NDS rates, the management balance.
+/// The finance documents family: NDS rates, the management balance, the cash desks and their reports.
 /// </summary>
 public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
@@ -183,5 +183,59 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(900m, items[1]!["incomeSum"]!.GetValue<decimal>());
         Assert.All(items.Take(2), i => Assert.Equal("Покупатель", i!["otherClientName"]!.GetValue<string>()));
         Assert.Equal("Списание", items[0]!["paymentType"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task LegalEntityCash_RegisterReportRunsTheSaldoFromTheBalanceBeforeThePeriod()
+    {
+        var client = await factory.SignedInClient();
+        var group = new LegalEntityCash { Name = "Кассы офиса", IsGroup = true };
+        await factory.Seed(group);
+        var desk = new LegalEntityCash { Name = "Касса 1", Parent = group, Fictitious = true };
+        var other = new LegalEntityCash { Name = "Касса 2", Parent = group, Fictitious = true };
+        await factory.Seed(desk, other);
+        var day = new DateTime(2025, 3, 10);
+        await Insert("insert into payment_type (id, name) values (77, 'Перевод между кассами')");
+        await factory.Seed(
+            new BankPayment { DateOperation = day.AddDays(-5), RublesSurface = 1000, Cash = desk, CreatedOn = day },
+            new BankPayment { DateOperation = day, RublesSurface = 300, Cash = desk, IsDebit = true, CreatedOn = day },
+            // A transfer from the desk to the other one: out of this desk, into the other.
+            new BankPayment { DateOperation = day.AddDays(1), RublesSurface = 200, Cash = other, SourceCash = desk, PaymentType = new PaymentType { Id = 77 }, CreatedOn = day },
+            new BankPayment { DateOperation = day.AddDays(2), RublesSurface = 50, Cash = desk, CreatedOn = day });
+        var filter = new { cash = desk.Id, cashCenterType = (int)CashCenterType.Cash, dateFrom = day, dateTo = day.AddDays(3), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+
+        var rows = (await Body(await client.PostAsJsonAsync("api/LegalEntityCash/ForRegisterReport", filter)))["data"]!.AsArray();
+        Assert.Equal(new[] { 700m, 500m, 550m }, rows.Select(r => r!["saldo"]!.GetValue<decimal>()));
+        Assert.Equal(new[] { true, true, false }, rows.Select(r => r!["isDebit"]!.GetValue<bool>()));
+
+        var sums = (await Body(await client.PostAsJsonAsync("api/LegalEntityCash/Sums", filter)))["data"]!;
+        Assert.Equal(1000m.ToString("N2"), sums["startBalance"]!.GetValue<string>());
+        Assert.Equal(550m.ToString("N2"), sums["endBalance"]!.GetValue<string>());
+        Assert.Equal(500m.ToString("N2"), sums["expenseSum"]!.GetValue<string>());
+
+        var remains = (await Body(await client.PostAsJsonAsync("api/LegalEntityCash/ForRemainsReport",
+            new { dtStart = day, dtEnd = day.AddDays(3), groups = new[] { group.Id } })))["data"]!;
+        var row = remains["data"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == desk.Id)!;
+        Assert.Equal((1000m, 50m, 500m, 550m), (row["startSaldo"]!.GetValue<decimal>(), row["income"]!.GetValue<decimal>(), row["expense"]!.GetValue<decimal>(), row["endSaldo"]!.GetValue<decimal>()));
+        Assert.Equal("Кассы офиса", row["group"]!.GetValue<string>());
+        var received = remains["data"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == other.Id)!;
+        Assert.Equal(200m, received["income"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task LegalEntityCash_GroupWithDesksStaysAGroup()
+    {
+        var client = await factory.SignedInClient();
+        var group = new LegalEntityCash { Name = "Группа касс", IsGroup = true };
+        await factory.Seed(group);
+        await factory.Seed(new LegalEntityCash { Name = "Касса в группе", Parent = group });
+
+        var response = await client.PutAsJsonAsync("api/LegalEntityCash", new { id = group.Id, name = group.Name, isGroup = false });
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+
+        var created = await client.PutAsJsonAsync("api/LegalEntityCash", new { name = "Новая касса", parent = new { id = group.Id } });
+        var saved = (await Body(created))["data"]!;
+        Assert.True(saved["fictitious"]!.GetValue<bool>());
+        Assert.Equal(group.Id, saved["parent"]!["id"]!.GetValue<int>());
     }
 }

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using Common.Enums;
 
 namespace Common.DTO;
 
@@ -9,5 +10,5 @@ public class LegalEntityCashFilterDto : BaseFilterDto
         return LegalEntityCashFilterContext.Default;
     }
 
-    public bool? IsFictitious { get; set; }
+    public BinaryEnum? IsFictitious { get; set; }
 }

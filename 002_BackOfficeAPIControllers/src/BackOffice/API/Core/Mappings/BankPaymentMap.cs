@@ -24,7 +24,12 @@ public class BankPaymentMap : BaseMap<BankPayment>
         ManyToOne(x => x.ClientRecipient);
         ManyToOne(x => x.RecipientLegalEntity);
         ManyToOne(x => x.PaymentType);
+        ReadOnlyProperty(x => x.PaymentTypeId);
+        ManyToOne(x => x.Cash);
+        ManyToOne(x => x.SourceCash);
+        ManyToOne(x => x.BankAccount);
         ManyToOne(x => x.Contract);
+        ManyToOne(x => x.OrderExpendMoney);
         Bag(x => x.Links, c =>
         {
             c.Key(k => k.Column("bank_payment_id"));

@@ -10,6 +10,27 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         Property(x => x.InvoiceDate);
         Property(x => x.Status);
         ManyToOne(x => x.Responsible);
+        Property(x => x.ExtraName);
+        ManyToOne(x => x.Contract);
+        ReadOnlyProperty(x => x.ContractId);
+        Property(x => x.PayType);
+        Property(x => x.WillBePaid);
+        Property(x => x.PaymentAgreed);
+        Property(x => x.OnlyForAccounting);
+        Property(x => x.IsAcquiring);
+        Property(x => x.TransferredToFinDep);
+        Property(x => x.DocumentIsBlocked);
+        Property(x => x.Nds);
+        Property(x => x.Comment);
+        ManyToOne(x => x.DebtStatus);
+        ManyToOne(x => x.Attorney);
+        ManyToOne(x => x.ClientBankAccount);
+        ManyToOne(x => x.PipelineStatus);
+        Bag(x => x.OrdersExpendMoney, c =>
+        {
+            c.Key(k => k.Column("invoice_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.Items, c =>
         {
             c.Key(k => k.Column("invoice_id"));

@@ -9,5 +9,14 @@ public class LegalEntityCashMap : BaseReferenceMap<LegalEntityCash>
         ManyToOne(x => x.OurLegalEntity);
         // The same column as OurLegalEntity.
         ReadOnlyProperty(x => x.OurLegalEntityId);
+        Property(x => x.Code);
+        Property(x => x.IsGroup);
+        Property(x => x.Fictitious);
+        ManyToOne(x => x.Parent);
+        // The same column as Parent.
+        ReadOnlyProperty(x => x.ParentId);
+        ManyToOne(x => x.Responsible);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -47,10 +47,32 @@ public class BankPayment : BaseModel
 
     public virtual PaymentType PaymentType { get; set; }
 
+    public virtual int? PaymentTypeId { get; set; }
+
+    /// <summary>
+    /// The cash desk the money comes into or goes out of; for a transfer between desks, the receiving one.
+    /// </summary>
+    public virtual LegalEntityCash Cash { get; set; }
+
+    /// <summary>
+    /// The desk a transfer between desks takes the money from.
+    /// </summary>
+    public virtual LegalEntityCash SourceCash { get; set; }
+
+    /// <summary>
+    /// Our bank account the payment goes through.
+    /// </summary>
+    public virtual LegalEntityBankAccount BankAccount { get; set; }
+
     /// <summary>
     /// The contract the payment is made under.
     /// </summary>
     public virtual Contract Contract { get; set; }
+
+    /// <summary>
+    /// The control payment the payment was made under.
+    /// </summary>
+    public virtual OrderExpendMoney OrderExpendMoney { get; set; }
 
     public virtual IList<BankPaymentLink> Links { get; set; } = new List<BankPaymentLink>();
 

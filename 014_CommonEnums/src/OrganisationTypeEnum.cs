@@ -1,0 +1,12 @@
+namespace Common.Enums;
+
+/// <summary>
+/// Rows of the organisation type dictionary named by the code.
+/// </summary>
+public enum OrganisationTypeEnum
+{
+    /// <summary>
+    /// Физическое лицо / ИП: 5, the type InvoiceController.14 tells a non-individual supplier by (OrganisationTypeId != 5).
+    /// </summary>
+    Individual = 5
+}
