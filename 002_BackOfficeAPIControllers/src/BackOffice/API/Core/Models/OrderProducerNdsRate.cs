@@ -1,11 +1,11 @@
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// The NDS rate a producer (carrier) works at on an order.
+/// The VAT rate a producer's invoices give for an order (one row per order and producer).
 /// </summary>
 public class OrderProducerNdsRate : BaseModel
 {
-    public virtual Order Order { get; set; }
+    public virtual BaseOrder Order { get; set; }
 
     public virtual int? OrderId { get; set; }
 
