@@ -151,4 +151,28 @@ public class BaseController : ControllerBase
             StatusCode = (int)result.Code
         };
     }
+
+    /// <summary>
+    /// Saves a card: the DTO, checked as its entity by the validator when one is given (400 with its message), is
+    /// written over the stored record (or makes a new one) and answered as saved.
+    /// </summary>
+    protected async Task<IActionResult> SaveAsync<T, TDto>(TDto dto, BackOffice.API.Core.Validation.Interfaces.IValidator<T> validator = null,
+        CancellationToken cancellationToken = default) where T : BaseModel where TDto : Common.DTO.BaseDto
+    {
+        var model = dto.MapTo<T>(Mapper);
+
+        if (validator != null)
+        {
+            var (isValid, message) = await validator.ValidateAsync(model);
+            if (!isValid) return BadRequest(message);
+        }
+
+        var repository = HttpContext.RequestServices.GetRequiredService<BackOffice.API.Core.Interfaces.IRepository<T>>();
+        var entity = dto.IsNew ? null : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (entity != null) model = dto.MapTo(entity, Mapper);
+
+        await repository.SaveOrUpdateAsync(model, cancellationToken);
+
+        return Ok<TDto>(model);
+    }
 }

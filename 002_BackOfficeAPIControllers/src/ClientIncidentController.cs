@@ -156,7 +156,7 @@ namespace BackOffice.API.Controllers
             var incidentTypeIds = dto.IncidentTypes.Select(t => t.Id).ToList();
    
             // Находим наиьольший приоритет из подпричин недовольств
-            var priority = IncidentPriority.Low;
+            var priority = IncidentPriority.Lov;
             // With no sub-reasons the priority stays Low. MaxAsync is not called on an empty set,
             // where it would throw.
             if (incidentTypeIds.Any())

@@ -1,7 +1,6 @@
 using AutoMapper;
 using Common.Code;
 using Common.DTO;
-using Common.Dto;
 using Common.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -11,12 +10,11 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Converter;
 using BackOffice.API.Core.Services.Interfaces;
-using Common.Dto.API.Slack;
 using Common.Enums;
-using Common.Object;
 using CALVIREL.Common.Extensions;
 using NHibernate.Linq;
 using Utils.Tables;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -103,7 +101,7 @@ public partial class TransportInspectionController : BaseController
         List<TransportInspectionDto> inspectionItems = await GetTransportInspectionListAsync(filter, cancellationToken);
 
         // The bounds are taken from the same items that are grouped, so the range checks below
-        // keep every group. InspectionDate is null-checked, so with no dated items both bounds are
+        // keep every group (the earliest bound is taken as its day). InspectionDate is null-checked, so with no dated items both bounds are
         // null, there are no groups, and the dereference never runs.
         DateTime? dateFrom = inspectionItems.Where(c => c.InspectionDate.HasValue).Min(c => c.InspectionDate);
         DateTime? dateTo = inspectionItems.Where(c => c.InspectionDate.HasValue).Max(c => c.InspectionDate);
@@ -116,17 +114,18 @@ public partial class TransportInspectionController : BaseController
 
         // The total counts vehicle-day groups, not returned rows. It also counts groups that have
         // no released ride, so it can be larger than the number of groups that add rows.
-        int total = groups.Count(group => group.Key.Date >= dateFrom!.Value && group.Key.Date <= dateTo);
+        int total = groups.Count(group => group.Key.Date >= dateFrom!.Value.Date && group.Key.Date <= dateTo);
 
         // A group adds rows only when at least one inspection in it has RideReleased set. Only its
         // GoodToGo inspections are returned, so a released group without one adds no rows.
         List<TransportInspectionDto> result = groups
-            .Where(group => group.Key.Date >= dateFrom!.Value && group.Key.Date <= dateTo &&
+            .Where(group => group.Key.Date >= dateFrom!.Value.Date && group.Key.Date <= dateTo &&
                             group.Any(e => e.RideReleased ?? false))
             .SelectMany(group => group.Where(e => e.State == TransportInspectionState.GoodToGo))
             .ToList();
 
-        return Ok<List<TransportInspectionDto>>(result, total);
+        // The grid's wrapper, as the action declares it and 003's builder reads it.
+        return Ok<TransportInspectionTransportDto>(new TransportInspectionTransportDto { Items = result }, total);
     }
 
     /// <summary>
@@ -263,12 +262,12 @@ public partial class TransportInspectionController : BaseController
                     LastName = inspection.Driver.LastName,
                     MiddleName = inspection.Driver.MiddleName,
                 },
-                Creator = new BaseDto()
+                Creator = new SimpleDto()
                 {
                     Id = inspection.Creator.Id,
                     Name = inspection.Creator.Name
                 },
-                Editor = inspection.Editor == null ? null : new BaseDto()
+                Editor = inspection.Editor == null ? null : new SimpleDto()
                 {
                     Id = inspection.Editor.Id,
                     Name = inspection.Editor.Name
@@ -324,7 +323,7 @@ public partial class TransportInspectionController : BaseController
                     bool b = false;
                     // A ride matches when its driver is linked to any client listed in
                     // filter.Positions, so an empty Positions list makes every ride a non-match.
-                    if(ride.Driver is not null) b = ride.Driver.ClientPostRelations.Select(e => e.ClientId).Intersect(filter.Positions).Any();
+                    if(ride.Driver is not null) b = ride.Driver.ClientPostRelations.Where(e => e.ClientId.HasValue).Select(e => e.ClientId.Value).Intersect(filter.Positions).Any();
 
                     isRide.Add(b);
                 }

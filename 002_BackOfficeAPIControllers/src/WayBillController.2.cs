@@ -1,8 +1,5 @@
 using BackOffice.API.Core.Models;
 using Common.DTO;
-using BackOffice.API.Core.Repository;
-using BackOffice.API.Core.Services.Impl;
-using BackOffice.API.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate;
 using NHibernate.Linq;

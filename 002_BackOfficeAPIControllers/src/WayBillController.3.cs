@@ -1,6 +1,3 @@
-using BackOffice.API.Code.Extensions;
-using BackOffice.API.Code.Hangfire.Rides;
-using BackOffice.API.Core.Dto.Authentications;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -36,7 +33,7 @@ namespace BackOffice.API.Controllers
             var query = _wayBillHelper.GetFilteredQuery(_wayBillRepository.Query(), filter);
             // Totals cover only the page the Kendo request selects (paging, sorting, filters), not
             // every waybill matching the filter.
-            var wayBills = (await query.ToDataSourceResultAsync(filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken)).GetData<WayBill>();
+            var wayBills = (await KendoHelper.ToDataSourceResultAsync(query, filter.Request, GetSelector(), GetCollectionSelectors(), cancellationToken)).GetData<WayBill>();
 
             var contactIds = wayBills.SelectMany(i => i.GetDriverContactIds()).Distinct().ToList();
             // Waybill dates are widened to midnight DateTime values so they compare with the date

@@ -1,15 +1,13 @@
 using AutoMapper;
-using BackOffice.API.Code.Extensions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Reports.Sales;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
-using Common.Code.Exceptions;
 using Common.DTO;
 using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using CALVIREL.Common.Services.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -25,7 +23,7 @@ namespace BackOffice.API.Controllers
     /// <summary>
     /// Контроллер для работы с Путевыми листами
     /// </summary>
-    public class WayBillController : BaseDictionaryController<WayBill, WayBillDto, WayBillFilterDto, WayBillDto>
+    public partial class WayBillController : BaseDictionaryController<WayBill, WayBillDto, WayBillFilterDto, WayBillDto>
     {
         private readonly IRepository<WayBill> _wayBillRepository;
         private readonly IValidator<WayBill> _wayBillValidator;

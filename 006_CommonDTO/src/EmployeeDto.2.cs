@@ -35,6 +35,12 @@ public class EmployeeDto : PipelineEntityDto, IContextSerializable
 
     public string Initials { get; set; } = string.Empty;
 
+    public string LastName { get; set; }
+
+    public string FirstName { get; set; }
+
+    public string MiddleName { get; set; }
+
     [DisplayName("E-mail")]
     [Required(ErrorMessage = "Введите e-mail")]
     [RegularExpression(@"^([^@ /\|?*])+@[^@ /\|?*]+.[-_a-zA-ZА-ЯЁа-яё0-9]+$", ErrorMessage = "Введите верный email.")]

@@ -110,5 +110,41 @@ public class TransportInspectionDto: PipelineEntityDto, IContextSerializable
     /// Returns the source-generated System.Text.Json context, so serialization goes through
     /// TransportInspectionContext instead of reflection.
     /// </summary>
+    [DisplayName("Начало смены (план)")]
+    public DateTime? WorkTimeStart { get; set; }
+
+    [DisplayName("Начало смены (факт)")]
+    public DateTime? WorkTimeStartReal { get; set; }
+
+    [DisplayName("Конец смены (план)")]
+    public DateTime? WorkTimeEnd { get; set; }
+
+    [DisplayName("Конец смены (факт)")]
+    public DateTime? WorkTimeEndReal { get; set; }
+
+    [DisplayName("Время смены")]
+    public TimeSpan? TotalTime { get; set; }
+
+    [DisplayName("Время на линии")]
+    public TimeSpan? WorkTimeInLine { get; set; }
+
+    [DisplayName("Время до первого рейса")]
+    public TimeSpan? TimeToFirstTrip { get; set; }
+
+    public EmployeeDto? Driver { get; set; }
+
+    public SimpleDto? Creator { get; set; }
+
+    public SimpleDto? Editor { get; set; }
+
+    public DateTime DateCreate { get; set; }
+
+    public DateTime? DateEdit { get; set; }
+
+    /// <summary>
+    /// The day's rides of the vehicle have a driver of the filter's positions (or there are none).
+    /// </summary>
+    public bool IsMatchingWithRide { get; set; }
+
     public static JsonSerializerContext GetContext() => TransportInspectionContext.Default;
 }

@@ -835,6 +835,12 @@ namespace Common.Enums
         /// </summary>
         [Description("Дочерний")]
         Child = 2,
+
+        /// <summary>
+        /// A reason raised by an outside dispatcher: a client incident keeps it among its sub-reasons, never as the parent.
+        /// </summary>
+        [Description("Внешний диспетчер")]
+        ExternalDispatcherIncident = 3,
     }
 
     /// <summary>

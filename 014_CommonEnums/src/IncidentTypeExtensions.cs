@@ -9,7 +9,7 @@ namespace Common.Enums {
 	public static class IncidentTypeExtensions
 	{
 		/// <summary>Gets the number of values in the <see cref="IncidentType"/> enum.</summary>
-		public const int Length = 2;
+		public const int Length = 3;
 
 		/// <summary>Gets the string name of the given <see cref="IncidentType"/> value.</summary>
 		/// <param name="value">The value to convert.</param>
@@ -19,6 +19,7 @@ namespace Common.Enums {
 			{
 				IncidentType.Parent => "Родительский",
 				IncidentType.Child => "Дочерний",
+				IncidentType.ExternalDispatcherIncident => "Внешний диспетчер",
 				_ => value.ToString(),
 			};
 
@@ -32,6 +33,7 @@ namespace Common.Enums {
 			{
 				IncidentType.Parent => true,
 				IncidentType.Child => true,
+				IncidentType.ExternalDispatcherIncident => true,
 				_ => false,
 			};
 

@@ -20,5 +20,21 @@ public enum StateEplEnum
     PostTripInspection,
 
     [Description("Сведён и закрыт")]
-    MixedAndClosed
+    MixedAndClosed,
+
+    // The stages the way bill card sets from its checks (WayBillController.Put, MassChangeData).
+    [Description("Черновик")]
+    Draft,
+
+    [Description("Активирован")]
+    Activated,
+
+    [Description("Закрыт")]
+    Closed,
+
+    [Description("Завершён")]
+    Completed,
+
+    [Description("ЭПЛ не оформлен")]
+    WaybillNotSubmitted
 }

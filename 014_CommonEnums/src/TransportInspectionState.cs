@@ -18,5 +18,11 @@ public enum TransportInspectionState
     Skipped,
 
     [Description("Выполнен"), ColorCode("90ee90")]
-    Complete
+    Complete,
+
+    /// <summary>
+    /// The vehicle passed and may go out (the inspections' grid lists these).
+    /// </summary>
+    [Description("Годен к выпуску"), ColorCode("90ee90")]
+    GoodToGo = 3
 }

@@ -11,7 +11,7 @@ namespace Common.Enums
         /// <summary>
         /// Gets the number of values in the enum
         /// </summary>
-        public const int Length = 3;
+        public const int Length = 4;
 
         /// <summary>
         /// Get the string representation of the TransportInspectionState value
@@ -26,6 +26,7 @@ namespace Common.Enums
                 TransportInspectionState.Planned => "Назначен",
                 TransportInspectionState.Skipped => "Просрочен",
                 TransportInspectionState.Complete => "Выполнен",
+                TransportInspectionState.GoodToGo => "Годен к выпуску",
                 _ => value.ToString(),
             };
         /// <summary>
@@ -40,6 +41,7 @@ namespace Common.Enums
                 TransportInspectionState.Planned => true,
                 TransportInspectionState.Skipped => true,
                 TransportInspectionState.Complete => true,
+                TransportInspectionState.GoodToGo => true,
                 _ => false,
             };
 
@@ -385,6 +387,7 @@ namespace Common.Enums
                 TransportInspectionState.Planned,
                 TransportInspectionState.Skipped,
                 TransportInspectionState.Complete,
+                TransportInspectionState.GoodToGo,
             };
 
         /// <summary>
@@ -397,6 +400,7 @@ namespace Common.Enums
                 "Planned",
                 "Skipped",
                 "Complete",
+                "GoodToGo",
             };
     }
 }

@@ -1,8 +1,11 @@
+using System.Net;
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
+using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 
@@ -193,5 +196,124 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var history = await read.Query<PossibleVehicleClientHistory>().Where(h => h.Vehicle.Id == vehicle.Id).ToListAsync();
         Assert.Equal(Common.Enums.PropertyType.NonPrivate, Assert.Single(history).PropertyTypeTo);
+    }
+
+    /// <summary>
+    /// A driver (an employee whose own client is the contact rides name) with a vehicle, and the rides of 10 March 2026:
+    /// a single one by its route's start, a regular one by its own day, and one of another day.
+    /// </summary>
+    private async Task<(int vehicle, int driver, int contact, int ride)> SeedDriverAndRides(EntityType pipelineType)
+    {
+        var pipeline = new Pipeline { Name = "Путевые листы", Type = pipelineType };
+        var status = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var person = new Client { Name = "Петров Пётр Петрович" };
+        var contact = new Contact { Name = "Петров Пётр" };
+        var driver = new Employee { Name = "Петров П. П.", Login = "petrov", Client = person };
+        var vehicle = new TransportVehicle { Number = "В456ОР", NumberCity = "77", GlonassId = 555 };
+        var order = new BaseOrder { PipelineStatus = status };
+        var route = new BaseRouteUnit { DtStart = new DateTime(2026, 3, 10, 9, 0, 0), TotalDistance = 100 };
+        var otherDay = new BaseRouteUnit { DtStart = new DateTime(2026, 3, 11, 9, 0, 0), TotalDistance = 100 };
+        var single = new Ride { Order = order, Driver = contact, Vehicle = vehicle, RouteUnit = route, TravelDistance = 120, FuelDifference = 30 };
+        var ids = await factory.Seed(pipeline, status, person, contact, new ClientPostRelation { Client = person, Contact = contact }, driver, vehicle, order, route, otherDay,
+            single,
+            new Ride { Order = order, Driver = contact, Vehicle = vehicle, IsConst = true, DtRide = new DateTime(2026, 3, 10), RouteUnit = route, TravelDistance = 50, FuelDifference = 10 },
+            new Ride { Order = order, Driver = contact, Vehicle = vehicle, RouteUnit = otherDay, TravelDistance = 999, FuelDifference = 99 },
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 15000, MileageActualCreatedOn = new DateTime(2026, 3, 9, 18, 0, 0) },
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 15432.4, MileageActualCreatedOn = new DateTime(2026, 3, 10, 18, 0, 0) });
+        return (ids[6], ids[5], ids[3], ids[10]);
+    }
+
+    [Fact]
+    public async Task WayBill_SavedForADriverAndVehicle_TotalsTheDaysRides_OdometerFromTracking_RefusedWithoutDriver()
+    {
+        var (vehicle, driver, _, _) = await SeedDriverAndRides(EntityType.WayBill);
+        var http = await factory.SignedInClient();
+
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/WayBill", new { number = 5, date = "2026-03-10", transportVehicle = new { id = vehicle }, driver = new { id = driver } }));
+        var id = saved["id"]!.GetValue<int>();
+        var card = await ApiFactory.Data(await http.GetAsync($"api/WayBill/{id}"));
+        var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/WayBill/LoadAutosums", new { request = new { page = 1, pageSize = 10 } }));
+        var odometer = await ApiFactory.Data(await http.GetAsync($"api/WayBill/GetOdometerData/{id}"));
+        var refused = await http.PutAsJsonAsync("api/WayBill", new { number = 6, date = "2026-03-10", transportVehicle = new { id = vehicle } });
+
+        Assert.Equal("Новый", card["pipelineStatusName"]!.GetValue<string>());
+        // The single ride (120 km, 30 l) and the regular one (50 km, 10 l) of the day; the next day's ride is not counted.
+        Assert.Equal(170, card["totalMileage"]!.GetValue<double>());
+        Assert.Equal(40, card["totalFuelConsumption"]!.GetValue<double>());
+        Assert.Equal(200, sums["totalMileagePlan"]!.GetValue<double>());
+        Assert.Equal(-30, sums["totalMileageDifference"]!.GetValue<double>());
+        // The vehicle's latest tracking reading.
+        Assert.Equal(15432, odometer.GetValue<int>());
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+    }
+
+    [Fact]
+    public async Task TransportInspection_SavedAndListedForItsVehicle_ShowsItsFailure_RefusedWithoutDate()
+    {
+        var vehicle = new TransportVehicle { Number = "Е777КХ", NumberCity = "77" };
+        var failure = new TransportFailure { TransportVehicle = vehicle, Description = "Течь масла" };
+        var creator = new Employee { Id = factory.AdminId };
+        var ids = await factory.Seed(vehicle, failure, new TransportInspection
+        {
+            TransportVehicle = vehicle, TransportFailure = failure, Creator = creator, InspectionDate = new DateTime(2026, 3, 10, 8, 0, 0),
+            State = TransportInspectionState.Skipped, DateCreate = DateTime.UtcNow
+        });
+        var http = await factory.SignedInClient();
+
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/TransportInspection", new
+        {
+            transportVehicle = new { id = ids[0] }, inspectionDate = new DateTime(2026, 3, 10, 7, 30, 0), creator = new { id = factory.AdminId },
+            state = TransportInspectionState.GoodToGo, rideReleased = true, comment = "Без замечаний"
+        }));
+        var withFailure = await ApiFactory.Data(await http.GetAsync($"api/TransportInspection/{ids[2]}"));
+        var listed = await http.PostAsJsonAsync("api/TransportInspection/Filtered", new
+        {
+            transports = new[] { ids[0] }, dateFrom = new DateTime(2026, 3, 10), dateTo = new DateTime(2026, 3, 10), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        });
+        var list = await ApiFactory.Data(listed);
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportInspection/ForGrid", new
+        {
+            transports = new[] { ids[0] }, dateFrom = new DateTime(2026, 3, 10), dateTo = new DateTime(2026, 3, 10), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }));
+        var refused = await http.PutAsJsonAsync("api/TransportInspection", new { transportVehicle = new { id = ids[0] }, creator = new { id = factory.AdminId } });
+
+        Assert.Equal("Без замечаний", saved["comment"]!.GetValue<string>());
+        Assert.Equal("Течь масла", withFailure["transportFailureDescription"]!.GetValue<string>());
+        Assert.Equal(2, list.AsArray().Count);
+        // The vehicle's day was released, and its good-to-go inspection is the grid's row.
+        Assert.Equal(saved["id"]!.GetValue<int>(), Assert.Single(grid["items"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+    }
+
+    [Fact]
+    public async Task ClientIncident_PenaltyAppliedToTheRide_ReplacedOnEdit_CancelledOnDelete()
+    {
+        var (_, _, _, ride) = await SeedDriverAndRides(EntityType.Order);
+        var ids = await factory.Seed(new ParentIncident { Name = "Опоздание" }, new ChildIncident { Name = "Пробки", Priority = IncidentPriority.High });
+        var http = await factory.SignedInClient();
+        object Incident(int id, double penalty) => new
+        {
+            id, rideId = ride, incident = new { id = ids[0] }, incidentTypes = new[] { new { id = ids[1] } }, penalty, penaltyFromUs = 300,
+            perpetrator = PerpetratorEnum.Producer, sufferer = IncidentSufferer.Client, comment = "Опоздал на 40 минут"
+        };
+        async Task<Ride> StoredRide()
+        {
+            var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return await read.Query<Ride>().SingleAsync(r => r.Id == ride);
+        }
+
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/ClientIncident", Incident(0, 1000)));
+        var id = saved["id"]!.GetValue<int>();
+        var applied = await StoredRide();
+        await http.PutAsJsonAsync("api/ClientIncident", Incident(id, 400));
+        var replaced = await StoredRide();
+        var forRide = await ApiFactory.Data(await http.PostAsJsonAsync("api/ClientIncident/ForRide", new { id = ride }));
+        await http.DeleteAsync($"api/ClientIncident/delete/{id}");
+        var cancelled = await StoredRide();
+
+        Assert.Equal((1000d, 300d), (applied.Penalty, applied.PenaltyFromUs));
+        Assert.Equal((400d, 300d), (replaced.Penalty, replaced.PenaltyFromUs));
+        Assert.Equal(400, Assert.Single(forRide.AsArray())!["penalty"]!.GetValue<double>());
+        Assert.Equal((0d, 0d), (cancelled.Penalty, cancelled.PenaltyFromUs));
     }
 }

@@ -184,13 +184,20 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
             if (loaded.TryGetValue(item.Id, out var value))
                 property.SetValue(item, property.GetValue(value));
 
-        // The inner selectors load the fields of the collection's own records the same way.
-        if (data.InnerSelectors?.Any() != true || !property.PropertyType.IsGenericType) return;
-        var childType = property.PropertyType.GetGenericArguments()[0];
+        // The inner selectors load the fields of the collection's own records (or of the referenced record) the same way.
+        if (data.InnerSelectors?.Any() != true) return;
+        var isCollection = property.PropertyType.IsGenericType;
+        var childType = isCollection ? property.PropertyType.GetGenericArguments()[0] : property.PropertyType;
+        if (!typeof(BaseModel).IsAssignableFrom(childType)) return;
         var children = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(childType));
         foreach (var item in items)
-            foreach (var child in property.GetValue(item) as System.Collections.IEnumerable ?? Array.Empty<object>())
-                children.Add(child);
+            if (!isCollection)
+            {
+                if (property.GetValue(item) is { } child) children.Add(child);
+            }
+            else
+                foreach (var child in property.GetValue(item) as System.Collections.IEnumerable ?? Array.Empty<object>())
+                    children.Add(child);
         var setField = GetType().GetMethod(nameof(SetField), BindingFlags.NonPublic | BindingFlags.Instance)!.MakeGenericMethod(childType);
         foreach (var inner in data.InnerSelectors)
             setField.Invoke(this, [children, inner]);

@@ -20,6 +20,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Driver);
         Property(x => x.FirstName);
         Property(x => x.LastName);
+        Property(x => x.MiddleName);
         Property(x => x.Birth);
         Property(x => x.Phone);
         Property(x => x.Email);

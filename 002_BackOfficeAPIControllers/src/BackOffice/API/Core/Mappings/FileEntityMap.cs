@@ -32,5 +32,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         ReadOnlyProperty(x => x.CreatedById);
         Property(x => x.FineId);
         Property(x => x.File);
+        Property(x => x.Name);
+        ManyToOne(x => x.WayBill);
+        ReadOnlyProperty(x => x.WayBillId);
     }
 }

@@ -20,6 +20,17 @@ public class RideMap : BaseMap<Ride>
         Property(x => x.DtEnd);
         Property(x => x.IsConst);
         ManyToOne(x => x.RouteUnit);
+        ReadOnlyProperty(x => x.RouteUnitId);
+        Property(x => x.DateStartFromPoints);
+        Property(x => x.TravelDistance);
+        Property(x => x.FuelDifference);
+        Bag(x => x.ClientIncidents, c =>
+        {
+            c.Key(k => k.Column("ride_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Property(x => x.Penalty);
+        Property(x => x.PenaltyFromUs);
         Property(x => x.ProducerPrice);
         Property(x => x.ProducerPriceClean);
     }

@@ -8,5 +8,6 @@ public class TransportFailureMap : BaseMap<TransportFailure>
     {
         ManyToOne(x => x.TransportVehicle);
         ReadOnlyProperty(x => x.TransportVehicleId);
+        Property(x => x.Description);
     }
 }

@@ -44,6 +44,8 @@ public class Employee : BaseModel
 
     public virtual string LastName { get; set; }
 
+    public virtual string MiddleName { get; set; }
+
     public virtual DateTime? Birth { get; set; }
 
     public virtual string Phone { get; set; }

@@ -75,4 +75,16 @@ public class FileEntity : BaseModel
 
     /// <summary> The file's content, where it is kept in the record. </summary>
     public virtual byte[] File { get; set; }
+
+    /// <summary>
+    /// The file's name as it was uploaded (the way bill grid shows it).
+    /// </summary>
+    public virtual string Name { get; set; }
+
+    /// <summary>
+    /// The way bill the file is attached to.
+    /// </summary>
+    public virtual WayBill WayBill { get; set; }
+
+    public virtual int? WayBillId { get; set; }
 }

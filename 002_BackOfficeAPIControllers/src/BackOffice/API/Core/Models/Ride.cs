@@ -62,4 +62,39 @@ public class Ride : BaseModel
     public virtual decimal ProducerPrice { get; set; }
 
     public virtual decimal ProducerPriceClean { get; set; }
+
+    public virtual int? RouteUnitId { get; set; }
+
+    /// <summary>
+    /// The ride's start as its route points give it (the inspections match rides by it).
+    /// </summary>
+    public virtual DateTime? DateStartFromPoints { get; set; }
+
+    /// <summary>
+    /// Пробег (факт): the km the vehicle travelled on the ride, as tracking gave them.
+    /// </summary>
+    public virtual double? TravelDistance { get; set; }
+
+    /// <summary>
+    /// Расход топлива: the fuel the ride used, as tracking gave it.
+    /// </summary>
+    public virtual double? FuelDifference { get; set; }
+
+    /// <summary>
+    /// Пробег (разница): the km travelled less the km of the ride's route.
+    /// </summary>
+    public virtual double? DistanceDifference => TravelDistance - RouteUnit?.TotalDistance;
+
+    /// <summary>
+    /// The client incidents raised on the ride.
+    /// </summary>
+    public virtual IList<ClientIncident> ClientIncidents { get; set; } = new List<ClientIncident>();
+
+    /// <summary>
+    /// Штраф: the penalties the ride's client incidents put on it, and those we bear (ClientIncident's Penalty and
+    /// PenaltyFromUs, added when an incident is saved and taken off when it is changed or deleted).
+    /// </summary>
+    public virtual double Penalty { get; set; }
+
+    public virtual double PenaltyFromUs { get; set; }
 }

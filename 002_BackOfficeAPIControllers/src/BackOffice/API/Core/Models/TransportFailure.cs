@@ -8,4 +8,11 @@ public class TransportFailure : BaseModel
     public virtual TransportVehicle TransportVehicle { get; set; }
 
     public virtual int? TransportVehicleId { get; set; }
+
+    public override string EntityUrl => $"/TransportFailure/EditTransportFailure?id={Id}";
+
+    /// <summary>
+    /// Проблема: what is wrong with the vehicle.
+    /// </summary>
+    public virtual string Description { get; set; }
 }
