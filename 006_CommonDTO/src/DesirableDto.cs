@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace Common.DTO;
 
 [XmlRoot(ElementName = "TransportTicket", Namespace = "http://tickets.example/")]
-public class TransportTicketDto : SimpleDto
+public class TransportTicketDto : TicketDto
 {
     /// <summary>
     /// JSON output leaves out an EmployeeId of 0, while XML always writes it.

@@ -1,4 +1,4 @@
-using System.ComponentModel;
+﻿using System.ComponentModel;
 using Common.Attributes;
 
 namespace Common.Enums;
@@ -778,4 +778,8 @@ public enum EntityType
     /// <summary> Стыковка пересадок (группы рейсов стыковки) </summary>
     [Description("Стыковка пересадок")]
     ConnectionOfTransfers = 164,
+
+    /// <summary> Страница описания (база описаний страниц) </summary>
+    [Description("Страница описания")]
+    DescriptionPage = 165,
 }

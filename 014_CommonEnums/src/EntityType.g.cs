@@ -301,6 +301,7 @@ public static partial class EntityTypeExtensions
                 "CommercialCalculationRequest" => true,
                 "PCOperationRequest" => true,
                 "ConnectionOfTransfers" => true,
+                "DescriptionPage" => true,
                 _ => false
             };
     }

@@ -906,6 +906,9 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.ConnectionOfTransfers):
                 value = EntityType.ConnectionOfTransfers;
                 return true;
+            case nameof(EntityType.DescriptionPage):
+                value = EntityType.DescriptionPage;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

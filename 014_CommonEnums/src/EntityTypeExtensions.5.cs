@@ -1769,6 +1769,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.ConnectionOfTransfers;
 		    return true;
 	    }
+	    if (name.Equals("DescriptionPage".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.DescriptionPage;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

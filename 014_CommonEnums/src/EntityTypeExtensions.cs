@@ -179,6 +179,7 @@ namespace Common.Enums
                 EntityType.CommercialCalculationRequest => "Коммерческий запрос на расчёт",
                 EntityType.PCOperationRequest => "Заявка на операцию с ПК",
                 EntityType.ConnectionOfTransfers => "Стыковка пересадок",
+                EntityType.DescriptionPage => "Страница описания",
                 _ => value.ToString(),
             };
         }
@@ -351,6 +352,7 @@ namespace Common.Enums
                 EntityType.CommercialCalculationRequest => true,
                 EntityType.PCOperationRequest => true,
                 EntityType.ConnectionOfTransfers => true,
+                EntityType.DescriptionPage => true,
                 _ => false,
             };
         }

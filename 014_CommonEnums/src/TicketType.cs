@@ -130,5 +130,11 @@ public enum TicketType
     /// Должность (основной тип задачи штатной должности)
     /// </summary>
     [Description("Должность")]
-    Post = 20
+    Post = 20,
+
+    /// <summary>
+    /// Ошибка: a changelog entry closes a task of this type (ChangelogController)
+    /// </summary>
+    [Description("Ошибка")]
+    Bug = 21
 }

@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 public static class TicketTypeExtensions
 {
     /// <summary>The number of values defined in the enum</summary>
-    public const int Length = 20;
+    public const int Length = 21;
 
     /// <summary>
     /// Get the value of the enum as a string
@@ -42,6 +42,7 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest => "Заявка на взыскание долга",
             TicketType.TransportTicket => "Задача АТП",
             TicketType.TaxiTicket => "Задача Таксопарка",
+            TicketType.Bug => "Ошибка",
             TicketType.None => "None",
             TicketType.ForbiddenOperation => "ForbiddenOperation",
             TicketType.Post => "Должность",
@@ -73,6 +74,7 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest => true,
             TicketType.TransportTicket => true,
             TicketType.TaxiTicket => true,
+            TicketType.Bug => true,
             TicketType.None => true,
             TicketType.ForbiddenOperation => true,
             TicketType.Post => true,
@@ -118,6 +120,7 @@ public static class TicketTypeExtensions
                 "Заявка на взыскание долга" => true,
                 "Задача АТП" => true,
                 "Задача Таксопарка" => true,
+                "Ошибка" => true,
                 "Должность" => true,
                 _ => false,
             };
@@ -145,6 +148,7 @@ public static class TicketTypeExtensions
             "DebtCollectionRequest" => true,
             "TransportTicket" => true,
             "TaxiTicket" => true,
+            "Bug" => true,
             "None" => true,
             "ForbiddenOperation" => true,
             "Post" => true,
@@ -191,6 +195,7 @@ public static class TicketTypeExtensions
                 var _ when name.Equals("Заявка на взыскание долга".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("Задача АТП".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("Задача Таксопарка".AsSpan(), StringComparison.Ordinal) => true,
+                var _ when name.Equals("Ошибка".AsSpan(), StringComparison.Ordinal) => true,
                 var _ when name.Equals("Должность".AsSpan(), StringComparison.Ordinal) => true,
                 _ => false,
             };
@@ -218,6 +223,7 @@ public static class TicketTypeExtensions
             var _ when name.Equals("DebtCollectionRequest".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("TransportTicket".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal) => true,
+            var _ when name.Equals("Bug".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("None".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("ForbiddenOperation".AsSpan(), StringComparison.Ordinal) => true,
             var _ when name.Equals("Post".AsSpan(), StringComparison.Ordinal) => true,
@@ -249,6 +255,7 @@ public static class TicketTypeExtensions
             TicketType.DebtCollectionRequest,
             TicketType.TransportTicket,
             TicketType.TaxiTicket,
+            TicketType.Bug,
             TicketType.None,
             TicketType.ForbiddenOperation,
             TicketType.Post,
@@ -278,6 +285,7 @@ public static class TicketTypeExtensions
             "DebtCollectionRequest",
             "TransportTicket",
             "TaxiTicket",
+            "Bug",
             "None",
             "ForbiddenOperation",
             "Post",
@@ -489,6 +497,11 @@ public static class TicketTypeExtensions
                     result = TicketType.TaxiTicket;
                     return true;
                 }
+                if (name.Equals("Ошибка", StringComparison.OrdinalIgnoreCase))
+                {
+                    result = TicketType.Bug;
+                    return true;
+                }
                 if (name.Equals("Должность", StringComparison.OrdinalIgnoreCase))
                 {
                     result = TicketType.Post;
@@ -599,6 +612,11 @@ public static class TicketTypeExtensions
                 result = TicketType.TaxiTicket;
                 return true;
             }
+            if (name.Equals("Bug", StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.Bug;
+                return true;
+            }
 
             if (name.Equals("None", StringComparison.OrdinalIgnoreCase))
             {
@@ -687,6 +705,9 @@ public static class TicketTypeExtensions
                 case "Задача Таксопарка":
                     result = TicketType.TaxiTicket;
                     return true;
+                case "Ошибка":
+                    result = TicketType.Bug;
+                    return true;
                 case "Должность":
                     result = TicketType.Post;
                     return true;
@@ -744,6 +765,9 @@ public static class TicketTypeExtensions
                 return true;
             case "TaxiTicket":
                 result = TicketType.TaxiTicket;
+                return true;
+            case "Bug":
+                result = TicketType.Bug;
                 return true;
             case "None":
                 result = TicketType.None;
@@ -968,6 +992,11 @@ public static class TicketTypeExtensions
                 result = TicketType.TaxiTicket;
                 return true;
             }
+            if (name.Equals("Ошибка".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = TicketType.Bug;
+                return true;
+            }
             if (name.Equals("Должность".AsSpan(), StringComparison.OrdinalIgnoreCase))
             {
                 result = TicketType.Post;
@@ -1073,6 +1102,11 @@ public static class TicketTypeExtensions
         if (name.Equals("TaxiTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
         {
             result = TicketType.TaxiTicket;
+            return true;
+        }
+        if (name.Equals("Bug".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = TicketType.Bug;
             return true;
         }
 
@@ -1211,6 +1245,11 @@ public static class TicketTypeExtensions
                 result = TicketType.TaxiTicket;
                 return true;
             }
+            if (name.Equals("Ошибка".AsSpan(), StringComparison.Ordinal))
+            {
+                result = TicketType.Bug;
+                return true;
+            }
             if (name.Equals("Должность".AsSpan(), StringComparison.Ordinal))
             {
                 result = TicketType.Post;
@@ -1316,6 +1355,11 @@ public static class TicketTypeExtensions
         if (name.Equals("TaxiTicket".AsSpan(), StringComparison.Ordinal))
         {
             result = TicketType.TaxiTicket;
+            return true;
+        }
+        if (name.Equals("Bug".AsSpan(), StringComparison.Ordinal))
+        {
+            result = TicketType.Bug;
             return true;
         }
 

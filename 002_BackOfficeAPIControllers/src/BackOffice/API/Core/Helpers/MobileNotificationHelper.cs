@@ -5,19 +5,21 @@ using Common.DTO;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class MobileNotificationHelper(IRepository<MobileNotification> mobileNotificationRepository) : IMobileNotificationHelper
+public class MobileNotificationHelper(IRepository<MobileNotification> mobileNotificationRepository, IRepository<Employee> employeeRepository) : IMobileNotificationHelper
 {
     /// <summary>
-    /// A notification to send now to the employee's own card.
+    /// A notification to send now to the employee's own card (an employee given by id alone, as a task's copies name
+    /// their assignee, is read for it).
     /// </summary>
     public async Task CreateTicketNotification(TransportTicket ticket, Employee employee)
     {
-        if (ticket == null || employee?.Client == null) return;
+        var client = employee?.Client ?? (employee == null ? null : (await employeeRepository.GetByIdAsync(employee.Id))?.Client);
+        if (ticket == null || client == null) return;
         await mobileNotificationRepository.SaveAsync(new MobileNotification
         {
             Name = $"Задача №{ticket.Id}",
             Text = $"Новый комментарий к задаче №{ticket.Id}: {ticket.Name}",
-            Client = employee.Client,
+            Client = client,
             CreatedOn = DateTime.UtcNow,
             SendNow = true
         });

@@ -15,6 +15,9 @@ public class PipelineStatusHelper(IRepository<PipelineStatus> pipelineStatusRepo
     public Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType) =>
         pipelineStatusRepository.Query().FirstOrDefaultAsync(s => s.Pipeline.Type == entityType && s.IsStart);
 
+    public Task<PipelineStatus> GetFinalStatusForPipelineType(EntityType entityType) =>
+        pipelineStatusRepository.Query().FirstOrDefaultAsync(s => s.Pipeline.Type == entityType && s.IsEnd);
+
     public IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter)
     {
         if (filter.Ids is { Count: > 0 })

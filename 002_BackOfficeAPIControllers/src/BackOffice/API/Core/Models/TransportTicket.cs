@@ -12,5 +12,13 @@ public class TransportTicket : Ticket
         TicketType = TicketType.TransportTicket;
     }
 
+    /// <summary>
+    /// A new transport task set by the given employee.
+    /// </summary>
+    public TransportTicket(Employee createdBy) : base(createdBy)
+    {
+        TicketType = TicketType.TransportTicket;
+    }
+
     public override EntityType EntityType => EntityType.TransportTicket;
 }

@@ -94,6 +94,12 @@ public class TicketProfile : Profile
         CreateMap<DeveloperTicketDto, DeveloperTicket>()
             .IncludeBase<TicketDto, Ticket>()
             .ForMember(d => d.MergeRequestLink, o => o.Ignore());
+        CreateMap<TransportTicket, TransportTicketDto>()
+            .IncludeBase<Ticket, TicketDto>()
+            .ForMember(d => d.EmployeeId, o => o.MapFrom(s => s.ResponsibleId ?? 0))
+            .ForMember(d => d.Employee, o => o.Ignore());
+        CreateMap<TransportTicketDto, TransportTicket>()
+            .IncludeBase<TicketDto, Ticket>();
         CreateMap<Situation, SituationDto>()
             .IncludeBase<Ticket, TicketDto>();
         CreateMap<SituationDto, Situation>()

@@ -20,6 +20,11 @@ public interface IPipelineStatusHelper
     Task<PipelineStatus> GetInitialStatusForPipelineType(EntityType entityType);
 
     /// <summary>
+    /// The end status of the pipeline of this entity type; null when it has none.
+    /// </summary>
+    Task<PipelineStatus> GetFinalStatusForPipelineType(EntityType entityType);
+
+    /// <summary>
     /// The statuses of the given ids and of the pipelines of the given entity types.
     /// </summary>
     IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter);
