@@ -782,4 +782,8 @@ public enum EntityType
     /// <summary> Страница описания (база описаний страниц) </summary>
     [Description("Страница описания")]
     DescriptionPage = 165,
+
+    /// <summary> Группа проектов / процессов (её начальный статус берётся из этой воронки) </summary>
+    [Description("Группа проектов / процессов")]
+    ParentTicket = 166,
 }

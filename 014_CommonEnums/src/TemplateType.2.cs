@@ -24,4 +24,10 @@ public enum TemplateType
     /// </summary>
     [Description("Копия")]
     Copy,
+
+    /// <summary> The project groups' name for a periodic template: the same kind as Template. </summary>
+    Периодическая = Template,
+
+    /// <summary> The project groups' name for a cycle: the same kind as Cycle. </summary>
+    Цикличная = Cycle,
 }

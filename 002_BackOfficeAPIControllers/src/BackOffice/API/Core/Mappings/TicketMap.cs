@@ -13,6 +13,7 @@ public class TicketMap : JoinedSubclassMapping<Ticket>
         Property(x => x.Result, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.NeedTesting);
         ManyToOne(x => x.Priority);
+        Property(x => x.PriorityId, m => { m.Insert(false); m.Update(false); });
         Property(x => x.Private);
         Property(x => x.IsMilestone);
         Property(x => x.HasChangeLog);

@@ -27,6 +27,8 @@ public class Ticket : BaseTicket
 
     public virtual TicketPriority Priority { get; set; }
 
+    public virtual int? PriorityId { get; set; }
+
     public virtual bool Private { get; set; }
 
     public virtual bool IsMilestone { get; set; }
