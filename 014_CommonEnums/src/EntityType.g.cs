@@ -302,6 +302,7 @@ public static partial class EntityTypeExtensions
                 "PCOperationRequest" => true,
                 "ConnectionOfTransfers" => true,
                 "DescriptionPage" => true,
+                "ParentTicket" => true,
                 _ => false
             };
     }

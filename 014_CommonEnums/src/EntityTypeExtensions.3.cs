@@ -909,6 +909,9 @@ public static partial class EntityTypeExtensions
             case nameof(EntityType.DescriptionPage):
                 value = EntityType.DescriptionPage;
                 return true;
+            case nameof(EntityType.ParentTicket):
+                value = EntityType.ParentTicket;
+                return true;
 
             default:
                 if (int.TryParse(name, out var i))

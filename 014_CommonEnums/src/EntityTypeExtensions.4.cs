@@ -1523,6 +1523,11 @@ public static partial class EntityTypeExtensions
             result = EntityType.DescriptionPage;
             return true;
         }
+        if (toLower.Equals("ParentTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ParentTicket;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1774,6 +1774,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.DescriptionPage;
 		    return true;
 	    }
+	    if (name.Equals("ParentTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ParentTicket;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 156;
+        public const int Length = 161;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -180,6 +180,7 @@ namespace Common.Enums
                 EntityType.PCOperationRequest => "Заявка на операцию с ПК",
                 EntityType.ConnectionOfTransfers => "Стыковка пересадок",
                 EntityType.DescriptionPage => "Страница описания",
+                EntityType.ParentTicket => "Группа проектов / процессов",
                 _ => value.ToString(),
             };
         }
@@ -353,6 +354,7 @@ namespace Common.Enums
                 EntityType.PCOperationRequest => true,
                 EntityType.ConnectionOfTransfers => true,
                 EntityType.DescriptionPage => true,
+                EntityType.ParentTicket => true,
                 _ => false,
             };
         }
