@@ -46,6 +46,9 @@ services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService
 services.AddScoped<BackOffice.API.Core.BusinessLogic.Rules.CreateContractTypePayRule>();
 // Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).
 services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.Services.LibreOfficeConverterService>();
+// Google sheets (the way bills printed from a sheet) through 019, signing in with the key its PathService finds.
+services.TryAddSingleton<IPathService, CALVIREL.Common.Services.PathService>();
+services.TryAddScoped<Utils.Tables.Interfaces.IGoogleExcelService, Utils.Tables.Services.GoogleExcelService>();
 // WABA, SMS and Telegram go through the messenger at Messenger:MessengerUrl (stubs/MessengerServer here).
 services.AddMessenger(builder.Configuration.GetSection("Messenger"));
 services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);

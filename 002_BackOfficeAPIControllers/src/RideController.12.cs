@@ -1,7 +1,6 @@
 using AutoMapper;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
-using BackOffice.API.Attributes;
 using BackOffice.API.Core.Constants;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Filters;
@@ -17,12 +16,7 @@ namespace BackOffice.API.Controllers;
 public partial class RideController : BaseController
 {
     [HttpGet("{id:int}")]
-    [ActionName(Core.Constants.ActionName.RideControlDetails)]
-    [Permission(Permissions.RideControlDetails)]
-    [AccessObjectBtn(AccessObjectBtnActionEnum.RideControlDetails)]
-    [AccessObjectProperty(nameof(RideStatus), AccessObjectPropertyActionEnum.RideControlDetails)]
-    [AccessObjectProperty(nameof(RideAnalyzeResult), AccessObjectPropertyActionEnum.RideControlDetails)]
-    [AccessObjectProperty(nameof(AnalyzeDetailsModel), AccessObjectPropertyActionEnum.RideControlDetails)]
+    [HttpGet("getDetails/{id:int}")]
     public async Task<IActionResult> GetRideDetailsForControl([FromRoute] int id)
     {
         var ride = await _rideRepository.GetByIdAsync(id);

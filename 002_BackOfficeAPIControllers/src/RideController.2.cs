@@ -1,8 +1,6 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
-using BackOffice.API.Code;
 using BackOffice.API.Core;
-using BackOffice.API.Core.Const;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
@@ -25,6 +23,9 @@ namespace BackOffice.API.Controllers;
 
 public partial class RideController : BaseController
 {
+#if false // Another version's filter data (ConstOrderRideTransportDto.IncidentTypes, Cities, Stubs... and ConstValue, Ride.Incidents,
+    // DepartureCity, GarageNumber): the built DTO holds Rides and Footer, which GetPageForConstOrder (RideController_InConstOrder) fills
+    // and answers at this route.
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<ConstOrderRideTransportDto>), StatusCodes.Status200OK)]
     [Route("GetForConstOrderRides")]
@@ -72,6 +73,8 @@ public partial class RideController : BaseController
         return Ok(result);
     }
 
+#endif
+
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<RideForControlGridDto>>), StatusCodes.Status200OK)]
     [Route("GetForControlFiltered")]
@@ -91,9 +94,11 @@ public partial class RideController : BaseController
         }
 
         var result = await _kendoHelper.ToDataSourceResultAsync<Ride, RideForControlGridDto>(query, filter.Request);
-        return Ok(result.Data.ToList(), result.Total);
+        return Ok(result.GetData<RideForControlGridDto>(), result.Total);
     }
 
+#if false // Another version's producer report: the ride's departure points, car, garage number, billing and mileage fields of
+    // an outside carrier's rides, which no built Ride holds.
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<ProducerReportForGridTrasportDto>), StatusCodes.Status200OK)]
     [Route("GetProducerReport")]
@@ -176,6 +181,8 @@ public partial class RideController : BaseController
         return Ok(result.Data.ToList(), result.Total);
     }
 
+#endif
+
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<RideForComboboxDto>>), StatusCodes.Status200OK)]
     [Route("GetForOrderList")]
@@ -224,6 +231,8 @@ public partial class RideController : BaseController
         return Ok(legalEntities);
     }
 
+#if false // Another version's sums: the built OrderSumByProducerDto holds the producer's name, prices and profits, not
+    // Producer/ItemNumber/Sum/SumWithoutVat/VatPercent/Vat.
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<OrderSumByProducerTransportDto>), StatusCodes.Status200OK)]
     [Route("GetSumsForOrder")]
@@ -265,6 +274,8 @@ public partial class RideController : BaseController
 
         return Ok(transportDto);
     }
+
+#endif
 
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<SimpleDto>), StatusCodes.Status200OK)]
@@ -317,6 +328,8 @@ public partial class RideController : BaseController
         return Ok(true);
     }
 
+#if false // Another version's order (IRideHelper.GetOrder/CreateDefaultRide/UpdatingOrderInsurancePolicy/SetBudgetSum,
+    // Order.IsRcWasCompleted/UpdateStatus/Rides, fixed employees 261 and 346): the orders family's.
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
     [Route("CreateRidesByDate")]
@@ -373,6 +386,8 @@ public partial class RideController : BaseController
         return "";
     }
 
+#endif
+
     [HttpDelete]
     [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
     [Route("delete/{id}")]
@@ -413,6 +428,8 @@ public partial class RideController : BaseController
     }
 
 
+#if false // Copy tells Slack through the SlackAPI package's blocks (no stand-in yet: clients and CRM issue); GetRidesPerVehicle
+    // and GetRacesForPurchase read another version's ride (Car, GarageNumber, Status, HasMiltiplicityErrors) and order (Deal.Lead.Site).
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<int>), StatusCodes.Status200OK)]
     [Route("copy/{id}")]
@@ -522,6 +539,8 @@ public partial class RideController : BaseController
 
         return Ok<List<RacesForPurchaseDto>>(res.Data, res.Total);
     }
+
+#endif
 
     [HttpGet]
     [ProducesResponseType(typeof(ApiResponse<string>), StatusCodes.Status200OK)]

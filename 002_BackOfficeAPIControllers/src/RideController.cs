@@ -1,22 +1,15 @@
 using AutoMapper;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Handlers.Transport;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.SignalR.Hubs;
-using BackOffice.API.Core.Telegram;
-using BackOffice.API.ExcelTemplates.Helpers.Interfaces;
 using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
-using Common.Enums.Extensions;
-using Common.Enums.Filters.Fetch;
 using Common.Extensions;
-using Calvirel.Messenger.Client.Services.Interfaces;
-using Calvirel.Messenger.Common.DTO.Email;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -25,13 +18,10 @@ using Microsoft.Extensions.Options;
 using NHibernate;
 using NHibernate.Linq;
 using System.Text.Json;
-using Sentry;
-using Utils;
-using Utils.Common;
 using Utils.Extensions;
 using Utils.Kendo;
-using Utils.Telegram;
 using LegalEntity = BackOffice.API.Core.Models.LegalEntity;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 using Path = System.IO.Path;
 
 namespace BackOffice.API.Controllers
@@ -260,7 +250,7 @@ namespace BackOffice.API.Controllers
         [HttpGet]
         [ProducesResponseType(typeof(ApiResponse<List<RideByDirectionDto>>), 200)]
         [Route("GetRidesByDirection/{ridesCount}/{rideDirection}")]
-        public async Task<IActionResult> GetRidesByDirection(int ridesCount, Direction rideDirection = Direction.None)
+        public async Task<IActionResult> GetRidesByDirection(int ridesCount, Direction rideDirection = Direction.All)
         {
             // Loads every upcoming const ride of one fixed client, ordered by date. Direction and
             // count are applied in memory afterwards, so the whole future set is read on each
@@ -294,17 +284,17 @@ namespace BackOffice.API.Controllers
                 if (start == null || end == null) continue;
 
                 // The start point is checked first, so a ride whose start and end both contain a
-                // fragment counts as ToShosse. Matching is a substring test on lowercased
-                // addresses. A ride matching neither fragment gets None.
+                // fragment counts as ToWork. Matching is a substring test on lowercased
+                // addresses. A ride matching neither fragment gets All.
                 ride.Direction = start.Contains("малопрудная") || start.Contains("московский")
-                    ? Direction.ToShosse
+                    ? Direction.ToWork
                     : end.Contains("малопрудная") || end.Contains("московский")
-                        ? Direction.ToHouse
-                        : Direction.None;
+                        ? Direction.FromWork
+                        : Direction.All;
 
-                // Direction.None as the argument means no direction filter, so every ride that got
+                // Direction.All as the argument means no direction filter, so every ride that got
                 // this far is kept.
-                if (ride.Direction == rideDirection || rideDirection == Direction.None)
+                if (ride.Direction == rideDirection || rideDirection == Direction.All)
                 {
                     response.Add(ride);
                 }
@@ -370,6 +360,9 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
+#if false // Another version's cabinet (its RoutesForCabinetDto holds Profit, RoutePoints, RouteSumPrice, IsShowPrice, FuelPrice,
+        // ReducedRate; the built DTO holds none of them, and Ride has no Profit, Employee or linear route type): the reduced rate
+        // these routes fill is IRideHelper.CalculateReducedRate.
         [HttpPost]
         [ProducesResponseType(typeof(ApiResponse<List<RoutesForCabinetDto>>), 200)]
         [Route("ForCabinetByFilter")]
@@ -507,6 +500,8 @@ namespace BackOffice.API.Controllers
             return Ok(routeCabinetList);
         }
 
+#endif
+
         /// <summary>
         /// Возвращать ли перевозчику наличные деньги.
         /// </summary>
@@ -527,6 +522,10 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
+#if false // Another version's journals: Filtered fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto,
+        // OrderWithRouteForGridDto), which the built DTO (Footer, Rides) does not hold, over order members of another version
+        // (ConstOrderState, CustomerState, HistoryGroups, ride Profit and trackings); GetForWayBillRides fills WayBillRideForGridDto,
+        // which no file holds, from Ride.ConstOrderState/FilesCount.
         [HttpPost]
         [ProducesResponseType(typeof(ApiResponse<OrderRideTransportDto>), 200)]
         [Route("Filtered")]
@@ -670,5 +669,6 @@ namespace BackOffice.API.Controllers
                 Rides = rides.MapToListOf<WayBillRideForGridDto>(Mapper)
             });
         }
+#endif
     }
 }

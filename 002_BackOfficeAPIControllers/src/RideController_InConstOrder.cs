@@ -19,7 +19,8 @@ namespace BackOffice.API.Controllers
         /// filter.Order - Идентификатор заказа-наряда, обязательный параметр
         /// </remarks>
         [HttpPost("GetPageForConstOrder")]
-        [ProducesResponseType(typeof(ConstOrderRidesDto), 200)]
+        [HttpPost("GetForConstOrderRides")]
+        [ProducesResponseType(typeof(ApiResponse<ConstOrderRideTransportDto>), 200)]
         public async Task<IActionResult> GetPageForConstOrder([FromBody] RideForConstOrderFilterDto filter)
         {
             // The end date is widened to the end of its day, so rides on that date still match the
@@ -70,7 +71,7 @@ namespace BackOffice.API.Controllers
 
             // СМС водителя
             var smsSource = _smsRepository.Query().Where(s => orderIds.Contains(s.Order.Id) &&
-            rideIds.Contains(s.Ride.Id) && (int)s.Type == (int)SmsType.ConstOrderRide);
+            rideIds.Contains(s.Ride.Id) && (int)s.Type == (int)SmsType.FromConstOrderRides);
 
             // Only ids, type and status are projected, so that whole Sms, Ride and Order entities
             // are not loaded.
@@ -78,7 +79,7 @@ namespace BackOffice.API.Controllers
             {
                 Id = i.Id,
                 Type = i.Type,
-                SmsStatus = i.SmsStatus,
+                Status = i.Status,
                 Ride = new Ride { Id = i.Ride.Id },
                 Order = new Order { Id = i.Order.Id }
             }).ToListAsync();
@@ -88,9 +89,9 @@ namespace BackOffice.API.Controllers
                 // Several SMS may exist for one ride; the one with the highest Id is taken as the
                 // latest, and a ride with none gets an empty string.
                 var driverSms = sms.Where(s => s.Order.Id == rideDto.Order.Id && s.Ride.Id == rideDto.Id &&
-                s.Type == SmsType.ConstOrderRide).MaxBy(s => s.Id);
+                s.Type == SmsType.FromConstOrderRides).MaxBy(s => s.Id);
 
-                rideDto.SmsToDriver = driverSms?.SmsStatus.ToStringFast() ?? string.Empty;
+                rideDto.SmsToDriver = driverSms?.Status.ToStringFast() ?? string.Empty;
                 rideDto.DriverFullNameWithCells = rideDto.Driver != null ?
                     $"{rideDto.DriverEntityLink}</br>{rideDto.DriverPhone}" : null;
             }

@@ -43,6 +43,9 @@ public class RideDetailsForControlDto : PipelineEntityDto, IContextSerializable
     public decimal ProducerPrice { get; set; }
     public decimal ProducerPriceClean { get; set; }
     public EmployeeForControlDto ManagerController { get; set; }
+
+    /// <summary>The card link of the employee who controlled the route (or a note when the ride needs none).</summary>
+    public string? RouteControlledByCardUrlLink { get; set; }
     public EmployeeForControlDto SaleManager { get; set; }
     public EmployeeForControlDto OfficeManager { get; set; }
     public bool RouteControlled { get; set; }

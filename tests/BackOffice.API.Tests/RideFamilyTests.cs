@@ -156,6 +156,100 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
     }
 
+    [Fact]
+    public async Task Ride_IsSavedAndShownOnItsCard_AndItsRouteControlIsSwitched()
+    {
+        var producer = new Client { Name = "Перевозчик" };
+        var customer = new Client { Name = "Заказчик" };
+        var order = new Order { Client = customer };
+        await factory.Seed(producer, customer, order);
+        var client = await factory.SignedInClient();
+
+        var day = new DateTime(2026, 6, 1);
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/Ride/", new
+        {
+            id = 0, dtRide = day, producerPrice = 12000, producerPriceClean = 9000, order = new { id = order.Id },
+            producer = new { id = producer.Id }, dtStart = day, timeStart = "08:30:00", timeEnd = "17:00:00"
+        }));
+        var id = saved["id"]!.GetValue<int>();
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/Ride/getDetails/{id}"));
+        Assert.Equal(order.Id, card["orderId"]!.GetValue<int>());
+        Assert.Equal("Перевозчик", card["producer"]!["name"]!.GetValue<string>());
+        Assert.Equal(12000, card["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(day.AddHours(8.5), card["dtStart"]!.GetValue<DateTime>());
+        Assert.Equal(day.AddHours(17), card["dtEnd"]!.GetValue<DateTime>());
+        Assert.False(card["routeControlled"]!.GetValue<bool>());
+
+        // The control flag is switched on and off again, the card showing each state.
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Ride/changeRouteControlledStatus/{id}"))).GetValue<bool>());
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Ride/getDetails/{id}")))["routeControlled"]!.GetValue<bool>());
+        Assert.False((await ApiFactory.Data(await client.GetAsync($"api/Ride/changeRouteControlledStatus/{id}"))).GetValue<bool>());
+
+        // A second save of the same ride changes its price, not the ride.
+        await client.PutAsJsonAsync("api/Ride/", new { id, dtRide = day, producerPrice = 15000, order = new { id = order.Id }, producer = new { id = producer.Id } });
+        Assert.Equal(15000, (await ApiFactory.Data(await client.GetAsync($"api/Ride/getDetails/{id}")))["producerPrice"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task RideJournal_OfAnOrder_NumbersAndSumsItsRidesInThePeriod_AndTheControlGridListsTheCarriersRides()
+    {
+        var producer = new Client { Name = "Перевозчик журнала" };
+        var order = new Order { Client = producer };
+        var day = new DateTime(2026, 7, 1);
+        Ride Ride(int days, decimal price) =>
+            new() { Order = order, Producer = producer, IsConst = true, DtRide = day.AddDays(days), ProducerPrice = price, ProducerPriceClean = price * 0.8M };
+        var rides = new[] { Ride(0, 1000), Ride(1, 2000), Ride(5, 4000) };
+        await factory.Seed([producer, order, .. rides]);
+        var client = await factory.SignedInClient();
+
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetForConstOrderRides", new
+        {
+            order = order.Id, dtStart = day, dtEnd = day.AddDays(1), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }));
+        var rows = journal["rides"]!.AsArray();
+        // The latest ride first, numbered down from the count.
+        Assert.Equal(new[] { rides[1].Id, rides[0].Id }, rows.Select(r => r!["id"]!.GetValue<int>()));
+        Assert.Equal(new[] { 2, 1 }, rows.Select(r => r!["gridNumber"]!.GetValue<int>()));
+        Assert.Equal(3000, journal["footer"]!["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(2400, journal["footer"]!["producerPriceClean"]!.GetValue<decimal>());
+
+        var control = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetForControlFiltered", new
+        {
+            clientId = producer.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }))).AsArray();
+        Assert.Equal(rides.Select(r => r.Id).Order(), control.Select(r => r!["id"]!.GetValue<int>()).Order());
+        Assert.All(control, r => Assert.Equal("Перевозчик журнала", r!["producerName"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task Ride_WithAClientIncident_IsNotDeleted_OneWithoutIsDeleted()
+    {
+        var order = new Order();
+        var withIncident = new Ride { Order = order, DtRide = new DateTime(2026, 8, 1) };
+        var plain = new Ride { Order = order, DtRide = new DateTime(2026, 8, 2) };
+        await factory.Seed(order, withIncident, plain, new ClientIncident { Ride = withIncident, Comment = "Опоздание" });
+        var client = await factory.SignedInClient();
+
+        var refused = await client.DeleteAsync($"api/Ride/delete/{withIncident.Id}");
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal("Невозможно удалить, есть инциденты", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/Ride/delete/{plain.Id}"))).GetValue<bool>());
+        Assert.Equal(HttpStatusCode.NotFound, (await client.DeleteAsync($"api/Ride/delete/{plain.Id}")).StatusCode);
+    }
+
+    [Fact]
+    public void ReducedRate_BringsTheFuelToTheBasePrice_AndSpreadsItOverTheDays()
+    {
+        using var scope = factory.Services.CreateScope();
+        var helper = scope.ServiceProvider.GetRequiredService<BackOffice.API.Core.Helpers.Interfaces.IRideHelper>();
+        // 30000 over 3 days; the rate's 200 km at 25 l/100 km burn 50 l, at 60 against a base of 50: 500 less.
+        Assert.Equal(9833.33M, helper.CalculateReducedRate(30000, 50, 200, 25, 60, 3));
+        // At the base price nothing changes, and no days count as one.
+        Assert.Equal(30000M, helper.CalculateReducedRate(30000, 50, 200, 25, 50, 0));
+    }
+
     private async Task<int[]> BusIds(int connectionId)
     {
         using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();

@@ -1,12 +1,15 @@
 using BackOffice.API.Core.Models;
 using NHibernate.Mapping.ByCode;
+using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class ConstRouteUnitMap : BaseMap<ConstRouteUnit>
+public class ConstRouteUnitMap : JoinedSubclassMapping<ConstRouteUnit>
 {
-    public ConstRouteUnitMap() : base("const_route_unit")
+    public ConstRouteUnitMap()
     {
+        Table("const_route_unit");
+        Key(k => k.Column("id"));
         Bag(x => x.Reserves, c =>
         {
             c.Key(k => k.Column("route_unit_id"));

@@ -20,7 +20,38 @@ public class RideMap : BaseMap<Ride>
         Property(x => x.DtEnd);
         Property(x => x.IsConst);
         ManyToOne(x => x.RouteUnit);
+        ReadOnlyProperty(x => x.RouteUnitId);
+        Property(x => x.DateStartFromPoints);
+        Property(x => x.TravelDistance);
+        Property(x => x.FuelDifference);
         Property(x => x.ProducerPrice);
         Property(x => x.ProducerPriceClean);
+        ManyToOne(x => x.Manager);
+        // The same column as Manager.
+        ReadOnlyProperty(x => x.ManagerId);
+        ManyToOne(x => x.City);
+        // The same column as City.
+        ReadOnlyProperty(x => x.CityId);
+        Property(x => x.DtCheckupCallUtc);
+        Property(x => x.RouteControlled);
+        ManyToOne(x => x.RouteControlledBy);
+        // The same column as RouteControlledBy.
+        ReadOnlyProperty(x => x.RouteControlledById);
+        Property(x => x.RouteControlledOn);
+        Property(x => x.MoneyControlled);
+        ManyToOne(x => x.MoneyControlledBy);
+        Property(x => x.MoneyControlledOn);
+        Property(x => x.ProducerReturnCash);
+        ManyToOne(x => x.ReservedBy);
+        Property(x => x.ReservedOn);
+        Property(x => x.Comment);
+        Property(x => x.IsCompleted);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Bag(x => x.ClientIncidents, c =>
+        {
+            c.Key(k => k.Column("ride_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

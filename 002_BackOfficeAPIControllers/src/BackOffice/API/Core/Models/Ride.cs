@@ -62,4 +62,92 @@ public class Ride : BaseModel
     public virtual decimal ProducerPrice { get; set; }
 
     public virtual decimal ProducerPriceClean { get; set; }
+
+    public virtual int? RouteUnitId { get; set; }
+
+    /// <summary>
+    /// The ride's start as its route points give it (the inspections match rides by it).
+    /// </summary>
+    public virtual DateTime? DateStartFromPoints { get; set; }
+
+    /// <summary>
+    /// Пробег (факт): the km the vehicle travelled on the ride, as tracking gave them.
+    /// </summary>
+    public virtual double? TravelDistance { get; set; }
+
+    /// <summary>
+    /// Расход топлива: the fuel the ride used, as tracking gave it.
+    /// </summary>
+    public virtual double? FuelDifference { get; set; }
+
+    /// <summary>
+    /// Пробег (разница): the km travelled less the km of the ride's route.
+    /// </summary>
+    public virtual double? DistanceDifference => TravelDistance - RouteUnit?.TotalDistance;
+
+    /// <summary>
+    /// The manager who controls the ride (the control screen filters by him).
+    /// </summary>
+    public virtual Employee Manager { get; set; }
+
+    public virtual int? ManagerId { get; set; }
+
+    /// <summary>
+    /// The branch city the ride is run from (its microregion gives the local time).
+    /// </summary>
+    public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
+
+    /// <summary>
+    /// When the checkup call is due, UTC.
+    /// </summary>
+    public virtual DateTime? DtCheckupCallUtc { get; set; }
+
+    /// <summary>
+    /// Маршрут проверен: set by the control manager, with who and when.
+    /// </summary>
+    public virtual bool RouteControlled { get; set; }
+
+    public virtual Employee RouteControlledBy { get; set; }
+
+    public virtual int? RouteControlledById { get; set; }
+
+    public virtual DateTime? RouteControlledOn { get; set; }
+
+    /// <summary>
+    /// Перевозка денег проверена бухгалтерией, with who and when.
+    /// </summary>
+    public virtual bool MoneyControlled { get; set; }
+
+    public virtual Employee MoneyControlledBy { get; set; }
+
+    public virtual DateTime? MoneyControlledOn { get; set; }
+
+    /// <summary>
+    /// Возвращать ли перевозчику наличные.
+    /// </summary>
+    public virtual bool ProducerReturnCash { get; set; }
+
+    /// <summary>
+    /// The carrier who reserved the ride from its cabinet, and when.
+    /// </summary>
+    public virtual Client ReservedBy { get; set; }
+
+    public virtual DateTime? ReservedOn { get; set; }
+
+    public virtual string Comment { get; set; }
+
+    public virtual bool IsCompleted { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// The client's incidents on the ride.
+    /// </summary>
+    public virtual IList<ClientIncident> ClientIncidents { get; set; } = new List<ClientIncident>();
+
+    public virtual int CountIncidents => ClientIncidents.Count;
 }

@@ -1,0 +1,7 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class ConstOrderHelper : IConstOrderHelper
+{
+}

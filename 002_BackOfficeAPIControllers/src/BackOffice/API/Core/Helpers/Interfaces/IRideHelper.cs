@@ -1,0 +1,54 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+using Common.DTO.Code;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+/// <summary>
+/// Rides: the journals' filters, the control flags and the carrier's reduced rate.
+/// </summary>
+public interface IRideHelper
+{
+    /// <summary>
+    /// The rides whose carrier information is not complete: no carrier, vehicle or driver yet.
+    /// </summary>
+    IQueryable<Ride> ApplyFilterQueryUncompleteInfo(UncompleteProdInfoFilterDto filter, IQueryable<Ride> query);
+
+    /// <summary>
+    /// The rides of a regular order's journal narrowed by the filter's clients, orders and carriers.
+    /// </summary>
+    IQueryable<Ride> ApplyFilterQueryConstOrderRides(RideForConstOrderFilterDto filter, IQueryable<Ride> query);
+
+    /// <summary>
+    /// The journal's order when the grid asks for none: the latest ride first.
+    /// </summary>
+    IQueryable<Ride> ApplySortedQueryConstOrderRides(FiltersRequest request, IQueryable<Ride> query);
+
+    /// <summary>
+    /// Switches the ride's route control flag; a controlled ride records who controlled it and when.
+    /// </summary>
+    Ride ChangeRouteControlledStatus(Ride ride, Employee employee);
+
+    /// <summary>
+    /// Switches the ride's money control flag; a controlled ride records who controlled it and when.
+    /// </summary>
+    Ride ChangeMoneyControlledStatus(Ride ride, Employee employee);
+
+    /// <summary>
+    /// Switches whether the carrier gets cash back for the ride.
+    /// </summary>
+    Ride ToogleProducerReturnCashStatus(Ride ride);
+
+    /// <summary>
+    /// The carrier's rate for a day of the ride with the fuel brought to the base fuel price: the price less the fuel
+    /// the rate's km burn (norm, litres per 100 km) at the difference between the current and the base fuel price,
+    /// spread over the ride's days.
+    /// </summary>
+    decimal CalculateReducedRate(decimal price, decimal baseFuelPrice, decimal rateTwo, decimal fuelNorm, decimal fuelPrice,
+        int countDays);
+
+    /// <summary>
+    /// Deletes the ride.
+    /// </summary>
+    Task<bool> DeleteRide(Ride ride, CancellationToken cancellationToken = default);
+}
