@@ -1,41 +1,37 @@
 using Kendo.Mvc;
-using ExcelDataReader;
 using System.Security.Claims;
 using Common.Enums;
 using BackOffice.API.Core.Models;
 using Kendo.Mvc.UI;
-using BackOffice.API.Core.Repositories.Interfaces;
 using NHibernate;
 using NHibernate.Linq;
 using BackOffice.API.Core.Helpers.Interfaces;
 using Common.DTO;
-using System.Numerics;
 using Utils.Kendo;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using System.Linq;
 using System.Linq.Expressions;
-using Utils.Converters;
-using OpenTelemetry.Trace;
 using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using Common.DTO.Code;
-using Common.DTO.Kendo;
 using Microsoft.AspNetCore.Mvc.Routing;
-using Utils.Kendo.DataSourceCore;
 using DataSourceRequest = Kendo.Mvc.UI.DataSourceRequest;
 using Exception = System.Exception;
 using System;
-using Common.DTO.Excel;
 using BackOffice.API.Core;
 using Common;
 using System.Data;
-using Calvirel.Roistat;
 
 namespace BackOffice.API.Controllers
 {
     public partial class RideController : BaseController
     {
+        /// <summary>
+        /// Журнал рейсов заказа (ApiPath.GetFiltered&lt;ApiPath.Ride&gt;, 001's Ride/GetForOrder): rides with the footer sums.
+        /// </summary>
+        [HttpPost("Filtered")]
+        [ProducesResponseType(typeof(ApiResponse<OrderRideTransportDto>), 200)]
         public async Task<IActionResult> OrdersGrid([FromBody] OrderRideFilterDto filter)
         {
             var entities = _rideRepository.Query().Where(r => r.Order.Id == filter.Id);

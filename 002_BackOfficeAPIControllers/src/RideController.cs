@@ -522,7 +522,8 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
-#if false // Another version's journals: Filtered fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto,
+#if false // Another version's journals (this version's Filtered is .21's OrdersGrid, which fills Rides/Footer as 001's Ride/GetForOrder reads;
+        // see the csproj for its gaps): Filtered here fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto,
         // OrderWithRouteForGridDto), which the built DTO (Footer, Rides) does not hold, over order members of another version
         // (ConstOrderState, CustomerState, HistoryGroups, ride Profit and trackings); GetForWayBillRides fills WayBillRideForGridDto,
         // which no file holds, from Ride.ConstOrderState/FilesCount.
