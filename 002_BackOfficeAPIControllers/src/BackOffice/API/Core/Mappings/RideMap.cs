@@ -37,5 +37,25 @@ public class RideMap : BaseMap<Ride>
         ManyToOne(x => x.VehicleCluster);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ManyToOne(x => x.Manager);
+        // The same column as Manager.
+        ReadOnlyProperty(x => x.ManagerId);
+        ManyToOne(x => x.City);
+        // The same column as City.
+        ReadOnlyProperty(x => x.CityId);
+        Property(x => x.DtCheckupCallUtc);
+        Property(x => x.RouteControlled);
+        ManyToOne(x => x.RouteControlledBy);
+        // The same column as RouteControlledBy.
+        ReadOnlyProperty(x => x.RouteControlledById);
+        Property(x => x.RouteControlledOn);
+        Property(x => x.MoneyControlled);
+        ManyToOne(x => x.MoneyControlledBy);
+        Property(x => x.MoneyControlledOn);
+        Property(x => x.ProducerReturnCash);
+        ManyToOne(x => x.ReservedBy);
+        Property(x => x.ReservedOn);
+        Property(x => x.Comment);
+        Property(x => x.IsCompleted);
     }
 }

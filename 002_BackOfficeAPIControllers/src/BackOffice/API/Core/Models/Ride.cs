@@ -107,4 +107,60 @@ public class Ride : BaseModel
     public virtual double Penalty { get; set; }
 
     public virtual double PenaltyFromUs { get; set; }
+
+    /// The manager who controls the ride (the control screen filters by him).
+    /// </summary>
+    public virtual Employee Manager { get; set; }
+
+    public virtual int? ManagerId { get; set; }
+
+    /// <summary>
+    /// The branch city the ride is run from (its microregion gives the local time).
+    /// </summary>
+    public virtual City City { get; set; }
+
+    public virtual int? CityId { get; set; }
+
+    /// <summary>
+    /// When the checkup call is due, UTC.
+    /// </summary>
+    public virtual DateTime? DtCheckupCallUtc { get; set; }
+
+    /// <summary>
+    /// Маршрут проверен: set by the control manager, with who and when.
+    /// </summary>
+    public virtual bool RouteControlled { get; set; }
+
+    public virtual Employee RouteControlledBy { get; set; }
+
+    public virtual int? RouteControlledById { get; set; }
+
+    public virtual DateTime? RouteControlledOn { get; set; }
+
+    /// <summary>
+    /// Перевозка денег проверена бухгалтерией, with who and when.
+    /// </summary>
+    public virtual bool MoneyControlled { get; set; }
+
+    public virtual Employee MoneyControlledBy { get; set; }
+
+    public virtual DateTime? MoneyControlledOn { get; set; }
+
+    /// <summary>
+    /// Возвращать ли перевозчику наличные.
+    /// </summary>
+    public virtual bool ProducerReturnCash { get; set; }
+
+    /// <summary>
+    /// The carrier who reserved the ride from its cabinet, and when.
+    /// </summary>
+    public virtual Client ReservedBy { get; set; }
+
+    public virtual DateTime? ReservedOn { get; set; }
+
+    public virtual string Comment { get; set; }
+
+    public virtual bool IsCompleted { get; set; }
+
+    public virtual int CountIncidents => ClientIncidents.Count;
 }
