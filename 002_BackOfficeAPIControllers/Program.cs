@@ -52,6 +52,8 @@ services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);
 services.AddHostedService<StartupService>();
 services.AddHangfire(c => c.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(connectionString)));
 services.AddHangfireServer();
+// The recurring jobs (HangfireScheduler) are written to Hangfire's storage once the host has started.
+services.AddHostedServices();
 services.AddSignalR();
 
 // Callers send the token that the Authentication controller's Token action issues; it has no expiry.

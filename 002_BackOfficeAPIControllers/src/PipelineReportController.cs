@@ -11,6 +11,7 @@ using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Linq.Expressions;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {

@@ -222,6 +222,6 @@ public class RegionReportController : BaseController
         };
 
         // totalCount is the row count after the grid request's filters, not the page size.
-        return Ok<RegionReportTransportDto>(res, totalCount: regionResult.Total);
+        return Ok<RegionReportTransportDto>(res, total: regionResult.Total);
     }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Common.DTO;
 
-public class RegionReportDto : BaseDto
+public class RegionReportDto : BaseDto, IComparable<RegionReportDto>
 {
 	[DisplayName("Регион")]
     public string MicroregionName { get; set; }
@@ -65,4 +65,9 @@ public class RegionReportDto : BaseDto
     
     [DisplayName("Транспорт поехал")]
     public int TransportStartedDealCount { get; set; }
+
+    /// <summary>
+    /// Rows come by region name (the report sorts them before the grid pages over them).
+    /// </summary>
+    public int CompareTo(RegionReportDto other) => string.CompareOrdinal(MicroregionName, other?.MicroregionName);
 }

@@ -28,5 +28,12 @@ public enum DealType
     /// </summary>
     [Description("Доставка (телемаркетинг)")]
     [EnumOrder(2)]
-    TelemarketingDelivery = 4
+    TelemarketingDelivery = 4,
+
+    /// <summary>
+    /// Разовая (the region report's single deals)
+    /// </summary>
+    [Description("Разовая")]
+    [EnumOrder(4)]
+    Single = 5
 }

@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 17;
+    public const int Length = 19;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -37,6 +37,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Income => nameof(global::Common.Enums.OrderType.Income),
             global::Common.Enums.OrderType.Outcome => nameof(global::Common.Enums.OrderType.Outcome),
             global::Common.Enums.OrderType.ReserveFund => nameof(global::Common.Enums.OrderType.ReserveFund),
+            global::Common.Enums.OrderType.Order => nameof(global::Common.Enums.OrderType.Order),
+            global::Common.Enums.OrderType.ConstOrder => nameof(global::Common.Enums.OrderType.ConstOrder),
             _ => value.ToString(),
         };
     }
@@ -65,6 +67,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Income  => true,
             global::Common.Enums.OrderType.Outcome  => true,
             global::Common.Enums.OrderType.ReserveFund  => true,
+            global::Common.Enums.OrderType.Order  => true,
+            global::Common.Enums.OrderType.ConstOrder  => true,
             _ => false,
         };
     }
@@ -114,6 +118,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Income) => true,
             nameof(global::Common.Enums.OrderType.Outcome) => true,
             nameof(global::Common.Enums.OrderType.ReserveFund) => true,
+            nameof(global::Common.Enums.OrderType.Order) => true,
+            nameof(global::Common.Enums.OrderType.ConstOrder) => true,
             _ => false,
         };
     }
@@ -163,6 +169,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Income) => true,
             nameof(global::Common.Enums.OrderType.Outcome) => true,
             nameof(global::Common.Enums.OrderType.ReserveFund) => true,
+            nameof(global::Common.Enums.OrderType.Order) => true,
+            nameof(global::Common.Enums.OrderType.ConstOrder) => true,
             _ => false,
         };
     }
@@ -351,6 +359,16 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.ReserveFund;
                 return true;
             }
+            case string value18 when value18.Equals(nameof(global::Common.Enums.OrderType.Order), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Order;
+                return true;
+            }
+            case string value19 when value19.Equals(nameof(global::Common.Enums.OrderType.ConstOrder), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.ConstOrder;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -471,6 +489,16 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.ReserveFund):
             {
                 value = global::Common.Enums.OrderType.ReserveFund;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Order):
+            {
+                value = global::Common.Enums.OrderType.Order;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.ConstOrder):
+            {
+                value = global::Common.Enums.OrderType.ConstOrder;
                 return true;
             }
             case var stringValue:
@@ -658,6 +686,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.ReserveFund;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Order).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Order;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ConstOrder).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.ConstOrder;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -775,6 +813,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.ReserveFund;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Order).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Order;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ConstOrder).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.ConstOrder;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -810,7 +858,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Assembly,
             global::Common.Enums.OrderType.Income,
             global::Common.Enums.OrderType.Outcome,
-            global::Common.Enums.OrderType.ReserveFund
+            global::Common.Enums.OrderType.ReserveFund,
+            global::Common.Enums.OrderType.Order,
+            global::Common.Enums.OrderType.ConstOrder
         };
     }
 
@@ -837,7 +887,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Assembly),
             nameof(global::Common.Enums.OrderType.Income),
             nameof(global::Common.Enums.OrderType.Outcome),
-            nameof(global::Common.Enums.OrderType.ReserveFund)
+            nameof(global::Common.Enums.OrderType.ReserveFund),
+            nameof(global::Common.Enums.OrderType.Order),
+            nameof(global::Common.Enums.OrderType.ConstOrder)
         };
     }
 }

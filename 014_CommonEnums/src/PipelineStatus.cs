@@ -2089,6 +2089,14 @@ namespace Common.Enums
         /// Получить в/у
         /// </summary>
         [Display(Name = "Получить в/у")]
-        TaxiLeadGetDocs
+        TaxiLeadGetDocs,
+
+        /// <summary>
+        /// The region report's statuses: failed orders, qualified leads, deals being executed and at the lead stage.
+        /// </summary>
+        Failure,
+        Qualification,
+        Executing,
+        Lead
     }
 }

@@ -10,5 +10,11 @@ public class OrderMap : JoinedSubclassMapping<Order>
         Table("`order`");
         Key(k => k.Column("id"));
         ManyToOne(x => x.Deal);
+        // The same column as Deal, read only.
+        Property(x => x.DealId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
     }
 }

@@ -8,6 +8,11 @@ public class SiteMap : BaseReferenceMap<Site>
     {
         Property(x => x.CmsId);
         ManyToOne(x => x.Microregion);
+        // The same column as Microregion.
+        ReadOnlyProperty(x => x.MicroregionId);
+        ManyToOne(x => x.SiteNetwork);
+        // The same column as SiteNetwork.
+        ReadOnlyProperty(x => x.SiteNetworkId);
         ManyToOne(x => x.City);
         // The same column as City.
         ReadOnlyProperty(x => x.CityId);

@@ -6,6 +6,7 @@ public class TenderMap : BaseMap<Tender>
 {
     public TenderMap() : base("tender")
     {
+        Property(x => x.CreatedOn);
         ManyToOne(x => x.PipelineStatus);
         // The same column as PipelineStatus.
         ReadOnlyProperty(x => x.PipelineStatusId);

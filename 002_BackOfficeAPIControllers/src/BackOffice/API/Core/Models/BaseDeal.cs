@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 namespace BackOffice.API.Core.Models;
@@ -5,7 +6,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Base of the deals (only the members the callers read so far).
 /// </summary>
-public class BaseDeal : BaseModel
+public class BaseDeal : BaseModel, IHasPipeline
 {
     /// <summary> The lead the deal came from. </summary>
     public virtual Lead Lead { get; set; }

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 namespace BackOffice.API.Core.Models;
@@ -5,7 +6,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Root of the order kinds (Order, ConstOrder): the client, dates, people and status every order card shows.
 /// </summary>
-public class BaseOrder : BaseModel
+public class BaseOrder : BaseModel, IHasPipeline
 {
     public virtual Client Client { get; set; }
 
@@ -83,4 +84,9 @@ public class BaseOrder : BaseModel
     public virtual decimal PlanRevenue => Producers.Sum(p => p.ProducerPrice);
 
     public virtual decimal PlanConsumption => Producers.Sum(p => p.ProducerPriceClean);
+
+    /// <summary>
+    /// Plan profit: plan revenue less plan consumption.
+    /// </summary>
+    public virtual decimal PlanProfit => PlanRevenue - PlanConsumption;
 }

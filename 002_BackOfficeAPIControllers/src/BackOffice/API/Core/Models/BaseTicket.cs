@@ -1,4 +1,5 @@
 using BackOffice.API.Code.Authorization.Interfaces;
+using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 namespace BackOffice.API.Core.Models;
@@ -6,7 +7,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Root of every ticket kind (tasks, incidents, quick tickets, requests ...): what the combined ticket grid shows of each.
 /// </summary>
-public class BaseTicket : BaseReferenceModel, ITicketComments
+public class BaseTicket : BaseReferenceModel, ITicketComments, IHasPipeline
 {
     /// <summary>
     /// The kind of record the ticket is for the pipelines, mails and links; each kind overrides it.

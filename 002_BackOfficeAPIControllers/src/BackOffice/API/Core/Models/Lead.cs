@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Interfaces;
 using Common.Enums;
 
 namespace BackOffice.API.Core.Models;
@@ -5,7 +6,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Лид: a prospective client's request, moved along its pipeline by its responsible employee.
 /// </summary>
-public class Lead : BaseLead
+public class Lead : BaseLead, IHasPipeline
 {
     public virtual City City { get; set; }
 

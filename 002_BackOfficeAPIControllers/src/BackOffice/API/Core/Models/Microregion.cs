@@ -43,4 +43,11 @@ public class Microregion : BaseReferenceModel
     public virtual ICollection<LanguageWorld> OfficialLanguages { get; set; } = new List<LanguageWorld>();
 
     public virtual ICollection<LanguageWorld> OtherLanguages { get; set; } = new List<LanguageWorld>();
+
+    /// <summary>
+    /// Two copies of one saved region are the same region (the region report groups its leads by their site's region).
+    /// </summary>
+    public override bool Equals(object obj) => obj is Microregion other && (ReferenceEquals(this, other) || Id != 0 && Id == other.Id);
+
+    public override int GetHashCode() => Id != 0 ? Id.GetHashCode() : base.GetHashCode();
 }

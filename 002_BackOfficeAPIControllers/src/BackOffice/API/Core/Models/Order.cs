@@ -14,5 +14,7 @@ public class Order : BaseOrder
     /// </summary>
     public virtual BaseDeal Deal { get; set; }
 
+    public virtual int? DealId { get; set; }
+
     public override string EntityUrl => $"/Order/EditOrder/{Id}";
 }

@@ -9,6 +9,12 @@ public class Site : BaseReferenceModel
 
     public virtual Microregion Microregion { get; set; }
 
+    public virtual int? MicroregionId { get; set; }
+
+    public virtual SiteNetwork SiteNetwork { get; set; }
+
+    public virtual int? SiteNetworkId { get; set; }
+
     public virtual City City { get; set; }
 
     public virtual int? CityId { get; set; }
@@ -17,4 +23,14 @@ public class Site : BaseReferenceModel
     /// The site's phone numbers (the first is the one the texts name).
     /// </summary>
     public virtual IList<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
+
+    /// <summary>
+    /// The site's name with its city (the reports load only these two).
+    /// </summary>
+    public virtual string FullName => City == null ? Name : $"{Name} ({City.Name})";
+
+    /// <summary>
+    /// The site's name without its http:// or https:// scheme, as Metrica reports the site's address.
+    /// </summary>
+    public virtual string NameWithoutHttp => Name?.Replace("https://", string.Empty).Replace("http://", string.Empty).TrimEnd('/');
 }

@@ -1,7 +1,11 @@
+using BackOffice.API.Core.Interfaces;
+
 namespace BackOffice.API.Core.Models;
 
-public class Tender : BaseModel
+public class Tender : BaseModel, IHasPipeline
 {
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }
