@@ -42,5 +42,10 @@ public enum DealType
     /// </summary>
     [Description("Документы")]
     [EnumOrder(5)]
-    Doc = 6
+    Doc = 6,
+
+    /// <summary>
+    /// Разовая: the region report's single deals, the same as Retail («Разовые»)
+    /// </summary>
+    Single = Retail
 }

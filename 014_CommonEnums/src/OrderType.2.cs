@@ -53,5 +53,9 @@ public enum OrderType
     Income,
     Outcome,
     ReserveFund,
+
+    /// <summary>Заказ / регулярный заказ: the kinds the marketing report counts a site's orders by.</summary>
+    Order,
+    ConstOrder,
     CourierDelivery
 }

@@ -11,6 +11,7 @@ public class BaseOrderMap : BaseMap<BaseOrder>
     {
         ManyToOne(x => x.Client);
         ManyToOne(x => x.Deal);
+        ReadOnlyProperty(x => x.DealId);
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.DtOrder);
         Property(x => x.OrderType);
