@@ -4,6 +4,7 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
+using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -134,9 +135,10 @@ namespace BackOffice.API.Controllers
                 ? (double)((decimal)totalOrdersProfit / clientsIdsKeys.Count)
                 : 0;
             
+            // Summed as nullable: the sum over no rides is null in SQL, and 0 here.
             var totalRevenue = await query
                 .SelectMany(i => i.Producers)
-                .SumAsync(i => i.ProducerPrice);
+                .SumAsync(i => (decimal?)i.ProducerPrice) ?? 0m;
 
             result.AverageRevenuePerClient = clientsIdsKeys.Count != 0
                 ? (double)(totalRevenue / clientsIdsKeys.Count)

@@ -87,6 +87,7 @@ public class OrderExpendMoneyDebtsController : BaseController
                 Responsible = e.Invoice.ResponsibleId.HasValue ? new Employee
                 {
                     Id = e.Invoice.Responsible.Id,
+                    Name = e.Invoice.Responsible.Name,
                     Client = e.Invoice.Responsible.ClientId.HasValue ? new Client
                     {
                         Name = e.Invoice.Responsible.Client.Name,
@@ -98,6 +99,7 @@ public class OrderExpendMoneyDebtsController : BaseController
                         Responsible = e.Invoice.Responsible.Post.ResponsibleId.HasValue ? new Employee
                         {
                             Id = e.Invoice.Responsible.Post.Responsible.Id,
+                            Name = e.Invoice.Responsible.Post.Responsible.Name,
                             Client = e.Invoice.Responsible.Post.Responsible.ClientId.HasValue ? new Client
                             {
                                 Name = e.Invoice.Responsible.Post.Responsible.Client.Name,

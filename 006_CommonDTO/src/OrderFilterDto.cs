@@ -277,6 +277,39 @@ public class OrderFilterDto : BaseFilterDto
      /// Скрыть заказы с трансферами
      /// </summary>
      public bool? NoTransferRequest { get; set; }
+
+     /// <summary>
+     /// Статусы заказа (4 по умолчанию)
+     /// </summary>
+     public List<int> StatusIds { get; set; }
+
+     /// <summary>
+     /// Период отчёта: с, по
+     /// </summary>
+     public DateTime? StartPeriod { get; set; }
+
+     public DateTime? EndPeriod { get; set; }
+
+     /// <summary>
+     /// Отбор по дате отмены или выбранной дате
+     /// </summary>
+     public bool IsFilterByCancelDateOrSelectedData { get; set; }
+
+     /// <summary>
+     /// Номер страницы (с 0) и её размер
+     /// </summary>
+     public int? NNpp { get; set; }
+
+     public int? Take { get; set; }
+
+     /// <summary>
+     /// Поле и направление сортировки
+     /// </summary>
+     public string SortField { get; set; }
+
+     public bool? Asc { get; set; }
+
+     public bool OrderByDescending { get; set; }
 }
 
 /// <summary>

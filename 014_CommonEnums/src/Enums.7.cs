@@ -977,7 +977,11 @@ public enum YesNo
     /// </summary>
     [Description("Да")]
     [EnumOrder(0)]
-    Yes = 1
+    Yes = 1,
+
+    [Description("Все")]
+    [EnumOrder(2)]
+    All = 2
 }
 
 /// <summary>

@@ -15,5 +15,18 @@ public enum MovementType
     /// <summary>
     ///     Расход
     /// </summary>
-    [Description("Расход")] Consumption = 1
+    [Description("Расход")] Consumption = 1,
+
+    [Description("Возврат платежа")] PaymentRefund = 2,
+
+    [Description("Оплата по кредиту")] CreditPayment = 3,
+
+    [Description("Подрядчик")] Contractor = 4,
+
+    /// <summary>
+    /// Other names of Income and Consumption (incoming and outgoing money).
+    /// </summary>
+    Входящий = Income,
+
+    Исходящий = Consumption
 }

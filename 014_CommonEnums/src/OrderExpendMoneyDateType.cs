@@ -42,4 +42,10 @@ public enum OrderExpendMoneyDateType
     [EnumOrder(4)]
     [Description("План оплаты (Ожидаемый)")]
     PlanDueDate = 5,
+
+    /// <summary>
+    /// Other names of DueDate and PlanDueDate (the next payment date and its plan).
+    /// </summary>
+    NextPaymentDate = DueDate,
+    NextPaymentDatePlanned = PlanDueDate,
 }

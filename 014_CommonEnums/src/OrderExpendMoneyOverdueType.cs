@@ -20,5 +20,9 @@ namespace Common.Enums
         /// </summary>
         [Display(Name = "Просроченные по ожидаемой дате оплаты")]
         OverdueByPlanDueDate,
+        /// <summary>
+        /// Another name of OverdueByDueDate: overdue by the due date.
+        /// </summary>
+        ByProcessStatusChangeDate = OverdueByDueDate,
     }
 }

@@ -52,5 +52,9 @@ public enum OrderType
     /// <summary>Приход / расход / резервный фонд: the money directions a contract's payment terms (ContractTypePay) are kept for.</summary>
     Income,
     Outcome,
-    ReserveFund
+    ReserveFund,
+
+    /// <summary>Заказ / регулярный заказ: the kinds the marketing report counts a site's orders by.</summary>
+    Order,
+    ConstOrder
 }

@@ -14,5 +14,17 @@ public enum StatusProviderAccountToPay
     [Description("Не оплачен")]
     NotPaid = 1,
     [Description("Оплачен")]
-    Paid
+    Paid,
+    [Description("Частично оплачен")]
+    PartiallyPaid,
+    [Description("Создан бухгалтером")]
+    CreatedByAccountant,
+    [Description("Ожидает завершения")]
+    WaitingForCompletion,
+    [Description("Завершен")]
+    Completed,
+    /// <summary>
+    /// Another name of Paid.
+    /// </summary>
+    Payed = Paid
 }

@@ -57,6 +57,12 @@ public static class FiltersExtension
         result.Data as List<T> ?? [];
 
     /// <summary>
+    /// The rows of a result's Data as a list of T.
+    /// </summary>
+    public static List<T> GetData<T>(this IEnumerable data) =>
+        data as List<T> ?? data?.OfType<T>().ToList() ?? [];
+
+    /// <summary>
     /// Грузит данные без применения пагинации
     /// </summary>
     public static (IEnumerable? Data, IEnumerable<global::Kendo.Mvc.Infrastructure.AggregateResult>? AggregateResults) ApplyGroupingAndAggregates<T>(this DataSourceRequest request, IEnumerable<T>? data)

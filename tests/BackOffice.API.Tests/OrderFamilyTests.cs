@@ -100,6 +100,76 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(end.Id, Status(secondId));
     }
 
+    [Fact]
+    public async Task OrderExpendMoneyDebts_CountsTheUnpaidOverduePaymentsPerResponsible_AndKeepsThoseWithAllActs()
+    {
+        var department = new Department { Name = "Снабжение" };
+        var post = new HoldingPost { Name = "Закупщик", Department = department };
+        var responsible = new Employee { Login = "buyer", Name = "Закупщик Иван", Post = post };
+        var withAct = new Invoice { Number = "С-1", Responsible = responsible, InvoiceDate = new DateTime(2026, 1, 5) };
+        var noAct = new Invoice { Number = "С-2", Responsible = responsible, InvoiceDate = new DateTime(2026, 1, 6) };
+        var act = new ServiceAcceptanceAct { Number = "А-1", DocDate = new DateTime(2026, 1, 20), OriginalReceived = true };
+        var past = DateTime.UtcNow.Date.AddDays(-10);
+        OrderExpendMoney Oem(Invoice invoice, decimal amount, decimal paid, DateTime due) =>
+            new() { Invoice = invoice, AmountMoney = amount, Paid = paid, DueDate = due, PlanDueDate = due, MovementType = MovementType.Consumption };
+        await factory.Seed(department, post, responsible, withAct, noAct, act,
+            new InvoiceItem { Invoice = withAct, TotalSum = 100 }, new InvoiceAct { Invoice = withAct, Act = act, Sum = 100 },
+            new InvoiceItem { Invoice = noAct, TotalSum = 40 },
+            Oem(withAct, 100, 30, past), Oem(noAct, 40, 0, past),
+            Oem(noAct, 10, 10, past), Oem(withAct, 500, 0, DateTime.UtcNow.Date.AddDays(20)));
+        var http = await factory.SignedInClient();
+
+        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderExpendMoneyDebts/Filtered",
+            new { invoiceResponsibles = new[] { responsible.Id }, request = Page }));
+        var row = report["items"]!.AsArray().Single()!;
+        var withAllActs = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderExpendMoneyDebts/Filtered",
+            new { invoiceResponsibles = new[] { responsible.Id }, hasAllActs = YesNo.Yes, request = Page }));
+
+        // The paid one and the one not yet due are not counted: 70 left of the first, 40 of the second.
+        Assert.Equal(2, row["overdueOemsByDueDateCount"]!.GetValue<int>());
+        Assert.Equal(110m, row["overdueOemsByDueDateSum"]!.GetValue<decimal>());
+        Assert.Equal("Закупщик Иван", row["responsibleName"]!.GetValue<string>());
+        Assert.Equal("Снабжение", row["departmentName"]!.GetValue<string>());
+        Assert.Equal(110m, report["overdueOemsByDueDateSum"]!.GetValue<decimal>());
+        Assert.Equal(70m, withAllActs["overdueOemsByDueDateSum"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task ConstClientsRetail_CountsClientsAndRepeatOrders_ProfitFromOurInvoicesLessTheirsByTheProfitRatios()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var regular = new Client { Name = "Постоянный" };
+        var once = new Client { Name = "Разовый" };
+        var first = new Order { Client = regular, OrderType = OrderType.Order };
+        var second = new Order { Client = regular, OrderType = OrderType.Order };
+        var third = new Order { Client = once, OrderType = OrderType.Order };
+        var issued = new Invoice { ClientSource = our, ClientRecipient = regular, InvoiceDate = DateTime.UtcNow };
+        var received = new Invoice { ClientSource = once, ClientRecipient = our, InvoiceDate = DateTime.UtcNow };
+        await factory.Seed(our, regular, once, first, second, third, issued, received,
+            new Ride { Order = first, ProducerPrice = 300 }, new Ride { Order = third, ProducerPrice = 150 },
+            new OrderInvoice { Order = first, Invoice = issued, Sum = 200 }, new OrderInvoice { Order = first, Invoice = received, Sum = 60 },
+            new Profit { RevenueType = true, ProfitRatio = 0.9, StartDate = new DateTime(2020, 1, 1) },
+            new Profit { RevenueType = true, ProfitRatio = 0.5, StartDate = new DateTime(2019, 1, 1) },
+            new Profit { RevenueType = false, ProfitRatio = 1 });
+        var http = await factory.SignedInClient();
+
+        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstClientsRetailReport/Filtered",
+            new { dateFrom = DateTime.UtcNow.Date.AddDays(-1), considerFailedOrders = true, request = Page }));
+
+        Assert.Equal(3, report["ordersCountPerPeriod"]!.GetValue<int>());
+        Assert.Equal(2, report["uniqueClientsCount"]!.GetValue<int>());
+        Assert.Equal(50d, report["distributionOrdersCountOnClientsPerPeriod"]!["2-3"]!.GetValue<double>());
+        Assert.Equal(150d, report["averageRevenuePerClient"]!.GetValue<double>(), 2);
+        // 200 of ours at the newest ratio 0.9, less 60 of theirs: 120 over three orders with a client.
+        Assert.Equal(40d, report["averageProfitPerClient"]!.GetValue<double>(), 2);
+        Assert.Equal(200d / 3, report["percentOfRepeatOrdersPerPeriod"]!.GetValue<double>(), 2);
+
+        var empty = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstClientsRetailReport/Filtered",
+            new { dateFrom = DateTime.UtcNow.Date.AddDays(1), considerFailedOrders = true, request = Page }));
+        Assert.Equal(0, empty["ordersCountPerPeriod"]!.GetValue<int>());
+        Assert.Equal(0d, empty["averageRevenuePerClient"]!.GetValue<double>());
+    }
+
     private int? Status(int periodId)
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();

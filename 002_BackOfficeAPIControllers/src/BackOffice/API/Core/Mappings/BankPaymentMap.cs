@@ -25,6 +25,7 @@ public class BankPaymentMap : BaseMap<BankPayment>
         ManyToOne(x => x.RecipientLegalEntity);
         ManyToOne(x => x.PaymentType);
         ManyToOne(x => x.Contract);
+        ManyToOne(x => x.OrderExpendMoney);
         Bag(x => x.Links, c =>
         {
             c.Key(k => k.Column("bank_payment_id"));

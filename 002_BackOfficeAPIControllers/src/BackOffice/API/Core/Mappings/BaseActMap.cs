@@ -17,6 +17,7 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         Property(x => x.DocDate);
         ManyToOne(x => x.ResponsibleManager);
         Property(x => x.OriginalReceived);
+        Property(x => x.ScanReceived);
         ManyToOne(x => x.Contract);
         Property(x => x.TotalSum);
         ManyToOne(x => x.IncomeAndExpenseItem);

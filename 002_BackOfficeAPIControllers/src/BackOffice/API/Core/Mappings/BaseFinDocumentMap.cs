@@ -18,6 +18,7 @@ public abstract class BaseFinDocumentMap<T> : BaseMap<T> where T : BaseFinDocume
         ManyToOne(x => x.ClientSource);
         ReadOnlyProperty(x => x.ClientSourceId);
         ManyToOne(x => x.SourceLegalEntity);
+        ReadOnlyProperty(x => x.SourceLegalEntityId);
         ManyToOne(x => x.ClientRecipient);
         ReadOnlyProperty(x => x.ClientRecipientId);
         ManyToOne(x => x.RecipientLegalEntity);

@@ -33,6 +33,7 @@ public class ContractMap : BaseMap<Contract>
         Property(x => x.Unlimited);
         Property(x => x.IsSigned);
         ManyToOne(x => x.Currency);
+        ReadOnlyProperty(x => x.CurrencyId);
         ManyToOne(x => x.Attorney);
         ManyToOne(x => x.ContractLocation);
         Property(x => x.WillBeScan);

@@ -13,6 +13,8 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         ManyToOne(x => x.Board);
         ManyToOne(x => x.Department);
         ReadOnlyProperty(x => x.DepartmentId);
+        ManyToOne(x => x.TypeEmployee);
+        ReadOnlyProperty(x => x.TypeEmployeeId);
         ReadOnlyProperty(x => x.BoardId);
         Property(x => x.PostIsActive);
         ManyToOne(x => x.FinancialResponsibilityCenter);

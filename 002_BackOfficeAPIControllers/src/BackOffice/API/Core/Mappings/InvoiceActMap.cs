@@ -9,5 +9,7 @@ public class InvoiceActMap : BaseMap<InvoiceAct>
         ManyToOne(x => x.Invoice);
         ReadOnlyProperty(x => x.InvoiceId);
         ManyToOne(x => x.Act);
+        ReadOnlyProperty(x => x.ActId);
+        Property(x => x.Sum);
     }
 }

@@ -10,6 +10,7 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         Property(x => x.InvoiceDate);
         Property(x => x.Status);
         ManyToOne(x => x.Responsible);
+        ReadOnlyProperty(x => x.ResponsibleId);
         Bag(x => x.Items, c =>
         {
             c.Key(k => k.Column("invoice_id"));

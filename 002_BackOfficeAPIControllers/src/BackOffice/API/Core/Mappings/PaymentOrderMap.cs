@@ -6,5 +6,10 @@ public class PaymentOrderMap : BaseMap<PaymentOrder>
 {
     public PaymentOrderMap() : base("payment_order")
     {
+        ManyToOne(x => x.OrderExpendMoney);
+        ManyToOne(x => x.Contract);
+        Property(x => x.DocumentAmount);
+        Property(x => x.AmountNDS);
+        Property(x => x.Purpose);
     }
 }

@@ -52,6 +52,11 @@ public class BankPayment : BaseModel
     /// </summary>
     public virtual Contract Contract { get; set; }
 
+    /// <summary>
+    /// The control payment the payment was made under.
+    /// </summary>
+    public virtual OrderExpendMoney OrderExpendMoney { get; set; }
+
     public virtual IList<BankPaymentLink> Links { get; set; } = new List<BankPaymentLink>();
 
     /// <summary>

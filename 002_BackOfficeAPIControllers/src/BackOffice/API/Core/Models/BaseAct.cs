@@ -18,6 +18,11 @@ public class BaseAct : BaseFinDocument
     /// </summary>
     public virtual bool OriginalReceived { get; set; }
 
+    /// <summary>
+    /// Скан получен.
+    /// </summary>
+    public virtual bool ScanReceived { get; set; }
+
     public virtual Contract Contract { get; set; }
 
     /// <summary>

@@ -22,6 +22,8 @@ public abstract class BaseFinDocument : BaseModel, IDocument
 
     public virtual LegalEntity SourceLegalEntity { get; set; }
 
+    public virtual int? SourceLegalEntityId { get; set; }
+
     public virtual Client ClientRecipient { get; set; }
 
     public virtual int? ClientRecipientId { get; set; }

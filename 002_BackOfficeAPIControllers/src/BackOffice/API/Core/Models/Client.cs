@@ -24,6 +24,11 @@ public class Client : BaseModel
     /// </summary>
     public virtual ICollection<ClientPostRelation> ClientPostRelations { get; set; } = new List<ClientPostRelation>();
 
+    /// <summary>
+    /// The client's orders (of every kind).
+    /// </summary>
+    public virtual IList<BaseOrder> Orders { get; set; } = new List<BaseOrder>();
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }

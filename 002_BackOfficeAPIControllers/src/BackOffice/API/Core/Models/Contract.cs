@@ -82,6 +82,8 @@ public class Contract : BaseModel
 
     public virtual Currency Currency { get; set; }
 
+    public virtual int? CurrencyId { get; set; }
+
     public virtual Attorney Attorney { get; set; }
 
     /// <summary>

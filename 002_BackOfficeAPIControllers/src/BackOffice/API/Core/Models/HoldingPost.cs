@@ -25,6 +25,15 @@ public class HoldingPost : BaseReferenceModel
 
     public virtual int? DepartmentId { get; set; }
 
+    /// <summary>
+    /// Тип сотрудника на должности.
+    /// </summary>
+    public virtual TypeEmployeeModel TypeEmployee { get; set; }
+
+    public virtual int? TypeEmployeeId { get; set; }
+
+    public virtual string EntityLinkName => $"<a href='{EntityUrl}' target='_blank'>{Name}</a>";
+
     public virtual int? BoardId { get; set; }
 
     public virtual bool PostIsActive { get; set; }

@@ -13,6 +13,8 @@ public class Invoice : BaseFinDocument
 
     public virtual Employee Responsible { get; set; }
 
+    public virtual int? ResponsibleId { get; set; }
+
     public virtual IList<InvoiceItem> Items { get; set; } = new List<InvoiceItem>();
 
     /// <summary>

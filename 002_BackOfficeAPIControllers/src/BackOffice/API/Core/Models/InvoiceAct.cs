@@ -10,4 +10,11 @@ public class InvoiceAct : BaseModel
     public virtual int? InvoiceId { get; set; }
 
     public virtual BaseAct Act { get; set; }
+
+    public virtual int? ActId { get; set; }
+
+    /// <summary>
+    /// The part of the invoice the act closes.
+    /// </summary>
+    public virtual decimal Sum { get; set; }
 }
