@@ -21,5 +21,12 @@ public enum MovementType
 
     [Description("Оплата по кредиту")] CreditPayment = 3,
 
-    [Description("Подрядчик")] Contractor = 4
+    [Description("Подрядчик")] Contractor = 4,
+
+    /// <summary>
+    /// Other names of Income and Consumption (incoming and outgoing money).
+    /// </summary>
+    Входящий = Income,
+
+    Исходящий = Consumption
 }

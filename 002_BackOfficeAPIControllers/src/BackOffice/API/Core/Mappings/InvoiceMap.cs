@@ -31,6 +31,7 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
             c.Key(k => k.Column("invoice_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ReadOnlyProperty(x => x.ResponsibleId);
         Bag(x => x.Items, c =>
         {
             c.Key(k => k.Column("invoice_id"));

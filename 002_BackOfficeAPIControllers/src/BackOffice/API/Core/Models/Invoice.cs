@@ -58,6 +58,8 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<OrderExpendMoney> OrdersExpendMoney { get; set; } = new List<OrderExpendMoney>();
 
+    public virtual int? ResponsibleId { get; set; }
+
     public virtual IList<InvoiceItem> Items { get; set; } = new List<InvoiceItem>();
 
     /// <summary>

@@ -102,6 +102,16 @@ public class OrderExpendMoney : BaseModel
     /// </summary>
     public virtual decimal UndistributedByPaymentOrder => (AmountMoney ?? 0m) - PaymentOrders.Sum(p => p.DocumentAmount ?? 0m);
 
+    /// <summary>
+    /// The unpaid part in rubles: at the contract currency's rate where the contract has one.
+    /// </summary>
+    public virtual decimal UnpaidSumCALVIREL => UnpaidSum * (Contract?.Currency?.NBRCourse ?? 1m);
+
+    /// <summary>
+    /// Все акты получены: set by IOrderExpendMoneyHelper.CalcHasAllActs (not stored).
+    /// </summary>
+    public virtual bool HasAllActs { get; set; }
+
     public override string EntityUrl => $"/OrderExpendMoney/OrdersExpendMoney?id={Id}";
 
     /// <summary>
