@@ -70,6 +70,8 @@ services.AddAuthorization(o =>
     o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAuthenticatedUser().Build();
     // No file gives who may edit candidates beyond signing in.
     o.AddPolicy(BackOffice.API.Core.Authorization.AuthorizationPolicies.CanEditCandidatePolicy, p => p.RequireAuthenticatedUser());
+    // The traffic police notification checks: no file gives who may run them beyond signing in.
+    o.AddPolicy("TrafficPolice", p => p.RequireAuthenticatedUser());
 });
 
 var app = builder.Build();

@@ -316,4 +316,30 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(400, Assert.Single(forRide.AsArray())!["penalty"]!.GetValue<double>());
         Assert.Equal((0d, 0d), (cancelled.Penalty, cancelled.PenaltyFromUs));
     }
+    [Fact]
+    public async Task TransportationNotification_StatusAnsweredFromTheKeptLink_ForeignLinksRefused()
+    {
+        // The traffic police pipeline (type 45) with the status a kept notification holds.
+        var pipeline = new Pipeline { Name = "ГИБДД", Type = (EntityType)45 };
+        var status = new PipelineStatus { Name = "Уведомление принято", Pipeline = pipeline, IsEnd = true };
+        var kept = new TrafficPolice { Link = "https://гибдд.рф/transportation/watch?token=abc", CreatedOn = DateTime.UtcNow, PipelineStatus = status };
+        var ids = await factory.Seed(pipeline, status, kept);
+        var http = await factory.SignedInClient();
+        async Task<HttpResponseMessage> Get(string route, string url)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, $"api/TransportationNotificationParser/{route}");
+            request.Headers.Add("url", url);
+            return await http.SendAsync(request);
+        }
+
+        // The caller sends the punycode host; the record was kept with the Cyrillic one.
+        var checkedLink = await ApiFactory.Data(await Get("GetStatus", "https://xn--90adear.xn--p1ai/transportation/watch?token=abc"));
+        var manually = await ApiFactory.Data(await Get("GetStatusManually", "https://xn--90adear.xn--p1ai/transportation/watch?token=abc"));
+        var foreignHost = await Get("GetStatus", "https://example.com/transportation/watch?token=abc");
+
+        Assert.Equal("Уведомление принято", checkedLink["status"]!.GetValue<string>());
+        Assert.Equal(ids[2], checkedLink["trafficPoliceId"]!.GetValue<int>());
+        Assert.Equal("Уведомление принято", manually.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, foreignHost.StatusCode);
+    }
 }
