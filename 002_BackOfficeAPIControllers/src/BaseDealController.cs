@@ -271,9 +271,6 @@ public partial class BaseDealController<T, TDto> : BaseController
         return Ok(true);
     }
 
-#if false // another version's deal card: it reads DealDto.Departure/DealBranch/Calculationed/Scale/Basicity/Aggregations/DealStatus, Client.Username,
-          // TagEntityHelper(repository, token).Generate, TagEntityEnum, BaseDeal.Status/Employee/ModifyDate/UsernameAggregation and a validator result
-          // (IsSuccess/Error) that no copy in the repo holds; deals are made by CreateDealFromClient/FromLead/FromFarmerDesktop.
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<DealDto>), StatusCodes.Status200OK)]
@@ -286,8 +283,8 @@ public partial class BaseDealController<T, TDto> : BaseController
                 .Select(i => { i.IsFromClient = dto.Departure.IsFromClient; return i; }).ToArray();
         }
 
-        var client = dto.ClientId > 0
-            ? await ClientRepository.GetByIdAsync(dto.ClientId.Value, cancellationToken)
+        var client = dto.Client?.Id > 0
+            ? await ClientRepository.GetByIdAsync(dto.Client.Id, cancellationToken)
             : null;
 
         Department department = ShippingMethodPriceCalculationHelper.GetDepartmentForPriceCalculation(employee,
@@ -301,15 +298,28 @@ public partial class BaseDealController<T, TDto> : BaseController
         dto.Basicity = baseDeal.Basicity;
         dto.Calculationed = false;
 
-        var valid = await _baseDealValidator.ValidateAsync(dto, cancellationToken);
-        if (!valid.IsSuccess)
+        var deal = Mapper.Map<T>(dto);
+        deal.Client = client;
+
+        var (isValid, error) = await _baseDealValidator.ValidateAsync(deal);
+        if (!isValid)
         {
-            return BadRequest(valid.Error);
+            return BadRequest(error);
         }
 
-        var deal = Mapper.Map<T>(dto);
+        // An existing deal is loaded and the card written over it, so what the card does not carry stays.
+        if (dto.Id > 0)
+        {
+            deal = await DealRepository.GetByIdAsync(dto.Id, cancellationToken);
+            if (deal == null)
+            {
+                return BadRequest("Сделка не найдена.");
+            }
 
-        deal.Client = client;
+            deal = Mapper.Map(dto, deal);
+            deal.Client = client;
+        }
+
         if (deal.Client is not null)
             deal.Client.Username = new TagEntityHelper(_tagEntityRepository, cancellationToken)
                 .Generate(TagEntityEnum.FromAmoLeads, deal.Client.Username)
@@ -319,19 +329,22 @@ public partial class BaseDealController<T, TDto> : BaseController
                 .Generate(TagEntityEnum.FromPromocode, dto.Aggregations.ToString()).Result 
                 : null;
 
-        if (dto.Id is 0 or null)
+        if (dto.Id is 0)
         {
-            dto.DealDate = DateTime.UtcNow;
+            deal.DealDate ??= DateTime.UtcNow;
+            deal.CreatedBy = employee;
+            deal.CreatedOn = DateTime.UtcNow;
         }
 
-        deal.Employee ??= employee;
+        deal.Responsible ??= employee;
         deal.ModifyDate = DateTime.UtcNow;
-        deal.Status = await DealHelper.CalculateDealStatus(dto.DealStatus, cancellationToken);
+        deal.PipelineStatus = await DealHelper.CalculateDealStatus(dto.DealStatus ?? dto.PipelineStatus?.Id, cancellationToken)
+            ?? deal.PipelineStatus
+            ?? await PipelineStatusHelper.GetInitialStatusForPipelineType(deal.EntityType);
 
         await DealRepository.SaveAsync(deal, cancellationToken);
         return Ok(Mapper.Map<TDto>(deal));
     }
-#endif
 
     [HttpGet]
     [Route("LoadDynamic")]

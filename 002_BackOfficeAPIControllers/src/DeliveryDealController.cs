@@ -17,6 +17,8 @@ using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Common.Enums;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers;
 
@@ -93,16 +95,9 @@ public class DeliveryDealController : BaseDealController<DeliveryDeal, DeliveryD
         DeliveryDealDto dealDto = deal.MapTo<DeliveryDealDto>(Mapper);
         if (deal.RoutePackId != null)
         {
-            // Only the fields needed for the price and revenue sums are projected, so these are
-            // detached objects, not full entities.
-            List<DeliveryRouteUnit> routeUnits = await DeliveryRouteUnitRepository.Query().Where(i => i.Pack.Id == deal.RoutePackId.Value).Select(i => new DeliveryRouteUnit
-            {
-                Id = i.Id,
-                Weekdays = i.Weekdays.ToList(),
-                Cluster = i.ClusterId.HasValue
-                    ? new ClusterTransportVehicle { AverageCostPerRide = i.Cluster.AverageCostPerRide, }
-                    : null
-            }).ToListAsync(cancellationToken);
+            // The units are loaded whole: a projection of their weekdays came back empty, so every sum below was 0.
+            List<DeliveryRouteUnit> routeUnits = await DeliveryRouteUnitRepository.Query().Where(i => i.Pack.Id == deal.RoutePackId.Value)
+                .ToListAsync(cancellationToken);
             // DeliveryDealPrice is written onto the loaded entity after dealDto has already been
             // mapped, so this value is not part of the returned DTO.
             if (routeUnits.AnySafe() && deal.Offers.Any())

@@ -160,4 +160,44 @@ public class DealDto : CustomPipelineEntityDto
     /// Контракт
     /// </summary>
     public SimpleDto Contract { get; set; }
+
+    /// <summary>
+    /// Отправление: адреса и поездка, по которой рассчитывается цена
+    /// </summary>
+    public DealDepartureDto Departure { get; set; }
+
+    /// <summary>
+    /// Адреса отправления правятся из карточки клиента
+    /// </summary>
+    public bool? IsEditAddressPointFromClient { get; set; }
+
+    /// <summary>
+    /// Филиал (отдел), по ценам которого считается сделка
+    /// </summary>
+    public int? DealBranch { get; set; }
+
+    /// <summary>
+    /// Цена рассчитана калькулятором
+    /// </summary>
+    public bool Calculationed { get; set; }
+
+    /// <summary>
+    /// Отношение цены к базовой цене
+    /// </summary>
+    public decimal? Scale { get; set; }
+
+    /// <summary>
+    /// Базовая цена (себестоимость перевозчика)
+    /// </summary>
+    public decimal? Basicity { get; set; }
+
+    /// <summary>
+    /// Промокод (агрегатор), с которым пришла сделка
+    /// </summary>
+    public string Aggregations { get; set; }
+
+    /// <summary>
+    /// Статус сделки, выбранный в карточке (статус воронки)
+    /// </summary>
+    public int? DealStatus { get; set; }
 }

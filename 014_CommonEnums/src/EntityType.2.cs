@@ -786,4 +786,8 @@ public enum EntityType
     /// <summary> Группа проектов / процессов (её начальный статус берётся из этой воронки) </summary>
     [Description("Группа проектов / процессов")]
     ParentTicket = 166,
+
+    /// <summary> Тендер калькулятора доставки: the pipeline a delivery deal's calculation request starts in </summary>
+    [Description("Тендер калькулятора доставки")]
+    DeliveryCalculatorTender = 167,
 }

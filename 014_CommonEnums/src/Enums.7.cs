@@ -54,6 +54,9 @@ public enum TypePrice
     /// <inheritdoc cref="TypePrices.PerRace"/>
     [Description("Поездки")] 
     PerRace,
+    /// <summary> Поездки: the same as PerRace. </summary>
+    [Description("Поездки")]
+    PerRide = PerRace,
     /// <inheritdoc cref="TypePrices.PerDay"/>
     [Description("Дни")] 
     PerDay,

@@ -4,6 +4,7 @@ using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.Models;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
 
@@ -218,5 +219,132 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(9000m, urgent["ourPrice"]!.GetValue<decimal>());
         // A margin given by the manager stands over the dictionary's.
         Assert.Equal(5500m, (await Price(10, 1.1m))["ourPrice"]!.GetValue<decimal>());
+    }
+
+    private static async Task<decimal> Money(HttpResponseMessage response) => (await ApiFactory.Data(response)).GetValue<decimal>();
+
+    [Fact]
+    public async Task Deal_SavedFromItsCard_IsPricedByTheRetailCalculator_AndKeepsWhatTheCardLacks()
+    {
+        var (_, cluster, city) = await SeedTariff(1000, 40, 4);
+        var (dealClient, start, _, _) = await SeedDealPipelines();
+        var http = await factory.SignedInClient();
+
+        var card = new JsonObject
+        {
+            ["client"] = new JsonObject { ["id"] = dealClient.Id }, ["city"] = new JsonObject { ["id"] = city },
+            ["dealType"] = (int)Common.Enums.DealType.Retail, ["pipelineStatus"] = new JsonObject { ["id"] = start.Id },
+            ["departure"] = new JsonObject { ["clusterId"] = cluster, ["distance"] = 300, ["hours"] = 5 }
+        };
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/RetailDeal", card));
+        var id = saved["id"]!.GetValue<int>();
+        // 300 km × 40 = 12000 is the carrier's price; the deal takes the calculator's price for the client.
+        var calculated = await ApiFactory.Data(await http.PostAsJsonAsync("api/RetailCalculator/Calculate", new JsonObject
+        {
+            ["clusterId"] = cluster, ["cityStartId"] = city, ["cityEndId"] = city, ["totalDistance"] = 300, ["totalTime"] = 5
+        }));
+        Assert.Equal(12000m, saved["basicity"]!.GetValue<decimal>());
+        Assert.Equal(calculated["ourPrice"]!.GetValue<decimal>(), saved["price"]!.GetValue<decimal>());
+        Assert.Equal(start.Id, saved["pipelineStatus"]!["id"]!.GetValue<int>());
+
+        // A card with no ride keeps the price it names; the deal keeps its author and status.
+        var edited = await ApiFactory.Data(await http.PutAsJsonAsync("api/RetailDeal", new JsonObject
+        {
+            ["id"] = id, ["client"] = new JsonObject { ["id"] = dealClient.Id }, ["price"] = 7000, ["aggregations"] = "SUMMER"
+        }));
+        Assert.Equal(7000m, edited["price"]!.GetValue<decimal>());
+        var read = await ApiFactory.Data(await http.GetAsync($"api/RetailDeal/{id}"));
+        Assert.Equal(7000m, read["price"]!.GetValue<decimal>());
+        Assert.Equal(start.Id, read["pipelineStatus"]!["id"]!.GetValue<int>());
+        Assert.Equal(saved["createdOn"]!.GetValue<DateTime>(), read["createdOn"]!.GetValue<DateTime>(), TimeSpan.FromMilliseconds(1));
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+            Assert.Equal("promo:SUMMER", session.Get<BaseDeal>(id).UsernameAggregation);
+
+        var noClient = await http.PutAsJsonAsync("api/RetailDeal", new JsonObject { ["price"] = 100 });
+        Assert.Equal(HttpStatusCode.BadRequest, noClient.StatusCode);
+    }
+
+    [Fact]
+    public async Task DeliveryDeal_PricedByTheCarriersSelfPriceAndMarkup_MakesItsCalculationRequestAndOrder()
+    {
+        var (_, cluster, city) = await SeedTariff(1000, 40, 4);
+        var (dealClient, _, _, deliveryStart) = await SeedDealPipelines();
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery("INSERT INTO shipping_calculator_odds (id, name, value_from, created_on) VALUES " +
+                "(11, 'Наценка ТК над себестоимостью (%)', 20, now()) ON CONFLICT (id) DO NOTHING").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        var requestPipeline = new Pipeline { Name = "Тендер доставки", Type = Common.Enums.EntityType.DeliveryCalculatorTender };
+        await factory.Seed(requestPipeline);
+        var requestStart = new PipelineStatus { Name = "Новый", Pipeline = requestPipeline, IsStart = true };
+        var pack = new RoutePack();
+        // A delivery deal's calculation request names its source (1), quality status (1) and initiator client (1462) by id.
+        var source = new TypeSource { Name = "Сделка" };
+        var quality = new QualityDepartmentStatus { Name = "Новая" };
+        var initiator = new Client { Name = "Инициатор" };
+        await factory.Seed(requestStart, pack, source, quality, initiator);
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery(
+                $"UPDATE type_source SET id = 1 WHERE id = {source.Id} AND NOT EXISTS (SELECT 1 FROM type_source WHERE id = 1); " +
+                $"UPDATE quality_department_status SET id = 1 WHERE id = {quality.Id} AND NOT EXISTS (SELECT 1 FROM quality_department_status WHERE id = 1); " +
+                $"UPDATE client SET id = 1462 WHERE id = {initiator.Id} AND NOT EXISTS (SELECT 1 FROM client WHERE id = 1462)").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        var unit = new DeliveryRouteUnit
+        {
+            Pack = pack, Name = "Склад - магазин", Weekdays = [Common.Enums.Weekday.Monday, Common.Enums.Weekday.Friday],
+            Cluster = new ClusterTransportVehicle { Id = cluster }
+        };
+        await factory.Seed(unit);
+        var http = await factory.SignedInClient();
+
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/DeliveryDeal", new JsonObject
+        {
+            ["client"] = new JsonObject { ["id"] = dealClient.Id }, ["city"] = new JsonObject { ["id"] = city },
+            ["dealType"] = (int)Common.Enums.DealType.Delivery, ["pipelineStatus"] = new JsonObject { ["id"] = deliveryStart.Id },
+            ["departure"] = new JsonObject { ["clusterId"] = cluster, ["distance"] = 100, ["hours"] = 2 }
+        }));
+        var id = saved["id"]!.GetValue<int>();
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/DeliveryCalculator/TkSelfPriceFiltered", new JsonObject
+        {
+            ["clusterId"] = cluster, ["cityId"] = city, ["fullRideLength"] = 100, ["fullRideTime"] = 2,
+            ["request"] = new JsonObject { ["page"] = 1, ["pageSize"] = 10 }
+        }))).AsArray();
+        // The self price is the middle of the cost items' range; the client's price adds the carriers' 20 %.
+        var selfPrice = (rows.Sum(r => r!["oneRideFrom"]!.GetValue<int>()) + rows.Sum(r => r!["oneRideTo"]!.GetValue<int>())) / 2m;
+        Assert.Equal(selfPrice, saved["basicity"]!.GetValue<decimal>());
+        Assert.Equal(Math.Round(selfPrice * 1.2m, 2), saved["price"]!.GetValue<decimal>());
+        Assert.Equal(id, (await ApiFactory.Data(await http.GetAsync($"api/DeliveryDeal/{id}")))["id"]!.GetValue<int>());
+
+        var made = await http.GetAsync($"api/DeliveryDeal/CreateCalculationRequest/{id}");
+        var body = await made.Content.ReadAsStringAsync();
+        Assert.True(JsonNode.Parse(body)!["data"]?["id"]?.GetValue<int>() > 0, body);
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/DeliveryDeal/CreateCalculationRequest/{id}")).StatusCode);
+
+        // The order is made for the month of the deal's date: its delivery unit becomes a const unit running on its weekdays.
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery($"UPDATE base_deal SET route_pack_id = {pack.Id}, deal_date = '2026-03-10' WHERE id = {id}; " +
+                $"UPDATE cluster_transport_vehicle SET average_cost_per_ride = 500 WHERE id = {cluster}").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        var withPack = await ApiFactory.Data(await http.GetAsync($"api/DeliveryDeal/{id}"));
+        Assert.Equal(pack.Id, withPack["routePack"]!["id"]!.GetValue<int>());
+        // A month's revenue: the cluster's average ride cost × 4 weeks × the unit's 2 weekdays.
+        Assert.Equal(4000m, withPack["potentialMonthlyDealRevenue"]!.GetValue<decimal>());
+        var orderId = (await ApiFactory.Data(await http.GetAsync($"api/DeliveryDeal/CreateOrder/{id}"))).GetValue<int>();
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            var order = session.Get<ConstOrder>(orderId);
+            Assert.Equal(Math.Round(selfPrice * 1.2m, 2), order.ClientPrice);
+            Assert.Equal(orderId, session.Get<BaseDeal>(id).Order.Id);
+            var constUnit = Assert.Single(session.Query<ConstRouteUnit>().Where(u => u.Pack.Id == pack.Id).ToList());
+            // March 2026: Mondays 2, 9, 16, 23, 30 and Fridays 6, 13, 20, 27.
+            Assert.Equal(9, constUnit.FrequencyOfRoute.Count);
+            Assert.All(constUnit.FrequencyOfRoute, d => Assert.True(d.DayOfWeek is DayOfWeek.Monday or DayOfWeek.Friday));
+            Assert.Null(session.Get<DeliveryRouteUnit>(unit.Id));
+        }
     }
 }

@@ -56,6 +56,9 @@ public class DealHelper(
 
     public Expression<Func<BaseDeal, DealForGridDto>> CreateSelectorBoundClientDeal(string[] columns) => CreateDealSelector(columns, false);
 
+    public async Task<PipelineStatus> CalculateDealStatus(int? dealStatus, CancellationToken cancellationToken = default) =>
+        dealStatus > 0 ? await session.GetAsync<PipelineStatus>(dealStatus.Value, cancellationToken) : null;
+
     public async Task<BaseDeal> ChangePipeline(BaseDeal deal, PipelineStatus newStatus, CancellationToken cancellationToken = default)
     {
         BaseDeal newDeal = newStatus.Pipeline?.Type switch

@@ -24,6 +24,7 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ReadOnlyProperty(x => x.LeadId);
         ReadOnlyProperty(x => x.PipelineStatusId);
         ReadOnlyProperty(x => x.ResponsibleId);
+        ReadOnlyProperty(x => x.RoutePackId);
         ManyToOne(x => x.FailureReason);
         ReadOnlyProperty(x => x.FailureReasonId);
         Bag(x => x.Contacts, c =>
@@ -33,6 +34,10 @@ public class BaseDealMap : BaseMap<BaseDeal>
         }, r => r.ManyToMany(m => m.Column("contact_id")));
         ManyToOne(x => x.TagEntity);
         ManyToOne(x => x.Order);
+        Property(x => x.Basicity);
+        Property(x => x.Scale);
+        Property(x => x.ModifyDate);
+        Property(x => x.UsernameAggregation);
         Bag(x => x.CrmEvents, c =>
         {
             c.Key(k => k.Column("bound_deal_id"));

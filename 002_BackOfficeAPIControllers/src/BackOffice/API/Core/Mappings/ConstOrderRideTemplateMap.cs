@@ -14,5 +14,6 @@ public class ConstOrderRideTemplateMap : BaseMap<ConstOrderRideTemplate>
         ReadOnlyProperty(x => x.ProducerId);
         ManyToOne(x => x.Vehicle);
         Property(x => x.ProducerPrice);
+        ManyToOne(x => x.Driver);
     }
 }

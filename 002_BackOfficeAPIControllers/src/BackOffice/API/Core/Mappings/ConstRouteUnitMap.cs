@@ -15,5 +15,15 @@ public class ConstRouteUnitMap : JoinedSubclassMapping<ConstRouteUnit>
             c.Key(k => k.Column("route_unit_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.Weekdays, c =>
+        {
+            c.Table("const_route_unit_weekday");
+            c.Key(k => k.Column("const_route_unit_id"));
+        }, r => r.Element(e => { e.Column("weekday"); e.Type<NHibernate.Type.EnumType<Common.Enums.Weekday>>(); }));
+        Bag(x => x.FrequencyOfRoute, c =>
+        {
+            c.Table("const_route_unit_date");
+            c.Key(k => k.Column("const_route_unit_id"));
+        }, r => r.Element(e => e.Column("date")));
     }
 }

@@ -9,5 +9,10 @@ public class DeliveryDealMap : JoinedSubclassMapping<DeliveryDeal>
     {
         Table("delivery_deal");
         Key(k => k.Column("id"));
+        Bag(x => x.Offers, c =>
+        {
+            c.Key(k => k.Column("deal_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -59,6 +59,9 @@ public class BaseDeal : BaseModel, IHasPipeline
 
     public virtual int? ResponsibleId { get; set; }
 
+    /// <summary> The same column as RoutePack. </summary>
+    public virtual int? RoutePackId { get; set; }
+
     /// <summary>
     /// Why the deal failed.
     /// </summary>
@@ -74,6 +77,18 @@ public class BaseDeal : BaseModel, IHasPipeline
 
     /// <summary> The order made from the deal. </summary>
     public virtual BaseOrder Order { get; set; }
+
+    /// <summary> The carrier's self price the deal's price was calculated from (the base price). </summary>
+    public virtual decimal? Basicity { get; set; }
+
+    /// <summary> The deal's price over its base price (the markup the price was calculated with). </summary>
+    public virtual decimal? Scale { get; set; }
+
+    /// <summary> When the deal card was last saved. </summary>
+    public virtual DateTime? ModifyDate { get; set; }
+
+    /// <summary> The promo code (aggregator) tag the deal came with. </summary>
+    public virtual string UsernameAggregation { get; set; }
 
     /// <summary> The CRM events bound to the deal. </summary>
     public virtual IList<CrmBaseEvent> CrmEvents { get; set; } = new List<CrmBaseEvent>();

@@ -7,6 +7,12 @@ public class Client : BaseModel
 {
     public virtual string Name { get; set; }
 
+    /// <summary> The client's username tag (its source's prefix and the name it came under). </summary>
+    public virtual string Username { get; set; }
+
+    /// <summary> The employee who serves the client's delivery orders. </summary>
+    public virtual Employee DeliveryManager { get; set; }
+
     /// <summary>
     /// One of our own companies.
     /// </summary>

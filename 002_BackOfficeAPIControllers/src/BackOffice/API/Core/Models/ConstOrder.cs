@@ -16,6 +16,9 @@ public class ConstOrder : BaseOrder
     /// </summary>
     public virtual byte Rating { get; set; }
 
+    /// <summary> The price for the client. </summary>
+    public virtual decimal? ClientPrice { get; set; }
+
     public virtual string QualityComment { get; set; }
 
     public virtual string CorrectionActions { get; set; }

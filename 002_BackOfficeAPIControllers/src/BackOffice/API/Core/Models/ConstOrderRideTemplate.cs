@@ -18,4 +18,7 @@ public class ConstOrderRideTemplate : BaseModel
     public virtual TransportVehicle Vehicle { get; set; }
 
     public virtual decimal ProducerPrice { get; set; }
+
+    /// <summary> The producer's driver who runs the rides. </summary>
+    public virtual Contact Driver { get; set; }
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -6,4 +8,32 @@ namespace BackOffice.API.Core.Models;
 public class ConstRouteUnit : BaseRouteUnit
 {
     public virtual ICollection<RouteUnitReserve> Reserves { get; set; } = new List<RouteUnitReserve>();
+
+    public ConstRouteUnit()
+    {
+    }
+
+    /// <summary>
+    /// The const unit a delivery unit becomes once its deal makes an order: the same route, points and weekdays.
+    /// </summary>
+    public ConstRouteUnit(DeliveryRouteUnit unit)
+    {
+        WayType = unit.WayType;
+        Name = unit.Name;
+        DtStart = unit.DtStart;
+        DtEnd = unit.DtEnd;
+        RideGeography = unit.RideGeography;
+        TotalDistance = unit.TotalDistance;
+        ContractClientPrice = unit.ContractClientPrice;
+        CityStart = unit.CityStart;
+        Cluster = unit.Cluster;
+        Weekdays = unit.Weekdays.ToList();
+        Points = unit.Points.ToList();
+    }
+
+    /// <summary> The weekdays the route runs on. </summary>
+    public virtual IList<Weekday> Weekdays { get; set; } = new List<Weekday>();
+
+    /// <summary> The dates the route runs on (Периодичность маршрута). </summary>
+    public virtual IList<DateTime> FrequencyOfRoute { get; set; } = new List<DateTime>();
 }

@@ -12,6 +12,12 @@ public class DeliveryCalculationRequest : BaseCalculationRequest
         TicketType = TicketType.DeliveryCalculationRequest;
     }
 
+    public DeliveryCalculationRequest(Employee createdBy) : this()
+    {
+        CreatedBy = createdBy;
+        Initiator = createdBy;
+    }
+
     public override EntityType EntityType => EntityType.DeliveryCalculationRequest;
 
     public virtual Weekday PeriodStart { get; set; }

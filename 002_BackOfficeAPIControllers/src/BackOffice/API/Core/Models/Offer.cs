@@ -17,7 +17,8 @@ public class Offer : BaseModel
     /// <summary> Контрагент. </summary>
     public virtual Client OurClient { get; set; }
 
-    public virtual DeliveryRouteUnit RouteUnit { get; set; }
+    /// <summary> The route unit offered on: a delivery unit, or the const unit it became once the deal made an order. </summary>
+    public virtual BaseRouteUnit RouteUnit { get; set; }
 
     public virtual int? RouteUnitId { get; set; }
 

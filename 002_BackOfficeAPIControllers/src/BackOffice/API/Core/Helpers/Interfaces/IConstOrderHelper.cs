@@ -5,4 +5,9 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// </summary>
 public interface IConstOrderHelper
 {
+    /// <summary>
+    /// The dates a const route unit runs on from the given day to the end of that month: each day whose weekday is one
+    /// of the unit's, within the unit's start and end dates when it has them.
+    /// </summary>
+    IList<DateTime> GetGeneratedRideDates(ConstRouteUnit routeUnit, DateTime from);
 }

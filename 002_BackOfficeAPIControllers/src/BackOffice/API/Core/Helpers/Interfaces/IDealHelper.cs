@@ -25,6 +25,9 @@ public interface IDealHelper
     /// <summary> Moves the deal to a status of another kind's pipeline: a deal of that kind takes its place. </summary>
     Task<BaseDeal> ChangePipeline(BaseDeal deal, PipelineStatus newStatus, CancellationToken cancellationToken = default);
 
+    /// <summary> The status the deal card chose (a pipeline status id), or null when it chose none or no such status stands. </summary>
+    Task<PipelineStatus> CalculateDealStatus(int? dealStatus, CancellationToken cancellationToken = default);
+
     /// <summary> A deal of kind T from the lead, in the start status of the pipeline; or an error message. </summary>
     Task<(DealDto, string)> CreateDealFromLead<T>(Lead lead, int pipelineId, bool checkExisting = true, DateTime? dealDate = null,
         bool moveLead = true) where T : BaseDeal, new();
