@@ -94,8 +94,7 @@ public partial class EmployeeController : BaseController
         var old = await _employeeRepository.GetByIdAsync(id);
         if (old is null) return BadRequest("Переданы некорректные данные.");
         var (valid, error) =
-            await DeleteValidation<Employee>(id,
-                fk: Permission.Views.Employee.FireForeignKeys);
+            await DeleteValidation<Employee>(id, Permission.Views.Employee.FireForeignKeys);
         if (!valid) return BadRequest(error);
             
         // References are moved to the replacement employee before the old record is closed; the
@@ -418,10 +417,10 @@ public partial class EmployeeController : BaseController
             .ToListAsync();
 
         var employees = await _employeeRepository.Query()
-            .WhereIn(e => e.Id, ids)
-            .ToListAsync<Employee, EmployeeComboboxDto>();
+            .Where(e => ids.Contains(e.Id))
+            .ToListAsync();
 
-        return Ok(employees);
+        return Ok<List<EmployeeComboboxDto>>(employees);
     }
 
     [HttpPost]
@@ -431,17 +430,16 @@ public partial class EmployeeController : BaseController
         if (filter?.Request == null) return BadRequest("Не удалось обработать фильтр.");
             
         var request = filter.Request;
-        // Assumes the request has at least one sort entry; an empty field there is replaced by
-        // descending id order.
-        if (string.IsNullOrEmpty(request.Sort![0].Field!))
+        // A request with no sort, or an empty first sort field, is sorted by descending id.
+        if (request.Sorts is not { Count: > 0 } || string.IsNullOrEmpty(request.Sorts[0].Member))
         {
-            request.Sort = [new Sort { Field = IdField, Dir = "desc" }];
+            request.Sorts = [new Common.DTO.Code.Sort(nameof(Employee.Id), System.ComponentModel.ListSortDirection.Descending)];
         }
 
         // No filter is applied; paging, sorting and filtering come entirely from the request.
         var search = _employeeRepository.Query().Where(_ => true);
 
-        var result = await search.ToDataSourceResultAsync<Employee, EmployeeDto>(Mapper, request, cancellationToken);
+        var result = await _kendoHelper.ToDataSourceResultAsync<Employee, EmployeeDto>(search, request, cancellationToken: cancellationToken);
         return Ok(result.Data, result.Total);
     }
 }

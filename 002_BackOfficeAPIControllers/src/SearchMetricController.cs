@@ -9,7 +9,6 @@ using Common.DTO.Code;
 using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Kendo.Mvc;
-using Kendo.Mvc.Constants;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -18,6 +17,7 @@ using System.Linq.Expressions;
 using System.Text.RegularExpressions;
 using Utils.Kendo;
 using Common.Helpers;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -106,7 +106,8 @@ namespace BackOffice.API.Controllers
                         AverageSiteConversion = i.WayType.AverageSiteConversion,
                         AverageConversionPerCategory = i.WayType.AverageConversionPerCategory,
                         AverageProfitPerOrder = i.WayType.AverageProfitPerOrder,
-                        MarketingPercent = i.WayType.MarketingPercent
+                        MarketingPercent = i.WayType.MarketingPercent,
+                        MaxVisitorPrice = i.WayType.MaxVisitorPrice
                     },
                 SeoSubCluster = i.SeoSubClusterId == null
                     ? null
@@ -277,11 +278,11 @@ namespace BackOffice.API.Controllers
                 switch (sort.Member)
                 {
                     case nameof(SearchMetricDto.SiteUrl):
-                        searchMetricsFiltered = (sort.SortDirection == ListSortDirection.Descending ? searchMetricsFiltered.OrderByDescending(e => e.SiteUrl, StringComparer.InvariantCulture) : searchMetricsFiltered.OrderBy(e => e.SiteUrl, StringComparer.InvariantCulture)).ToList();
+                        searchMetricsFiltered = (sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? searchMetricsFiltered.OrderByDescending(e => e.SiteUrl, StringComparer.InvariantCulture) : searchMetricsFiltered.OrderBy(e => e.SiteUrl, StringComparer.InvariantCulture)).ToList();
                         filter.Request.Sorts.Clear();
                         break;
                     case nameof(SearchMetricDto.SearchEngine):
-                        searchMetricsFiltered = (sort.SortDirection == ListSortDirection.Descending ? searchMetricsFiltered.OrderByDescending(e => e.SearchEngine, StringComparer.InvariantCulture) : searchMetricsFiltered.OrderBy(e => e.SearchEngine, StringComparer.InvariantCulture)).ToList();
+                        searchMetricsFiltered = (sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? searchMetricsFiltered.OrderByDescending(e => e.SearchEngine, StringComparer.InvariantCulture) : searchMetricsFiltered.OrderBy(e => e.SearchEngine, StringComparer.InvariantCulture)).ToList();
                         filter.Request.Sorts.Clear();
                         break;
                 }

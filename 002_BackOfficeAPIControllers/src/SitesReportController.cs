@@ -13,6 +13,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
 using Task = System.Threading.Tasks.Task;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 
 namespace BackOffice.API.Controllers
@@ -69,7 +70,7 @@ namespace BackOffice.API.Controllers
             if (filterDto.Regions.NeedFiltering())
                 sitesQuery = sitesQuery.Where(l => filterDto.Regions.Contains(l.Microregion.Id));
             if (filterDto.NetworkNames.NeedFiltering())
-                sitesQuery = sitesQuery.Where(l => filterDto.NetworkNames.Contains(l.SiteNetwork.Id));
+                sitesQuery = sitesQuery.Where(l => filterDto.NetworkNames.Contains(l.SiteNetwork.Name));
             // The projection fills only the fields the loop and the DTO read. A null SiteNetwork
             // or City stays null and is handled later with ?. and "x".
             var sitesModel = await sitesQuery.Select(s => new Site

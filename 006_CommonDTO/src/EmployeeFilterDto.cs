@@ -56,6 +56,15 @@ public class EmployeeFilterDto : BaseFilterDto, IHasGeographyFilterDto, IContext
     [DisplayName("Статус")]
     public List<int> Statuses { get; set; } = [];
     public string? Phone { get; set; }
+
+    /// <summary>
+    /// Part of the name or internal number (the call transfer list).
+    /// </summary>
+    public string? Name { get; set; }
+
+    public int? CityId { get; set; }
+
+    public int? CompanyOfficeId { get; set; }
     [DisplayName("Месяц рождения")]
     public List<int> BirthMonthes { get; set; } = [];
     public List<int> Macroregion { get; set; } = [];

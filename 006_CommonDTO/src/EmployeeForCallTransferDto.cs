@@ -24,6 +24,19 @@ public class EmployeeForCallTransferDto : SimpleDto, IContextSerializable
     public string InternalNumber { get; set; } = string.Empty;
 
     /// <summary>
+    /// The employee's Asterisk number: sent as InternalNumber.
+    /// </summary>
+    [JsonIgnore]
+    public string AsteriskNumber
+    {
+        get => InternalNumber;
+        set => InternalNumber = value ?? string.Empty;
+    }
+
+    [DisplayName("Филиал")]
+    public string CompanyOffice { get; set; } = string.Empty;
+
+    /// <summary>
     /// Телефон
     /// </summary>
     [DisplayName("Телефон")]

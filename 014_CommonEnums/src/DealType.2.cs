@@ -47,5 +47,10 @@ public enum DealType
     /// <summary>
     /// Разовая: the region report's single deals, the same as Retail («Разовые»)
     /// </summary>
-    Single = Retail
+    Single = Retail,
+
+    /// <summary>
+    /// Разовая перевозка: the sites report's single deals, the same as Retail
+    /// </summary>
+    SingleDelivery = Retail
 }

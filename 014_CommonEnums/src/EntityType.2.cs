@@ -138,6 +138,9 @@ public enum EntityType
     [Description("Сотрудник")]
     Employee = 28,
 
+    /// <summary> The employee copy's name for an employee: the same kind as Employee. </summary>
+    Сотрудник = Employee,
+
     /// <summary> Расчеты по спецзаявкам </summary>
     [UsedForInterface(InterfaceType.HasPipeline)]
     [Description("Заявка у поставщика")]

@@ -428,7 +428,13 @@ namespace Common.Enums
         /// </summary>
         [EnumOrder(1)]
         [Description("Любой")]
-        Any = 2
+        Any = 2,
+
+        /// <summary> The employee copy's name for Male. </summary>
+        Мужской = Male,
+
+        /// <summary> The employee copy's name for Female. </summary>
+        Женский = Female
     }
 
     /// <summary>

@@ -12,5 +12,14 @@ public enum SemanticCoreMatch
     [Description("Более короткий запрос")]
     ShortMatch = 2,
     [Description("Нет совпадения")]
-    NoMatch = 3
+    NoMatch = 3,
+
+    /// <summary> The search metric report's name for a full match. </summary>
+    Full = FullMatch,
+
+    /// <summary> The search metric report's name for a match by the keyword's stems (a shorter keyword). </summary>
+    Partial = ShortMatch,
+
+    /// <summary> The search metric report's name for a phrase no keyword matches. </summary>
+    All = NoMatch
 }

@@ -221,4 +221,130 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(72, rows[0]!["averageTimeInStatus"]!.GetValue<double>(), 0);
         Assert.Equal("Не найдена воронка или у воронки не указан тип", (await unknown.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
     }
+    [Fact]
+    public async Task OperationalReport_CountsEachManagersCallsLeadsDealsOrdersAndProfit()
+    {
+        var manager = new Employee { Login = "op", Name = "Смирнов", IsActive = true };
+        var caller = new Employee { Login = "op2", Name = "Звонящий", IsActive = true };
+        var (oldClient, newClient) = (new Client { Name = "Старый", CreatedOn = DateTime.UtcNow, CreatedBy = manager },
+            new Client { Name = "Новый", CreatedOn = DateTime.UtcNow });
+        var (firstOrder, oldClientOrder, newClientOrder) = (new Order { Client = oldClient, Responsible = caller, CreatedOn = DateTime.UtcNow.AddDays(-10) },
+            new Order { Client = oldClient, Responsible = manager, CreatedOn = DateTime.UtcNow },
+            new Order { Client = newClient, Responsible = manager, CreatedOn = DateTime.UtcNow });
+        await factory.Seed(manager, caller, oldClient, newClient,
+            new CrmCallEvent { InitiatorEmployee = manager, Duration = 70, DealTime = 10, CreatedOn = DateTime.UtcNow },
+            new CrmCallEvent { InitiatorEmployee = caller, AnsweredEmployee = manager, Duration = 40, DealTime = 10, CreatedOn = DateTime.UtcNow },
+            new Lead { Responsible = manager, CreatedOn = DateTime.UtcNow },
+            new Lead { Responsible = manager, NonTargetedLeadType = NonTargetLeadType.Spam, CreatedOn = DateTime.UtcNow },
+            new DeliveryDeal { Responsible = manager, CreatedOn = DateTime.UtcNow },
+            firstOrder, oldClientOrder, newClientOrder, new Ride { Order = firstOrder, ProducerPrice = 1, ProducerPriceClean = 1 },
+            new Ride { Order = oldClientOrder, ProducerPrice = 1000, ProducerPriceClean = 700 },
+            new Ride { Order = newClientOrder, ProducerPrice = 500, ProducerPriceClean = 400 });
+
+        var report = await Post(await factory.SignedInClient(), "api/Employee/GetOperationalReport", new { request = Page });
+        var row = report["items"]!.AsArray().Single(r => r!["managerId"]!.GetValue<int>() == manager.Id)!;
+
+        Assert.Equal([1, 30, 1, 60, 2, 1, 1, 1, 1, 1500, 300, 100, 750, 1],
+            new[] { "inputCallsCount", "inputCallsDuration", "outputCallsCount", "outputCallsDuration", "leadsCount", "targetLeadsCount",
+                "dealsCount", "oldClientOrderCount", "newClientOrderCount", "revenue", "oldClientProfit", "newClientProfit", "averageReceipt",
+                "clientsCount" }.Select(n => row[n]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task LaborSummaryReport_SumsAnEmployeesTicketCostsPerDayOverThePeriod()
+    {
+        var worker = new Employee { Login = "labor", Name = "Трудяга", IsActive = true };
+        var day = new DateTime(2026, 3, 2, 10, 0, 0);
+        await factory.Seed(worker, new TicketCost { Employee = worker, Cost = 30, EditedOn = day },
+            new TicketCost { Employee = worker, Cost = 45, EditedOn = day.AddHours(3) },
+            new TicketCost { Employee = worker, Cost = 99, EditedOn = day.AddMonths(-2) });
+
+        var response = await (await factory.SignedInClient()).PostAsJsonAsync("api/Employee/GetLaborSummaryReport",
+            new { dateFrom = day.Date.AddDays(-1), dateTo = day.Date, employee = new[] { worker.Id }, request = Page });
+        var body = await response.Content.ReadAsStringAsync();
+        Assert.True(response.IsSuccessStatusCode, body);
+        var rows = JsonNode.Parse(body)!["data"]!.AsArray();
+
+        var row = Assert.Single(rows)!;
+        Assert.Equal(75, row["cost"]!.GetValue<int>());
+        Assert.Equal(["02.03.2026", "понедельник"], new[] { row["date"]!.GetValue<string>(), row["weekday"]!.GetValue<string>() });
+    }
+
+    [Fact]
+    public async Task SitesReport_CountsASitesLeadsDealsAndOrders_AReversedPeriodCountsNoLead()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery($"INSERT INTO pipeline_status (id, name) VALUES ({(int)LeadStatusEnum.Realized}, 'Реализован') ON CONFLICT DO NOTHING; "
+                                     + "SELECT setval(pg_get_serial_sequence('pipeline_status', 'id'), (SELECT MAX(id) FROM pipeline_status))")
+            .ExecuteUpdateAsync();
+        await session.Commit();
+        var now = DateTime.UtcNow;
+        var site = new Site { Name = "https://sites-report.ru", City = new City { Name = "Уфа" } };
+        var (first, second) = (new Lead { Site = site, CreatedOn = now, PipelineStatus = new PipelineStatus { Id = (int)LeadStatusEnum.Realized } },
+            new Lead { Site = site, CreatedOn = now });
+        var delivery = new DeliveryDeal { Lead = first, CreatedOn = now };
+        var single = new RetailDeal { Lead = second, DealType = DealType.SingleDelivery, CreatedOn = now };
+        var working = new PipelineStatus { Name = "В работе" };
+        var order = new Order { Deal = delivery, PipelineStatus = working, CreatedOn = now };
+        await factory.Seed(site.City, site, working, first, second, delivery, single, order,
+            new Ride { Order = order, ProducerPrice = 800, ProducerPriceClean = 600 });
+        var client = await factory.SignedInClient();
+
+        var report = await Post(client, "api/SitesReport/Filtered", new { dateFrom = now.AddDays(-1), dateTo = now, sites = new[] { site.Id }, request = Page });
+        var reversed = await Post(client, "api/SitesReport/Filtered", new { dateFrom = now, dateTo = now.AddDays(-1), sites = new[] { site.Id }, request = Page });
+
+        var row = Assert.Single(report["items"]!.AsArray())!;
+        Assert.Equal([2, 1, 1, 1, 1, 800, 200, 100],
+            new[] { "leadCount", "targetLeadCount", "dealsDeliveryCount", "dealsSingleCount", "retailedOrdersCount", "income", "profit", "conversion" }
+                .Select(n => row[n]!.GetValue<decimal>()));
+        Assert.Equal(0, reversed["allLeadsSum"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task FireEmployee_HandsHisOpenDealsToTheSuccessorAndClosesHim_AnUnknownEmployeeIsRefused()
+    {
+        var leaving = new Employee { Login = "leaving", Name = "Уходящий", IsActive = true };
+        var successor = new Employee { Login = "successor", Name = "Преемник", IsActive = true };
+        var deal = new DeliveryDeal { Responsible = leaving, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(leaving, successor, deal);
+        var client = await factory.SignedInClient();
+        var request = new HttpRequestMessage(HttpMethod.Delete, $"api/Employee/{leaving.Id}/{successor.Id}");
+        request.Headers.Add("fireDate", "2026-03-01");
+        request.Headers.Add("fireReasonId", "0");
+
+        var fired = await client.SendAsync(request);
+        var unknown = await client.DeleteAsync($"api/Employee/999999/{successor.Id}");
+
+        Assert.True(fired.IsSuccessStatusCode, await fired.Content.ReadAsStringAsync());
+        using var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var closed = check.Get<Employee>(leaving.Id);
+        Assert.Equal((false, new DateTime(2026, 3, 1)), (closed.IsActive, closed.FiredOn!.Value));
+        Assert.Equal(successor.Id, check.Get<DeliveryDeal>(deal.Id).Responsible.Id);
+        Assert.Equal("Переданы некорректные данные.", (await unknown.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+    [Fact]
+    public async Task SearchMetricReport_MatchesPhrasesToKeywordsByStemsAndValuesTheirVisits()
+    {
+        var now = DateTime.UtcNow;
+        var wayType = new TransportWayType { Name = "Автобусы", MaxVisitorPrice = 5 };
+        var site = new Site { Name = "metric-bus.ru", City = new City { Name = "Пермь", MarketingValue = 2 } };
+        YandexSearchResult Visit(string phrase, int visits) =>
+            new() { SearchEngine = "Яндекс", LastSearchPhrase = phrase, SiteUrl = site.Name, Visits = visits, FirstVisitDate = now };
+        var old = Visit("старый запрос", 9);
+        old.FirstVisitDate = now.AddYears(-1);
+        await factory.Seed(wayType, site.City, site, new SemanticCore { Keywords = "аренда автобусов", WayType = wayType },
+            Visit("аренда автобусов", 2), Visit("аренда автобусов", 1), Visit("заказать автобус в аренду", 4), Visit("погода", 7), old);
+
+        var report = await Post(await factory.SignedInClient(), "api/SearchMetric/Filtered",
+            new { dateFrom = now.AddDays(-1), dateTo = now, site = new[] { site.Id }, request = Page });
+
+        var rows = report["items"]!.AsArray().ToDictionary(r => r!["lastSearchPhrase"]!.GetValue<string>());
+        Assert.Equal(["аренда автобусов", "заказать автобус в аренду", "погода"], rows.Keys.Order());
+        Assert.Equal((3, (int)SemanticCoreMatch.FullMatch, 30m), (rows["аренда автобусов"]!["visits"]!.GetValue<int>(),
+            rows["аренда автобусов"]!["semanticCoreMatch"]!.GetValue<int>(), rows["аренда автобусов"]!["value"]!.GetValue<decimal>()));
+        Assert.Equal(("аренда автобусов", (int)SemanticCoreMatch.ShortMatch), (rows["заказать автобус в аренду"]!["semanticCore"]!.GetValue<string>(),
+            rows["заказать автобус в аренду"]!["semanticCoreMatch"]!.GetValue<int>()));
+        Assert.Equal((int)SemanticCoreMatch.NoMatch, rows["погода"]!["semanticCoreMatch"]!.GetValue<int>());
+        Assert.Equal((14, 70m), (report["visitsSum"]!.GetValue<int>(), report["valueSum"]!.GetValue<decimal>()));
+    }
 }

@@ -7,14 +7,17 @@ using NHibernate.Linq;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class EmployeeHelper(
+public partial class EmployeeHelper(
     IRepository<Employee> employeeRepository,
     IRepository<HoldingPost> holdingPostRepository,
     IRepository<EmployeeAttendance> employeeAttendanceRepository,
     IRepository<InitialVacationBalance> initialVacationBalanceRepository,
     IRepository<VacationAccumulationRate> vacationAccumulationRateRepository,
-    IKendoHelper kendoHelper) : IEmployeeHelper
+    IKendoHelper kendoHelper,
+    NHibernate.ISession session) : IEmployeeHelper
 {
+    private NHibernate.ISession Session => session;
+
     /// <summary>
     /// Attendance counts for the vacation balance from this date on, as in the remaining vacation days report.
     /// </summary>

@@ -26,6 +26,7 @@ public class CityMap : BaseReferenceMap<City>
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
         ManyToOne(x => x.Microregion);
+        Property(x => x.MarketingValue);
         // The same column as Microregion.
         ReadOnlyProperty(x => x.MicroregionId);
         ManyToOne(x => x.Type);

@@ -33,6 +33,7 @@ public class EmployeeMap : BaseMap<Employee>
         });
         Property(x => x.EnableDealCreationCycle);
         Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
         Property(x => x.HiredOn);
         Property(x => x.FiredOn);
         Property(x => x.LastActivity);
@@ -62,6 +63,15 @@ public class EmployeeMap : BaseMap<Employee>
         ManyToOne(x => x.CompanyOffice);
         // The same column as CompanyOffice.
         ReadOnlyProperty(x => x.CompanyOfficeId);
+        Property(x => x.AsteriskNumber, m =>
+        {
+            m.Column("internal_number");
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.Gender);
+        ManyToOne(x => x.Language);
+        ManyToOne(x => x.FireReason);
         Bag(x => x.Roles, c =>
         {
             c.Table("employee_role");

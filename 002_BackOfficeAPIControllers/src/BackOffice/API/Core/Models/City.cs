@@ -43,6 +43,11 @@ public class City : BaseReferenceModel
 
     public virtual Microregion Microregion { get; set; }
 
+    /// <summary>
+    /// The city's weight in the value of a search visit (none: 1).
+    /// </summary>
+    public virtual double? MarketingValue { get; set; }
+
     public virtual int? MicroregionId { get; set; }
 
     public virtual CityType Type { get; set; }

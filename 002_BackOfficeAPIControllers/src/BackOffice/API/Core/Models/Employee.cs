@@ -69,6 +69,11 @@ public class Employee : BaseModel
 
     public virtual DateTime CreatedOn { get; set; }
 
+    /// <summary>
+    /// Who made the employee's record.
+    /// </summary>
+    public virtual Employee CreatedBy { get; set; }
+
     public virtual DateTime? HiredOn { get; set; }
 
     public virtual DateTime? FiredOn { get; set; }
@@ -175,4 +180,60 @@ public class Employee : BaseModel
     /// The employee gets the SMS of financial events (limits); cleared when he leaves a fin event type's recipients.
     /// </summary>
     public virtual bool ShouldReceiveLimitSms { get; set; }
+
+    /// <summary>
+    /// The employee's internal (Asterisk) number: the same column as InternalNumber, read by the call transfer list.
+    /// </summary>
+    public virtual string AsteriskNumber { get; set; }
+
+    /// <summary>
+    /// The employee's gender.
+    /// </summary>
+    public virtual Common.Enums.GenderEnum? Gender { get; set; }
+
+    /// <summary>
+    /// The employee's language.
+    /// </summary>
+    public virtual LanguageWorld Language { get; set; }
+
+    /// <summary>
+    /// Why the employee was fired.
+    /// </summary>
+    public virtual FireReason FireReason { get; set; }
+
+    /// <summary>
+    /// The candidate the employee was hired as (kept by its id, CandidateId).
+    /// </summary>
+    public virtual Candidate Candidate
+    {
+        get => CandidateId is { } id ? new Candidate { Id = id } : null;
+        set => CandidateId = value?.Id;
+    }
+
+    /// <summary>
+    /// The birthday as a date: Birth.
+    /// </summary>
+    public virtual DateOnly? Birthday
+    {
+        get => Birth is { } birth ? DateOnly.FromDateTime(birth) : null;
+        set => Birth = value?.ToDateTime(TimeOnly.MinValue);
+    }
+
+    /// <summary>
+    /// The first day the employee is active (hired again): HiredOn.
+    /// </summary>
+    public virtual DateOnly? FirstDayIsActive
+    {
+        get => HiredOn is { } hired ? DateOnly.FromDateTime(hired) : null;
+        set => HiredOn = value?.ToDateTime(TimeOnly.MinValue);
+    }
+
+    /// <summary>
+    /// The day the employee was fired: FiredOn.
+    /// </summary>
+    public virtual DateOnly? DeleteDate
+    {
+        get => FiredOn is { } fired ? DateOnly.FromDateTime(fired) : null;
+        set => FiredOn = value?.ToDateTime(TimeOnly.MinValue);
+    }
 }

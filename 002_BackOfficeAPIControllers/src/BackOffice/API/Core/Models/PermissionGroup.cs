@@ -27,4 +27,14 @@ public class PermissionGroup : BaseReferenceModel
     public virtual ICollection<Employee> Employees { get; set; } = new List<Employee>();
 
     public virtual ICollection<Employee> Responsibles { get; set; } = new List<Employee>();
+    /// <summary>
+    /// The role's English name.
+    /// </summary>
+    public virtual string NameEn => Role.ToString();
+
+    /// <summary>
+    /// A group for each role the system knows, its id the role's value.
+    /// </summary>
+    public static IReadOnlyList<PermissionGroup> AllKnownGroups { get; } =
+        Enum.GetValues<Role>().Distinct().Select(r => new PermissionGroup { Id = (int)r, Role = r, Name = r.ToString() }).ToList();
 }

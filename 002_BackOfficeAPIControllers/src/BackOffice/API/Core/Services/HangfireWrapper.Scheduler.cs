@@ -245,7 +245,6 @@ public partial class HangfireWrapper
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
-    public Task UnpayedOrderExpendMoneyReminder(CancellationToken cancellationToken) => NotYetBuilt(nameof(UnpayedOrderExpendMoneyReminder), "OrderExpendMoney (control payments)");
     public Task UncoveredInvoicesReminder(CancellationToken cancellationToken) => NotYetBuilt(nameof(UncoveredInvoicesReminder), "the finance documents family's cover rules");
     public Task PlanCreateLeadTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(PlanCreateLeadTickets), "no file gives the lead-making tickets' plan");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
@@ -262,6 +261,25 @@ public partial class HangfireWrapper
     public Task UpdateClientYearlyProfit(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateClientYearlyProfit), "a client holds no yearly profit");
     public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "the mirror payments of the finance documents family");
     public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "IDriverSalaryHelper.AddDriverDowntime");
+
+    /// <summary>
+    /// Reminds in Slack the creator of each control payment whose planned due date has passed and that is not fully paid.
+    /// </summary>
+    public async Task UnpayedOrderExpendMoneyReminder(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var unpaid = await services.GetRequiredService<IRepository<OrderExpendMoney>>().Query()
+            .Where(p => p.PlanDueDate != null && p.PlanDueDate < today && p.FullPayDate == null && p.CreatedBy != null)
+            .Select(p => new { p.Id, p.Purpose, p.AmountMoney, p.Paid, p.PlanDueDate, p.CreatedBy.SlackLogin })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var payment in unpaid.Where(p => (p.Paid ?? 0) < (p.AmountMoney ?? 0)))
+        {
+            await slack.SendMessageAsync(
+                $"@{payment.SlackLogin} контрольная оплата №{payment.Id} «{payment.Purpose}» не оплачена: {payment.Paid ?? 0:n2} из {payment.AmountMoney:n2}, срок был {payment.PlanDueDate:dd.MM.yyyy}",
+                cancellationToken);
+        }
+    }
 
     private ILogger Log() => services.GetRequiredService<ILoggerFactory>().CreateLogger<HangfireWrapper>();
 

@@ -25,7 +25,11 @@ public class EmployeeProfile : Profile
         CreateMap<Contact, ContactDto>();
         CreateMap<Employee, EmployeeDto>()
             .ForMember(d => d.Password, o => o.Ignore())
-            .ForMember(d => d.Birthday, o => o.MapFrom(s => s.Birth.HasValue ? DateOnly.FromDateTime(s.Birth.Value) : (DateOnly?)null));
+            .ForMember(d => d.Birthday, o => o.MapFrom(s => s.Birth.HasValue ? DateOnly.FromDateTime(s.Birth.Value) : (DateOnly?)null))
+            .ForMember(d => d.Language, o => o.MapFrom(s => s.Language == null ? null : new SimpleDto { Id = s.Language.Id, Name = s.Language.NameRus }))
+            .ForMember(d => d.FireReason, o => o.MapFrom(s => s.FireReason == null ? null : new SimpleDto { Id = s.FireReason.Id, Name = s.FireReason.Name }))
+            .ForMember(d => d.Candidate, o => o.MapFrom(s => s.CandidateId == null ? null : new SimpleDto { Id = s.CandidateId.Value }))
+            .ForMember(d => d.FirstDayIsActive, o => o.MapFrom(s => s.HiredOn));
         // References are set from the form by the controller (SetSubEntitiesAsync); the password, the
         // roles and what the database fills are not taken from the form.
         CreateMap<EmployeeDto, Employee>()
@@ -48,6 +52,14 @@ public class EmployeeProfile : Profile
             .ForMember(d => d.Shift, o => o.Ignore())
             .ForMember(d => d.CompanyOffice, o => o.Ignore())
             .ForMember(d => d.CompanyOfficeId, o => o.Ignore())
-            .ForMember(d => d.Birth, o => o.MapFrom(s => s.Birthday.HasValue ? s.Birthday.Value.ToDateTime(TimeOnly.MinValue) : (DateTime?)null));
+            .ForMember(d => d.Birth, o => o.MapFrom(s => s.Birthday.HasValue ? s.Birthday.Value.ToDateTime(TimeOnly.MinValue) : (DateTime?)null))
+            .ForMember(d => d.Birthday, o => o.Ignore())
+            .ForMember(d => d.Language, o => o.Ignore())
+            .ForMember(d => d.FireReason, o => o.Ignore())
+            .ForMember(d => d.Candidate, o => o.Ignore())
+            .ForMember(d => d.FirstDayIsActive, o => o.Ignore())
+            .ForMember(d => d.DeleteDate, o => o.Ignore())
+            .ForMember(d => d.AsteriskNumber, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore());
     }
 }

@@ -29,4 +29,59 @@ public interface IEmployeeHelper
     /// The employees of the query that match the filter's lists and flags (the grid's and the reports' filter).
     /// </summary>
     IQueryable<Models.Employee> GetFilteredQuery(IQueryable<Models.Employee> query, EmployeeFilterDto filter);
+    /// <summary>
+    /// A new employee with the source's card fields, under the given login, password (hashed with a new salt), own card and post.
+    /// </summary>
+    Models.Employee CopyEmployee(Models.Employee employee, string login, string password, Models.Client client, Models.HoldingPost post);
+
+    /// <summary>
+    /// Hands the fired employee's open work (tickets, deals, leads, orders, offers, CRM events, invoices, contracts) to the new one.
+    /// </summary>
+    Task TransferAllReferencesAsync(int oldId, int newId);
+
+    /// <summary>
+    /// The fire reason of that id, or none.
+    /// </summary>
+    Task<Models.FireReason> GetFireReasonForId(int id);
+
+    Task DeleteTicketCostsForEmployee(int employeeId);
+
+    Task DeleteAllAnswersFromRemindForEmployee(int employeeId);
+
+    Task DeleteAllEmployeeAttendanceForEmployee(int employeeId);
+
+    Task DeleteAllSlackChaneelEmployeesForEmployee(int employeeId);
+
+    Task DeleteAllConferenceParticipantsForEmployee(int employeeId);
+
+    /// <summary>
+    /// Takes the employee out of the ticket projects (their roles and member lists).
+    /// </summary>
+    Task UpdateTicketProjectForEmployee(int employeeId);
+
+    /// <summary>
+    /// A row per employee and day he did something: each kind of record he made that day, counted, with the time it took.
+    /// </summary>
+    Task<List<EmployeeWorkTimeReportDto>> GetResultForWorkTimeReport(EmployeeWorkTimeFilterDto filters);
+
+    EmployeeWorkTimeReportTransportDto GetAutoSumForWorkTimeReport(List<EmployeeWorkTimeReportDto> rows);
+
+    /// <summary>
+    /// A row per active employee: the calls, leads, deals, requests, tickets, clients, orders and profit that are his.
+    /// </summary>
+    Task<List<EmployeeOperationalReportDto>> GetResultForOperationalReport(EmployeeOperationalReportFilterDto filters);
+
+    EmployeeOperationalReportTransportDto GetAutoSumForOperationalReport(List<EmployeeOperationalReportDto> rows, List<EmployeeOperationalReportDto> page);
+
+    /// <summary>
+    /// A row per employee with his attendance days of the filter's month.
+    /// </summary>
+    Task<List<AttendanceReportDto>> GetResultForAttendanceReport(AttendanceReportFilterDto filter);
+
+    AttendanceReportTransportDto GetAutoSumForAttendanceReport(List<AttendanceReportDto> rows);
+
+    /// <summary>
+    /// Per employee and day, the ticket costs (labor) he entered over the filter's period.
+    /// </summary>
+    Task<List<LaborSummaryReportDto>> GetLaborSummaryReport(LaborSummaryReportFilterDto filters);
 }

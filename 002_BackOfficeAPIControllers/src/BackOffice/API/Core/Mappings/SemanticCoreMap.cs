@@ -1,0 +1,18 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class SemanticCoreMap : BaseMap<SemanticCore>
+{
+    public SemanticCoreMap() : base("semantic_core")
+    {
+        Property(x => x.Keywords);
+        ManyToOne(x => x.PipelineStatus);
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.WayType);
+        ReadOnlyProperty(x => x.WayTypeId);
+        ManyToOne(x => x.SeoSubCluster);
+        ReadOnlyProperty(x => x.SeoSubClusterId);
+        Property(x => x.FrequencyCategory);
+    }
+}
