@@ -139,7 +139,7 @@ public class ShiftMarkerController : BaseController
         var data = await _shiftMarkerHelper.AllFilteredForReport(filter);
 
         var employees = await _employeeRepository.Query()
-            .Where(e => e.IsActive && e.RealEmployee == RealEmployee.Yes)
+            .Where(e => e.IsActive && e.RealEmployee == BinaryEnum.Yes)
             .Select(e => new Employee()
             {
                 MainScheduleEnd = e.MainScheduleEnd,

@@ -216,7 +216,7 @@ public class TransportReadinessController : BaseController
     [HttpPut]
     [Route("")]
     public async Task<IActionResult> Put(List<TransportReadinessDto> dtos,
-        [FromHeader] TalriVel? talriVel, [FromHeader] bool isCopy, CancellationToken cancellationToken)
+        [FromQuery] TalriVel? talriVel, [FromQuery] bool isCopy, CancellationToken cancellationToken)
     {
         // All referenced statuses are loaded in one query, and both date checks and the save loop
         // use this same list.

@@ -25,7 +25,7 @@ namespace Common.DTO
         /// </summary>
         public string Date { get; set; } = string.Empty;
         
-        public int Type { get; set; }
+        public Common.Enums.ShiftMarkerType Type { get; set; }
         
         public static JsonSerializerContext GetContext() => ShiftButtonStateContext.Default;
     }

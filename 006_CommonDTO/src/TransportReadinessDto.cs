@@ -94,6 +94,16 @@ public class TransportReadinessDto : BaseDto, IContextSerializable
     public string StatusColorColorValue { get; set; } = string.Empty;
     
     /// <summary>
+    /// Что нужно сделать
+    /// </summary>
+    [DisplayName("Что нужно сделать")]
+    public string? Todo { get; set; }
+    /// <summary>
+    /// Что сделано сегодня
+    /// </summary>
+    [DisplayName("Что сделано сегодня")]
+    public string? DoneToday { get; set; }
+    /// <summary>
     /// Изменен 
     /// </summary>
     [TimeZoneApply]

@@ -57,6 +57,16 @@ public class TransportReadinessForGridDto : BaseDto, IContextSerializable
     public string ReportStatusColor => ReportStatus?.GetColor() ?? string.Empty;
 
     public TalriVel TalriVel { get; set; }
+    public bool? StatusIsProfitable { get; set; }
+    public int? TransportVehiclePotentialMonthlyIncome { get; set; }
+    [DisplayName("Потенциальный доход (план)")] public int? PotentialIncomePlan { get; set; }
+    [DisplayName("Потенциальный доход (факт)")] public int? PotentialIncomeFact { get; set; }
+    [DisplayName("Есть невыполненные заказы")] public bool IsUnfailedOrders { get; set; }
+    [DisplayName("Пробег за день")] public double? DateMileage { get; set; }
+    [DisplayName("Норма расхода топлива")] public decimal? DateFuelConsumption { get; set; }
+    [DisplayName("Расход топлива за день")] public double? DateFactFuelConsumption { get; set; }
+    [DisplayName("Что нужно сделать")] public string? Todo { get; set; }
+    [DisplayName("Что сделано сегодня")] public string? DoneToday { get; set; }
     public string RepairStageColorColorValue { get; set; } = string.Empty;
     public string StatusColorColorValue { get; set; } = string.Empty;
 

@@ -374,4 +374,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает изменять виды статей ДР")]
     Incomeandexpenseform_Modify = 85,
+    /// <summary>
+    /// Разрешает заполнять готовность ТС планом на сегодня и прошедшие даты
+    /// </summary>
+    [Description("Разрешает заполнять готовность ТС планом на сегодня и прошедшие даты")]
+    EditVehicleStateWithDayLag = 90,
 }

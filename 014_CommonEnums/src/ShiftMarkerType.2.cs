@@ -29,5 +29,17 @@ public enum ShiftMarkerType
     /// Возвращение с перерыва
     /// </summary>
     [Description("Вернулся с перерыва")]
-    EndBreak
+    EndBreak,
+
+    /// <summary>
+    /// Приход на работу (another name of StartWorking)
+    /// </summary>
+    [Description("Приход на работу")]
+    Start = StartWorking,
+
+    /// <summary>
+    /// Уход с работы (another name of EndWorking)
+    /// </summary>
+    [Description("Уход с работы")]
+    End = EndWorking
 }

@@ -9,6 +9,7 @@ namespace BackOffice.API.Tests;
 
 public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
+    private static readonly object Unsorted = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = new[] { new { member = "Number", sortDirection = 0 } } };
 
     [Fact]
@@ -56,7 +57,7 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new RepairStationWork { WorkOrder = first, RepairStation = station, DateFrom = new DateTime(2026, 3, 1, 10, 0, 0), DateTo = new DateTime(2026, 3, 1, 12, 0, 0) });
         var http = await factory.SignedInClient();
 
-        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/WorkOrder/Filtered", new { request = Page }));
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/WorkOrder/Filtered", new { request = Unsorted }));
 
         var rows = grid["items"]!.AsArray();
         Assert.Equal(2, rows.Count);
@@ -71,5 +72,118 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(2400, grid["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
         Assert.Equal(120, grid["repairStationWorkDuration"]!.GetValue<int>());
         Assert.Equal(120, grid["repairStationMaintenanceCostPerMonth"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task TransportReadiness_CalendarAndGrid_GiveEachDaysReportStatusFromItsReadinessAndRides_AutosumsCountTheIncome()
+    {
+        var vehicle = new TransportVehicle { Number = "Р555ОР", NumberCity = "77", IsOwnTransport = true, PotentialMonthlyIncome = 31000 };
+        var ready = new TransportReadinessStatus { Name = "Готов", IsReady = YesNoOther.Yes, IsProfitable = true, TalriVels = [TalriVel.Plan, TalriVel.Fact] };
+        var broken = new TransportReadinessStatus { Name = "В ремонте", IsReady = YesNoOther.No, TalriVels = [TalriVel.Fact] };
+        DateTime Day(int day) => new(2026, 3, day);
+        await factory.Seed(vehicle, ready, broken,
+            new TransportReadiness { TransportVehicle = vehicle, Date = Day(2), Status = ready, TalriVel = TalriVel.Fact },
+            new TransportReadiness { TransportVehicle = vehicle, Date = Day(3), Status = ready, TalriVel = TalriVel.Fact },
+            new TransportReadiness { TransportVehicle = vehicle, Date = Day(4), Status = broken, TalriVel = TalriVel.Fact },
+            new Ride { Vehicle = vehicle, DtStart = Day(2).AddHours(10), IsCompleted = true },
+            new Ride { Vehicle = vehicle, DtStart = Day(3).AddHours(10) });
+        var http = await factory.SignedInClient();
+        var filter = new { month = Day(1), dateFrom = Day(1), dateTo = Day(31), transportVehicleId = vehicle.Id, request = Unsorted };
+
+        var calendar = await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportReadiness/GetForCalendar", filter));
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportReadiness/Filtered", filter));
+        var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportReadiness/LoadAutosums", filter));
+
+        var days = calendar["items"]![0]!["items"]!.AsArray();
+        Assert.Equal(31, calendar["dates"]!.AsArray().Count);
+        Assert.Equal(3, calendar["filledStatusesByDate"]!.AsObject().Count);
+        // A ready day with a ride worked, a ready day without one stood idle, a day not ready was in repair.
+        Assert.Equal([(int)TransportReadinessReportStatus.TransportWorked, (int)TransportReadinessReportStatus.TransportWorked, (int)TransportReadinessReportStatus.Repair],
+            days.Select(d => d!["reportStatus"]!.GetValue<int>()).ToArray());
+        var rows = grid.AsArray();
+        Assert.Equal(3, rows.Count);
+        Assert.Equal(1000, rows[0]!["potentialIncomePlan"]!.GetValue<int>());
+        Assert.True(rows[1]!["isUnfailedOrders"]!.GetValue<bool>());
+        Assert.Equal((int)TransportReadinessReportStatus.Repair, rows[2]!["reportStatus"]!.GetValue<int>());
+        // Income is counted on the two profitable days of the three.
+        Assert.Equal(3000, sums["potentialIncomePlan"]!.GetValue<int>());
+        Assert.Equal(2000, sums["potentialIncomeFact"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task TransportReadiness_SavedPlanRowIsKept_AFactForTomorrowIsRefused()
+    {
+        var vehicle = new TransportVehicle { Number = "Т100ТТ", NumberCity = "77", IsOwnTransport = true };
+        var ready = new TransportReadinessStatus { Name = "Готов к работе", IsReady = YesNoOther.Yes, TalriVels = [TalriVel.Plan, TalriVel.Fact] };
+        await factory.Seed(vehicle, ready);
+        var http = await factory.SignedInClient();
+        object Row(DateTime date, TalriVel talriVel) => new[] { new { transportVehicle = new { id = vehicle.Id }, date, status = new { id = ready.Id }, talriVel, todo = "Замена масла" } };
+
+        var plan = await http.PutAsJsonAsync("api/TransportReadiness?talriVel=0&isCopy=false", Row(DateTime.Today.AddDays(2), TalriVel.Plan));
+        var fact = await http.PutAsJsonAsync("api/TransportReadiness?talriVel=1&isCopy=false", Row(DateTime.Today.AddDays(2), TalriVel.Fact));
+        var rows = await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportReadiness/Filtered",
+            new { dateFrom = DateTime.Today, dateTo = DateTime.Today.AddDays(3), transportVehicleId = vehicle.Id, request = Unsorted }));
+
+        Assert.Equal(HttpStatusCode.OK, plan.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, fact.StatusCode);
+        Assert.Equal("Замена масла", rows.AsArray().Single()!["todo"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task ShiftMarker_ComingTwiceIsRefused_ButtonsFollowTheLastMark_ReportGivesTheDaysTimesAndWorkLessTheBreak()
+    {
+        var admin = new Employee { Id = factory.AdminId };
+        var day = DateTime.UtcNow.Date.AddDays(-1);
+        await factory.Seed(
+            new ShiftMarker { Employee = admin, Type = ShiftMarkerType.StartWorking, Time = day.AddHours(9).AddMinutes(10) },
+            new ShiftMarker { Employee = admin, Type = ShiftMarkerType.StartBreak, Time = day.AddHours(13) },
+            new ShiftMarker { Employee = admin, Type = ShiftMarkerType.EndBreak, Time = day.AddHours(13).AddMinutes(45) },
+            new ShiftMarker { Employee = admin, Type = ShiftMarkerType.EndWorking, Time = day.AddHours(18) });
+        var http = await factory.SignedInClient();
+
+        var came = await http.PutAsJsonAsync("api/ShiftMarker", new { type = ShiftMarkerType.StartWorking });
+        var cameAgain = await http.PutAsJsonAsync("api/ShiftMarker", new { type = ShiftMarkerType.StartWorking });
+        var buttons = (await ApiFactory.Data(await http.PostAsync("api/ShiftMarker/GetButtonStates", null))).AsArray();
+        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/ShiftMarker/FilterForReport",
+            new { employeeId = factory.AdminId, startTime = day, endTime = day, request = Unsorted }));
+
+        Assert.Equal(HttpStatusCode.OK, came.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, cameAgain.StatusCode);
+        Assert.Equal([(int)ShiftMarkerType.EndWorking, (int)ShiftMarkerType.StartBreak],
+            buttons.Where(b => b!["isActive"]?.GetValue<bool>() == true).Select(b => b!["type"]!.GetValue<int>()).Order().ToArray());
+        var row = report["items"]!.AsArray().Single()!;
+        Assert.Equal(9 * 60 + 10, row["startTime"]!.GetValue<int>());
+        Assert.Equal(18 * 60, row["endTime"]!.GetValue<int>());
+        // 8 h 50 min between coming and leaving, less the 45 minutes' break.
+        Assert.Equal(485, row["fundWorkingTime"]!.GetValue<int>());
+        Assert.Equal(485, report["fundWorkingTimeSum"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task TrafficPolice_NotificationFilledAndConfirmed_KeepsItsLink_OneWithoutBusesOrAnUnknownSessionIsRefused()
+    {
+        var http = await factory.SignedInClient();
+        var notification = new Common.DTO.TrafficPoliceNotificationDto
+        {
+            FullName = "Иванов Иван Иванович", Position = "Директор", Purpose = "Экскурсия", Phone = "+79001234567", Email = "ivanov@example.com", Regions = [77],
+            Start = new DateTime(2026, 6, 1, 8, 0, 0), End = new DateTime(2026, 6, 1, 20, 0, 0), AmountOfChildren = 30,
+            CustomerType = TrafficPoliceCustomerType.Individual, FullNameCustomer = "Петров П. П.",
+            CustomerTypeCarrier = TrafficPoliceCustomerType.LegalEntity, FullNameForm = "ООО Перевозчик",
+            BusInformations = [new Common.DTO.BusInformationDto { CarModel = "ПАЗ", StateRegistrationPlate = "А001АА77" }],
+            DriverInformations = [new Common.DTO.DriverInformationDto { FullName = "Сидоров С. С.", DateDriverLicense = new DateTime(2010, 1, 1) }],
+            CityRouteStart = new Common.DTO.SimpleDto { Id = 1 }, AddressStartingTransportation = "Москва, ул. Школьная, 1",
+        };
+
+        var sessionId = (await ApiFactory.Data(await http.PutAsJsonAsync("api/TrafficPolice/SubmitNotification", notification))).GetValue<string>();
+        var link = (await ApiFactory.Data(await http.GetAsync($"api/TrafficPolice/SetCaptcha/{sessionId}/1234/none"))).GetValue<string>();
+        var kept = (await ApiFactory.Data(await http.PostAsJsonAsync("api/TrafficPolice/Filtered", new { request = Unsorted }))).AsArray();
+        notification.BusInformations = [];
+        var refused = await http.PutAsJsonAsync("api/TrafficPolice/SubmitNotification", notification);
+        var unknownSession = await http.GetAsync("api/TrafficPolice/SetCaptcha/nosuchsession/1234/none");
+
+        Assert.StartsWith("https://гибдд.рф/transportation/", link);
+        Assert.Contains(kept, r => r!["link"]!.GetValue<string>() == link);
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, unknownSession.StatusCode);
     }
 }

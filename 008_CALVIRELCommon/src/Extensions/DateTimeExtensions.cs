@@ -19,6 +19,11 @@ public static class DateTimeExtensions
         return date.StartOfMonth().AddMonths(1).AddTicks(-1);
     }
 
+    public static int DaysInMonth(this DateTime date)
+    {
+        return DateTime.DaysInMonth(date.Year, date.Month);
+    }
+
     public static DateTime StartOfTheYear(this DateTime date)
     {
         return new DateTime(date.Year, 1, 1, 0, 0, 0, date.Kind);

@@ -14,6 +14,10 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.IsActive);
         Property(x => x.RealEmployee);
         Property(x => x.SlackLogin);
+        ManyToOne(x => x.SlackChannel);
+        Property(x => x.SendTicketCostsReport);
+        Property(x => x.MainScheduleStart);
+        Property(x => x.MainScheduleEnd);
         // Rows made before the column existed read as UTC+0.
         Property(x => x.Utc, m => m.Column(c => { c.Name("utc"); c.Default(0); c.NotNullable(true); }));
         Property(x => x.InternalNumber);

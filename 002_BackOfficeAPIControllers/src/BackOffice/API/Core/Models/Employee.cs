@@ -26,6 +26,20 @@ public class Employee : BaseModel
     public virtual string SlackLogin { get; set; }
 
     /// <summary>
+    /// The employee's own Slack channel, where the ticket cost report goes when SendTicketCostsReport is set.
+    /// </summary>
+    public virtual SlackChannel SlackChannel { get; set; }
+
+    public virtual bool SendTicketCostsReport { get; set; }
+
+    /// <summary>
+    /// Start and end of the employee's main schedule (their time of day counts), which the presence marks are held to.
+    /// </summary>
+    public virtual DateTime? MainScheduleStart { get; set; }
+
+    public virtual DateTime? MainScheduleEnd { get; set; }
+
+    /// <summary>
     /// The employee's time zone: hours from UTC.
     /// </summary>
     public virtual double Utc { get; set; }

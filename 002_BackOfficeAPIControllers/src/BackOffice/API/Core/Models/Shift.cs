@@ -11,4 +11,15 @@ public class Shift : BaseReferenceModel
     /// How a day of this shift counts for the vacation balance.
     /// </summary>
     public virtual VacationDaysAccrualType? VacationDaysAccrualType { get; set; }
+
+    /// <summary>
+    /// The shift's start and end times of day.
+    /// </summary>
+    public virtual TimeSpan? StartTime { get; set; }
+
+    public virtual TimeSpan? EndTime { get; set; }
+
+    public virtual TypeOfWorkingDay TypeOfWorkingDay { get; set; }
+
+    public virtual int? TypeOfWorkingDayId { get; set; }
 }

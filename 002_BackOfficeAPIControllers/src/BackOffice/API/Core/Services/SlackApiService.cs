@@ -56,6 +56,9 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
             _ = CallAsync("chat.postMessage", new { channel = account, text = $"{header}\n<{url}|{title}>" });
     }
 
+    public void SendMessageToSlackChannel(string channelId, string text) =>
+        _ = CallAsync("chat.postMessage", new { channel = channelId, text });
+
     public void SendMessageOnNewLead(Lead lead, string title, string channelId)
     {
         var lines = new[] { lead.Name, lead.CompanyName, lead.Phone, lead.Email, lead.LeadAcquisitionChannel?.Name }

@@ -6,6 +6,10 @@ public interface ISlackApiService
     /// Posts the text to the company's Slack channel.
     /// </summary>
     Task SendMessageAsync(string text, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Posts the text to the Slack channel of that id.
+    /// </summary>
+    void SendMessageToSlackChannel(string channelId, string text);
 
     /// <summary>
     /// Adds the Slack user to the channel.
