@@ -29,6 +29,8 @@ AuthOptions.Key = builder.Configuration["Auth:Key"];
 // The controllers check ModelState themselves (TransportVehicle's Put), and 001 saves empty records to open their cards.
 services.AddControllers(o => o.Filters.Add<CloseSessionFilter>()).ConfigureApiBehaviorOptions(o => o.SuppressModelStateInvalidFilter = true);
 services.AddHttpContextAccessor();
+// The traffic police notification's form pages are sent through named clients ("NoCookie"); see TrafficPoliceHelper.
+services.AddHttpClient();
 services.AddMemoryCache();
 services.AddSingleton<ICacheService>(s => new CacheService(s.GetRequiredService<IMemoryCache>(), true));
 services.AddSingleton<IAppSessionFactory, AppSessionFactory>();

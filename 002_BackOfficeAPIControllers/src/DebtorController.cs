@@ -16,8 +16,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Common.DTO.Code;
 using Utils.Kendo;
-using BackOffice.API.Core.Extensions.Expression;
-using BackOffice.API.Core.Helpers.Interfaces.Code;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -378,18 +377,19 @@ public class DebtorController : BaseController
         var dataIds = model.ConvertAll(i => i.Id);
         // Only the newest history entry per debtor that is not in the future is kept, as the start
         // of the current status.
-        var debtorHistoryItems = await _debtorHistoryItemRepository.Query()
+        var debtorHistoryItems = (await _debtorHistoryItemRepository.Query()
             .Where(i =>
                 dataIds.Contains(i.Debtor.Id) &&
                 i.ChangedOn <= DateTime.UtcNow)
-            .GroupBy(i => i.Debtor.Id)
-            .Select(i => i.MaxBy(c => c.ChangedOn))
             .Select(i => new DebtorHistoryItem
             {
-                DebtorId = i.DebtorId,
+                DebtorId = i.Debtor.Id,
                 ChangedOn = i.ChangedOn
             })
-            .ToListAsync();
+            .ToListAsync())
+            .GroupBy(i => i.DebtorId)
+            .Select(i => i.MaxBy(c => c.ChangedOn))
+            .ToList();
         
         foreach (var item in model)
         {

@@ -4,28 +4,17 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-using BackOffice.API.Core.Interfaces.Producer;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Extensions;
-using BackOffice.API.Core.Services.Business;
 using BackOffice.API.Core.Services.Interfaces;
-using BackOffice.API.Core.Strategies.CheckModificationFieldOrProducers.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common;
 using Common.Code;
-using Common.Code.Post;
 using Common.DTO;
 using Common.Enums;
-using Common.Exceptions;
-using Common.ViewModels.Model;
 using CALVIREL.Common.Extensions;
-using CALVIREL.Common.Infrastructure;
-using Calvirel.Roistat.Services.Common.Model;
-using Calvirel.Roistat.Services.Common.Model.Exception;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.SignalR;
 using Microsoft.Extensions.Configuration;
-using NGitLab.Models;
 using NHibernate.Criterion;
 using NHibernate.Hql.Ast.ANTLR.Util;
 using NHibernate.Linq;
@@ -40,6 +29,7 @@ using System.Net.Http.Json;
 using System.Threading.Tasks;
 using static BackOffice.API.Core.Helpers.OrderHelper;
 using static NHibernate.Linq.LinqExtensionMethods;
+using Order = BackOffice.API.Core.Models.Order;
 
 namespace BackOffice.API.Controllers
 {
@@ -234,16 +224,16 @@ namespace BackOffice.API.Controllers
             //hasPeriodFilter - если указан период для отчетов, скипаем 
 
             if (!hasPeriodFilter || !filterContains4 || filter.OrderByDescending)
-                result = result.OrderByDynamic(filter?.SortField ?? "CreatedDate", filter?.Asc ?? false).Skip((filter.NNpp ?? 0) * (filter.Take ?? 50)).Take(filter.Take ?? 50).ToList();
+                result = result.OrderByDynamic(filter?.SortField ?? "CreatedOn", filter?.Asc ?? false).Skip((filter.NNpp ?? 0) * (filter.Take ?? 50)).Take(filter.Take ?? 50).ToList();
             else
-                result = result.OrderByDynamic(filter?.SortField ?? "CreatedDate", filter?.Asc ?? false).ToList();
+                result = result.OrderByDynamic(filter?.SortField ?? "CreatedOn", filter?.Asc ?? false).ToList();
 
             var constOrders = await _constOrderRepository.Query().Where(x => query.Contains(x.Order)).ToListAsync();
             if (constOrders.Any())
             {
                 result.AddRange(await _constOrderHelper.GenerateOrderGridDtos(constOrders, filter, profits, null));
 
-                result = result.OrderByDynamic(filter?.SortField ?? "CreatedDate", filter?.Asc ?? false).Skip((filter.NNpp ?? 0) * (filter.Take ?? 50)).Take(filter.Take ?? 50).ToList();
+                result = result.OrderByDynamic(filter?.SortField ?? "CreatedOn", filter?.Asc ?? false).Skip((filter.NNpp ?? 0) * (filter.Take ?? 50)).Take(filter.Take ?? 50).ToList();
             }
             if (filterContains4)
             {
@@ -293,7 +283,7 @@ namespace BackOffice.API.Controllers
                     autosums = await _orderHelper.GenerateAutoSumFooter(order, filter, profits, constManagerExpense);
                 }
 
-                var cpr = _constOrderRepository.Query().Where(i => query.Contains(i));
+                var cpr = _constOrderRepository.Query().Where(i => query.Contains(i.Order));
 
                 if (cpr.Any())
                 {

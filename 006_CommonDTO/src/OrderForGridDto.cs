@@ -331,6 +331,12 @@ public class OrderForGridDto : BaseDto, IContextSerializable
     [DisplayName("Созданы поездки?")]
     public bool? IsAnyProducers { get; set; }
 
+    /// <summary> The order's rides are checked (the journal's default status marks it). </summary>
+    public bool IsRideChecked { get; set; }
+
+    /// <summary> The order has a new request to change its conditions. </summary>
+    public bool IsConditionModificationRequest { get; set; }
+
     /// <summary>
     /// Satisfies IContextSerializable by returning the shared OrderForGridContext instance rather
     /// than creating a new one on each call.

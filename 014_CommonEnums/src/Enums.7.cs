@@ -368,6 +368,9 @@ public enum VariableName
     /// <inheritdoc cref="Variable.CONST_MANAGER_EXPENSE" />
     ConstManagerExpense = 58,
 
+    /// <summary> The manager's expense per order as the order journal reads it: ConstManagerExpense under another name. </summary>
+    DefaultSumExpenseForManagerReference = ConstManagerExpense,
+
     /// <inheritdoc cref="Variable.HH_API_ACCESS_TOKEN" />
     HHApiAccessToken = 61,
     

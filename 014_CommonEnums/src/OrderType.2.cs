@@ -57,5 +57,11 @@ public enum OrderType
     /// <summary>Заказ / регулярный заказ: the kinds the marketing report counts a site's orders by.</summary>
     Order,
     ConstOrder,
-    CourierDelivery
+    CourierDelivery,
+
+    /// <summary>Пакет маршрутов: the regular order a delivery deal makes from its route pack.</summary>
+    Pack,
+
+    /// <summary>Строительство на объекте: work on the client's site, kept out of the order journal and its autosums.</summary>
+    ConstructionAtTheFacility
 }

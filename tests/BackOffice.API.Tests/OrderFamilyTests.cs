@@ -5,12 +5,13 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Tests;
 
 /// <summary>
-/// The orders' money side: an order's debt (its sums over the rides and invoice links) and the management accounting periods of an act.
+/// The orders' money side: the order journal, card and save, a debtor's card and grid, an order's debt (its sums over the rides and invoice links) and the management accounting periods of an act.
 /// </summary>
 public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
@@ -168,6 +169,132 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new { dateFrom = DateTime.UtcNow.Date.AddDays(1), considerFailedOrders = true, request = Page }));
         Assert.Equal(0, empty["ordersCountPerPeriod"]!.GetValue<int>());
         Assert.Equal(0d, empty["averageRevenuePerClient"]!.GetValue<double>());
+    }
+
+    [Fact]
+    public async Task Order_SaveJournalAutosumsCardEmailLogsAndDelete_ProfitFromItsInvoiceLinks()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        session.Save(new Permission { Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = PermissionObjectType.Order, Types = { PermissionTypes.Read, PermissionTypes.Delete } });
+        await session.Commit();
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Заказчик" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var agent = new Client { Name = "Агент" };
+        var issued = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = DateTime.UtcNow };
+        var fromCarrier = new Invoice { ClientSource = carrier, ClientRecipient = our, InvoiceDate = DateTime.UtcNow };
+        var fromAgent = new Invoice { ClientSource = agent, ClientRecipient = our, InvoiceDate = DateTime.UtcNow };
+        var ids = await factory.Seed(our, client, carrier, agent, issued, fromCarrier, fromAgent,
+            new Profit { RevenueType = true, ProfitRatio = 0.9 }, new Profit { RevenueType = false, ProfitRatio = 1 },
+            new Variable { Id = (int)VariableName.ConstManagerExpense, Value = "10" });
+        var http = await factory.SignedInClient();
+
+        var noClient = await http.PutAsJsonAsync("api/Order", new { id = 0, orderType = OrderType.Normal });
+        var put = await http.PutAsJsonAsync("api/Order",
+            new { id = 0, orderType = OrderType.Normal, client = new { id = ids[1] }, clientPrice = 500, commentary = "Вывоз" });
+        Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
+        var saved = await ApiFactory.Data(put);
+        var orderId = saved["id"]!.GetValue<int>();
+        var order = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Order>(orderId);
+        await factory.Seed(new Ride { Order = order, Producer = carrier, ProducerPrice = 300, ProducerPriceClean = 200, DtStart = DateTime.UtcNow },
+            new OrderInvoice { Order = order, Invoice = issued, Sum = 300 }, new OrderInvoice { Order = order, Invoice = fromCarrier, Sum = 120 },
+            new OrderInvoice { Order = order, Invoice = fromAgent, Sum = 30 }, new EmailLog { Order = order, TemplateName = "Счёт" });
+
+        var filter = new { clients = new[] { ids[1] } };
+        var row = (await ApiFactory.Data(await http.PostAsJsonAsync("api/Order/Filtered", filter))).AsArray().Single()!;
+        var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/Order/LoadAutosums", filter));
+        var card = await ApiFactory.Data(await http.GetAsync($"api/Order/{orderId}"));
+        var logs = await ApiFactory.Data(await http.GetAsync($"api/Order/emaillogs/{orderId}"));
+        var none = await ApiFactory.Data(await http.PostAsJsonAsync("api/Order/Filtered", new { clients = new[] { ids[2] } }));
+
+        Assert.Equal("Выберите клиента", await Message(noClient));
+        Assert.Equal(orderId, row["id"]!.GetValue<int>());
+        Assert.Equal("Заказчик", row["clientName"]!.GetValue<string>());
+        Assert.Equal(100m, row["planProfit"]!.GetValue<decimal>());
+        // The carrier's invoice is a transport cost, the agent's another expense.
+        Assert.Equal(120m, row["transportationCosts"]!.GetValue<decimal>());
+        Assert.Equal(30m, row["otherExpense"]!.GetValue<decimal>());
+        // 300 of ours at the ratio 0.9 less 150 of theirs; without the ratios 150.
+        Assert.Equal(120m, row["profitWithTaxType"]!.GetValue<decimal>());
+        Assert.Equal(150m, row["finallyProfit"]!.GetValue<decimal>());
+        Assert.Equal(300m, sums["planRevenue"]!.GetValue<decimal>());
+        Assert.Equal(110m, sums["marginProfit"]!.GetValue<decimal>());
+        Assert.Equal(120m, card["profitWithTaxType"]!.GetValue<decimal>());
+        Assert.Equal("Вывоз", card["commentary"]!.GetValue<string>());
+        Assert.Equal("Счёт", logs.AsArray().Single()!["templateName"]!.GetValue<string>());
+        Assert.Empty(none.AsArray());
+
+        // The invoice links keep the order; an order with only its rides and letters goes with them.
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.DeleteAsync($"api/Order/delete/{orderId}")).StatusCode);
+        var other = (await ApiFactory.Data(await http.PutAsJsonAsync("api/Order", new { id = 0, orderType = OrderType.Normal, client = new { id = ids[1] } })))["id"]!.GetValue<int>();
+        var otherOrder = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Order>(other);
+        await factory.Seed(new Ride { Order = otherOrder, Producer = carrier, ProducerPrice = 50 }, new EmailLog { Order = otherOrder, TemplateName = "Счёт" });
+        Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/Order/delete/{other}")).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/Order/{other}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Debtor_SaveLogsItsStatusChanges_GridAndCardShowTheLastPaymentFromItsLegalEntity()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Должник" };
+        var ourEntity = new LegalEntity { Name = "ООО Наша", Client = our };
+        var entity = new LegalEntity { Name = "ООО Должник", Client = client, INN = "7700000001" };
+        var claim = new DebtorStatus { Name = "Претензия" };
+        var court = new DebtorStatus { Name = "Суд" };
+        var ids = await factory.Seed(our, client, ourEntity, entity, claim, court,
+            new BankPayment { SourceLegalEntity = entity, RecipientLegalEntity = ourEntity, DateOperation = new DateTime(2026, 3, 1), RublesSurface = 40 },
+            new BankPayment { SourceLegalEntity = entity, RecipientLegalEntity = ourEntity, DateOperation = new DateTime(2026, 4, 1), RublesSurface = 25 });
+        var http = await factory.SignedInClient();
+        object Card(int id, int status, decimal debtSum) => new
+        {
+            id, client = new { id = ids[1] }, legalEntity = new { id = ids[3] }, ourLegalEntity = new { id = ids[2] },
+            debtorStatus = new { id = status }, debtSum, debtSumCurrent = debtSum, description = "Долг по актам"
+        };
+
+        var saved = await ApiFactory.Data(await http.PutAsJsonAsync("api/Debtor", Card(0, claim.Id, 500)));
+        var debtorId = saved["id"]!.GetValue<int>();
+        await http.PutAsJsonAsync("api/Debtor", Card(debtorId, court.Id, 300));
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/Debtor/Filtered", new { client = ids[1], request = Page }));
+        var row = grid.AsArray().Single()!;
+        var card = await ApiFactory.Data(await http.GetAsync($"api/Debtor/{debtorId}"));
+        var tooBig = await ApiFactory.Data(await http.PostAsJsonAsync("api/Debtor/Filtered", new { client = ids[1], debtSumFrom = 301, request = Page }));
+
+        Assert.Equal("Суд", row["debtorStatusName"]!.GetValue<string>());
+        Assert.Equal(0, row["currentStatusDurationDays"]!.GetValue<int>());
+        Assert.Equal(25m, row["lastPaymentSum"]!.GetValue<decimal>());
+        Assert.Equal(300m, row["debtSum"]!.GetValue<decimal>());
+        Assert.Equal(25m, card["lastPaymentSum"]!.GetValue<decimal>());
+        Assert.Equal("7700000001", card["legalEntityINN"]!.GetValue<string>());
+        Assert.Empty(tooBig.AsArray());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(new[] { "Претензия", "Суд" },
+            session.Query<DebtorHistoryItem>().Where(h => h.Debtor.Id == debtorId).OrderBy(h => h.Id).Select(h => h.Status.Name).ToList());
+    }
+
+    [Fact]
+    public async Task RegularClientsReport_ListsClientsWithMoreOrdersThanAsked_WithTheirRidesAndPlanSums()
+    {
+        var regular = new Client { Name = "Постоянный (отчёт)" };
+        var once = new Client { Name = "Разовый (отчёт)" };
+        Order First(Client c) => new() { Client = c, OrderType = OrderType.Normal };
+        var a = First(regular);
+        var b = First(regular);
+        var c = First(once);
+        await factory.Seed(regular, once, a, b, c,
+            new Ride { Order = a, ProducerPrice = 300, ProducerPriceClean = 200 }, new Ride { Order = b, ProducerPrice = 100, ProducerPriceClean = 60 },
+            new Ride { Order = c, ProducerPrice = 50 });
+        var http = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/RegularClientsReport/Filtered", new { ordersCount = 1, request = Page })))
+            .AsArray().Where(r => r!["clientName"]!.GetValue<string>() is "Постоянный (отчёт)" or "Разовый (отчёт)").ToList();
+
+        var row = Assert.Single(rows)!;
+        Assert.Equal("Постоянный (отчёт)", row["clientName"]!.GetValue<string>());
+        Assert.Equal(2, row["orderCount"]!.GetValue<int>());
+        Assert.Equal(2, row["rideCount"]!.GetValue<int>());
+        Assert.Equal(400m, row["revenuesOnAllOrder"]!.GetValue<decimal>());
+        Assert.Equal(140m, row["ptofitOnAllOrders"]!.GetValue<decimal>());
     }
 
     private int? Status(int periodId)

@@ -2,6 +2,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ConstOrderHelper : IConstOrderHelper
+public partial class ConstOrderHelper : IConstOrderHelper
 {
 }

@@ -12,5 +12,6 @@ public class ConstOrderMap : JoinedSubclassMapping<ConstOrder>
         Property(x => x.Rating);
         Property(x => x.QualityComment);
         Property(x => x.CorrectionActions);
+        ManyToOne(x => x.Order);
     }
 }

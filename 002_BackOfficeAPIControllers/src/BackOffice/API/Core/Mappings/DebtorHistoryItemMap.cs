@@ -7,6 +7,7 @@ public class DebtorHistoryItemMap : BaseMap<DebtorHistoryItem>
     public DebtorHistoryItemMap() : base("debtor_history_item")
     {
         ManyToOne(x => x.Debtor);
+        ReadOnlyProperty(x => x.DebtorId);
         ManyToOne(x => x.Status);
         Property(x => x.ChangedOn);
         ManyToOne(x => x.ChangedBy);

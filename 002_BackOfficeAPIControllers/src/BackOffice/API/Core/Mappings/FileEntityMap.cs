@@ -11,6 +11,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         ManyToOne(x => x.TicketTemplate);
         ManyToOne(x => x.Diagram);
         ReadOnlyProperty(x => x.DiagramId);
+        ManyToOne(x => x.Order);
+        ReadOnlyProperty(x => x.OrderId);
         ManyToOne(x => x.Lead);
         // The same column as Lead.
         ReadOnlyProperty(x => x.LeadId);

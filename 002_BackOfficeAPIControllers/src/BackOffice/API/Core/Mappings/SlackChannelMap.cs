@@ -8,6 +8,7 @@ public class SlackChannelMap : BaseReferenceMap<SlackChannel>
     public SlackChannelMap() : base("slack_channel")
     {
         Property(x => x.ChannelId);
+        Property(x => x.Purpose);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         Bag(x => x.ChannelEmployees, c =>

@@ -19,4 +19,7 @@ public class ConstOrder : BaseOrder
     public virtual string QualityComment { get; set; }
 
     public virtual string CorrectionActions { get; set; }
+
+    /// <summary> The order the regular order's rows are kept under in the order journal. </summary>
+    public virtual Order Order { get; set; }
 }

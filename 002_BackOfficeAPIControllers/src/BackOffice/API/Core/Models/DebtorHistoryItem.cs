@@ -7,6 +7,8 @@ public class DebtorHistoryItem : BaseModel
 {
     public virtual Debtor Debtor { get; set; }
 
+    public virtual int? DebtorId { get; set; }
+
     public virtual DebtorStatus Status { get; set; }
 
     public virtual DateTime ChangedOn { get; set; }

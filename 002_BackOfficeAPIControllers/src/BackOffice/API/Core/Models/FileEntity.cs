@@ -20,6 +20,11 @@ public class FileEntity : BaseModel
 
     public virtual int? DiagramId { get; set; }
 
+    /// <summary> The order the file is attached to. </summary>
+    public virtual Order Order { get; set; }
+
+    public virtual int? OrderId { get; set; }
+
     /// <summary> The lead the file is attached to. </summary>
     public virtual Lead Lead { get; set; }
 

@@ -13,4 +13,15 @@ public class Order : BaseOrder
     public virtual decimal? ClientPrice { get; set; }
 
     public override string EntityUrl => $"/Order/EditOrder/{Id}";
+
+    /// <summary> The order's rides are checked. </summary>
+    public virtual bool IsRideChecked { get; set; }
+
+    /// <summary> The order's rides (the rows of Producers, as the journal fetches them). </summary>
+    public virtual IList<Ride> Rides { get; set; } = new List<Ride>();
+
+    public virtual IList<ContractAttachment> ContractAttachments { get; set; } = new List<ContractAttachment>();
+
+    /// <summary> Requests to change the order's conditions. </summary>
+    public virtual IList<ModificationRequest> ModificationRequests { get; set; } = new List<ModificationRequest>();
 }

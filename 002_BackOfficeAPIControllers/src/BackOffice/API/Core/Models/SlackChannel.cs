@@ -7,6 +7,9 @@ public class SlackChannel : BaseReferenceModel
 {
     public virtual string ChannelId { get; set; }
 
+    /// <summary> The channel's purpose as Slack shows it. </summary>
+    public virtual string Purpose { get; set; }
+
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }

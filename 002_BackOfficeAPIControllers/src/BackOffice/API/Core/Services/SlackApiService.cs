@@ -77,6 +77,9 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
     public Task KickUserFromChannel(string channelId, string slackLogin) =>
         CallAsync("conversations.kick", new { channel = channelId, user = slackLogin });
 
+    public Task SetChannelPurpose(string channelId, string purpose) =>
+        CallAsync("conversations.setPurpose", new { channel = channelId, purpose });
+
     /// <summary>
     /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
     /// a token the call is only logged. True when Slack took the call.

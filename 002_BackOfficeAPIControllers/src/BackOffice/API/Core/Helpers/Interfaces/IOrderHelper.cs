@@ -1,9 +1,10 @@
 using BackOffice.API.Core.Models;
+using Common.DTO;
 
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
 /// <summary>
-/// Orders (the members the built controllers call so far).
+/// Orders: the journal's filter, rows and autosums, the profit over invoice links, the card's e-mail log.
 /// </summary>
 public interface IOrderHelper
 {
@@ -15,4 +16,19 @@ public interface IOrderHelper
     /// weighed by its profit ratio (the newest Profit row of that revenue type).
     /// </summary>
     decimal CalcProfits(IEnumerable<OrderInvoice> invoiceLinks, List<Profit> profits);
+
+    /// <summary> The orders that match the journal's filter (each criterion given narrows the query). </summary>
+    Task<IQueryable<Order>> GetOrdersByFilter(IQueryable<Order> query, OrderFilterDto filter);
+
+    /// <summary> The journal's rows of the orders, with their sums and profits. </summary>
+    Task<List<OrderForGridDto>> GenerateOrderGridDtos(IQueryable<Order> orders, OrderFilterDto filter, List<Profit> profits, List<int> ids);
+
+    /// <summary> The journal's autosums: its rows' sums, the manager's expense taken once per order from the margin profit. </summary>
+    Task<OrderFooterDto> GenerateAutoSumFooter(IQueryable<Order> orders, OrderFilterDto filter, List<Profit> profits, decimal constManagerExpense);
+
+    /// <summary> The profits of the orders over their invoice links (with and without the profit ratios). </summary>
+    OrderFooterDto CalculateMarginProfit(List<Order> orders, List<Profit> profits);
+
+    /// <summary> The letters sent about the order, newest first. </summary>
+    Task<List<EmailLogDto>> GetEmailLogs(int orderId);
 }

@@ -17,6 +17,9 @@ public interface ISlackApiService
     /// </summary>
     Task KickUserFromChannel(string channelId, string slackLogin);
 
+    /// <summary> Sets the channel's purpose. </summary>
+    Task SetChannelPurpose(string channelId, string purpose);
+
     /// <summary>
     /// Tells the channel who changed a task or template and what its responsible is now.
     /// </summary>
