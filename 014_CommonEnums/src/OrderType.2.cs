@@ -60,5 +60,8 @@ public enum OrderType
     CourierDelivery,
 
     /// <summary>Пакет маршрутов: the regular order a delivery deal makes from its route pack.</summary>
-    Pack
+    Pack,
+
+    /// <summary>Строительство на объекте: work on the client's site, kept out of the order journal and its autosums.</summary>
+    ConstructionAtTheFacility
 }

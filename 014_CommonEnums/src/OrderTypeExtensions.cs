@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 20;
+    public const int Length = 22;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -40,6 +40,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Order => nameof(global::Common.Enums.OrderType.Order),
             global::Common.Enums.OrderType.ConstOrder => nameof(global::Common.Enums.OrderType.ConstOrder),
             global::Common.Enums.OrderType.CourierDelivery => nameof(global::Common.Enums.OrderType.CourierDelivery),
+            global::Common.Enums.OrderType.Pack => nameof(global::Common.Enums.OrderType.Pack),
+            global::Common.Enums.OrderType.ConstructionAtTheFacility => nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility),
             _ => value.ToString(),
         };
     }
@@ -71,6 +73,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Order  => true,
             global::Common.Enums.OrderType.ConstOrder  => true,
             global::Common.Enums.OrderType.CourierDelivery  => true,
+            global::Common.Enums.OrderType.Pack  => true,
+            global::Common.Enums.OrderType.ConstructionAtTheFacility  => true,
             _ => false,
         };
     }
@@ -123,6 +127,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Order) => true,
             nameof(global::Common.Enums.OrderType.ConstOrder) => true,
             nameof(global::Common.Enums.OrderType.CourierDelivery) => true,
+            nameof(global::Common.Enums.OrderType.Pack) => true,
+            nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility) => true,
             _ => false,
         };
     }
@@ -175,6 +181,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Order) => true,
             nameof(global::Common.Enums.OrderType.ConstOrder) => true,
             nameof(global::Common.Enums.OrderType.CourierDelivery) => true,
+            nameof(global::Common.Enums.OrderType.Pack) => true,
+            nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility) => true,
             _ => false,
         };
     }
@@ -378,6 +386,16 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.CourierDelivery;
                 return true;
             }
+            case string value21 when value21.Equals(nameof(global::Common.Enums.OrderType.Pack), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Pack;
+                return true;
+            }
+            case string value22 when value22.Equals(nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.ConstructionAtTheFacility;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -513,6 +531,16 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.CourierDelivery):
             {
                 value = global::Common.Enums.OrderType.CourierDelivery;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Pack):
+            {
+                value = global::Common.Enums.OrderType.Pack;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility):
+            {
+                value = global::Common.Enums.OrderType.ConstructionAtTheFacility;
                 return true;
             }
             case var stringValue:
@@ -715,6 +743,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.CourierDelivery;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Pack).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Pack;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.ConstructionAtTheFacility;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -847,6 +885,16 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.CourierDelivery;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Pack).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Pack;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.ConstructionAtTheFacility;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -885,7 +933,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.ReserveFund,
             global::Common.Enums.OrderType.Order,
             global::Common.Enums.OrderType.ConstOrder,
-            global::Common.Enums.OrderType.CourierDelivery
+            global::Common.Enums.OrderType.CourierDelivery,
+            global::Common.Enums.OrderType.Pack,
+            global::Common.Enums.OrderType.ConstructionAtTheFacility
         };
     }
 
@@ -915,7 +965,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.ReserveFund),
             nameof(global::Common.Enums.OrderType.Order),
             nameof(global::Common.Enums.OrderType.ConstOrder),
-            nameof(global::Common.Enums.OrderType.CourierDelivery)
+            nameof(global::Common.Enums.OrderType.CourierDelivery),
+            nameof(global::Common.Enums.OrderType.Pack),
+            nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility)
         };
     }
 }

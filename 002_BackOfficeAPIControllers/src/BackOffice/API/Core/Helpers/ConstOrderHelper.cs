@@ -3,7 +3,7 @@ using Common.Enums;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ConstOrderHelper : IConstOrderHelper
+public partial class ConstOrderHelper : IConstOrderHelper
 {
     public IList<DateTime> GetGeneratedRideDates(ConstRouteUnit routeUnit, DateTime from)
     {

@@ -13,5 +13,6 @@ public class ConstOrderMap : JoinedSubclassMapping<ConstOrder>
         Property(x => x.QualityComment);
         Property(x => x.CorrectionActions);
         Property(x => x.ClientPrice);
+        ManyToOne(x => x.Order);
     }
 }

@@ -3,7 +3,7 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// <summary>
 /// Regular (const) orders' rules (the orders family writes its members; the ride and route pack routes built so far call none).
 /// </summary>
-public interface IConstOrderHelper
+public partial interface IConstOrderHelper
 {
     /// <summary>
     /// The dates a const route unit runs on from the given day to the end of that month: each day whose weekday is one
