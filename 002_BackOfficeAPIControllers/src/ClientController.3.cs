@@ -47,16 +47,16 @@ public partial class ClientController : BaseController
 
             switch (filters.ReportType)
             {
-                case DateTypePaymentCalendar.Day:
+                case DateTypePaymentCalendar.Days:
                     titles = dates.ConvertAll(i => i.ToString("dd.MM.yyyy"));
                     break;
-                case DateTypePaymentCalendar.Week:
+                case DateTypePaymentCalendar.Weeks:
                     for (var i =0; i < dates.Count;i++)
                     {
                         titles.Add($"№{i+1} " + dates[i].ToString("dd.MM.yyyy") + " - " + dates[i].AddDays(6).ToString("dd.MM.yyyy"));
                     }
                     break;
-                case DateTypePaymentCalendar.Month:
+                case DateTypePaymentCalendar.Monthes:
                     for (var i = 0; i < dates.Count; i++)
                     {
                         titles.Add((dates[i].ToString("MMMM yyyy") ?? ""));
@@ -72,7 +72,7 @@ public partial class ClientController : BaseController
         /// </summary>
         /// <param name="filters">фильтры</param>
         /// <returns>список дат</returns>
-        private List<DateTime> GetDates(ClientStatusMovementFilterDto filters)
+        internal static List<DateTime> GetDates(ClientStatusMovementFilterDto filters)
         {
             DateTime defaultStart = new DateTime(2020, 1, 1);
 
@@ -89,7 +89,7 @@ public partial class ClientController : BaseController
 
             List<DateTime> result = new List<DateTime>();
 
-            if (filters.ReportType == DateTypePaymentCalendar.Month)
+            if (filters.ReportType == DateTypePaymentCalendar.Monthes)
             {
                 filters.DateStart = filters.DateStart.Value.StartOfMonth();
                 filters.DateEnd = filters.DateEnd.Value.EndOfMonth();
@@ -99,7 +99,7 @@ public partial class ClientController : BaseController
                     result.Add(date);
                 }
             }
-            else if (filters.ReportType == DateTypePaymentCalendar.Week)
+            else if (filters.ReportType == DateTypePaymentCalendar.Weeks)
             {
                 filters.DateStart = filters.DateStart.Value.StartOfWeek();
                 filters.DateEnd = filters.DateEnd.Value.EndOfWeek();
@@ -186,8 +186,8 @@ public partial class ClientController : BaseController
         internal static IQueryable<PossibleVehicleClient> OrderByDocumentEndDate(IQueryable<PossibleVehicleClient> query, TransportDocumentType documentType, ListSortDirection direction)
         {
             Expression<Func<PossibleVehicleClient, object>> keySelector = s =>
-                s.Vehicle.TransportDocuments.Any(i => i.DocumentType == documentType)
-                    ? s.Vehicle.TransportDocuments.Where(i => i.DocumentType == documentType).Max(i => i.EndDate)
+                s.Vehicle.Documents.Any(i => i.DocumentType == documentType)
+                    ? s.Vehicle.Documents.Where(i => i.DocumentType == documentType).Max(i => i.EndDate)
                     : (DateTime?)null;
 
             if (direction != ListSortDirection.Ascending)

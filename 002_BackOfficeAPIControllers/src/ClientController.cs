@@ -50,10 +50,12 @@ namespace BackOffice.API.Controllers
     IRepository<ClientRegionCode> clientRegionCodeRepository,
     IPossibleVehicleClientHelper possibleVehicleClientHelper,
     IRepository<FuelCardVehicle> fuelCardVehicleRepository,
-    ILeadHelper leadHelper
+    ILeadHelper leadHelper,
+    IClientService clientService
   ) : BaseController(mapper, baseDeleteValidationHelper)
   {
     private readonly IRepository<Client> _clientRepository = clientRepository;
+    private IClientService ClientService { get; } = clientService;
     private readonly IRepository<Ride> _rideRepository = rideRepository;
     private readonly IRepository<LegalEntity> _legalEntityRepository = legalEntityRepository;
     private readonly IRepository<ConstOrder> _constOrderRepository = constOrderRepository;

@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 
 using AutoMapper;
 
-using BackOffice.API.Controllers.Helpers.Interfaces;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -15,7 +14,6 @@ using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
 using Common.Enums;
-using CALVIREL.Common.Classes;
 using CALVIREL.Common.Services.Interfaces;
 
 using Kendo.Mvc;
@@ -70,7 +68,7 @@ public class CustomerTypeController(
 			case "ClientCountMds":
 				customerTypesQuery = order.SortDirection switch
 				{
-					ListSortDirection.Asc => customerTypesQuery.OrderBy(i => i.Clients.Count(f => !f.TransportCompany && f.MinimumDataSet)),
+					System.ComponentModel.ListSortDirection.Ascending => customerTypesQuery.OrderBy(i => i.Clients.Count(f => !f.TransportCompany && f.MinimumDataSet)),
 					_ => customerTypesQuery.OrderByDescending(i => i.Clients.Count(f => !f.TransportCompany && f.MinimumDataSet)),
 				};
 
@@ -84,22 +82,22 @@ public class CustomerTypeController(
 			case "ClientCount":
 				customerTypesQuery = order.SortDirection switch
 				{
-					ListSortDirection.Asc => customerTypesQuery.OrderBy(i => i.Clients.Count(f => !f.TransportCompany && !f.ConstOrdersStatuses.Any(t => t.ConstOrdersStatus == ConstOrdersStatus.Yes || t.ConstOrdersStatus == ConstOrdersStatus.No))),
+					System.ComponentModel.ListSortDirection.Ascending => customerTypesQuery.OrderBy(i => i.Clients.Count(f => !f.TransportCompany && !f.ConstOrdersStatuses.Any(t => t.ConstOrdersStatus == ConstOrdersStatus.Yes || t.ConstOrdersStatus == ConstOrdersStatus.No))),
 					_ => customerTypesQuery.OrderByDescending(i => i.Clients.Count(f => !f.TransportCompany && !f.ConstOrdersStatuses.Any(t => t.ConstOrdersStatus == ConstOrdersStatus.Yes || t.ConstOrdersStatus == ConstOrdersStatus.No))),
 				};
 
 				filter.Request.Sorts.Clear();
 				break;
 			case "TransportWayTypeOrderType":
-				Expression<Func<BackOffice.API.Core.Models.CustomerType, int>> expression = c => (!c.TransportWayTypeId.HasValue || c.TransportWayType.OrderType == TransportWayType.Chartered)
+				Expression<Func<BackOffice.API.Core.Models.CustomerType, int>> expression = c => (!c.TransportWayTypeId.HasValue || c.TransportWayType.OrderType == OrderType.Chartered)
 					? 1
-					: c.TransportWayType.OrderType == TransportWayType.Regular
+					: c.TransportWayType.OrderType == OrderType.Regular
 						? 0
-						: c.TransportWayType.OrderType == TransportWayType.Individual ? 2 : -1;
+						: c.TransportWayType.OrderType == OrderType.Individual ? 2 : -1;
 
 				customerTypesQuery = order.SortDirection switch
 				{
-					ListSortDirection.Asc => customerTypesQuery.OrderBy(expression),
+					System.ComponentModel.ListSortDirection.Ascending => customerTypesQuery.OrderBy(expression),
 					_ => customerTypesQuery.OrderByDescending(expression),
 				};
 

@@ -66,10 +66,10 @@ namespace BackOffice.API.Controllers
                 CreatedOn = createdDate ?? DateTime.UtcNow,
                 CreatedBy = robot,
                 PipelineStatus = initialPipelineStatus,
-                City = new() {Id = (int) CityTypeEnum.Moscow},
+                City = new() {Id = (int) CityEnum.Moscow},
                 Site = new() {Id = (int) SiteTypeEnum.LorbetixVkFormsMoscow},
-                LeadAcquisitionChannel = new() {Id = (int) LeadAcquisitionChannelType.RoistatFreeCall},
-                LeadProductionMethod = new() {Id = (int) LeadProductionMethodType.CanNotTransfer},
+                LeadAcquisitionChannel = new() {Id = (int) LeadAcquisitionChannelEnum.RoistatFreeCall},
+                LeadProductionMethod = new() {Id = (int) LeadProductionMethodEnum.CanNotTransfer},
                 Responsible = new() {Id = 2074}
             };
             lead = await _leadHelper.ApplyDuplicateChecks(lead, leads);
@@ -79,7 +79,7 @@ namespace BackOffice.API.Controllers
                 lead.Client = (await _clientHelper.CreateClient(new Common.DTO.ClientDto()
                 {
                     Name = name,
-                    City = new CityShortDto {Id = (int) CityTypeEnum.Moscow}
+                    City = new CityShortDto {Id = (int) CityEnum.Moscow}
                 }, robot)).Item1;
             await _leadHelper.SaveLeadByType(lead.EntityType, lead, cancellationToken);
             title = HttpUtility.UrlDecode(title);

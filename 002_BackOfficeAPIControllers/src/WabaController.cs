@@ -27,6 +27,7 @@ public class WabaController : BaseController
 	private readonly IRepository<MessageSentViaWaba> _messageSentViaWabaRepository;
 	private readonly IRepository<Contact> _contactRepository;
 	private readonly IHubContext<CorrespondenceHub> _correspondenceHub;
+	private readonly IMessageSentViaWabaHelper _messageSentViaWabaHelper;
 
 	public WabaController(
 		IMapper mapper,
@@ -37,7 +38,8 @@ public class WabaController : BaseController
 		IRepository<MessageSentViaWaba> messageSentViaWabaRepository,
 		IRepository<Contact> contactRepository,
 		IRepository<WabaNumber> wabaNumberRepository,
-		IHubContext<CorrespondenceHub> correspondenceHub)
+		IHubContext<CorrespondenceHub> correspondenceHub,
+		IMessageSentViaWabaHelper messageSentViaWabaHelper)
 		: base(mapper, baseDeleteValidationHelper)
 	{
 		_wabaNumberRepository = wabaNumberRepository;
@@ -47,6 +49,7 @@ public class WabaController : BaseController
 		_contactRepository = contactRepository;
 		_wabaGrpcClient = wabaGrpcClient;
 		_correspondenceHub = correspondenceHub;
+		_messageSentViaWabaHelper = messageSentViaWabaHelper;
 	}
 
 	[HttpGet]
@@ -261,59 +264,19 @@ public class WabaController : BaseController
 	[ProducesResponseType(200, Type = typeof(ApiResponse<ContactWabaMessageDto>))]
 	public async Task<IActionResult> SendMessageWithoutTemplatefromWaba(ContactWabaMessageDto dto)
 	{
-		var wabaNumber = await _wabaNumberRepository.Query()
-			.Where(n => n.IsDefault)
-			.Select(n => new WabaNumber { Id = n.Id, ApiKey = n.ApiKey, Guid = n.Guid })
-			.FirstOrDefaultAsync();
-
 		var contact = await _contactRepository.GetByIdAsync(dto.ContactId);
-		if (contact == null)
+		if (IMessageSentViaWabaHelper.GetWabaPhone(contact) == null)
 		{
 			return BadRequest("Переданы некорректные данные.");
 		}
 
-		var contactInfo = contact.ContactInfos.FirstOrDefault(e => e.ContactInfoType?.Id == 11);
-		if (contactInfo == null || string.IsNullOrEmpty(contactInfo.ContactData))
-		{
-			contactInfo = contact.ContactInfos.FirstOrDefault(e => e.ContactInfoType?.Id == 1);
-			if (contactInfo == null || string.IsNullOrEmpty(contactInfo.ContactData))
-			{
-				return BadRequest("Переданы некорректные данные.");
-			}
-		}
-
-		var wabaMessage = new WabaMessage()
-		{
-			Phone = contactInfo.ContactData,
-			Text = dto.Message ?? string.Empty
-		};
-
-		var response = await _wabaService.SendMessage(wabaNumber.ApiKey, wabaNumber.Guid, wabaMessage);
-		if (!response.Messages.Any())
+		var messageId = await _messageSentViaWabaHelper.SendToContact(contact, dto.Message, null, null, await _employeeService.GetCurrentAsync());
+		if (messageId == null)
 		{
 			return Ok("Сообщение не отправлено");
 		}
 
-		var employee = await _employeeService.GetCurrentAsync();
-
-		var messageSendByWaba = new MessageSentViaWaba
-		{
-			Type = WabaMessageType.Local,
-			WabaStatus = WabaStatus.Sent,
-			Phone = contactInfo.ContactData,
-			Content = dto.Message ?? string.Empty,
-			SendBy = employee,
-			WabaNumber = wabaNumber,
-			Contact = contact,
-			MessageId = response.Messages.First().Id,
-			CreatedOn = DateTime.UtcNow,
-			SendOn = DateTime.UtcNow,
-			TypeMessage = WabaTypeMessage.Incoming
-		};
-
-		await _messageSentViaWabaRepository.SaveAsync(messageSendByWaba);
-		await _correspondenceHub.Clients.All.SendAsync(CorrespondenceHub.RefreshCorrespondence, CorrespondenceHub.GroupName(EntityType.Contact, dto.ContactId));
-		return Ok(new ContactWabaMessageDto { Message = response.Messages.First().Id });
+		return Ok(new ContactWabaMessageDto { Message = messageId });
 	}
 
 	[HttpGet]

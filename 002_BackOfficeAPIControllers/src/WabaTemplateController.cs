@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -11,8 +10,8 @@ using CALVIREL.Common.Services.Interfaces;
 using Calvirel.Messenger.Client.Abstractions;
 using Calvirel.Messenger.Client.Infrastructure.Waba;
 using Calvirel.Messenger.Grpc;
-using Calvirel.Messenger.Grpc.GetTemplates.Types;
-using Calvirel.Messenger.Grpc.PutTemplate.Types;
+using static Calvirel.Messenger.Grpc.GetTemplates.Types;
+using static Calvirel.Messenger.Grpc.PutTemplate.Types;
 using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -187,7 +186,7 @@ public class WabaTemplateController(
         if (model == null)
             return Ok(new WabaTemplateForGridDto());
 
-        return Ok(model);
+        return Ok<WabaTemplateForGridDto>(model);
     }
 
     [HttpPost]
@@ -196,7 +195,7 @@ public class WabaTemplateController(
     public async Task<IActionResult> CreateTemplate(WabaNewTemplateDto dto)
     {
         //Получить апи ключ от waba номера
-        var number = await wabaNumberRepository.Query().Where(n => n.Id == dto.Number.Id)
+        var number = await wabaNumberRepository.Query().Where(n => n.Number == dto.Phone)
             .Select(n => new WabaNumber { Id = n.Id, ApiKey = n.ApiKey, Guid = n.Guid }).FirstOrDefaultAsync();
 
         //проверка ключа
@@ -211,8 +210,8 @@ public class WabaTemplateController(
 
         // The gateway expects an ISO 639-1 code. If no language was chosen, or its Id is not
         // found, an empty string is sent.
-        var language = dto.Language != null
-            ? await languageWorldRepository.Query().Where(e => e.Id == dto.Language.Id)
+        var language = dto.LanguageId != null
+            ? await languageWorldRepository.Query().Where(e => e.Id == dto.LanguageId)
                   .Select(e => e.ISO639_1)
                   .FirstOrDefaultAsync() ??
               string.Empty
@@ -235,11 +234,11 @@ public class WabaTemplateController(
                 Parameters = [],
                 SubType = string.Empty
             });
-        if (dto.Content.HasValue())
+        if (dto.BodyText.HasValue())
             temp.Add(new ComponentInfo()
             {
                 Type = "body".ToUpper(),
-                Text = dto.Content,
+                Text = dto.BodyText,
                 Buttons = [],
                 Example = new ExampleInfo() {HeaderText = []},
                 Parameters = [],

@@ -21,5 +21,7 @@ public enum CabinetLoginSource
     PassengerApp = 3,
     /// <summary> Такси на мероприятии </summary>
     [Description("Такси на мероприятии")]
-    TaxiApp = 4
+    TaxiApp = 4,
+    /// <summary> The event taxi app (TaxiApp). </summary>
+    Taxi = TaxiApp
 }

@@ -19,4 +19,8 @@ public enum ConstOrdersStatus
     Test = 4,
     [Description("Не заказывали")]
     NotOrdered = 5,
+    [Description("Да")]
+    Yes = 6,
+    [Description("Нет")]
+    No = 7,
 }

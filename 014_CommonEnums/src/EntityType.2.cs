@@ -786,4 +786,12 @@ public enum EntityType
     /// <summary> Группа проектов / процессов (её начальный статус берётся из этой воронки) </summary>
     [Description("Группа проектов / процессов")]
     ParentTicket = 166,
+
+    /// <summary> Туристический лид (лид с формы ВК, воронка туристических лидов); 167 is taken by DeliveryCalculatorTender (deals) </summary>
+    [Description("Туристический лид")]
+    TourismLead = 168,
+
+    /// <summary> Тип контрагента (его начальный статус берётся из этой воронки) </summary>
+    [Description("Тип контрагента")]
+    CustomerType = 169,
 }

@@ -1533,7 +1533,12 @@ namespace Common.Enums
         Vk = 35,
         OtherSites = 44,
         Gis2Paid = 45,
-        Email = 49
+        Email = 49,
+
+        /// <summary>
+        /// A free call tracked by Roistat.
+        /// </summary>
+        RoistatFreeCall = 50
     }
 
     /// <summary>
@@ -1716,7 +1721,12 @@ namespace Common.Enums
         /// Бесплатный лид (способ по умолчанию для лидов такси и телемаркетинга)
         /// </summary>
         [Description("Бесплатный")]
-        Costless = 25
+        Costless = 25,
+
+        /// <summary>
+        /// The lead could not be transferred (an outside form or call that is not passed on).
+        /// </summary>
+        CanNotTransfer = 26
     }
 
     /// <summary>

@@ -605,6 +605,16 @@ public enum WabaTemplateButtonType
     /// </summary>
     [Description("Ссылка")]
     Url = 4,
+
+    /// <summary>
+    /// The messenger's PHONE_NUMBER button (PhoneNumber).
+    /// </summary>
+    Phone = PhoneNumber,
+
+    /// <summary>
+    /// A button of a type the messenger names otherwise.
+    /// </summary>
+    CallToAction = 5,
 }
 
 /// <summary>
@@ -653,6 +663,11 @@ public enum WabaTemplateFormatComponent
     /// </summary>
     [Description("Видео")]
     Video = 3,
+
+    /// <summary>
+    /// The messenger's "document" header (Document).
+    /// </summary>
+    File = Document,
 }
 
 /// <summary>

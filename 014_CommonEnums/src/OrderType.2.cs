@@ -57,5 +57,10 @@ public enum OrderType
     /// <summary>Заказ / регулярный заказ: the kinds the marketing report counts a site's orders by.</summary>
     Order,
     ConstOrder,
-    CourierDelivery
+    CourierDelivery,
+
+    /// <summary>Заказные, регулярные и индивидуальные перевозки: the order kinds a customer type's category sorts by.</summary>
+    [Description("Заказные")] Chartered,
+    [Description("Регулярные")] Regular,
+    [Description("Индивидуальные")] Individual
 }

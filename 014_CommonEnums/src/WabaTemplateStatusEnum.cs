@@ -14,6 +14,7 @@ namespace Common.Enums
         Approved, // Одобрен
 
         [Description("Отклонено")]
-        Rejected // Отказано
+        Rejected, // Отказано
+        OnReview = Pending // the messenger's status for a template under review
     }
 }

@@ -251,4 +251,179 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("79004441122", phones["driverPhone"]!.GetValue<string>());
         Assert.Equal("79001230000", phones["managerPhone"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task ClientMassOperation_MovesClientsWithinTheirPipelineAndTheStatusReportCountsThem()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var pipeline = new Pipeline { Name = "Клиенты", Type = Common.Enums.EntityType.Client };
+        var other = new Pipeline { Name = "Другая", Type = Common.Enums.EntityType.Client };
+        var first = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true, SortIndex = 1 };
+        var second = new PipelineStatus { Name = "В работе", Pipeline = pipeline, SortIndex = 2 };
+        var elsewhere = new PipelineStatus { Name = "Чужой", Pipeline = other };
+        var moved = new Client { Name = "Переводимый", PipelineStatus = first, CreatedOn = DateTime.UtcNow.AddDays(-5) };
+        var kept = new Client { Name = "Из другой воронки", PipelineStatus = elsewhere, CreatedOn = DateTime.UtcNow.AddDays(-5) };
+        var segment = new ClientSegment { Name = "Сегмент" };
+        foreach (var entity in new BaseModel[] { pipeline, other, first, second, elsewhere, moved, kept, segment })
+        {
+            session.Save(entity);
+        }
+
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var changed = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/ChangeItemsFromMassOperation",
+            new { Items = new[] { moved.Id, kept.Id }, Status = second.Id, Segment = segment.Id }));
+        var report = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/ClientStatusMovementReport",
+            new { Pipeline = pipeline.Id, DateStart = DateTime.UtcNow.Date.AddDays(-1), DateEnd = DateTime.UtcNow.Date }));
+        var list = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/GetForListRoute", new { Pipeline = pipeline.Id }));
+
+        Assert.True(changed.GetValue<bool>());
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(second.Id, (await check.GetAsync<Client>(moved.Id))!.PipelineStatus.Id);
+        Assert.Equal(elsewhere.Id, (await check.GetAsync<Client>(kept.Id))!.PipelineStatus.Id);
+        Assert.Equal(segment.Id, (await check.GetAsync<Client>(kept.Id))!.Segment.Id);
+        var rows = report.AsArray().ToDictionary(r => r!["pipelineStatusId"]!.GetValue<int>(), r => r!["clientDates"]!.AsArray().Select(d => d!["clients"]!.GetValue<decimal>()).ToList());
+        Assert.Equal([1m, 0m], rows[first.Id]);
+        Assert.Equal([0m, 1m], rows[second.Id]);
+        Assert.Equal("Переводимый", Assert.Single(list.AsArray())!["name"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task ClientMassOperation_CreatesDealsOnlyWithAResponsibleAndLeadsForEachClient()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var pipeline = new Pipeline { Name = "Доставка", Type = Common.Enums.EntityType.DeliveryDeal };
+        var start = new PipelineStatus { Name = "Новая", Pipeline = pipeline, IsStart = true };
+        var owner = new Client { Name = "Клиент для сделок" };
+        foreach (var entity in new BaseModel[] { pipeline, start, owner })
+        {
+            session.Save(entity);
+        }
+
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var refused = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/MassOperations", new { Clients = new[] { owner.Id }, Pipeline = pipeline.Id }));
+        var made = await ApiFactory.Data(await client.PostAsJsonAsync("api/Client/MassOperations",
+            new { Clients = new[] { owner.Id }, Pipeline = pipeline.Id, Responsible = factory.AdminId }));
+        await client.PostAsJsonAsync("api/Client/MassCreateLeads", new { Ids = new[] { owner.Id } });
+
+        Assert.False(refused.GetValue<bool>());
+        Assert.True(made.GetValue<bool>());
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var deal = await check.Query<BaseDeal>().SingleAsync(d => d.Client.Id == owner.Id);
+        Assert.Equal((start.Id, factory.AdminId), (deal.PipelineStatus.Id, deal.Responsible.Id));
+        var lead = await check.Query<Lead>().SingleAsync(l => l.Client.Id == owner.Id);
+        Assert.Equal(("Клиент для сделок", factory.AdminId), (lead.Name, lead.Responsible.Id));
+    }
+
+    [Fact]
+    public async Task WabaTemplate_ListsTheActiveTemplatesAndRefusesANumberWithoutAKey()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var number = new WabaNumber { Number = "79005550000", IsActive = true };
+        session.Save(number);
+        session.Save(new WabaTemplate { Name = "Приветствие", WabaName = "greeting_active", WabaNumber = number, IsActive = true, WabaStatus = Common.Enums.WabaTemplateStatusEnum.Approved });
+        session.Save(new WabaTemplate { Name = "Старый", WabaName = "greeting_old", WabaNumber = number, IsActive = false });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/WabaTemplate/Filtered",
+            new { IsActive = true, WabaNumbers = new[] { number.Id }, Columns = Array.Empty<string>(), Request = new { Page = 1, PageSize = 10, Sorts = Array.Empty<object>() } }));
+        var byName = await ApiFactory.Data(await client.GetAsync("api/WabaTemplate/GetTemplateByName/greeting_old"));
+        var refused = await client.PostAsJsonAsync("api/WabaTemplate/CreateTemplateRoute", new { Name = "new_one", Phone = "79005550000", BodyText = "Здравствуйте, {{1}}" });
+
+        Assert.Equal("Приветствие", Assert.Single(grid.AsArray())!["name"]!.GetValue<string>());
+        Assert.Equal("Старый", byName["name"]!.GetValue<string>());
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal("У номера не указан API ключ", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Roistat_TurnsAWebhookIntoALeadOnceWhileItIsOpen()
+    {
+        await Insert("insert into employee (id, login, is_active, utc) values (1, 'robot', true, 0), (2074, 'leads', true, 0) on conflict do nothing",
+            "insert into city (id, name) values (9, 'Москва') on conflict do nothing", "insert into site (id, name) values (1, 'ВК формы') on conflict do nothing",
+            "insert into lead_acquisition_channel (id, name) values (50, 'Roistat') on conflict do nothing",
+            "insert into lead_production_method (id, name) values (26, 'Не передать') on conflict do nothing");
+        var client = factory.CreateClient();
+        const string hook = "api/Roistat/CreateLead?title=%D0%97%D0%B0%D1%8F%D0%B2%D0%BA%D0%B0&name=%D0%98%D0%B2%D0%B0%D0%BD&phone=8%20900%20313-22-11";
+
+        var first = await client.GetFromJsonAsync<JsonNode>(hook);
+        var again = await client.GetFromJsonAsync<JsonNode>(hook);
+        var noPhone = await client.GetAsync("api/Roistat/CreateLead?name=x");
+
+        var leadId = first!["leadId"]!.GetValue<int>();
+        Assert.Equal(leadId, again!["leadId"]!.GetValue<int>());
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, noPhone.StatusCode);
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var lead = await check.GetAsync<Lead>(leadId);
+        Assert.Equal(("79003132211", "Иван", 2074), (lead!.Phone, lead.Client.Name, lead.Responsible.Id));
+        Assert.Equal("Заявка", (await check.Query<EntityComment>().SingleAsync(c => c.EntityId == leadId && c.Comment == "Заявка")).Comment);
+    }
+
+    [Fact]
+    public async Task CabinetLogin_SendsACodeByPhoneAndConfirmsOnlyThatCode()
+    {
+        await Insert("insert into contact_info_type (id) values (2) on conflict do nothing",
+            "insert into client (id, name, is_our, created_on, is_producer, site_can_find, client_type, users_hired_transport_for_deliveries, transport_company, allow_sms, refused) " +
+            "values (329804, 'Такси', false, now(), false, false, 0, 0, false, false, false) on conflict do nothing");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var contact = new Contact { Name = "Пассажир" };
+        session.Save(contact);
+        session.Save(new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 2 }, ContactData = "79006665544" });
+        session.Save(new ClientPostRelation { Client = session.Load<Client>(329804), Contact = contact });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+        async Task<HttpResponseMessage> Get(string url, params (string, string)[] headers)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            foreach (var (name, value) in headers) request.Headers.Add(name, value);
+            return await client.SendAsync(request);
+        }
+
+        var unknown = await Get("api/CabinetLogin/SendSms", ("phone", "79000000000"), ("source", "0"));
+        var loginId = (await ApiFactory.Data(await Get("api/CabinetLogin/SendSms", ("phone", "79006665544"), ("source", "0")))).GetValue<int>();
+        var code = (await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<CabinetLogin>(loginId))!.Code;
+        var wrong = await Get("api/CabinetLogin/CheckSmsCode", ("cabinetLoginId", loginId.ToString()), ("code", code == "1000" ? "1001" : "1000"));
+        var right = await ApiFactory.Data(await Get("api/CabinetLogin/CheckSmsCode", ("cabinetLoginId", loginId.ToString()), ("code", code)));
+
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, unknown.StatusCode);
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, wrong.StatusCode);
+        Assert.Equal("Пассажир", right["contactName"]!.GetValue<string>());
+        Assert.Equal(329804, right["clients"]![0]!["id"]!.GetValue<int>());
+        Assert.Single(await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Sms>()
+            .Where(s => s.Body == code + " - код для входа в личный кабинет").ToListAsync());
+    }
+
+    [Fact]
+    public async Task CustomerType_SavedCountsItsClientsAndShowsItsInfoWindow()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var category = new TransportWayType { Name = "Школьные", OrderType = Common.Enums.OrderType.Regular };
+        session.Save(category);
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/CustomerType", new { Name = "Школы", TransportWayType = new { category.Id }, KeyPains = "Сроки" }));
+        var id = saved["id"]!.GetValue<int>();
+        var seed = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var type = seed.Load<CustomerType>(id);
+        var withStatus = new Client { Name = "С договором", CustomerType = type, MinimumDataSet = true };
+        foreach (var entity in new BaseModel[] { new Client { Name = "Школа", CustomerType = type, MinimumDataSet = true },
+                     new Client { Name = "ТК", CustomerType = type, MinimumDataSet = true, TransportCompany = true }, withStatus,
+                     new ClientConstOrdersStatus { Client = withStatus, ConstOrdersStatus = Common.Enums.ConstOrdersStatus.Yes, From = DateTime.UtcNow } })
+            seed.Save(entity);
+        await seed.Commit();
+
+        var row = (await ApiFactory.Data(await client.PostAsJsonAsync("api/CustomerType/Filtered",
+            new { Id = id, Columns = Array.Empty<string>(), Request = new { Page = 1, PageSize = 10, Sorts = Array.Empty<object>() } }))).AsArray().Single()!;
+        var info = await ApiFactory.Data(await client.GetAsync($"api/CustomerType/GetCustomerTypeForInfoWindow/{id}"));
+        var refused = await client.PutAsJsonAsync("api/CustomerType", new { Id = 999999, Name = "Нет такого" });
+
+        Assert.Equal((1, 2), (row["clientCount"]!.GetValue<int>(), row["clientCountMds"]!.GetValue<int>()));
+        Assert.Equal("Сроки", info["keyPains"]!.GetValue<string>());
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, refused.StatusCode);
+    }
 }

@@ -19,6 +19,19 @@ public static class DateTimeExtensions
         return date.StartOfMonth().AddMonths(1).AddTicks(-1);
     }
 
+    /// <summary>
+    /// The Monday that begins the date's week.
+    /// </summary>
+    public static DateTime StartOfWeek(this DateTime date)
+    {
+        return date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
+    }
+
+    public static DateTime EndOfWeek(this DateTime date)
+    {
+        return date.StartOfWeek().AddDays(7).AddTicks(-1);
+    }
+
     public static DateTime StartOfTheYear(this DateTime date)
     {
         return new DateTime(date.Year, 1, 1, 0, 0, 0, date.Kind);

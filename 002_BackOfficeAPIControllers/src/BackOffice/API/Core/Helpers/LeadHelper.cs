@@ -291,4 +291,21 @@ public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmp
         if (!string.IsNullOrWhiteSpace(lead.Email)) result.Add((EmailType, lead.Email.Trim()));
         return result;
     }
+
+    public async Task<List<Lead>> GetByPhoneNumber(string phone) =>
+        await session.Query<Lead>().Where(l => l.Phone == phone).OrderBy(l => l.Id).ToListAsync();
+
+    public async Task<Lead> ApplyDuplicateChecks(Lead lead, List<Lead> leads)
+    {
+        if (leads.Any(l => l.PipelineStatus == null || !l.PipelineStatus.IsEnd))
+        {
+            return null;
+        }
+
+        lead.Client ??= leads.LastOrDefault(l => l.Client != null)?.Client ?? await clientHelper.GetClientByPhoneNumber(lead.Phone);
+        return lead;
+    }
+
+    public async Task SaveLeadByType(EntityType leadType, Lead lead, CancellationToken cancellationToken) =>
+        await session.SaveAsync(lead, cancellationToken);
 }

@@ -67,5 +67,19 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.SegmentName);
         Property(x => x.AllowSms);
         Property(x => x.Refused);
+        ManyToOne(x => x.CustomerType);
+        Property(x => x.MinimumDataSet);
+        Bag(x => x.ConstOrdersStatuses, c => { c.Key(k => k.Column("client_id")); c.Inverse(true); }, r => r.OneToMany());
+        ManyToOne(x => x.SupplierAttention);
+        ManyToOne(x => x.WhosePortfolioClient);
+        ManyToOne(x => x.PortfolioProcessingMethod);
+        ManyToOne(x => x.PortfolioProcessingRegularity);
+        Bag(x => x.TraceHistory, c =>
+        {
+            // entity_id points at whichever entity entity_type names: no foreign key.
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
+            c.Where($"entity_type = {(int)Common.Enums.EntityType.Client}");
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -70,6 +70,16 @@ public class Client : BaseModel
     /// </summary>
     public virtual bool TransportCompany { get; set; }
 
+    /// <summary>
+    /// The client's card holds the minimum data set (МНД).
+    /// </summary>
+    public virtual bool MinimumDataSet { get; set; }
+
+    /// <summary>
+    /// The client's constant-order statuses, per city and period.
+    /// </summary>
+    public virtual IList<ClientConstOrdersStatus> ConstOrdersStatuses { get; set; } = new List<ClientConstOrdersStatus>();
+
     public virtual Common.Enums.ClientType ClientType { get; set; }
 
     /// <summary>
@@ -143,6 +153,24 @@ public class Client : BaseModel
     /// The client refused us ("Отказано").
     /// </summary>
     public virtual bool Refused { get; set; }
+
+    /// <summary>
+    /// Тип клиента, внимание поставщику, чей портфель, способ и регулярность обработки портфеля (set by the mass operations).
+    /// </summary>
+    public virtual CustomerType CustomerType { get; set; }
+
+    public virtual SupplierAttention SupplierAttention { get; set; }
+
+    public virtual Employee WhosePortfolioClient { get; set; }
+
+    public virtual ProcessPortfolio PortfolioProcessingMethod { get; set; }
+
+    public virtual UpdateCycle PortfolioProcessingRegularity { get; set; }
+
+    /// <summary>
+    /// The client's status changes (PipelineTrace rows of EntityType.Client).
+    /// </summary>
+    public virtual ICollection<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
 
     /// <summary>
     /// The name with the client's city and the city's region, as the pick lists show it: "Name (City, Region)".

@@ -63,4 +63,20 @@ public interface ILeadHelper
     /// Makes the current employee the lead's responsible (a quick task set on the lead takes it).
     /// </summary>
     Task SetResponsibleCurrentEmployee(int leadId);
+
+    /// <summary>
+    /// The leads with this phone (raw digits), oldest first.
+    /// </summary>
+    Task<List<Lead>> GetByPhoneNumber(string phone);
+
+    /// <summary>
+    /// A new lead is a duplicate (null) while an earlier lead with its phone is still open (not in an end status);
+    /// otherwise it takes the client of the newest earlier lead, else the client whose contact has its phone.
+    /// </summary>
+    Task<Lead> ApplyDuplicateChecks(Lead lead, List<Lead> leads);
+
+    /// <summary>
+    /// Saves a new lead (of the kind it was made as).
+    /// </summary>
+    Task SaveLeadByType(Common.Enums.EntityType leadType, Lead lead, CancellationToken cancellationToken);
 }
