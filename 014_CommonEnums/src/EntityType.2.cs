@@ -793,4 +793,12 @@ public enum EntityType
     /// <summary> Тендер калькулятора доставки: the pipeline a delivery deal's calculation request starts in </summary>
     [Description("Тендер калькулятора доставки")]
     DeliveryCalculatorTender = 167,
+
+    /// <summary> Туристический лид (лид с формы ВК, воронка туристических лидов); 167 is taken by DeliveryCalculatorTender (deals) </summary>
+    [Description("Туристический лид")]
+    TourismLead = 168,
+
+    /// <summary> Тип контрагента (его начальный статус берётся из этой воронки) </summary>
+    [Description("Тип контрагента")]
+    CustomerType = 169,
 }

@@ -303,6 +303,9 @@ public static partial class EntityTypeExtensions
                 "ConnectionOfTransfers" => true,
                 "DescriptionPage" => true,
                 "ParentTicket" => true,
+                "DeliveryCalculatorTender" => true,
+                "TourismLead" => true,
+                "CustomerType" => true,
                 _ => false
             };
     }

@@ -913,6 +913,18 @@ public static partial class EntityTypeExtensions
                 value = EntityType.ParentTicket;
                 return true;
 
+            case nameof(EntityType.DeliveryCalculatorTender):
+                value = EntityType.DeliveryCalculatorTender;
+                return true;
+
+            case nameof(EntityType.TourismLead):
+                value = EntityType.TourismLead;
+                return true;
+
+            case nameof(EntityType.CustomerType):
+                value = EntityType.CustomerType;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

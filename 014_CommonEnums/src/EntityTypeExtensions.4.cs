@@ -1528,6 +1528,21 @@ public static partial class EntityTypeExtensions
             result = EntityType.ParentTicket;
             return true;
         }
+        if (toLower.Equals("DeliveryCalculatorTender".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.DeliveryCalculatorTender;
+            return true;
+        }
+        if (toLower.Equals("TourismLead".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TourismLead;
+            return true;
+        }
+        if (toLower.Equals("CustomerType".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CustomerType;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

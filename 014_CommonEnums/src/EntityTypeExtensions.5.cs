@@ -1779,6 +1779,21 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.ParentTicket;
 		    return true;
 	    }
+	    if (name.Equals("DeliveryCalculatorTender".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.DeliveryCalculatorTender;
+		    return true;
+	    }
+	    if (name.Equals("TourismLead".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TourismLead;
+		    return true;
+	    }
+	    if (name.Equals("CustomerType".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CustomerType;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

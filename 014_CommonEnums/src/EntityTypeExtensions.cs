@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 161;
+        public const int Length = 164;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -181,6 +181,9 @@ namespace Common.Enums
                 EntityType.ConnectionOfTransfers => "Стыковка пересадок",
                 EntityType.DescriptionPage => "Страница описания",
                 EntityType.ParentTicket => "Группа проектов / процессов",
+                EntityType.DeliveryCalculatorTender => "Тендер калькулятора доставки",
+                EntityType.TourismLead => "Туристический лид",
+                EntityType.CustomerType => "Тип контрагента",
                 _ => value.ToString(),
             };
         }
@@ -355,6 +358,9 @@ namespace Common.Enums
                 EntityType.ConnectionOfTransfers => true,
                 EntityType.DescriptionPage => true,
                 EntityType.ParentTicket => true,
+                EntityType.DeliveryCalculatorTender => true,
+                EntityType.TourismLead => true,
+                EntityType.CustomerType => true,
                 _ => false,
             };
         }

@@ -63,5 +63,10 @@ public enum OrderType
     Pack,
 
     /// <summary>Строительство на объекте: work on the client's site, kept out of the order journal and its autosums.</summary>
-    ConstructionAtTheFacility
+    ConstructionAtTheFacility,
+
+    /// <summary>Заказные, регулярные и индивидуальные перевозки: the order kinds a customer type's category sorts by.</summary>
+    [Description("Заказные")] Chartered,
+    [Description("Регулярные")] Regular,
+    [Description("Индивидуальные")] Individual
 }

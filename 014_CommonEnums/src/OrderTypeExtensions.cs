@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 22;
+    public const int Length = 25;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -42,6 +42,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.CourierDelivery => nameof(global::Common.Enums.OrderType.CourierDelivery),
             global::Common.Enums.OrderType.Pack => nameof(global::Common.Enums.OrderType.Pack),
             global::Common.Enums.OrderType.ConstructionAtTheFacility => nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility),
+            global::Common.Enums.OrderType.Chartered => nameof(global::Common.Enums.OrderType.Chartered),
+            global::Common.Enums.OrderType.Regular => nameof(global::Common.Enums.OrderType.Regular),
+            global::Common.Enums.OrderType.Individual => nameof(global::Common.Enums.OrderType.Individual),
             _ => value.ToString(),
         };
     }
@@ -75,6 +78,9 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.CourierDelivery  => true,
             global::Common.Enums.OrderType.Pack  => true,
             global::Common.Enums.OrderType.ConstructionAtTheFacility  => true,
+            global::Common.Enums.OrderType.Chartered  => true,
+            global::Common.Enums.OrderType.Regular  => true,
+            global::Common.Enums.OrderType.Individual  => true,
             _ => false,
         };
     }
@@ -129,6 +135,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.CourierDelivery) => true,
             nameof(global::Common.Enums.OrderType.Pack) => true,
             nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility) => true,
+            nameof(global::Common.Enums.OrderType.Chartered) => true,
+            nameof(global::Common.Enums.OrderType.Regular) => true,
+            nameof(global::Common.Enums.OrderType.Individual) => true,
             _ => false,
         };
     }
@@ -183,6 +192,9 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.CourierDelivery) => true,
             nameof(global::Common.Enums.OrderType.Pack) => true,
             nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility) => true,
+            nameof(global::Common.Enums.OrderType.Chartered) => true,
+            nameof(global::Common.Enums.OrderType.Regular) => true,
+            nameof(global::Common.Enums.OrderType.Individual) => true,
             _ => false,
         };
     }
@@ -396,6 +408,21 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.ConstructionAtTheFacility;
                 return true;
             }
+            case string value23 when value23.Equals(nameof(global::Common.Enums.OrderType.Chartered), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Chartered;
+                return true;
+            }
+            case string value24 when value24.Equals(nameof(global::Common.Enums.OrderType.Regular), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Regular;
+                return true;
+            }
+            case string value25 when value25.Equals(nameof(global::Common.Enums.OrderType.Individual), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Individual;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -541,6 +568,21 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility):
             {
                 value = global::Common.Enums.OrderType.ConstructionAtTheFacility;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Chartered):
+            {
+                value = global::Common.Enums.OrderType.Chartered;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Regular):
+            {
+                value = global::Common.Enums.OrderType.Regular;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Individual):
+            {
+                value = global::Common.Enums.OrderType.Individual;
                 return true;
             }
             case var stringValue:
@@ -753,6 +795,21 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.ConstructionAtTheFacility;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Chartered).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Chartered;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Regular).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Regular;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Individual).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Individual;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -895,6 +952,21 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.ConstructionAtTheFacility;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Chartered).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Chartered;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Regular).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Regular;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Individual).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Individual;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -935,7 +1007,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.ConstOrder,
             global::Common.Enums.OrderType.CourierDelivery,
             global::Common.Enums.OrderType.Pack,
-            global::Common.Enums.OrderType.ConstructionAtTheFacility
+            global::Common.Enums.OrderType.ConstructionAtTheFacility,
+            global::Common.Enums.OrderType.Chartered,
+            global::Common.Enums.OrderType.Regular,
+            global::Common.Enums.OrderType.Individual
         };
     }
 
@@ -967,7 +1042,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.ConstOrder),
             nameof(global::Common.Enums.OrderType.CourierDelivery),
             nameof(global::Common.Enums.OrderType.Pack),
-            nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility)
+            nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility),
+            nameof(global::Common.Enums.OrderType.Chartered),
+            nameof(global::Common.Enums.OrderType.Regular),
+            nameof(global::Common.Enums.OrderType.Individual)
         };
     }
 }
