@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using AutoMapper;
-using BackOffice.API.Core.Conversion;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -20,6 +19,7 @@ using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -331,7 +331,7 @@ namespace BackOffice.API.Controllers
          // group without a ColorId gets a null colour, which becomes an empty string below.
          var pipelineStatuses = await _pipelineStatusRepository.Query()
                                                                .Where(i => i.Groups.Any(x => x.Name != null && x.Color != null))
-                                                               .Select(i => new PipelineStatus { Id = i.Id, Groups = i.Groups.ToList().Select(g => new PipelineStatusGroup { Name = g.Name, Color = g.ColorId.HasValue ? new HtmlColor { ColorValue = g.Color.ColorValue } : null }).ToList() })
+                                                               .Select(i => new PipelineStatus { Id = i.Id, Groups = i.Groups.Select(g => new PipelineStatusGroup { Name = g.Name, Color = g.ColorId.HasValue ? new HtmlColor { ColorValue = g.Color.ColorValue } : null }).ToList() })
                                                                .ToListAsync(cancellationToken);
 
          foreach (var obj in dtos)

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -10,11 +9,13 @@ using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
 using Common.Enums;
+using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Sentry;
 using System.Linq.Expressions;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -107,7 +108,7 @@ public class IncidentTicketController : TicketCommonController
         KendoHelper.UseFastSelect = true;
         (Expression<Func<IncidentTicket, IncidentTicket>> selector, KendoSelectorData[] selectors) = _incidentTicketHelper.CreateSelector(filter.Columns);
 
-        DataSourceResult resultData = await tickets.ToDataSourceResultAsync<IncidentTicket, TicketAllForGridDto>(filter.Request, selector, selectors);
+        DataSourceResult resultData = await KendoHelper.ToDataSourceResultAsync<IncidentTicket, TicketAllForGridDto>(tickets, filter.Request, selector, selectors);
 
         List<TicketAllForGridDto> result = resultData.GetData<TicketAllForGridDto>();
 

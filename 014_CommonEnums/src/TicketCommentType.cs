@@ -1,7 +1,7 @@
 namespace Common.Enums;
 
 /// <summary>
-/// Summaries list the numbers 0 to 2; they hold only while the order is kept.
+/// Summaries list the numbers 0 to 3; they hold only while the order is kept.
 /// </summary>
 public enum TicketCommentType
 {
@@ -18,5 +18,9 @@ public enum TicketCommentType
     /// <summary>
     /// 2 - Изменение в задаче
     /// </summary>
-    Change
+    Change,
+    /// <summary>
+    /// 3 - Системная запись (делегирование, создание ботом)
+    /// </summary>
+    System
 }

@@ -136,5 +136,25 @@ public enum TicketType
     /// Ошибка: a changelog entry closes a task of this type (ChangelogController)
     /// </summary>
     [Description("Ошибка")]
-    Bug = 21
+    Bug = 21,
+
+    /// <summary> The combined ticket grid's name for a plain task: the same kind as Ticket. </summary>
+    [Description("Простая задача")]
+    DevelopRequest = Ticket,
+
+    /// <summary> The combined ticket grid's name for a software development task: the same kind as DeveloperTicket. </summary>
+    [Description("Разработка софта")]
+    Developer = DeveloperTicket,
+
+    /// <summary> The combined ticket grid's name for a contract check request: the same kind as ContractCheckRequest. </summary>
+    [Description("Заявка на согласование договора")]
+    ContractCheck = ContractCheckRequest,
+
+    /// <summary> The combined ticket grid's name for a retail calculation request: the same kind as SingleCalculationRequest. </summary>
+    [Description("Розница")]
+    BaseCalculation = SingleCalculationRequest,
+
+    /// <summary> The combined ticket grid's name for a delivery calculation request: the same kind as DeliveryCalculationRequest. </summary>
+    [Description("Доставка")]
+    ErpCalculation = DeliveryCalculationRequest
 }

@@ -35,7 +35,7 @@ public static class EnumHelper
         }
 
         var given = members ?? [];
-        list.AddRange(Enum.GetValues<T>()
+        list.AddRange(Enum.GetValues<T>().Distinct()
             .Where(value => onlySelected ? given.Contains(value) : !given.Contains(value))
             .Select(value => new EnumListItem(Convert.ToInt32(value), GetText(value))));
         return list;

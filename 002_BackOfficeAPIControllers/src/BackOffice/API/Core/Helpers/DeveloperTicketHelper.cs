@@ -6,6 +6,11 @@ namespace BackOffice.API.Core.Helpers;
 
 public class DeveloperTicketHelper(ITicketHelper ticketHelper) : IDeveloperTicketHelper
 {
+    /// <summary>
+    /// The grid reads whole task records, as the tasks' grid does, so no projection is made.
+    /// </summary>
+    public (System.Linq.Expressions.Expression<Func<DeveloperTicket, DeveloperTicket>> selector, Utils.Kendo.KendoSelectorData[] data) CreateSelector(string[] columns) => (null, []);
+
     public async Task<DeveloperTicket> Update(DeveloperTicket newTicket, DeveloperTicket ticket, DeveloperTicketDto dto, DeveloperTicket old, Employee employee)
     {
         ticket.RequestLink = newTicket.RequestLink;

@@ -1,11 +1,18 @@
+using System.Linq.Expressions;
+using AutoMapper;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using CALVIREL.Common.Extensions;
+using Common.DTO;
 using Common.Enums;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepository, IPipelineStatusHelper pipelineStatusHelper) : IIncidentTicketHelper
+public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepository, IPipelineStatusHelper pipelineStatusHelper,
+    IRepository<IncidentRouting> incidentRoutingRepository, ITicketHelper ticketHelper, IEmployeeService employeeService, IMapper mapper) : IIncidentTicketHelper
 {
     /// <summary>
     /// An incident needs a name, and (unless it is a quick one) an end date no earlier than its creation; a new one starts
@@ -13,9 +20,8 @@ public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepo
     /// </summary>
     public async Task<(List<IncidentTicket>, string)> Put(IncidentTicket ticket, bool quick, bool enableAutoDistribution)
     {
-        if (string.IsNullOrWhiteSpace(ticket.Name)) return (new List<IncidentTicket>(), "Не указано название инцидента.");
-        if (!quick && ticket.DtEnd != default && ticket.DtEnd < ticket.CreatedOn.Date)
-            return (new List<IncidentTicket>(), "Срок выполнения раньше даты создания.");
+        var error = Check(ticket, ticket.CreatedOn, quick);
+        if (error != null) return (new List<IncidentTicket>(), error);
 
         ticket.PipelineStatus ??= await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.IncidentTicket);
         if (ticket.Id == 0)
@@ -23,5 +29,48 @@ public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepo
         else
             ticket = await incidentTicketRepository.MergeAsync(ticket);
         return (new List<IncidentTicket> { ticket }, null);
+    }
+
+    /// <summary>
+    /// The card is checked as an incident is, then written onto the stored incident (a new one for no id) with its area,
+    /// as a task's card is.
+    /// </summary>
+    public async Task<(List<IncidentTicket>, string)> Put(IncidentTicketDto dto, bool quick, bool enableAutoDistribution)
+    {
+        var newTicket = mapper.Map<IncidentTicket>(dto);
+        var ticket = newTicket.Id > 0 ? await incidentTicketRepository.GetByIdAsync(newTicket.Id) : new IncidentTicket();
+        if (ticket == null) return (new List<IncidentTicket>(), "Переданы некорректные данные.");
+        var error = Check(newTicket, ticket.CreatedOn, quick);
+        if (error != null) return (new List<IncidentTicket>(), error);
+
+        var old = (IncidentTicket)ticket.Clone();
+        old.Id = ticket.Id;
+        ticket.IncidentRouting = await incidentRoutingRepository.GetByIdAsync(newTicket.IncidentRouting?.Id);
+        var employee = await employeeService.GetCurrentAsync();
+        ticket = (IncidentTicket)await ticketHelper.Update(newTicket, ticket, dto, old, employee);
+        return (new List<IncidentTicket> { ticket }, null);
+    }
+
+    /// <summary>
+    /// Incidents of the chosen areas, among the tasks the task filter keeps.
+    /// </summary>
+    public IQueryable<IncidentTicket> GetFilteredQuery(IQueryable<IncidentTicket> query, IncidentTicketFilterDto filter)
+    {
+        query = ticketHelper.GetFilteredQuery(query, filter);
+        if (filter?.IncidentRouting.NeedFiltering() == true)
+            query = query.Where(t => filter.IncidentRouting.Contains(t.IncidentRouting.Id));
+        return query;
+    }
+
+    /// <summary>
+    /// The grid reads whole task records, as the tasks' grid does, so no projection is made.
+    /// </summary>
+    public (Expression<Func<IncidentTicket, IncidentTicket>> selector, KendoSelectorData[] data) CreateSelector(string[] columns) => (null, []);
+
+    private static string Check(IncidentTicket ticket, DateTime createdOn, bool quick)
+    {
+        if (string.IsNullOrWhiteSpace(ticket.Name)) return "Не указано название инцидента.";
+        if (!quick && ticket.DtEnd != default && ticket.DtEnd < createdOn.Date) return "Срок выполнения раньше даты создания.";
+        return null;
     }
 }

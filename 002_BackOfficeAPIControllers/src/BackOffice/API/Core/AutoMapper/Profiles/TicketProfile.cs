@@ -75,6 +75,11 @@ public class TicketProfile : Profile
             .ForMember(d => d.Contract, o => o.Ignore())
             .ForMember(d => d.BoundEntity, o => o.Ignore())
             .ForMember(d => d.QuickTicketType, o => o.Ignore());
+        CreateMap<BaseTicket, TicketAllForGridDto>()
+            .ForMember(d => d.TicketType, o => o.MapFrom(s => s.TicketType.ToStringFast()))
+            .ForMember(d => d.ContractorId, o => o.MapFrom(s => s.ResponsibleId))
+            .ForMember(d => d.Observers, o => o.MapFrom(s => string.Join(", ", s.Observers.Select(e => e.Initials))))
+            .ForMember(d => d.Description, o => o.MapFrom(s => s.Description ?? string.Empty));
         CreateMap<BaseTicket, TicketShortDto>()
             .ForMember(d => d.Contractor, o => o.MapFrom(s => s.Responsible))
             .ForMember(d => d.FutureTickets, o => o.Ignore())

@@ -1,5 +1,8 @@
+using System.Linq.Expressions;
 using BackOffice.API.Core.Models;
+using Common.DTO;
 using Common.Enums;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
@@ -17,4 +20,14 @@ public interface IBaseTicketHelper
     /// Adds a comment (or a log line) to a task.
     /// </summary>
     void AddNewComment(string text, BaseTicket ticket, DateTime createdOn, TicketCommentType type, Employee createdBy);
+
+    /// <summary>
+    /// The ticket filter over what every kind of ticket holds.
+    /// </summary>
+    IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, TicketFilterDto filter) where T : BaseTicket;
+
+    /// <summary>
+    /// The columns every kind of ticket shares, read from the ticket itself.
+    /// </summary>
+    (Expression<Func<BaseTicket, BaseTicket>> selector, KendoSelectorData[] data) CreateSelector(string[] columns);
 }

@@ -8,6 +8,8 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// </summary>
 public interface IDeveloperTicketHelper
 {
+    (System.Linq.Expressions.Expression<Func<DeveloperTicket, DeveloperTicket>> selector, Utils.Kendo.KendoSelectorData[] data) CreateSelector(string[] columns);
+
     /// <summary>
     /// As ITicketHelper.Update, with the request link of the card.
     /// </summary>

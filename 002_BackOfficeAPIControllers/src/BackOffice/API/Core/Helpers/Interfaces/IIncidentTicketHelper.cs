@@ -1,4 +1,7 @@
+using System.Linq.Expressions;
 using BackOffice.API.Core.Models;
+using Common.DTO;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
@@ -8,4 +11,13 @@ public interface IIncidentTicketHelper
     /// Saves a new incident (or changes one): the saved incidents, or the reason it was refused.
     /// </summary>
     Task<(List<IncidentTicket>, string)> Put(IncidentTicket ticket, bool quick, bool enableAutoDistribution);
+
+    /// <summary>
+    /// Saves the incident's card: a new one, or the stored one it names, changed as a task is.
+    /// </summary>
+    Task<(List<IncidentTicket>, string)> Put(IncidentTicketDto dto, bool quick, bool enableAutoDistribution);
+
+    IQueryable<IncidentTicket> GetFilteredQuery(IQueryable<IncidentTicket> query, IncidentTicketFilterDto filter);
+
+    (Expression<Func<IncidentTicket, IncidentTicket>> selector, KendoSelectorData[] data) CreateSelector(string[] columns);
 }

@@ -8,6 +8,8 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// </summary>
 public interface ITransportTicketHelper
 {
+    (System.Linq.Expressions.Expression<Func<TransportTicket, TransportTicket>> selector, Utils.Kendo.KendoSelectorData[] data) CreateSelector(string[] columns);
+
     /// <summary>
     /// As ITicketHelper.Update, for a transport task.
     /// </summary>
