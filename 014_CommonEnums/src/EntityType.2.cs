@@ -801,4 +801,8 @@ public enum EntityType
     /// <summary> Тип контрагента (его начальный статус берётся из этой воронки) </summary>
     [Description("Тип контрагента")]
     CustomerType = 169,
+
+    /// <summary> Область инцидента (её начальный статус — начальный статус инцидента, созданного ботом) </summary>
+    [Description("Область инцидента")]
+    IncidentRouting = 170,
 }

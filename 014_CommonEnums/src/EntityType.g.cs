@@ -306,6 +306,7 @@ public static partial class EntityTypeExtensions
                 "DeliveryCalculatorTender" => true,
                 "TourismLead" => true,
                 "CustomerType" => true,
+                "IncidentRouting" => true,
                 _ => false
             };
     }

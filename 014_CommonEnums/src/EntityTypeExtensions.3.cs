@@ -925,6 +925,10 @@ public static partial class EntityTypeExtensions
                 value = EntityType.CustomerType;
                 return true;
 
+            case nameof(EntityType.IncidentRouting):
+                value = EntityType.IncidentRouting;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 164;
+        public const int Length = 165;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -184,6 +184,7 @@ namespace Common.Enums
                 EntityType.DeliveryCalculatorTender => "Тендер калькулятора доставки",
                 EntityType.TourismLead => "Туристический лид",
                 EntityType.CustomerType => "Тип контрагента",
+                EntityType.IncidentRouting => "Область инцидента",
                 _ => value.ToString(),
             };
         }
@@ -361,6 +362,7 @@ namespace Common.Enums
                 EntityType.DeliveryCalculatorTender => true,
                 EntityType.TourismLead => true,
                 EntityType.CustomerType => true,
+                EntityType.IncidentRouting => true,
                 _ => false,
             };
         }
