@@ -12,6 +12,7 @@ public partial class InvoiceController : BaseController
 	/// chosen by filter.Id moved to the top when its recipient legal entity matches
 	/// filter.RecipientLegalEntity.
 	/// </summary>
+	[HttpPost, Route("ForList")]
 	public async Task<IActionResult> GetFilteredList(InvoiceFilterDto filter)
 	{
 		var filteredQuery = await _invoiceHelper.GetFilteredQuery(_invoiceRepository.Query(), filter);

@@ -23,6 +23,8 @@ namespace BackOffice.API.Controllers;
 
 public partial class InvoiceController : BaseController
 {
+    [HttpPut, Route("")]
+    [ProducesResponseType(typeof(Common.Code.ApiResponse<InvoiceDto>), 200)]
     public async Task<IActionResult> Save([FromBody] InvoiceDto dto)
     {
         var currentEmployee = await _employeeService.GetCurrentAsync();
@@ -160,7 +162,7 @@ public partial class InvoiceController : BaseController
         {
             //любой может снять согласование
             var lastHistory = await _auditHistoryRepository.Query()
-                .Where(e => e.EntityField == (int)EntityFieldEnum.PaymentAgreed &&
+                .Where(e => e.EntityField == AuditableEntityField.PaymentAgreed &&
                             e.EntityId == (int)entity.Id!)
                 .OrderByDescending(e => e.Id)
                 .FirstOrDefaultAsync();
@@ -245,13 +247,14 @@ public partial class InvoiceController : BaseController
         {
             var sourceLegalEntityId = dto.SourceLegalEntity?.Id;
             var invoiceDateYear = dto.InvoiceDate?.Year;
-            var maxNumber = await _invoiceRepository.Query()
+            // Numbers are kept as text: the greatest numeric one is taken.
+            var maxNumber = (await _invoiceRepository.Query()
                 .Where(i => i.SourceLegalEntity.Id == sourceLegalEntityId && invoiceDateYear == i.InvoiceDate.Value.Year)
-                .OrderByDescending(i => i.Number)
-                .Select(i => i.Number).FirstOrDefaultAsync();
+                .Select(i => i.Number).ToListAsync())
+                .Select(n => int.TryParse(n, out var number) ? number : 0).DefaultIfEmpty().Max();
             
-            entity.Number = maxNumber == 0 ? 1 : maxNumber + 1;
-            entity.ExtraName = entity.Number.ToString();
+            entity.Number = (maxNumber == 0 ? 1 : maxNumber + 1).ToString();
+            entity.ExtraName = entity.Number;
             
             foreach (var act in entity.FinActs)
             {

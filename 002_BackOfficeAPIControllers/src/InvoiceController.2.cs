@@ -16,6 +16,7 @@ using Common.Enums;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 using Utils.Kendo;
 
@@ -38,7 +39,7 @@ public partial class InvoiceController : BaseController
             query = query.Where(x => x.Invoice.ClientRecipient.Id == filter.ClientId);
 
         if (filter.StatusId.HasValue)
-            query = query.Where(x => x.Invoice.Status.Id == (int)filter.StatusId);
+            query = query.Where(x => x.Invoice.Status == (StatusProviderAccountToPay)filter.StatusId);
 
         // Запрос на возвращение общего количества записей после фильтрации.
         var totalCountQueryResult = query.ToFutureValue(x => x.Count());
@@ -62,6 +63,9 @@ public partial class InvoiceController : BaseController
         var dtos = new OrderInvoiceTransportDto
         {
             Data = invoices.MapToListOf<OrderInvoiceForGridDto>(Mapper),
+            Items = invoices.MapToListOf<OrderInvoiceDto>(Mapper),
+            Sum = invoices.Sum(x => x.Sum ?? 0m),
+            InvoicesSum = invoices.Sum(x => x.Invoice?.Sum ?? 0m),
             Total = await totalCountQueryResult.GetValueAsync()
         };
 
@@ -251,6 +255,7 @@ public partial class InvoiceController : BaseController
     }
 
 
+#if false // another version's save of PUT api/Invoice (a plain map of the DTO); the built save is .13's Save
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<InvoiceDto>), StatusCodes.Status200OK)]
@@ -268,6 +273,7 @@ public partial class InvoiceController : BaseController
 
         return await Get(entity.Id);
     }
+#endif
 
 
     [HttpGet]
@@ -296,7 +302,7 @@ public partial class InvoiceController : BaseController
         var query = _bankPaymentLinkRepository.Query().Where(i => i.Invoice.Id == id);
 
         // Выборка полей необходимых для грида.
-        query = query.Select(GetSelectorForLinks(columns));
+        query = query.Select(GetBankPaymentLinkSelector(columns ?? []));
 
         var dtos = (await query.ToListAsync()).MapToListOf<BankPaymentLinkDto>(Mapper);
 
@@ -463,7 +469,7 @@ public partial class InvoiceController : BaseController
         var html = mailHTMLHelper.ParseMail("AtMEmailReport.cshtml", context);
 
         var emails = new List<string> { "report.recipient@mail.example" };
-        GlobalEnvironment.SendMail("sales@company.example", "Отчет по переводу документов на GROUP", html, emails);
+        await HttpContext.RequestServices.GetRequiredService<IEmailService>().SendEmail(html, "Отчет по переводу документов на GROUP", "sales@company.example", "sales@company.example", emails.ToArray());
 
         var responce = new InvoiceReportATMDto {
             Count = count,

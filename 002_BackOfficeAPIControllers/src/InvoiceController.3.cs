@@ -51,7 +51,8 @@ public partial class InvoiceController : BaseController
         return Ok(await query.Select(c => new SimpleDto
         {
             Id = c.Id,
-            Value = c.InvoiceNumber
+            // The built SimpleDto carries the number as its name (no Value member).
+            Name = c.InvoiceNumber
         }).ToListAsync());
     }
 
@@ -172,12 +173,12 @@ public partial class InvoiceController : BaseController
         if (invoice.PayType == InvoicePayType.ReceivedInvoice)
         {
             specialInvoiceFact = await _finHelper.CreateSpecialInvoiceFact<InvoiceReceived>(invoice);
-            specialInvoiceFact.DocumentType = DocumentType.SpecialReceivedInvoiceFactDocument;
+            specialInvoiceFact.DocumentType = Common.Enums.DocumentType.SpecialReceivedInvoiceFactDocument;
         }
         else
         {
             specialInvoiceFact = await _finHelper.CreateSpecialInvoiceFact<InvoiceFact>(invoice);
-            specialInvoiceFact.DocumentType = DocumentType.SpecialInvoiceFactDocument;
+            specialInvoiceFact.DocumentType = Common.Enums.DocumentType.SpecialInvoiceFactDocument;
         }
 
         invoice.SpecialInvoiceFact = specialInvoiceFact;

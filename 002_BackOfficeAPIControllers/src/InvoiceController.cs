@@ -205,7 +205,7 @@ public partial class InvoiceController(IRepository<Invoice> invoiceRepository,
         Sort sort = null;
         // A NeedPaymentAgreement sort is kept off the Kendo pass and restored after it, since that
         // pass does not apply it; only the first sort is set aside, though all are cleared.
-        if (filter.Request.Sorts.Any(e => e.Member == "NeedPaymentAgreement"))
+        if (filter.Request.Sorts?.Any(e => e.Member == "NeedPaymentAgreement") == true)
         {
             sort = filter.Request.Sorts.First();
             filter.Request.Sorts.Clear();

@@ -85,7 +85,7 @@ public class NdsRateController(IRepository<NdsRate> ndsRateRepository, IMapper m
         // Projecting to a new Invoice holding only Id lets Distinct collapse several items of the
         // same invoice into one link, so an invoice with five items using this rate appears once.
         var invoices = await _invoiceItemRepository.Query()
-            .Where(i => i.NomenclatureItem.NDSRateId == id && i.Invoice != null)
+            .Where(i => i.NDSRateId == id && i.Invoice != null)
             .Select(i => i.Invoice)
             .Select(i => new Invoice { Id = i.Id })
             .Distinct()

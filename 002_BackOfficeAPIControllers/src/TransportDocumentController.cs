@@ -102,10 +102,10 @@ namespace BackOffice.API.Controllers
                     filter);
             // Paging, sorting and Kendo filters from filter.Request are applied on top of the
             // helper's query. result.Total is the count before paging.
-            var result = await _kendoHelper.ToDataSourceResultAsync<TransportDocument, TransportDocumentTransportDto>(
+            var result = await _kendoHelper.ToDataSourceResultAsync<TransportDocument, TransportDocumentDto>(
                 filteredTransportDocuments, filter.Request, cancellationToken);
 
-            var dataResult = result.GetData<TransportDocumentTransportDto>();
+            var dataResult = result.GetData<TransportDocumentDto>();
 
             // This loads every file that has a transport document across the whole table, not only
             // those for the current page. It keeps just Id, FileTypeId and TransportDocumentId so
@@ -150,7 +150,16 @@ namespace BackOffice.API.Controllers
                 }
             }
 
-            return Ok<List<TransportDocumentTransportDto>>(dataResult, result.Total);
+            // The grid's sums span every filtered document, not only this page.
+            var filteredIds = filteredTransportDocuments.Select(d => d.Id);
+            return Ok(new TransportDocumentTransportDto
+            {
+                Items = dataResult,
+                TransportDocumentSum = await _invoiceTransportDocumentRepository.Query()
+                    .Where(l => filteredIds.Contains(l.TransportDocument.Id)).SumAsync(l => (decimal?)l.Sum, cancellationToken) ?? 0m,
+                TransportVehicleVehiclePrice = await _transportDocumentRepository.Query()
+                    .Where(d => filteredIds.Contains(d.Id)).SumAsync(d => d.TransportVehicle.VehiclePrice, cancellationToken) ?? 0
+            }, result.Total);
         }
 
         /// <summary>

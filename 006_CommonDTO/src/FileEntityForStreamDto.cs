@@ -22,7 +22,7 @@ namespace Common.DTO
         public int EmloyeeLoadId { get; set; }
 
         public string EmloyeeLoadName { get; set; }
-        public DateTime LoadDateTime { get; set; }
+        public DateTime? LoadDateTime { get; set; }
         public string Number { get; set; }
         public string Contract { get; set; }
         public int ContractId { get; set; }

@@ -204,10 +204,10 @@ public partial class InvoiceFilterDto : IFilterDto, Interfaces.IContextSerializa
     public bool? WithOurClient { get; set; }
 
     [JsonPropertyName("debtorPipelineStatusGroup")]
-    public List<int> DebtorPipelineStatusGroup { get; set; }
+    public List<int> DebtorPipelineStatusGroup { get; set; } = new();
 
     [JsonPropertyName("debtPeriodType")]
-    public List<DebtPeriodTypeEnum> DebtPeriodType { get; set; }
+    public List<DebtPeriodTypeEnum> DebtPeriodType { get; set; } = new();
 
     [JsonPropertyName("hasDateNextAction")]
     public BinaryEnum? HasDateNextAction { get; set; }

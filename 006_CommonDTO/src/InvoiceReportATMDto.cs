@@ -12,6 +12,15 @@ namespace Common.DTO
         public List<ATMRow> Rows { get; set; } = new List<ATMRow>();
         public decimal FullIncome { get; set; }
 
+        /// <summary>
+        /// The invoices reported to the group from today on, those reported now, and when.
+        /// </summary>
+        public int Count { get; set; }
+
+        public int NotReported { get; set; }
+
+        public System.DateTime Date { get; set; }
+
         public static JsonSerializerContext GetContext()
         {
             return InvoiceReportATMContext.Default;

@@ -17,6 +17,13 @@ namespace Common.DTO
         public decimal Sum { get; set; }
         public decimal AccountingPeriodsSum { get; set; }
 
+        /// <summary>
+        /// The page of links as the order's invoice grid shows them, and the count of all the filter keeps.
+        /// </summary>
+        public List<OrderInvoiceForGridDto> Data { get; set; } = new();
+
+        public int Total { get; set; }
+
 
         public static JsonSerializerContext GetContext()
         {

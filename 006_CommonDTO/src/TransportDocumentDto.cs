@@ -216,6 +216,31 @@ namespace Common.DTO
         public string CreatedByName { get; set; } = string.Empty;
 
         /// <summary>
+        /// Есть карточка доставки (файл другого типа, чем подтверждение доставки)
+        /// </summary>
+        public bool HasCardFile { get; set; }
+
+        /// <summary>
+        /// Есть подтверждение доставки
+        /// </summary>
+        public bool HasProofDeliveryFile { get; set; }
+
+        /// <summary>
+        /// Файл документа - подтверждение доставки; null, когда файлов нет
+        /// </summary>
+        public bool? IsProofDeliveryFile { get; set; }
+
+        /// <summary>
+        /// Ссылка на карточку доставки (или архив с карточкой и подтверждением)
+        /// </summary>
+        public string? CardOrConfirmFileLink { get; set; }
+
+        /// <summary>
+        /// Ссылка на подтверждение доставки
+        /// </summary>
+        public string? ProofDeliveryFileLink { get; set; }
+
+        /// <summary>
         /// Static so the serialization context can be obtained from the type alone, without an
         /// instance. The context has to describe this class and every type its properties use,
         /// including SimpleDto and TransportDocumentType. A new property of a type the context does

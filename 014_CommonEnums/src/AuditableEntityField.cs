@@ -157,4 +157,9 @@ public enum AuditableEntityField
     /// When a work time was recorded (the audit history shows it in the reader's time zone).
     /// </summary>
     TimeOfWorkRecordedOn = 141,
+
+    /// <summary>
+    /// An invoice's payment agreement (who agreed it is read from the history).
+    /// </summary>
+    PaymentAgreed = 142,
 }

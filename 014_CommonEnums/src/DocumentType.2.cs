@@ -21,5 +21,9 @@ public enum DocumentType
 	WaybillReturn,
 	ClientCrosDocReturn,
 	WorkHoursReport,
-	OffsetSettlementProtocol
+	OffsetSettlementProtocol,
+	[Description("Специальная счет-фактура выставленная")]
+	SpecialInvoiceFactDocument,
+	[Description("Специальная счет-фактура полученная")]
+	SpecialReceivedInvoiceFactDocument
 }

@@ -1300,7 +1300,11 @@ namespace Common.Enums
         /// FromProducer = 5), so values cannot be cast between the two enums.
         /// </summary>
         ToClient = 1,
-        FromProducer = 2
+        FromProducer = 2,
+        Merchant = 3,
+        BankTransfer = 4,
+        LegelEntity = 5,
+        ReceivedInvoice = 6
     }
 
     /// <summary>
@@ -1396,7 +1400,14 @@ namespace Common.Enums
 
         [EnumOrder(5)]
         [Description("Юрист. Этап суда")]
-        TrialStage = 5
+        TrialStage = 5,
+        /// <summary>
+        /// Another name of Yes: the whole sum will be paid.
+        /// </summary>
+        AllAmount = Yes,
+        [EnumOrder(6)]
+        [Description("Штрихкод для Калы")]
+        BarcodeForKala = 6
     }
 
     /// <summary>

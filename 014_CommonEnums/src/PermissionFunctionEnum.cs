@@ -374,4 +374,12 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает изменять виды статей ДР")]
     Incomeandexpenseform_Modify = 85,
+    [Description("Разрешает менять ответственного по счету")]
+    EditInvoiceResponsible = 86,
+    [Description("Разрешает переносить дату документа в другой год")]
+    EditDocWithOstatOnSelf = 87,
+    [Description("Разрешает выставлять счета от юр. лиц на ОСН")]
+    CreateInvoicesWithOsn = 88,
+    [Description("Разрешает согласовывать оплату счетов")]
+    AgreePayment = 89,
 }

@@ -230,5 +230,10 @@ public enum Role
     ApprovalHead = 159,
 
     [Description("Технический центр")]
-    TechnicalCenter = 160
+    TechnicalCenter = 160,
+
+    /// <summary>
+    /// Another name of PayMaster (Кассир).
+    /// </summary>
+    Cashier = PayMaster
 }

@@ -26,5 +26,9 @@ public enum StatusProviderAccountToPay
     /// <summary>
     /// Another name of Paid.
     /// </summary>
-    Payed = Paid
+    Payed = Paid,
+    /// <summary>
+    /// Another name of WaitingForCompletion.
+    /// </summary>
+    Waiting = WaitingForCompletion
 }

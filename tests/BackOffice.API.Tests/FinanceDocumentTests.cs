@@ -6,6 +6,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
 
@@ -66,9 +67,7 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         await Insert("insert into nds_rate (id, name, rate, is_include) values (50, '10%', 10, true), (51, '5%', 5, true)");
         var invoice = new Invoice { Number = "C-7", InvoiceDate = DateTime.Today };
         await factory.Seed(invoice);
-        var line = new NomenclatureItem { Name = "Перевозка", NDSRate = new NdsRate { Id = 50 }, Number = 1, Price = 110, Sum = 100, NDSSum = 10, TotalSum = 110 };
-        await factory.Seed(line);
-        await factory.Seed(new InvoiceItem { Invoice = invoice, NomenclatureItem = line, TotalSum = 110 });
+        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Перевозка", NDSRate = new NdsRate { Id = 50 }, Number = 1, Price = 110, Sum = 100, NDSSum = 10, TotalSum = 110 });
 
         var refused = await client.DeleteAsync("api/NdsRate/delete/50");
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
@@ -237,5 +236,179 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         var saved = (await Body(created))["data"]!;
         Assert.True(saved["fictitious"]!.GetValue<bool>());
         Assert.Equal(group.Id, saved["parent"]!["id"]!.GetValue<int>());
+    }
+
+    /// <summary>
+    /// An invoice from a supplier (not ours) to our company, dated 2025-03-01, with one line of 2 × 100; the supplier's
+    /// VAT rate of 20% (included) is in force from 2024.
+    /// </summary>
+    private async Task<(Invoice invoice, object dto)> SeedInvoice(string number)
+    {
+        await Insert("insert into nds_rate (id, name, rate, is_include) values (61, '20% в счетах', 20, true) on conflict (id) do nothing");
+        var supplier = new Client { Name = "Поставщик " + number };
+        var our = new Client { Name = "Мы " + number, IsOur = true };
+        await factory.Seed(supplier, our);
+        var supplierEntity = new LegalEntity { Name = "ООО Поставщик " + number, Client = supplier };
+        var ourEntity = new LegalEntity { Name = "ООО Мы " + number, Client = our };
+        await factory.Seed(supplierEntity, ourEntity);
+        await factory.Seed(new ChangingRequisiteLegalEntity { LegalEntity = supplierEntity, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "20% в счетах", BeginningDate = new DateTime(2024, 1, 1) });
+        var invoice = new Invoice
+        {
+            Number = number, InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, Status = StatusProviderAccountToPay.NotPaid,
+            ClientSource = supplier, SourceLegalEntity = supplierEntity, ClientRecipient = our, RecipientLegalEntity = ourEntity
+        };
+        await factory.Seed(invoice);
+        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Перевозка", Number = 2, Price = 100 });
+        var dto = new
+        {
+            id = invoice.Id, extraName = number, invoiceDate = invoice.InvoiceDate, willBePaid = 1,
+            clientSource = new { id = supplier.Id }, sourceLegalEntity = new { id = supplierEntity.Id },
+            clientRecipient = new { id = our.Id }, recipientLegalEntity = new { id = ourEntity.Id }
+        };
+        return (invoice, dto);
+    }
+
+    [Fact]
+    public async Task Invoice_SaveCountsItsLinesAtTheRateInForceAndTheCardAndJournalShowTheTotal()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("101");
+
+        var saved = await client.PutAsJsonAsync("api/Invoice", dto);
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        Assert.Equal(200m, (await Body(saved))["data"]!["sum"]!.GetValue<decimal>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var line = session.Query<InvoiceItem>().Single(i => i.Invoice.Id == invoice.Id);
+        // 20% included in 200: 33.33 of VAT, 166.67 without it.
+        Assert.Equal((200m, 33.33m, 166.67m, 61), (line.TotalSum, line.NDSSum, line.Sum, line.NDSRate.Id));
+
+        var card = (await Body(await client.GetAsync($"api/Invoice/{invoice.Id}")))["data"]!;
+        Assert.Equal("101", card["extraName"]!.GetValue<string>());
+        Assert.Equal(200m, card["sum"]!.GetValue<decimal>());
+        Assert.Contains(card["printForms"]!.AsArray(), f => f!["baseUrl"]!.GetValue<string>() == $"/Print/ExportDoc?invoiceId={invoice.Id}");
+
+        var journal = await client.PostAsJsonAsync("api/Invoice/Filtered", new
+        {
+            sourceLegalEntity = invoice.SourceLegalEntity.Id,
+            request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() }, columns = Array.Empty<string>()
+        });
+        var rows = (await Body(journal))["data"]!.AsArray();
+        Assert.Equal(invoice.Id, rows.Single()!["id"]!.GetValue<int>());
+        Assert.Equal(200m, rows.Single()!["sum"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task Invoice_PayStatusFollowsItsBankPaymentsAndASaveWithoutTheRecipientIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("102");
+        var payment = new BankPayment { DateOperation = new DateTime(2025, 3, 5), RublesSurface = 50, CreatedOn = new DateTime(2025, 3, 5) };
+        await factory.Seed(payment);
+        await factory.Seed(new BankPaymentLink { BankPayment = payment, Invoice = invoice, Sum = 50 });
+
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var card = (await Body(await client.GetAsync($"api/Invoice/{invoice.Id}")))["data"]!;
+        Assert.Equal((int)StatusProviderAccountToPay.PartiallyPaid, card["status"]!.GetValue<int>());
+
+        var rest = new BankPayment { DateOperation = new DateTime(2025, 3, 6), RublesSurface = 150, CreatedOn = new DateTime(2025, 3, 6) };
+        await factory.Seed(rest);
+        await factory.Seed(new BankPaymentLink { BankPayment = rest, Invoice = invoice, Sum = 150 });
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        card = (await Body(await client.GetAsync($"api/Invoice/{invoice.Id}")))["data"]!;
+        Assert.Equal((int)StatusProviderAccountToPay.Paid, card["status"]!.GetValue<int>());
+
+        var noRecipient = JsonNode.Parse(System.Text.Json.JsonSerializer.Serialize(dto))!.AsObject();
+        noRecipient.Remove("recipientLegalEntity");
+        var refused = await client.PutAsJsonAsync("api/Invoice", noRecipient);
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("юридическое лицо получателя", (await Body(refused))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Invoice_SpreadsToOrdersWithinItsSumAndPrintsItsLines()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("103");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var order = new Order { Client = invoice.ClientRecipient, DtOrder = new DateTime(2025, 3, 2) };
+        var other = new Order { Client = invoice.ClientRecipient, DtOrder = new DateTime(2025, 3, 3) };
+        await factory.Seed(order, other);
+
+        Task<HttpResponseMessage> Attach(Order to, decimal sum) =>
+            client.PutAsJsonAsync("api/Invoice/AttachInvoiceToOrder", new { invoice = invoice.Id, order = to.Id, sum, forClient = true });
+        Assert.True((await Body(await Attach(order, 150)))["data"]!.GetValue<bool>());
+        // 50 of the 200 is left for other orders.
+        var refused = await Attach(other, 60);
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("нераспределённой части счёта", (await Body(refused))["message"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await Attach(order, 10)).StatusCode);
+
+        var links = (await Body(await client.PostAsJsonAsync("api/Invoice/OrderInvoicesForOrder", new { id = order.Id })))["data"]!;
+        Assert.Equal(150m, links["items"]!.AsArray().Single()!["sum"]!.GetValue<decimal>());
+
+        var autosums = (await Body(await client.PostAsJsonAsync("api/Invoice/LoadAutosums", new { sourceLegalEntity = invoice.SourceLegalEntity.Id })))["data"]!;
+        Assert.Equal((200m, 200m, 50m), (autosums["sum"]!.GetValue<decimal>(), autosums["unpaidSum"]!.GetValue<decimal>(), autosums["remainsForOrders"]!.GetValue<decimal>()));
+
+        var print = (await Body(await client.GetAsync($"api/Invoice/forPrint/{invoice.Id}")))["data"]!;
+        Assert.Equal("103", print["name"]!.GetValue<string>());
+        var line = print["items"]!.AsArray().Single()!;
+        Assert.Equal(("Перевозка", 200m, 33.33m), (line["name"]!.GetValue<string>(), line["totalSum"]!.GetValue<decimal>(), line["ndsSum"]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task TransportDocument_SavedDocumentComesInTheGridWithItsScanLinksAndSumsAndAVehicleIsRequired()
+    {
+        var client = await factory.SignedInClient();
+        var vehicle = new TransportVehicle { Number = "Т001ДК77", VehiclePrice = 1500000 };
+        var scanType = new FileType { Name = "Карточка доставки" };
+        await factory.Seed(vehicle, scanType);
+        var dto = new { transportVehicle = new { id = vehicle.Id }, documentType = (int)TransportDocumentType.Casco, series = "ХХХ", numberValue = "0123456789" };
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/TransportDocument", new { documentType = 1, series = "ХХХ" })).StatusCode);
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/TransportDocument", dto)))["id"]!.GetValue<int>();
+        Assert.Equal("ХХХ 0123456789", (await ApiFactory.Data(await client.GetAsync($"api/TransportDocument/{id}")))["seriesWithNumber"]!.GetValue<string>());
+        var scan = new FileEntity { Name = "карточка.pdf", Src = "/files/card.pdf", FileType = scanType, TransportDocument = new TransportDocument { Id = id } };
+        await factory.Seed(scan);
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportDocument/Filtered", new { id, request = new { page = 1, pageSize = 20 } }));
+        var row = grid["items"]!.AsArray().Single()!;
+        // Only a delivery card: both links lead to it.
+        Assert.Equal($"/FileEntity/Download?&fileId={scan.Id}&stream=true", row["cardOrConfirmFileLink"]!.GetValue<string>());
+        Assert.Equal($"/FileEntity/Download?&fileId={scan.Id}&stream=true", row["proofDeliveryFileLink"]!.GetValue<string>());
+        Assert.Equal(1500000, grid["transportVehicleVehiclePrice"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task TransportDocument_AnAttachedInvoiceAddsItsPartToTheDocumentsSumAndDetaches()
+    {
+        var client = await factory.SignedInClient();
+        var document = new TransportDocument { TransportVehicle = new TransportVehicle { Number = "Т002ДК77" }, Series = "ААА", NumberValue = "42", CreatedOn = DateTime.UtcNow };
+        var invoice = new Invoice { Number = "ТД-1", InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, FIO = "Иванов Иван Иванович" };
+        await factory.Seed(document.TransportVehicle, document, invoice);
+        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Полис", Number = 1, Price = 300, TotalSum = 300 });
+
+        Task<HttpResponseMessage> Post(string route, params (string name, string value)[] headers)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, $"api/TransportDocument/{route}");
+            foreach (var (name, value) in headers.Append(("transportDocumentId", document.Id.ToString())))
+                request.Headers.Add(name, value);
+            return client.SendAsync(request);
+        }
+
+        async Task<decimal> Sum() => (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportDocument/Filtered", new { id = document.Id })))["transportDocumentSum"]!.GetValue<decimal>();
+        var invoiceId = ("invoiceId", invoice.Id.ToString());
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await Post("PostAttachInvoice", ("invoiceId", "999999"))).StatusCode);
+        Assert.True((await ApiFactory.Data(await Post("PostAttachInvoice", invoiceId))).GetValue<bool>());
+        // Attached whole: the invoice's 300.
+        Assert.Equal(300m, await Sum());
+        Assert.True((await ApiFactory.Data(await Post("PostDetachInvoice", invoiceId))).GetValue<bool>());
+        Assert.Equal(0m, await Sum());
+
+        Assert.True((await ApiFactory.Data(await Post("SaveAttachInvoice", invoiceId, ("sum", "120.5")))).GetValue<bool>());
+        Assert.Equal(120.5m, await Sum());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal("ААА 42", (await session.GetAsync<Invoice>(invoice.Id)).TransportDocument);
+        Assert.Equal("Иванов Иван Иванович", (await session.GetAsync<TransportDocument>(document.Id)).Comment);
     }
 }

@@ -31,6 +31,6 @@ public class ChangingRequsiteLegalEntityHelper(IRepository<ChangingRequisiteLega
     public Task<NdsRate> GetNdsRateByDate(Invoice invoice, CancellationToken cancellationToken = default)
     {
         var legalEntity = invoice.ClientSource?.IsOur == true ? invoice.RecipientLegalEntity : invoice.SourceLegalEntity;
-        return GetNdsRateByDate(legalEntity, invoice.InvoiceDate, cancellationToken);
+        return GetNdsRateByDate(legalEntity, invoice.InvoiceDate ?? DateTime.Today, cancellationToken);
     }
 }

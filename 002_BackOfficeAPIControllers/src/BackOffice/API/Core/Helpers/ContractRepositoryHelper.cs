@@ -12,6 +12,21 @@ public class ContractRepositoryHelper(
     IRepository<LegalEntityContractType> contractTypeRepository,
     IPipelineStatusHelper pipelineStatusHelper) : IContractRepositoryHelper
 {
+    public async Task ChangeContract(Invoice invoice)
+    {
+        var session = contractRepository.Session;
+        foreach (var act in invoice.FinActs.Where(a => a.Contract?.Id != invoice.Contract?.Id))
+        {
+            act.Contract = invoice.Contract;
+            await session.UpdateAsync(act);
+        }
+        foreach (var payment in invoice.OrdersExpendMoney.Where(o => o.Status != StatusProviderAccountToPay.Paid && o.Contract?.Id != invoice.Contract?.Id))
+        {
+            payment.Contract = invoice.Contract;
+            await session.UpdateAsync(payment);
+        }
+    }
+
     public async Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId,
         Employee employee, string documentTypeName)
     {

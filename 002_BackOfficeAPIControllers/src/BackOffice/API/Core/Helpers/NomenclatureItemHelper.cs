@@ -35,11 +35,11 @@ public class NomenclatureItemHelper(IChangingRequsiteLegalEntityHelper changingR
         var rate = await changingRequsiteLegalEntityHelper.GetNdsRateByDate(legalEntity, date);
         if (rate == null)
             return;
-        foreach (var item in invoice.Items.Where(i => i.NomenclatureItem != null))
+        foreach (var item in invoice.Items)
         {
-            item.NomenclatureItem.NDSRate = rate;
-            CalculateSums(item.NomenclatureItem);
-            item.TotalSum = item.NomenclatureItem.TotalSum;
+            item.NDSRate = rate;
+            CalculateSums(item);
+            item.NDS = item.NDSSum;
         }
     }
 }

@@ -47,7 +47,7 @@ public class RemainsReportRepositoryHelper(IRepository<LegalEntityCash> cashRepo
             foreach (var account in accounts.OrderBy(a => a.Name))
             {
                 var movements = payments.Where(p => p.BankAccountId == account.Id)
-                    .Select(p => (p.DateOperation, Sum: p.IsDebit == true ? -p.RublesSurface : p.RublesSurface));
+                    .Select(p => (p.DateOperation, Sum: LegalEntityCashHelper.IsOutgoing(p.IsDebit, p.SourceCashId, account.Id, false) ? -p.RublesSurface : p.RublesSurface));
                 var row = Row(movements, start, account.LegalEntities.FirstOrDefault());
                 row.Id = account.Id;
                 row.Name = account.Number;

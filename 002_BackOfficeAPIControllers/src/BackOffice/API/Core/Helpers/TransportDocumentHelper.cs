@@ -13,4 +13,11 @@ public class TransportDocumentHelper(IRepository<TransportDocument> transportDoc
             .OrderByDescending(d => d.EndDate)
             .ToListAsync();
     }
+
+    public IQueryable<TransportDocument> GetFilteredQuery(IQueryable<TransportDocument> query, TransportDocumentFilterDto filter)
+    {
+        if (filter.Id > 0)
+            query = query.Where(d => d.Id == filter.Id);
+        return filter.Request?.Sorts?.Count > 0 ? query : query.OrderByDescending(d => d.CreatedOn);
+    }
 }

@@ -29,6 +29,7 @@ public class BankPaymentMap : BaseMap<BankPayment>
         ManyToOne(x => x.SourceCash);
         ManyToOne(x => x.BankAccount);
         ManyToOne(x => x.Contract);
+        ReadOnlyProperty(x => x.ContractId);
         ManyToOne(x => x.OrderExpendMoney);
         Bag(x => x.Links, c =>
         {

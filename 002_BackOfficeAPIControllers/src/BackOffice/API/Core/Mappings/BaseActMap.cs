@@ -19,6 +19,18 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         Property(x => x.OriginalReceived);
         Property(x => x.ScanReceived);
         ManyToOne(x => x.Contract);
+        ReadOnlyProperty(x => x.ContractId);
+        Property(x => x.ProducerNumber);
+        Bag(x => x.InvoiceFacts, c =>
+        {
+            c.Key(k => k.Column("act_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.AccountingPeriods, c =>
+        {
+            c.Key(k => k.Column("act_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Property(x => x.TotalSum);
         ManyToOne(x => x.IncomeAndExpenseItem);
         Bag(x => x.NomenclatureItems, c =>

@@ -17,6 +17,11 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         Property(x => x.DocDate);
         ManyToOne(x => x.ResponsibleManager);
         Property(x => x.InvoiceFactReceived);
+        ManyToOne(x => x.Act);
+        ReadOnlyProperty(x => x.ActId);
+        ManyToOne(x => x.PackingAct);
+        ReadOnlyProperty(x => x.PackingActId);
+        Property(x => x.DocumentType);
     }
 }
 

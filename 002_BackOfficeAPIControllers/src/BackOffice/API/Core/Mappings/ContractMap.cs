@@ -44,6 +44,9 @@ public class ContractMap : BaseMap<Contract>
         Property(x => x.TransferredToFinDepOn);
         Property(x => x.TransferredToLawyer);
         Property(x => x.Comment);
+        Property(x => x.IsEDM, m => m.Column("is_edm"));
+        Property(x => x.EDMOperator, m => m.Column("edm_operator"));
+        Property(x => x.EDMWorkStartedDate, m => m.Column("edm_work_started_date"));
         Property(x => x.CommentsChangedOn);
         Property(x => x.NeedPaymentAgreementSum);
         ManyToOne(x => x.NeedPaymentAgreementChangedBy);

@@ -36,5 +36,7 @@ public class FileEntityMap : BaseMap<FileEntity>
         Property(x => x.Name);
         ManyToOne(x => x.WayBill);
         ReadOnlyProperty(x => x.WayBillId);
+        ManyToOne(x => x.TransportDocument);
+        ReadOnlyProperty(x => x.TransportDocumentId);
     }
 }

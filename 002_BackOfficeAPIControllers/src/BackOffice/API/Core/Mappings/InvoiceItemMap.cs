@@ -1,14 +1,22 @@
+using NHibernate.Mapping.ByCode.Conformist;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class InvoiceItemMap : BaseMap<InvoiceItem>
+/// <summary>
+/// An invoice line is a nomenclature line: its own table keeps the invoice, the nomenclature line's table the rest.
+/// </summary>
+public class InvoiceItemMap : JoinedSubclassMapping<InvoiceItem>
 {
-    public InvoiceItemMap() : base("invoice_item")
+    public InvoiceItemMap()
     {
+        Table("invoice_item");
+        Key(k => k.Column("id"));
         ManyToOne(x => x.Invoice);
-        ReadOnlyProperty(x => x.InvoiceId);
-        Property(x => x.TotalSum);
-        ManyToOne(x => x.NomenclatureItem);
+        Property(x => x.InvoiceId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
     }
 }

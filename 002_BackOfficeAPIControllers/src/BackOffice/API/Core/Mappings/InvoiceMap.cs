@@ -8,6 +8,23 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
     public InvoiceMap() : base("invoice")
     {
         Property(x => x.InvoiceDate);
+        Property(x => x.Name, m =>
+        {
+            m.Formula("coalesce(extra_name, number)");
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.InvoiceNumber, m =>
+        {
+            m.Formula("coalesce(extra_name, number)");
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.Account);
+        Property(x => x.ReportAtm);
+        Property(x => x.IsDeleted);
+        ManyToOne(x => x.IncomeAndExpenseItem);
+        ManyToOne(x => x.SpecialInvoiceFact, m => m.Cascade(Cascade.Persist));
         Property(x => x.Status);
         ManyToOne(x => x.Responsible);
         Property(x => x.ExtraName);
@@ -22,6 +39,13 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         Property(x => x.DocumentIsBlocked);
         Property(x => x.Nds);
         Property(x => x.Comment);
+        Property(x => x.FIO);
+        Property(x => x.TransportDocument);
+        Bag(x => x.InvoiceTransportDocuments, c =>
+        {
+            c.Key(k => k.Column("invoice_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         ManyToOne(x => x.DebtStatus);
         ManyToOne(x => x.Attorney);
         ManyToOne(x => x.ClientBankAccount);

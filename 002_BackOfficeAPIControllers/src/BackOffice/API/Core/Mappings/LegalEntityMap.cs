@@ -11,6 +11,8 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.INN);
         Property(x => x.KPP);
+        Property(x => x.IsPhis);
+        Property(x => x.IsOsn);
         ManyToOne(x => x.City);
         ManyToOne(x => x.OrganisationType);
         // The same column as OrganisationType.

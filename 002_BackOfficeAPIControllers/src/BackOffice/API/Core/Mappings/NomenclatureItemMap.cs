@@ -14,6 +14,8 @@ public class NomenclatureItemMap : BaseMap<NomenclatureItem>
             m.Update(false);
         });
         ManyToOne(x => x.MeasurementUnit);
+        ManyToOne(x => x.Nomenclature);
+        Property(x => x.NDS, m => m.Column("nds"));
         Property(x => x.Num);
         Property(x => x.Name);
         Property(x => x.Number);

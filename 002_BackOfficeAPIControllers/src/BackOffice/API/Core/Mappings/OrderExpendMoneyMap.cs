@@ -36,6 +36,10 @@ public class OrderExpendMoneyMap : BaseMap<OrderExpendMoney>
         Property(x => x.MovementType);
         Bag(x => x.PaymentOrders, c => { c.Key(k => { k.Column("order_expend_money_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.BankPayments, c => { c.Key(k => { k.Column("order_expend_money_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.ExpenseFrcApproveItems, c => { c.Key(k => { k.Column("order_expend_money_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
+        Property(x => x.ApprovedDate);
+        ManyToOne(x => x.ApprovedBy);
+        Property(x => x.BankRecipient);
         Bag(x => x.PlanDueDateHistory, c => { c.Key(k => { k.Column("order_expend_money_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
     }
 }

@@ -14,5 +14,7 @@ public class OrderInvoiceMap : BaseMap<OrderInvoice>
         ReadOnlyProperty(x => x.ClientSourceId);
         Property(x => x.PayType);
         Property(x => x.Sum);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
     }
 }

@@ -8,6 +8,7 @@ public class PaymentOrderMap : BaseMap<PaymentOrder>
     {
         ManyToOne(x => x.OrderExpendMoney);
         ManyToOne(x => x.Contract);
+        ManyToOne(x => x.Approvement);
         Property(x => x.DocumentAmount);
         Property(x => x.AmountNDS);
         Property(x => x.Purpose);

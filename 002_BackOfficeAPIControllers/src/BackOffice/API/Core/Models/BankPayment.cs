@@ -69,6 +69,8 @@ public class BankPayment : BaseModel
     /// </summary>
     public virtual Contract Contract { get; set; }
 
+    public virtual int? ContractId { get; set; }
+
     /// <summary>
     /// The control payment the payment was made under.
     /// </summary>

@@ -25,6 +25,33 @@ public class BaseAct : BaseFinDocument
 
     public virtual Contract Contract { get; set; }
 
+    public virtual int? ContractId { get; set; }
+
+    /// <summary>
+    /// Номер поставщика: the number the act has in the producer's own numbering.
+    /// </summary>
+    public virtual string ProducerNumber { get; set; }
+
+    /// <summary>
+    /// The invoice-facts made from the act.
+    /// </summary>
+    public virtual IList<BaseInvoiceFact> InvoiceFacts { get; set; } = new List<BaseInvoiceFact>();
+
+    /// <summary>
+    /// The act's invoice-fact (the first made from it), if any.
+    /// </summary>
+    public virtual BaseInvoiceFact InvoiceFact => InvoiceFacts.FirstOrDefault();
+
+    /// <summary>
+    /// The management accounting periods the act is spread over.
+    /// </summary>
+    public virtual IList<ManagementAccountingPeriod> AccountingPeriods { get; set; } = new List<ManagementAccountingPeriod>();
+
+    /// <summary>
+    /// The act's full name: its kind, number and date.
+    /// </summary>
+    public virtual string ActFullName => $"{(this is PackingAct ? "Товарная накладная" : "Акт")} № {Number} от {DocDate:dd.MM.yyyy}";
+
     /// <summary>
     /// Сумма акта.
     /// </summary>

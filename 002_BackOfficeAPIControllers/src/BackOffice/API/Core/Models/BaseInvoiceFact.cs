@@ -18,5 +18,34 @@ public class BaseInvoiceFact : BaseFinDocument
     /// </summary>
     public virtual bool InvoiceFactReceived { get; set; }
 
+    /// <summary>
+    /// The act the invoice-fact is made from.
+    /// </summary>
+    public virtual BaseAct Act { get; set; }
+
+    public virtual int? ActId { get; set; }
+
+    /// <summary>
+    /// The packing act (товарная накладная) the invoice-fact goes with.
+    /// </summary>
+    public virtual PackingAct PackingAct { get; set; }
+
+    public virtual int? PackingActId { get; set; }
+
+    /// <summary>
+    /// The printed document's kind (a special invoice-fact has its own).
+    /// </summary>
+    public virtual Common.Enums.DocumentType? DocumentType { get; set; }
+
+    /// <summary>
+    /// The invoices of its act and packing act.
+    /// </summary>
+    public virtual IList<Invoice> Invoices => (Act?.InvoiceActs ?? []).Concat(PackingAct?.InvoiceActs ?? [])
+        .Where(l => l.Invoice != null).Select(l => l.Invoice).Distinct().ToList();
+
+    public virtual string ShortInvoiceFactFileName => $"Счет-фактура № {Number} от {DocDate:dd.MM.yyyy}";
+
+    public virtual string ShortInvoiceFactDate => DocDate.ToString("dd.MM.yyyy");
+
     public override string EntityUrl => $"/InvoiceFact/EditInvoiceFact/{Id}";
 }

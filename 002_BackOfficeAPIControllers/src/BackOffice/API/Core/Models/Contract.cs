@@ -107,6 +107,15 @@ public class Contract : BaseModel
 
     public virtual string Comment { get; set; }
 
+    /// <summary>
+    /// The counterparty exchanges documents electronically (ЭДО), through EDMOperator since EDMWorkStartedDate.
+    /// </summary>
+    public virtual bool IsEDM { get; set; }
+
+    public virtual string EDMOperator { get; set; }
+
+    public virtual DateTime? EDMWorkStartedDate { get; set; }
+
     public virtual DateTime? CommentsChangedOn { get; set; }
 
     public virtual decimal NeedPaymentAgreementSum { get; set; }

@@ -89,4 +89,11 @@ public class FileEntity : BaseModel
     public virtual WayBill WayBill { get; set; }
 
     public virtual int? WayBillId { get; set; }
+
+    /// <summary>
+    /// The vehicle's document the scan belongs to.
+    /// </summary>
+    public virtual TransportDocument TransportDocument { get; set; }
+
+    public virtual int? TransportDocumentId { get; set; }
 }

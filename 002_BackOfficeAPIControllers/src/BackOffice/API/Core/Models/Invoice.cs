@@ -9,7 +9,54 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class Invoice : BaseFinDocument
 {
-    public virtual DateTime InvoiceDate { get; set; }
+    public virtual DateTime? InvoiceDate { get; set; }
+
+    /// <summary>
+    /// The invoice's name: the number the issuer wrote, else its own number (a formula column, so queries can read it).
+    /// </summary>
+    public virtual string Name { get; set; }
+
+    /// <summary>
+    /// The same number under the name the invoice lists search by.
+    /// </summary>
+    public virtual string InvoiceNumber { get; set; }
+
+    /// <summary>
+    /// Лицевой счет: the account the invoice is booked under (a "-И" ending is changed to "-G" once reported to the group).
+    /// </summary>
+    public virtual string Account { get; set; }
+
+    /// <summary>
+    /// When the invoice was last reported to the group (the ATM report).
+    /// </summary>
+    public virtual DateTime? ReportAtm { get; set; }
+
+    public virtual bool IsDeleted { get; set; }
+
+    /// <summary>
+    /// Статья доходов и расходов.
+    /// </summary>
+    public virtual IncomeAndExpenseItem IncomeAndExpenseItem { get; set; }
+
+    /// <summary>
+    /// The special invoice-fact made for the invoice itself (not through an act).
+    /// </summary>
+    public virtual BaseInvoiceFact SpecialInvoiceFact { get; set; }
+
+    /// <summary>
+    /// The print forms of the invoice and its documents (filled for a card, not stored).
+    /// </summary>
+    public virtual List<Common.DTO.InvoicePrintFormDto> PrintForms { get; set; } = new();
+
+    /// <summary>
+    /// The sum above which a payment needs an agreement (filled for a card, not stored).
+    /// </summary>
+    public virtual int PaymentAgreementSum { get; set; }
+
+    /// <summary>
+    /// Whether paying the invoice needs an agreement (filled by IInvoiceHelper.SetNeedPaymentAgreement, not stored).
+    /// </summary>
+    public virtual bool NeedPaymentAgreement { get; set; }
 
     public virtual StatusProviderAccountToPay Status { get; set; }
 
@@ -28,6 +75,7 @@ public class Invoice : BaseFinDocument
 
     public virtual InvoiceWillBePaid WillBePaid { get; set; }
 
+    [Attributes.Auditable(AuditableEntityField.PaymentAgreed)]
     public virtual bool PaymentAgreed { get; set; }
 
     public virtual bool OnlyForAccounting { get; set; }
@@ -44,6 +92,18 @@ public class Invoice : BaseFinDocument
     public virtual bool Nds { get; set; }
 
     public virtual string Comment { get; set; }
+
+    /// <summary>
+    /// Whose vehicle document the invoice pays (full name); the linked document takes it as its comment.
+    /// </summary>
+    public virtual string FIO { get; set; }
+
+    /// <summary>
+    /// The number of the vehicle document the invoice pays.
+    /// </summary>
+    public virtual string TransportDocument { get; set; }
+
+    public virtual IList<InvoiceTransportDocument> InvoiceTransportDocuments { get; set; } = new List<InvoiceTransportDocument>();
 
     public virtual InvoiceDebtStatus DebtStatus { get; set; }
 
@@ -90,7 +150,7 @@ public class Invoice : BaseFinDocument
     /// <summary>
     /// Сумма НДС: the sum of its lines' VAT.
     /// </summary>
-    public virtual decimal NdsSum => Items.Sum(i => i.NomenclatureItem?.NDSSum ?? 0m);
+    public virtual decimal NdsSum => Items.Sum(i => i.NDSSum);
 
     /// <summary>
     /// Оплачено: the parts of bank payments linked to the invoice.
@@ -103,6 +163,47 @@ public class Invoice : BaseFinDocument
     /// The part of the invoice no order takes yet.
     /// </summary>
     public virtual decimal RemainsForOrders => Sum - InvoiceLinks.Sum(l => l.Sum ?? 0m);
+
+    /// <summary>
+    /// The part no order takes yet, to the kopeck and never below zero.
+    /// </summary>
+    public virtual decimal RemainsForOrdersNormalized => Math.Max(0m, Math.Round(RemainsForOrders, 2));
+
+    /// <summary>
+    /// What the bank payments have not yet paid.
+    /// </summary>
+    public virtual decimal RemainsBp => UnpaidSum;
+
+    /// <summary>
+    /// Paid in full by bank payments.
+    /// </summary>
+    public virtual bool IsPayedByBp => Sum > 0m && PaidSum >= Sum;
+
+    /// <summary>
+    /// The acts issued against the invoice.
+    /// </summary>
+    public virtual IList<BaseAct> FinActs => InvoiceActs.Where(l => l.Act != null).Select(l => l.Act).Distinct().ToList();
+
+    /// <summary>
+    /// Another name of FinActs.
+    /// </summary>
+    public virtual IList<BaseAct> Acts => FinActs;
+
+    /// <summary>
+    /// The invoice-facts of its acts, and its special invoice-fact.
+    /// </summary>
+    public virtual IList<BaseInvoiceFact> InvoiceFacts => FinActs.SelectMany(a => a.InvoiceFacts)
+        .Concat(SpecialInvoiceFact == null ? Enumerable.Empty<BaseInvoiceFact>() : new[] { SpecialInvoiceFact }).Distinct().ToList();
+
+    /// <summary>
+    /// The invoice as a list shows it: its number, date and sum.
+    /// </summary>
+    public virtual string ComboText => $"Счет № {Name} от {InvoiceDate:dd.MM.yyyy} на сумму {Sum:n2}";
+
+    /// <summary>
+    /// The short name of its file: the number and date.
+    /// </summary>
+    public virtual string ShortInvoiceFileName => $"Счет № {Name} от {InvoiceDate:dd.MM.yyyy}";
 
     /// <summary>
     /// The pay status from the linked bank payments: paid once they cover the sum, partly paid while they cover a part,

@@ -1,18 +1,11 @@
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// A line of an invoice.
+/// A line of an invoice: a nomenclature line (what is sold, its VAT rate, unit, quantity, price and sums) of its invoice.
 /// </summary>
-public class InvoiceItem : BaseModel
+public class InvoiceItem : NomenclatureItem
 {
     public virtual Invoice Invoice { get; set; }
 
     public virtual int? InvoiceId { get; set; }
-
-    public virtual decimal TotalSum { get; set; }
-
-    /// <summary>
-    /// The line's nomenclature, VAT rate, unit, price and sums.
-    /// </summary>
-    public virtual NomenclatureItem NomenclatureItem { get; set; }
 }

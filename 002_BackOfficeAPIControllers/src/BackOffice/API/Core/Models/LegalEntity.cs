@@ -13,6 +13,21 @@ public class LegalEntity : BaseReferenceModel
 
     public virtual string KPP { get; set; }
 
+    /// <summary>
+    /// Физическое лицо (an individual, not a company).
+    /// </summary>
+    public virtual bool IsPhis { get; set; }
+
+    /// <summary>
+    /// On the general tax system (ОСН): its documents carry VAT.
+    /// </summary>
+    public virtual bool IsOsn { get; set; }
+
+    /// <summary>
+    /// One of our own companies: its client is ours.
+    /// </summary>
+    public virtual bool IsOur => Client?.IsOur == true;
+
     public virtual City City { get; set; }
 
     public virtual OrganisationType OrganisationType { get; set; }

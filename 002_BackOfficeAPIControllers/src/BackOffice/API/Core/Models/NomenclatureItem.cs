@@ -5,6 +5,11 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class NomenclatureItem : BaseModel
 {
+    /// <summary>
+    /// Номенклатура.
+    /// </summary>
+    public virtual FinNomenclature Nomenclature { get; set; }
+
     public virtual NdsRate NDSRate { get; set; }
 
     public virtual int? NDSRateId { get; set; }
@@ -31,6 +36,11 @@ public class NomenclatureItem : BaseModel
     /// Сумма НДС.
     /// </summary>
     public virtual decimal NDSSum { get; set; }
+
+    /// <summary>
+    /// Сумма НДС as the line was given it (the DTO's nullable NDS beside NDSSum).
+    /// </summary>
+    public virtual decimal? NDS { get; set; }
 
     /// <summary>
     /// Стоимость всего.

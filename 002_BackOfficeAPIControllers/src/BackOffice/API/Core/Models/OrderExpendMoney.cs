@@ -90,6 +90,30 @@ public class OrderExpendMoney : BaseModel
 
     public virtual IList<BankPayment> BankPayments { get; set; } = new List<BankPayment>();
 
+    /// <summary>
+    /// The financial responsibility centres' approval lines of the payment.
+    /// </summary>
+    public virtual IList<ExpenseFrcApproveItem> ExpenseFrcApproveItems { get; set; } = new List<ExpenseFrcApproveItem>();
+
+    public virtual DateTime? ApprovedDate { get; set; }
+
+    public virtual Employee ApprovedBy { get; set; }
+
+    /// <summary>
+    /// Whose bank the payment goes to.
+    /// </summary>
+    public virtual BankRecipientEnum? BankRecipient { get; set; }
+
+    /// <summary>
+    /// How far it is paid, from its pay status.
+    /// </summary>
+    public virtual PaymentState PaymentState => Status switch
+    {
+        StatusProviderAccountToPay.Paid => PaymentState.Paid,
+        StatusProviderAccountToPay.PartiallyPaid => PaymentState.PartiallyPaid,
+        _ => PaymentState.NotPaid
+    };
+
     public virtual IList<OrderExpendMoneyPlanDueDateHistory> PlanDueDateHistory { get; set; } = new List<OrderExpendMoneyPlanDueDateHistory>();
 
     /// <summary>

@@ -22,4 +22,8 @@ public class OrderInvoice : BaseModel
     public virtual InvoicePayType PayType { get; set; }
 
     public virtual decimal? Sum { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
 }

@@ -10,6 +10,11 @@ public class PaymentOrder : BaseModel
     public virtual Contract Contract { get; set; }
 
     /// <summary>
+    /// The approval line the payment order was made under.
+    /// </summary>
+    public virtual ExpenseFrcApproveItem Approvement { get; set; }
+
+    /// <summary>
     /// Сумма документа.
     /// </summary>
     public virtual decimal? DocumentAmount { get; set; }

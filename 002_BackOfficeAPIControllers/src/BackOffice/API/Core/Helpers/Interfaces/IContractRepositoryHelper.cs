@@ -10,4 +10,9 @@ public interface IContractRepositoryHelper
     /// </summary>
     Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId, Employee employee,
         string documentTypeName);
+
+    /// <summary>
+    /// After an invoice's contract changes, its acts and its control payments not yet paid are moved to that contract.
+    /// </summary>
+    Task ChangeContract(Invoice invoice);
 }

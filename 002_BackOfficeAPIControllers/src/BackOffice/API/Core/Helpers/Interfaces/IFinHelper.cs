@@ -16,4 +16,32 @@ public interface IFinHelper
     /// The next code of a coded reference (bank account ...): one more than the greatest numeric Code its records have.
     /// </summary>
     Task<string> GenerateCode<T>() where T : BaseModel;
+
+    /// <summary>
+    /// The print forms of the invoices, acts and invoice-facts given: one a document, each printed through the
+    /// BackOffice's Print/ExportDoc (acts also as e-document XML).
+    /// </summary>
+    List<Common.DTO.InvoicePrintFormDto> GetInvoiceForm(List<Invoice> invoices, List<BaseAct> acts = null, List<BaseInvoiceFact> invoiceFacts = null);
+
+    /// <summary>
+    /// A special invoice-fact for the invoice itself: its number, date, sides and responsible, saved.
+    /// </summary>
+    Task<T> CreateSpecialInvoiceFact<T>(Invoice invoice) where T : BaseInvoiceFact, new();
+
+    /// <summary>
+    /// The next number of an act in the producer's numbering between the two legal entities: one more than the
+    /// greatest numeric producer number of their acts.
+    /// </summary>
+    Task<string> GenerateProducerNumberForAct(int sourceLegalEntityId, int recipientLegalEntityId);
+
+    /// <summary>
+    /// The sum less the VAT the rate includes in it (rounded to the kopeck); null without a rate.
+    /// </summary>
+    decimal? GetWithoutNDS(decimal sum, NdsRate ndsRate);
+
+    /// <summary>
+    /// Keeps the sums spread from the invoice to orders within the invoice's sum: when its order links add up to
+    /// more, the latest links are cut down (to zero at least) until they fit.
+    /// </summary>
+    Task UpdateDistributedSums(Invoice invoice);
 }

@@ -9,4 +9,9 @@ public interface ITransportDocumentHelper
     /// The documents of these vehicles, the latest ending first.
     /// </summary>
     Task<List<TransportDocument>> GetDocumentForVehicles(IEnumerable<int> vehicleIds);
+
+    /// <summary>
+    /// The documents the grid's filter names (one document by Id), the newest first unless the grid sorts.
+    /// </summary>
+    IQueryable<TransportDocument> GetFilteredQuery(IQueryable<TransportDocument> query, TransportDocumentFilterDto filter);
 }

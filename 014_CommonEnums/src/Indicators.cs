@@ -1,0 +1,12 @@
+namespace Common.Enums;
+
+/// <summary>
+/// The ids of the business figures (TypesOfDifferentBusinessIndicators) that the code reads.
+/// </summary>
+public enum Indicators
+{
+    /// <summary>
+    /// Ставка стоимости: the figure an invoice's payment agreement is weighed with.
+    /// </summary>
+    CostRate = 1
+}

@@ -1,0 +1,12 @@
+namespace Common.Enums;
+
+/// <summary>
+/// The ids of the organisation type (ОКОПФ) rows that the code names.
+/// </summary>
+public enum OrganisationOKOPF
+{
+    /// <summary>
+    /// Некоммерческая организация.
+    /// </summary>
+    NKO = 1
+}
