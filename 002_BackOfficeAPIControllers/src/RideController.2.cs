@@ -97,91 +97,61 @@ public partial class RideController : BaseController
         return Ok(result.GetData<RideForControlGridDto>(), result.Total);
     }
 
-#if false // Another version's producer report: the ride's departure points, car, garage number, billing and mileage fields of
-    // an outside carrier's rides, which no built Ride holds.
+    /// <summary>
+    /// The carrier's rides (ClientId, ProducerId, ProducerIds, Producers name the carriers) in the period (DateStart/DateFrom to
+    /// DateEnd/DateTo, by the order's creation when FilterByCreatedOn, else by the ride's date), with the footer's planned sums
+    /// over all of them: revenue is the client's price, consumption the carrier's.
+    /// </summary>
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<ProducerReportForGridTrasportDto>), StatusCodes.Status200OK)]
     [Route("GetProducerReport")]
     public async Task<IActionResult> PostProducerReport(ProducerReportFilterDto filter)
     {
-        var query = _rideRepository.Query().Where(r => r.IsConst);
+        var query = _rideRepository.Query().Where(r => r.Producer != null);
         if (filter.ClientId != null)
         {
-            query = query.Where(o => o.Producer != null && o.Producer.Id == filter.ClientId);
+            query = query.Where(o => o.Producer.Id == filter.ClientId);
         }
 
-        if (filter.Producers is { Length: > 0 })
+        if (filter.ProducerId != null)
         {
-            query = query.Where(o => o.Producer != null && filter.Producers.Contains(o.Producer.Id));
+            query = query.Where(o => o.Producer.Id == filter.ProducerId);
         }
 
-        if (filter.GarageNumbers is { Length: > 0 })
+        var producers = (filter.Producers ?? []).Concat(filter.ProducerIds ?? []).ToList();
+        if (producers.Count > 0)
         {
-            query = query.Where(o => o.GarageNumber != null && filter.GarageNumbers.Contains(o.GarageNumber));
+            query = query.Where(o => producers.Contains(o.Producer.Id));
         }
 
         if (filter.DepartureCityIds is { Length: > 0 })
         {
-            query = query.Where(o => o.DepartureCity != null && filter.DepartureCityIds.Contains(o.DepartureCity.Id));
+            query = query.Where(o => o.City != null && filter.DepartureCityIds.Contains(o.City.Id));
         }
 
-        if (filter.DepartureStartPoints is { Length: > 0 })
+        var dateStart = filter.DateStart ?? filter.DateFrom;
+        var dateEnd = filter.DateEnd ?? filter.DateTo;
+        if (filter.FilterByCreatedOn)
         {
-            query = query.Where(o => o.DepartureStartPoint != null && filter.DepartureStartPoints.Contains(o.DepartureStartPoint));
+            if (dateStart != null) query = query.Where(o => o.Order.CreatedOn >= dateStart);
+            if (dateEnd != null) query = query.Where(o => o.Order.CreatedOn <= dateEnd);
         }
-
-        if (filter.DepartureEndPoints is { Length: > 0 })
+        else
         {
-            query = query.Where(o => o.DepartureEndPoint != null && filter.DepartureEndPoints.Contains(o.DepartureEndPoint));
+            if (dateStart != null) query = query.Where(o => o.DtRide >= dateStart);
+            if (dateEnd != null) query = query.Where(o => o.DtRide <= dateEnd);
         }
 
-        if (filter.Regions is { Length: > 0 })
+        var result = await _kendoHelper.ToDataSourceResultAsync<Ride, ProducerReportForGridDto>(query, filter.Request);
+        var sums = await query.Select(r => new { r.ProducerPrice, r.ProducerPriceClean }).ToListAsync();
+        var footer = new ProducerReportFooterDto
         {
-            query = query.Where(o => o.Region != null && filter.Regions.Contains(o.Region));
-        }
-
-        if (filter.DateStart != null && filter.DateEnd != null)
-        {
-            query = query.Where(o => o.DtRide >= filter.DateStart && o.DtRide <= filter.DateEnd);
-        }
-
-        var result = await _kendoHelper.ToDataSourceResultAsync<Ride, ProducerReportForGridDto>(query, filter.Request, o => new Ride
-            {
-                Producer = o.Producer,
-                Car = o.Car,
-                GarageNumber = o.GarageNumber,
-                BillingCorrect = o.BillingCorrect,
-                DepartureCity = o.DepartureCity,
-                DepartureStartPoint = o.DepartureStartPoint,
-                DepartureStartPointVariant = o.DepartureStartPointVariant,
-                DepartureEndPoint = o.DepartureEndPoint,
-                DepartureStartPointLatitude = o.DepartureStartPointLatitude,
-                DepartureStartPointLongitude = o.DepartureStartPointLongitude,
-                DepartureEndPointLatitude = o.DepartureEndPointLatitude,
-                DepartureEndPointLongitude = o.DepartureEndPointLongitude,
-                Region = o.Region,
-                DtRide = o.DtRide,
-                RouteControlledOn = o.RouteControlledOn,
-                TimeStartFact = o.TimeStartFact,
-                TimeEndFact = o.TimeEndFact,
-                TimeEstimated = o.TimeEstimated,
-                IncidentsInMinutes = o.IncidentsInMinutes,
-                IncidentsInMinutesInExpectation = o.IncidentsInMinutesInExpectation,
-                Mileage = o.Mileage,
-                MileagePlan = o.MileagePlan,
-                StaffFullName = o.StaffFullName,
-                StaffPhoneNumber = o.StaffPhoneNumber,
-                CountIncidents = o.CountIncidents,
-                ProducerRateComment = o.ProducerRateComment,
-                BillingStatus = o.BillingStatus,
-                BillingComment = o.BillingComment,
-                CreatedBy = o.CreatedBy,
-                CreatedOn = o.CreatedOn,
-            });
-        return Ok(result.Data.ToList(), result.Total);
+            SumPlanRevenue = sums.Sum(r => r.ProducerPrice),
+            SumPlanConsumption = sums.Sum(r => r.ProducerPriceClean)
+        };
+        footer.SumPlanProfit = footer.SumPlanRevenue - footer.SumPlanConsumption;
+        return Ok(new ProducerReportForGridTrasportDto { Rides = result.GetData<ProducerReportForGridDto>(), Footer = footer }, result.Total);
     }
-
-#endif
 
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<RideForComboboxDto>>), StatusCodes.Status200OK)]
@@ -231,8 +201,12 @@ public partial class RideController : BaseController
         return Ok(legalEntities);
     }
 
-#if false // Another version's sums: the built OrderSumByProducerDto holds the producer's name, prices and profits, not
-    // Producer/ItemNumber/Sum/SumWithoutVat/VatPercent/Vat.
+    /// <summary>
+    /// The order's rides summed by carrier: what we pay the carrier (its price), what the client pays us (the ride's price), the
+    /// carrier's invoices on the order, the profits from the sale (client's price less the carrier's cost by price), from the
+    /// buy (that cost less the carrier's price) and of the order (both), the invoices' profit by the Profit ratios, and the
+    /// actual profit (the order's profit less the carrier's VAT where its rate is added on top); the totals over all carriers.
+    /// </summary>
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<OrderSumByProducerTransportDto>), StatusCodes.Status200OK)]
     [Route("GetSumsForOrder")]
@@ -242,40 +216,58 @@ public partial class RideController : BaseController
             .Where(p =>
                 p.Order.Id == filter.Id
             ).ToListAsync();
+        var invoiceLinks = list.FirstOrDefault()?.Order?.InvoiceLinks.ToList() ?? [];
+        var ndsRates = await _orderProducerNdsRateRepository.Query().Where(r => r.Order.Id == filter.Id).ToListAsync();
+        var profits = await _profitRepository.Query().ToListAsync();
+
+        var sums = list
+            .GroupBy(r => r.Producer?.Id ?? 0)
+            .Select(rides =>
+            {
+                var producer = rides.First().Producer;
+                var producerPrice = rides.Sum(r => r.ProducerPriceClean);
+                var clientPrice = rides.Sum(r => r.ProducerPrice);
+                var costByPrice = rides.Sum(r => r.ProducerCostByPrice);
+                var links = invoiceLinks.Where(l => (l.ClientSource?.Id ?? l.Invoice?.ClientSource?.Id) == producer?.Id).ToList();
+                var rate = ndsRates.FirstOrDefault(r => r.Producer?.Id == producer?.Id)?.NdsRate;
+                var addedVat = rate is { IsInclude: false, Rate: > 0 } ? producerPrice * rate.Rate.Value / 100 : 0;
+                var controlled = rides.FirstOrDefault(r => r.MoneyControlled);
+                return new OrderSumByProducerDto
+                {
+                    Id = producer?.Id ?? 0,
+                    ProducerName = producer?.Name ?? string.Empty,
+                    ProducerId = producer?.Id.ToString(),
+                    ProducerPrice = Math.Round(producerPrice, 2),
+                    ClientPrice = Math.Round(clientPrice, 2),
+                    InvoicesSum = Math.Round(links.Sum(l => l.Sum ?? 0), 2),
+                    ProfitFromSale = Math.Round(clientPrice - costByPrice, 2),
+                    ProfitFromBuy = Math.Round(costByPrice - producerPrice, 2),
+                    ProfitFromOrder = Math.Round(clientPrice - producerPrice, 2),
+                    ProfitWithCoef = Math.Round(_orderHelper.CalcProfits(links, profits), 2),
+                    ActualProfit = Math.Round(clientPrice - producerPrice - addedVat, 2),
+                    ClientWorksWithNds = rate?.Rate > 0,
+                    IsMoneyControlled = controlled != null,
+                    MoneyControlledByOn = controlled == null ? null : $"{controlled.MoneyControlledBy?.Name} {controlled.MoneyControlledOn:dd.MM.yyyy HH:mm}".Trim()
+                };
+            })
+            .ToList();
 
         var transportDto = new OrderSumByProducerTransportDto
         {
-            Sums = list
-                .Select((i, index) => new
-                {
-                    Producer = i.Producer,
-                    ItemNumber = index + 1,
-                    Sum = Math.Round((decimal)i.SumRide, 2),
-                    SumWithoutVat = Math.Round((decimal)i.SumRideWithoutVat, 2)
-                })
-                .GroupBy(o => o.Producer, (key, rides) => new OrderSumByProducerDto
-                {
-                    Producer = key,
-                    ItemNumber = string.Join(",", rides.Select(r => r.ItemNumber)),
-                    Sum = rides.Sum(i => i.Sum),
-                    SumWithoutVat = rides.Sum(i => i.SumWithoutVat)
-                })
-                .Select(x => new OrderSumByProducerDto
-                {
-                    Producer = x.Producer,
-                    ItemNumber = x.ItemNumber,
-                    Sum = x.Sum,
-                    SumWithoutVat = x.SumWithoutVat,
-                    VatPercent = x.Sum.CalcVatPercent(x.SumWithoutVat) * 100,
-                    Vat = x.Sum - x.SumWithoutVat
-                })
-                .ToList()
+            Sums = sums,
+            ListOrderSum = sums,
+            AllInvoicesSum = sums.Sum(i => i.InvoicesSum),
+            ProducerPriceSum = sums.Sum(i => i.ProducerPrice),
+            ClientPriceSum = sums.Sum(i => i.ClientPrice),
+            ProfitFromSaleSum = sums.Sum(i => i.ProfitFromSale),
+            ProfitFromBuySum = sums.Sum(i => i.ProfitFromBuy),
+            ProfitFromOrderSum = sums.Sum(i => i.ProfitFromOrder),
+            ProfitWithCoefSum = sums.Sum(i => i.ProfitWithCoef),
+            ActualProfitSum = sums.Sum(i => i.ActualProfit)
         };
 
-        return Ok(transportDto);
+        return Ok(transportDto, sums.Count);
     }
-
-#endif
 
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<SimpleDto>), StatusCodes.Status200OK)]
@@ -328,14 +320,12 @@ public partial class RideController : BaseController
         return Ok(true);
     }
 
-#if false // Another version's order (IRideHelper.GetOrder/CreateDefaultRide/UpdatingOrderInsurancePolicy/SetBudgetSum,
-    // Order.IsRcWasCompleted/UpdateStatus/Rides, fixed employees 261 and 346): the orders family's.
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
     [Route("CreateRidesByDate")]
     public async Task<IActionResult> PutCreateByDate([FromHeader] int orderId, [FromHeader(Name = "rideDateStart")] DateTimeOffset dateStart, [FromHeader(Name = "rideDateEnd")] DateTimeOffset dateEnd)
     {
-        var employeeManager = await _employeeRepository.GetByIdAsync(261);
+        var employeeManager = await _employeeService.GetCurrentAsync();
         string errorMessage;
         if (dateStart != default && dateEnd != default)
         {
@@ -368,25 +358,26 @@ public partial class RideController : BaseController
     private async Task<string> CreateRide(int orderId, Employee employeeManager, params DateTime[] dates)
     {
         var order = await _rideHelper.GetOrder(orderId);
-        var manager = await _employeeRepository.GetByIdAsync(346);
+        if (order == null)
+        {
+            return "Заказ не найден";
+        }
 
-        order.IsRcWasCompleted = false;
-        order.UpdateStatus();
         foreach (var day in dates)
         {
-            if (order.Rides.Any(r => r.DtRide == day))
+            if (order.Producers.Any(r => r.DtRide?.Date == day))
             {
                 return $"Уже существует поездка в этот день {day.ToString("d")}";
             }
-            await _rideHelper.CreateDefaultRide(order, day, manager, employeeManager);
         }
 
-        await _rideHelper.UpdatingOrderInsurancePolicy(day: dates[^1]);
-        await _rideHelper.SetBudgetSum(order);
+        foreach (var day in dates)
+        {
+            await _rideHelper.CreateDefaultRide(order, day, order.ServiceManager, employeeManager);
+        }
+
         return "";
     }
-
-#endif
 
     [HttpDelete]
     [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
@@ -428,8 +419,6 @@ public partial class RideController : BaseController
     }
 
 
-#if false // Copy tells Slack through the SlackAPI package's blocks (no stand-in yet: clients and CRM issue); GetRidesPerVehicle
-    // and GetRacesForPurchase read another version's ride (Car, GarageNumber, Status, HasMiltiplicityErrors) and order (Deal.Lead.Site).
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<int>), StatusCodes.Status200OK)]
     [Route("copy/{id}")]
@@ -444,31 +433,21 @@ public partial class RideController : BaseController
         var newRide = oldRide.Clone();
         newRide.CreatedOn = DateTime.UtcNow;
         newRide.CreatedBy = await _employeeService.GetCurrentAsync();
-        if (newRide.DtStart.EndOfTheDay() < DateTime.Now)
+        // A copy of a ride already past counts as controlled, by whoever copies it.
+        if (newRide.DtStart?.Date.AddDays(1) <= DateTime.Now)
         {
             newRide.RouteControlled = true;
-            newRide.RouteControlledBy = new Employee { Id = 261 };
+            newRide.RouteControlledBy = newRide.CreatedBy;
             newRide.RouteControlledOn = DateTime.UtcNow;
         }
 
         await _rideRepository.SaveAsync(newRide);
 
-        if (newRide?.Producer?.Id == 280716 && newRide.Order != null)
+        // A ride with our own transport added to an order is told to the Slack channel.
+        if (newRide.Producer?.Id == 280716 && newRide.Order != null)
         {
-            var body = await _rideHelper.SendMessageSlackWithBody(new List<SlackAPI.IBlock>(), newRide,
-                new SlackAPI.SectionBlock
-                {
-                    text = new SlackAPI.Text
-                    {
-                        type = "mrkdwn",
-                        text = $"В заказ добавлена поездка № <{"https://erp.company.example"}{newRide.EntityUrl}|{newRide.Id}> с собственным транспортом"
-                    }
-                }, true, true, true);
-
-            if (body.Any())
-            {
-                _slackApiService.SendMessageToSlackChannel("SLACK_CHANNEL_ID", string.Empty, body.ToArray());
-            }
+            await _slackApiService.SendMessageAsync(
+                $"В заказ добавлена поездка № <{newRide.EntityUrl}|{newRide.Id}> с собственным транспортом");
         }
 
         return Ok(newRide.Id);
@@ -486,22 +465,8 @@ public partial class RideController : BaseController
             query = query.Where(x => x.Producer.Id == filter.ClientId);
         }
 
-        var originalRes = await _kendoHelper.ToDataSourceResultAsync<Ride, RidesForVehicleDto>(query, filter.Request);
-        var res = originalRes.Data.GroupBy(x => new { x.Car, x.GarageNumber }).Select(x =>
-        {
-            var first = x.First();
-            return new RidesForVehicleDto
-            {
-                Car = first.Car,
-                GarageNumber = first.GarageNumber,
-                TotalCount = x.Count(),
-                CompleteCount = x.Count(y => y.Status != null && y.Status == ConstValue.RideStatus.Complete),
-                NoDataCount = x.Count(y => y.Status != null && y.Status == ConstValue.RideStatus.NoData),
-                MiltiplicityErrorCount = x.Count(y => y.HasMiltiplicityErrors.GetValueOrDefault()),
-                TotalSum = Math.Round(x.Sum(y => y.SumRideWithoutVat.GetValueOrDefault()), 2)
-            };
-        });
-        return Ok(res.ToList(), x => x.TotalCount);
+        var res = await _kendoHelper.ToDataSourceResultAsync<Ride, RidesForVehicleDto>(query, filter.Request);
+        return Ok(res.GetData<RidesForVehicleDto>(), res.Total);
     }
 
     [HttpPost]
@@ -537,10 +502,9 @@ public partial class RideController : BaseController
 
         var res = await _kendoHelper.ToDataSourceResultAsync<Ride, RacesForPurchaseDto>(query, filter.Request);
 
-        return Ok<List<RacesForPurchaseDto>>(res.Data, res.Total);
+        return Ok(res.GetData<RacesForPurchaseDto>(), res.Total);
     }
 
-#endif
 
     [HttpGet]
     [ProducesResponseType(typeof(ApiResponse<string>), StatusCodes.Status200OK)]

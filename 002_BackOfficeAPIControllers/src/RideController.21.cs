@@ -22,6 +22,7 @@ using System;
 using BackOffice.API.Core;
 using Common;
 using System.Data;
+using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace BackOffice.API.Controllers
 {
@@ -84,8 +85,8 @@ namespace BackOffice.API.Controllers
             var total = result.Total;
             var list = result.Data.MapToListOf<OrderRideDto>(Mapper);
 
-            var orderIds = list.Where(r => r.orderId != null).Select(r => r.orderId).Distinct().ToList();
-            var producerIds = list.Where(r => r.driverId != null).Select(r => r.driverId).Distinct().ToList();
+            var orderIds = list.Where(r => r.Order != null).Select(r => r.Order.Id).Distinct().ToList();
+            var producerIds = list.Where(r => r.DriverId != 0).Select(r => r.DriverId).Distinct().ToList();
             // Reviews and SMSes are fetched once for the whole page and matched in memory, not
             // queried per ride.
             var reviews = await _producerReviewRepository.Query().Where(i => orderIds.Contains(i.Order.Id) && producerIds.Contains(i.Client.Id)).Select(i =>
@@ -101,26 +102,27 @@ namespace BackOffice.API.Controllers
             var smses = await _smsRepository.Query().Where(i => orderIds.Contains(i.Order.Id) && rideIds.Contains(i.Ride.Id)).OrderByDescending(i => i.Id).Select(i =>
                 new Sms
                 {
+                    Ride = new Ride { Id = i.Ride.Id },
                     Type = i.Type,
-                    SmsStatus = i.SmsStatus,
+                    Status = i.Status,
                 }).ToListAsync();
 
             foreach (var orderRide in list)
             {
-                // The SMS list is ordered by descending Id, so FirstOrDefault picks the SMS with
-                // the highest Id of each type; an empty list leaves the status as an empty string.
-                var smsToDriver = smses.FirstOrDefault(i => i.Type == SmsType.ToDriver);
-                orderRide.SmsToDriver = smsToDriver?.SmsStatus.ToStringFast() ?? string.Empty;
+                // The SMS list is ordered by descending Id, so FirstOrDefault picks the ride's SMS with
+                // the highest Id of each type; none leaves the status as an empty string.
+                var smsToDriver = smses.FirstOrDefault(i => i.Ride.Id == orderRide.Id && i.Type == SmsType.FromOrderForDriverAboutRoute);
+                orderRide.SmsToDriver = smsToDriver?.Status.ToStringFast() ?? string.Empty;
 
-                var smsToClient = smses.FirstOrDefault(i => i.Type == SmsType.ToClient);
-                orderRide.SmsToClient = smsToClient?.SmsStatus.ToStringFast() ?? string.Empty;
+                var smsToClient = smses.FirstOrDefault(i => i.Ride.Id == orderRide.Id && i.Type == SmsType.FromOrderForClientAboutRoute);
+                orderRide.SmsToClient = smsToClient?.Status.ToStringFast() ?? string.Empty;
 
                 // The driver cell joins the entity link and phone with a line break; it stays null
                 // when there is no driver.
                 orderRide.DriverFullNameWithCellsAndButtons = orderRide.Driver == null ? null : orderRide.Driver.EntityLink + "</br>" + orderRide.DriverPhone;
                 // A review matches when its order equals the ride's order and its client id equals
                 // the ride's driver id. Without a match, the comment and mark stay unset.
-                var review = reviews.FirstOrDefault(i => i.OrderId == orderRide.orderId && i.ClientId == orderRide.driverId);
+                var review = reviews.FirstOrDefault(i => i.OrderId == orderRide.Order?.Id && i.ClientId == orderRide.DriverId);
                 if (review is null)
                     continue;
                 orderRide.ReviewComment = review.Comment;

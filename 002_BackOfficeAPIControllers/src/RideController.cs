@@ -360,9 +360,8 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
-#if false // Another version's cabinet (its RoutesForCabinetDto holds Profit, RoutePoints, RouteSumPrice, IsShowPrice, FuelPrice,
-        // ReducedRate; the built DTO holds none of them, and Ride has no Profit, Employee or linear route type): the reduced rate
-        // these routes fill is IRideHelper.CalculateReducedRate.
+        // The carriers' cabinet: the linear routes' rides ahead, with the reduced rate of IRideHelper.CalculateReducedRate.
+        // No eager fetches: the cabinet's filter narrows the query after them, which NHibernate's fetches do not allow.
         [HttpPost]
         [ProducesResponseType(typeof(ApiResponse<List<RoutesForCabinetDto>>), 200)]
         [Route("ForCabinetByFilter")]
@@ -370,18 +369,8 @@ namespace BackOffice.API.Controllers
         {
             var query = _rideRepository
                 .Query()
-                .Fetch(ride => ride.Order.Client)
-                .Fetch(ride => ride.RouteUnit)
-                .Fetch(ride => ride.RouteUnit.BaseRouteUnit)
-                .Fetch(ride => ride.Producer)
                 .Where(c => c.DtRide.Value.Date > DateTime.Today && c.DtRide.Value < DateTime.Now.AddDays(3))
-                .Where(c => c.RouteUnit.RouteType == RouteType.Linear)
-                .Fetch(f => f.Order.Client)
-                .Fetch(ride => ride.Order.Producers)
-                .Fetch(ride => ride.RouteUnit)
-                .Fetch(ride => ride.RouteUnit.RoutePoints)
-                .Fetch(ride => ride.Profit)
-                .Fetch(ride => ride.Employee);
+                .Where(c => c.RouteUnit.RouteType == RouteType.Linear);
 
             var routeCabinetList = (await _rideHelper
                     .ApplyFilterCabinetQuery(filters, query)
@@ -436,18 +425,8 @@ namespace BackOffice.API.Controllers
         {
             var query = _rideRepository
                 .Query()
-                .Fetch(ride => ride.Order.Client)
-                .Fetch(ride => ride.RouteUnit)
-                .Fetch(ride => ride.RouteUnit.BaseRouteUnit)
-                .Fetch(ride => ride.Producer)
                 .Where(c => c.DtRide.Value >= DateTime.Now)
-                .Where(c => c.RouteUnit.RouteType == RouteType.Linear)
-                .Fetch(f => f.Order.Client)
-                .Fetch(ride => ride.Order.Producers)
-                .Fetch(ride => ride.RouteUnit)
-                .Fetch(ride => ride.RouteUnit.RoutePoints)
-                .Fetch(ride => ride.Profit)
-                .Fetch(ride => ride.Employee);
+                .Where(c => c.RouteUnit.RouteType == RouteType.Linear);
 
             List<RoutesForCabinetDto> routeCabinetList;
             // With no client code and no port, the standard cabinet filter is used. If either is
@@ -500,7 +479,6 @@ namespace BackOffice.API.Controllers
             return Ok(routeCabinetList);
         }
 
-#endif
 
         /// <summary>
         /// Возвращать ли перевозчику наличные деньги.
@@ -522,11 +500,10 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
-#if false // Another version's journals (this version's Filtered is .21's OrdersGrid, which fills Rides/Footer as 001's Ride/GetForOrder reads;
-        // see the csproj for its gaps): Filtered here fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto,
-        // OrderWithRouteForGridDto), which the built DTO (Footer, Rides) does not hold, over order members of another version
-        // (ConstOrderState, CustomerState, HistoryGroups, ride Profit and trackings); GetForWayBillRides fills WayBillRideForGridDto,
-        // which no file holds, from Ride.ConstOrderState/FilesCount.
+#if false // Another version's journal (this version's Filtered is .21's OrdersGrid, which fills Rides/Footer as 001's Ride/GetForOrder
+        // reads): Filtered here fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto, OrderWithRouteForGridDto),
+        // which the built DTO (Footer, Rides) does not hold, over order members of another version (ConstOrderState, CustomerState,
+        // HistoryGroups, ride Profit and trackings).
         [HttpPost]
         [ProducesResponseType(typeof(ApiResponse<OrderRideTransportDto>), 200)]
         [Route("Filtered")]
@@ -645,6 +622,8 @@ namespace BackOffice.API.Controllers
             return Ok(result);
         }
 
+#endif
+
         /// <summary>
         /// Получить рейсы для возвращения документов и перевозки денег
         /// </summary>
@@ -655,21 +634,23 @@ namespace BackOffice.API.Controllers
         [Route("GetForWayBillRides")]
         public async Task<IActionResult> GetWayBillRides(BaseFilterDto filters)
         {
-            // Only completed or TransferFee rides are listed. Only a null FilesCount is excluded,
-            // so a count of zero still passes.
-            var query = _rideRepository
-                .Query()
-                .Where(r =>
-                    r.ConstOrderState == ConstOrderState.Completed || r.ConstOrderState == ConstOrderState.TransferFee)
-                .Where(r => r.FilesCount != null);
-
-            // Paging and extra filters come from the waybill helper on top of this base query.
-            var rides = await _wayBillHelper.ApplyFilterQuery(filters, query).ToListAsync();
+            // The way bill's rides (its driver's on its vehicle on its date), paged for the grid; the footer sums the planned and
+            // travelled distance, their difference and the fuel difference over all of them.
+            var query = await _wayBillHelper.GetRidesForWayBill(filters.Id);
+            var result = await _kendoHelper.ToDataSourceResultAsync<Ride, WayBillRideDto>(query, filters.Request);
+            var all = query.ToList();
             return Ok(new WayBillRideTransportDto
             {
-                Rides = rides.MapToListOf<WayBillRideForGridDto>(Mapper)
-            });
+                Rides = result.GetData<WayBillRideDto>(),
+                Footer = new WayBillRideFooterDto
+                {
+                    RouteUnitTotalDistance = (int)Math.Round(all.Sum(r => r.RouteUnit?.TotalDistance ?? 0)),
+                    TravelDistance = all.Sum(r => r.TravelDistance ?? 0),
+                    DistanceDifference = all.Sum(r => r.DistanceDifference ?? 0),
+                    FuelDifference = all.Sum(r => r.FuelDifference ?? 0)
+                }
+            }, result.Total);
         }
-#endif
+
     }
 }

@@ -22,6 +22,8 @@ namespace Common.DTO
         public List<PassangerType> PassengerType { get; set; } = new();
         public List<RouteUnitPointType> PointTypes { get; set; } = new();
         public DateTime? Date { get; set; }
+        public string ClientCode { get; set; }
+        public RoutesForCabinetFilterPort Port { get; set; }
 
         /// <summary>
         /// Returns the shared context instance, giving serialization of this filter its generated

@@ -25,6 +25,18 @@ public class RoutesForCabinetDto: IContextSerializable
     /// empty sequence rather than null.
     /// </summary>
     public IEnumerable<PointsForCabinetDto> Points { get; set; } = new List<PointsForCabinetDto>();
+    public List<PointsForCabinetDto> RoutePoints { get; set; } = new();
+    public RideProfitForCabinetDto Profit { get; set; } = new();
+    public ProducerForCabinetDto Producer { get; set; } = new();
+    public decimal RouteSumPrice { get; set; }
+    public bool IsShowPrice { get; set; }
+    public decimal FuelPrice { get; set; }
+    public decimal RateTwo { get; set; }
+    public int CountDays { get; set; }
+    public decimal BaseFuelPrice { get; set; }
+    public decimal FuelNorm { get; set; }
+    public double TransportExtraFuelNorm { get; set; }
+    public decimal ReducedRate { get; set; }
 
     /// <summary>
     /// Returns the shared default context instance instead of creating one per call.

@@ -5,6 +5,7 @@ using BackOffice.API.Core.Models;
 using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Tests;
 
@@ -250,6 +251,180 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(30000M, helper.CalculateReducedRate(30000, 50, 200, 25, 50, 0));
     }
 
+    private static object Page => new { page = 1, pageSize = 20, sorts = Array.Empty<object>() };
+
+    [Fact]
+    public async Task RideJournal_Filtered_ListsTheOrdersRidesByName_WithTheirSmsStatus_AndSumsThemInTheFooter()
+    {
+        var order = new Order();
+        var north = new BaseRouteUnit { Name = "Север" };
+        var south = new BaseRouteUnit { Name = "Юг" };
+        Ride Ride(BaseRouteUnit unit, decimal price) =>
+            new() { Order = order, RouteUnit = unit, DtRide = new DateTime(2026, 10, 1), ProducerPrice = price, ProducerPriceClean = price / 2, CostForClientByPrice = price + 100 };
+        var rides = new[] { Ride(north, 1000), Ride(north, 3000), Ride(south, 5000) };
+        await factory.Seed([order, north, south, .. rides,
+            new Sms { Order = order, Ride = rides[0], Type = SmsType.FromOrderForDriverAboutRoute, Status = SmsStatus.SendWaiting, Body = "Выехали" }]);
+        var client = await factory.SignedInClient();
+
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/Filtered", new { id = order.Id, names = new[] { "Север" }, request = Page }));
+        var rows = journal["rides"]!.AsArray();
+        Assert.Equal(new[] { rides[0].Id, rides[1].Id }, rows.Select(r => r!["id"]!.GetValue<int>()).Order());
+        Assert.All(rows, r => Assert.Equal("Север", r!["routeUnitName"]!.GetValue<string>()));
+        var first = rows.Single(r => r!["id"]!.GetValue<int>() == rides[0].Id)!;
+        Assert.Equal(SmsStatus.SendWaiting.ToStringFast(), first["smsToDriver"]!.GetValue<string>());
+        Assert.Equal(string.Empty, first["smsToClient"]!.GetValue<string>());
+        Assert.Equal(4000, journal["footer"]!["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(2000, journal["footer"]!["producerPriceClean"]!.GetValue<decimal>());
+        Assert.Equal(4200, journal["footer"]!["costForClientByPrice"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task SumsForOrder_GroupTheRidesByCarrier_WithTheProfitsAndTheCarriersAddedVat()
+    {
+        var first = new Client { Name = "Первый" };
+        var second = new Client { Name = "Второй" };
+        var order = new Order();
+        var vat = new NdsRate { Name = "НДС 20%", Rate = 20, IsInclude = false };
+        Ride Ride(Client producer, decimal price, decimal clean, decimal byPrice) =>
+            new() { Order = order, Producer = producer, DtRide = new DateTime(2026, 10, 5), ProducerPrice = price, ProducerPriceClean = clean, ProducerCostByPrice = byPrice };
+        await factory.Seed(first, second, order, vat, Ride(first, 1000, 800, 900), Ride(first, 500, 400, 450), Ride(second, 2000, 1500, 1600),
+            new OrderProducerNdsRate { Order = order, Producer = second, NdsRate = vat });
+        var client = await factory.SignedInClient();
+
+        var sums = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetSumsForOrder", new { id = order.Id }));
+        var rows = sums["listOrderSum"]!.AsArray();
+        var a = rows.Single(r => r!["producerName"]!.GetValue<string>() == "Первый")!;
+        Assert.Equal(1200, a["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(1500, a["clientPrice"]!.GetValue<decimal>());
+        Assert.Equal(150, a["profitFromSale"]!.GetValue<decimal>());
+        Assert.Equal(150, a["profitFromBuy"]!.GetValue<decimal>());
+        Assert.Equal(300, a["profitFromOrder"]!.GetValue<decimal>());
+        Assert.Equal(300, a["actualProfit"]!.GetValue<decimal>());
+        Assert.False(a["clientWorksWithNds"]!.GetValue<bool>());
+        // The second carrier's 20% are added on top of its 1500: 2000 - 1500 - 300.
+        var b = rows.Single(r => r!["producerName"]!.GetValue<string>() == "Второй")!;
+        Assert.Equal(200, b["actualProfit"]!.GetValue<decimal>());
+        Assert.True(b["clientWorksWithNds"]!.GetValue<bool>());
+        Assert.Equal(3500, sums["clientPriceSum"]!.GetValue<decimal>());
+        Assert.Equal(2700, sums["producerPriceSum"]!.GetValue<decimal>());
+        Assert.Equal(500, sums["actualProfitSum"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task ProducerReport_ListsTheCarriersRidesInThePeriod_WithThePlannedSums()
+    {
+        var producer = new Client { Name = "Перевозчик отчёта" };
+        var customer = new Client { Name = "Клиент отчёта" };
+        var order = new Order { Client = customer };
+        Ride Ride(DateTime day, decimal price) => new() { Order = order, Producer = producer, DtRide = day, ProducerPrice = price, ProducerPriceClean = price - 300 };
+        await factory.Seed(producer, customer, order, Ride(new DateTime(2026, 6, 2), 1000), Ride(new DateTime(2026, 6, 20), 2000), Ride(new DateTime(2026, 8, 1), 9000));
+        var client = await factory.SignedInClient();
+
+        var report = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetProducerReport", new
+        {
+            producerId = producer.Id, dateStart = new DateTime(2026, 6, 1), dateEnd = new DateTime(2026, 6, 30), request = Page
+        }));
+        var rows = report["rides"]!.AsArray();
+        Assert.Equal(2, rows.Count);
+        Assert.All(rows, r => Assert.Equal("Клиент отчёта", r!["clientName"]!.GetValue<string>()));
+        Assert.Equal(new[] { 700m, 1700m }, rows.Select(r => r!["planConsume"]!.GetValue<decimal>()).Order());
+        Assert.Equal(3000, report["footer"]!["sumPlanRevenue"]!.GetValue<decimal>());
+        Assert.Equal(2400, report["footer"]!["sumPlanConsumption"]!.GetValue<decimal>());
+        Assert.Equal(600, report["footer"]!["sumPlanProfit"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task RidesByDate_AreCreatedForEachDayOfThePeriod_AndRefusedOnADayThatHasOne()
+    {
+        var order = new Order();
+        await factory.Seed(order);
+        var client = await factory.SignedInClient();
+
+        HttpRequestMessage Put(string start, string end)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Put, "api/Ride/CreateRidesByDate");
+            request.Headers.Add("orderId", order.Id.ToString());
+            request.Headers.Add("rideDateStart", start);
+            request.Headers.Add("rideDateEnd", end);
+            return request;
+        }
+
+        Assert.True((await ApiFactory.Data(await client.SendAsync(Put("2026-09-01T00:00:00", "2026-09-03T00:00:00")))).GetValue<bool>());
+        var refused = await client.SendAsync(Put("2026-09-03T00:00:00", "2026-09-04T00:00:00"));
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+
+        using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
+        var days = session.Query<Ride>().Where(r => r.Order.Id == order.Id).Select(r => r.DtRide!.Value).ToList().Order();
+        Assert.Equal(new[] { new DateTime(2026, 9, 1), new DateTime(2026, 9, 2), new DateTime(2026, 9, 3) }, days);
+    }
+
+    [Fact]
+    public async Task Ride_IsCopiedWithItsPrice_APastOneCountingAsControlled_AndAMissingOneIsNotFound()
+    {
+        var producer = new Client { Name = "Перевозчик копии" };
+        var order = new Order();
+        var ride = new Ride { Order = order, Producer = producer, DtRide = new DateTime(2026, 1, 5), DtStart = new DateTime(2026, 1, 5, 9, 0, 0), ProducerPrice = 7000 };
+        await factory.Seed(producer, order, ride);
+        var client = await factory.SignedInClient();
+
+        var copyId = (await ApiFactory.Data(await client.PutAsync($"api/Ride/copy/{ride.Id}", null))).GetValue<int>();
+        Assert.NotEqual(ride.Id, copyId);
+        var card = await ApiFactory.Data(await client.GetAsync($"api/Ride/getDetails/{copyId}"));
+        Assert.Equal(7000, card["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal("Перевозчик копии", card["producer"]!["name"]!.GetValue<string>());
+        Assert.True(card["routeControlled"]!.GetValue<bool>());
+        Assert.Equal(HttpStatusCode.NotFound, (await client.PutAsync("api/Ride/copy/999999", null)).StatusCode);
+    }
+
+    [Fact]
+    public async Task WayBillRides_AreTheDriversRidesOnItsVehicleThatDay_WithTheDistanceSums()
+    {
+        var person = new Client { Name = "Водитель путевого" };
+        var contact = new Contact { Name = "Водитель" };
+        var driver = new Employee { Name = "Водитель П.", Login = "waybill-driver", Client = person };
+        var vehicle = new TransportVehicle { Number = "А001АА", NumberCity = "77" };
+        var pipeline = new Pipeline { Name = "Заказы путевого", Type = EntityType.Order };
+        var status = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var order = new BaseOrder { PipelineStatus = status };
+        var route = new BaseRouteUnit { DtStart = new DateTime(2026, 4, 10, 9, 0, 0), TotalDistance = 100 };
+        var later = new BaseRouteUnit { DtStart = new DateTime(2026, 4, 11, 9, 0, 0), TotalDistance = 100 };
+        var wayBill = new WayBill { Number = 1, Date = new DateOnly(2026, 4, 10), TransportVehicle = vehicle, Driver = driver };
+        await factory.Seed(pipeline, status, person, contact, new ClientPostRelation { Client = person, Contact = contact }, driver, vehicle, order, route, later, wayBill,
+            new Ride { Order = order, Driver = contact, Vehicle = vehicle, RouteUnit = route, TravelDistance = 120, FuelDifference = 30 },
+            new Ride { Order = order, Driver = contact, Vehicle = vehicle, IsConst = true, DtRide = new DateTime(2026, 4, 10), RouteUnit = route, TravelDistance = 50, FuelDifference = 10 },
+            new Ride { Order = order, Driver = contact, Vehicle = vehicle, RouteUnit = later, TravelDistance = 999, FuelDifference = 99 });
+        var client = await factory.SignedInClient();
+
+        var result = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetForWayBillRides", new { id = wayBill.Id, request = Page }));
+        Assert.Equal(2, result["rides"]!.AsArray().Count);
+        Assert.Equal(200, result["footer"]!["routeUnitTotalDistance"]!.GetValue<int>());
+        Assert.Equal(170, result["footer"]!["travelDistance"]!.GetValue<double>());
+        Assert.Equal(40, result["footer"]!["fuelDifference"]!.GetValue<double>());
+    }
+
+    [Fact]
+    public async Task RacesForPurchase_ListTheManagersRidesWithoutCarrier_AndPerVehicleTheCarriersRegularRides()
+    {
+        var pipeline = new Pipeline { Name = "Заказы закупа", Type = EntityType.Order };
+        var status = new PipelineStatus { Name = "В работе", Pipeline = pipeline, IsStart = true };
+        var manager = new Employee { Name = "Менеджер закупа", Login = "purchase-manager" };
+        var producer = new Client { Name = "Перевозчик закупа" };
+        var order = new Order { Responsible = manager, PipelineStatus = status };
+        var open = new Ride { Order = order, DtRide = new DateTime(2026, 11, 1), ProducerPrice = 100 };
+        var taken = new Ride { Order = order, Producer = producer, DtRide = new DateTime(2026, 11, 2) };
+        var regular = new Ride { Order = order, Producer = producer, IsConst = true, DtRide = new DateTime(2026, 11, 3), ProducerPrice = 300 };
+        await factory.Seed(pipeline, status, manager, producer, order, open, taken, regular);
+        var client = await factory.SignedInClient();
+
+        var races = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetRacesForPurchase", new { salesManagers = new[] { manager.Id }, request = Page }))).AsArray();
+        Assert.Equal(new[] { open.Id }, races.Select(r => r!["id"]!.GetValue<int>()));
+        Assert.Equal(100, races[0]!["producerPrice"]!.GetValue<decimal>());
+
+        var perVehicle = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetRidesPerVehicle", new { clientId = producer.Id, request = Page }))).AsArray();
+        Assert.Equal(new[] { regular.Id }, perVehicle.Select(r => r!["id"]!.GetValue<int>()));
+        Assert.Equal("Перевозчик закупа", perVehicle[0]!["producerName"]!.GetValue<string>());
+    }
+
     private async Task<int[]> BusIds(int connectionId)
     {
         using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
@@ -264,5 +439,50 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         using var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
         var buses = session.Query<RouteConnectionBus>().Where(b => b.RouteConnection.Id == connectionId).OrderBy(b => b.Number).ToList();
         return buses.Select(b => string.Join(", ", b.Routes.OrderBy(r => r.Number).Select(r => r.RouteUnit.Name))).ToArray();
+    }
+
+    // A carrier's ride on a linear route from a city at 50 a litre, 20 l/100 km: the carrier's fuel at 60 and rate two 10
+    // take 10 * 20 / 100 * (60 - 50) = 20 off the price, spread over the ride's two days.
+    private async Task<(Client producer, Ride priced, Ride byTariff, Ride later)> CabinetRides()
+    {
+        var city = new City { Name = "Кабинетный", FuelCostFrom = 50, FuelCostTo = 50 };
+        var category = new TransportCategory { Name = "C", AverageCostFuelCity = 20, AverageCostFuelIntercity = 20 };
+        var cluster = new ClusterTransportVehicle { TransportCategory = category };
+        var unit = new BaseRouteUnit { Name = "Кабинетный маршрут", CityStart = city, Cluster = cluster };
+        var producer = new Client { Name = "Перевозчик кабинета", FuelPrice = 60, RateTwo = 10 };
+        var order = new Order { Client = new Client { Name = "Заказчик кабинета" } };
+        var day = DateTime.Today.AddDays(1).AddHours(12);
+        Ride Ride(DateTime at, decimal price, decimal clean, decimal byPrice) => new()
+            { Order = order, Producer = producer, RouteUnit = unit, DtRide = at, DtStart = at, DtEnd = at.AddDays(1), ProducerPrice = price, ProducerPriceClean = clean, ProducerCostByPrice = byPrice };
+        var (priced, byTariff, later, unpriced) = (Ride(day, 5000, 4000, 4500), Ride(day, 5000, 0, 4500), Ride(day.AddDays(10), 5000, 4000, 4500), Ride(day, 0, 0, 0));
+        await factory.Seed(city, category, cluster, unit, new RouteUnitPoint { RouteUnit = unit, Number = 1, Address = "Вокзал" },
+            producer, order.Client, order, priced, byTariff, later, unpriced);
+        return (producer, priced, byTariff, later);
+    }
+
+    [Fact]
+    public async Task CabinetByFilter_ListsTheCarriersRidesOfTheNextDays_WithTheReducedRate()
+    {
+        var (producer, priced, byTariff, _) = await CabinetRides();
+        var client = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/ForCabinetByFilter", new { clientId = producer.Id }))).AsArray();
+        Assert.Equal(new[] { priced.Id, byTariff.Id }.Order(), rows.Select(r => r!["id"]!.GetValue<int>()).Order());
+        var row = rows.Single(r => r!["id"]!.GetValue<int>() == priced.Id)!;
+        Assert.Equal(2, row["countDays"]!.GetValue<int>());
+        Assert.Equal(1990m, row["reducedRate"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task RidesForTheCabinet_ListsAllTheCarriersRidesAhead_PricingAnUnpricedOneByTheTariff()
+    {
+        var (producer, _, byTariff, later) = await CabinetRides();
+        var client = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/RidesForTheCabinet", new { clientId = producer.Id }))).AsArray();
+        Assert.Equal(3, rows.Count);
+        Assert.Contains(rows, r => r!["id"]!.GetValue<int>() == later.Id);
+        // No carrier's price yet: the cost by the tariff price, 4500, less the 20 of fuel over two days.
+        Assert.Equal(2240m, rows.Single(r => r!["id"]!.GetValue<int>() == byTariff.Id)!["reducedRate"]!.GetValue<decimal>());
     }
 }

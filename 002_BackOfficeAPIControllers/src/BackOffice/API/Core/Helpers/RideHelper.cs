@@ -1,12 +1,15 @@
+using System.Linq.Expressions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
 using Common.DTO.Code;
+using Common.Enums;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class RideHelper(IRepository<Ride> rideRepository) : IRideHelper
+public class RideHelper(IRepository<Ride> rideRepository, IRepository<BaseOrder> orderRepository) : IRideHelper
 {
     public IQueryable<Ride> ApplyFilterQueryUncompleteInfo(UncompleteProdInfoFilterDto filter, IQueryable<Ride> query) =>
         query.Where(r => r.Producer == null || r.Vehicle == null || r.Driver == null);
@@ -49,11 +52,56 @@ public class RideHelper(IRepository<Ride> rideRepository) : IRideHelper
         return ride;
     }
 
+    public IQueryable<Ride> ApplyFilterCabinetQuery(RideForCabinetFilterDto filters, IQueryable<Ride> query)
+    {
+        if (filters.ClientId > 0)
+            query = query.Where(r => r.Order.Client.Id == filters.ClientId || r.Producer.Id == filters.ClientId);
+        if (filters.OrderId > 0)
+            query = query.Where(r => r.Order.Id == filters.OrderId);
+        if (filters.Date.HasValue)
+        {
+            var day = filters.Date.Value.Date;
+            query = query.Where(r => r.DtRide >= day && r.DtRide < day.AddDays(1));
+        }
+        if (filters.Time.Count > 0)
+            query = query.Where(r => filters.Time.Contains(r.DtRide.Value.Hour));
+        if (filters.PointTypes.Count > 0)
+            query = query.Where(r => r.RouteUnit.Points.Any(p => filters.PointTypes.Contains(p.RouteUnitPointType)));
+        return query;
+    }
+
+    public IQueryable<Ride> ApplyFilterCabinetQueryWithoutBriefArrival(RideForCabinetFilterDto filters, IQueryable<Ride> query) =>
+        ApplyFilterCabinetQuery(filters, query);
+
     public decimal CalculateReducedRate(decimal price, decimal baseFuelPrice, decimal rateTwo, decimal fuelNorm,
         decimal fuelPrice, int countDays)
     {
         var fuelCorrection = rateTwo * fuelNorm / 100 * (fuelPrice - baseFuelPrice);
         return Math.Round((price - fuelCorrection) / Math.Max(countDays, 1), 2);
+    }
+
+    // The journal's columns read the ride's route unit (its points and number), driver (link and phone) and vehicle beyond
+    // their names, so its page holds whole rides: no narrower projection.
+    public (Expression<Func<Ride, Ride>> selector, KendoSelectorData[] selectors) CreateSelectorForOrder(string[] columns) => (null, []);
+
+    public Task<BaseOrder> GetOrder(int orderId) => orderRepository.GetByIdAsync(orderId);
+
+    public async Task<Ride> CreateDefaultRide(BaseOrder order, DateTime day, Employee manager, Employee createdBy)
+    {
+        var ride = new Ride
+        {
+            Order = order,
+            DtRide = day.Date,
+            DtStart = day.Date,
+            IsConst = order.OrderType == OrderType.Const,
+            City = order.City,
+            Manager = manager,
+            CreatedBy = createdBy,
+            CreatedOn = DateTime.UtcNow
+        };
+        await rideRepository.SaveAsync(ride);
+        order.Producers.Add(ride);
+        return ride;
     }
 
     public async Task<bool> DeleteRide(Ride ride, CancellationToken cancellationToken = default)

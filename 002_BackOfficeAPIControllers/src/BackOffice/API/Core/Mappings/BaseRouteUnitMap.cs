@@ -18,6 +18,7 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         Property(x => x.DtEnd);
         Property(x => x.TotalDistance);
         Property(x => x.ContractClientPrice);
+        Property(x => x.RouteType);
         ManyToOne(x => x.RideGeography);
         // The same column as RideGeography.
         ReadOnlyProperty(x => x.RideGeographyId);

@@ -8,6 +8,8 @@ public class ClientMap : BaseMap<Client>
     public ClientMap() : base("client")
     {
         Property(x => x.Name);
+        Property(x => x.FuelPrice);
+        Property(x => x.RateTwo);
         Property(x => x.IsOur);
         ManyToOne(x => x.TypeIsGeneralProducer);
         ReadOnlyProperty(x => x.TypeIsGeneralProducerId);

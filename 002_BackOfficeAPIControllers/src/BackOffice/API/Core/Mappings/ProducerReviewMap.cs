@@ -8,6 +8,9 @@ public class ProducerReviewMap : BaseMap<ProducerReview>
     {
         ManyToOne(x => x.Client);
         ManyToOne(x => x.Order);
+        // The same columns as Client and Order.
+        ReadOnlyProperty(x => x.ClientId);
+        ReadOnlyProperty(x => x.OrderId);
         Property(x => x.Mark);
         Property(x => x.Comment);
         Property(x => x.CreatedOn);

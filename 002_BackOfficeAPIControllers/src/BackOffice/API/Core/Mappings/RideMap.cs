@@ -34,6 +34,7 @@ public class RideMap : BaseMap<Ride>
         Property(x => x.ProducerPrice);
         Property(x => x.ProducerPriceClean);
         Property(x => x.ProducerCostByPrice);
+        Property(x => x.CostForClientByPrice);
         ManyToOne(x => x.VehicleCluster);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);

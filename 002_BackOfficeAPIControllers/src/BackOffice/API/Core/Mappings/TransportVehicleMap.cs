@@ -14,6 +14,7 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.NumPlaces);
         Property(x => x.DatePurchase);
         Property(x => x.FuelSensorInstallationDate);
+        Property(x => x.ExtraFuelNorm);
         ManyToOne(x => x.LocationCity);
         ReadOnlyProperty(x => x.LocationCityId);
         ManyToOne(x => x.RennenixProducer);

@@ -1,3 +1,4 @@
+using Common.Enums;
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -69,19 +70,37 @@ public class BaseRouteUnit : BaseModel
     /// </summary>
     public virtual decimal GetFuelPrice(decimal? fuelCost, TransportCategory category)
     {
+        var price = fuelCost ?? GetBaseFuelPrice();
+        return price * GetFuelNorm(category) / 100 * (decimal)TotalDistance / 1.2M;
+    }
+
+    /// <summary>
+    /// Litres per 100 km: the category's city figure on city routes, else its intercity one; the category is
+    /// <paramref name="category"/> when given, else the cluster's.
+    /// </summary>
+    public virtual decimal GetFuelNorm(TransportCategory category = null)
+    {
         category ??= Cluster?.TransportCategory;
-        var consumption = RideGeographyId == 1
+        return RideGeographyId == 1
             ? category?.AverageCostFuelCity ?? 0
             : category?.AverageCostFuelIntercity ?? 0;
-        var price = fuelCost ?? (CityStart?.FuelCostFrom, CityStart?.FuelCostTo) switch
-        {
-            ({ } from, { } to) => (from + to) / 2,
-            ({ } from, null) => from,
-            (null, { } to) => to,
-            _ => 0
-        };
-        return price * consumption / 100 * (decimal)TotalDistance / 1.2M;
     }
+
+    /// <summary>
+    /// The price per litre in the start city: the mean of its bounds, one bound when only one is known.
+    /// </summary>
+    public virtual decimal GetBaseFuelPrice() => (CityStart?.FuelCostFrom, CityStart?.FuelCostTo) switch
+    {
+        ({ } from, { } to) => (from + to) / 2,
+        ({ } from, null) => from,
+        (null, { } to) => to,
+        _ => 0
+    };
+
+    /// <summary>
+    /// The shape of the route's way; the carriers' cabinet lists the linear ones.
+    /// </summary>
+    public virtual RouteType RouteType { get; set; }
 
     public virtual IList<RouteUnitPoint> Points { get; set; } = new List<RouteUnitPoint>();
 

@@ -8,6 +8,13 @@ public class Client : BaseModel
     public virtual string Name { get; set; }
 
     /// <summary>
+    /// The carrier's fuel price per litre and its rate two (the litres its rate counts), read by the cabinet's reduced rate.
+    /// </summary>
+    public virtual decimal? FuelPrice { get; set; }
+
+    public virtual decimal? RateTwo { get; set; }
+
+    /// <summary>
     /// One of our own companies.
     /// </summary>
     public virtual bool IsOur { get; set; }

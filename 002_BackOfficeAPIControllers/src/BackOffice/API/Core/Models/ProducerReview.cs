@@ -7,7 +7,11 @@ public class ProducerReview : BaseModel
 {
     public virtual Client Client { get; set; }
 
+    public virtual int? ClientId { get; set; }
+
     public virtual Order Order { get; set; }
+
+    public virtual int? OrderId { get; set; }
 
     public virtual int Mark { get; set; }
 

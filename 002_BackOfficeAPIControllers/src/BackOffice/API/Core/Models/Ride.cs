@@ -66,6 +66,9 @@ public class Ride : BaseModel
     /// <summary> The producer's cost by the agreed price. </summary>
     public virtual decimal ProducerCostByPrice { get; set; }
 
+    /// <summary> The client's cost by the agreed price. </summary>
+    public virtual decimal CostForClientByPrice { get; set; }
+
     /// <summary> The vehicle cluster the ride is made with. </summary>
     public virtual ClusterTransportVehicle VehicleCluster { get; set; }
 
@@ -163,4 +166,23 @@ public class Ride : BaseModel
     public virtual bool IsCompleted { get; set; }
 
     public virtual int CountIncidents => ClientIncidents.Count;
+
+    /// <summary>
+    /// A new ride with this one's fields and references, not yet saved: no id, incidents, control marks or reserve.
+    /// </summary>
+    public virtual Ride Clone()
+    {
+        var clone = (Ride)MemberwiseClone();
+        clone.Id = 0;
+        clone.ClientIncidents = new List<ClientIncident>();
+        clone.RouteControlled = false;
+        clone.RouteControlledBy = null;
+        clone.RouteControlledOn = null;
+        clone.MoneyControlled = false;
+        clone.MoneyControlledBy = null;
+        clone.MoneyControlledOn = null;
+        clone.ReservedBy = null;
+        clone.ReservedOn = null;
+        return clone;
+    }
 }

@@ -21,6 +21,11 @@ public class TransportVehicle : BaseModel
 
     public virtual DateTime? FuelSensorInstallationDate { get; set; }
 
+    /// <summary>
+    /// Litres per 100 km this vehicle burns above its category's norm.
+    /// </summary>
+    public virtual double ExtraFuelNorm { get; set; }
+
     public virtual City LocationCity { get; set; }
 
     public virtual int? LocationCityId { get; set; }

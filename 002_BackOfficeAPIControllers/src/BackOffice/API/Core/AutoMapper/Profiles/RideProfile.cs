@@ -17,6 +17,35 @@ public class RideProfile : Profile
         CreateMap<LegalEntity, LegalEntityWithResposibleAccountantDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => s.OrganisationType != null ? s.OrganisationType.Name + " " + s.Name : s.Name));
 
+        CreateMap<RouteUnitPoint, PointsForCabinetDto>();
+        CreateMap<Client, ProducerForCabinetDto>();
+        // The cabinet's prices: the carrier's own price, else the cost by the tariff price (as the sums by carrier count
+        // them); the route's sum is what the client pays for the ride.
+        CreateMap<Ride, RideProfitForCabinetDto>()
+            .ForMember(d => d.PriceWithNds, o => o.MapFrom(s => s.ProducerPriceClean))
+            .ForMember(d => d.PriceGlobalCarrierWithNDS, o => o.MapFrom(s => s.ProducerCostByPrice))
+            .ForMember(d => d.RateTwo, o => o.MapFrom(s => s.Producer != null ? s.Producer.RateTwo : null))
+            .ForMember(d => d.RoundedFuelPrice, o => o.MapFrom(s => s.Producer != null && s.Producer.FuelPrice != null ? Math.Round(s.Producer.FuelPrice.Value) : (decimal?)null));
+        CreateMap<Ride, RoutesForCabinetDto>()
+            .ForMember(d => d.Name, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Name : null))
+            .ForMember(d => d.Sum, o => o.MapFrom(s => s.ProducerPrice.ToString("0.##")))
+            .ForMember(d => d.TransportVehicleId, o => o.MapFrom(s => s.VehicleId))
+            .ForMember(d => d.TransportVehicleNumber, o => o.MapFrom(s => s.Vehicle != null ? s.Vehicle.StateNumber : null))
+            .ForMember(d => d.TransportExtraFuelNorm, o => o.MapFrom(s => s.Vehicle != null ? s.Vehicle.ExtraFuelNorm : 0))
+            .ForMember(d => d.ContactId, o => o.MapFrom(s => s.DriverId))
+            .ForMember(d => d.DriverName, o => o.MapFrom(s => s.Driver != null ? s.Driver.Name : null))
+            .ForMember(d => d.Points, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).ToList() : new List<RouteUnitPoint>()))
+            .ForMember(d => d.RoutePoints, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).ToList() : new List<RouteUnitPoint>()))
+            .ForMember(d => d.Profit, o => o.MapFrom(s => s))
+            .ForMember(d => d.Producer, o => o.MapFrom(s => s.Producer ?? new Client()))
+            .ForMember(d => d.RouteSumPrice, o => o.MapFrom(s => s.ProducerPrice))
+            .ForMember(d => d.IsShowPrice, o => o.MapFrom(s => s.ProducerPriceClean > 0))
+            .ForMember(d => d.FuelPrice, o => o.Ignore())
+            .ForMember(d => d.RateTwo, o => o.Ignore())
+            .ForMember(d => d.ReducedRate, o => o.Ignore())
+            .ForMember(d => d.CountDays, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd >= s.DtStart ? (s.DtEnd.Value.Date - s.DtStart.Value.Date).Days + 1 : 0))
+            .ForMember(d => d.BaseFuelPrice, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.GetBaseFuelPrice() : 0))
+            .ForMember(d => d.FuelNorm, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.GetFuelNorm(null) : 0));
         CreateMap<Ride, RideForComboboxDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => $"№{s.Id}, {s.DtRide:dd.MM.yyyy}"));
         CreateMap<Ride, RideByDirectionDto>()
@@ -50,6 +79,42 @@ public class RideProfile : Profile
             .ForMember(d => d.DriverEntityLink, o => o.MapFrom(s => s.Driver != null ? s.Driver.EntityLink : string.Empty))
             .ForMember(d => d.RouteControlledByOn, o => o.MapFrom(s =>
                 s.RouteControlled ? $"{(s.RouteControlledBy != null ? s.RouteControlledBy.Name : string.Empty)} {s.RouteControlledOn:dd.MM.yyyy HH:mm}".Trim() : null));
+
+        CreateMap<Ride, OrderRideDto>()
+            .ForMember(d => d.RouteUnitNameForCombo, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.ToString() : null))
+            .ForMember(d => d.DriverPhone, o => o.MapFrom(s => s.Driver != null ? s.Driver.ContactInfosToString : null))
+            .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy != null ? s.CreatedBy.Name : null))
+            .ForMember(d => d.CreatedOn, o => o.MapFrom(s => s.CreatedOn.ToString("dd.MM.yyyy HH:mm")))
+            .ForMember(d => d.RouteControlledByOn, o => o.MapFrom(s =>
+                s.RouteControlled ? $"{(s.RouteControlledBy != null ? s.RouteControlledBy.Name : string.Empty)} {s.RouteControlledOn:dd.MM.yyyy HH:mm}".Trim() : null))
+            .ForMember(d => d.MoneyControlledByOn, o => o.MapFrom(s =>
+                s.MoneyControlled ? $"{(s.MoneyControlledBy != null ? s.MoneyControlledBy.Name : string.Empty)} {s.MoneyControlledOn:dd.MM.yyyy HH:mm}".Trim() : null));
+        CreateMap<Ride, WayBillRideDto>()
+            .ForMember(d => d.OrderLink, o => o.MapFrom(s => s.Order != null ? s.Order.EntityLink : null))
+            .ForMember(d => d.ClientLink, o => o.MapFrom(s => s.Order != null && s.Order.Client != null ? s.Order.Client.EntityLink : null))
+            .ForMember(d => d.RouteUnitNameForCombo, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.ToString() : null))
+            .ForMember(d => d.RouteUnitTotalDistance, o => o.MapFrom(s => s.RouteUnit != null ? (int?)Math.Round(s.RouteUnit.TotalDistance) : null));
+        CreateMap<Ride, ProducerReportForGridDto>()
+            .ForMember(d => d.ClientName, o => o.MapFrom(s => s.Order != null && s.Order.Client != null ? s.Order.Client.Name : null))
+            .ForMember(d => d.ClientId, o => o.MapFrom(s => s.Order != null && s.Order.ClientId != null ? s.Order.ClientId.ToString() : null))
+            .ForMember(d => d.OrderCreatedOn, o => o.MapFrom(s => s.Order != null ? s.Order.CreatedOn.ToString("dd.MM.yyyy HH:mm") : null))
+            .ForMember(d => d.Driver, o => o.MapFrom(s => s.Driver != null ? s.Driver.Name : null))
+            .ForMember(d => d.OrderStartDate, o => o.MapFrom(s => s.DtStart ?? s.DtRide ?? default))
+            .ForMember(d => d.OrderEndDate, o => o.MapFrom(s => s.DtEnd ?? s.DtStart ?? s.DtRide ?? default))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.Order != null && s.Order.PipelineStatus != null ? s.Order.PipelineStatus.Name : null))
+            .ForMember(d => d.PlanRevenue, o => o.MapFrom(s => s.ProducerPrice))
+            .ForMember(d => d.PlanConsume, o => o.MapFrom(s => s.ProducerPriceClean))
+            .ForMember(d => d.PlanProfit, o => o.MapFrom(s => s.ProducerPrice - s.ProducerPriceClean))
+            .ForMember(d => d.OrderSalesManager, o => o.MapFrom(s => s.Order != null && s.Order.Responsible != null ? s.Order.Responsible.Name : null))
+            .ForMember(d => d.OrderSalesManagerId, o => o.MapFrom(s => s.Order != null ? s.Order.ResponsibleId ?? 0 : 0))
+            .ForMember(d => d.OrderSalesManagerCardUrlLink, o => o.MapFrom(s => s.Order != null && s.Order.Responsible != null ? s.Order.Responsible.CardUrlLink : string.Empty))
+            .ForMember(d => d.ProducerEntityLink, o => o.MapFrom(s => s.Producer != null ? s.Producer.EntityLink : string.Empty))
+            .ForMember(d => d.DriverEntityLink, o => o.MapFrom(s => s.Driver != null ? s.Driver.EntityLink : string.Empty));
+        CreateMap<Ride, RidesForVehicleDto>()
+            .ForMember(d => d.RouteUnitDtStart, o => o.MapFrom(s => (s.RouteUnit != null ? s.RouteUnit.DtStart : null) ?? s.DtStart ?? s.DtRide ?? default))
+            .ForMember(d => d.ServiceManagers, o => o.MapFrom(s => s.Order != null && s.Order.ServiceManager != null ? s.Order.ServiceManager.Name : null));
+        CreateMap<Ride, RacesForPurchaseDto>()
+            .ForMember(d => d.RouteUnitDtStart, o => o.MapFrom(s => (s.RouteUnit != null ? s.RouteUnit.DtStart : null) ?? s.DtStart ?? s.DtRide ?? default));
 
         // The save reads the ride's own fields and its references by id (a reference not given is cleared).
         CreateMap<RideDto, Ride>().ConvertUsing((s, d) =>

@@ -1,4 +1,6 @@
+using System.Linq.Expressions;
 using BackOffice.API.Core.Models;
+using Utils.Kendo;
 using Common.DTO;
 using Common.DTO.Code;
 
@@ -46,6 +48,34 @@ public interface IRideHelper
     /// </summary>
     decimal CalculateReducedRate(decimal price, decimal baseFuelPrice, decimal rateTwo, decimal fuelNorm, decimal fuelPrice,
         int countDays);
+
+    /// <summary>
+    /// The cabinet's rides by its filter: the cabinet's client (as customer or carrier), the order, the day, the hours and
+    /// the kinds of points.
+    /// </summary>
+    IQueryable<Ride> ApplyFilterCabinetQuery(RideForCabinetFilterDto filters, IQueryable<Ride> query);
+
+    /// <summary>
+    /// The cabinet's filter asked for by client code or port; this version's rides hold no brief arrival, so it narrows
+    /// as <see cref="ApplyFilterCabinetQuery"/> does.
+    /// </summary>
+    IQueryable<Ride> ApplyFilterCabinetQueryWithoutBriefArrival(RideForCabinetFilterDto filters, IQueryable<Ride> query);
+
+    /// <summary>
+    /// The projection of an order's ride journal over the grid's columns, and the collections it fills.
+    /// </summary>
+    (Expression<Func<Ride, Ride>> selector, KendoSelectorData[] selectors) CreateSelectorForOrder(string[] columns);
+
+    /// <summary>
+    /// The order with its rides, or null.
+    /// </summary>
+    Task<BaseOrder> GetOrder(int orderId);
+
+    /// <summary>
+    /// A new ride of the order on the day (its start at the day's beginning), with the manager and who creates it, saved and
+    /// added to the order's rides.
+    /// </summary>
+    Task<Ride> CreateDefaultRide(BaseOrder order, DateTime day, Employee manager, Employee createdBy);
 
     /// <summary>
     /// Deletes the ride.
