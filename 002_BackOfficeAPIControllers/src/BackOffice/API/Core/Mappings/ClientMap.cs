@@ -10,6 +10,8 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.Name);
         Property(x => x.Username);
         ManyToOne(x => x.DeliveryManager);
+        Property(x => x.FuelPrice);
+        Property(x => x.RateTwo);
         Property(x => x.IsOur);
         ManyToOne(x => x.TypeIsGeneralProducer);
         ReadOnlyProperty(x => x.TypeIsGeneralProducerId);
