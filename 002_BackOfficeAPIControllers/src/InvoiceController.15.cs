@@ -33,4 +33,20 @@ public partial class InvoiceController : BaseController
             RemainsForOrders = invoices.Sum(i => i.RemainsForOrders)
         });
     }
+
+    /// <summary>
+    /// The invoices linked to a vehicle's document (its InvoiceTransportDocument links), as the document's invoice list
+    /// reads them.
+    /// </summary>
+    [HttpGet, Route("GetInvoicesForTransportDocument/{transportDocumentId}")]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
+    public async Task<IActionResult> GetInvoicesForTransportDocument([FromRoute] int transportDocumentId, CancellationToken cancellationToken)
+    {
+        var invoices = await _invoiceRepository.Query()
+            .Where(i => i.InvoiceTransportDocuments.Any(l => l.TransportDocument.Id == transportDocumentId))
+            .OrderBy(i => i.Id)
+            .ToListAsync(cancellationToken);
+
+        return Ok<List<SimpleDto>>(invoices);
+    }
 }

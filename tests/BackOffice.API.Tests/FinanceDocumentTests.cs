@@ -411,4 +411,19 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal("ААА 42", (await session.GetAsync<Invoice>(invoice.Id)).TransportDocument);
         Assert.Equal("Иванов Иван Иванович", (await session.GetAsync<TransportDocument>(document.Id)).Comment);
     }
+
+    [Fact]
+    public async Task Invoice_ListForATransportDocumentHoldsTheInvoicesLinkedToIt()
+    {
+        var client = await factory.SignedInClient();
+        var document = new TransportDocument { TransportVehicle = new TransportVehicle { Number = "Т003ДК77" }, Series = "БББ", NumberValue = "7", CreatedOn = DateTime.UtcNow };
+        var linked = new Invoice { Number = "ТД-2", Name = "ТД-2", InvoiceDate = new DateTime(2025, 3, 2), CreatedOn = DateTime.UtcNow };
+        var other = new Invoice { Number = "ТД-3", InvoiceDate = new DateTime(2025, 3, 2), CreatedOn = DateTime.UtcNow };
+        await factory.Seed(document.TransportVehicle, document, linked, other);
+        await factory.Seed(new InvoiceTransportDocument { Invoice = linked, TransportDocument = document, Sum = 50 });
+
+        var list = (await ApiFactory.Data(await client.GetAsync($"api/Invoice/GetInvoicesForTransportDocument/{document.Id}"))).AsArray();
+        Assert.Equal(linked.Id, list.Single()!["id"]!.GetValue<int>());
+        Assert.StartsWith("Счет № ТД-2 от 02.03.2025", list.Single()!["name"]!.GetValue<string>());
+    }
 }
