@@ -1,8 +1,6 @@
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Infrastructure;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Common;
 using Common.Code;
 using Common.DTO;
 using Microsoft.AspNetCore.Authorization;
@@ -27,7 +25,7 @@ namespace BackOffice.API.Controllers
         {
             return new KendoSelectorData[]
             {
-				new KendoSelectorData(nameof(WorkOrderDto.RepairWorks),
+				new KendoSelectorData(nameof(WorkOrder.RepairWorks),
 					(WorkOrder x) => new WorkOrder()
 					{
 						Id = x.Id,
@@ -42,7 +40,7 @@ namespace BackOffice.API.Controllers
 					},
 					Array.Empty<KendoSelectorData>()),
 
-				new KendoSelectorData(nameof(WorkOrderDto.RepairStationWorks),
+				new KendoSelectorData(nameof(WorkOrder.RepairStationWorks),
 					(WorkOrder x) => new WorkOrder()
 					{
 						Id = x.Id,
@@ -57,7 +55,7 @@ namespace BackOffice.API.Controllers
 						}).ToList()
 					},
 					Array.Empty<KendoSelectorData>()),
-
+#if false // a work order holds no files in this version (its card keeps one FileId), so there is no collection to load
 				new KendoSelectorData(nameof(WorkOrderDto.Files),
 					(WorkOrder x) => new WorkOrder()
 					{
@@ -68,6 +66,7 @@ namespace BackOffice.API.Controllers
 							FileTypeId = i.FileTypeId
 						}).ToList()
 					}, Array.Empty<KendoSelectorData>())
+#endif
             };
 		}
 
@@ -81,9 +80,8 @@ namespace BackOffice.API.Controllers
 
             if (result is null)
             {
-                // Only Id is projected, so the mapping to ComboboxDto has nothing but Id to work
-                // with.
-                var query = await _workOrderRepository.Query().Select(i => new WorkOrder { Id = i.Id}).ToListAsync(cancellationToken);
+                // Series and Number are projected too: the combobox name is the order's Series+Number.
+                var query = await _workOrderRepository.Query().Select(i => new WorkOrder { Id = i.Id, Series = i.Series, Number = i.Number }).ToListAsync(cancellationToken);
 
                 // The list is sorted by Id after mapping, in memory, so the cached list keeps a
                 // stable order.
@@ -99,6 +97,40 @@ namespace BackOffice.API.Controllers
 		[ProducesResponseType(typeof(ApiResponse<WorkOrderPrintDto>), 200)]
 		public async Task<IActionResult> GetPrintData(int id, CancellationToken cancellationToken)
 		{
+			// The print 001 makes (PrintController.ExportWorkOrder) reads the order's number, date, vehicle and mileage,
+			// and the lists of its works, parts and the failures they were done for. An unknown id is refused.
+			var workOrder = await _workOrderRepository.GetByIdAsync(id, cancellationToken);
+			if (workOrder is null)
+			{
+				return BadRequest("Переданы некорректные данные.");
+			}
+
+			var vehicle = workOrder.Repair?.TransportVehicle;
+			var parts = await _partsAndMaterialsRepository.Query().Where(i => i.WorkOrderId == id).ToListAsync(cancellationToken);
+			var works = await _repairWorkRepository.Query().Where(i => i.WorkOrderId == id).ToListAsync(cancellationToken);
+			var printDto = new WorkOrderPrintDto
+			{
+				Date = workOrder.Date,
+				Number = workOrder.EntityText,
+				RepairTransportVehicleFullName = vehicle?.FullName ?? string.Empty,
+				RepairTransportVehicleGovNumber = vehicle?.StateNumber ?? string.Empty,
+				// The mileage the card shows (the day before the order's date).
+				Mileage = (await Get(id, cancellationToken) as ObjectResult)?.Value is ApiResponse<WorkOrderDto> card ? card.Data?.Mileage ?? string.Empty : string.Empty,
+				PartsAndMaterials = parts.Select(x => new PartsAndMaterialsForPrintDto { Name = x.Name ?? string.Empty, Number = x.Number }).ToList(),
+				RepairWorks = works.Select(i => new RepairWorkForPrintDto
+				{
+					TypeWorkEntityText = i.TypeWork?.EntityText ?? string.Empty,
+					ResponsibleInitials = i.Responsible?.Initials ?? string.Empty,
+					Time = i.Time,
+					WorkOrderRepairRepairAreaName = workOrder.Repair?.RepairArea?.Name ?? string.Empty
+				}).ToList(),
+				TransportFailure = works.Select(i => i.TransportFailure).Concat(parts.Select(i => i.TransportFailure))
+					.Where(i => i != null).DistinctBy(i => i.Id)
+					.Select(i => new TransportFailurePrintDataDto { Id = i.Id, Description = i.Description ?? string.Empty }).ToList()
+			};
+
+			return Ok(printDto);
+#if false // another version's print form (TotalHours, Mechanics, downtime norms...) over another work-order model (Driver, Transport, Block, OrderReason, Network, ProductionCalendar, Counteragent, WarehouseOperation, SparePart), none of it built; 001's print reads the shape above
 			// Take(1) with FirstOrDefaultAsync yields null for an unknown id, and the later code
 			// reads workOrder without a check.
 			var workOrder = await _workOrderRepository.Query()
@@ -318,6 +350,7 @@ namespace BackOffice.API.Controllers
 			dto.PaymentPerDayForRepairOfBaseDetails = details;
 
 			return Ok(new ApiResponse<WorkOrderPrintDto>().SetResult(dto));
+#endif
 		}
     }
 }

@@ -75,6 +75,40 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task WorkOrderPrint_GivesTheOrdersVehicleMileageWorksPartsAndTheirFailures_UnknownIdRefused()
+    {
+        var vehicle = new TransportVehicle { Number = "В777ОР", NumberCity = "77" };
+        var area = new RepairArea { Name = "Слесарный участок" };
+        var repair = new Repair { TransportVehicle = vehicle, RepairArea = area };
+        var order = new WorkOrder { Repair = repair, Series = "ЗН", Number = 12, Date = new DateTime(2026, 4, 10), CreatedOn = DateTime.UtcNow };
+        var failure = new TransportFailure { TransportVehicle = vehicle, Description = "Течь масла" };
+        var typeWork = new TypeWork { Name = "Замена сальника", BaseCost = 1000 };
+        var ids = await factory.Seed(vehicle, area, repair, order, failure, typeWork,
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 540, MileageActualCreatedOn = new DateTime(2026, 4, 9, 20, 0, 0) },
+            new RepairWork { WorkOrder = order, TypeWork = typeWork, TransportFailure = failure, Time = 45 },
+            new PartsAndMaterials { WorkOrder = order, Name = "Сальник", Number = 2, TransportFailure = failure });
+        var http = await factory.SignedInClient();
+
+        var print = await ApiFactory.Data(await http.GetAsync($"api/WorkOrder/GetPrintData/{ids[3]}"));
+        var unknown = await http.GetAsync("api/WorkOrder/GetPrintData/999999");
+        var list = (await ApiFactory.Data(await http.GetAsync("api/WorkOrder/ForList"))).AsArray();
+
+        Assert.Equal("ЗН12", print["number"]!.GetValue<string>());
+        Assert.Equal("В777ОР 77", print["repairTransportVehicleGovNumber"]!.GetValue<string>());
+        Assert.Equal("540", print["mileage"]!.GetValue<string>());
+        var work = print["repairWorks"]!.AsArray().Single()!;
+        Assert.Equal("Замена сальника", work["typeWorkEntityText"]!.GetValue<string>());
+        Assert.Equal("Слесарный участок", work["workOrderRepairRepairAreaName"]!.GetValue<string>());
+        Assert.Equal(45, work["time"]!.GetValue<int>());
+        Assert.Equal("Сальник", print["partsAndMaterials"]!.AsArray().Single()!["name"]!.GetValue<string>());
+        // The work and the part were done for one failure, which is printed once.
+        Assert.Equal("Течь масла", print["transportFailure"]!.AsArray().Single()!["description"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
+        // The combobox names an order by its series and number.
+        Assert.Contains(list, i => i!["id"]!.GetValue<int>() == ids[3] && i["name"]!.GetValue<string>() == "ЗН12");
+    }
+
+    [Fact]
     public async Task TransportReadiness_CalendarAndGrid_GiveEachDaysReportStatusFromItsReadinessAndRides_AutosumsCountTheIncome()
     {
         var vehicle = new TransportVehicle { Number = "Р555ОР", NumberCity = "77", IsOwnTransport = true, PotentialMonthlyIncome = 31000 };
