@@ -29,7 +29,10 @@ public class EmployeeProfile : Profile
             .ForMember(d => d.Language, o => o.MapFrom(s => s.Language == null ? null : new SimpleDto { Id = s.Language.Id, Name = s.Language.NameRus }))
             .ForMember(d => d.FireReason, o => o.MapFrom(s => s.FireReason == null ? null : new SimpleDto { Id = s.FireReason.Id, Name = s.FireReason.Name }))
             .ForMember(d => d.Candidate, o => o.MapFrom(s => s.CandidateId == null ? null : new SimpleDto { Id = s.CandidateId.Value }))
-            .ForMember(d => d.FirstDayIsActive, o => o.MapFrom(s => s.HiredOn));
+            .ForMember(d => d.FirstDayIsActive, o => o.MapFrom(s => s.HiredOn))
+            // The schedule is kept as a time of day (the post's schedule is copied to its employees).
+            .ForMember(d => d.MainScheduleStart, o => o.MapFrom(s => s.MainScheduleStart.HasValue ? TimeOnly.FromDateTime(s.MainScheduleStart.Value) : (TimeOnly?)null))
+            .ForMember(d => d.MainScheduleEnd, o => o.MapFrom(s => s.MainScheduleEnd.HasValue ? TimeOnly.FromDateTime(s.MainScheduleEnd.Value) : (TimeOnly?)null));
         // References are set from the form by the controller (SetSubEntitiesAsync); the password, the
         // roles and what the database fills are not taken from the form.
         CreateMap<EmployeeDto, Employee>()
@@ -60,6 +63,8 @@ public class EmployeeProfile : Profile
             .ForMember(d => d.FirstDayIsActive, o => o.Ignore())
             .ForMember(d => d.DeleteDate, o => o.Ignore())
             .ForMember(d => d.AsteriskNumber, o => o.Ignore())
-            .ForMember(d => d.CreatedBy, o => o.Ignore());
+            .ForMember(d => d.CreatedBy, o => o.Ignore())
+            .ForMember(d => d.MainScheduleStart, o => o.Ignore())
+            .ForMember(d => d.MainScheduleEnd, o => o.Ignore());
     }
 }
