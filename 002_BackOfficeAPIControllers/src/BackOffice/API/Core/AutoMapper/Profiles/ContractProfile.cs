@@ -79,7 +79,7 @@ public class ContractProfile : Profile
         City = context.Mapper.Map<CityShortDto>(client.City)
     };
 
-    private static LegalEntityDto ForPrint(LegalEntity legalEntity, ResolutionContext context) => legalEntity == null ? null : new LegalEntityDto
+    internal static LegalEntityDto ForPrint(LegalEntity legalEntity, ResolutionContext context) => legalEntity == null ? null : new LegalEntityDto
     {
         Id = legalEntity.Id,
         Name = legalEntity.Name,

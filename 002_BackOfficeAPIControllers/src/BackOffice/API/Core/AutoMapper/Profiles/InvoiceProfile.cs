@@ -142,8 +142,8 @@ public class InvoiceProfile : Profile
             InvoiceDate = s.InvoiceDate ?? default,
             Nds = s.Nds,
             ShortInvoiceFileName = s.ShortInvoiceFileName,
-            SourceLegalEntity = ForPrint(s.SourceLegalEntity, context),
-            RecipientLegalEntity = ForPrint(s.RecipientLegalEntity, context),
+            SourceLegalEntity = ContractProfile.ForPrint(s.SourceLegalEntity, context),
+            RecipientLegalEntity = ContractProfile.ForPrint(s.RecipientLegalEntity, context),
             ClientSource = ForPrint(s.ClientSource, context),
             ClientRecipient = ForPrint(s.ClientRecipient, context),
             ClientBankAccount = context.Mapper.Map<LegalEntityBankAccountDto>(s.ClientBankAccount),
@@ -157,8 +157,8 @@ public class InvoiceProfile : Profile
                 Number = a.Number,
                 DocDate = a.DocDate,
                 ActFullName = a.ActFullName,
-                SourceLegalEntity = ForPrint(a.SourceLegalEntity, context),
-                RecipientLegalEntity = ForPrint(a.RecipientLegalEntity, context)
+                SourceLegalEntity = ContractProfile.ForPrint(a.SourceLegalEntity, context),
+                RecipientLegalEntity = ContractProfile.ForPrint(a.RecipientLegalEntity, context)
             }).ToList()
         });
         // A nomenclature line (an invoice's or an act's) as the lines' grids and prints read it.
@@ -173,19 +173,6 @@ public class InvoiceProfile : Profile
         Id = client.Id,
         Name = client.Name,
         IsOur = client.IsOur
-    };
-
-    private static LegalEntityDto ForPrint(LegalEntity legalEntity, ResolutionContext context) => legalEntity == null ? null : new LegalEntityDto
-    {
-        Id = legalEntity.Id,
-        Name = legalEntity.Name,
-        FullName = legalEntity.Name,
-        NameForPaymentDocs = legalEntity.Name,
-        NameForPaymentDocsCut = legalEntity.NameForPaymentDocsCut,
-        INN = legalEntity.INN,
-        KPP = legalEntity.KPP,
-        IsOur = legalEntity.Client?.IsOur ?? false,
-        City = context.Mapper.Map<CityShortDto>(legalEntity.City)
     };
 
     private static NomenclatureItemForGridDto Line(NomenclatureItem s, ResolutionContext context) => new NomenclatureItemForGridDto
