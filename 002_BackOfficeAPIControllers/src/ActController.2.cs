@@ -15,6 +15,7 @@ using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
+using DocumentType = Common.Enums.DocumentType;
 using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.API.Controllers
@@ -154,8 +155,8 @@ namespace BackOffice.API.Controllers
                 // A history row is added only when this act has no row with the same planned date
                 // yet. Requesting the same invoice again therefore does not duplicate the row.
                 if (!await _actPlannedSignHistoryRepository.ExistsAsync(
-                        filter: i => i.Act.Id == act.Id && i.ActPlannedSignDate == actPlannedSignDate,
-                        cancellationToken: cancellationToken))
+                        i => i.Act.Id == act.Id && i.ActPlannedSignDate == actPlannedSignDate,
+                        cancellationToken))
                 {
                     var actGpsHistory = new ActPlannedSignHistory
                     {

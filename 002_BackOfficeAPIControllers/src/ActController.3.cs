@@ -20,6 +20,16 @@ namespace BackOffice.API.Controllers
         public async Task<ActionResult> SaveAttachInvoiceToAct([FromHeader] int actId, [FromHeader] int invoiceId,
             [FromHeader] decimal sum, CancellationToken cancellationToken)
         {
+            // The link of the act and the invoice takes the sum given (made when it is missing).
+            var act = await _baseActRepository.GetByIdAsync(actId, cancellationToken);
+            var invoice = await _invoiceRepository.GetByIdAsync(invoiceId, cancellationToken);
+            if (act == null || invoice == null || sum < 0)
+                return BadRequest("Переданы некорректные данные.");
+
+            var link = act.InvoiceActs.FirstOrDefault(l => l.Invoice?.Id == invoiceId)
+                       ?? new InvoiceAct { Act = act, Invoice = invoice };
+            link.Sum = sum;
+            await _invoiceActRepository.SaveOrUpdateAsync(link, cancellationToken);
             return Ok(true);
         }
 
@@ -29,6 +39,9 @@ namespace BackOffice.API.Controllers
         public async Task<ActionResult> PostDetachInvoiceFromAct([FromHeader] int actId, [FromHeader] int invoiceId,
             CancellationToken cancellationToken)
         {
+            // The act and the invoice are no longer linked.
+            await _invoiceActRepository.Query().Where(l => l.Act.Id == actId && l.Invoice.Id == invoiceId)
+                .DeleteAsync(cancellationToken);
             return Ok(true);
         }
 
@@ -41,7 +54,20 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> GetInvoicesForActForAttach([FromRoute] int invoiceId,
             CancellationToken cancellationToken)
         {
-            return Ok(false);
+            // The acts between the invoice's two legal entities (either way) not yet linked to it.
+            var invoice = await _invoiceRepository.GetByIdAsync(invoiceId, cancellationToken);
+            if (invoice == null)
+                return BadRequest("Переданы некорректные данные.");
+
+            var source = invoice.SourceLegalEntityId;
+            var recipient = invoice.RecipientLegalEntityId;
+            var acts = await _baseActRepository.Query()
+                .Where(a => (a.SourceLegalEntity.Id == source && a.RecipientLegalEntity.Id == recipient
+                             || a.SourceLegalEntity.Id == recipient && a.RecipientLegalEntity.Id == source)
+                            && !a.InvoiceActs.Any(l => l.Invoice.Id == invoiceId))
+                .OrderByDescending(a => a.DocDate)
+                .ToListAsync(cancellationToken);
+            return Ok(acts.Select(a => new SimpleDto { Id = a.Id, Name = a.ActFullName }).ToList());
         }
 
         /// <summary>
@@ -121,9 +147,10 @@ namespace BackOffice.API.Controllers
                     CreatedOn = i.CreatedOn,
                     ActPlannedSignDate = i.ActPlannedSignDate,
                 })
-                .GetDtoByFilterAsync<ActPlannedSignHistoryDto>(filters, cancellationToken);
+                .OrderBy(i => i.CreatedOn)
+                .ToListAsync(cancellationToken);
 
-            return Ok(data);
+            return Ok<List<ActPlannedSignHistoryDto>>(data);
         }
 
         [HttpGet]
@@ -144,12 +171,13 @@ namespace BackOffice.API.Controllers
                 await _managementAccountingPeriodRepository.Query()
                     .Where(p => p.Act.Id == actId)
                     .SumAsync(
-                        s => s.Sum, cancellationToken) ?? 0;
+                        s => (decimal?)s.Sum, cancellationToken) ?? 0;
 
             var actSum2 = actSum - sumManagementAccountingForAct;
             return Ok(orderSum > actSum2 ? actSum2 : orderSum);
         }
 
+#if false // another version's act: it reads Contractor, Buyer, BusinessUnit, LegalEntityFrom/To, TaxationSystem, CodeUNK and OKVKS members no act of this version holds, and an ActItemDto(item) constructor and hasValue helper no part holds
         /// <summary>
         /// Получение данных для печати акта в xml
         /// </summary>
@@ -244,6 +272,7 @@ namespace BackOffice.API.Controllers
             return Ok(result);
         }
 
+#endif
         /// <summary>
         /// Проставление ИТ Услуг
         /// </summary>

@@ -3,7 +3,6 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Code;
 using BackOffice.API.Core.Resources;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
@@ -155,10 +154,10 @@ public partial class ActController : BaseController
 		var transportDto = new BaseActTransportDto();
 		var count = 0;
 
-		await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken);
-		await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken);
-		await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken);
-		await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken);
+		count += Collect(transportDto, await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken));
+		count += Collect(transportDto, await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken));
+		count += Collect(transportDto, await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken));
+		count += Collect(transportDto, await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken));
 
 		return Ok<decimal>(transportDto.TotalSum, count);
 	}
@@ -195,10 +194,10 @@ public partial class ActController : BaseController
 		// the listed type codes are used.
 		if (!filter.Types.NeedFiltering())
 		{
-			await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken);
-			await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken);
-			await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken);
-			await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken);
+			count += Collect(transportDto, await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken));
+			count += Collect(transportDto, await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken));
+			count += Collect(transportDto, await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken));
+			count += Collect(transportDto, await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken));
 		}
 		else if (filter.Types.Any())
 		{
@@ -206,19 +205,19 @@ public partial class ActController : BaseController
 			// Types list adds nothing.
 			if (filter.Types.Contains(2))
 			{
-				await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken);
+				count += Collect(transportDto, await PostActsFiltered(filter, _packingActRepository.Query(), cancellationToken));
 			}
 			if (filter.Types.Contains(1))
 			{
-				await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken);
+				count += Collect(transportDto, await PostActsFiltered(filter, _serviceReceiptActRepository.Query(), cancellationToken));
 			}
 			if (filter.Types.Contains(0))
 			{
-				await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken);
+				count += Collect(transportDto, await PostActsFiltered(filter, _serviceAcceptanceActRepository.Query(), cancellationToken));
 			}
 			if (filter.Types.Contains(3))
 			{
-				await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken);
+				count += Collect(transportDto, await PostActsFiltered(filter, _advanceRepository.Query(), cancellationToken));
 			}
 		}
 
@@ -281,6 +280,30 @@ public partial class ActController : BaseController
 		return Ok<List<SimpleDto>>(result);
 	}
 
+	/// <summary>
+	/// The acts of one kind as list items (id and full name), newest first.
+	/// </summary>
+	private static async Task<List<SimpleDto>> PostActsForListFiltered<T>(IRepository<T> repository) where T : BaseAct
+	{
+		var acts = await repository.Query().OrderByDescending(a => a.DocDate).ToListAsync();
+		return acts.Select(a => new SimpleDto { Id = a.Id, Name = a.ActFullName }).ToList();
+	}
+
+	/// <summary>
+	/// Adds one act kind's rows and their sums (the journal's autosums) to the combined result; gives that kind's count.
+	/// </summary>
+	private static int Collect(BaseActTransportDto target, (BaseActTransportDto Dto, int Count) part)
+	{
+		var items = part.Dto.Items;
+		target.Items.AddRange(items);
+		target.Sum += items.Sum(i => i.Sum);
+		target.NDSSum += items.Sum(i => i.NdsSum);
+		target.TotalSum += items.Sum(i => i.TotalSum);
+		target.RemainsForInvoicesSum += items.Sum(i => i.RemainsForInvoices);
+		target.Unpaid += items.Sum(i => i.Unpaid);
+		return part.Count;
+	}
+
 	private async Task<(BaseActTransportDto, int)> PostActsFiltered<T>(BaseActFilterDto filter, IQueryable<T> query, CancellationToken cancellationToken) where T : BaseAct
 	{
 		var transportDto = new BaseActTransportDto();
@@ -290,7 +313,7 @@ public partial class ActController : BaseController
 		// The flag is set before every call because the helper instance is shared with the other
 		// calls in this request.
 		_kendoHelper.UseFastSelect = false;
-		var kendoResult = await _kendoHelper.ToDataSourceResultAsync<T, BaseActForGridDto>(query, filter.Request, cancellationToken);
+		var kendoResult = await _kendoHelper.ToDataSourceResultAsync<T, T>(query, filter.Request, cancellationToken);
 		
 		var items = kendoResult.GetData<T>();
 		if (items.Any())
@@ -319,7 +342,8 @@ public partial class ActController : BaseController
 
 		// The count uses only the client filters, without paging or sorts, so it is the number of
 		// all matching rows of this type and not the size of one page.
-		count = await _kendoHelper.GetQuery(query, new DataSourceRequest() { Filters = filter.Request.Filters }).CountAsync(cancellationToken);
+		// This version's request carries no column filters, so that is every row of this type.
+		count = await query.CountAsync(cancellationToken);
 		return (transportDto, count);
 	}
 

@@ -156,6 +156,13 @@ public class BaseActForGridDto:PipelineEntityDto
     [DisplayName("Не оплачено")]
     [DisplayFormat(DataFormatString = "{0:n2}")]
     public decimal Unpaid { get; set; }
+
+    /// <summary>
+    /// The first invoice the act is issued against, and what has been paid of the act.
+    /// </summary>
+    public int? FoundationInvoiceId { get; set; }
+
+    public decimal PaymentSum { get; set; }
     
     [DisplayName("Группа статуса")]
     public SimpleDto PipelineStatusGroup { get; set; }

@@ -18,6 +18,14 @@ namespace Common.DTO
         /// </summary>
         public List<BaseActForGridDto> Items { get; set; } = new List<BaseActForGridDto>();
 
+        /// <summary>
+        /// The grid's aggregates and errors as the API's grid result gave them (not sent).
+        /// </summary>
+        [JsonIgnore]
+        public object? Aggregates { get; set; }
+
+        public string? Errors { get; set; }
+
 
         /// <summary>
         /// Gives callers the generated System.Text.Json context for this type instead of

@@ -7,6 +7,11 @@ namespace Common.DTO {
   public class BaseFilterDto(): IHasId, IContextSerializable {
     public int Id { get; set; }
 
+    /// <summary>
+    /// The record whose children the filter reads (an act's planned signing dates ...).
+    /// </summary>
+    public int? ParentId { get; set; }
+
     public static JsonSerializerContext GetContext() {
       return BaseFilterContext.Default;
     }

@@ -30,4 +30,20 @@ public enum ActType
     [EnumOrder(5)]
     [Description("Акт поставщика")]
     Provider = 4,
+
+    /// <summary> Акт на упаковку: the same as PackingAct. </summary>
+    [Description("Товарная накладная полученная")]
+    Packing = PackingAct,
+
+    /// <summary> Акт оказанных услуг: the same as ServiceAcceptanceAct. </summary>
+    [Description("Акт оказанных услуг")]
+    Acceptance = ServiceAcceptanceAct,
+
+    /// <summary> Акт полученных услуг: the same as ServiceReceiptAct. </summary>
+    [Description("Акт полученных услуг")]
+    Receipt = ServiceReceiptAct,
+
+    /// <summary> Стандартный акт (no file gives its value: the next free one). </summary>
+    [Description("Стандартный акт")]
+    Standard = 5,
 }

@@ -25,5 +25,11 @@ public enum DocumentType
 	[Description("Специальная счет-фактура выставленная")]
 	SpecialInvoiceFactDocument,
 	[Description("Специальная счет-фактура полученная")]
-	SpecialReceivedInvoiceFactDocument
+	SpecialReceivedInvoiceFactDocument,
+	/// <summary> Акт полученных услуг: the same as ServiceReceiptAct. </summary>
+	[Description("Акт полученных услуг")]
+	AcceptanceActReceived = ServiceReceiptAct,
+	/// <summary> Счет-фактура полученная: the same as InvoiceReceived. </summary>
+	[Description("Счет-фактура полученная")]
+	InvoiceFactReceived = InvoiceReceived
 }

@@ -1310,7 +1310,11 @@ namespace Common.Enums
         Merchant = 3,
         BankTransfer = 4,
         LegelEntity = 5,
-        ReceivedInvoice = 6
+        ReceivedInvoice = 6,
+        /// <summary>
+        /// Оплата картой (no file gives its value: the next free one).
+        /// </summary>
+        ByCard = 7
     }
 
     /// <summary>

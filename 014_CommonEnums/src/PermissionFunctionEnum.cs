@@ -66,6 +66,9 @@ public enum PermissionFunctionEnum
         CreateInvoiceFromOooLorlevel = 19,
     [Description("Разрешить неограниченно изменять даты планируемого подписания акта")]
         CanChangeActPlannedSignDate = 20,
+    /// <summary> The same as CanChangeActPlannedSignDate. </summary>
+    [Description("Разрешить неограниченно изменять даты планируемого подписания акта")]
+        ChangeActPlannedSignDate = CanChangeActPlannedSignDate,
     [Description("Разрешить распределять платежи по счетам")]
         CanChangeInvoiceBankPayment = 21,
     [Description("Может изменять согласованный тендер")]

@@ -426,4 +426,62 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(linked.Id, list.Single()!["id"]!.GetValue<int>());
         Assert.StartsWith("Счет № ТД-2 от 02.03.2025", list.Single()!["name"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Act_MadeFromAnInvoiceTakesItsLinesAndSumAndASecondOneIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("103");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+
+        var made = await client.GetAsync($"api/Act/actFromInvoice/{invoice.Id}");
+        Assert.Equal(HttpStatusCode.OK, made.StatusCode);
+        var actId = (await ApiFactory.Data(made))["actId"]!.GetValue<int>();
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/Act/{actId}"));
+        Assert.Equal(200m, card["totalSum"]!.GetValue<decimal>());
+        Assert.Equal(200m, card["nomenclatureItems"]!.AsArray().Single()!["totalSum"]!.GetValue<decimal>());
+        Assert.Equal(0m, card["remainsForInvoices"]!.GetValue<decimal>());
+        Assert.Equal(invoice.RecipientLegalEntity.Id, card["recipientLegalEntity"]!["id"]!.GetValue<int>());
+
+        // 50 of the invoice paid: the act's row shows 150 unpaid.
+        var payment = new BankPayment { DateOperation = new DateTime(2025, 3, 5), RublesSurface = 50, CreatedOn = new DateTime(2025, 3, 5) };
+        await factory.Seed(payment);
+        await factory.Seed(new BankPaymentLink { BankPayment = payment, Invoice = invoice, Sum = 50 });
+        var journal = await client.PostAsJsonAsync("api/Act/Filtered", new
+        {
+            types = new[] { 0 }, request = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() }, columns = Array.Empty<string>()
+        });
+        var row = (await ApiFactory.Data(journal))["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == actId)!;
+        Assert.Equal((200m, 150m), (row["totalSum"]!.GetValue<decimal>(), row["unpaid"]!.GetValue<decimal>()));
+
+        var again = await client.GetAsync($"api/Act/actFromInvoice/{invoice.Id}");
+        Assert.Equal(HttpStatusCode.BadRequest, again.StatusCode);
+        Assert.Contains("уже созданы акты", (await Body(again))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Act_SaveRecountsItsLinesAndIsRefusedWithoutTheRecipient()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("104");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var actId = (await ApiFactory.Data(await client.GetAsync($"api/Act/actFromInvoice/{invoice.Id}")))["actId"]!.GetValue<int>();
+        var card = (await ApiFactory.Data(await client.GetAsync($"api/Act/{actId}"))).AsObject();
+
+        // Three at 100 with 20% included: 300 in all, 50 of it VAT.
+        var line = card["nomenclatureItems"]!.AsArray().Single()!.AsObject();
+        line["number"] = 3;
+        var saved = await client.PutAsJsonAsync("api/Act", card);
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var act = session.Query<BaseAct>().Single(a => a.Id == actId);
+        var item = act.NomenclatureItems.Single();
+        Assert.Equal((300m, 300m, 50m), (act.TotalSum!.Value, item.TotalSum!.Value, item.NomenclatureItem.NDSSum));
+
+        card.Remove("recipientLegalEntity");
+        var refused = await client.PutAsJsonAsync("api/Act", card);
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("юридическое лицо получателя", (await Body(refused))["message"]!.GetValue<string>());
+    }
 }

@@ -1,3 +1,4 @@
+using Common.Enums;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
 using NHibernate.Linq;
@@ -5,7 +6,7 @@ using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class FinHelper(ISession session) : IFinHelper
+public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHelper) : IFinHelper
 {
     public async Task<string> GenerateNumber<T>() where T : BaseFinDocument
     {
@@ -90,6 +91,122 @@ public class FinHelper(ISession session) : IFinHelper
             excess -= cut;
             await session.UpdateAsync(link);
         }
+    }
+
+    /// <summary>
+    /// After an act is made from the invoice, the invoice's order links are kept within its sum and the act's invoice
+    /// links within the act's total.
+    /// </summary>
+    public async Task UpdateDistributedSums(Invoice invoice, BaseAct act)
+    {
+        await UpdateDistributedSums(invoice);
+        if (act?.TotalSum == null)
+            return;
+        var excess = act.InvoiceActs.Sum(l => l.Sum) - act.TotalSum.Value;
+        foreach (var link in act.InvoiceActs.OrderByDescending(l => l.Id))
+        {
+            if (excess <= 0)
+                break;
+            var cut = Math.Min(excess, link.Sum);
+            link.Sum -= cut;
+            excess -= cut;
+            await session.UpdateAsync(link);
+        }
+    }
+
+    /// <summary>
+    /// An act of kind T for the part of the invoice its acts do not cover yet: the invoice's sides, contract and article,
+    /// dated as the invoice, with the invoice's lines copied when transferItems (its total is then theirs, else that
+    /// part), linked to the invoice for that part. Refused when the invoice's acts already cover it.
+    /// </summary>
+    public async Task<(T act, string message)> ActFromInvoice<T>(Invoice invoice, Employee employee, bool transferItems) where T : BaseAct, new()
+    {
+        var remains = invoice.Sum - invoice.InvoiceActs.Sum(l => l.Sum);
+        if (invoice.Sum > 0 && remains <= 0)
+            return (null, "По счёту уже созданы акты на всю сумму");
+
+        var act = new T
+        {
+            CreatedBy = employee,
+            CreatedOn = DateTime.UtcNow,
+            DocDate = invoice.InvoiceDate ?? DateTime.Today,
+            ResponsibleManager = invoice.Responsible ?? employee,
+            ClientSource = invoice.ClientSource,
+            SourceLegalEntity = invoice.SourceLegalEntity,
+            ClientRecipient = invoice.ClientRecipient,
+            RecipientLegalEntity = invoice.RecipientLegalEntity,
+            Contract = invoice.Contract,
+            IncomeAndExpenseItem = invoice.IncomeAndExpenseItem,
+            OnlyForAccounting = invoice.OnlyForAccounting
+        };
+        act.Number = act is ServiceReceiptAct ? invoice.Name : await GenerateNumber<T>();
+        act.PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(act switch
+        {
+            ServiceReceiptAct => EntityType.ServiceReceiptAct,
+            PackingAct => EntityType.PackingAct,
+            _ => EntityType.ServiceAcceptanceAct
+        });
+        act.TotalSum = remains;
+        await session.SaveAsync(act);
+
+        if (transferItems)
+        {
+            foreach (var line in invoice.Items.OrderBy(i => i.Num))
+            {
+                var copy = new NomenclatureItem
+                {
+                    Nomenclature = line.Nomenclature,
+                    NDSRate = line.NDSRate,
+                    MeasurementUnit = line.MeasurementUnit,
+                    Num = line.Num,
+                    Name = line.Name,
+                    Number = line.Number,
+                    Price = line.Price,
+                    Sum = line.Sum,
+                    NDSSum = line.NDSSum,
+                    NDS = line.NDS,
+                    TotalSum = line.TotalSum
+                };
+                await session.SaveAsync(copy);
+                var item = new ActItem { Act = act, NomenclatureItem = copy, Sum = line.Sum, TotalSum = line.TotalSum };
+                await session.SaveAsync(item);
+                act.NomenclatureItems.Add(item);
+            }
+            if (act.NomenclatureItems.Count > 0)
+                act.TotalSum = act.NomenclatureItems.Sum(i => i.TotalSum ?? 0m);
+        }
+
+        var link = new InvoiceAct { Invoice = invoice, Act = act, Sum = Math.Min(remains, act.TotalSum ?? 0m) };
+        await session.SaveAsync(link);
+        act.InvoiceActs.Add(link);
+        invoice.InvoiceActs.Add(link);
+        await session.UpdateAsync(act);
+        return (act, null);
+    }
+
+    /// <summary>
+    /// The invoice-fact of kind T for the act (or the packing act) made from the invoice: numbered, dated as the act,
+    /// with the invoice's sides.
+    /// </summary>
+    public async Task<T> GetInvoiceFactFromInvoice<T>(Invoice invoice, Employee employee, BaseAct act, PackingAct packingAct = null) where T : BaseInvoiceFact, new()
+    {
+        var fact = new T
+        {
+            Number = await GenerateNumber<T>(),
+            DocDate = act?.DocDate ?? packingAct?.DocDate ?? invoice.InvoiceDate ?? DateTime.Today,
+            CreatedOn = DateTime.UtcNow,
+            CreatedBy = employee,
+            ResponsibleManager = employee,
+            ClientSource = invoice.ClientSource,
+            SourceLegalEntity = invoice.SourceLegalEntity,
+            ClientRecipient = invoice.ClientRecipient,
+            RecipientLegalEntity = invoice.RecipientLegalEntity,
+            Act = act,
+            PackingAct = packingAct
+        };
+        await session.SaveAsync(fact);
+        act?.InvoiceFacts.Add(fact);
+        return fact;
     }
 
     public async Task<string> GenerateCode<T>() where T : BaseModel

@@ -168,4 +168,20 @@ public class InvoiceHelper(
         invoice.OrdersExpendMoney.Add(orderExpendMoney);
         return (true, string.Empty);
     }
+
+    /// <summary>
+    /// Links the act and the invoice (once): with invoiceToAct the link takes what the invoice's acts do not cover yet,
+    /// otherwise what the act's invoices do not cover yet.
+    /// </summary>
+    public async Task AttachActToInvoice(BaseAct act, Invoice invoice, bool invoiceToAct)
+    {
+        if (act.InvoiceActs.Any(l => l.Invoice?.Id == invoice.Id))
+            return;
+        var invoiceRemains = invoice.Sum - invoice.InvoiceActs.Sum(l => l.Sum);
+        var actRemains = (act.TotalSum ?? 0m) - act.InvoiceActs.Sum(l => l.Sum);
+        var link = new InvoiceAct { Invoice = invoice, Act = act, Sum = Math.Max(0m, invoiceToAct ? invoiceRemains : actRemains) };
+        await invoiceRepository.Session.SaveAsync(link);
+        act.InvoiceActs.Add(link);
+        invoice.InvoiceActs.Add(link);
+    }
 }

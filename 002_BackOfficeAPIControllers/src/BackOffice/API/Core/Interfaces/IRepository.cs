@@ -11,6 +11,11 @@ public interface IRepository<T> where T : BaseModel
     NHibernate.ISession Session { get; }
     Task<T> GetByIdAsync(int? id, CancellationToken cancellationToken = default);
     IQueryable<T> Query();
+
+    /// <summary>
+    /// The records read as a sequence: what follows runs in memory over the rows read.
+    /// </summary>
+    IEnumerable<T> QueryEnumerable() => Query();
     /// <summary>
     /// The query of the one record with this id.
     /// </summary>

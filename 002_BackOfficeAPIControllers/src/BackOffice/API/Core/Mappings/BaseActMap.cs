@@ -43,6 +43,22 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
             c.Key(k => k.Column("act_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.PipelineStatus);
+        Property(x => x.PlannedSignDate);
+        Bag(x => x.ActPlannedSignHistory, c =>
+        {
+            c.Key(k => k.Column("act_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        ManyToOne(x => x.OriginalReceivedBy);
+        Property(x => x.OriginalReceivedOn);
+        // Rows made before these columns existed read as false.
+        Property(x => x.OriginalTransfered, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        Property(x => x.ConductedInODR, m => m.Column(c => { c.Name("conducted_in_odr"); c.Default(false); c.NotNullable(true); }));
+        ManyToOne(x => x.ConductedInODRBy, m => m.Column("conducted_in_odr_by_id"));
+        Property(x => x.ConductedInODROn, m => m.Column("conducted_in_odr_on"));
+        Property(x => x.OnlyForAccounting, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        Property(x => x.IsItService);
     }
 }
 

@@ -15,6 +15,8 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         // Written through the discriminator.
         ReadOnlyProperty(x => x.Type);
         Property(x => x.DocDate);
+        // Rows made before the column existed read as 0.
+        Property(x => x.Pay, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         ManyToOne(x => x.ResponsibleManager);
         Property(x => x.InvoiceFactReceived);
         ManyToOne(x => x.Act);

@@ -13,6 +13,8 @@ public class ContractMap : BaseMap<Contract>
         ReadOnlyProperty(x => x.SourceId);
         ManyToOne(x => x.SourceLegalEntity);
         ManyToOne(x => x.Client);
+        // The same column as Client.
+        ReadOnlyProperty(x => x.ClientId);
         ManyToOne(x => x.ClientLegalEntity);
         ReadOnlyProperty(x => x.ClientLegalEntityId);
         ManyToOne(x => x.ResponsibleManager);

@@ -23,6 +23,8 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         Property(x => x.Account);
         Property(x => x.ReportAtm);
         Property(x => x.IsDeleted);
+        Property(x => x.DeleteDate);
+        Property(x => x.Prefix);
         ManyToOne(x => x.IncomeAndExpenseItem);
         ManyToOne(x => x.SpecialInvoiceFact, m => m.Cascade(Cascade.Persist));
         Property(x => x.Status);

@@ -18,6 +18,8 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         // The same column as OrganisationType.
         ReadOnlyProperty(x => x.OrganisationTypeId);
         Property(x => x.NameForPaymentDocsCut);
+        // Rows made before the column existed read as false.
+        Property(x => x.ConductsItActivity, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Set(x => x.BankAccounts, c =>
         {
             c.Table("legal_entity_bank_account_legal_entity");

@@ -14,6 +14,8 @@ public class ManagementAccountingPeriodMap : BaseMap<ManagementAccountingPeriod>
         ReadOnlyProperty(x => x.ContractId);
         Property(x => x.Month);
         Property(x => x.Sum);
+        // Rows made before the column existed read as false.
+        Property(x => x.IsDefault, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.ChangedBy);

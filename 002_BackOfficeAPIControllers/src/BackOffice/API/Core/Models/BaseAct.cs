@@ -72,5 +72,77 @@ public class BaseAct : BaseFinDocument
     /// </summary>
     public virtual IList<InvoiceAct> InvoiceActs { get; set; } = new List<InvoiceAct>();
 
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    /// <summary>
+    /// Дата планируемого подписания: the last one set in its history.
+    /// </summary>
+    public virtual DateTime? PlannedSignDate { get; set; }
+
+    /// <summary>
+    /// Each planned signing date set for the act.
+    /// </summary>
+    public virtual IList<ActPlannedSignHistory> ActPlannedSignHistory { get; set; } = new List<ActPlannedSignHistory>();
+
+    /// <summary>
+    /// Who marked the original received, when, and whether another organisation handed it over.
+    /// </summary>
+    public virtual Employee OriginalReceivedBy { get; set; }
+
+    public virtual DateTime? OriginalReceivedOn { get; set; }
+
+    public virtual bool OriginalTransfered { get; set; }
+
+    public virtual string ActOriginalReceivedText => !OriginalReceived ? string.Empty
+        : $"Получил оригинал: {OriginalReceivedBy?.NameWithLogin} Дата получения: {OriginalReceivedOn:d}{(OriginalTransfered ? " (передан другой организацией)" : string.Empty)}";
+
+    /// <summary>
+    /// Проведен в ОДР, by whom and when.
+    /// </summary>
+    public virtual bool ConductedInODR { get; set; }
+
+    public virtual Employee ConductedInODRBy { get; set; }
+
+    public virtual DateTime? ConductedInODROn { get; set; }
+
+    public virtual string ConductedInODRText => !ConductedInODR ? string.Empty
+        : $"Провел в ОДР: {ConductedInODRBy?.NameWithLogin} Дата: {ConductedInODROn:d}";
+
+    /// <summary>
+    /// Только для бухгалтерии: not printed in the acts' lists.
+    /// </summary>
+    public virtual bool OnlyForAccounting { get; set; }
+
+    /// <summary>
+    /// ИТ услуги (set by the acts' mass operation for the legal entities that conduct IT activity).
+    /// </summary>
+    public virtual bool? IsItService { get; set; }
+
+    /// <summary>
+    /// Стоимость without VAT: the sum of its lines.
+    /// </summary>
+    public virtual decimal Sum => NomenclatureItems.Sum(i => i.Sum);
+
+    /// <summary>
+    /// The invoices the act is issued against (its foundation documents).
+    /// </summary>
+    public virtual IList<Invoice> FoundationDocuments => InvoiceActs.Where(l => l.Invoice != null).Select(l => l.Invoice).Distinct().ToList();
+
+    /// <summary>
+    /// The document type of the act's kind.
+    /// </summary>
+    public virtual Common.Enums.DocumentType? DocumentType => Type switch
+    {
+        ActType.ServiceAcceptanceAct => Common.Enums.DocumentType.ServiceAcceptanceAct,
+        ActType.ServiceReceiptAct => Common.Enums.DocumentType.ServiceReceiptAct,
+        ActType.PackingAct => Common.Enums.DocumentType.PackingAct,
+        _ => null
+    };
+
+    /// <summary>
+    /// The print forms of the act and its documents (filled for a card, not stored).
+    /// </summary>
+    public virtual List<Common.DTO.InvoicePrintFormDto> PrintForms { get; set; } = new();
+
     public override string EntityUrl => $"/Act/EditFinAct/{Id}";
 }

@@ -11,6 +11,11 @@ public class BaseInvoiceFact : BaseFinDocument
 
     public virtual DateTime DocDate { get; set; }
 
+    /// <summary>
+    /// Оплачено: the part of the invoice-fact paid.
+    /// </summary>
+    public virtual decimal Pay { get; set; }
+
     public virtual Employee ResponsibleManager { get; set; }
 
     /// <summary>

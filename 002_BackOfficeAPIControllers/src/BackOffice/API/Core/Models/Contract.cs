@@ -25,6 +25,8 @@ public class Contract : BaseModel
     /// </summary>
     public virtual Client Client { get; set; }
 
+    public virtual int? ClientId { get; set; }
+
     public virtual LegalEntity ClientLegalEntity { get; set; }
 
     public virtual int? ClientLegalEntityId { get; set; }

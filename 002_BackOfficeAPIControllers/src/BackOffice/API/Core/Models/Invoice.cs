@@ -34,6 +34,16 @@ public class Invoice : BaseFinDocument
     public virtual bool IsDeleted { get; set; }
 
     /// <summary>
+    /// When the invoice is (to be) deleted.
+    /// </summary>
+    public virtual DateTime? DeleteDate { get; set; }
+
+    /// <summary>
+    /// The prefix written before the invoice's number.
+    /// </summary>
+    public virtual string Prefix { get; set; }
+
+    /// <summary>
     /// Статья доходов и расходов.
     /// </summary>
     public virtual IncomeAndExpenseItem IncomeAndExpenseItem { get; set; }
@@ -183,6 +193,16 @@ public class Invoice : BaseFinDocument
     /// The acts issued against the invoice.
     /// </summary>
     public virtual IList<BaseAct> FinActs => InvoiceActs.Where(l => l.Act != null).Select(l => l.Act).Distinct().ToList();
+
+    /// <summary>
+    /// An act (of services) can be made while the invoice's acts other than packing acts do not cover its sum.
+    /// </summary>
+    public virtual bool CanCreateAct => Sum - InvoiceActs.Where(l => l.Act is not PackingAct).Sum(l => l.Sum) > 0m;
+
+    /// <summary>
+    /// A packing act can be made for an invoice with goods (lines whose nomenclature is no service) and no packing act yet.
+    /// </summary>
+    public virtual bool CanCreatePackingAct => Items.Any(i => i.Nomenclature != null && !i.Nomenclature.IsService) && !FinActs.Any(a => a is PackingAct);
 
     /// <summary>
     /// Another name of FinActs.

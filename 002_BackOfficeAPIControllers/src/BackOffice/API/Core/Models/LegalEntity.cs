@@ -40,6 +40,11 @@ public class LegalEntity : BaseReferenceModel
     public virtual string NameForPaymentDocsCut { get; set; }
 
     /// <summary>
+    /// Ведет ИТ деятельность: its acts may be marked as IT services.
+    /// </summary>
+    public virtual bool ConductsItActivity { get; set; }
+
+    /// <summary>
     /// The entity's bank accounts (the accounts' side keeps the links).
     /// </summary>
     public virtual ICollection<LegalEntityBankAccount> BankAccounts { get; set; } = new List<LegalEntityBankAccount>();

@@ -24,6 +24,11 @@ public class ManagementAccountingPeriod : BaseModel
 
     public virtual decimal Sum { get; set; }
 
+    /// <summary>
+    /// The period the acts' journal counts payments up to when none is chosen.
+    /// </summary>
+    public virtual bool IsDefault { get; set; }
+
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
 
     public virtual Employee CreatedBy { get; set; }

@@ -44,4 +44,10 @@ public interface IFinHelper
     /// more, the latest links are cut down (to zero at least) until they fit.
     /// </summary>
     Task UpdateDistributedSums(Invoice invoice);
+
+    Task UpdateDistributedSums(Invoice invoice, BaseAct act);
+
+    Task<(T act, string message)> ActFromInvoice<T>(Invoice invoice, Employee employee, bool transferItems) where T : BaseAct, new();
+
+    Task<T> GetInvoiceFactFromInvoice<T>(Invoice invoice, Employee employee, BaseAct act, PackingAct packingAct = null) where T : BaseInvoiceFact, new();
 }

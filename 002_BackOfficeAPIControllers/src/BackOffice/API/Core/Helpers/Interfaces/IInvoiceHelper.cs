@@ -43,4 +43,6 @@ public interface IInvoiceHelper
     /// Makes a control payment for the part of the invoice its control payments do not yet cover.
     /// </summary>
     Task<(bool, string)> PutNewExpendMoneyForInvoice(int invoiceId);
+
+    Task AttachActToInvoice(BaseAct act, Invoice invoice, bool invoiceToAct);
 }
