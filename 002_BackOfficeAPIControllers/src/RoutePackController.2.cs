@@ -1,9 +1,7 @@
 using Calvirel.Messenger.Client;
 using Calvirel.Messenger.Common.Enums;
 using BackOffice.API.Core.Code;
-using BackOffice.API.Core.Core;
 using BackOffice.API.Core.Extensions;
-using BackOffice.API.Core.Helpers.Kendo;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
@@ -84,9 +82,9 @@ namespace BackOffice.API.Controllers
                 return BadRequest("Переданы некорректные данные.");
             }
 
-            // Every delivery unit goes through Converter, which may insert new route units before
-            // the clusters are read.
-            var routeUnits = await Task.WhenAll(request.RoutePack.RouteUnits.Select(Converter).ToList());
+            // The pack's routes are route units themselves here (a delivery route unit is one), so they are read as
+            // they are; Converter, which turned another version's delivery units into route units, stands out below.
+            var routeUnits = request.RoutePack.RouteUnits.ToList();
 
             // OfType keeps only ClusterTransportVehicle clusters and drops nulls. DistinctBy keeps
             // the first cluster seen for each Id.
@@ -96,9 +94,13 @@ namespace BackOffice.API.Controllers
                 .DistinctBy(i => i.Id)
                 .ToList();
 
-            return Ok(clusters);
+            return Ok<List<ClusterTransportVehicleDto>>(clusters);
         }
 
+#if false // The client's route grid is another version's: its aggregates go through MergeLeft, FirstOrDefaultOrNew,
+        // SetSignalRGroups and BaseDataSourceDto into ApiResponse.Info/Aggregate, over FiltersRequest.NeedToFilter/SignalRGroup,
+        // a query Filter extension and route unit members this version does not hold (InternalNumber, IsFerry, BaseId,
+        // ExecutionStart/End, computed calculation counts and prices); none of them is in this version.
         /// <summary>
         /// Просмотр информации о единицах маршрутов пакетных маршрутов для клиента
         /// </summary>
@@ -222,6 +224,7 @@ namespace BackOffice.API.Controllers
             return Ok(response);
         }
 
+#endif
         /// <summary>
         /// Проверка возможности расчета по кластеру
         /// </summary>
@@ -272,6 +275,10 @@ namespace BackOffice.API.Controllers
             return Ok<bool>(routeUnit.ClusterId == equalCluster?.Id);
         }
 
+#if false // Another version's: Converter made a route unit of a delivery unit that was no route unit
+        // (DeliveryRouteUnit.DeliveryCalculationRequestId/RouteId, a BaseRouteUnit(DeliveryRouteUnit) constructor), and
+        // UpdateRouteNumbers renumbers by InternalNumber and computed calculation prices in SQL Server statements; its only
+        // caller is .6's DeleteRouteUnit, another version left out.
         /// <summary>
         /// Reuses the stored route unit with Id equal to RouteId only when the delivery request id
         /// is set and such a row exists. Otherwise it builds a new BaseRouteUnit from the delivery
@@ -333,6 +340,7 @@ namespace BackOffice.API.Controllers
                     .ExecuteUpdateAsync());
         }
 
+#endif
         /// <summary>
         /// Получить связанные Маршрутные единицы
         /// </summary>
@@ -351,7 +359,6 @@ namespace BackOffice.API.Controllers
             var routeUnit = (await _baseRouteUnitRepository
                 .Query(routeUnitId)
                 .FetchMany(i => i.ConnectedRouteUnits)
-                .WithOptions(i => i.AddSqlComment("получить связанные маршрутные еденицы для текущей маршрутной еденицы"))
                 .ToFuture()
                 .GetEnumerableAsync(cancellationToken))
                 .FirstOrDefault();
@@ -374,22 +381,16 @@ namespace BackOffice.API.Controllers
                 .Where(
                     r => r.ConnectedRouteUnits.Any(
                         cru => cru.Id == sign * routeUnitId))
-                .Where(r => r.RoutePack!.Id == routePackId)
+                .Where(r => r.Pack!.Id == routePackId)
                 .FetchMany(r => r.Calculations)
-                .WithOptions(i => i.AddSqlComment("получить связанные маршрутные еденицы перевозок"))
                 .ToFuture()
                 .GetEnumerableAsync(cancellationToken);
 
-            return Ok(new ApiResponse<ConnectedRouteUnitsResponse>
-            {
-                Data = new ConnectedRouteUnitsResponse
-                {
-                    CanBeNotTaken = routeUnit.CanBeNotTaken,
-                    ConnectedRouteUnits = connectedRouteUnits,
-                },
-            });
+            // The connected units go out as the list of names the client reads.
+            return Ok<List<SimpleDto>>(connectedRouteUnits.ToList());
         }
 
+#if false // Another version's sums and sorts of the client's route grid (computed calculation counts and prices), with it.
         /// <summary>
         /// Расчет сумм
         /// </summary>
@@ -447,5 +448,6 @@ namespace BackOffice.API.Controllers
 
             return query;
         }
+#endif
     }
 }

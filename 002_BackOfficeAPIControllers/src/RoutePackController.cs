@@ -1,7 +1,5 @@
 using AutoMapper;
 using BackOffice.API.Core.Constants;
-using BackOffice.API.Core.Enums;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -13,10 +11,11 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.ComponentModel.DataAnnotations;
 using CommonFilterDto = Common.DTO.BaseRouteUnitFilterDto;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers;
 
-public class RoutePackController : BaseController
+public partial class RoutePackController : BaseController
 {
     private readonly IRepository<BaseCalculation> _baseCalculationRepository;
     private readonly IRepository<BaseCalculationRequest> _baseCalculationRequestRepository;
@@ -181,6 +180,11 @@ public class RoutePackController : BaseController
         return Ok(newRoute.Id);
     }
 
+#if false // Other version's grids: they filter through repository filter objects over route unit members this version's
+    // route unit does not hold (Client, Dispatched, Services, Logist, GosNumber, Driver, Contractor, Sign, ProfitabilityStatus,
+    // Latenesses), with filter DTO members the built BaseRouteUnitFilterDto/ConstOrderRouteUnitFilterDto lack, badge colours
+    // from IRideHelper and employee role constants, and answer Data/Total/TotalDistance where 001 reads the built
+    // RoutePackTransportDto's Items and sums. No 001 screen reads them (RoutePack/GetRoutePackUnits is named by no view).
     /// <summary>
     /// Получить список маршрутных листов
     /// </summary>
@@ -220,7 +224,7 @@ public class RoutePackController : BaseController
             query = query.Where(r => r is DeliveryRouteUnit);
 
         // Only the property paths listed here are passed to the grouping helper.
-        var fow = await _kendoHelper.GetGroupedEntityListCheck(query, filter, r => _mapper.Map<BaseRouteUnitDto>(r),
+        var fow = await _kendoHelper.GetGroupedEntityListCheck(query, filter, r => Mapper.Map<BaseRouteUnitDto>(r),
             new List<string> { "Client.Id", "Date", "Pack.Dispatched", "Services.Id", "TransportModel.Id", "Contractor.Id",
             "Logist.Id", "RoutePackDataItem", "ContractorDataItem", "Sign.Id", "ProfitabilityStatus", "Pack.Id", "GosNumbers", "Cluster.Id",
             "Color.Id" });
@@ -294,7 +298,7 @@ public class RoutePackController : BaseController
         }
 
         var fow = await _kendoHelper
-            .GetGroupedEntityListCheck(query, filter, r => _mapper.Map<ConstRouteUnitDto>(r),
+            .GetGroupedEntityListCheck(query, filter, r => Mapper.Map<ConstRouteUnitDto>(r),
             groupConfigureBuilder: _ => new List<string>
             {
                     $"{nameof(ConstRouteUnit.ConstOrder)}.{nameof(ConstRouteUnit.ConstOrder.Client)}.{nameof(Client.Id)}"
@@ -320,6 +324,8 @@ public class RoutePackController : BaseController
         });
     }
 
+#endif
+
     /// <summary>
     /// Получить список номеров маршрутов
     /// </summary>
@@ -342,7 +348,7 @@ public class RoutePackController : BaseController
     [ProducesResponseType(typeof(ApiResponse<List<string>>), 200)]
     public async Task<IActionResult> PostConstOrderRouteUnitsTimes(int routePackId)
     {
-        var times = (await _constRouteUnitRepository.Query().Where(r => r.ConstOrder.Pack.Id == routePackId && r.Time != null).Select(i => i.Time)
+        var times = (await _constRouteUnitRepository.Query().Where(r => r.Pack.Id == routePackId && r.Time != null).Select(i => i.Time)
             .ToListAsync()).Distinct().OrderBy(i => i == "Утро").ThenBy(i => i).ToList();
 
         return Ok(times);
@@ -358,10 +364,13 @@ public class RoutePackController : BaseController
     {
         // No Distinct is applied here, so a date appears once per matching sheet. Two sheets on
         // the same date return that date twice.
+        // A const order's sheets are its pack's sheets; each takes the order's date.
+        var orderDates = await _constOrderRepository.Query().Where(o => o.RoutePack.Id == routePackId).Select(o => o.DtOrder).ToListAsync();
         var dates = (await _constRouteUnitRepository
             .Query()
-            .Where(r => r.ConstOrder.Pack.Id == routePackId).Select(i => i.ConstOrder.Date)
+            .Where(r => r.Pack.Id == routePackId).Select(i => i.Id)
             .ToListAsync())
+            .SelectMany(_ => orderDates)
             .OrderBy(i => i)
             .ToList();
 
@@ -469,16 +478,17 @@ public class RoutePackController : BaseController
             entity = dto switch
             {
                 RetailRouteUnitDto => new RetailRouteUnit() { Points = new List<RouteUnitPoint>() },
+                // A const route's DTO is a delivery route's DTO too, so its arm stands first.
+                ConstRouteUnitDto => new ConstRouteUnit() { Points = new List<RouteUnitPoint>() },
                 DeliveryRouteUnitDto => new DeliveryRouteUnit() { Points = new List<RouteUnitPoint>() },
                 TelemarketingDeliveryRouteUnitDto => new TelemarketingDeliveryRouteUnit() { Points = new List<RouteUnitPoint>() },
-                ConstRouteUnitDto => new ConstRouteUnit() { Points = new List<RouteUnitPoint>() },
                 _ => throw new Exception($"Unsupported BaseRouteUnitDto type ({dto.GetType()})")
             };
 
             entity.CreatedOn = DateTime.UtcNow;
             entity.CreatedBy = await _employeeService.GetCurrentAsync();
             // A missing pack id is looked up as 0.
-            entity.Pack = await _routePackRepository.GetByIdAsync(dto.Pack.Id ?? 0);
+            entity.Pack = await _routePackRepository.GetByIdAsync(dto.Pack?.Id ?? 0);
         }
         else
         {
@@ -495,7 +505,7 @@ public class RoutePackController : BaseController
             return BadRequest("Невозможно изменить тип заявки, так как задействован в трудовом календаре.");
         }
 
-        await _baseRouteUnitValidator.Validate(entity is ConstRouteUnit);
+        await _baseRouteUnitValidator.ValidateAsync(entity);
 
         await _routeUnitTypeRepository.GetByIdAsync(dto.Type.Id);
 
@@ -515,7 +525,7 @@ public class RoutePackController : BaseController
             return BadRequest(AfterEditClientResponce.Message);
         }
 
-        return Ok(_mapper.Map<BaseRouteUnitDto>(entity));
+        return Ok(Mapper.Map<BaseRouteUnitDto>(entity));
     }
 
     /// <summary>
@@ -531,40 +541,35 @@ public class RoutePackController : BaseController
         if (route == null) return BadRequest("Переданы некорректные данные.");
 
         // A sheet that is the only one in its order cannot be deleted. Const sheets are counted
-        // against their const order and all other sheets against their order.
+        // against their const order and all other sheets against their order; an order's sheets are its pack's.
         if (route is ConstRouteUnit)
         {
-            var constOrder = await _constOrderRepository.Query().FirstOrDefaultAsync(r => r.Id == route.Order.Id);
-            if (constOrder.ConstRouteUnits.Count == 1)
+            var constOrder = await _constOrderRepository.Query().FirstOrDefaultAsync(r => r.RoutePack.Id == route.PackId);
+            if (constOrder != null && route.Pack?.RouteUnits.Count == 1)
             {
                 return BadRequest("Нельзя удалить единственный маршрутный лист в заявке");
             }
         }
         else
         {
-            var order = await _orderRepository.Query().FirstOrDefaultAsync(r => r.Id == route.Order.Id);
-            if (order.RouteUnits.Count == 1)
+            var order = await _orderRepository.Query().FirstOrDefaultAsync(r => r.RoutePack.Id == route.PackId);
+            if (order != null && route.Pack?.RouteUnits.Count == 1)
             {
                 return BadRequest("Нельзя удалить единственный маршрутный лист в заявке");
             }
         }
 
-        // Deletion is refused if any calculation, ride, connection, estimation or planned-ride
-        // link, or the const order, still refers to the sheet. Only a sheet with no dependents
-        // reaches DeleteEntity.
-        if (route.CostCalculationRoutes.Any() || route.Calculation != null ||
-            route.ConstOrder != null || route.Calculation != null ||
-            route.CreationCalculations.Any() || route.Calculations.Any() ||
-            route.DeliveryCalculationRouteUnits.Any() || route.Estimations.Any() ||
-            route.PlannedRidesOrders.Any() || route.PlannedRidesRouteUnits.Any() ||
-            route.RetailCalculationRouteUnits.Any() || route.Rides.Any() ||
-            route.RouteConnections.Any() || route.RouteConnectionRoutes.Any() ||
-            route.TelemarketingCalculations.Any())
+        // Deletion is refused if any calculation, ride or connection route still refers to the sheet
+        // (the dependents this version's route holds). Only a sheet with no dependents is deleted, with its points.
+        if (route.Calculations.Any() || route.Rides.Any() || route.RouteConnectionRoutes.Any())
         {
             return BadRequest("Нельзя удалить маршрутный лист, так как с ним есть связанные данные");
         }
 
-        return await DeleteEntity(_dbHelper, route);
+        foreach (var point in route.Points.ToList())
+            await _routeUnitPointRepository.DeleteAsync(point);
+        await _baseRouteUnitRepository.DeleteAsync(route);
+        return Ok(true);
     }
 
     /// <summary>
@@ -575,11 +580,11 @@ public class RoutePackController : BaseController
     public async Task<IActionResult> ForRideComboBox(int id)
     {
         var constOrder = await _constOrderRepository.GetByIdAsync(id);
-        // Only the first pack of the const order is used. An order with no packs gives 400.
-        if (constOrder?.Packs.FirstOrDefault() == null) return BadRequest("Переданы некорректные данные.");
+        // The const order's pack is used. An order with no pack gives 400.
+        if (constOrder?.RoutePack == null) return BadRequest("Переданы некорректные данные.");
 
-        var routes = constOrder.Packs.FirstOrDefault()?.RouteUnits;
-        return Ok(await _mapper.ProjectTo<ConstRouteUnitempateDto>(routes.AsQueryable()).ToListAsync());
+        var routes = constOrder.RoutePack.RouteUnits;
+        return Ok<List<BaseRouteUnitForComboboxDto>>(routes);
     }
 
 

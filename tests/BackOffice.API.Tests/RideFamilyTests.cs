@@ -485,4 +485,113 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // No carrier's price yet: the cost by the tariff price, 4500, less the 20 of fuel over two days.
         Assert.Equal(2240m, rows.Single(r => r!["id"]!.GetValue<int>() == byTariff.Id)!["reducedRate"]!.GetValue<decimal>());
     }
+
+    private static JsonObject DeliveryRoute(RoutePack pack, RouteUnitType type, string name, params string[] addresses) => new()
+    {
+        ["id"] = 0, ["pack"] = new JsonObject { ["id"] = pack.Id }, ["type"] = new JsonObject { ["id"] = type.Id }, ["name"] = name,
+        ["dtStart"] = new DateTime(2026, 6, 1, 8, 0, 0), ["dtEnd"] = new DateTime(2026, 6, 1, 10, 0, 0), ["totalDistance"] = 30,
+        ["weekdays"] = new JsonArray(0, 4),
+        ["points"] = new JsonArray(addresses.Select((a, i) => (JsonNode)new JsonObject { ["number"] = i + 1, ["localityName"] = a }).ToArray())
+    };
+
+    [Fact]
+    public async Task RoutePack_IsBuiltFromSavedRoutes_ThatAreCopiedAndDeleted()
+    {
+        var (pack, type) = (new RoutePack(), new RouteUnitType { Name = "Развозка" });
+        await factory.Seed(pack, type);
+        var client = await factory.SignedInClient();
+
+        var first = await ApiFactory.Data(await client.PostAsJsonAsync("api/RoutePack/UpdateDeliveryRouteUnitRoute", DeliveryRoute(pack, type, "Склад - школа", "Склад", "Школа")));
+        var second = await ApiFactory.Data(await client.PostAsJsonAsync("api/RoutePack/UpdateDeliveryRouteUnitRoute", DeliveryRoute(pack, type, "Вокзал - завод", "Вокзал")));
+        Assert.Equal(1, first["routeNumber"]!.GetValue<int>());
+        Assert.Equal(2, second["routeNumber"]!.GetValue<int>());
+        Assert.Equal(new[] { "Вокзал - завод", "Склад - школа" },
+            (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/PostRouteUnitsNames/{pack.Id}"))).AsArray().Select(n => n!.GetValue<string>()));
+
+        // The copy takes the pack's next number and its own copies of the points.
+        var copyId = (await ApiFactory.Data(await client.PutAsync($"api/RoutePack/CopyRouteUnit/{first["id"]}", null))).GetValue<int>();
+        using (var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession())
+        {
+            var copy = await session.GetAsync<DeliveryRouteUnit>(copyId);
+            Assert.Equal(3, copy.RouteNumber);
+            Assert.Equal(new[] { Weekday.Monday, Weekday.Friday }, copy.Weekdays);
+            Assert.Equal(new[] { "Склад", "Школа" }, copy.Points.OrderBy(p => p.Number).Select(p => p.LocalityName));
+        }
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/RoutePack/DeleteRouteUnit/{copyId}"))).GetValue<bool>());
+        Assert.Equal(2, (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/fordeal/{(await SeedDeal(pack)).Id}"))).AsArray().Count);
+    }
+
+    private async Task<BaseDeal> SeedDeal(RoutePack pack)
+    {
+        var deal = new BaseDeal { RoutePack = pack };
+        await factory.Seed(deal);
+        return deal;
+    }
+
+    [Fact]
+    public async Task ConstRoute_TakesTheRideDatesOfItsWeekdaysOverTheOrdersMonth_AndNeedsItsOrder()
+    {
+        var (pack, lonePack, type) = (new RoutePack(), new RoutePack(), new RouteUnitType { Name = "Регулярный" });
+        var order = new ConstOrder { RoutePack = pack, DtOrder = new DateTime(2026, 6, 10) };
+        await factory.Seed(pack, lonePack, type, order);
+        var client = await factory.SignedInClient();
+
+        var route = DeliveryRoute(pack, type, "Вахта", "Посёлок");
+        route["dtEnd"] = null;
+        var saved = await ApiFactory.Data(await client.PostAsJsonAsync("api/RoutePack/UpdateConstRouteUnitRoute", route));
+        using (var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession())
+        {
+            // Mondays and Fridays of June 2026 from the route's start on the 1st.
+            var unit = await session.GetAsync<ConstRouteUnit>(saved["id"]!.GetValue<int>());
+            Assert.Equal(new[] { 1, 5, 8, 12, 15, 19, 22, 26, 29 }, unit.FrequencyOfRoute.Select(d => d.Day).Order());
+        }
+        var combo = (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/getForRideCombo/{order.Id}"))).AsArray();
+        Assert.Equal("Вахта", combo.Single()!["name"]!.GetValue<string>());
+        // The only route of the order is kept.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.DeleteAsync($"api/RoutePack/DeleteRouteUnit/{saved["id"]}")).StatusCode);
+
+        var lone = await client.PostAsJsonAsync("api/RoutePack/UpdateConstRouteUnitRoute", DeliveryRoute(lonePack, type, "Без заявки", "Посёлок"));
+        Assert.Equal(HttpStatusCode.BadRequest, lone.StatusCode);
+        Assert.Contains("Не найдена заявка", await lone.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task RouteSave_IsRefused_ForARouteKindTheLaborCalendarUses()
+    {
+        var (pack, type) = (new RoutePack(), new RouteUnitType { Name = "Календарный" });
+        await factory.Seed(pack, type, new LaborCalendar { Date = new DateOnly(2026, 6, 1), RouteUnitType = type });
+        var client = await factory.SignedInClient();
+
+        var refused = await client.PostAsJsonAsync("api/RoutePack/UpdateDeliveryRouteUnitRoute", DeliveryRoute(pack, type, "Любой", "Склад"));
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("трудовом календаре", await refused.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task CalculationRequestRoutes_AreListedByCluster_AndAModelIsCheckedAgainstARoutesCluster()
+    {
+        var comfort = new TransportComfortClass { Name = "Комфорт маршрутов" };
+        var small = new ClusterTransportVehicle { ComfortClass = comfort, NumPlacesMin = 1, NumPlacesMax = 8 };
+        var big = new ClusterTransportVehicle { ComfortClass = comfort, NumPlacesMin = 9, NumPlacesMax = 20 };
+        var pack = new RoutePack();
+        var near = new DeliveryRouteUnit { Pack = pack, Name = "Ближний", Cluster = small };
+        var far = new DeliveryRouteUnit { Pack = pack, Name = "Дальний", Cluster = big };
+        var request = new DeliveryCalculationRequest { RoutePack = pack };
+        var model = new TransportModel { ClusterTransport = small };
+        await factory.Seed(comfort, small, big, pack, near, far, request, model);
+        var client = await factory.SignedInClient();
+
+        Assert.Equal(2, (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/forCalculationRequest/{request.Id}"))).AsArray().Count);
+        var byCluster = (await ApiFactory.Data(await client.PostAsJsonAsync($"api/RoutePack/ForCaluclationRequestByClusters/{request.Id}", new[] { big.Id }))).AsArray();
+        Assert.Equal("Дальний", byCluster.Single()!["name"]!.GetValue<string>());
+        var clusters = (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/GetClustersForCalculationRequestRoutes/{request.Id}"))).AsArray();
+        Assert.Equal(new[] { small.Id, big.Id }.Order(), clusters.Select(c => c!["id"]!.GetValue<int>()).Order());
+
+        // The model's cluster seats 1-8: it fits the route asking for that cluster, not the one asking for 9-20 seats.
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/RoutePack/CheckCalculationCluster/{near.Id}/{model.Id}"))).GetValue<bool>());
+        var check = await client.GetAsync($"api/RoutePack/CheckCalculationCluster/{far.Id}/{model.Id}");
+        Assert.Equal(HttpStatusCode.OK, check.StatusCode);
+        Assert.False((await check.Content.ReadFromJsonAsync<JsonNode>())!["data"]?.GetValue<bool>() ?? false);
+    }
 }

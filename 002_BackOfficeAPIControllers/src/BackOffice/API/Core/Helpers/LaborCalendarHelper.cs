@@ -8,7 +8,7 @@ namespace BackOffice.API.Core.Helpers;
 /// <summary>
 /// Filters the labor calendar by period, countries and day types.
 /// </summary>
-public class LaborCalendarHelper : IFilterHelper<LaborCalendar, LaborCalendarFilterDto>
+public class LaborCalendarHelper : IFilterHelper<LaborCalendar, LaborCalendarFilterDto>, ILaborCalendarHelper
 {
     public IQueryable<LaborCalendar> GetFilteredQuery(IQueryable<LaborCalendar> query, LaborCalendarFilterDto filter)
     {
@@ -18,5 +18,15 @@ public class LaborCalendarHelper : IFilterHelper<LaborCalendar, LaborCalendarFil
         if (filter.TypesOfWorkingDays.NeedFiltering()) query = query.Where(i => filter.TypesOfWorkingDays.Contains(i.TypeOfWorkingDay.Id));
 
         return query;
+    }
+
+    public DateTime GetLastWorking(DateTime date, IList<LaborCalendar> labors)
+    {
+        // Days off are the types 2 and 3, as LaborCalendarController's NotWorkingDays reads them.
+        var daysOff = labors.Where(l => l.TypeOfWorkingDayId is 2 or 3).Select(l => l.Date).ToHashSet();
+        var day = date.Date.AddDays(-1);
+        while (daysOff.Contains(DateOnly.FromDateTime(day)))
+            day = day.AddDays(-1);
+        return day;
     }
 }

@@ -28,6 +28,35 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         ManyToOne(x => x.Cluster);
         // The same column as Cluster.
         ReadOnlyProperty(x => x.ClusterId);
+        Property(x => x.RouteNumber);
+        ManyToOne(x => x.Color);
+        ManyToOne(x => x.Type);
+        Property(x => x.Commentary);
+        Property(x => x.SuitablePrice);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.UpdatedOn);
+        ManyToOne(x => x.UpdatedBy);
+        Bag(x => x.Rides, c =>
+        {
+            c.Key(k => k.Column("route_unit_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.Calculations, c =>
+        {
+            c.Key(k => k.Column("route_unit_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.RouteConnectionRoutes, c =>
+        {
+            c.Key(k => k.Column("route_unit_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.ConnectedRouteUnits, c =>
+        {
+            c.Table("route_unit_connected");
+            c.Key(k => k.Column("route_unit_id"));
+        }, r => r.ManyToMany(m => m.Column("connected_route_unit_id")));
         Bag(x => x.Points, c =>
         {
             c.Key(k => k.Column("route_unit_id"));

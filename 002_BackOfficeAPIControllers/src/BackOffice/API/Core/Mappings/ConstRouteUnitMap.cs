@@ -10,6 +10,7 @@ public class ConstRouteUnitMap : JoinedSubclassMapping<ConstRouteUnit>
     {
         Table("const_route_unit");
         Key(k => k.Column("id"));
+        Property(x => x.Time);
         Bag(x => x.Reserves, c =>
         {
             c.Key(k => k.Column("route_unit_id"));

@@ -14,5 +14,6 @@ public class LaborCalendarMap : BaseMap<LaborCalendar>
         // The same column as TypeOfWorkingDay.
         ReadOnlyProperty(x => x.TypeOfWorkingDayId);
         Property(x => x.Commentary);
+        ManyToOne(x => x.RouteUnitType);
     }
 }

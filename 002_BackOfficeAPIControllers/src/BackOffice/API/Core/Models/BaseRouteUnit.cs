@@ -110,5 +110,100 @@ public class BaseRouteUnit : BaseModel
     public virtual string RoutePointsToString =>
         string.Join(" - ", Points.OrderBy(p => p.Number).Select(p => p.Address).Where(a => !string.IsNullOrEmpty(a)));
 
+    /// <summary>
+    /// The route's number within its pack (a copy takes the pack's highest plus one).
+    /// </summary>
+    public virtual int? RouteNumber { get; set; }
+
+    /// <summary>
+    /// The colour the route is marked with in the pack's grid.
+    /// </summary>
+    public virtual HtmlColor Color { get; set; }
+
+    /// <summary>
+    /// The kind of the route (its order type and geography).
+    /// </summary>
+    public virtual RouteUnitType Type { get; set; }
+
+    public virtual string Commentary { get; set; }
+
+    /// <summary>
+    /// The client's budget for the route, without VAT.
+    /// </summary>
+    public virtual decimal? SuitablePrice { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime? UpdatedOn { get; set; }
+
+    public virtual Employee UpdatedBy { get; set; }
+
+    /// <summary>
+    /// The rides run on this route.
+    /// </summary>
+    public virtual IList<Ride> Rides { get; set; } = new List<Ride>();
+
+    /// <summary>
+    /// The carriers' calculations of this route.
+    /// </summary>
+    public virtual IList<BaseCalculation> Calculations { get; set; } = new List<BaseCalculation>();
+
+    /// <summary>
+    /// The route connections' routes made of this route.
+    /// </summary>
+    public virtual IList<RouteConnectionRoute> RouteConnectionRoutes { get; set; } = new List<RouteConnectionRoute>();
+
+    /// <summary>
+    /// The routes this route is connected with (Связанные маршруты).
+    /// </summary>
+    public virtual IList<BaseRouteUnit> ConnectedRouteUnits { get; set; } = new List<BaseRouteUnit>();
+
+    /// <summary>
+    /// A new route of the same kind in <paramref name="pack"/>, with this route's fields and copies of its points (not
+    /// yet saved; its rides, calculations and connections stay with this route).
+    /// </summary>
+    public virtual BaseRouteUnit Clone(RoutePack pack) => CopyTo(new BaseRouteUnit(), pack);
+
+    /// <summary>
+    /// Fills <paramref name="copy"/> with this route's fields, <paramref name="pack"/> and copies of its points.
+    /// </summary>
+    protected virtual BaseRouteUnit CopyTo(BaseRouteUnit copy, RoutePack pack)
+    {
+        copy.Pack = pack;
+        copy.WayType = WayType;
+        copy.Name = Name;
+        copy.DtStart = DtStart;
+        copy.DtEnd = DtEnd;
+        copy.RideGeography = RideGeography;
+        copy.TotalDistance = TotalDistance;
+        copy.ContractClientPrice = ContractClientPrice;
+        copy.CityStart = CityStart;
+        copy.Cluster = Cluster;
+        copy.RouteType = RouteType;
+        copy.RouteNumber = RouteNumber;
+        copy.Color = Color;
+        copy.Type = Type;
+        copy.Commentary = Commentary;
+        copy.SuitablePrice = SuitablePrice;
+        copy.Points = Points.Select(p => new RouteUnitPoint
+        {
+            RouteUnit = copy,
+            Number = p.Number,
+            RouteUnitPointType = p.RouteUnitPointType,
+            LocalityName = p.LocalityName,
+            Address = p.Address,
+            PassageName = p.PassageName,
+            DtArrival = p.DtArrival,
+            DtDeparture = p.DtDeparture,
+            WaitTime = p.WaitTime,
+            Commentary = p.Commentary,
+            Latitude = p.Latitude,
+            Longitude = p.Longitude
+        }).ToList();
+        return copy;
+    }
+
     public override string ToString() => string.IsNullOrEmpty(Name) ? $"{DtStart:dd.MM.yyyy HH:mm} - {DtEnd:dd.MM.yyyy HH:mm}" : Name;
 }

@@ -66,6 +66,12 @@ public class ClusterTransportVehicle : BaseModel
     /// <summary>
     /// "min - max" seats, as the grid shows them.
     /// </summary>
+    /// <summary>
+    /// The comfort classes a vehicle model of this cluster may be counted under when it is checked against a route of
+    /// another cluster with the same seats: its own class (no file names other classes it stands in for).
+    /// </summary>
+    public virtual IList<int> GetAdditionalComfortClassId() => ComfortClassId.HasValue ? [ComfortClassId.Value] : [];
+
     public virtual string NumPlaces => $"{NumPlacesMin} - {NumPlacesMax}";
 
     /// <summary>

@@ -36,4 +36,14 @@ public class ConstRouteUnit : BaseRouteUnit
 
     /// <summary> The dates the route runs on (Периодичность маршрута). </summary>
     public virtual IList<DateTime> FrequencyOfRoute { get; set; } = new List<DateTime>();
+
+    /// <summary> The time of day the route is ordered for, as the order names it (e.g. "Утро"). </summary>
+    public virtual string Time { get; set; }
+
+    public override BaseRouteUnit Clone(RoutePack pack) => CopyTo(new ConstRouteUnit
+    {
+        Weekdays = Weekdays.ToList(),
+        FrequencyOfRoute = FrequencyOfRoute.ToList(),
+        Time = Time
+    }, pack);
 }

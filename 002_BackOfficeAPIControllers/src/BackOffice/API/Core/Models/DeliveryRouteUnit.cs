@@ -8,4 +8,6 @@ namespace BackOffice.API.Core.Models;
 public class DeliveryRouteUnit : BaseRouteUnit
 {
     public virtual IList<Weekday> Weekdays { get; set; } = new List<Weekday>();
+
+    public override BaseRouteUnit Clone(RoutePack pack) => CopyTo(new DeliveryRouteUnit { Weekdays = Weekdays.ToList() }, pack);
 }

@@ -16,4 +16,9 @@ public class LaborCalendar : BaseModel
     public virtual int? TypeOfWorkingDayId { get; set; }
 
     public virtual string Commentary { get; set; }
+
+    /// <summary>
+    /// The kind of route the day is kept for; a route kind in use here cannot be given to a route.
+    /// </summary>
+    public virtual RouteUnitType RouteUnitType { get; set; }
 }
