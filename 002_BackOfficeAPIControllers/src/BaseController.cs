@@ -135,6 +135,42 @@ public class BaseController : ControllerBase
     }
 
     /// <summary>
+    /// The sub function whose records are the financial responsibility centres an employee sees.
+    /// </summary>
+    protected const string SUB_FUNC_FPU_FRCS = BackOffice.API.Core.Constants.EmployeeSubFunctions.FpuFrcs;
+
+    /// <summary>
+    /// Deletes a record: refused (400 with the records that refer to it) while records other than its own refer to
+    /// it; its own records (the helper's OwnedTypes) go first, through the helper.
+    /// </summary>
+    protected async Task<IActionResult> DeleteEntry<T>(T entity, BackOffice.API.Core.Interfaces.IRepository<T> repository,
+        IDeleteEntryHelper<T> helper) where T : BaseModel
+    {
+        var (isValid, message) = await DeleteValidation<T>(entity.Id, helper.OwnedTypes);
+        if (!isValid) return BadRequest(message);
+
+        await helper.DeleteOwned(entity);
+        await repository.DeleteAsync(entity);
+        return Ok(true);
+    }
+
+    /// <summary>
+    /// A failure the action caught, answered as a 500 in the same envelope.
+    /// </summary>
+    protected ObjectResult HandleException(string error)
+    {
+        var result = new ApiResponse<string> { Code = HttpStatusCode.InternalServerError, Message = error };
+        return new ObjectResult(result) { StatusCode = (int)result.Code };
+    }
+
+    /// <summary>
+    /// Whether the caller gets the full rows (with the counted columns): a call on behalf of a signed-in employee
+    /// (the u-id header 003's client sends), not a bare service call.
+    /// </summary>
+    protected bool IsAbleToGetAllFullVersion() =>
+        !string.IsNullOrEmpty(HttpContext?.Request.Headers["u-id"].ToString());
+
+    /// <summary>
     /// Builds a 403 reply in the same envelope, since ControllerBase has no helper that carries a
     /// body for this status.
     /// </summary>

@@ -1,24 +1,29 @@
 using Common.DTO;
-using Common.DTO.Filtering;
-using Common.DTO.Filtering.OrderExpendMoney;
 using Common.Enums;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services;
 using Kendo.Mvc.UI;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Mime;
-using BackOffice.API.Core.Auth.Filters;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.AgentReports;
-using BackOffice.API.Core.Models.AgentReports.Queries;
 using BackOffice.API.Core.Services.Interfaces;
-using EnumDescriptionConverter;
 using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Http.Extensions;
+using Microsoft.AspNetCore.Mvc.ModelBinding;
+using System.Linq.Expressions;
+using BackOffice.API.Core.Helpers;
+#if false // namespaces and types no built part holds, and nothing in this piece uses them
+using Common.DTO.Filtering;
+using Common.DTO.Filtering.OrderExpendMoney;
+using BackOffice.API.Core.Auth.Filters;
+using BackOffice.API.Core.Exceptions;
+using BackOffice.API.Core.Models.AgentReports;
+using BackOffice.API.Core.Models.AgentReports.Queries;
+using EnumDescriptionConverter;
 using X.PagedList;
 using BackOffice.API.Core.Models.BankSummaries;
 using BackOffice.API.Core.Models.BankSummaries.Queries;
@@ -27,11 +32,8 @@ using Common.DTO.AgentReports;
 using Common.DTO.Filtering.ProductsGroup;
 using Common.DTO.StablePublic;
 using Common.DTO.StablePublic.Replenishments;
-using Microsoft.AspNetCore.Http.Extensions;
-using Microsoft.AspNetCore.Mvc.ModelBinding;
-using System.Linq.Expressions;
-using BackOffice.API.Core.Helpers;
 using Message = BackOffice.API.Core.Models.Message;
+#endif
 
 namespace BackOffice.API.Controllers;
 
@@ -161,7 +163,7 @@ public partial class OrderExpendMoneyController : BaseController
         // Runs after the save, so the new order already exists in the repository.
         if (invoice is not null) await invoice.UpdateOemsPaidCALVIREL(_orderExpendMoneyRepository);
 
-        return Ok(newOem);
+        return Ok(newOem.Id);
     }
 
     private async Task<OrderExpendMoney> GetNewOem()

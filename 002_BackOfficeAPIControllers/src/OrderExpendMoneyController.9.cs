@@ -14,13 +14,18 @@ using Microsoft.AspNetCore.SignalR;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.Formats.Jpeg;
 using SixLabors.ImageSharp.Processing;
-using Common.DTO.Payments;
 using CALVIREL.Common;
 using CALVIREL.Common.Extensions;
+#if false // namespaces and types no built part holds, and nothing in this piece uses them
 using NGitLab.Models;
 using Scalar.AspNetCore;
+using Common.DTO.Payments;
+using Common.DTO.Exports;
+using BackOffice.API.Core.ExtensionMethods;
+using CALVIREL.Common.Objects;
 using File = BackOffice.API.Core.Models.File;
 using OrderStatus = Common.Enums.OrderStatus;
+#endif
 using NHibernate.Util;
 using NHibernate.Criterion;
 using ISession = NHibernate.ISession;
@@ -38,14 +43,11 @@ using ExcelDataReader;
 using NHibernate.SqlCommand;
 using BackOffice.API.Core.Filters;
 using Microsoft.IdentityModel.Tokens;
-using Common.DTO.Exports;
 using Microsoft.AspNetCore.Http.HttpResults;
 using Calvirel.Messenger.Client;
 using Microsoft.Extensions.Primitives;
 using System.Net.Http.Json;
-using BackOffice.API.Core.ExtensionMethods;
 
-using CALVIREL.Common.Objects;
 using NHibernate;
 using Sentry;
 
@@ -56,7 +58,7 @@ namespace BackOffice.API.Controllers
         [HttpPut("{invoiceId?}")]
         [Route("")]
         [ProducesResponseType(StatusCodes.Status200OK)]
-        public async Task<IActionResult> UpdateOemAsync(OrderExpendMoneyDto dto, [FromRoute] int? invoiceId = null)
+        public async Task<IActionResult> UpdateOemAsync(OrderExpendMoneyDto dto, [FromHeader(Name = "invoiceId")] int? invoiceId = null)
         {
             // New orders go straight to creation for the invoice and skip every check below.
             if (dto.IsNew)

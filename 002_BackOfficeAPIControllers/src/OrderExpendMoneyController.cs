@@ -118,6 +118,8 @@ public partial class OrderExpendMoneyController : BaseController
         return Ok(dto);
     }
 
+#if false // another version's PUT, over an ERP integration layer no part holds (IntegrationActivity, SourceLegalEntity, SyncToERP, SaveOem,
+    // the money flow and requisite-change flows); the built PUT of this route is .9's UpdateOemAsync over .2's CreateNewOem/UpdateOem.
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<Dictionary<string, string>>), 200)]
@@ -304,6 +306,7 @@ public partial class OrderExpendMoneyController : BaseController
 
         return Ok(dict);
     }
+#endif
 
     [HttpDelete]
     [Route("delete/{id}")]
@@ -333,7 +336,7 @@ public partial class OrderExpendMoneyController : BaseController
         }
 
         var result = await _orderExpendMoneyHelper.GetOrderExpendMoneys(filter, true);
-        return Ok(result);
+        return Ok(result.Items.Select(i => new SimpleDto { Id = i.Id, Name = $"{i.Id} {i.InvoiceName}".Trim() }).ToList());
     }
 
     [HttpPost]
@@ -352,7 +355,7 @@ public partial class OrderExpendMoneyController : BaseController
         var getAllFullVersion = this.IsAbleToGetAllFullVersion();
 
         var list = await _orderExpendMoneyHelper.GetOrderExpendMoneys(filter, getAllFullVersion);
-        return Ok(list);
+        return Ok(list, list.Total);
     }
 
     [HttpPost]
@@ -371,13 +374,13 @@ public partial class OrderExpendMoneyController : BaseController
 
     [HttpPost]
     [Route("byInvoice/{invoiceId}")]
-    [ProducesResponseType(typeof(ApiResponse<OrdersExpendMoneyTransportDto>), 200)]
+    [ProducesResponseType(typeof(ApiResponse<OrdersExpendMoneyTransportInvoiceDto>), 200)]
     public async Task<IActionResult> GetByInvoice(OrderExpendMoneyByInvoiceFilterDto filter,
                                                   [FromRoute] int invoiceId)
     {
         filter.InvoiceId = invoiceId;
-        OrdersExpendMoneyTransportDto result = await _orderExpendMoneyHelper.GetByInvoice(filter, true);
-        _kendoHelper.Sort(result.Data, filter.Sort);
+        OrdersExpendMoneyTransportInvoiceDto result = await _orderExpendMoneyHelper.GetByInvoice(filter, true);
+        _kendoHelper.Sort(result.Items, filter.Sort);
         return Ok(result);
     }
 
@@ -507,7 +510,7 @@ public partial class OrderExpendMoneyController : BaseController
         {
             Comment = i.Comment,
             CreatedOn = i.CreatedOn,
-            CreatedBy = new BaseDto
+            CreatedBy = new SimpleDto
             {
                 Id = i.CreatedBy.Id,
                 Name = i.CreatedBy.LastNameWithInitials()

@@ -434,5 +434,11 @@ namespace Common.DTO
 
         [JsonPropertyName("Columns")]
         public string[] Columns { get; set; }
+
+        /// <summary>
+        /// Центры финансовой ответственности, которые видит сотрудник (без них — его ЦФО)
+        /// </summary>
+        [JsonPropertyName("FrcIds")]
+        public List<int> FrcIds { get; set; }
     }
 }

@@ -14,6 +14,12 @@ namespace Common.DTO
         public List<OrderExpendMoneyForGridDto> Items { get; set; } = new List<OrderExpendMoneyForGridDto>();
 
         /// <summary>
+        /// How many payments the filter names over all pages (the reply carries it as its DataCount).
+        /// </summary>
+        [JsonIgnore]
+        public int Total { get; set; }
+
+        /// <summary>
         /// Supplies the serializer context for IContextSerializable, so System.Text.Json uses
         /// generated metadata instead of reflection.
         /// </summary>

@@ -1310,7 +1310,12 @@ namespace Common.Enums
         Merchant = 3,
         BankTransfer = 4,
         LegelEntity = 5,
-        ReceivedInvoice = 6
+        ReceivedInvoice = 6,
+        /// <summary>
+        /// Оплата в кредит (постоплата): paying it needs the agreement its sum calls for, and its control payment is
+        /// filled from it.
+        /// </summary>
+        CashOnCredit = 7
     }
 
     /// <summary>

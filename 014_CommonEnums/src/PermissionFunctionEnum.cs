@@ -387,4 +387,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает заполнять готовность ТС планом на сегодня и прошедшие даты")]
     EditVehicleStateWithDayLag = 90,
+    /// <summary>
+    /// Разрешает завершать заявки на расход ДС, ожидающие завершения
+    /// </summary>
+    [Description("Разрешает завершать заявки на расход ДС, ожидающие завершения")]
+    SetOemIsCompleted = 92,
 }

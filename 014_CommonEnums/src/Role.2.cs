@@ -232,6 +232,9 @@ public enum Role
     [Description("Технический центр")]
     TechnicalCenter = 160,
 
+    [Description("Платежи поставщикам (ООО Первая, ООО Вторая)")]
+    ProviderPayments_2 = 161,
+
     /// <summary>
     /// Another name of PayMaster (Кассир).
     /// </summary>

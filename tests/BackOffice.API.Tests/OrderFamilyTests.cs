@@ -302,4 +302,88 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         return session.Get<ManagementAccountingPeriod>(periodId).PipelineStatusId;
     }
+
+    [Fact]
+    public async Task OrderExpendMoney_FilledFromItsInvoice_SaveCardJournal_PayStatusFromItsBankPayments_PlanDateHistory_Delete()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var ourEntity = new LegalEntity { Name = "ООО Наша", Client = our };
+        var supplier = new Client { Name = "Поставщик" };
+        var supplierEntity = new LegalEntity { Name = "ООО Поставщик", Client = supplier };
+        var moneyFlowItem = new MoneyFlowItem { Name = "Оплата поставщикам", Code = "2.1" };
+        var expenseItem = new IncomeAndExpenseItem { Name = "Перевозки", Code = "5.1", MoneyFlowItem = moneyFlowItem };
+        var contract = new Contract { Number = "Д-7", DateFrom = new DateTime(2026, 1, 1), IncomeAndExpenseItem = expenseItem, MoneyFlowItem = moneyFlowItem };
+        var method = new MethodOfPayment { Name = "Безналичный" };
+        var frc = new FinancialResponsibilityCenter { Name = "ЦФО Логистика" };
+        var invoice = new Invoice
+        {
+            Number = "С-9", ClientSource = supplier, SourceLegalEntity = supplierEntity, ClientRecipient = our, RecipientLegalEntity = ourEntity,
+            Contract = contract, InvoiceDate = new DateTime(2026, 3, 2), PayType = InvoicePayType.CashOnCredit
+        };
+        var spare = new OrderExpendMoney { AmountMoney = 5, DueDate = new DateTime(2026, 3, 20) };
+        await factory.Seed(our, ourEntity, supplier, supplierEntity, moneyFlowItem, expenseItem, contract, method, frc, invoice, new InvoiceItem { Invoice = invoice, TotalSum = 100 },
+            spare, new OrderExpendMoneyPlanDueDateHistory { OrderExpendMoney = spare, PlanDueDate = new DateTime(2026, 3, 25), Comment = "Перенос" });
+        var http = await factory.SignedInClient();
+        var create = new HttpRequestMessage(HttpMethod.Put, "api/OrderExpendMoney/") { Content = JsonContent.Create(new { id = 0 }) };
+        create.Headers.Add("invoiceId", invoice.Id.ToString());
+
+        // A new control payment takes the invoice's sides (we pay the supplier) and what is left of its sum.
+        var oemId = (await ApiFactory.Data(await http.SendAsync(create))).GetValue<int>();
+        var created = await ApiFactory.Data(await http.GetAsync($"api/OrderExpendMoney/{oemId}"));
+        Assert.Equal(ourEntity.Id, created["ourPayerLegalEntity"]!["id"]!.GetValue<int>());
+        Assert.Equal(supplierEntity.Id, created["recipientLegalEntity"]!["id"]!.GetValue<int>());
+        Assert.Equal(100m, created["amountMoney"]!.GetValue<decimal>());
+
+        object Card(decimal amount) => new
+        {
+            id = oemId, amountMoney = amount, dueDate = new DateTime(2026, 3, 10), invoice = new { id = invoice.Id }, contract = new { id = contract.Id },
+            methodPayment = new { id = method.Id }, financialResponsibilityCenter = new { id = frc.Id },
+            ourPayerLegalEntity = new { id = ourEntity.Id }, recipientLegalEntity = new { id = supplierEntity.Id }
+        };
+        var noSum = await http.PutAsJsonAsync("api/OrderExpendMoney/", Card(0));
+        Assert.Equal(HttpStatusCode.BadRequest, noSum.StatusCode);
+        Assert.Contains("Не указана сумма", await Message(noSum));
+
+        // Its pay status follows the bank payments made under it.
+        await factory.Seed(new BankPayment { OrderExpendMoney = new OrderExpendMoney { Id = oemId }, RublesSurface = 40, DateOperation = new DateTime(2026, 3, 12) });
+        var partly = await ApiFactory.Data(await http.PutAsJsonAsync("api/OrderExpendMoney/", Card(100)));
+        Assert.Equal((int)StatusProviderAccountToPay.PartiallyPaid, partly["status"]!.GetValue<int>());
+        Assert.Equal(40m, partly["paidSum"]!.GetValue<decimal>());
+        await factory.Seed(new BankPayment { OrderExpendMoney = new OrderExpendMoney { Id = oemId }, RublesSurface = 60, DateOperation = new DateTime(2026, 3, 14) });
+        var paid = await ApiFactory.Data(await http.PutAsJsonAsync("api/OrderExpendMoney/", Card(100)));
+        Assert.Equal((int)StatusProviderAccountToPay.Paid, paid["status"]!.GetValue<int>());
+        Assert.Equal(new DateTime(2026, 3, 14), paid["fullPayDate"]!.GetValue<DateTime>());
+
+        var journalReply = await (await http.PostAsJsonAsync("api/OrderExpendMoney/Filtered",
+            new { entityIds = new[] { oemId, spare.Id }, request = new { page = 1, pageSize = 1 } })).Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal(2, journalReply!["dataCount"]!.GetValue<int>());
+        var journal = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderExpendMoney/Filtered", new { entityIds = new[] { oemId, spare.Id }, request = Page }));
+        Assert.Equal(2, journal["items"]!.AsArray().Count);
+        Assert.Equal(105m, journal["amountMoney"]!.GetValue<decimal>());
+        Assert.Equal(100m, journal["paidCALVIREL"]!.GetValue<decimal>());
+        var byInvoice = await ApiFactory.Data(await http.PostAsJsonAsync($"api/OrderExpendMoney/byInvoice/{invoice.Id}", new { request = Page }));
+        Assert.Equal(oemId, byInvoice["items"]!.AsArray().Single()!["id"]!.GetValue<int>());
+
+        // Only what the invoice's sum leaves can be added from it.
+        var tooMuch = await http.PostAsJsonAsync($"api/OrderExpendMoney/savePrelist/{invoice.Id}",
+            new[] { new { amountMoney = 30m, dueDate = new DateTime(2026, 4, 1), invoice = new { id = invoice.Id } } });
+        Assert.Equal(HttpStatusCode.BadRequest, tooMuch.StatusCode);
+
+        var planned = DateTime.Today.AddDays(7);
+        var moved = await http.PostAsJsonAsync("api/OrderExpendMoney/UpdatePlanDueDate",
+            new { orderExpendMoney = new { id = oemId }, planDueDate = planned, comment = "Ждём акт", createdBy = new { id = factory.AdminId } });
+        Assert.True((await ApiFactory.Data(moved)).GetValue<bool>());
+        var history = (await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderExpendMoney/PlanDueDateHistory", new { id = oemId }))).AsArray();
+        Assert.Equal("Ждём акт", history.Single()!["comment"]!.GetValue<string>());
+        var card = await ApiFactory.Data(await http.GetAsync($"api/OrderExpendMoney/{oemId}"));
+        Assert.Equal(planned, card["planDueDate"]!.GetValue<DateTime>());
+        Assert.Equal(1, card["expectedPaymentTransferCount"]!.GetValue<int>());
+
+        // A payment its bank payments refer to stays; one with only its own records goes with them.
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.DeleteAsync($"api/OrderExpendMoney/delete/{oemId}")).StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/OrderExpendMoney/delete/{spare.Id}")).StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Null(session.Get<OrderExpendMoney>(spare.Id));
+        Assert.Empty(session.Query<OrderExpendMoneyPlanDueDateHistory>().Where(h => h.OrderExpendMoney.Id == spare.Id).ToList());
+    }
 }

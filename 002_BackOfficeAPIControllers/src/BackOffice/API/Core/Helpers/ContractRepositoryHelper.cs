@@ -27,6 +27,20 @@ public class ContractRepositoryHelper(
         }
     }
 
+    public async Task ChangeContract(OrderExpendMoney orderExpendMoney)
+    {
+        if (orderExpendMoney.Id == 0) return;
+
+        var session = contractRepository.Session;
+        var payments = await session.Query<BankPayment>()
+            .Where(b => b.OrderExpendMoney.Id == orderExpendMoney.Id).ToListAsync();
+        foreach (var payment in payments.Where(b => b.Contract?.Id != orderExpendMoney.Contract?.Id))
+        {
+            payment.Contract = orderExpendMoney.Contract;
+            await session.UpdateAsync(payment);
+        }
+    }
+
     public async Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId,
         Employee employee, string documentTypeName)
     {

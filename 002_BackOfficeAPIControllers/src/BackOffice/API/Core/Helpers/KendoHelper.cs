@@ -117,6 +117,15 @@ public class KendoHelper(IMapper mapper, ISession session) : IKendoHelper
         Expression<Func<T, T>> selector, KendoSelectorData[] collectionSelectors = null, CancellationToken cancellationToken = default) =>
         ToDataSourceResultAsync<T, TDto>(selector == null ? items : items?.Select(selector.Compile()), request, cancellationToken);
 
+    public void Sort<T>(List<T> rows, List<Common.DTO.Code.Sort> sorts)
+    {
+        if (rows == null || sorts is not { Count: > 0 }) return;
+
+        var sorted = Sort(rows.AsQueryable(), new FiltersRequest { Sorts = sorts }).ToList();
+        rows.Clear();
+        rows.AddRange(sorted);
+    }
+
     public async Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)
         where T : BaseModel
     {

@@ -1,10 +1,24 @@
+using AutoMapper;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using Common.DTO;
+using Common.DTO.Code;
+using Common.Enums;
+using NHibernate.Linq;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class OrderExpendMoneyHelper : IOrderExpendMoneyHelper
+public class OrderExpendMoneyHelper(IRepository<OrderExpendMoney> orderExpendMoneyRepository, IKendoHelper kendoHelper, IMapper mapper)
+    : IOrderExpendMoneyHelper
 {
+    /// <summary>
+    /// The first month the paid-by-period report gives.
+    /// </summary>
+    private static readonly DateTime PaidByPeriodStart = new(2021, 1, 1);
+
     public Task CalcHasAllActs(List<OrderExpendMoney> orderExpendMoneys)
     {
         foreach (var oem in orderExpendMoneys)
@@ -24,5 +38,184 @@ public class OrderExpendMoneyHelper : IOrderExpendMoneyHelper
         }
 
         return Task.CompletedTask;
+    }
+
+    public Task CalcDaysForOem(List<OrderExpendMoney> orderExpendMoneys)
+    {
+        foreach (var oem in orderExpendMoneys)
+        {
+            oem.BankDaysBetweenPlanAndExpected = BankDaysBetween(oem.DueDate, oem.PlanDueDate);
+            oem.BankDaysBetweenPlanAndFact = BankDaysBetween(oem.DueDate, oem.FullPayDate);
+            oem.ExpectedPaymentTransferCount = oem.Id == 0 ? 0 : oem.PlanDueDateHistory.Count;
+        }
+
+        return Task.CompletedTask;
+    }
+
+    public async Task<OrdersExpendMoneyTransportDto> GetOrderExpendMoneys(OrderExpendMoneyFilterDto filter, bool fullVersion)
+    {
+        var query = ApplyFilter(orderExpendMoneyRepository.Query(), filter);
+
+        var all = await query.ToListAsync();
+        var page = await kendoHelper.ToDataSourceResultAsync<OrderExpendMoney, OrderExpendMoney, OrderExpendMoneyForGridDto>(query,
+            filter.Request ?? new FiltersRequest(), null, null, CancellationToken.None);
+        var rows = page.GetData<OrderExpendMoney>();
+        if (fullVersion)
+        {
+            await CalcHasAllActs(rows);
+            await CalcDaysForOem(rows);
+        }
+
+        return new OrdersExpendMoneyTransportDto
+        {
+            AmountMoney = all.Sum(e => e.AmountMoney ?? 0m),
+            AmountMoneyConvert = all.Sum(e => (e.AmountMoney ?? 0m) * Course(e)),
+            PaidCALVIREL = all.Sum(e => (e.Paid ?? 0m) * Course(e)),
+            UnpaidSumCALVIREL = all.Sum(e => e.UnpaidSumCALVIREL),
+            Items = rows.MapToListOf<OrderExpendMoneyForGridDto>(mapper),
+            Total = all.Count
+        };
+    }
+
+    public async Task<OrdersExpendMoneyTransportInvoiceDto> GetByInvoice(OrderExpendMoneyByInvoiceFilterDto filter, bool fullVersion)
+    {
+        var query = orderExpendMoneyRepository.Query().Where(e => e.Invoice.Id == filter.InvoiceId);
+
+        var all = await query.ToListAsync();
+        var page = await kendoHelper.ToDataSourceResultAsync<OrderExpendMoney, OrderExpendMoney, OrderExpendMoneyForInvoiceDto>(query,
+            filter.Request ?? new FiltersRequest(), null, null, CancellationToken.None);
+        var rows = page.GetData<OrderExpendMoney>();
+        if (fullVersion) await CalcDaysForOem(rows);
+
+        return new OrdersExpendMoneyTransportInvoiceDto
+        {
+            Sum = all.Sum(e => (e.AmountMoney ?? 0m) * Course(e)),
+            Items = rows.MapToListOf<OrderExpendMoneyForInvoiceDto>(mapper)
+        };
+    }
+
+    public async Task<List<OrderExpendMoneyByPeriodTransportDto>> OrderExpendMoneyPaidByPeriod()
+    {
+        var end = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+        var payments = await orderExpendMoneyRepository.Query()
+            .Where(e => e.DueDate >= PaidByPeriodStart && e.DueDate < end && e.Paid > 0)
+            .ToListAsync();
+
+        var periods = new List<OrderExpendMoneyByPeriodTransportDto>();
+        for (var month = PaidByPeriodStart; month < end; month = month.AddMonths(1))
+        {
+            var period = new OrderExpendMoneyByPeriodTransportDto { Month = month.ToString("yyyy-MM-dd") };
+            period.Data.AddRange(payments
+                .Where(e => e.DueDate!.Value >= month && e.DueDate!.Value < month.AddMonths(1) && e.UnpaidSum != 0)
+                .Select(e => new OrderExpendMoneyByPeriodDto
+                {
+                    OrderExpendMoneyId = e.Id,
+                    OrderExpendMoneySum = e.AmountMoney ?? 0m,
+                    OrderExpendMoneyType = ((int)e.MovementType).ToString(),
+                    OrderExpendMoneyDate = e.DueDate?.ToString("yyyy-MM-dd") ?? string.Empty,
+                    OrderExpendMoneyWillBePayed = e.Invoice != null ? ((int)e.Invoice.WillBePaid).ToString() : string.Empty,
+                    OrderExpendMoneyUnpaidAmount = e.UnpaidSum,
+                    IncomeAndExpenseItemId = e.Contract?.IncomeAndExpenseItemId ?? 0,
+                    OurLegalEntity = e.OurPayerLegalEntity?.Client?.IsOur == true
+                        ? e.OurPayerLegalEntity.NameWithOrgType ?? string.Empty
+                        : e.RecipientLegalEntity?.Client?.IsOur == true
+                            ? e.RecipientLegalEntity.NameWithOrgType ?? string.Empty
+                            : string.Empty
+                }));
+            periods.Add(period);
+        }
+
+        return periods;
+    }
+
+    /// <summary>
+    /// A payment's own records: the history of its expected date and its approval lines.
+    /// </summary>
+    public Type[] OwnedTypes => [typeof(OrderExpendMoneyPlanDueDateHistory), typeof(ExpenseFrcApproveItem)];
+
+    public async Task DeleteOwned(OrderExpendMoney entity)
+    {
+        var session = orderExpendMoneyRepository.Session;
+        foreach (var history in await session.Query<OrderExpendMoneyPlanDueDateHistory>().Where(h => h.OrderExpendMoney.Id == entity.Id).ToListAsync())
+            await session.DeleteAsync(history);
+        foreach (var item in await session.Query<ExpenseFrcApproveItem>().Where(i => i.OrderExpendMoney.Id == entity.Id).ToListAsync())
+            await session.DeleteAsync(item);
+    }
+
+    private static IQueryable<OrderExpendMoney> ApplyFilter(IQueryable<OrderExpendMoney> query, OrderExpendMoneyFilterDto filter)
+    {
+        if (filter.EntityIds is { Count: > 0 }) query = query.Where(e => filter.EntityIds.Contains(e.Id));
+
+        if (filter.DateFrom.HasValue || filter.DateTo.HasValue)
+        {
+            var from = filter.DateFrom ?? DateTime.MinValue;
+            var to = filter.DateTo?.Date.AddDays(1) ?? DateTime.MaxValue;
+            query = filter.DateType switch
+            {
+                OrderExpendMoneyDateType.DueDate => query.Where(e => e.DueDate >= from && e.DueDate < to),
+                OrderExpendMoneyDateType.InvoiceDate => query.Where(e => e.Invoice.InvoiceDate >= from && e.Invoice.InvoiceDate < to),
+                OrderExpendMoneyDateType.FullPayDate => query.Where(e => e.FullPayDate >= from && e.FullPayDate < to),
+                OrderExpendMoneyDateType.PlanDueDate => query.Where(e => e.PlanDueDate >= from && e.PlanDueDate < to),
+                _ => query.Where(e => e.CreatedOn >= from && e.CreatedOn < to)
+            };
+        }
+
+        if (filter.InvoiceDateFrom.HasValue) query = query.Where(e => e.Invoice.InvoiceDate >= filter.InvoiceDateFrom);
+        if (filter.InvoiceDateTo.HasValue)
+        {
+            var invoiceTo = filter.InvoiceDateTo.Value.Date.AddDays(1);
+            query = query.Where(e => e.Invoice.InvoiceDate < invoiceTo);
+        }
+
+        if (filter.OurPayerLegalEntity.HasValue) query = query.Where(e => e.OurPayerLegalEntity.Id == filter.OurPayerLegalEntity);
+        if (filter.RecipientLegalEntity.HasValue) query = query.Where(e => e.RecipientLegalEntity.Id == filter.RecipientLegalEntity);
+        if (filter.SourceLegalEntities is { Count: > 0 }) query = query.Where(e => filter.SourceLegalEntities.Contains(e.OurPayerLegalEntity.Id));
+        if (filter.ReceipientLegalEntities is { Count: > 0 }) query = query.Where(e => filter.ReceipientLegalEntities.Contains(e.RecipientLegalEntity.Id));
+        if (filter.SourceClients is { Count: > 0 }) query = query.Where(e => filter.SourceClients.Contains(e.OurPayerLegalEntity.Client.Id));
+        if (filter.ReceipientClient.HasValue) query = query.Where(e => e.RecipientLegalEntity.Client.Id == filter.ReceipientClient);
+        if (filter.Cashes is { Count: > 0 }) query = query.Where(e => filter.Cashes.Contains(e.Cash.Id));
+        if (filter.Contract.HasValue) query = query.Where(e => e.Contract.Id == filter.Contract);
+        if (filter.Contracts is { Count: > 0 }) query = query.Where(e => filter.Contracts.Contains(e.Contract.Id));
+        if (filter.CreatedBy is { Count: > 0 }) query = query.Where(e => filter.CreatedBy.Contains(e.CreatedBy.Id));
+        if (filter.InvoiceResponsibles is { Count: > 0 }) query = query.Where(e => filter.InvoiceResponsibles.Contains(e.Invoice.Responsible.Id));
+        if (filter.Statuses is { Count: > 0 }) query = query.Where(e => filter.Statuses.Contains(e.Status));
+        if (filter.FinancialResponsibilityCenters is { Count: > 0 })
+            query = query.Where(e => filter.FinancialResponsibilityCenters.Contains(e.FinancialResponsibilityCenter.Id));
+        if (filter.FrcIds is { Count: > 0 }) query = query.Where(e => filter.FrcIds.Contains(e.FinancialResponsibilityCenter.Id));
+        if (filter.IncomeAndExpenseItems is { Count: > 0 })
+            query = query.Where(e => filter.IncomeAndExpenseItems.Contains(e.Contract.IncomeAndExpenseItem.Id));
+        if (filter.TypeMoneyFlowItems is { Count: > 0 }) query = query.Where(e => filter.TypeMoneyFlowItems.Contains(e.TypeMoneyFlowItem.Id));
+        if (filter.MovementType.HasValue) query = query.Where(e => e.MovementType == filter.MovementType);
+
+        // For a bank payment: the payments still to be paid, and the one it was made under.
+        if (filter.ForBankPayment == true && filter.BankPayment.HasValue)
+        {
+            var bankPaymentId = filter.BankPayment.Value;
+            query = query.Where(e => e.AmountMoney > (e.Paid ?? 0m) || e.BankPayments.Any(b => b.Id == bankPaymentId));
+        }
+        else if (filter.ForBankPayment == true)
+            query = query.Where(e => e.AmountMoney > (e.Paid ?? 0m));
+
+        return query;
+    }
+
+    /// <summary>
+    /// The rate of the payment's contract currency (1 for rubles).
+    /// </summary>
+    private static decimal Course(OrderExpendMoney e) => e.Contract?.Currency?.NBRCourse ?? 1m;
+
+    /// <summary>
+    /// Working (Monday to Friday) days from one date to the other, negative when the second is earlier; 0 without both.
+    /// </summary>
+    private static int BankDaysBetween(DateTime? from, DateTime? to)
+    {
+        if (from == null || to == null) return 0;
+
+        var (start, end, sign) = from.Value.Date <= to.Value.Date ? (from.Value.Date, to.Value.Date, 1) : (to.Value.Date, from.Value.Date, -1);
+        var days = 0;
+        for (var day = start; day < end; day = day.AddDays(1))
+            if (day.DayOfWeek is not (DayOfWeek.Saturday or DayOfWeek.Sunday))
+                days++;
+        return sign * days;
     }
 }

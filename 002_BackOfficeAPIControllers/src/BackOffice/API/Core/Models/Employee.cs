@@ -168,6 +168,11 @@ public class Employee : BaseModel
         }
     }
 
+    /// <summary>
+    /// "Surname N. P.", as Initials gives it.
+    /// </summary>
+    public virtual string LastNameWithInitials() => Initials;
+
     public override string EntityUrl => $"/Employee/Card/{Id}";
 
     /// <summary>

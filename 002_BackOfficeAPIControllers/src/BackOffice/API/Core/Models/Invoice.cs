@@ -210,7 +210,7 @@ public class Invoice : BaseFinDocument
     /// not paid with none; the control payments under it take their own status from their payments. With save the
     /// invoice is written at once.
     /// </summary>
-    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save)
+    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save = true)
     {
         if (Id != 0)
             Links = await repository.Session.Query<BankPaymentLink>().Where(l => l.Invoice.Id == Id).ToListAsync();
@@ -228,6 +228,24 @@ public class Invoice : BaseFinDocument
         if (save)
             await repository.UpdateAsync(this);
     }
+
+    /// <summary>
+    /// The control payments under the invoice recount what their bank payments paid (and their pay status) and are
+    /// written.
+    /// </summary>
+    public virtual async Task UpdateOemsPaidCALVIREL(IRepository<OrderExpendMoney> orderExpendMoneyRepository)
+    {
+        foreach (var orderExpendMoney in OrdersExpendMoney.Where(o => o.Id != 0))
+        {
+            await orderExpendMoney.UpdatePayStatus(orderExpendMoneyRepository);
+            await orderExpendMoneyRepository.UpdateAsync(orderExpendMoney);
+        }
+    }
+
+    /// <summary>
+    /// The invoice's financial responsibility centre: its contract's.
+    /// </summary>
+    public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter => Contract?.FinancialResponsibilityCenter;
 
     public override string EntityUrl => $"/Invoice/EditInvoice/{Id}";
 

@@ -7,7 +7,7 @@ public class OrderExpendMoneyPlanDueDateHistory : BaseModel
 {
     public virtual OrderExpendMoney OrderExpendMoney { get; set; }
 
-    public virtual DateTime? PlanDueDate { get; set; }
+    public virtual DateTime PlanDueDate { get; set; }
 
     public virtual string Comment { get; set; }
 

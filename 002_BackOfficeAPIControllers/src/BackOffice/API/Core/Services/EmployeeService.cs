@@ -30,6 +30,22 @@ public class EmployeeService(IHttpContextAccessor httpContextAccessor, IReposito
         return await employeeRepository.GetByIdAsync(GetCurrentId(), cancellationToken);
     }
 
+    public async Task<T1021SubfuncDto> GetEmployeeSubfuncDtoBySubFunction(string subFunction, CancellationToken cancellationToken = default)
+    {
+        var result = new T1021SubfuncDto { SubFunction = subFunction };
+        var employeeId = GetCurrentId();
+        if (employeeId == null || subFunction != Constants.EmployeeSubFunctions.FpuFrcs) return result;
+
+        var session = employeeRepository.Session;
+        var postFrc = await employeeRepository.Query().Where(e => e.Id == employeeId && e.Post.FinancialResponsibilityCenter != null)
+            .Select(e => e.Post.FinancialResponsibilityCenter.Id).ToListAsync(cancellationToken);
+        var ownFrcs = await session.Query<FinancialResponsibilityCenter>()
+            .Where(f => f.Responsible.Id == employeeId || f.Employees.Any(e => e.Id == employeeId))
+            .Select(f => f.Id).ToListAsync(cancellationToken);
+        result.ObjIdItems = postFrc.Concat(ownFrcs).Distinct().ToList();
+        return result;
+    }
+
     public async Task<List<EmployeeComboboxDto>> GetShortListAsync(CancellationToken cancellationToken = default)
     {
         return await employeeRepository.Query().Where(e => e.IsActive).OrderBy(e => e.Name)

@@ -32,6 +32,36 @@ public class OrderExpendMoneyProfile : Profile
             .ForMember(d => d.Cash, o => o.Ignore())
             .ForMember(d => d.HasAllActs, o => o.Ignore())
             .ForMember(d => d.HasPermission, o => o.Ignore());
+
+        // The journal's rows: names as text, sums in rubles at the contract currency's rate.
+        CreateMap<OrderExpendMoney, OrderExpendMoneyForGridDto>()
+            .ForMember(d => d.OurClient, o => o.MapFrom(s => s.OurClient == null ? string.Empty : s.OurClient.Name))
+            .ForMember(d => d.OurPayerLegalEntity, o => o.MapFrom(s => s.OurPayerLegalEntity == null ? string.Empty : s.OurPayerLegalEntity.Name))
+            .ForMember(d => d.PaidSum, o => o.MapFrom(s => s.Paid ?? 0m))
+            .ForMember(d => d.PaidCALVIREL, o => o.MapFrom(s => (s.Paid ?? 0m) * (s.Contract == null || s.Contract.Currency == null ? 1m : s.Contract.Currency.NBRCourse ?? 1m)))
+            .ForMember(d => d.TypeMoneyFlowItem, o => o.MapFrom(s => s.TypeMoneyFlowItem == null ? string.Empty : s.TypeMoneyFlowItem.Name))
+            .ForMember(d => d.MethodPayment, o => o.MapFrom(s => s.MethodPayment == null ? string.Empty : s.MethodPayment.Name))
+            .ForMember(d => d.MovementType, o => o.MapFrom(s => s.MovementType.ToString()))
+            .ForMember(d => d.PlanDueDate, o => o.MapFrom(s => s.PlanDueDate == null ? string.Empty : s.PlanDueDate.Value.ToString("dd.MM.yyyy")))
+            .ForMember(d => d.FinancialResponsibilityCenterText, o => o.MapFrom(s => s.FinancialResponsibilityCenter == null ? string.Empty : s.FinancialResponsibilityCenter.Name))
+            .ForMember(d => d.FinancialResponsibilityCenterParentText, o => o.MapFrom(s => s.FinancialResponsibilityCenter == null || s.FinancialResponsibilityCenter.Parent == null ? string.Empty : s.FinancialResponsibilityCenter.Parent.Name))
+            .ForMember(d => d.Status, o => o.MapFrom(s => s.Status.ToString()))
+            .ForMember(d => d.InvoiceName, o => o.MapFrom(s => s.Invoice == null ? string.Empty : s.Invoice.Name))
+            .ForMember(d => d.CashText, o => o.MapFrom(s => s.Cash == null ? string.Empty : s.Cash.Name))
+            .ForMember(d => d.HasAllActs, o => o.MapFrom(s => s.HasAllActs ? "Да" : "Нет"))
+            .ForMember(d => d.Comment, o => o.MapFrom(s => s.Comment ?? string.Empty));
+
+        CreateMap<OrderExpendMoney, OrderExpendMoneyForInvoiceDto>()
+            .ForMember(d => d.AmountMoneyConvert, o => o.MapFrom(s => (s.AmountMoney ?? 0m) * (s.Contract == null || s.Contract.Currency == null ? 1m : s.Contract.Currency.NBRCourse ?? 1m)))
+            .ForMember(d => d.PaidCALVIREL, o => o.MapFrom(s => (s.Paid ?? 0m) * (s.Contract == null || s.Contract.Currency == null ? 1m : s.Contract.Currency.NBRCourse ?? 1m)))
+            .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.EntityUrl));
+
+        // The lines of a first search from an invoice: only their amount and date are taken.
+        CreateMap<OrderExpendMoneyPreSaveDto, OrderExpendMoney>()
+            .ForMember(d => d.Id, o => o.Ignore())
+            .ForMember(d => d.Invoice, o => o.Ignore())
+            .ForMember(d => d.AmountMoney, o => o.MapFrom(s => s.AmountMoney))
+            .ForMember(d => d.DueDate, o => o.MapFrom(s => (DateTime?)s.DueDate));
     }
 
     private static SimpleDto Simple(int id, string name) => id == 0 ? null : new SimpleDto { Id = id, Name = name };

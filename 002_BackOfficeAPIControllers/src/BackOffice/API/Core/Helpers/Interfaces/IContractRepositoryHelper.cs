@@ -15,4 +15,9 @@ public interface IContractRepositoryHelper
     /// After an invoice's contract changes, its acts and its control payments not yet paid are moved to that contract.
     /// </summary>
     Task ChangeContract(Invoice invoice);
+
+    /// <summary>
+    /// After a control payment's contract changes, the bank payments made under it are moved to that contract.
+    /// </summary>
+    Task ChangeContract(OrderExpendMoney orderExpendMoney);
 }

@@ -81,6 +81,11 @@ public interface IKendoHelper
     bool UseFastSelect { get; set; }
 
     /// <summary>
+    /// Sorts the rows in place by the grid's sorts (each by its member, in the given direction).
+    /// </summary>
+    void Sort<T>(List<T> rows, List<Common.DTO.Code.Sort> sorts);
+
+    /// <summary>
     /// Sets the request's page to the one that holds the record filter.Id in the sorted query.
     /// </summary>
     Task<IQueryable<T>> FindIdInList<T>(IQueryable<T> query, BaseFilterDto filter, CancellationToken cancellationToken = default)

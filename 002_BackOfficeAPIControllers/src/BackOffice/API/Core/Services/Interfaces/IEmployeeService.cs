@@ -14,6 +14,13 @@ public interface IEmployeeService
 
     Task<Employee> GetCurrentAsync(CancellationToken cancellationToken = default);
 
+    /// <summary>
+    /// The ids of the records a sub function gives the signed-in employee (EmployeeSubFunctions.FpuFrcs: the
+    /// financial responsibility centres of the employee's post, those the employee is responsible for and those the
+    /// employee is a member of); none for a sub function it does not know.
+    /// </summary>
+    Task<T1021SubfuncDto> GetEmployeeSubfuncDtoBySubFunction(string subFunction, CancellationToken cancellationToken = default);
+
     /// <summary> The signed-in employee (the deals' journal calls it by this name). </summary>
     Task<Employee> GetCurrentEmployeeAsync() => GetCurrentAsync();
 
