@@ -1314,7 +1314,12 @@ namespace Common.Enums
         /// <summary>
         /// Оплата картой (no file gives its value: the next free one).
         /// </summary>
-        ByCard = 7
+        ByCard = 7,
+        /// <summary>
+        /// Оплата в кредит (постоплата): paying it needs the agreement its sum calls for, and its control payment is
+        /// filled from it.
+        /// </summary>
+        CashOnCredit = 8
     }
 
     /// <summary>
