@@ -44,6 +44,8 @@ foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsC
         services.TryAddScoped(contract, type);
 services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCloudConfig"));
 services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
+// The file routes take a file's content type from its extension.
+services.TryAddSingleton<Microsoft.AspNetCore.StaticFiles.IContentTypeProvider, Microsoft.AspNetCore.StaticFiles.FileExtensionContentTypeProvider>();
 // The contract card's rule that gives a contract its payment terms (a class, injected as itself).
 services.AddScoped<BackOffice.API.Core.BusinessLogic.Rules.CreateContractTypePayRule>();
 // Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).

@@ -100,7 +100,7 @@ public class AssessmentController : BaseController
         
         if (!filter.Request.Sorts.AnySafe())
         {
-            filter.Request.Sorts.Add(new Sort(nameof(Assessment.CurrentMonth), ListSortDirection.Descending));
+            (filter.Request.Sorts ??= []).Add(new Sort(nameof(Assessment.CurrentMonth), ListSortDirection.Descending));
         }
 
         query = _assessmentHelper.GetFilteredQuery(query, filter);
@@ -233,9 +233,9 @@ public class AssessmentController : BaseController
     {
         var validation = await DeleteValidation<Assessment>(id);
 
-        if (!validation.valid)
+        if (!validation.isValid)
         {
-            return BadRequest(validation.errorText);
+            return BadRequest(validation.message);
         }
 
 

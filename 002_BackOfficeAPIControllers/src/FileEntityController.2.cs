@@ -1,12 +1,10 @@
-using BackOffice.API.Code.Attributes;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common;
 using Common.Code;
-using Common.Code.Attributes;
-using Common.Code.ExtensionMethods;
 using Common.DTO;
 using Common.Enums;
 using Common.Services.Interfaces;
@@ -176,6 +174,7 @@ namespace BackOffice.API.Controllers
       }
 
       await _fileCardRepository.Query().Where(i => i.File.Id == file.Id).DeleteAsync();
+      await _fileEntityHistoryRepository.Query().Where(h => h.FileEntity.Id == file.Id).DeleteAsync();
       await _fileEntityRepository.DeleteAsync(file);
 
       switch (file.FileType?.EntityType)
@@ -229,16 +228,12 @@ namespace BackOffice.API.Controllers
       }
 
       var downloadFileName = file.NameOriginal;
-      var downloadFileStream = await _fileEntityHelper.GetFile(file);
+      // The caller reads the file from the store by its name, kind of record and record id.
+      var entityId = _fileEntityHelper.GetEntityId(file);
 
-      if (downloadFileStream == null)
+      if (string.IsNullOrEmpty(file.Src) || !_obmenoCloudFileStorageService.IsFileExists(file.Src, file.EntityType, entityId, "GetFileDataForDownload"))
       {
         return BadRequest("Файл не найден.");
-      }
-
-      if (downloadFileStream.CanSeek)
-      {
-        downloadFileStream.Seek(0, SeekOrigin.Begin);
       }
 
       // Это очень важно!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!
@@ -252,7 +247,16 @@ namespace BackOffice.API.Controllers
       Response.Headers.Append("Pragma", "no-cache");
       Response.Headers.Append("Expires", "0");
 
-      return File(downloadFileStream, "application/octet-stream", downloadFileName);
+      _contentTypeProvider.TryGetContentType(file.Src, out var contentType);
+
+      return Ok(new FileEntityDownloadDto
+      {
+        FileName = string.IsNullOrEmpty(downloadFileName) ? Path.GetFileName(file.Src) : downloadFileName,
+        Src = file.Src,
+        EntityType = file.EntityType,
+        EntityId = entityId,
+        ContentType = file.MimeType ?? contentType ?? "application/octet-stream"
+      });
     }
 
     /// <summary>
@@ -263,7 +267,7 @@ namespace BackOffice.API.Controllers
     [ProducesResponseType(typeof(ApiResponse<FileDataDto>), 200)]
     public async Task<IActionResult> GetEntityPhotos(int entityId, EntityType entityType, CancellationToken cancellationToken)
     {
-      var model = await _fileEntityHelper.GetFilesByEntity(new FilesForEntityFilterDto() { EntityType = entityType, EntityTypeId = entityId }, cancellationToken);
+      var model = await _fileEntityHelper.GetFilesByEntity(new FilesForEntityFilterDto() { Entity = entityType, EntityId = entityId }, cancellationToken);
 
       return Ok(model);
     }
@@ -435,7 +439,7 @@ namespace BackOffice.API.Controllers
           await _fileEntityHelper.SetAproveForFinDocuments(file);
 
           await _fileEntityHistoryRepository.SaveAsync(
-            _fileEntityHelper.GenerateHistoryFile(file, currentEmployee, FileAction.Unapprove));
+            _fileEntityHelper.GenerateHistoryFile(file, currentEmployee, FileAction.UnApproved));
         }
         else
         {
@@ -446,7 +450,7 @@ namespace BackOffice.API.Controllers
           await _fileEntityHelper.SetAproveForFinDocuments(file);
 
           await _fileEntityHistoryRepository.SaveAsync(
-            _fileEntityHelper.GenerateHistoryFile(file, currentEmployee, FileAction.Approve));
+            _fileEntityHelper.GenerateHistoryFile(file, currentEmployee, FileAction.Approved));
         }
       }
       else
@@ -509,7 +513,7 @@ namespace BackOffice.API.Controllers
       {
         return BadRequest("Пользователь не найден в системе!");
       }
-      var entity = await _fileEntityHelper.GetFileEntityForEmail(typeFile, typeId, file.Id, employee, file.TypeFileName);
+      var entity = await _fileEntityHelper.GetFileEntityForEmail(typeFile, typeId, file.FileId, employee, file.TypeFile);
 
       return Ok(await _fileEntityHelper.SendEmail(entity));
     }

@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -9,20 +8,17 @@ using BackOffice.API.Core.Validation.Interfaces;
 using Common.DTO;
 using Common.Enums;
 using Common.Models;
-using Common.Services.Impl;
 using Common.Services.Interfaces;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.StaticFiles;
 using NHibernate.Linq;
-using Utils.Converter.Dto;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using FileInfo = Common.DTO.FileInfo;
 
 namespace BackOffice.API.Controllers
 {
@@ -225,11 +221,12 @@ namespace BackOffice.API.Controllers
                 query = query.Where(x => x.WorkOrder != null && x.WorkOrder.Id == filter.EntityId);
             }
             
-            var employee = await  _employeeRepository.Query().Where(x => x.Id == 50).FirstAsync();
+            // The file's content is read from the store under its kind of record and the record's id.
+            var file = await query.Where(x => !x.Detached && x.Src != null).OrderByDescending(x => x.Id).FirstOrDefaultAsync();
+            if (file == null)
+                return BadRequest("Ошибка. Файл не найден");
 
-            var otherQuery = query.Where(x => x.Employee != null)!.Where(x => x.Employee!.User!.Id == employee.User!.Id );
-
-            var bytes=await _obmenoCloudFileStorageService.DownloadFileAsync(Guid.Parse(otherQuery.FirstOrDefaultAsync().Result.Id.ToString()));
+            var bytes = await _obmenoCloudFileStorageService.GetFileAsync(file.Src, file.EntityType, _fileEntityHelper.GetEntityId(file), "GetFileForCabinet");
             
             return File(bytes, "application/pdf");
         }
@@ -347,5 +344,13 @@ namespace BackOffice.API.Controllers
 
             return this.Ok<FileEntityDto>(file);
         }
+
+        /// <summary>
+        /// The name of a file already kept under this name for the same record, or an empty string.
+        /// </summary>
+        private string CheckFileNameExists(string fileName, EntityType entityType, int entityId) =>
+            string.IsNullOrEmpty(fileName) ? string.Empty
+                : _fileEntityRepository.Query().Where(_fileEntityHelper.BoundTo(entityType, entityId))
+                    .Where(x => !x.Detached && x.Name == fileName).Select(x => x.Name).FirstOrDefault() ?? string.Empty;
     }
 }

@@ -48,7 +48,10 @@ namespace Common.DTO
         public FileTypeDto TypeFile { get; set; }
         public string TypeFileName { get; set; }
         public SimpleDto EntId { get; set; }
-        public int EntityId { get; set; }
+        /// <summary>
+        /// The record the card's file is bound to; none for a card of its own.
+        /// </summary>
+        public int? EntityId { get; set; }
         public string LinkEntity { get; set; }
         public EmployeeShortDto CreatedBy { get; set; }
         public string CreateByToString { get; set; }

@@ -47,6 +47,11 @@ public class FileEntityHistoryDto : BaseDto, IContextSerializable
     [DisplayName("Действие")]
     public FileAction Action { get; set; }
 
+    /// <summary>
+    /// The file this row is about is detached from its record.
+    /// </summary>
+    public bool Delete { get; set; }
+
     [DisplayName("Действие")]
     public string ActionName => Action.ToStringFast();
     

@@ -15,6 +15,10 @@ namespace Common.DTO
         /// out of the JSON it writes.
         /// </summary>
         public int EntityId { get; set; } = 0;
+        /// <summary>
+        /// The link the cabinet's file is looked up by (Employee, WayList or WorkOrder).
+        /// </summary>
+        public string Column { get; set; }
     }
     [JsonSerializable(typeof(FilesForEntityFilterDto))]
     [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]

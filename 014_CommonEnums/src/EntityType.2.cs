@@ -805,4 +805,104 @@ public enum EntityType
     /// <summary> Область инцидента (её начальный статус — начальный статус инцидента, созданного ботом) </summary>
     [Description("Область инцидента")]
     IncidentRouting = 170,
+
+    /// <summary> Товарная накладная (скан к акту) </summary>
+    [Description("ТН")]
+    Tn = 171,
+
+    /// <summary> Товарная накладная из 1С (скан к акту) </summary>
+    [Description("ТН 1С")]
+    Tn1c = 172,
+
+    /// <summary> ТОРГ-12 (скан к акту) </summary>
+    [Description("ТОРГ-12")]
+    Torg12 = 173,
+
+    /// <summary> Скан счёт-фактуры </summary>
+    [Description("Скан счёт-фактуры")]
+    InvoiceFactScan = 174,
+
+    /// <summary> Счёт-фактура: другое написание InvoiceFact </summary>
+    Invoicefact = InvoiceFact,
+
+    /// <summary> Входящий акт (a file card's kind of record) </summary>
+    [Description("Входящий акт")]
+    IncomingAct = 175,
+
+    /// <summary> Исходящий акт (a file card's kind of record) </summary>
+    [Description("Исходящий акт")]
+    OutgoingAct = 176,
+
+    /// <summary> Акт (СФ) (a file card's kind of record) </summary>
+    [Description("Акт (СФ)")]
+    SfAct = 177,
+
+    /// <summary> Заявка на внеплановые работы (a file card's kind of record) </summary>
+    [Description("Заявка на внеплановые работы")]
+    UnscheduledWorksTicket = 178,
+
+    /// <summary> Заявка на рабочее место (a file card's kind of record) </summary>
+    [Description("Заявка на рабочее место")]
+    WorkStationTicket = 179,
+
+    /// <summary> Заявка ОТР (a file card's kind of record) </summary>
+    [Description("Заявка ОТР")]
+    OtrTicket = 180,
+
+    /// <summary> Заявка на передачу данных (a file card's kind of record) </summary>
+    [Description("Заявка на передачу данных")]
+    DataTransferTicket = 181,
+
+    /// <summary> Заявка на гостевое ТВ (a file card's kind of record) </summary>
+    [Description("Заявка на гостевое ТВ")]
+    GuestTvTicket = 182,
+
+    /// <summary> Заявка на линейное оборудование (a file card's kind of record) </summary>
+    [Description("Заявка на линейное оборудование")]
+    LineEquipmentTicket = 183,
+
+    /// <summary> Заявка на прямое оборудование (a file card's kind of record) </summary>
+    [Description("Заявка на прямое оборудование")]
+    DirectEquipmentTicket = 184,
+
+    /// <summary> Демонтаж сети (a file card's kind of record) </summary>
+    [Description("Демонтаж сети")]
+    RemovalNetwork = 185,
+
+    /// <summary> Витрина (a file card's kind of record) </summary>
+    [Description("Витрина")]
+    ShopWindow = 186,
+
+    /// <summary> Входящая счёт-фактура (a file card's kind of record) </summary>
+    [Description("Входящая счёт-фактура")]
+    IncomingInvoiceFact = 187,
+
+    /// <summary> Исходящая счёт-фактура (a file card's kind of record) </summary>
+    [Description("Исходящая счёт-фактура")]
+    SFInvoiceFact = 188,
+
+    /// <summary> Покупатели (a file card's kind of record) </summary>
+    [Description("Покупатели")]
+    Customers = 189,
+
+    /// <summary> Заказ покупателя (a file card's kind of record) </summary>
+    [Description("Заказ покупателя")]
+    SalesOrder = 190,
+
+    /// <summary> Шаблон задачи со смещением (a file card's kind of record) </summary>
+    [Description("Шаблон задачи со смещением")]
+    TicketOffsetTemplate = 191,
+
+    /// <summary> Заявки по должностям (a file card's kind of record) </summary>
+    [Description("Заявки по должностям")]
+    PostRequests = 192,
+
+    /// <summary> The file card's name for a contract attachment. </summary>
+    ContractAttachments = ContractAttachment,
+
+    /// <summary> The file card's name for a transport model. </summary>
+    TransportVehicleModel = TransportModel,
+
+    /// <summary> No kind of record: the same as Undef. </summary>
+    NotSet = Undef,
 }

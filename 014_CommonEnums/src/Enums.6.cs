@@ -101,7 +101,13 @@ namespace Common.Enums
         [Description("Товарные накладные")]
         PackingAct = 4,
         [Description("Договоры")]
-        Contract = 5
+        Contract = 5,
+        [Description("Плановые поступления")]
+        PlannedIncome = 6,
+        /// <summary> The file stream's name for the invoices. </summary>
+        Bill = Invoice,
+        /// <summary> The file stream's name for the acts. </summary>
+        Act = BaseAct
     }
 
     /// <summary>

@@ -387,4 +387,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает заполнять готовность ТС планом на сегодня и прошедшие даты")]
     EditVehicleStateWithDayLag = 90,
+    /// <summary>
+    /// Разрешает утверждать файлы документов и удалять утверждённые
+    /// </summary>
+    [Description("Разрешает утверждать файлы документов и удалять утверждённые")]
+    DeeDocuments = 91,
 }

@@ -284,6 +284,18 @@ public partial class ObmenoCloudFileStorageService(
             EntityType.TaxiLead => TypeEntity.Lead,
             EntityType.DealerCommercialOffer => TypeEntity.DealerCommercialOffer,
             EntityType.LeasingCommercialOffer => TypeEntity.LeasingCommercialOffer,
+            // The scans and the file card journal's kinds lie in the folders of the records they name; a card of its own in
+            // the file cards' folder.
+            EntityType.Tn or EntityType.Tn1c or EntityType.Torg12 or EntityType.IncomingAct or EntityType.OutgoingAct
+                or EntityType.SfAct => TypeEntity.BaseAct,
+            EntityType.InvoiceFactScan or EntityType.IncomingInvoiceFact or EntityType.SFInvoiceFact => TypeEntity.InvoiceFact,
+            EntityType.UnscheduledWorksTicket or EntityType.WorkStationTicket or EntityType.OtrTicket or EntityType.DataTransferTicket
+                or EntityType.GuestTvTicket or EntityType.LineEquipmentTicket or EntityType.DirectEquipmentTicket
+                or EntityType.RemovalNetwork or EntityType.ShopWindow => TypeEntity.Ticket,
+            EntityType.Customers => TypeEntity.Lead,
+            EntityType.SalesOrder => TypeEntity.Order,
+            EntityType.TicketOffsetTemplate => TypeEntity.TicketTemplate,
+            EntityType.PostRequests => TypeEntity.FileCard,
             _ => throw new ArgumentException("Invalid entityType")
         };
     }

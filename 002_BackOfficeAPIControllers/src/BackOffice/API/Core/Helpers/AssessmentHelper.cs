@@ -17,11 +17,11 @@ namespace BackOffice.API.Core.Helpers
             }
             if (filter.Year is not null)
             {
-                query = query.Where(s => s.CurrentMonth.Year == filter.Year.Year);
+                query = query.Where(s => s.CurrentMonth.Year == filter.Year.Value.Year);
             }
             if (filter.Month is not null) 
             {
-                query = query.Where(s => s.CurrentMonth.Month == filter.Month.Month);
+                query = query.Where(s => s.CurrentMonth.Month == filter.Month.Value.Month);
             }
 
             return query;

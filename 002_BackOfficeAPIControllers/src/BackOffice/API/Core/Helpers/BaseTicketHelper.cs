@@ -30,9 +30,11 @@ public class BaseTicketHelper(IRepository<TicketComment> ticketCommentRepository
 
     /// <summary>
     /// Tickets of the chosen kinds, people (initiator, contractor, observer, creator, any of them), contractor's posts and
-    /// statuses (or status groups), with the text in the name or description, made/started/due in the period.
+    /// statuses (or status groups), with the text in the name or description (or where textMatch finds it, for a kind
+    /// that searches more), made/started/due in the period.
     /// </summary>
-    public IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, TicketFilterDto filter) where T : BaseTicket
+    public IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, BaseTicketFilterDto filter, Expression<Func<T, bool>> textMatch = null)
+        where T : BaseTicket
     {
         if (filter == null) return query;
 
@@ -53,7 +55,7 @@ public class BaseTicketHelper(IRepository<TicketComment> ticketCommentRepository
         if (!string.IsNullOrWhiteSpace(filter.NameDescriptionCommentCont))
         {
             var text = filter.NameDescriptionCommentCont;
-            query = query.Where(t => t.Name.Contains(text) || t.Description.Contains(text));
+            query = query.Where(textMatch ?? (t => t.Name.Contains(text) || t.Description.Contains(text)));
         }
 
         if (filter.DateFrom.HasValue || filter.DateTo.HasValue)

@@ -17,7 +17,8 @@ public class QuickTicketHelper(
     IRepository<QuickTicketType> quickTicketTypeRepository,
     IRepository<PipelineTrace> pipelineTraceRepository,
     IPipelineStatusHelper pipelineStatusHelper,
-    IProcessGroupActivityHelper entityHelper) : IQuickTicketHelper
+    IProcessGroupActivityHelper entityHelper,
+    IBaseTicketHelper baseTicketHelper) : IQuickTicketHelper
 {
     /// <summary>
     /// Quick tasks of the chosen types, kinds of bound record, people (initiator, contractor, observer, creator, any of
@@ -33,36 +34,7 @@ public class QuickTicketHelper(
             query = query.Where(t => types.Contains(t.BoundEntityType));
         }
 
-        if (filter.Initiator.NeedFiltering()) query = query.Where(t => filter.Initiator.Contains(t.Initiator.Id));
-        if (filter.Contractor.NeedFiltering()) query = query.Where(t => filter.Contractor.Contains(t.Responsible.Id));
-        if (filter.Create.NeedFiltering()) query = query.Where(t => filter.Create.Contains(t.CreatedBy.Id));
-        if (filter.Observer.NeedFiltering()) query = query.Where(t => t.Observers.Any(o => filter.Observer.Contains(o.Id)));
-        if (filter.Employee.NeedFiltering())
-            query = query.Where(t => filter.Employee.Contains(t.Initiator.Id) || filter.Employee.Contains(t.Responsible.Id)
-                                     || t.Observers.Any(o => filter.Employee.Contains(o.Id)));
-        if (filter.HoldingPost.NeedFiltering()) query = query.Where(t => filter.HoldingPost.Contains(t.Responsible.Post.Id));
-        if (filter.PipelineStatus.NeedFiltering()) query = query.Where(t => filter.PipelineStatus.Contains(t.PipelineStatus.Id));
-        if (filter.PipelineStatusGroups.NeedFiltering())
-            query = query.Where(t => t.PipelineStatus.Groups.Any(g => filter.PipelineStatusGroups.Contains(g.Id)));
-        if (!string.IsNullOrWhiteSpace(filter.DescriptionCont)) query = query.Where(t => t.Description.Contains(filter.DescriptionCont));
-        if (!string.IsNullOrWhiteSpace(filter.NameDescriptionCommentCont))
-        {
-            var text = filter.NameDescriptionCommentCont;
-            query = query.Where(t => t.Name.Contains(text) || t.Description.Contains(text));
-        }
-
-        if (filter.DateFrom.HasValue || filter.DateTo.HasValue)
-        {
-            var from = filter.DateFrom?.Date ?? DateTime.MinValue;
-            var to = filter.DateTo?.EndOfTheDay() ?? DateTime.MaxValue;
-            query = filter.PeriodType switch
-            {
-                DateFilter.DateEnd => query.Where(t => t.DtEnd >= from && t.DtEnd <= to),
-                DateFilter.DateStart => query.Where(t => t.DtStart >= from && t.DtStart <= to),
-                _ => query.Where(t => t.CreatedOn >= from && t.CreatedOn <= to)
-            };
-        }
-
+        query = baseTicketHelper.GetFilteredQuery(query, filter);
         if (filter.Request?.Sorts?.Any() != true) query = query.OrderByDescending(t => t.Id);
         return Task.FromResult(query);
     }

@@ -22,7 +22,8 @@ public class TicketHelper(
     IRepository<TicketStatusLog> ticketStatusLogRepository,
     IPipelineStatusHelper pipelineStatusHelper,
     ITicketEmailHelper ticketEmailHelper,
-    ISlackApiService slackApiService) : ITicketHelper
+    ISlackApiService slackApiService,
+    IBaseTicketHelper baseTicketHelper) : ITicketHelper
 {
     /// <summary>
     /// Tasks of the chosen kinds, people (initiator, contractor, observer, creator, any of them), priorities, posts of
@@ -34,44 +35,16 @@ public class TicketHelper(
     {
         if (filter == null) return query;
 
-        if (filter.TicketType.NeedFiltering()) query = query.Where(t => filter.TicketType.Contains(t.TicketType));
-        if (filter.Initiator.NeedFiltering()) query = query.Where(t => filter.Initiator.Contains(t.Initiator.Id));
-        if (filter.Contractor.NeedFiltering()) query = query.Where(t => filter.Contractor.Contains(t.Responsible.Id));
-        if (filter.Create.NeedFiltering()) query = query.Where(t => filter.Create.Contains(t.CreatedBy.Id));
-        if (filter.Observer.NeedFiltering()) query = query.Where(t => t.Observers.Any(o => filter.Observer.Contains(o.Id)));
-        if (filter.Employee.NeedFiltering())
-            query = query.Where(t => filter.Employee.Contains(t.Initiator.Id) || filter.Employee.Contains(t.Responsible.Id)
-                                     || t.Observers.Any(o => filter.Employee.Contains(o.Id)));
-        if (filter.HoldingPost.NeedFiltering()) query = query.Where(t => filter.HoldingPost.Contains(t.Responsible.Post.Id));
+        var text = filter.NameDescriptionCommentCont;
+        query = baseTicketHelper.GetFilteredQuery(query, filter,
+            t => t.Name.Contains(text) || t.Description.Contains(text) || t.Comments.Any(c => c.Text.Contains(text)));
         if (filter.Priority.NeedFiltering()) query = query.Where(t => filter.Priority.Contains(t.Priority.Id));
-        if (filter.PipelineStatus.NeedFiltering()) query = query.Where(t => filter.PipelineStatus.Contains(t.PipelineStatus.Id));
-        if (filter.PipelineStatusGroups.NeedFiltering())
-            query = query.Where(t => t.PipelineStatus.Groups.Any(g => filter.PipelineStatusGroups.Contains(g.Id)));
         if (filter.NeedTesting.HasValue) query = query.Where(t => t.NeedTesting == filter.NeedTesting.Value);
         if (filter.Template.HasValue) query = query.Where(t => t.Template.Id == filter.Template.Value);
         if (filter.Cycle.HasValue)
             query = filter.Cycle.Value
                 ? query.Where(t => t.Template != null && t.Template.TemplateType == TemplateType.Cycle)
                 : query.Where(t => t.Template == null || t.Template.TemplateType != TemplateType.Cycle);
-        if (!string.IsNullOrWhiteSpace(filter.DescriptionCont))
-            query = query.Where(t => t.Description.Contains(filter.DescriptionCont));
-        if (!string.IsNullOrWhiteSpace(filter.NameDescriptionCommentCont))
-        {
-            var text = filter.NameDescriptionCommentCont;
-            query = query.Where(t => t.Name.Contains(text) || t.Description.Contains(text) || t.Comments.Any(c => c.Text.Contains(text)));
-        }
-
-        if (filter.DateFrom.HasValue || filter.DateTo.HasValue)
-        {
-            var from = filter.DateFrom?.Date ?? DateTime.MinValue;
-            var to = filter.DateTo?.EndOfTheDay() ?? DateTime.MaxValue;
-            query = filter.PeriodType switch
-            {
-                DateFilter.DateEnd => query.Where(t => t.DtEnd >= from && t.DtEnd <= to),
-                DateFilter.DateStart => query.Where(t => t.DtStart >= from && t.DtStart <= to),
-                _ => query.Where(t => t.CreatedOn >= from && t.CreatedOn <= to)
-            };
-        }
 
         if (filter.ForecastUntilEndFrom.HasValue)
         {
@@ -205,9 +178,13 @@ public class TicketHelper(
         if (toStatus != null && fromStatus?.Id != toStatus.Id)
         {
             Set(ChangedField.Status, fromStatus?.Id, toStatus.Id);
+            // The ticket's own status follows its pipeline: to be done in the start status, done in an end status.
+            var oldStatus = ticket.Status;
+            ticket.Status = toStatus.IsEnd ? TicketStatus.Done : toStatus.IsStart ? TicketStatus.New : ticket.Status;
             await ticketStatusLogRepository.SaveAsync(new TicketStatusLog
             {
-                Ticket = ticket, FromStatus = fromStatus, ToStatus = toStatus, ChangedOn = DateTime.UtcNow, ChangedBy = employee
+                Ticket = ticket, FromStatus = fromStatus, ToStatus = toStatus, ChangedOn = DateTime.UtcNow, ChangedBy = employee,
+                OldStatus = oldStatus, NewStatus = ticket.Status
             });
         }
 

@@ -18,6 +18,10 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         ManyToOne(x => x.ResponsibleManager);
         Property(x => x.OriginalReceived);
         Property(x => x.ScanReceived);
+        Property(x => x.DocumentIsBlocked);
+        ManyToOne(x => x.ActOriginalReceivedCheckedBy);
+        Property(x => x.ActOriginalReceivedCheckedDate);
+        Property(x => x.FilesIsAppruved);
         ManyToOne(x => x.Contract);
         ReadOnlyProperty(x => x.ContractId);
         Property(x => x.ProducerNumber);

@@ -22,6 +22,11 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         ManyToOne(x => x.PackingAct);
         ReadOnlyProperty(x => x.PackingActId);
         Property(x => x.DocumentType);
+        Property(x => x.ScanReceived);
+        Property(x => x.DocumentIsBlocked);
+        ManyToOne(x => x.InvoiceFactOriginalReceivedCheckedBy);
+        Property(x => x.InvoiceFactOriginalReceivedCheckedDate);
+        Property(x => x.FilesIsAppruved);
     }
 }
 

@@ -9,5 +9,6 @@ public class FileCardMap : BaseReferenceMap<FileCard>
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         Bag(x => x.Files, c => c.Key(k => k.Column("file_card_id")), r => r.OneToMany());
+        ManyToOne(x => x.File);
     }
 }

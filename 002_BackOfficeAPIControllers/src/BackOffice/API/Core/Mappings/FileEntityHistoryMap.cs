@@ -8,5 +8,10 @@ public class FileEntityHistoryMap : BaseMap<FileEntityHistory>
     {
         ManyToOne(x => x.FileEntity);
         Property(x => x.EntityId);
+        Property(x => x.Name);
+        ManyToOne(x => x.Employee);
+        Property(x => x.ActionDateTime);
+        Property(x => x.Action);
+        Property(x => x.TypeEntity);
     }
 }

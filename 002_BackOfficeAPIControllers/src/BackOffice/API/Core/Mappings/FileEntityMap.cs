@@ -40,5 +40,22 @@ public class FileEntityMap : BaseMap<FileEntity>
         ReadOnlyProperty(x => x.WayBillId);
         ManyToOne(x => x.TransportDocument);
         ReadOnlyProperty(x => x.TransportDocumentId);
+        Property(x => x.MimeType);
+        Property(x => x.FileSize);
+        Property(x => x.MD5String, m => m.Column("md5_string"));
+        Property(x => x.Comment);
+        Property(x => x.Favorites);
+        Property(x => x.Aprove);
+        ManyToOne(x => x.EmployeeAprove);
+        Property(x => x.DateTimeAprove);
+        Property(x => x.PhotoNumber);
+        ManyToOne(x => x.Act);
+        ManyToOne(x => x.InvoiceFact);
+        ManyToOne(x => x.Invoice);
+        ManyToOne(x => x.ReconcilationAct);
+        ManyToOne(x => x.TransportModel);
+        ManyToOne(x => x.TransportInspection);
+        ManyToOne(x => x.WorkOrder);
+        ManyToOne(x => x.WayList, m => { m.Column("way_bill_id"); m.Insert(false); m.Update(false); });
     }
 }

@@ -84,5 +84,6 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
             c.Key(k => k.Column("invoice_id"));
             c.Inverse(true);
         }, r => r.ManyToMany(m => m.Column("invoice_related_entity_id")));
+        Property(x => x.InvoiceFileReceived);
     }
 }

@@ -22,5 +22,6 @@ public class ReconcilationActMap : BaseMap<ReconcilationAct>
         Property(x => x.OriginalReceived);
         ManyToOne(x => x.ReconcilationActOriginalReceivedCheckedBy);
         Property(x => x.ReconcilationActOriginalReceivedCheckedDate);
+        Property(x => x.ScanReceived);
     }
 }

@@ -11,5 +11,7 @@ public class TicketStatusLogMap : BaseMap<TicketStatusLog>
         ManyToOne(x => x.ToStatus);
         Property(x => x.ChangedOn);
         ManyToOne(x => x.ChangedBy);
+        Property(x => x.OldStatus);
+        Property(x => x.NewStatus);
     }
 }

@@ -73,4 +73,15 @@ public class BaseAct : BaseFinDocument
     public virtual IList<InvoiceAct> InvoiceActs { get; set; } = new List<InvoiceAct>();
 
     public override string EntityUrl => $"/Act/EditFinAct/{Id}";
+
+    /// <summary> Blocked from editing (its original or scan is in hand). </summary>
+    public virtual bool DocumentIsBlocked { get; set; }
+
+    /// <summary> Who marked the original received, and when. </summary>
+    public virtual Employee ActOriginalReceivedCheckedBy { get; set; }
+
+    public virtual DateTime? ActOriginalReceivedCheckedDate { get; set; }
+
+    /// <summary> All the act's files are approved. </summary>
+    public virtual bool FilesIsAppruved { get; set; }
 }

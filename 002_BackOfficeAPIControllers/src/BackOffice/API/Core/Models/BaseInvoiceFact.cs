@@ -48,4 +48,18 @@ public class BaseInvoiceFact : BaseFinDocument
     public virtual string ShortInvoiceFactDate => DocDate.ToString("dd.MM.yyyy");
 
     public override string EntityUrl => $"/InvoiceFact/EditInvoiceFact/{Id}";
+
+    /// <summary> Its scan is in hand. </summary>
+    public virtual bool ScanReceived { get; set; }
+
+    /// <summary> Blocked from editing (its original or scan is in hand). </summary>
+    public virtual bool DocumentIsBlocked { get; set; }
+
+    /// <summary> Who marked the original received, and when. </summary>
+    public virtual Employee InvoiceFactOriginalReceivedCheckedBy { get; set; }
+
+    public virtual DateTime? InvoiceFactOriginalReceivedCheckedDate { get; set; }
+
+    /// <summary> All the invoice fact's files are approved. </summary>
+    public virtual bool FilesIsAppruved { get; set; }
 }

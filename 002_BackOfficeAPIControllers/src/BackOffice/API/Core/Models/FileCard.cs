@@ -13,4 +13,10 @@ public class FileCard : BaseReferenceModel
     /// The card's files (file_entity rows of this card).
     /// </summary>
     public virtual ICollection<FileEntity> Files { get; set; } = new List<FileEntity>();
+
+    /// <summary> The card's file (a card of the file card journal holds one). </summary>
+    public virtual FileEntity File { get; set; }
+
+    /// <summary> The kind of the card's file: its file's type, which names the kind of record it is bound to. </summary>
+    public virtual FileType TypeFile => File?.FileType;
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 public class FileEntity : BaseModel
@@ -101,4 +103,56 @@ public class FileEntity : BaseModel
     public virtual TransportDocument TransportDocument { get; set; }
 
     public virtual int? TransportDocumentId { get; set; }
+
+    /// <summary> The file's content type, from its extension when its data is saved. </summary>
+    public virtual string MimeType { get; set; }
+
+    /// <summary> The file's size in KB. </summary>
+    public virtual double FileSize { get; set; }
+
+    /// <summary> The MD5 hash of the file's content (the same file is refused twice for one kind of record). </summary>
+    public virtual string MD5String { get; set; }
+
+    public virtual string Comment { get; set; }
+
+    public virtual bool Favorites { get; set; }
+
+    /// <summary> Approved by EmployeeAprove at DateTimeAprove. </summary>
+    public virtual bool Aprove { get; set; }
+
+    public virtual Employee EmployeeAprove { get; set; }
+
+    public virtual DateTime? DateTimeAprove { get; set; }
+
+    /// <summary> The photo's place among its record's photos (1 first). </summary>
+    public virtual int? PhotoNumber { get; set; }
+
+    /// <summary> The act (or packing act) the scan belongs to. </summary>
+    public virtual BaseAct Act { get; set; }
+
+    public virtual BaseInvoiceFact InvoiceFact { get; set; }
+
+    public virtual Invoice Invoice { get; set; }
+
+    public virtual ReconcilationAct ReconcilationAct { get; set; }
+
+    public virtual TransportModel TransportModel { get; set; }
+
+    public virtual TransportInspection TransportInspection { get; set; }
+
+    public virtual WorkOrder WorkOrder { get; set; }
+
+    /// <summary> The way bill (read through the same column as WayBill). </summary>
+    public virtual WayBill WayList { get; set; }
+
+    /// <summary> The uploaded name, under the names the file routes read it by. </summary>
+    public virtual string FileName { get => Name; set => Name = value; }
+
+    public virtual string NameOriginal => Name;
+
+    /// <summary> The kind of record the file is bound to: its file type's. </summary>
+    public virtual EntityType EntityType => FileType?.EntityType ?? default;
+
+    /// <summary> The id of the record the file is bound to, as the file routes were given it (not stored). </summary>
+    public virtual int EntityId { get; set; }
 }

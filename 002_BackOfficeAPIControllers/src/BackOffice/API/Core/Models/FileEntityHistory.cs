@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -11,4 +13,17 @@ public class FileEntityHistory : BaseModel
     /// The record (ticket, deal ...) the file belonged to.
     /// </summary>
     public virtual int? EntityId { get; set; }
+
+    /// <summary> The file's name at the time. </summary>
+    public virtual string Name { get; set; }
+
+    /// <summary> Who did it, when and what. </summary>
+    public virtual Employee Employee { get; set; }
+
+    public virtual DateTime ActionDateTime { get; set; }
+
+    public virtual FileAction Action { get; set; }
+
+    /// <summary> The kind of the record the file belonged to. </summary>
+    public virtual EntityType? TypeEntity { get; set; }
 }

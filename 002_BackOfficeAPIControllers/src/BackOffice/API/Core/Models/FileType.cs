@@ -9,6 +9,9 @@ public class FileType : BaseReferenceModel
 {
     public virtual EntityType EntityType { get; set; }
 
+    /// <summary> The kind of record's name, as stored file names carry it. </summary>
+    public virtual string EntityTypeToString => EntityType.ToStringFast();
+
     public virtual bool Multiple { get; set; }
 
     public virtual bool MultipleDownload { get; set; }

@@ -235,4 +235,7 @@ public class Invoice : BaseFinDocument
     /// The other side of the invoice: the recipient when the source is one of our companies.
     /// </summary>
     public virtual Client Counterparty => ClientSource?.IsOur == true ? ClientRecipient : ClientSource;
+
+    /// <summary> Its specification file (file types 64, 65) is in hand. </summary>
+    public virtual bool InvoiceFileReceived { get; set; }
 }

@@ -65,4 +65,7 @@ public class ReconcilationAct : BaseModel
         FillData = FillData,
         ReconciliationAgree = ReconciliationAgree
     };
+
+    /// <summary> Its scan (file type 144) is in hand. </summary>
+    public virtual bool ScanReceived { get; set; }
 }

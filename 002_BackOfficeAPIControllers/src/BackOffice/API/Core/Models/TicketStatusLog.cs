@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -14,4 +16,9 @@ public class TicketStatusLog : BaseModel
     public virtual DateTime ChangedOn { get; set; }
 
     public virtual Employee ChangedBy { get; set; }
+
+    /// <summary> The ticket's own status before and after the change (the assessment's resolution times read them). </summary>
+    public virtual TicketStatus OldStatus { get; set; }
+
+    public virtual TicketStatus NewStatus { get; set; }
 }

@@ -22,9 +22,11 @@ public interface IBaseTicketHelper
     void AddNewComment(string text, BaseTicket ticket, DateTime createdOn, TicketCommentType type, Employee createdBy);
 
     /// <summary>
-    /// The ticket filter over what every kind of ticket holds.
+    /// The ticket filter over what every kind of ticket holds; textMatch, if given, replaces the search of the text in
+    /// the name and description.
     /// </summary>
-    IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, TicketFilterDto filter) where T : BaseTicket;
+    IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, BaseTicketFilterDto filter, Expression<Func<T, bool>> textMatch = null)
+        where T : BaseTicket;
 
     /// <summary>
     /// The columns every kind of ticket shares, read from the ticket itself.

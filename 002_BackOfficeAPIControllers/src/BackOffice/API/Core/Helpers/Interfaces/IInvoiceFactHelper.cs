@@ -1,0 +1,15 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+/// <summary>
+/// The invoice facts' logic the file routes call.
+/// </summary>
+public interface IInvoiceFactHelper
+{
+    /// <summary>
+    /// Blocks or unblocks the invoice fact's foundation documents (its acts, and through them their invoices): an act
+    /// stays blocked while it has its original in hand or one of its invoice facts is blocked.
+    /// </summary>
+    Task BlockFoundationDocument(BaseInvoiceFact invoiceFact);
+}

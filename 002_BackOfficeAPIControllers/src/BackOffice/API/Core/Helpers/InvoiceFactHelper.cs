@@ -1,0 +1,18 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class InvoiceFactHelper(IRepository<BaseAct> actRepository, IActHelper actHelper) : IInvoiceFactHelper
+{
+    public async Task BlockFoundationDocument(BaseInvoiceFact invoiceFact)
+    {
+        foreach (var act in new[] { invoiceFact.Act, invoiceFact.PackingAct }.Where(a => a != null).Distinct())
+        {
+            act.DocumentIsBlocked = act.OriginalReceived || act.InvoiceFacts.Any(f => f.DocumentIsBlocked);
+            await actRepository.UpdateAsync(act);
+            await actHelper.BlockFoundationDocument(act);
+        }
+    }
+}
