@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
 using Common.Enums;
@@ -8,8 +9,21 @@ using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ActHelper(ISession session, IPipelineStatusHelper pipelineStatusHelper, IMapper mapper) : IActHelper
+public class ActHelper(ISession session, IPipelineStatusHelper pipelineStatusHelper, IMapper mapper, IRepository<Invoice> invoiceRepository) : IActHelper
 {
+    /// <summary>
+    /// As the invoice's card blocks it (paid, or an act's original received), and while an act of it is blocked.
+    /// </summary>
+    public async Task BlockFoundationDocument(BaseAct act)
+    {
+        foreach (var invoice in act.InvoiceActs.Select(l => l.Invoice).Where(i => i != null).Distinct())
+        {
+            invoice.DocumentIsBlocked = invoice.Status == StatusProviderAccountToPay.Paid
+                                        || invoice.FinActs.Any(a => a.OriginalReceived || a.DocumentIsBlocked);
+            await invoiceRepository.UpdateAsync(invoice);
+        }
+    }
+
     /// <summary>
     /// What the bank payments have paid of the act: per invoice, the part the act takes, at most what the invoice's
     /// payments matched up to the end of the period's month (all of them without a period).

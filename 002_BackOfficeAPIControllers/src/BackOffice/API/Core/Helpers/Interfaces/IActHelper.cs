@@ -24,4 +24,10 @@ public interface IActHelper
     Task<List<SimpleDto>> GetActsForLoadDynamic(string[] words, int? ourLegalEntity, ActType? type, CancellationToken cancellationToken);
 
     Task<Dictionary<int, (int InvoiceId, int? LegalEntityId, string Link)>> GetActsForInvoice(List<int> invoiceIds, List<int> legalEntityIds, List<int> clientIds, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// Blocks or unblocks the act's foundation documents (its invoices): an invoice stays blocked while it is paid or
+    /// one of its acts is blocked or has its original in hand.
+    /// </summary>
+    Task BlockFoundationDocument(BaseAct act);
 }
