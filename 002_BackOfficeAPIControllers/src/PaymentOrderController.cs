@@ -267,7 +267,7 @@ public partial class PaymentOrderController(
             if (sort.Member == "BankPaymentRublesSurfaceConvert")
             {
                 // Rows without a bank payment, contract, currency or rate sort as 0.
-                var order = sort.SortDirection == Common.Enums.Enumerables.SortDirection.Asc
+                var order = sort.SortDirection == System.ComponentModel.ListSortDirection.Ascending
                     ? resultList.OrderBy(x => x.BankPayment is { Contract.Currency.NBRCourse: not null }
                         ? x.BankPayment.RublesSurface * x.BankPayment.Contract.Currency.NBRCourse.Value
                         : 0).ToList()

@@ -28,6 +28,10 @@ public enum StatusProviderAccountToPay
     /// </summary>
     Payed = Paid,
     /// <summary>
+    /// Another name of Paid (оплачено).
+    /// </summary>
+    PaidOut = Paid,
+    /// <summary>
     /// Another name of WaitingForCompletion.
     /// </summary>
     Waiting = WaitingForCompletion

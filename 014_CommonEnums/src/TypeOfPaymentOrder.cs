@@ -19,5 +19,10 @@ namespace Common.Enums
         /// </summary>
         [Description("Расширенное ПП (штрафы)")]
         ExtendedPaymentOrder = 1,
+
+        /// <summary>
+        /// ПП по статье заявки (the budget classification code is required)
+        /// </summary>
+        RequestItem = 2,
     }
 }

@@ -484,4 +484,43 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
         Assert.Contains("юридическое лицо получателя", (await Body(refused))["message"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task PaymentOrder_MadeForAControlPaymentTakesItsSidesAndUnpaidSumWithItsVatInThePurposeAndABadPriorityIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        await Insert("insert into nds_rate (id, name, rate, is_include) values (61, '20% в счетах', 20, true) on conflict (id) do nothing");
+        var our = new LegalEntity { Name = "ООО Мы 104", INN = "7701000001", KPP = "770101001" };
+        var recipient = new LegalEntity { Name = "ООО Перевозчик 104", INN = "7702000002" };
+        var bank = new Bank { Name = "Банк 104", Code = "044525104" };
+        await factory.Seed(our, recipient, bank);
+        var accounts = await factory.Seed(new LegalEntityBankAccount { Number = "40702810000000000104", IsMain = true, Bank = bank },
+            new LegalEntityBankAccount { Number = "40702810000000000204", IsMain = true, Bank = bank });
+        await Insert($"insert into legal_entity_bank_account_legal_entity values ({accounts[0]}, {our.Id}), ({accounts[1]}, {recipient.Id})");
+        var invoice = new Invoice { Number = "104", InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, SourceLegalEntity = recipient, RecipientLegalEntity = our };
+        await factory.Seed(invoice);
+        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Перевозка", Number = 1, Price = 1500, NDSRate = new NdsRate { Id = 61 } });
+        var plan = new OrderExpendMoney { Invoice = invoice, OurPayerLegalEntity = our, RecipientLegalEntity = recipient, AmountMoney = 1500, Paid = 300, Purpose = "Оплата по счёту № 104" };
+        await factory.Seed(plan);
+
+        var made = (await Body(await client.PutAsJsonAsync("api/PaymentOrder", new { foundationDocument = new { id = plan.Id } })))["data"]!;
+        // The unpaid 1200 with the 20% included in it: 200 of VAT.
+        Assert.Equal((1200m, 200m, "1", "7702000002"), (made["documentAmount"]!.GetValue<decimal>(), made["amountNDS"]!.GetValue<decimal>(),
+            made["number"]!.GetValue<string>(), made["legalEntityINN"]!.GetValue<string>()));
+        var card = (await Body(await client.GetAsync($"api/PaymentOrder/{made["id"]!.GetValue<int>()}")))["data"]!;
+        Assert.Equal("Оплата по счёту № 104 Сумма 1200.00, в т.ч. НДС 200.00", card["purpose"]!.GetValue<string>());
+        Assert.Equal(plan.Id, card["foundationDocument"]!["id"]!.GetValue<int>());
+
+        var rewritten = await client.PostAsJsonAsync("api/PaymentOrder/RewritePurpose", new { sum = 1000, amoundNds = 0, oldPurpose = card["purpose"]!.GetValue<string>() });
+        Assert.Equal("Оплата по счёту № 104 Сумма 1000.00, без НДС", (await Body(rewritten))["data"]!.GetValue<string>());
+
+        var file = (await Body(await client.PostAsJsonAsync("api/PaymentOrder/GenerateFile", new { paymentOrderList = new[] { made["id"]!.GetValue<int>() } })))["data"]!;
+        var text = System.Text.Encoding.GetEncoding("windows-1251").GetString(Convert.FromBase64String(file.GetValue<string>()));
+        Assert.Contains("Сумма=1200.00\r\nПлательщикСчет=40702810000000000104\r\n", text);
+        Assert.Contains("ПолучательСчет=40702810000000000204\r\n", text);
+
+        var refused = await client.PutAsJsonAsync("api/PaymentOrder", new { id = made["id"]!.GetValue<int>(), number = "1", priority = 7, foundationDocument = new { id = plan.Id } });
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("Очередность платежа должна быть от 1 до 5", (await Body(refused))["message"]!.GetValue<string>());
+    }
 }

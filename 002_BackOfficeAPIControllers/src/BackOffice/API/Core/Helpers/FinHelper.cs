@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Text.RegularExpressions;
 using Common.Enums;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
@@ -78,6 +80,18 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
         var rate = (decimal)(ndsRate.Rate ?? 0);
         return Math.Round(sum * 100m / (100m + rate), 2);
     }
+
+    public decimal? GetAmountNDS(decimal sum, NdsRate ndsRate) => sum - GetWithoutNDS(sum, ndsRate);
+
+    public string GetPurpose(decimal sum, decimal? amountNds, string purpose)
+    {
+        var ndsPart = (amountNds ?? 0m) == 0m ? "без НДС" : $"в т.ч. НДС {amountNds.Value.ToString("0.00", CultureInfo.InvariantCulture)}";
+        var text = $"Сумма {sum.ToString("0.00", CultureInfo.InvariantCulture)}, {ndsPart}";
+        return string.IsNullOrWhiteSpace(purpose) ? text : $"{purpose.TrimEnd()} {text}";
+    }
+
+    public string UpdatePurpose(decimal sum, decimal amountNds, string purpose) =>
+        GetPurpose(sum, amountNds, Regex.Replace(purpose ?? string.Empty, @"\s*Сумма -?\d+\.\d{2}, (в т\.ч\. НДС -?\d+\.\d{2}|без НДС)\s*$", string.Empty));
 
     public async Task UpdateDistributedSums(Invoice invoice)
     {

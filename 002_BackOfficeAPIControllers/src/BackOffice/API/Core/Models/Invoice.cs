@@ -230,7 +230,7 @@ public class Invoice : BaseFinDocument
     /// not paid with none; the control payments under it take their own status from their payments. With save the
     /// invoice is written at once.
     /// </summary>
-    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save)
+    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save = true)
     {
         if (Id != 0)
             Links = await repository.Session.Query<BankPaymentLink>().Where(l => l.Invoice.Id == Id).ToListAsync();

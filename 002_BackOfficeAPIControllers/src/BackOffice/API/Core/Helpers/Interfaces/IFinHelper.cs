@@ -40,6 +40,22 @@ public interface IFinHelper
     decimal? GetWithoutNDS(decimal sum, NdsRate ndsRate);
 
     /// <summary>
+    /// The VAT the rate includes in the sum (rounded to the kopeck); null without a rate.
+    /// </summary>
+    decimal? GetAmountNDS(decimal sum, NdsRate ndsRate);
+
+    /// <summary>
+    /// A payment purpose: the text given, then its sum and VAT part ("Сумма 1200.00, в т.ч. НДС 200.00" or
+    /// "Сумма 1200.00, без НДС").
+    /// </summary>
+    string GetPurpose(decimal sum, decimal? amountNds, string purpose);
+
+    /// <summary>
+    /// The purpose with its sum and VAT part written anew: a part GetPurpose wrote is taken off first.
+    /// </summary>
+    string UpdatePurpose(decimal sum, decimal amountNds, string purpose);
+
+    /// <summary>
     /// Keeps the sums spread from the invoice to orders within the invoice's sum: when its order links add up to
     /// more, the latest links are cut down (to zero at least) until they fit.
     /// </summary>
