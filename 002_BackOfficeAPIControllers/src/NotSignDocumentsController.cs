@@ -5,6 +5,8 @@ using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.Code;
 using Common.DTO;
+using DocumentType = Common.Enums.DocumentType;
+using Kendo.Mvc.Infrastructure;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
@@ -39,7 +41,7 @@ public class NotSignDocumentsController(
     [Route("Filtered")]
     public async Task<IActionResult> PostAllFiltered(NotSignDocumentsFilterDto filter)
     {
-        var invoiceReceivedQuery = _invoiceReceivedRepository.AllAsNoTracking;
+        var invoiceReceivedQuery = _invoiceReceivedRepository.Query();
         
         // The filtered rows are pulled into memory and grouped there. Invoices with no responsible
         // manager fall into one group with a null key.
@@ -62,8 +64,8 @@ public class NotSignDocumentsController(
 
             var receivedInvoice = new NotSignDocumentsDto()
             {
-                ResponsibleName = groupedInvoiceReceived.First().ResponsibleManager.Fio,
-                ResponsibleId = groupedInvoiceReceived.First().ResponsibleManager.Id,
+                ResponsibleName = groupedInvoiceReceived.First().ResponsibleManager?.Name,
+                ResponsibleId = groupedInvoiceReceived.Key ?? 0,
                 DocumentType = DocumentType.Invoice,
                 OverDueDays = 0,
                 DoсumentsDueToSign = documentsToSign,
@@ -101,7 +103,12 @@ public class NotSignDocumentsController(
                 Min = receivedInvoiceIds.MinBy(e => e.DoсumentsDueToSign)?.DoсumentsDueToSign,
             }
         };
-        return Ok(dataModels);
+        return Ok<NotSignDocumentsTransportDto>(new NotSignDocumentsTransportDto
+        {
+            Items = receivedInvoiceIds,
+            InvoicesReceivedCount = dataModels.Total,
+            InvoicesReceivedSum = receivedInvoiceIds.Sum(e => e.DoсumentsDueToSign),
+        }, dataModels.Total);
     }
 
     /// <summary>

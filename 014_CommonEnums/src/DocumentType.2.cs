@@ -31,5 +31,7 @@ public enum DocumentType
 	AcceptanceActReceived = ServiceReceiptAct,
 	/// <summary> Счет-фактура полученная: the same as InvoiceReceived. </summary>
 	[Description("Счет-фактура полученная")]
-	InvoiceFactReceived = InvoiceReceived
+	InvoiceFactReceived = InvoiceReceived,
+	/// <summary> The received invoice-facts, as the documents not yet signed list them. </summary>
+	Invoice = 21
 }

@@ -386,4 +386,28 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Null(session.Get<OrderExpendMoney>(spare.Id));
         Assert.Empty(session.Query<OrderExpendMoneyPlanDueDateHistory>().Where(h => h.OrderExpendMoney.Id == spare.Id).ToList());
     }
+
+    [Fact]
+    public async Task NotSignDocuments_GroupsTheReceivedInvoiceFactsNotSignedByManager_SumsTheirActs()
+    {
+        var manager = new Employee { Login = "notsign", Name = "Петров Пётр Петрович" };
+        var act = new ServiceAcceptanceAct { Number = "П-1", DocDate = new DateTime(2026, 5, 1), TotalSum = 100 };
+        var other = new ServiceAcceptanceAct { Number = "П-2", DocDate = new DateTime(2026, 5, 2), TotalSum = 50 };
+        var signed = new ServiceAcceptanceAct { Number = "П-3", DocDate = new DateTime(2026, 5, 3), TotalSum = 1000 };
+        ActPlannedSignHistory Planned(BaseAct a, int day) => new() { Act = a, ActPlannedSignDate = new DateTime(2026, 5, day), CreatedOn = DateTime.Now };
+        var ids = await factory.Seed(manager, act, other, signed, Planned(act, 25), Planned(act, 20), Planned(other, 15), Planned(signed, 30),
+            new InvoiceReceived { Number = "С-1", DocDate = new DateTime(2026, 5, 1), Act = act, ResponsibleManager = manager },
+            new InvoiceReceived { Number = "С-2", DocDate = new DateTime(2026, 5, 2), Act = other, ResponsibleManager = manager },
+            new InvoiceReceived { Number = "С-3", DocDate = new DateTime(2026, 5, 3), Act = signed, ResponsibleManager = manager, InvoiceFactReceived = true });
+        var http = await factory.SignedInClient();
+
+        var data = await ApiFactory.Data(await http.PostAsJsonAsync("api/NotSignDocuments/Filtered", new { request = Page }));
+
+        // The signed one stays out; each act's last planned date counts, the latest of them is the row's.
+        var row = data["items"]!.AsArray().Single(r => r!["responsibleId"]!.GetValue<int>() == ids[0])!;
+        Assert.Equal(150m, row["doсumentsDueToSign"]!.GetValue<decimal>());
+        Assert.Equal("Петров Пётр Петрович", row["responsibleName"]!.GetValue<string>());
+        Assert.Equal(new DateTime(2026, 5, 20), row["actPlannedSignDate"]!.GetValue<DateTime>());
+        Assert.Equal((int)global::Common.Enums.DocumentType.Invoice, row["documentType"]!.GetValue<int>());
+    }
 }

@@ -48,6 +48,16 @@ public class BaseInvoiceFact : BaseFinDocument
     public virtual IList<Invoice> Invoices => (Act?.InvoiceActs ?? []).Concat(PackingAct?.InvoiceActs ?? [])
         .Where(l => l.Invoice != null).Select(l => l.Invoice).Distinct().ToList();
 
+    /// <summary>
+    /// The planned signing dates set for its act.
+    /// </summary>
+    public virtual IList<ActPlannedSignHistory> ActPlannedSignHistory => Act?.ActPlannedSignHistory ?? [];
+
+    /// <summary>
+    /// Its sum: the sum of its act.
+    /// </summary>
+    public virtual decimal? TotalSum => Act?.TotalSum;
+
     public virtual string ShortInvoiceFactFileName => $"Счет-фактура № {Number} от {DocDate:dd.MM.yyyy}";
 
     public virtual string ShortInvoiceFactDate => DocDate.ToString("dd.MM.yyyy");
