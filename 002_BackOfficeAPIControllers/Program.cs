@@ -51,6 +51,8 @@ services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.
 // Google sheets (the way bills printed from a sheet) through 019, signing in with the key its PathService finds.
 services.TryAddSingleton<IPathService, CALVIREL.Common.Services.PathService>();
 services.TryAddScoped<Utils.Tables.Interfaces.IGoogleExcelService, Utils.Tables.Services.GoogleExcelService>();
+// Roistat (call tracking, speech transcription) through its stand-in under stubs/.
+services.AddSingleton<Calvirel.Roistat.Interfaces.IRoistatService, Calvirel.Roistat.Services.RoistatService>();
 // WABA, SMS and Telegram go through the messenger at Messenger:MessengerUrl (stubs/MessengerServer here).
 services.AddMessenger(builder.Configuration.GetSection("Messenger"));
 services.AddAutoMapper(_ => { }, typeof(BaseModel).Assembly);

@@ -7,8 +7,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services;
-using BackOffice.API.Extensions;
-using BackOffice.API.Filters.Attributes;
 using Common.Code;
 using Common.DTO;
 using Common.DTO.Code;
@@ -215,7 +213,7 @@ public class CrmCallEventController : BaseController
 
             var contactInfoIQuery = _contactInfoRepository
                 .Query()
-                .Where(i => i.ContactInfoType.Id == (int) ContactInfoTypes.Phone && numbers.Contains(i.ContactData));
+                .Where(i => i.ContactInfoType.Id == (int) ContactType.Telephone && numbers.Contains(i.ContactData));
 
             // Several contact records can share one phone; grouping by the number and taking the
             // first keeps the dictionary build from throwing on duplicate keys.
@@ -630,7 +628,7 @@ public class CrmCallEventController : BaseController
                 query = _crmBaseEventContactDataRepository.Query()
                     .Where(e =>
                         e.EntityType == EntityType.ContactInfo &&
-                        e.CrmBaseEvent.EventType == EventType.Call &&
+                        e.CrmBaseEvent.EventType == CrmEventType.Call &&
                         contactInfoIQuery.Any(c => c.Id == e.EntityId.Value))
                     .Select(e => (CrmCallEvent)e.CrmBaseEvent)
                     .AsQueryable();
@@ -644,41 +642,17 @@ public class CrmCallEventController : BaseController
         }
         else
         {
-            // Client calls are found by joining call contact data to contact info, then to the
-            // contact's client relations, and keeping rows for this client.
-            var session = _crmCallEventRepository.GetSession();
-            
-            var callDataQuery = query.LeftJoin(_crmBaseEventContactDataRepository.Query(), 
-                    call => (int?) call.Id,
-                    data => data.CrmBaseEventId,
-                    (call, data) => new
-                    {
-                        Call = call,
-                        CallData = data
-                    })
-                .Where(i => i.CallData.EntityType == EntityType.ContactInfo);
+            // Client calls are those whose contact data names a phone (contact info) of a contact that
+            // works at this client. NHibernate cannot page and count over a chain of left joins, so the
+            // joins are written as nested Any conditions.
+            var session = _crmCallEventRepository.Session;
+            var clientId = filter.Id;
+            var clientContactInfoIds = session.Query<ContactInfo>()
+                .Where(ci => session.Query<ClientPostRelation>().Any(r => r.ContactId == ci.ContactEntityId && r.ClientId == clientId))
+                .Select(ci => (int?) ci.Id);
 
-            var clientContactQuery = session.Query<ContactInfo>();
-
-            query = callDataQuery
-                .LeftJoin(clientContactQuery,
-                    data => data.CallData.EntityId,
-                    contactInfo => (int?) contactInfo.Id,
-                    (data, contactInfo) => new
-                    {
-                        data.Call,
-                        ContactInfo = contactInfo
-                    })
-                .LeftJoin(session.Query<ClientPostRelation>(),
-                    data => data.ContactInfo.ContactEntityId,
-                    cpr => cpr.ContactId,
-                    (data, cpr) => new
-                    {
-                        data.Call,
-                        ClientId = cpr.ClientId
-                    })
-                .Where(e => e.ClientId == filter.Id)
-                .Select(i => i.Call);
+            query = query.Where(c => _crmBaseEventContactDataRepository.Query().Any(d =>
+                d.CrmBaseEventId == c.Id && d.EntityType == EntityType.ContactInfo && clientContactInfoIds.Contains(d.EntityId)));
         }
 
         // Only the first sort is examined; these computed columns are sorted here and the Kendo
@@ -727,7 +701,7 @@ public class CrmCallEventController : BaseController
 
         var contactInfoIQuery2 = _contactInfoRepository
             .Query()
-            .Where(i => i.ContactInfoType.Id == (int) ContactInfoTypes.Phone && numbers.Contains(i.ContactData))
+            .Where(i => i.ContactInfoType.Id == (int) ContactType.Telephone && numbers.Contains(i.ContactData))
             .Select(x => new ContactInfo
             {
                 ContactData = x.ContactData,

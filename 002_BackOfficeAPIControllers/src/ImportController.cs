@@ -1,11 +1,9 @@
 using AutoMapper;
-using BackOffice.API.Core.Misc;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
 using Hangfire;
-using CALVIREL.Messenger.Client.Services.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;

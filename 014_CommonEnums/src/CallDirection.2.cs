@@ -22,5 +22,13 @@ public enum CallDirection
 
     [EnumOrder(4)]
     [Description("Неопределено")]
-    Unknown = 3
+    Unknown = 3,
+
+    /// <summary> Входящий: the same as Inbound. </summary>
+    [Description("Входящий")]
+    Incoming = Inbound,
+
+    /// <summary> Исходящий: the same as Outbound. </summary>
+    [Description("Исходящий")]
+    Outcoming = Outbound
 }

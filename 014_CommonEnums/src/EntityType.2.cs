@@ -805,4 +805,8 @@ public enum EntityType
     /// <summary> Область инцидента (её начальный статус — начальный статус инцидента, созданного ботом) </summary>
     [Description("Область инцидента")]
     IncidentRouting = 170,
+
+    /// <summary> Оценка звонка (звонки оценки ищутся по их привязке) </summary>
+    [Description("Оценка звонка")]
+    CallEstimation = 193,
 }

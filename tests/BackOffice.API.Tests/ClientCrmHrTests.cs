@@ -426,4 +426,71 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Сроки", info["keyPains"]!.GetValue<string>());
         Assert.Equal(System.Net.HttpStatusCode.BadRequest, refused.StatusCode);
     }
+
+    [Fact]
+    public async Task CrmCallEvent_KeepsAnAtsCallOnceAndListsItOnTheCallersClient()
+    {
+        await Insert("insert into contact_info_type (id) values (1) on conflict do nothing",
+            "insert into employee (id, login, is_active, utc, internal_number) values (263, 'operator', true, 0, '103')");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var ats = new Ats { Name = "АТС" };
+        var contact = new Contact { Name = "Звонящий" };
+        var owner = new Client { Name = "Клиент звонка" };
+        foreach (var entity in new BaseModel[] { ats, contact, owner,
+                     new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79001112233" },
+                     new ClientPostRelation { Client = owner, Contact = contact } })
+            session.Save(entity);
+        await session.Commit();
+        var client = await factory.SignedInClient();
+        var call = new
+        {
+            UniqueId = "1700000000.1", Ats = new { ats.Id }, CallDirection = 0, Status = 4, InitiatorNumber = "79001112233",
+            AnsweredNumber = "103", InternalNumber = "103", Duration = 120, DealTime = 20, CreatedOn = DateTime.UtcNow,
+            Record = "/var/spool/asterisk/monitor/1700000000.1.wav",
+            AsteriskEvents = new[] { new { EventTime = DateTime.UtcNow, EventType = 3 } }
+        };
+
+        await client.PostAsJsonAsync("api/CrmCallEvent/SaveCrmCallEventsToDB", new[] { call });
+        await client.PostAsJsonAsync("api/CrmCallEvent/SaveCrmCallEventsToDB", new[] { call });
+
+        var uniqueIds = await ApiFactory.Data(await client.GetAsync($"api/CrmCallEvent/GetEventsForLastHour/{ats.Id}"));
+        Assert.Equal("1700000000.1", uniqueIds.AsArray().Single()!.GetValue<string>());
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/CrmCallEvent/GetCrmCallEventForEntity",
+            new { Id = owner.Id, EntityType = 15, Columns = Array.Empty<string>(), Request = new { Page = 1, PageSize = 10, Sorts = Array.Empty<object>() } }))).AsArray();
+        var row = Assert.Single(rows)!;
+        Assert.Equal(100, row["talkTimeSeconds"]!.GetValue<double>());
+        Assert.Contains("79001112233", row["clientNumber"]!.GetValue<string>());
+        var callId = row["id"]!.GetValue<int>();
+        var card = await ApiFactory.Data(await client.GetAsync($"api/CrmCallEvent/{callId}"));
+        Assert.Equal(263, card["answeredEmployee"]!["id"]!.GetValue<int>());
+        Assert.Single((await ApiFactory.Data(await client.GetAsync($"api/CrmCallEvent/GetEventsById/{callId}"))).AsArray());
+        // Its record goes to Roistat once: the call is marked as sent and a transcription fetch is queued.
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/CrmCallEvent/AddCallSpeechToRoistat", new[] { callId }))).GetValue<bool>());
+        Assert.True(await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<CrmCallEvent>()
+            .Where(c => c.Id == callId).Select(c => c.IsTranscriptionRequested).SingleAsync());
+    }
+
+    [Fact]
+    public async Task Import_IsQueuedAndMakesAContactPerSheetRowByItsNamedColumns()
+    {
+        await new Google.Apis.Sheets.v4.SheetsService(new Google.Apis.Services.BaseClientService.Initializer()).Spreadsheets.Values.Append(
+            new Google.Apis.Sheets.v4.Data.ValueRange
+            {
+                Values = new List<IList<object>>
+                {
+                    new List<object> { "Name", "Нет такого поля" }, new List<object> { "Импортированный Петров", "x" }, new List<object> { "", "" }
+                }
+            }, "import-sheet", "Sheet1").ExecuteAsync();
+        var dto = new Common.DTO.BaseGoogleTableDto { GoogleSpreadSheetId = "import-sheet", SheetId = "0" };
+        var client = await factory.SignedInClient();
+
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/Import/ImportContacts", dto))).GetValue<bool>());
+        var host = factory.WithWebHostBuilder(b => Microsoft.AspNetCore.TestHost.WebHostBuilderExtensions.ConfigureTestServices(b,
+            s => s.AddScoped<Utils.Tables.Interfaces.IGoogleExcelService, CrmEventTests.UnsignedSheets>()));
+        using var scope = host.Services.CreateScope();
+        await new BackOffice.API.Core.Services.HangfireWrapper(scope.ServiceProvider).ImportContacts(dto, default);
+
+        Assert.Single(await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Contact>()
+            .Where(c => c.Name == "Импортированный Петров").ToListAsync());
+    }
 }

@@ -101,7 +101,7 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
     /// <summary>
     /// Reads the Sheets stand-in without the Google sign-in (which needs Google's token server).
     /// </summary>
-    private sealed class UnsignedSheets : IGoogleExcelService
+    internal sealed class UnsignedSheets : IGoogleExcelService
     {
         private static SheetsService Service() => new(new Google.Apis.Services.BaseClientService.Initializer());
         public Task<List<List<string>>> GetAllValuesForTelemarketing(string spreadSheetId, int sheetId) => GetValues(spreadSheetId, sheetId);

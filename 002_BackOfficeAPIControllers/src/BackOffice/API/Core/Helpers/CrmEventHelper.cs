@@ -51,6 +51,36 @@ public class CrmEventHelper(
     public Expression<Func<CrmMeetingEvent, CrmMeetingEvent>> CreateSelectorForMeetingEvent(string[] columns) =>
         session.SessionFactory.CreateSelector<CrmMeetingEvent>(columns);
 
+    /// <summary>
+    /// A record's calls: the grid's columns, with the call's numbers, direction and times always read (the client's
+    /// number and the talk time are built from them).
+    /// </summary>
+    public Expression<Func<CrmCallEvent, CrmCallEvent>> CreateSelectorForCallEvent(string[] columns) =>
+        session.SessionFactory.CreateSelector<CrmCallEvent>(columns).CombineWith(x => new CrmCallEvent
+        {
+            CreatedOn = x.CreatedOn,
+            CallDirection = x.CallDirection,
+            InitiatorNumber = x.InitiatorNumber,
+            AnsweredNumber = x.AnsweredNumber,
+            Duration = x.Duration,
+            DealTime = x.DealTime,
+            Record = x.Record,
+            InitiatorEmployee = x.InitiatorEmployeeId.HasValue
+                ? new Employee
+                {
+                    Id = x.InitiatorEmployeeId.Value,
+                    Client = x.InitiatorEmployee.ClientId.HasValue ? new Client { Name = x.InitiatorEmployee.Client.Name } : null
+                }
+                : null,
+            AnsweredEmployee = x.AnsweredEmployeeId.HasValue
+                ? new Employee
+                {
+                    Id = x.AnsweredEmployeeId.Value,
+                    Client = x.AnsweredEmployee.ClientId.HasValue ? new Client { Name = x.AnsweredEmployee.Client.Name } : null
+                }
+                : null
+        });
+
     public async Task<BaseModel> GetTransportBoundEntity(int id, EntityType entityType)
     {
         var type = BoundType(entityType);
@@ -79,6 +109,11 @@ public class CrmEventHelper(
                 emails.Add(message.LeavingType == CrmLeavingType.Incoming ? message.SenderEmail : message.RecipientEmail);
                 if (message.Receive != null) AddOnce(crmEvent.BoundClients, message.Receive);
                 break;
+            case CrmCallEvent call:
+                crmEvent.EventType = CrmEventType.Call;
+                // The other side of the call: who called us, or whom we called.
+                phones.Add(call.NotOurNumber);
+                break;
             case CrmMeetingEvent meeting:
                 if (meeting.Contact?.Id > 0)
                 {
@@ -105,6 +140,18 @@ public class CrmEventHelper(
             .Where(p => !string.IsNullOrEmpty(p)).Distinct().ToList();
         emails = emails.Where(e => !string.IsNullOrWhiteSpace(e)).Select(e => e.Trim().ToLower()).Distinct().ToList();
         var contactData = phones.Concat(emails).ToList();
+
+        // A call keeps the contact infos whose phone took part in it.
+        if (crmEvent is CrmCallEvent && phones.Count > 0)
+        {
+            var infoIds = await session.Query<ContactInfo>()
+                .Where(i => i.ContactInfoType.Id == (int)ContactType.Telephone && phones.Contains(i.ContactData))
+                .Select(i => i.Id).ToListAsync();
+            foreach (var infoId in infoIds.Where(id => crmEvent.ContactData.All(d => d.EntityId != id)))
+            {
+                crmEvent.ContactData.Add(new CrmBaseEventContactData { CrmBaseEvent = crmEvent, EntityType = EntityType.ContactInfo, EntityId = infoId });
+            }
+        }
 
         if (contactData.Count > 0)
         {

@@ -20,6 +20,8 @@ public class BaseCalculationRequestMap : JoinedSubclassMapping<BaseCalculationRe
         // The same column as RoutePack.
         Property(x => x.RoutePackId, m => { m.Insert(false); m.Update(false); });
         ManyToOne(x => x.Client);
+        // The same column as Client.
+        Property(x => x.ClientId, m => { m.Insert(false); m.Update(false); });
         Bag(x => x.Calculations, c =>
         {
             c.Key(k => k.Column("calculation_request_id"));

@@ -22,6 +22,7 @@ public class BaseDealMap : BaseMap<BaseDeal>
         Property(x => x.CreatedOn);
         ManyToOne(x => x.RoutePack);
         ReadOnlyProperty(x => x.LeadId);
+        ReadOnlyProperty(x => x.ClientId);
         ReadOnlyProperty(x => x.PipelineStatusId);
         ReadOnlyProperty(x => x.ResponsibleId);
         ReadOnlyProperty(x => x.RoutePackId);

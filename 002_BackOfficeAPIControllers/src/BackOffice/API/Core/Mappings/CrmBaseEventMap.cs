@@ -32,5 +32,11 @@ public class CrmBaseEventMap : BaseMap<CrmBaseEvent>
         ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.PipelineStatus);
         ManyToOne(x => x.City);
+        Bag(x => x.ContactData, c =>
+        {
+            c.Key(k => k.Column("crm_base_event_id"));
+            c.Inverse(true);
+            c.Cascade(Cascade.All);
+        }, r => r.OneToMany());
     }
 }

@@ -26,5 +26,33 @@ public class CrmCallEventMap : JoinedSubclassMapping<CrmCallEvent>
         });
         Property(x => x.Duration);
         Property(x => x.DealTime);
+        // The same column as EstimationCall.
+        Property(x => x.EstimationCallId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
+        Property(x => x.CallDirection);
+        Property(x => x.Status);
+        Property(x => x.InitiatorNumber);
+        Property(x => x.AnsweredNumber);
+        Property(x => x.Channel);
+        Property(x => x.TransferNumbers);
+        Property(x => x.InternalNumber);
+        Property(x => x.Record);
+        ManyToOne(x => x.Ats);
+        Property(x => x.UniqueId);
+        Property(x => x.IsTranscriptionRequested);
+        Bag(x => x.Transcriptions, c =>
+        {
+            c.Key(k => k.Column("call_event_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Bag(x => x.AsteriskEvents, c =>
+        {
+            c.Key(k => k.Column("crm_call_event_id"));
+            c.Inverse(true);
+            c.Cascade(NHibernate.Mapping.ByCode.Cascade.All);
+        }, r => r.OneToMany());
     }
 }

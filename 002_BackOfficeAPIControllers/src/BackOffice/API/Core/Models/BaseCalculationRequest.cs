@@ -21,6 +21,9 @@ public class BaseCalculationRequest : BaseTicket
 
     public virtual Client Client { get; set; }
 
+    /// <summary> The same column as Client. </summary>
+    public virtual int? ClientId { get; set; }
+
     public override EntityType EntityType => EntityType.BaseCalculationRequest;
 
     /// <summary>

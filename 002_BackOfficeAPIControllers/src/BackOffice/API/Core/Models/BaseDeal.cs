@@ -13,6 +13,9 @@ public class BaseDeal : BaseModel, IHasPipeline
 
     public virtual Client Client { get; set; }
 
+    /// <summary> The same column as Client. </summary>
+    public virtual int? ClientId { get; set; }
+
     /// <summary> The employee who leads the deal. </summary>
     public virtual Employee Responsible { get; set; }
 

@@ -47,4 +47,9 @@ public class CrmBaseEvent : BaseModel
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual City City { get; set; }
+
+    /// <summary>
+    /// The contact data (phones' contact infos) the event touched.
+    /// </summary>
+    public virtual IList<CrmBaseEventContactData> ContactData { get; set; } = new List<CrmBaseEventContactData>();
 }

@@ -25,6 +25,8 @@ public interface ICrmEventHelper
 
     Expression<Func<CrmMeetingEvent, CrmMeetingEvent>> CreateSelectorForMeetingEvent(string[] columns);
 
+    Expression<Func<CrmCallEvent, CrmCallEvent>> CreateSelectorForCallEvent(string[] columns);
+
     Task<BaseModel> GetTransportBoundEntity(int id, EntityType entityType);
 
     /// <summary>
