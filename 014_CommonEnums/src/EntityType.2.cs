@@ -905,4 +905,8 @@ public enum EntityType
 
     /// <summary> No kind of record: the same as Undef. </summary>
     NotSet = Undef,
+
+    /// <summary> Оценка звонка (звонки оценки ищутся по их привязке) </summary>
+    [Description("Оценка звонка")]
+    CallEstimation = 193,
 }
