@@ -23,6 +23,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Sentry;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 

@@ -1743,7 +1743,12 @@ namespace Common.Enums
         /// <summary>
         /// The lead could not be transferred (an outside form or call that is not passed on).
         /// </summary>
-        CanNotTransfer = 26
+        CanNotTransfer = 26,
+
+        /// <summary>
+        /// Производство (the method every new tender is made with).
+        /// </summary>
+        Manufacturing = 27
     }
 
     /// <summary>

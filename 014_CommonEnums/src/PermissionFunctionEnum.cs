@@ -387,4 +387,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает заполнять готовность ТС планом на сегодня и прошедшие даты")]
     EditVehicleStateWithDayLag = 90,
+    /// <summary>
+    /// Администратор тендерной системы (may delete tenders)
+    /// </summary>
+    [Description("Администратор тендерной системы")]
+    TenderAdmins = 93,
 }

@@ -347,4 +347,67 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             Assert.Null(session.Get<DeliveryRouteUnit>(unit.Id));
         }
     }
+
+    [Fact]
+    public async Task Tender_SavedFromItsCard_ListedWithItsSums_AndADuplicateLinkIsRefused()
+    {
+        var pipeline = new Pipeline { Name = "Тендеры", Type = Common.Enums.EntityType.Tender };
+        var tenderClient = new Client { Name = "ГБУ Заказчик" };
+        await factory.Seed(pipeline, tenderClient);
+        var start = new PipelineStatus { Name = "Новый тендер", Pipeline = pipeline, IsStart = true };
+        await factory.Seed(start);
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            // A new tender names its site (1), production method (27) and acquisition channel (33) by id.
+            await session.CreateSQLQuery("insert into site (id, name) values (1, 'Тендер 907') on conflict do nothing").ExecuteUpdateAsync();
+            await session.CreateSQLQuery("insert into lead_acquisition_channel (id, name) values (33, 'Тендер') on conflict do nothing").ExecuteUpdateAsync();
+            await session.CreateSQLQuery("insert into lead_production_method (id, name) values (27, 'Производство') on conflict do nothing").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        var http = await factory.SignedInClient();
+
+        async Task<JsonNode> Save(JsonObject card)
+        {
+            var response = await http.PutAsJsonAsync("api/Tender", card);
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.IsSuccessStatusCode, body);
+            return JsonNode.Parse(body)!["data"]!;
+        }
+        var link = $"https://zakupki.example/{Guid.NewGuid():N}";
+        var saved = await Save(new JsonObject
+        {
+            ["client"] = new JsonObject { ["id"] = tenderClient.Id }, ["companyName"] = "ГБУ Заказчик", ["tenderLink"] = link,
+            ["startingMaximumPrice"] = 777001, ["contractPrice"] = 700000, ["plannedProfit"] = 50000
+        });
+        var id = saved["id"]!.GetValue<int>();
+        Assert.Equal(start.Id, saved["pipelineStatus"]!["id"]!.GetValue<int>());
+
+        var edited = await Save(new JsonObject
+        {
+            ["id"] = id, ["client"] = new JsonObject { ["id"] = tenderClient.Id }, ["companyName"] = "ГБУ Заказчик", ["tenderLink"] = link,
+            ["startingMaximumPrice"] = 777002, ["subject"] = "Перевозка детей"
+        });
+        var card = await ApiFactory.Data(await http.GetAsync($"api/Tender/{id}"));
+        Assert.Equal(777002m, card["startingMaximumPrice"]!.GetValue<decimal>());
+        Assert.Equal("Перевозка детей", card["subject"]!.GetValue<string>());
+        Assert.Equal(start.Id, card["pipelineStatus"]!["id"]!.GetValue<int>());
+
+        // The cost filter keeps the tender; the sums cover the filtered tenders.
+        var filter = Page();
+        filter["costFrom"] = 777002;
+        filter["costTo"] = 777002;
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/Tender/Filtered", filter));
+        var row = Assert.Single(grid["items"]!.AsArray());
+        Assert.Equal(id, row!["id"]!.GetValue<int>());
+        Assert.Equal(777002m, grid["startingMaximumPrice"]!.GetValue<decimal>());
+        filter["costFrom"] = 777003;
+        Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/Tender/Filtered", filter)))["items"]!.AsArray());
+
+        var other = (await Save(new JsonObject { ["client"] = new JsonObject { ["id"] = tenderClient.Id }, ["companyName"] = "Другой" }))["id"]!.GetValue<int>();
+        var duplicate = await http.PutAsJsonAsync("api/Tender", new JsonObject
+        {
+            ["id"] = other, ["client"] = new JsonObject { ["id"] = tenderClient.Id }, ["companyName"] = "Другой", ["tenderLink"] = link
+        });
+        Assert.Equal(HttpStatusCode.BadRequest, duplicate.StatusCode);
+    }
 }

@@ -1,5 +1,8 @@
+using System.Linq.Expressions;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.Models;
+using Common.DTO;
+using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
@@ -22,4 +25,29 @@ public interface ITenderHelper
     /// The client whose legal entity has this INN (and KPP, when given).
     /// </summary>
     Task<Client> GetClient(string inn, string kpp);
+
+    /// <summary>
+    /// The tenders that meet the grid's filter.
+    /// </summary>
+    IQueryable<Tender> GetFilteredQuery(IQueryable<Tender> query, TenderFilterDto filter);
+
+    /// <summary>
+    /// The grid's projection of the columns it shows.
+    /// </summary>
+    (Expression<Func<Tender, Tender>> selector, KendoSelectorData[] selectorData) CreateSelector(string[] columns);
+
+    /// <summary>
+    /// Copies the card's edited values onto the stored tender (its estimation and status history stay).
+    /// </summary>
+    Task UpdateAsync(Tender fromDb, Tender changed);
+
+    /// <summary>
+    /// A tender filled from the Seldon purchase the import form names (the stored one when it was imported before).
+    /// </summary>
+    Task<(bool success, string error, Tender tender)> GetDataFromSeldon(SeldonDataForImport importData, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// A new client made from the tender (its company name, city and contact data); the tender is bound to it.
+    /// </summary>
+    Task<Client> CreateClientFromTender(Tender tender);
 }
