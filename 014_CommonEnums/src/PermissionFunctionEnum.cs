@@ -400,4 +400,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Разрешает завершать заявки на расход ДС, ожидающие завершения")]
     SetOemIsCompleted = 92,
+    /// <summary>
+    /// Администратор тендерной системы (may delete tenders)
+    /// </summary>
+    [Description("Администратор тендерной системы")]
+    TenderAdmins = 93,
 }
