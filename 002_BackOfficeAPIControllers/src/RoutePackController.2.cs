@@ -97,10 +97,6 @@ namespace BackOffice.API.Controllers
             return Ok<List<ClusterTransportVehicleDto>>(clusters);
         }
 
-#if false // The client's route grid is another version's: its aggregates go through MergeLeft, FirstOrDefaultOrNew,
-        // SetSignalRGroups and BaseDataSourceDto into ApiResponse.Info/Aggregate, over FiltersRequest.NeedToFilter/SignalRGroup,
-        // a query Filter extension and route unit members this version does not hold (InternalNumber, IsFerry, BaseId,
-        // ExecutionStart/End, computed calculation counts and prices); none of them is in this version.
         /// <summary>
         /// Просмотр информации о единицах маршрутов пакетных маршрутов для клиента
         /// </summary>
@@ -111,120 +107,30 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<List<BaseRouteUnitDto>>), 200)]
         public async Task<IActionResult> GetClientRoutePackUnits([FromBody]BaseRouteUnitFilterDto filter)
         {
+            // The client's routes: those of its calculation request's pack, or of the pack the filter
+            // names, narrowed by the grid's pickers.
             var query = _baseRouteUnitRepository.Query();
-
-            // The total is counted on the unfiltered query, so Info reports all route units, not
-            // the filtered count.
-            var total = query.Count();
-
-            var sort = filter.Request.Sorts.FirstOrDefault();
-
-            // These columns are computed from Calculations or Cluster, so they are ordered here in
-            // the query. A direction other than None sorts descending and None sorts ascending.
-            // The sorts are then cleared so Filter does not apply them again.
-            switch (sort?.Member)
+            if (filter.CalculationRequestId.HasValue)
             {
-                case nameof(BaseRouteUnitDto.CalculationsCount):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(i => i.Calculations.Count) : query.OrderBy(i => i.Calculations.Count);
-
-                    filter.Request.Sorts.Clear();
-                    break;
-
-                case nameof(BaseRouteUnitDto.MinCalculationPrice):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0);
-
-                    filter.Request.Sorts.Clear();
-                    break;
-
-                case nameof(BaseRouteUnitDto.AverageCalculationPrice):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0);
-
-                    filter.Request.Sorts.Clear();
-                    break;
-
-                case nameof(BaseRouteUnitDto.ClusterToString):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(c => c.Cluster.SequenceNumber) : query.OrderBy(c => c.Cluster.SequenceNumber);
-
-                    filter.Request.Sorts.Clear();
-                    break;
-
+                var packId = await _baseCalculationRequestRepository.Query()
+                    .Where(c => c.Id == filter.CalculationRequestId.Value)
+                    .Select(c => c.RoutePack.Id)
+                    .FirstOrDefaultAsync(CancellationToken);
+                query = query.Where(r => r.Pack.Id == packId);
             }
-            // Aggregates are computed only when the grid asks for filtering. Otherwise an empty
-            // dictionary is returned.
-            Dictionary<string, BaseDataSourceDto> agregatesDataSource = new();
-            if (filter.Request.NeedToFilter) {
-                // GroupBy on a constant folds every filtered row into one group, so one row of
-                // totals is produced. A unit with no calculations adds 0 to each sum, and a null
-                // Price counts as 0.
-                agregatesDataSource = query.Filter(filter).Select(ds => new
-                {
-                    CalculationsCount = ds.Calculations.Count,
-                    MinCalculationPrice = ds.Calculations.Any()
-                    ? ds.Calculations.Min(i => i.Price ?? 0)
-                    : 0,
-                    AverageCalculationPrice = ds.Calculations.Any()
-                    ? ds.Calculations.Average(i => i.Price ?? 0)
-                    : 0,
-                })
-                .GroupBy(i => 1)
-                .Select(i => new
-                {
-                    CalculationsCount__Sum = i.Sum(q => q.CalculationsCount),
-                    MinCalculationPrice__Sum = i.Sum(q => (decimal?)q.MinCalculationPrice),
-                    AverageCalculationPrice__Avg = i.Any() ? i.Sum(q => q.AverageCalculationPrice) : 0,
-                })
-                .ToDictionary(
-                    r => nameof(BaseRouteUnit.CalculationsCount),
-                    r => new BaseRouteUnit
-                    {
-                        CalculationsCount = r.CalculationsCount__Sum,
-                    })
-                .MergeLeft(
-                    r => nameof(BaseRouteUnit.MinCalculationPrice),
-                    r => new BaseRouteUnit
-                    {
-                        MinCalculationPrice = (decimal)r.MinCalculationPrice__Sum,
-                    })
-                .MergeLeft(
-                    r => nameof(BaseRouteUnit.AverageCalculationPrice),
-                    r => new BaseRouteUnit
-                    {
-                        AverageCalculationPrice = r.AverageCalculationPrice__Avg,
-                    })
-                .ToList()
-                .FirstOrDefaultOrNew()
-                .SetSignalRGroups(filter.Request.SignalRGroup);
+            if (filter.Id != 0)
+            {
+                query = query.Where(r => r.Pack.Id == filter.Id);
             }
 
-            // The filter is applied again here, so the data rows and the aggregates use the same
-            // conditions.
-            var result = query.Filter(filter).Select(r => new BaseRouteUnitDto
-            {
-                Id = r.Id,
-                IdClient = r.IsFerry ? r.InternalNumber : r.Id.ToString(),
-                Name = r.Name,
-                InternalNumber = r.InternalNumber,
-                BaseId = r.BaseId,
-                StartExecutionCalculationRequest = r.ExecutionStart,
-                EndExecutionCalculationRequest = r.ExecutionEnd,
-                CalculationsCount = r.Calculations.Count,
-                MinCalculationPrice = r.Calculations.Count > 0 ? r.Calculations.Min(c => c.Price)! : 0,
-                AverageCalculationPrice = r.Calculations.Count > 0 ? r.Calculations.Average(c => c.Price)! : 0,
-                Cluster = r.Cluster,
-            });
+            // The computed columns (the calculations' count and prices, the cluster) are ordered in
+            // the query; the others by the grid's page.
+            var routeUnits = await Sorts(Filter(query, filter), filter).ToListAsync(CancellationToken);
+            var page = await PageAsync(routeUnits.ConvertAll(r => Mapper.Map<BaseRouteUnitForGridDto>(r)), filter.Request, CancellationToken);
 
-
-            var response = new ApiResponse<List<BaseRouteUnitDto>>(0)
-            {
-                Info = total.ToString(),
-                Data = result.ToList(),
-                Aggregate = agregatesDataSource,
-            };
-
-            return Ok(response);
+            return Ok<List<BaseRouteUnitForGridDto>>(page.items, page.total);
         }
 
-#endif
         /// <summary>
         /// Проверка возможности расчета по кластеру
         /// </summary>
@@ -390,7 +296,6 @@ namespace BackOffice.API.Controllers
             return Ok<List<SimpleDto>>(connectedRouteUnits.ToList());
         }
 
-#if false // Another version's sums and sorts of the client's route grid (computed calculation counts and prices), with it.
         /// <summary>
         /// Расчет сумм
         /// </summary>
@@ -411,43 +316,40 @@ namespace BackOffice.API.Controllers
         internal static IQueryable<T> Sorts<T>(IQueryable<T> query, BaseRouteUnitFilterDto filter)
             where T : BaseRouteUnit
         {
-            // Mirrors the sort switch in GetClientRoutePackUnits for any BaseRouteUnit query. It
-            // clears the filter's sorts when it handles a computed column, so the caller's filter
-            // object is changed.
-            var sort = filter.Request.Sorts.FirstOrDefault();
+            // Orders the computed columns for any BaseRouteUnit query. It clears the filter's sorts
+            // when it handles one, so the grid's page keeps this order.
+            var sort = filter.Request.Sorts?.FirstOrDefault();
 
             switch (sort?.Member)
             {
                 case nameof(BaseRouteUnitDto.CalculationsCount):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(i => i.Calculations.Count) : query.OrderBy(i => i.Calculations.Count);
+                    query = sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? query.OrderByDescending(i => i.Calculations.Count) : query.OrderBy(i => i.Calculations.Count);
 
-                    filter.Request.Sorts.Clear();
+                    filter.Request.Sorts!.Clear();
                     break;
 
                 case nameof(BaseRouteUnitDto.MinCalculationPrice):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0);
+                    query = sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Min(i => i.Price ?? 0) : 0);
 
-                    filter.Request.Sorts.Clear();
+                    filter.Request.Sorts!.Clear();
                     break;
 
                 case nameof(BaseRouteUnitDto.AverageCalculationPrice):
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0);
+                    query = sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? query.OrderByDescending(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0) : query.OrderBy(s => s.Calculations.Any() ? s.Calculations.Average(i => i.Price ?? 0) : 0);
 
-                    filter.Request.Sorts.Clear();
+                    filter.Request.Sorts!.Clear();
                     break;
 
                 case nameof(BaseRouteUnitDto.ClusterToString):
-                    // The null-forgiving operator only silences the compiler. A unit without a
-                    // cluster is ordered however the provider orders a missing value.
-                    query = sort.SortDirection != SortDirection.None ? query.OrderByDescending(c => c.Cluster!.SequenceNumber) : query.OrderBy(c => c.Cluster!.SequenceNumber);
+                    // A unit without a cluster is ordered however the provider orders a missing value.
+                    query = sort.SortDirection == System.ComponentModel.ListSortDirection.Descending ? query.OrderByDescending(c => c.Cluster!.SequenceNumber) : query.OrderBy(c => c.Cluster!.SequenceNumber);
 
-                    filter.Request.Sorts.Clear();
+                    filter.Request.Sorts!.Clear();
                     break;
 
             }
 
             return query;
         }
-#endif
     }
 }

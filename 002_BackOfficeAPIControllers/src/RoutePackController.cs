@@ -180,84 +180,31 @@ public partial class RoutePackController : BaseController
         return Ok(newRoute.Id);
     }
 
-#if false // Other version's grids: they filter through repository filter objects over route unit members this version's
-    // route unit does not hold (Client, Dispatched, Services, Logist, GosNumber, Driver, Contractor, Sign, ProfitabilityStatus,
-    // Latenesses), with filter DTO members the built BaseRouteUnitFilterDto/ConstOrderRouteUnitFilterDto lack, badge colours
-    // from IRideHelper and employee role constants, and answer Data/Total/TotalDistance where 001 reads the built
-    // RoutePackTransportDto's Items and sums. No 001 screen reads them (RoutePack/GetRoutePackUnits is named by no view).
     /// <summary>
     /// Получить список маршрутных листов
     /// </summary>
     [HttpPost]
     [Route("PostRouteUnits")]
-    [ProducesResponseType(typeof(ApiResponse<RoutePackTransportDto<BaseRouteUnitDto>>), 200)]
+    [ProducesResponseType(typeof(ApiResponse<RoutePackTransportDto<BaseRouteUnitForGridDto>>), 200)]
     public async Task<IActionResult> PostRouteUnits(CommonFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = _baseRouteUnitRepository
-            .Filter(new()
-            {
-                Client = filter.Client,
-                Date = filter.Date,
-                Dispatched = filter.Dispatched,
-                Services = filter.Service,
-                Logist = filter.Logist,
-                RouteNumber = filter.RouteNumber,
-                AmountOfPoints = filter.AmountOfPoints,
-                RoutePackId = filter.RoutePackId,
-                GosNumber = filter.GosNumber,
-                Driver = filter.Driver,
-                TransportModel = filter.TransportModel,
-                Contractor = filter.Contractor,
-                Sign = filter.Sign,
-                ProfitabilityStatus = filter.ProfitabilityStatus,
-                Latenesses = filter.Latenesses,
-                Cluster = filter.Cluster,
-                Color = filter.Color,
-                RoutePackDateFrom = filter.RoutePackDateFrom,
-                RoutePackDateTo = filter.RoutePackDateTo
-            });
+        // The grid's pack is the filter's record; the names, colours, clusters and start dates
+        // of its pickers narrow it.
+        var query = _baseRouteUnitRepository.Query();
+        if (filter.Id != 0)
+            query = query.Where(r => r.Pack.Id == filter.Id);
+        query = Filter(query, filter);
 
-        var userRoles = await _employeeService.GetRolesCurrentAsync();
         // Users with the labor-calendar role see only delivery sheets, applied on top of the
         // client's filter.
-        if (userRoles.Exists(role => role == EmployeeRoleConstants.LaborCalendar))
+        var employee = await _employeeService.GetCurrentAsync(cancellationToken);
+        if (employee?.HasRole(Common.Enums.Role.LaborCalendar) == true)
             query = query.Where(r => r is DeliveryRouteUnit);
 
-        // Only the property paths listed here are passed to the grouping helper.
-        var fow = await _kendoHelper.GetGroupedEntityListCheck(query, filter, r => Mapper.Map<BaseRouteUnitDto>(r),
-            new List<string> { "Client.Id", "Date", "Pack.Dispatched", "Services.Id", "TransportModel.Id", "Contractor.Id",
-            "Logist.Id", "RoutePackDataItem", "ContractorDataItem", "Sign.Id", "ProfitabilityStatus", "Pack.Id", "GosNumbers", "Cluster.Id",
-            "Color.Id" });
+        var routeUnits = await Sorts(query, filter).ToListAsync(cancellationToken);
+        var rows = routeUnits.ConvertAll(r => Mapper.Map<BaseRouteUnitForGridDto>(r));
 
-        foreach (var item in fow.Data)
-        {
-            // Each row of the page is looked up again in the filtered query to get the entity that
-            // the badge helpers need. This costs one query per row.
-            var route = query.SingleOrDefault(x => x.Id == item.Id);
-            item.BadgeColor = await _rideHelper
-                .GetLastByRouteUnit(route);
-            if (userRoles.Exists(role => role == EmployeeRoleConstants.EconomistUser || role == EmployeeRoleConstants.EconomistAdmin))
-            {
-                item.BadgeColorEconomist = await _rideHelper.GetLastEconomistRideByRouteUnit(route);
-
-                // When there is no economist ride for the sheet, the const-order economist ride is
-                // used as the badge instead.
-                if (item.BadgeColorEconomist == null)
-                    item.BadgeColorEconomist = await _rideHelper.GetLastConstOrderEconomistRideByRouteUnit(route);
-            }
-        }
-
-        // The total distance is summed over the whole filtered query, not over the page returned
-        // in Data, so it covers every matching sheet.
-        var totalDistance = query.Sum(r => r.Distance);
-
-        return Ok(new RoutePackTransportDto<BaseRouteUnitDto>
-        {
-            TotalDistance = totalDistance,
-            Data = fow.Data,
-            Total = fow.Total,
-            AggregateResults = fow.AggregateResults
-        });
+        return Transport(routeUnits, rows, await PageAsync(rows, filter.Request, cancellationToken));
     }
 
     /// <summary>
@@ -268,63 +215,68 @@ public partial class RoutePackController : BaseController
     [ProducesResponseType(typeof(ApiResponse<RoutePackTransportDto<ConstRouteUnitDto>>), 200)]
     public async Task<IActionResult> PostConstOrderRouteUnits(ConstOrderRouteUnitFilterDto filter)
     {
-        var query = _constRouteUnitRepository
-            .Filter(new()
-            {
-                Client = filter.Client,
-                Date = filter.Date,
-                GosNumber = filter.GosNumber,
-                Driver = filter.Driver,
-                TransportModel = filter.TransportModel,
-                Time = filter.Time,
-                IsClientCanceled = filter.IsClientCanceled,
-                Type = filter.Type,
-                Dispatched = filter.Dispatched,
-                Contractor = filter.Contractor,
-                Sign = filter.Sign,
-                AmountOfPoints = filter.AmountOfPoints,
-                Page = filter.Page,
-                PageSize = filter.PageSize,
-                Take = filter.Take,
-                Skip = filter.Skip,
-                Sort = filter.Sort
-            });
-
-        var userRoles = await _employeeService.GetRolesCurrentAsync();
-        // The same labor-calendar restriction as in the route-sheet list applies to this list.
-        if (userRoles.Exists(role => role == EmployeeRoleConstants.LaborCalendar))
+        // The const order's pack is the filter's record; the columns a const route unit holds
+        // narrow it (its start date, its time, its kind, its number of points).
+        var query = _constRouteUnitRepository.Query();
+        if (filter.Id != 0)
+            query = query.Where(r => r.Pack.Id == filter.Id);
+        if (filter.Date.HasValue)
         {
-            query = query.Where(r => r is DeliveryRouteUnit);
+            var (date, nextDate) = (filter.Date.Value.Date, filter.Date.Value.Date.AddDays(1));
+            query = query.Where(r => r.DtStart >= date && r.DtStart < nextDate);
         }
+        if (!string.IsNullOrEmpty(filter.Time))
+            query = query.Where(r => r.Time == filter.Time);
+        if (!string.IsNullOrEmpty(filter.Type))
+            query = query.Where(r => r.Type.Name == filter.Type);
+        if (filter.AmountOfPoints.HasValue)
+            query = query.Where(r => r.Points.Count == filter.AmountOfPoints.Value);
 
-        var fow = await _kendoHelper
-            .GetGroupedEntityListCheck(query, filter, r => Mapper.Map<ConstRouteUnitDto>(r),
-            groupConfigureBuilder: _ => new List<string>
-            {
-                    $"{nameof(ConstRouteUnit.ConstOrder)}.{nameof(ConstRouteUnit.ConstOrder.Client)}.{nameof(Client.Id)}"
-            });
+        var routeUnits = await query.OrderBy(r => r.RouteNumber).ToListAsync(CancellationToken);
+        var rows = routeUnits.ConvertAll(r => Mapper.Map<ConstRouteUnitDto>(r));
 
-        foreach (var item in fow.Data)
-        {
-            var route = await _constRouteUnitRepository.GetByIdAsync(item.Id);
-            item.BadgeColor = await _rideHelper.GetLastByConstRouteUnit(route);
-            // Only economist users and admins get the economist badge. For everyone else it stays
-            // unset.
-            if (userRoles.Exists(role => role == EmployeeRoleConstants.EconomistUser || role == EmployeeRoleConstants.EconomistAdmin))
-            {
-                item.BadgeColorEconomist = await _rideHelper.GetLastConstOrderEconomistRideByRouteUnit(route);
-            }
-        }
-
-        return Ok(new RoutePackTransportDto<ConstRouteUnitDto>
-        {
-            Data = fow.Data.ToList(),
-            Total = fow.Total,
-            AggregateResults = fow.AggregateResults
-        });
+        return Transport(routeUnits, rows, await PageAsync(rows, filter.Request, CancellationToken));
     }
 
-#endif
+    /// <summary>
+    /// A page of the grid's rows, sorted and paged by the grid's request.
+    /// </summary>
+    private async Task<(List<T> items, int total)> PageAsync<T>(List<T> rows, Common.DTO.Code.FiltersRequest request,
+        CancellationToken cancellationToken)
+    {
+        // A grid that asks for no order sends no sorts; the page takes the rows as they come.
+        request.Sorts ??= [];
+        var page = await _kendoHelper.ToDataSourceResultAsync(rows, request, cancellationToken);
+        return (page.Data.Cast<T>().ToList(), page.Total);
+    }
+
+    /// <summary>
+    /// The grid's page with the footer's sums: each sum over every filtered route, not the page.
+    /// </summary>
+    private OkObjectResult Transport<T>(IReadOnlyCollection<BaseRouteUnit> routeUnits, List<T> rows, (List<T> items, int total) page)
+        where T : BaseRouteUnitDto
+    {
+        var (_, sumMinCalculationPrice, sumAverageCalculationPrice) = Aggregate(routeUnits);
+
+        return Ok(new RoutePackTransportDto<T>
+        {
+            Items = page.items,
+            SuitablePriceSum = rows.Sum(r => r.SuitablePrice ?? 0),
+            MinCalculationPrice = sumMinCalculationPrice,
+            AverageCalculationPrice = sumAverageCalculationPrice,
+            MonthClientBudget = rows.Sum(r => r.MonthClientBudget),
+            MinMonthPrice = rows.Sum(r => r.MinMonthPrice),
+            AverageMonthPrice = rows.Sum(r => r.AverageMonthPrice),
+            PredictedSupplierPrice = rows.Sum(r => r.PredictedSupplierPrice),
+            PredictedSalePrice = rows.Sum(r => r.PredictedSalePrice),
+            LogistPrice = rows.Sum(r => r.LogistPrice ?? 0),
+            AverageTotalCalculationPrice = rows.Sum(r => r.AverageTotalCalculationPrice),
+            DeliveryCalculatorPrice = rows.Sum(r => r.DeliveryCalculatorPrice ?? 0),
+            RetailCalculatorPrice = rows.Sum(r => r.RetailCalculatorPrice ?? 0),
+            MonthDeliveryCalculatorPrice = rows.Sum(r => r.MonthDeliveryCalculatorPrice ?? 0),
+            PotentialMonthlyDealRevenue = rows.Sum(r => r.PotentialMonthlyDealRevenue ?? 0)
+        }, page.total);
+    }
 
     /// <summary>
     /// Получить список номеров маршрутов

@@ -233,6 +233,11 @@ public enum Role
     TechnicalCenter = 160,
 
     /// <summary>
+    /// Производственный календарь: sees only the delivery routes in the route pack grid (161 is ProviderPayments_2).
+    /// </summary>
+    LaborCalendar = 162,
+
+    /// <summary>
     /// Another name of PayMaster (Кассир).
     /// </summary>
     Cashier = PayMaster

@@ -594,4 +594,31 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.OK, check.StatusCode);
         Assert.False((await check.Content.ReadFromJsonAsync<JsonNode>())!["data"]?.GetValue<bool>() ?? false);
     }
+
+    [Fact]
+    public async Task RouteGrid_PagesThePacksRoutesByTheirCalculations_AndSumsTheFooterOverAllOfThem()
+    {
+        var (pack, other) = (new RoutePack(), new RoutePack());
+        var priced = new DeliveryRouteUnit { Pack = pack, Name = "Расчётный", SuitablePrice = 500 };
+        var unpriced = new DeliveryRouteUnit { Pack = pack, Name = "Без расчётов", SuitablePrice = 700 };
+        await factory.Seed(pack, other, priced, unpriced, new DeliveryRouteUnit { Pack = other, Name = "Чужой", SuitablePrice = 900 },
+            new BaseCalculation { RouteUnit = priced, Price = 1000 }, new BaseCalculation { RouteUnit = priced, Price = 3000 });
+        var client = await factory.SignedInClient();
+
+        var grid = new { id = pack.Id, request = new { page = 1, pageSize = 1, sorts = new[] { new { member = "CalculationsCount", sortDirection = 1 } } } };
+        var page = (await (await client.PostAsJsonAsync("api/RoutePack/PostRouteUnits", grid)).Content.ReadFromJsonAsync<JsonNode>())!;
+        Assert.Equal(2, page["dataCount"]!.GetValue<int>());
+        var row = page["data"]!["items"]!.AsArray().Single()!;
+        Assert.Equal(priced.Id, row["id"]!.GetValue<int>());
+        Assert.Equal(2, row["calculationsCount"]!.GetValue<int>());
+        // The footer sums every route of the pack, not the page: both budgets, the one route's lowest and average price.
+        Assert.Equal(1200m, page["data"]!["suitablePriceSum"]!.GetValue<decimal>());
+        Assert.Equal(1000m, page["data"]!["minCalculationPrice"]!.GetValue<decimal>());
+        Assert.Equal(2000m, page["data"]!["averageCalculationPrice"]!.GetValue<decimal>());
+
+        var response = await client.PostAsJsonAsync("api/RoutePack/GetClientRoutePackUnits", new { id = pack.Id, names = new[] { "Без расчётов" } });
+        Assert.True(response.IsSuccessStatusCode, await response.Content.ReadAsStringAsync());
+        var named = await ApiFactory.Data(response);
+        Assert.Equal(unpriced.Id, named.AsArray().Single()!["id"]!.GetValue<int>());
+    }
 }

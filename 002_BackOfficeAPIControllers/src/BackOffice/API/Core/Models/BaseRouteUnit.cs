@@ -151,6 +151,21 @@ public class BaseRouteUnit : BaseModel
     public virtual IList<BaseCalculation> Calculations { get; set; } = new List<BaseCalculation>();
 
     /// <summary>
+    /// Число расчетов: the calculations of this route.
+    /// </summary>
+    public virtual int CalculationsCount => Calculations.Count;
+
+    /// <summary>
+    /// The lowest calculation price (a calculation without a price counts 0); none without calculations.
+    /// </summary>
+    public virtual decimal? MinCalculationPrice => Calculations.Count > 0 ? Calculations.Min(c => c.Price ?? 0) : null;
+
+    /// <summary>
+    /// The average calculation price (a calculation without a price counts 0); none without calculations.
+    /// </summary>
+    public virtual decimal? AverageCalculationPrice => Calculations.Count > 0 ? Calculations.Average(c => c.Price ?? 0) : null;
+
+    /// <summary>
     /// The route connections' routes made of this route.
     /// </summary>
     public virtual IList<RouteConnectionRoute> RouteConnectionRoutes { get; set; } = new List<RouteConnectionRoute>();

@@ -34,5 +34,8 @@ public class BaseRouteUnitProfile : Profile
         CreateMap<TelemarketingDeliveryRouteUnit, TelemarketingDeliveryRouteUnitDto>();
         CreateMap<ConstRouteUnit, ConstRouteUnitDto>()
             .ForMember(d => d.ConnectedRouteUnits, o => o.Ignore());
+        CreateMap<BaseRouteUnit, BaseRouteUnitForGridDto>()
+            .IncludeBase<BaseRouteUnit, BaseRouteUnitDto>()
+            .ForMember(d => d.ConnectedRouteUnits, o => o.MapFrom(s => string.Join(", ", s.ConnectedRouteUnits.Select(c => c.Name))));
     }
 }
