@@ -236,6 +236,11 @@ public enum Role
     ProviderPayments_2 = 161,
 
     /// <summary>
+    /// Производственный календарь: sees only the delivery routes in the route pack grid (161 is ProviderPayments_2).
+    /// </summary>
+    LaborCalendar = 162,
+
+    /// <summary>
     /// Another name of PayMaster (Кассир).
     /// </summary>
     Cashier = PayMaster
