@@ -929,6 +929,102 @@ public static partial class EntityTypeExtensions
                 value = EntityType.IncidentRouting;
                 return true;
 
+            case nameof(EntityType.Tn):
+                value = EntityType.Tn;
+                return true;
+
+            case nameof(EntityType.Tn1c):
+                value = EntityType.Tn1c;
+                return true;
+
+            case nameof(EntityType.Torg12):
+                value = EntityType.Torg12;
+                return true;
+
+            case nameof(EntityType.InvoiceFactScan):
+                value = EntityType.InvoiceFactScan;
+                return true;
+
+            case nameof(EntityType.IncomingAct):
+                value = EntityType.IncomingAct;
+                return true;
+
+            case nameof(EntityType.OutgoingAct):
+                value = EntityType.OutgoingAct;
+                return true;
+
+            case nameof(EntityType.SfAct):
+                value = EntityType.SfAct;
+                return true;
+
+            case nameof(EntityType.UnscheduledWorksTicket):
+                value = EntityType.UnscheduledWorksTicket;
+                return true;
+
+            case nameof(EntityType.WorkStationTicket):
+                value = EntityType.WorkStationTicket;
+                return true;
+
+            case nameof(EntityType.OtrTicket):
+                value = EntityType.OtrTicket;
+                return true;
+
+            case nameof(EntityType.DataTransferTicket):
+                value = EntityType.DataTransferTicket;
+                return true;
+
+            case nameof(EntityType.GuestTvTicket):
+                value = EntityType.GuestTvTicket;
+                return true;
+
+            case nameof(EntityType.LineEquipmentTicket):
+                value = EntityType.LineEquipmentTicket;
+                return true;
+
+            case nameof(EntityType.DirectEquipmentTicket):
+                value = EntityType.DirectEquipmentTicket;
+                return true;
+
+            case nameof(EntityType.RemovalNetwork):
+                value = EntityType.RemovalNetwork;
+                return true;
+
+            case nameof(EntityType.ShopWindow):
+                value = EntityType.ShopWindow;
+                return true;
+
+            case nameof(EntityType.IncomingInvoiceFact):
+                value = EntityType.IncomingInvoiceFact;
+                return true;
+
+            case nameof(EntityType.SFInvoiceFact):
+                value = EntityType.SFInvoiceFact;
+                return true;
+
+            case nameof(EntityType.Customers):
+                value = EntityType.Customers;
+                return true;
+
+            case nameof(EntityType.SalesOrder):
+                value = EntityType.SalesOrder;
+                return true;
+
+            case nameof(EntityType.TicketOffsetTemplate):
+                value = EntityType.TicketOffsetTemplate;
+                return true;
+
+            case nameof(EntityType.PostRequests):
+                value = EntityType.PostRequests;
+                return true;
+
+            case nameof(EntityType.CallEstimation):
+                value = EntityType.CallEstimation;
+                return true;
+
+            case nameof(EntityType.IncidentRouting):
+                value = EntityType.IncidentRouting;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1548,6 +1548,126 @@ public static partial class EntityTypeExtensions
             result = EntityType.IncidentRouting;
             return true;
         }
+        if (toLower.Equals("Tn".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Tn;
+            return true;
+        }
+        if (toLower.Equals("Tn1c".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Tn1c;
+            return true;
+        }
+        if (toLower.Equals("Torg12".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Torg12;
+            return true;
+        }
+        if (toLower.Equals("InvoiceFactScan".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.InvoiceFactScan;
+            return true;
+        }
+        if (toLower.Equals("IncomingAct".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.IncomingAct;
+            return true;
+        }
+        if (toLower.Equals("OutgoingAct".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.OutgoingAct;
+            return true;
+        }
+        if (toLower.Equals("SfAct".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.SfAct;
+            return true;
+        }
+        if (toLower.Equals("UnscheduledWorksTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.UnscheduledWorksTicket;
+            return true;
+        }
+        if (toLower.Equals("WorkStationTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.WorkStationTicket;
+            return true;
+        }
+        if (toLower.Equals("OtrTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.OtrTicket;
+            return true;
+        }
+        if (toLower.Equals("DataTransferTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.DataTransferTicket;
+            return true;
+        }
+        if (toLower.Equals("GuestTvTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.GuestTvTicket;
+            return true;
+        }
+        if (toLower.Equals("LineEquipmentTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.LineEquipmentTicket;
+            return true;
+        }
+        if (toLower.Equals("DirectEquipmentTicket".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.DirectEquipmentTicket;
+            return true;
+        }
+        if (toLower.Equals("RemovalNetwork".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.RemovalNetwork;
+            return true;
+        }
+        if (toLower.Equals("ShopWindow".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ShopWindow;
+            return true;
+        }
+        if (toLower.Equals("IncomingInvoiceFact".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.IncomingInvoiceFact;
+            return true;
+        }
+        if (toLower.Equals("SFInvoiceFact".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.SFInvoiceFact;
+            return true;
+        }
+        if (toLower.Equals("Customers".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Customers;
+            return true;
+        }
+        if (toLower.Equals("SalesOrder".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.SalesOrder;
+            return true;
+        }
+        if (toLower.Equals("TicketOffsetTemplate".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TicketOffsetTemplate;
+            return true;
+        }
+        if (toLower.Equals("PostRequests".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.PostRequests;
+            return true;
+        }
+        if (toLower.Equals("CallEstimation".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.CallEstimation;
+            return true;
+        }
+        if (toLower.Equals("IncidentRouting".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.IncidentRouting;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1799,6 +1799,126 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.IncidentRouting;
 		    return true;
 	    }
+	    if (name.Equals("Tn".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Tn;
+		    return true;
+	    }
+	    if (name.Equals("Tn1c".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Tn1c;
+		    return true;
+	    }
+	    if (name.Equals("Torg12".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Torg12;
+		    return true;
+	    }
+	    if (name.Equals("InvoiceFactScan".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.InvoiceFactScan;
+		    return true;
+	    }
+	    if (name.Equals("IncomingAct".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.IncomingAct;
+		    return true;
+	    }
+	    if (name.Equals("OutgoingAct".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.OutgoingAct;
+		    return true;
+	    }
+	    if (name.Equals("SfAct".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.SfAct;
+		    return true;
+	    }
+	    if (name.Equals("UnscheduledWorksTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.UnscheduledWorksTicket;
+		    return true;
+	    }
+	    if (name.Equals("WorkStationTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.WorkStationTicket;
+		    return true;
+	    }
+	    if (name.Equals("OtrTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.OtrTicket;
+		    return true;
+	    }
+	    if (name.Equals("DataTransferTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.DataTransferTicket;
+		    return true;
+	    }
+	    if (name.Equals("GuestTvTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.GuestTvTicket;
+		    return true;
+	    }
+	    if (name.Equals("LineEquipmentTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.LineEquipmentTicket;
+		    return true;
+	    }
+	    if (name.Equals("DirectEquipmentTicket".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.DirectEquipmentTicket;
+		    return true;
+	    }
+	    if (name.Equals("RemovalNetwork".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.RemovalNetwork;
+		    return true;
+	    }
+	    if (name.Equals("ShopWindow".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ShopWindow;
+		    return true;
+	    }
+	    if (name.Equals("IncomingInvoiceFact".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.IncomingInvoiceFact;
+		    return true;
+	    }
+	    if (name.Equals("SFInvoiceFact".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.SFInvoiceFact;
+		    return true;
+	    }
+	    if (name.Equals("Customers".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Customers;
+		    return true;
+	    }
+	    if (name.Equals("SalesOrder".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.SalesOrder;
+		    return true;
+	    }
+	    if (name.Equals("TicketOffsetTemplate".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TicketOffsetTemplate;
+		    return true;
+	    }
+	    if (name.Equals("PostRequests".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.PostRequests;
+		    return true;
+	    }
+	    if (name.Equals("CallEstimation".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.CallEstimation;
+		    return true;
+	    }
+	    if (name.Equals("IncidentRouting".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.IncidentRouting;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current
