@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -11,6 +10,7 @@ using CALVIREL.Common;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -116,7 +116,8 @@ public class DeliveryManagerReportController : BaseController
 			cancellationToken);
 		var employeesIds = employees.ConvertAll(i => i.Id);
 		var dateFromUtc = filters.StartedAtDateFrom.ToDateTimeType();
-		var dateToUtc = filters.StartedAtDateTo.ToDateTimeType();
+		// The period takes its end date's whole day; without an end date it is open.
+		var dateToUtc = filters.StartedAtDateTo?.ToDateTime(TimeOnly.MaxValue) ?? DateTime.MaxValue;
 		// This window excludes its lower bound (CreatedOn > from), while every other query in this
 		// method includes both bounds. A call made exactly at dateFromUtc therefore appears in
 		// employeesCalls but not in answeredCalls, callContacts or uniqueCalls.
@@ -192,7 +193,7 @@ public class DeliveryManagerReportController : BaseController
 			.Select(i => i.Id)
 			.ToHashSet();
 		// BaseDeal and Deal traces are both counted as deal status changes.
-		var entityTypes = new List<EntityType> { EntityType.BaseDeal, EntityType.Deal };
+		var entityTypes = new List<EntityType?> { EntityType.BaseDeal, EntityType.Deal };
 		var allManagerDeals = await _baseDealRepository.FindAsync(
 			n => n.CreatedOn >= dateFromUtc && n.CreatedOn <= dateToUtc &&
 			     employeesIds.Contains(n.ResponsibleId.GetValueOrDefault()),
@@ -493,12 +494,6 @@ public class DeliveryManagerReportController : BaseController
 				{ IncludeType = new() { typeof(BaseOrder), typeof(Order), typeof(Client) } },
 			cancellationToken)).ToList();
 
-		var kendoDataSelectors = new[]
-			{
-				_kendoHelper.GetSelectData(nameof(Order.ProducerPrice), typeof(decimal)),
-				_kendoHelper.GetSelectData(nameof(Order.PlanProfit), typeof(decimal))
-			}.ToArray();
-
 		var orders = (await _orderRepository.FindAsync(
 			i => employeesIds.Contains(i.CreatedById.GetValueOrDefault()) &&
 				 i.CreatedOn >= dateFromUtc && i.CreatedOn <= dateToUtc,
@@ -592,7 +587,7 @@ public class DeliveryManagerReportController : BaseController
 			report.Add(new DeliveryManagerReportDto
 			{
 				Id = employee.Id,
-				ResponsibleManager = employee.LastName + ' ' + employee.FirstName
+				EmployeeCardUrl = employee.LastName + ' ' + employee.FirstName
 				                                          + ' ' + employee.Patronymic,
 				CallsCount = employeeCalls.Count,
 				AnsveredCallsCount = employeeAnsweredCalls.Count,
@@ -635,91 +630,79 @@ public class DeliveryManagerReportController : BaseController
 				ClientsWithConstOrderCount = employeeConstOrders.Select(i => i.Client).Distinct().Count(),
 				Revenue = revenue,
 				Profit = planProfit,
-				TalkTimeSeconds = employeeCalls
+				TalkTime = employeeCalls
 					.Where(i => i.TalkTimeSeconds >= 30 && i.Status == CallDisposition.Answered)
 					.Sum(c => c.TalkTimeSeconds),
 				SalesPlanSum = _salesPlanHelper.GetSalesPlanCost(salesPlans
 					.Where(i => i.Key == employee.Id)
 					.SelectMany(i => i)),
-				Profitability = revenue != 0 ? planProfit / revenue : 0,
-				SaleFilureConversion = employeeCalls.Count != 0
-					? (double)saleFailedCount / employeeCalls.Count
-					: 0,
-				DealToPositiveStatusConversion = employeeCalls.Count != 0
-					? (double)dealToPositiveStatusCount / employeeCalls.Count
-					: 0,
-				AgreedWithOfferConversion = employeeCalls.Count != 0
-					? (double)agreedWithOfferCount / employeeCalls.Count
-					: 0,
-				CalculationRequestConvertion = employeeTargetLeadsCount != 0
-					? (double)employeeCalculationRequestsCount / employeeTargetLeadsCount
-					: 0,
-				ColdLeadsConvertion = employeeCalculationRequestsCount != 0
-					? (double)employeeColdLeadsCount / employeeCalculationRequestsCount
-					: 0,
 				AverageReceipt = employeeDealsCount != 0 ? revenue / employeeDealsCount : 0,
-				Margin = revenue - producersPrice
 			});
 		}
 
-		// The totals row has no Id and no manager name. Count and money fields are sums of the
-		// per-manager rows, but the ratio fields (Profitability, the conversions, AverageReceipt)
-		// are also summed, so with two managers at 0.5 each the total shows 1.0 and not a pooled
-		// ratio. TalkTimeSeconds is the one field recomputed from all fetched calls rather than
-		// summed from the rows.
-		report.Add(new DeliveryManagerReportDto
+		// The totals: counts, times and money are summed over the rows, rates and receipts averaged.
+		double Average(Func<DeliveryManagerReportDto, double> value) => report.Count == 0 ? 0 : report.Average(value);
+		decimal AverageSum(Func<DeliveryManagerReportDto, decimal> value) => report.Count == 0 ? 0 : report.Average(value);
+		var transport = new DeliveryManagerReportTransportDto
 		{
-			CallsCount = report.Sum(i => i.CallsCount),
-			AnsveredCallsCount = report.Sum(i => i.AnsveredCallsCount),
-			NewClientTouchCount = report.Sum(i => i.NewClientTouchCount),
-			CrmClientTouchCount = report.Sum(i => i.CrmClientTouchCount),
-			ColdCallsCount = report.Sum(i => i.ColdCallsCount),
-			ColdCallsByBackBaseCount = report.Sum(i => i.ColdCallsByBackBaseCount),
-			CallsByPersonalPortfolioCount = report.Sum(i => i.CallsByPersonalPortfolioCount),
-			MarketingLeadsCount = report.Sum(i => i.MarketingLeadsCount),
-			ColdLeadsCount = report.Sum(i => i.ColdLeadsCount),
-			DealsWithStablePipelineCount = report.Sum(i => i.DealsWithStablePipelineCount),
-			ClientDataReceivedCount = report.Sum(i => i.ClientDataReceivedCount),
-			CommertialOffersCount = report.Sum(i => i.CommertialOffersCount),
-			AgreedWithOfferCount = report.Sum(i => i.AgreedWithOfferCount),
-			DealToPositiveStatusCount = report.Sum(i => i.DealToPositiveStatusCount),
-			SaleHasFailedCount = report.Sum(i => i.SaleHasFailedCount),
-			SaleIsImpossibleCount = report.Sum(i => i.SaleIsImpossibleCount),
-			UniqueCalls = report.Sum(i => i.UniqueCalls),
-			LeadsCount = report.Sum(i => i.LeadsCount),
-			TargetLeadsCount = report.Sum(i => i.TargetLeadsCount),
-			DealsCount = report.Sum(i => i.DealsCount),
-			DealsCountInGroup = report.Sum(i => i.DealsCountInGroup),
-			ChangingDealPipelineStatusesCount = report.Sum(i => i.ChangingDealPipelineStatusesCount),
-			CalculationRequestsCount = report.Sum(i => i.CalculationRequestsCount),
-			OffersCount = report.Sum(i => i.OffersCount),
-			CreatedQuickTicketCount = report.Sum(i => i.CreatedQuickTicketCount),
-			DoneQuickTicketCount = report.Sum(i => i.DoneQuickTicketCount),
-			ActiveQuickTicketCount = report.Sum(i => i.ActiveQuickTicketCount),
-			ActiveTicketCount = report.Sum(i => i.ActiveTicketCount),
-			OverdueTicketCount = report.Sum(i => i.OverdueTicketCount),
-			ClientsCount = report.Sum(i => i.ClientsCount),
-			ContractCheckRequestsCount = report.Sum(i => i.ContractCheckRequestsCount),
-			CustomerTransferRequestsCount = report.Sum(i => i.CustomerTransferRequestsCount),
-			AccountRequestsCount = report.Sum(i => i.AccountRequestsCount),
-			TendersCount = report.Sum(i => i.TendersCount),
-			ClientsWithConstOrderCount = report.Sum(i => i.ClientsWithConstOrderCount),
-			Revenue = report.Sum(i => i.Revenue),
-			Profit = report.Sum(i => i.Profit),
-			TalkTimeSeconds = employeesCalls
-				.Where(i => i.TalkTimeSeconds >= 30 && i.Status == CallDisposition.Answered)
-				.Sum(c => c.TalkTimeSeconds),
+			Items = report,
+			CallsCountSum = report.Sum(i => i.CallsCount),
+			AnsveredCallsCountSum = report.Sum(i => i.AnsveredCallsCount),
+			NewClientTouchCountSum = report.Sum(i => i.NewClientTouchCount),
+			CrmClientTouchCountSum = report.Sum(i => i.CrmClientTouchCount),
+			ColdCallsCountSum = report.Sum(i => i.ColdCallsCount),
+			ColdCallsByBackBaseCountSum = report.Sum(i => i.ColdCallsByBackBaseCount),
+			CallsByPersonalPortfolioCountSum = report.Sum(i => i.CallsByPersonalPortfolioCount),
+			MarketingLeadsCountSum = report.Sum(i => i.MarketingLeadsCount),
+			ColdLeadsCountSum = report.Sum(i => i.ColdLeadsCount),
+			ColdLeadsConvertionAverage = Average(i => i.ColdLeadsConvertion),
+			DealsWithStablePipelineCountSum = report.Sum(i => i.DealsWithStablePipelineCount),
+			ClientDataReceivedCountSum = report.Sum(i => i.ClientDataReceivedCount),
+			CalculationRequestConvertionAverage = Average(i => i.CalculationRequestConvertion),
+			OfferCountSum = report.Sum(i => i.OfferCount),
+			CommertialOfferCountSum = report.Sum(i => i.CommertialOffersCount),
+			AgreedWithOfferCountSum = report.Sum(i => i.AgreedWithOfferCount),
+			AgreedWithOfferConversionAverage = Average(i => i.AgreedWithOfferConversion),
+			DealToPositiveStatusCountSum = report.Sum(i => i.DealToPositiveStatusCount),
+			DealToPositiveStatusConversionAverage = Average(i => i.DealToPositiveStatusConversion),
+			SaleHasFailedCountSum = report.Sum(i => i.SaleHasFailedCount),
+			SaleIsImpossibleCountSum = report.Sum(i => i.SaleIsImpossibleCount),
+			SaleFilureConversionAverage = Average(i => i.SaleFilureConversion),
+			UniqueCallsSum = report.Sum(i => i.UniqueCalls),
+			LeadsCountSum = report.Sum(i => i.LeadsCount),
+			TargetLeadsCountSum = report.Sum(i => i.TargetLeadsCount),
+			DealsCountSum = report.Sum(i => i.DealsCount),
+			DealsCountInGroupSum = report.Sum(i => i.DealsCountInGroup),
+			ChangingDealPipelineStatusesCountSum = report.Sum(i => i.ChangingDealPipelineStatusesCount),
+			CalculationRequestsCountSum = report.Sum(i => i.CalculationRequestsCount),
+			OffersCountSum = report.Sum(i => i.OffersCount),
+			CreatedQuickTicketCountSum = report.Sum(i => i.CreatedQuickTicketCount),
+			DoneQuickTicketCountSum = report.Sum(i => i.DoneQuickTicketCount),
+			ActiveQuickTicketCountSum = report.Sum(i => i.ActiveQuickTicketCount),
+			ActiveTicketCountSum = report.Sum(i => i.ActiveTicketCount),
+			OverdueTicketCountSum = report.Sum(i => i.OverdueTicketCount),
+			ClientsCountSum = report.Sum(i => i.ClientsCount),
+			ContractCheckRequestsCountSum = report.Sum(i => i.ContractCheckRequestsCount),
+			CustomerTransferRequestsCountSum = report.Sum(i => i.CustomerTransferRequestsCount),
+			AccountRequestsCountSum = report.Sum(i => i.AccountRequestsCount),
+			TendersCountSum = report.Sum(i => i.TendersCount),
+			ClientsWithConstOrderCountSum = report.Sum(i => i.ClientsWithConstOrderCount),
+			RevenueSum = report.Sum(i => i.Revenue),
+			ProfitSum = report.Sum(i => i.Profit),
+			TalkTimeSum = report.Sum(i => i.TalkTime),
 			SalesPlanSum = report.Sum(i => i.SalesPlanSum),
-			Profitability = report.Sum(i => i.Profitability),
-			SaleFilureConversion = report.Sum(i => i.SaleFilureConversion),
-			DealToPositiveStatusConversion = report.Sum(i => i.DealToPositiveStatusConversion),
-			AgreedWithOfferConversion = report.Sum(i => i.AgreedWithOfferConversion),
-			CalculationRequestConvertion = report.Sum(i => i.CalculationRequestConvertion),
-			ColdLeadsConvertion = report.Sum(i => i.ColdLeadsConvertion),
-			AverageReceipt = report.Sum(i => i.AverageReceipt),
-			Margin = report.Sum(i => i.Margin)
-		});
+			ProfitabilityAverage = AverageSum(i => i.Profitability),
+			AverageReceiptAverage = AverageSum(i => i.AverageReceipt),
+			MarginAverage = AverageSum(i => i.Margin)
+		};
 
-		return SuccessResult(report);
+		return Ok(transport);
 	}
+
+	/// <summary>
+	/// A status counts for the report's target leads, created deals and status changes when it is in the
+	/// «Целевой лид» status group.
+	/// </summary>
+	private static bool IsTargetLeads(PipelineStatus status) =>
+		status.Groups.Any(g => g.Id == (int)PipelineStatusGroupEnum.TargetLead);
 }

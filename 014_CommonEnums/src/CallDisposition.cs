@@ -30,4 +30,12 @@ public enum CallDisposition
     [System.Runtime.Serialization.EnumMember(Value = "ANSWERED")]
     [ColorCode("#90EE90")]
     ANSWERED = 4,
+
+    /// <summary>
+    /// The same as ANSWERED, under the name the reports use (with its description and colour, whichever name the value shows under).
+    /// </summary>
+    [Description("Отвечен")]
+    [System.Runtime.Serialization.EnumMember(Value = "ANSWERED")]
+    [ColorCode("#90EE90")]
+    Answered = ANSWERED,
 }

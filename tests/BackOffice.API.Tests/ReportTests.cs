@@ -8,6 +8,7 @@ using Common.Enums;
 using Hangfire;
 using Hangfire.Storage;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Tests;
@@ -347,4 +348,125 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((int)SemanticCoreMatch.NoMatch, rows["погода"]!["semanticCoreMatch"]!.GetValue<int>());
         Assert.Equal((14, 70m), (report["visitsSum"]!.GetValue<int>(), report["valueSum"]!.GetValue<decimal>()));
     }
+
+    [Fact]
+    public async Task DeliveryManagerReport_CountsAManagersCallsLeadsOffersTendersAndOrdersOverThePeriod()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("INSERT INTO pipeline_status (id, name) VALUES (512, 'Целевой') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.Commit();
+        var now = DateTime.UtcNow;
+        var manager = new Employee { Login = "dm", LastName = "Иванов", FirstName = "Петр", MiddleName = "Ильич", IsActive = true };
+        var contact = new Contact { Surname = "Клиентов", CreatedOn = now };
+        var phone = new ContactInfo { ContactEntity = contact, ContactData = "79001112233", CreatedOn = now };
+        CrmCallEvent Call(CallDisposition status, int duration, int daysAgo = 0) => new()
+        {
+            InitiatorEmployee = manager, Status = status, Duration = duration, DealTime = 10, AnsweredNumber = "79001112233",
+            CreatedOn = now.AddDays(-daysAgo), ContactInfos = { phone }
+        };
+        var marketing = new LeadProductionMethod { Name = "Сайт", IsMarketing = true };
+        var cold = new LeadProductionMethod { Name = "Обзвон", IsCold = true };
+        Lead NewLead(LeadProductionMethod method, int daysAgo = 0) => new()
+        {
+            Responsible = manager, LeadProductionMethod = method, PipelineStatus = new PipelineStatus { Id = 512 }, CreatedOn = now.AddDays(-daysAgo)
+        };
+        var order = new Order { CreatedBy = manager, OrderType = OrderType.Order, CreatedOn = now };
+        await factory.Seed(manager, contact, phone, Call(CallDisposition.ANSWERED, 100), Call(CallDisposition.BUSY, 15),
+            Call(CallDisposition.ANSWERED, 300, 40), marketing, cold, NewLead(marketing), NewLead(cold), NewLead(cold, 40),
+            new Offer { Responsible = manager, CreatedOn = now }, new Tender { Responsible = manager, CreatedOn = now },
+            order, new Ride { Order = order, ProducerPrice = 1000, ProducerPriceClean = 700 });
+
+        var report = await Post(await factory.SignedInClient(), "api/DeliveryManagerReport/Filtered", new
+        {
+            responsibleIds = new[] { manager.Id }, startedAtDateFrom = DateOnly.FromDateTime(now.AddDays(-7)),
+            startedAtDateTo = DateOnly.FromDateTime(now), request = Page
+        });
+
+        var row = Assert.Single(report["items"]!.AsArray())!;
+        Assert.Equal([2, 1, 90, 2, 1, 1, 1, 1, 1300, 300], new[] { "callsCount", "ansveredCallsCount", "talkTime", "leadsCount",
+            "marketingLeadsCount", "coldLeadsCount", "offersCount", "tendersCount", "revenue", "profit" }.Select(n => row[n]!.GetValue<decimal>()));
+        Assert.Equal("Иванов Петр Ильич", row["employeeCardUrl"]!.GetValue<string>());
+        Assert.Equal([2, 2, 1300], new[] { "callsCountSum", "leadsCountSum", "revenueSum" }.Select(n => report[n]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task DeliveryManagerReport_AReversedPeriodCountsNothing()
+    {
+        var manager = new Employee { Login = "dm2", LastName = "Сидоров", FirstName = "Олег", IsActive = true };
+        await factory.Seed(manager, new Offer { Responsible = manager, CreatedOn = DateTime.UtcNow });
+        var today = DateOnly.FromDateTime(DateTime.UtcNow);
+
+        var report = await Post(await factory.SignedInClient(), "api/DeliveryManagerReport/Filtered", new
+        {
+            responsibleIds = new[] { manager.Id }, startedAtDateFrom = today, startedAtDateTo = today.AddDays(-3), request = Page
+        });
+
+        Assert.Equal(0, Assert.Single(report["items"]!.AsArray())!["offersCount"]!.GetValue<int>());
+    }
+
+    private async Task RunJob(System.Linq.Expressions.Expression<Func<HangfireWrapper, Task>> job, Func<bool> done)
+    {
+        factory.Services.GetRequiredService<IBackgroundJobClient>().Enqueue(job);
+        for (var second = 0; second < 90 && !done(); second++)
+            await Task.Delay(1000);
+    }
+
+    [Fact]
+    public async Task ChangeContractStatusesJob_ExpiresTheLimitedContractsThatEnded()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("INSERT INTO contract_status (id, name) VALUES (3, 'Истек') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.Commit();
+        var ended = new Contract { Number = "Д-1", EndDate = DateTime.UtcNow.AddDays(-2) };
+        var running = new Contract { Number = "Д-2", EndDate = DateTime.UtcNow.AddDays(10) };
+        var unlimited = new Contract { Number = "Д-3", EndDate = DateTime.UtcNow.AddDays(-2), Unlimited = true };
+        await factory.Seed(ended, running, unlimited);
+
+        int? Status(int id) => factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Contract>(id).StatusId;
+        await RunJob(w => w.ChangeContractStatuses(CancellationToken.None), () => Status(ended.Id) == 3);
+
+        Assert.Equal([3, null, null], new[] { Status(ended.Id), Status(running.Id), Status(unlimited.Id) });
+    }
+
+    [Fact]
+    public async Task CreateConstOrderRidesJob_AddsARideOnEachRunningDayLeftInTheMonthThatHasNone()
+    {
+        var today = DateTime.UtcNow.Date;
+        var pack = new RoutePack();
+        var unit = new ConstRouteUnit { Pack = pack, Weekdays = Enum.GetValues<Weekday>().ToList() };
+        var order = new Order { OrderType = OrderType.Const, RoutePack = pack, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(pack, unit, order, new Ride { Order = order, DtRide = today, DtStart = today });
+        var daysLeft = DateTime.DaysInMonth(today.Year, today.Month) - today.Day + 1;
+
+        List<DateTime> Days() => factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession()
+            .Query<Ride>().Where(r => r.Order.Id == order.Id).Select(r => r.DtRide!.Value).ToList();
+        await RunJob(w => w.CreateConstOrderRides(CancellationToken.None), () => Days().Count >= daysLeft);
+
+        var days = Days();
+        Assert.Equal(daysLeft, days.Count);
+        Assert.Equal(days.Count, days.Distinct().Count());
+    }
+
+    [Fact]
+    public async Task CreateTicketsJob_MakesTodaysTaskOfADailyCycleForEachContractor_NotOfAWeeklyOneOffItsDay()
+    {
+        var worker = new Employee { Login = "cycle", LastName = "Орлова", FirstName = "Вера", IsActive = true };
+        var daily = new TicketCycle(worker) { Name = "Сверка касс", Schedule = new Schedule { ScheduleType = ScheduleType.Day, EveryDayInterval = 1 } };
+        daily.Contractors.Add(worker);
+        var offDay = (int)DateTime.UtcNow.AddDays(1).DayOfWeek;
+        var weekly = new TicketCycle(worker)
+        {
+            Name = "Отчет", Schedule = new Schedule { ScheduleType = ScheduleType.Week, EveryWeekInterval = 1, EveryWeekDaysOfWeek = $"{offDay}" }
+        };
+        weekly.Contractors.Add(worker);
+        await factory.Seed(worker, daily, weekly);
+
+        List<int?> Made(int cycleId) => factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession()
+            .Query<Ticket>().Where(t => t.Template.Id == cycleId).Select(t => t.ResponsibleId).ToList();
+        await RunJob(w => w.CreateTickets(CancellationToken.None), () => Made(daily.Id).Count > 0);
+
+        Assert.Equal(new int?[] { worker.Id }, Made(daily.Id));
+        Assert.Empty(Made(weekly.Id));
+    }
 }
+

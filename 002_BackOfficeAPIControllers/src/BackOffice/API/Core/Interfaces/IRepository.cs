@@ -19,6 +19,26 @@ public interface IRepository<T> where T : BaseModel
     /// <summary> The records that match the predicate. </summary>
     IQueryable<T> Query(System.Linq.Expressions.Expression<Func<T, bool>> predicate) => Query().Where(predicate);
     Task<bool> ExistsAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// The records that match the predicate (all of them without one), in the order given; the extension names the
+    /// related types read with them, which the request's session loads as they are read. A predicate the database
+    /// cannot run is run over the records read.
+    /// </summary>
+    async Task<List<T>> FindAsync(Expression<Func<T, bool>> predicate, Func<IQueryable<T>, IOrderedQueryable<T>> orderBy = null,
+        Extension<T> extension = null, CancellationToken cancellationToken = default)
+    {
+        var query = predicate == null ? Query() : Query().Where(predicate);
+        try
+        {
+            return await NHibernate.Linq.LinqExtensionMethods.ToListAsync(orderBy == null ? query : orderBy(query), cancellationToken);
+        }
+        catch (NotSupportedException)
+        {
+            var all = (await NHibernate.Linq.LinqExtensionMethods.ToListAsync(Query(), cancellationToken)).Where(predicate!.Compile()).AsQueryable();
+            return (orderBy == null ? all : orderBy(all)).ToList();
+        }
+    }
     /// <summary>
     /// The records that match the condition.
     /// </summary>

@@ -15,6 +15,8 @@ public class BaseDealMap : BaseMap<BaseDeal>
         Property(x => x.DealType);
         ManyToOne(x => x.City);
         ManyToOne(x => x.WayType);
+        // The same column as WayType.
+        ReadOnlyProperty(x => x.WayTypeId);
         ManyToOne(x => x.PipelineStatus);
         Property(x => x.DealDate);
         Property(x => x.Price);

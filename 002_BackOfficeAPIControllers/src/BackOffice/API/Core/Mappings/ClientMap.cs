@@ -10,6 +10,12 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.Name);
         Property(x => x.Username);
         ManyToOne(x => x.DeliveryManager);
+        Property(x => x.SalesManagerId, m =>
+        {
+            m.Column("delivery_manager_id");
+            m.Insert(false);
+            m.Update(false);
+        });
         Property(x => x.FuelPrice);
         Property(x => x.RateTwo);
         Property(x => x.IsOur);

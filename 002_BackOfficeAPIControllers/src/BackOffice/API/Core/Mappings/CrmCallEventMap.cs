@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
@@ -26,5 +27,12 @@ public class CrmCallEventMap : JoinedSubclassMapping<CrmCallEvent>
         });
         Property(x => x.Duration);
         Property(x => x.DealTime);
+        Property(x => x.Status);
+        Property(x => x.AnsweredNumber);
+        Bag(x => x.ContactInfos, c =>
+        {
+            c.Table("crm_call_event_contact_info");
+            c.Key(k => k.Column("crm_call_event_id"));
+        }, r => r.ManyToMany(m => m.Column("contact_info_id")));
     }
 }

@@ -36,6 +36,8 @@ public class LeadMap : BaseMap<Lead>
         ReadOnlyProperty(x => x.PipelineStatusId);
         ManyToOne(x => x.LeadAcquisitionChannel);
         ManyToOne(x => x.LeadProductionMethod);
+        // The same column as LeadProductionMethod.
+        ReadOnlyProperty(x => x.LeadProductionMethodId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         // The same column as CreatedBy.

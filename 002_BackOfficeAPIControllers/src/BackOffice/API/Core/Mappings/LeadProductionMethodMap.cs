@@ -18,5 +18,7 @@ public class LeadProductionMethodMap : BaseReferenceMap<LeadProductionMethod>
         Property(x => x.IsGroup);
         Property(x => x.Description);
         Property(x => x.IsManuallyAvailable);
+        Property(x => x.IsMarketing);
+        Property(x => x.IsCold);
     }
 }

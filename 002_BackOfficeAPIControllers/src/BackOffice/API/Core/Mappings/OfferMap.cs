@@ -16,6 +16,8 @@ public class OfferMap : BaseMap<Offer>
         ReadOnlyProperty(x => x.RouteUnitId);
         Property(x => x.Price);
         ManyToOne(x => x.Responsible);
+        // The same column as Responsible.
+        ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.Cluster);
         Property(x => x.CreatedOn);
         Property(x => x.Method);

@@ -7,6 +7,9 @@ public class TenderMap : BaseMap<Tender>
     public TenderMap() : base("tender")
     {
         Property(x => x.CreatedOn);
+        ManyToOne(x => x.Responsible);
+        // The same column as Responsible.
+        ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.PipelineStatus);
         // The same column as PipelineStatus.
         ReadOnlyProperty(x => x.PipelineStatusId);

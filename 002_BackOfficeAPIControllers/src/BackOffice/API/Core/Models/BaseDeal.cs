@@ -29,6 +29,8 @@ public class BaseDeal : BaseModel, IHasPipeline
     /// <summary> Категория заказа. </summary>
     public virtual TransportWayType WayType { get; set; }
 
+    public virtual int? WayTypeId { get; set; }
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     /// <summary> Дата предполагаемого заказа. </summary>

@@ -34,6 +34,11 @@ public class BaseTicket : BaseReferenceModel, ITicketComments, IHasPipeline
 
     public virtual DateTime DtEnd { get; set; }
 
+    /// <summary>
+    /// The ticket's deadline: its end date.
+    /// </summary>
+    public virtual DateTime DeadLine => DtEnd;
+
     public virtual TicketStatus Status { get; set; }
 
     public virtual TicketType TicketType { get; set; }

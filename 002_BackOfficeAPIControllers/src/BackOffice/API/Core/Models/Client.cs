@@ -14,6 +14,11 @@ public class Client : BaseModel
     public virtual Employee DeliveryManager { get; set; }
 
     /// <summary>
+    /// The client's sales manager: its delivery manager's id (the same column).
+    /// </summary>
+    public virtual int? SalesManagerId { get; set; }
+
+    /// <summary>
     /// The carrier's fuel price per litre and its rate two (the litres its rate counts), read by the cabinet's reduced rate.
     /// </summary>
     public virtual decimal? FuelPrice { get; set; }

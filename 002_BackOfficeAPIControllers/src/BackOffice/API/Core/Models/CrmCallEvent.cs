@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -35,4 +37,24 @@ public class CrmCallEvent : CrmBaseEvent
     /// The conversation itself: the call's length less its dialling.
     /// </summary>
     public virtual TimeSpan TalkTime => TimeSpan.FromSeconds(Duration - DealTime);
+
+    /// <summary>
+    /// The talk time in whole seconds.
+    /// </summary>
+    public virtual int TalkTimeSeconds => Duration - DealTime;
+
+    /// <summary>
+    /// How the call ended (answered, busy, no answer ...).
+    /// </summary>
+    public virtual CallDisposition Status { get; set; }
+
+    /// <summary>
+    /// The number that was called.
+    /// </summary>
+    public virtual string AnsweredNumber { get; set; }
+
+    /// <summary>
+    /// The contacts' phone records the call's numbers belong to.
+    /// </summary>
+    public virtual ICollection<ContactInfo> ContactInfos { get; set; } = new List<ContactInfo>();
 }

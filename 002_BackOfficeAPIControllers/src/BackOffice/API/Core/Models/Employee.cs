@@ -60,6 +60,8 @@ public class Employee : BaseModel
 
     public virtual string MiddleName { get; set; }
 
+    public virtual string Patronymic => MiddleName;
+
     public virtual DateTime? Birth { get; set; }
 
     public virtual string Phone { get; set; }

@@ -60,6 +60,8 @@ public class Lead : BaseLead, IHasPipeline
 
     public virtual LeadProductionMethod LeadProductionMethod { get; set; }
 
+    public virtual int? LeadProductionMethodId { get; set; }
+
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
 
     public virtual Employee CreatedBy { get; set; }

@@ -19,4 +19,11 @@ public class LeadProductionMethod : BaseReferenceModel
     /// Выбор менеджеру: whether a manager may pick the method by hand.
     /// </summary>
     public virtual bool? IsManuallyAvailable { get; set; }
+
+    /// <summary>
+    /// Marketing methods (leads that came by advertising) and cold ones (leads the managers made by calling).
+    /// </summary>
+    public virtual bool IsMarketing { get; set; }
+
+    public virtual bool IsCold { get; set; }
 }

@@ -27,6 +27,8 @@ public class Offer : BaseModel
     /// <summary> Who made the offer. </summary>
     public virtual Employee Responsible { get; set; }
 
+    public virtual int? ResponsibleId { get; set; }
+
     public virtual ClusterTransportVehicle Cluster { get; set; }
 
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;

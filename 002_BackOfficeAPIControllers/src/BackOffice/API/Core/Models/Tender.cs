@@ -4,6 +4,10 @@ namespace BackOffice.API.Core.Models;
 
 public class Tender : BaseModel, IHasPipeline
 {
+    public virtual Employee Responsible { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
+
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
 
     public virtual PipelineStatus PipelineStatus { get; set; }

@@ -1,8 +1,10 @@
 using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Enums;
+using Hangfire;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using NHibernate.Linq;
@@ -210,11 +212,8 @@ public partial class HangfireWrapper
     public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "no file says what is cleaned");
     public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "no file gives which records make a CRM incident");
     public Task CoverOrdersWithInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CoverOrdersWithInvoices), "the order and invoice families' cover rules");
-    public Task CreateConstOrderRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateConstOrderRides), "the const order family's ride templates rule");
-    public Task CreateTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTickets), "ticket templates hold no schedule");
     public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "the pipeline rules of the deal family");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
-    public Task CreateSlackTicketCostReportTask() => NotYetBuilt(nameof(CreateSlackTicketCostReportTask), "the Slack ticket cost report");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
     public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
@@ -226,7 +225,6 @@ public partial class HangfireWrapper
     public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "the entering metric's records");
     public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketForOrder), "no file gives which orders make a quick ticket");
     public Task AutomaticSettingStatusesForDomains(CancellationToken cancellationToken) => NotYetBuilt(nameof(AutomaticSettingStatusesForDomains), "no file gives a domain's statuses");
-    public Task ChangeContractStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(ChangeContractStatuses), "no file names the contract status an ended contract takes");
     public Task CoverInvoiceByOem(CancellationToken cancellationToken) => NotYetBuilt(nameof(CoverInvoiceByOem), "the finance documents family's cover rules");
     public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
     public Task CreateQuickTicketsForTenders(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTenders), "no file gives which tenders make a quick ticket");
@@ -245,7 +243,6 @@ public partial class HangfireWrapper
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
-    public Task UncoveredInvoicesReminder(CancellationToken cancellationToken) => NotYetBuilt(nameof(UncoveredInvoicesReminder), "the finance documents family's cover rules");
     public Task PlanCreateLeadTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(PlanCreateLeadTickets), "no file gives the lead-making tickets' plan");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
     public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "the recruitment funnel metrics");
@@ -279,6 +276,161 @@ public partial class HangfireWrapper
                 $"@{payment.SlackLogin} контрольная оплата №{payment.Id} «{payment.Purpose}» не оплачена: {payment.Paid ?? 0:n2} из {payment.AmountMoney:n2}, срок был {payment.PlanDueDate:dd.MM.yyyy}",
                 cancellationToken);
         }
+    }
+
+    /// <summary>
+    /// Creates the const orders' rides for the rest of the month: one a day on each day a const route unit of the
+    /// order's route pack runs, where the order has no ride that day yet (as rides created by date are). Failed orders
+    /// get none.
+    /// </summary>
+    public async Task CreateConstOrderRides(CancellationToken cancellationToken)
+    {
+        const int failedOrderStatusId = 7;
+        var today = DateTime.UtcNow.Date;
+        var orders = await services.GetRequiredService<IRepository<BaseOrder>>().Query()
+            .Where(o => o.OrderType == OrderType.Const && o.RoutePack != null
+                        && (o.PipelineStatusId == null || o.PipelineStatusId != failedOrderStatusId))
+            .ToListAsync(cancellationToken);
+        var constOrderHelper = services.GetRequiredService<IConstOrderHelper>();
+        var rideHelper = services.GetRequiredService<IRideHelper>();
+        foreach (var order in orders)
+        {
+            var days = order.RoutePack.RouteUnits.OfType<ConstRouteUnit>()
+                .SelectMany(u => constOrderHelper.GetGeneratedRideDates(u, today))
+                .Distinct()
+                .Where(day => !order.Producers.Any(r => r.DtRide?.Date == day))
+                .OrderBy(day => day)
+                .ToList();
+            foreach (var day in days)
+            {
+                await rideHelper.CreateDefaultRide(order, day, order.ServiceManager, null);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Marks as expired (contract status 3) each limited contract whose end date has passed; the contract card takes
+    /// an expired contract whose end date moves ahead back to executed.
+    /// </summary>
+    public async Task ChangeContractStatuses(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var expiredId = (int)ContractStatusEnum.Expired;
+        var contracts = await services.GetRequiredService<IRepository<Contract>>().Query()
+            .Where(c => !c.Unlimited && c.EndDate != null && c.EndDate < today && (c.StatusId == null || c.StatusId != expiredId))
+            .ToListAsync(cancellationToken);
+        if (contracts.Count == 0)
+        {
+            return;
+        }
+
+        var expired = await services.GetRequiredService<IRepository<ContractStatus>>().LoadAsync(expiredId, cancellationToken);
+        foreach (var contract in contracts)
+        {
+            contract.Status = expired;
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Reminds in Slack the responsible of each invoice not yet spread over orders in full: its sum less what its order
+    /// links take.
+    /// </summary>
+    public async Task UncoveredInvoicesReminder(CancellationToken cancellationToken)
+    {
+        var invoices = await services.GetRequiredService<IRepository<Invoice>>().Query()
+            .Where(i => !i.IsDeleted && i.Responsible != null)
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var invoice in invoices.Where(i => i.RemainsForOrdersNormalized > 0m))
+        {
+            await slack.SendMessageAsync(
+                $"@{invoice.Responsible.SlackLogin} счет №{invoice.Name} от {invoice.InvoiceDate:dd.MM.yyyy} не распределен по заказам: осталось {invoice.RemainsForOrdersNormalized:n2} из {invoice.Sum:n2}",
+                cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// Queues the day's ticket cost report of each active employee who asked for it, at the minute their schedule ends
+    /// in their own time zone (as leaving work does).
+    /// </summary>
+    public async Task CreateSlackTicketCostReportTask()
+    {
+        var now = DateTime.UtcNow;
+        var employees = await services.GetRequiredService<IRepository<Employee>>().Query()
+            .Where(e => e.IsActive && e.SendTicketCostsReport && e.MainScheduleEnd != null)
+            .Select(e => new { e.Id, e.Utc, e.MainScheduleEnd })
+            .ToListAsync();
+        var jobs = services.GetRequiredService<IBackgroundJobClient>();
+        foreach (var employee in employees)
+        {
+            var local = now.AddHours(employee.Utc);
+            if (local.Hour == employee.MainScheduleEnd!.Value.Hour && local.Minute == employee.MainScheduleEnd.Value.Minute)
+            {
+                var id = employee.Id;
+                jobs.Enqueue<HangfireWrapper>(w => w.SendSlackTicketCostReportEmployee(id, CancellationToken.None));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Makes today's tasks of each cycle whose schedule falls on today (one a contractor, as a template makes them),
+    /// once a day: a cycle that has today's tasks gets no more.
+    /// </summary>
+    public async Task CreateTickets(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var cycles = await services.GetRequiredService<IRepository<TicketCycle>>().Query()
+            .Where(c => c.Schedule != null)
+            .ToListAsync(cancellationToken);
+        var tickets = services.GetRequiredService<IRepository<Ticket>>();
+        var ticketHelper = services.GetRequiredService<ITicketHelper>();
+        foreach (var cycle in cycles.Where(c => IsDue(c.Schedule, c.CreatedOn.Date, today)))
+        {
+            if (await tickets.Query().AnyAsync(t => t.Template.Id == cycle.Id && t.DtStart >= today && t.DtStart < today.AddDays(1), cancellationToken))
+            {
+                continue;
+            }
+
+            foreach (var ticket in await ticketHelper.CreateTicketsByTemplate(cycle, today, cycle.Initiator ?? cycle.CreatedBy))
+            {
+                await tickets.SaveAsync(ticket, cancellationToken);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Whether a schedule begun on the start day falls on the day: every N days (working days only when asked), every N
+    /// weeks on its days of the week, every N months or quarters on the start's day of the month (counted from the
+    /// month's end when asked), or yearly on its date.
+    /// </summary>
+    private static bool IsDue(Schedule schedule, DateTime start, DateTime day)
+    {
+        if (day < start)
+        {
+            return false;
+        }
+
+        var months = (day.Year - start.Year) * 12 + day.Month - start.Month;
+        var sameDayOfMonth = schedule.EveryMonthFromEndOfMonth
+            ? DateTime.DaysInMonth(day.Year, day.Month) - day.Day == DateTime.DaysInMonth(start.Year, start.Month) - start.Day
+            : day.Day == Math.Min(start.Day, DateTime.DaysInMonth(day.Year, day.Month));
+        return schedule.ScheduleType switch
+        {
+            ScheduleType.Day => (day - start).Days % Math.Max(1, schedule.EveryDayInterval) == 0
+                                && !(schedule.EveryDayWorkDays && day.DayOfWeek is DayOfWeek.Saturday or DayOfWeek.Sunday),
+            ScheduleType.Week => (day - start.AddDays(-(((int)start.DayOfWeek + 6) % 7))).Days / 7 % Math.Max(1, schedule.EveryWeekInterval) == 0
+                                 && schedule.EveryWeekDaysOfWeekEnumList.Contains(day.DayOfWeek),
+            ScheduleType.Month => months % Math.Max(1, schedule.EveryMonthInterval) == 0 && sameDayOfMonth,
+            ScheduleType.Quartal => months % (3 * Math.Max(1, schedule.EveryQuarterInterval)) == 0 && sameDayOfMonth,
+            ScheduleType.Year => day.Month == schedule.EveryYearInterval.Month && day.Day == schedule.EveryYearInterval.Day,
+            _ => false
+        };
     }
 
     private ILogger Log() => services.GetRequiredService<ILoggerFactory>().CreateLogger<HangfireWrapper>();
