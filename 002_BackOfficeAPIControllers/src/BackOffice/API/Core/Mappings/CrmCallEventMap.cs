@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 
 namespace BackOffice.API.Core.Mappings;
@@ -54,5 +55,13 @@ public class CrmCallEventMap : JoinedSubclassMapping<CrmCallEvent>
             c.Inverse(true);
             c.Cascade(NHibernate.Mapping.ByCode.Cascade.All);
         }, r => r.OneToMany());
+        // The same rows as the event's ContactData of kind ContactInfo.
+        Bag(x => x.ContactInfos, c =>
+        {
+            c.Table("crm_base_event_contact_data");
+            c.Key(k => k.Column("crm_base_event_id"));
+            c.Where($"entity_type = {(int)Common.Enums.EntityType.ContactInfo}");
+            c.Inverse(true);
+        }, r => r.ManyToMany(m => m.Column("entity_id")));
     }
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -39,7 +41,7 @@ public class CrmCallEvent : CrmBaseEvent
     /// <summary>
     /// Seconds of conversation (the call's length less its dialling).
     /// </summary>
-    public virtual double TalkTimeSeconds => Duration - DealTime;
+    public virtual int TalkTimeSeconds => Duration - DealTime;
 
     public virtual int? EstimationCallId { get; set; }
 
@@ -91,4 +93,9 @@ public class CrmCallEvent : CrmBaseEvent
     /// The ATS's own events of the call, in order.
     /// </summary>
     public virtual IList<AsteriskCallEvent> AsteriskEvents { get; set; } = new List<AsteriskCallEvent>();
+
+    /// <summary>
+    /// The contacts' phone records the call's numbers belong to (its contact data rows of kind ContactInfo).
+    /// </summary>
+    public virtual ICollection<ContactInfo> ContactInfos { get; set; } = new List<ContactInfo>();
 }
