@@ -146,7 +146,7 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
     public async Task<IActionResult> GetRelations(BaseFilterDto filters)
     {
         var units = _projectTemplateUnitRepository.Query().Where(e => e.ProjectTemplate.Id == filters.Id).ToList();
-        return Ok(units);
+        return Ok<List<ProjectTemplateUnitDto>>(units);
     }
 
     [HttpPost]
@@ -177,13 +177,11 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
         if (filters.IsDeleted && !filters.PermissionId.HasValue)
             return BadRequest();
 
-        var units = _projectTemplateUnitRepository.Query().Where(e => e.ProjectTemplate.Id == filters.Id).FetchMany(e => e.TicketTemplate).ThenFetchMany(e => e.Contractors)
-            .FetchMany(e => e.Previous).Select(e => e.TicketTemplate)
+        var units = _projectTemplateUnitRepository.Query().Where(e => e.ProjectTemplate.Id == filters.Id).Select(e => e.TicketTemplate)
             .Where(e => !e.IsDeleted)
             .ToList();
 
-        var filtered = _projectTemplateRepository.Query().Where(e => e.Id == filters.Id && !e.IsDeleted)
-            .FetchMany(e => e.CustomizedFields).ThenFetch(e => e.Initiator).ThenFetchMany(e => e.Contractors);
+        var filtered = _projectTemplateRepository.Query().Where(e => e.Id == filters.Id && !e.IsDeleted);
 
         var templateFields = filtered.FirstOrDefault();
 
@@ -222,14 +220,12 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
     public async Task<IActionResult> CreateProjectWithTickets(ProjectTemplateComboModel model)
     {
         var projectModel = model.MapTo<TicketProject>(Mapper);
-        var projectModelId = await _ticketProjectRepository.SaveAsync(projectModel);
+        var projectModelId = (await _ticketProjectRepository.SaveAsync(projectModel)).Id;
         var projectCustomized = await _projectTemplateRepository.GetByIdAsync(model.ProjectTemplateId);
         var templatesIds = projectCustomized.RelationshipGraph.Select(e => e.TicketTemplate.Id).ToList();
         var employees = _employeeRepository.Query().ToList();
 
         var templateForProject = _projectTemplateUnitRepository.Query()
-                                                               .FetchMany(e => e.TicketTemplate)
-                                                               .ThenFetchMany(e => e.Contractors)
                                                                .Where(e => e.ProjectTemplate.Id == projectCustomized.Id)
                                                                .Select(e => e.TicketTemplate)
                                                                .Where(e => templatesIds.Contains(e.Id))

@@ -12,6 +12,16 @@ namespace Common.DTO {
     /// </summary>
     public int? ParentId { get; set; }
 
+    /// <summary>
+    /// Whether the deleted records are meant.
+    /// </summary>
+    public bool IsDeleted { get; set; }
+
+    /// <summary>
+    /// The permission the caller reads the records under.
+    /// </summary>
+    public int? PermissionId { get; set; }
+
     public static JsonSerializerContext GetContext() {
       return BaseFilterContext.Default;
     }

@@ -14,6 +14,11 @@ public class ProjectTemplateComboModel : BaseDto, Common.Interfaces.IContextSeri
     /// </summary>
     public SimpleDto ProjectTemplate { get; set; }
 
+    /// <summary>
+    ///     The id of <see cref="ProjectTemplate"/>.
+    /// </summary>
+    public int ProjectTemplateId => ProjectTemplate?.Id ?? 0;
+
 
     /// <summary>
     ///     The date when the project should start.

@@ -13,6 +13,11 @@ public class TicketTemplateForProjectTransportDto : BaseDto, IContextSerializabl
 	public List<TicketTemplateForGridDto> Items { get; set; } = new List<TicketTemplateForGridDto>();
 	public int ContractorForecastCostsSum { get; set; }
 
+	/// <summary>
+	/// The project template's task templates, with the contractors and initiator the project template sets for them.
+	/// </summary>
+	public List<TicketTemplateDto> Units { get; set; } = new List<TicketTemplateDto>();
+
 	public static JsonSerializerContext GetContext()
 	{
 		// Returns the shared source-generated context instance.

@@ -903,6 +903,9 @@ public enum EntityType
     /// <summary> The file card's name for a transport model. </summary>
     TransportVehicleModel = TransportModel,
 
+    /// <summary> The project template's name for a project. </summary>
+    Project = TicketProject,
+
     /// <summary> No kind of record: the same as Undef. </summary>
     NotSet = Undef,
 }

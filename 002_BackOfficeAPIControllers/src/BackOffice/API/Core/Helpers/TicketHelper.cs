@@ -20,6 +20,7 @@ public class TicketHelper(
     IRepository<Department> departmentRepository,
     IRepository<Models.PipelineStatus> pipelineStatusRepository,
     IRepository<TicketStatusLog> ticketStatusLogRepository,
+    IRepository<TicketTemplate> ticketTemplateRepository,
     IPipelineStatusHelper pipelineStatusHelper,
     ITicketEmailHelper ticketEmailHelper,
     ISlackApiService slackApiService,
@@ -258,6 +259,28 @@ public class TicketHelper(
                 Observers = template.Observers.ToHashSet()
             };
             tickets.Add(ticket);
+        }
+
+        return tickets;
+    }
+
+    public async Task<List<Ticket>> CreateTicketFromTemplate(TicketTemplate template, TicketProject project)
+    {
+        // Its people are read while it is in the session; then it leaves it, so the changes made to the copy stay unsaved.
+        await NHibernate.NHibernateUtil.InitializeAsync(template.Contractors);
+        await NHibernate.NHibernateUtil.InitializeAsync(template.Observers);
+        await NHibernate.NHibernateUtil.InitializeAsync(template.TicketProjects);
+        // A proxy's id is the altered one: the entity it stands for is evicted.
+        await ticketTemplateRepository.EvictAsync(template is NHibernate.Proxy.INHibernateProxy proxy
+            ? (TicketTemplate)proxy.HibernateLazyInitializer.GetImplementation()
+            : template);
+
+        var tickets = await CreateTicketsByTemplate(template, project.StartDate ?? DateTime.UtcNow, template.Initiator ?? project.CreatedBy ?? project.Responsible);
+        foreach (var ticket in tickets)
+        {
+            ticket.Template = null;
+            ticket.TicketProjects = new List<TicketProject> { template.Project ?? project };
+            await ticketRepository.SaveAsync(ticket);
         }
 
         return tickets;

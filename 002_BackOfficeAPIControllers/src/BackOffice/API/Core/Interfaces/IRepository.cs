@@ -39,6 +39,10 @@ public interface IRepository<T> where T : BaseModel
     Task<T> AddAsync(T entity, CancellationToken cancellationToken = default);
     Task<T> SaveAsync(T model, CancellationToken cancellationToken = default);
     Task<T> UpdateAsync(T model, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// Updates each of the entities.
+    /// </summary>
+    Task UpdateBatchAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
     Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
     /// <summary>

@@ -15,6 +15,7 @@ public class BaseTicketTemplateMap : BaseReferenceMap<BaseTicketTemplate>
         Property(x => x.TemplateType);
         ManyToOne(x => x.Enabled);
         ReadOnlyProperty(x => x.EnabledId);
+        Property(x => x.IsDeleted, m => m.Formula($"(coalesce(enabled_id, 0) = {(int)Common.Enums.ActivityEnum.Disabled})"));
         Set(x => x.Contractors, c =>
         {
             c.Table("ticket_template_contractor");

@@ -18,6 +18,11 @@ public class BaseTicketTemplate : BaseReferenceModel, ITicketComments
 
     public virtual int? EnabledId { get; set; }
 
+    /// <summary>
+    /// Deleted is disabled (read from <see cref="Enabled"/>).
+    /// </summary>
+    public virtual bool IsDeleted { get; set; }
+
     public virtual ICollection<TicketProject> TicketProjects { get; set; } = new HashSet<TicketProject>();
 
     public override string EntityUrl => $"/EditTicketTemplate/{Id}";

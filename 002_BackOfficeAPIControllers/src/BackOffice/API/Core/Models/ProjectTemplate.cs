@@ -1,3 +1,5 @@
+using Common.DTO;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -16,4 +18,35 @@ public class ProjectTemplate : BaseReferenceModel
     public virtual TicketProjectType TicketProjectType { get; set; }
 
     public virtual ActivityModel Enabled { get; set; }
+
+    /// <summary>
+    /// Deleted is disabled (read from <see cref="Enabled"/>).
+    /// </summary>
+    public virtual bool IsDeleted { get; set; }
+
+    /// <summary>
+    /// Its task templates and the order between them.
+    /// </summary>
+    public virtual ICollection<ProjectTemplateUnit> RelationshipGraph { get; set; } = new HashSet<ProjectTemplateUnit>();
+
+    /// <summary>
+    /// The same units as <see cref="RelationshipGraph"/>.
+    /// </summary>
+    public virtual ICollection<ProjectTemplateUnit> Units => RelationshipGraph;
+
+    /// <summary>
+    /// The initiator and contractors its task templates get in a project made from it.
+    /// </summary>
+    public virtual IList<TemplateCustomizationDto> CustomizedFields { get; set; } = new List<TemplateCustomizationDto>();
+
+    /// <summary>
+    /// A project made from it takes its owner, users and groups.
+    /// </summary>
+    public virtual bool CustomizeProjectProperties { get; set; }
+
+    public virtual Employee ProjectOwner { get; set; }
+
+    public virtual ICollection<Employee> Users { get; set; } = new HashSet<Employee>();
+
+    public virtual ICollection<ProjectGroup> Groups { get; set; } = new HashSet<ProjectGroup>();
 }

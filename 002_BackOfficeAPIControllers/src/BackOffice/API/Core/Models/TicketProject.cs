@@ -63,6 +63,25 @@ public class TicketProject : BaseReferenceModel
 
     public virtual ICollection<Diagram> Diagrams { get; set; } = new List<Diagram>();
 
+    /// <summary>
+    /// The project template's name for <see cref="Responsible"/>.
+    /// </summary>
+    public virtual Employee ProjectOwner { get => Responsible; set => Responsible = value; }
+
+    /// <summary>
+    /// The project template's name for <see cref="Participants"/>.
+    /// </summary>
+    public virtual ICollection<Employee> Users { get => Participants; set => Participants = value; }
+
+    /// <summary>
+    /// The project template's name for <see cref="ProjectGroup"/>: the project stands in the first of them.
+    /// </summary>
+    public virtual ICollection<ProjectGroup> Groups
+    {
+        get => ProjectGroup == null ? new HashSet<ProjectGroup>() : new HashSet<ProjectGroup> { ProjectGroup };
+        set => ProjectGroup = value?.FirstOrDefault();
+    }
+
     public override string EntityUrl => $"/EditTicketProject/{Id}";
 
     /// <summary>

@@ -48,6 +48,11 @@ public class TicketTemplate : BaseTicketTemplate
 
     public virtual TimeSpan ContractorForecastCosts { get; set; }
 
+    /// <summary>
+    /// The project its task is made for (a project made from a project template); not stored.
+    /// </summary>
+    public virtual TicketProject Project { get; set; }
+
     public virtual ICollection<Employee> Observers { get; set; } = new HashSet<Employee>();
 
     public virtual ICollection<TicketTemplateComment> Comments { get; set; } = new List<TicketTemplateComment>();

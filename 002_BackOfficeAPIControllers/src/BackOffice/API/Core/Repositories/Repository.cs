@@ -55,6 +55,11 @@ public class Repository<T>(ISession session) : IRepository<T> where T : BaseMode
         return entity;
     }
 
+    public async Task UpdateBatchAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+    {
+        foreach (var entity in entities) await Session.UpdateAsync(entity, cancellationToken);
+    }
+
     public Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
     {
         return Session.DeleteAsync(entity, cancellationToken);

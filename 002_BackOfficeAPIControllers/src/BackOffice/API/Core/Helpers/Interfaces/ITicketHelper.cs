@@ -41,5 +41,11 @@ public interface ITicketHelper
     /// </summary>
     Task<List<Ticket>> CreateTicketsByTemplate(TicketTemplate template, DateTime date, Employee initiator, List<Employee> contractors = null);
 
+    /// <summary>
+    /// The project's tasks made from a copy of a template (its id cleared, its people set by the project template): one
+    /// for each contractor, in the project, from the project's start; saved. The copy itself is not stored.
+    /// </summary>
+    Task<List<Ticket>> CreateTicketFromTemplate(TicketTemplate template, TicketProject project);
+
     Task<Ticket> Update(Ticket newTicket, Ticket ticket, TicketDto dto, Ticket old, Employee employee);
 }
