@@ -330,7 +330,6 @@ public static partial class EntityTypeExtensions
                 "TicketOffsetTemplate" => true,
                 "PostRequests" => true,
                 "CallEstimation" => true,
-                "IncidentRouting" => true,
                 _ => false
             };
     }

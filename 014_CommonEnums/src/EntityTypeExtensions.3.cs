@@ -1021,10 +1021,6 @@ public static partial class EntityTypeExtensions
                 value = EntityType.CallEstimation;
                 return true;
 
-            case nameof(EntityType.IncidentRouting):
-                value = EntityType.IncidentRouting;
-                return true;
-
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1663,11 +1663,6 @@ public static partial class EntityTypeExtensions
             result = EntityType.CallEstimation;
             return true;
         }
-        if (toLower.Equals("IncidentRouting".AsSpan(), StringComparison.OrdinalIgnoreCase))
-        {
-            result = EntityType.IncidentRouting;
-            return true;
-        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

@@ -1914,11 +1914,6 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.CallEstimation;
 		    return true;
 	    }
-	    if (name.Equals("IncidentRouting".AsSpan(), StringComparison.Ordinal))
-	    {
-		    result = EntityType.IncidentRouting;
-		    return true;
-	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 189;
+        public const int Length = 188;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -208,7 +208,6 @@ namespace Common.Enums
                 EntityType.TicketOffsetTemplate => "Шаблон задачи со смещением",
                 EntityType.PostRequests => "Заявки по должностям",
                 EntityType.CallEstimation => "Оценка звонка",
-                EntityType.IncidentRouting => "Область инцидента",
                 _ => value.ToString(),
             };
         }
@@ -410,7 +409,6 @@ namespace Common.Enums
                 EntityType.TicketOffsetTemplate => true,
                 EntityType.PostRequests => true,
                 EntityType.CallEstimation => true,
-                EntityType.IncidentRouting => true,
                 _ => false,
             };
         }
