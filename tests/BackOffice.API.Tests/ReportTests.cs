@@ -359,11 +359,17 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var manager = new Employee { Login = "dm", LastName = "Иванов", FirstName = "Петр", MiddleName = "Ильич", IsActive = true };
         var contact = new Contact { Surname = "Клиентов", CreatedOn = now };
         var phone = new ContactInfo { ContactEntity = contact, ContactData = "79001112233", CreatedOn = now };
-        CrmCallEvent Call(CallDisposition status, int duration, int daysAgo = 0) => new()
+        await factory.Seed(manager, contact, phone);
+        CrmCallEvent Call(CallDisposition status, int duration, int daysAgo = 0)
         {
-            InitiatorEmployee = manager, Status = status, Duration = duration, DealTime = 10, AnsweredNumber = "79001112233",
-            CreatedOn = now.AddDays(-daysAgo), ContactInfos = { phone }
-        };
+            var call = new CrmCallEvent
+            {
+                InitiatorEmployee = manager, Status = status, Duration = duration, DealTime = 10, AnsweredNumber = "79001112233",
+                CreatedOn = now.AddDays(-daysAgo)
+            };
+            call.ContactData.Add(new CrmBaseEventContactData { CrmBaseEvent = call, EntityType = EntityType.ContactInfo, EntityId = phone.Id });
+            return call;
+        }
         var marketing = new LeadProductionMethod { Name = "Сайт", IsMarketing = true };
         var cold = new LeadProductionMethod { Name = "Обзвон", IsCold = true };
         Lead NewLead(LeadProductionMethod method, int daysAgo = 0) => new()
@@ -371,7 +377,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
             Responsible = manager, LeadProductionMethod = method, PipelineStatus = new PipelineStatus { Id = 512 }, CreatedOn = now.AddDays(-daysAgo)
         };
         var order = new Order { CreatedBy = manager, OrderType = OrderType.Order, CreatedOn = now };
-        await factory.Seed(manager, contact, phone, Call(CallDisposition.ANSWERED, 100), Call(CallDisposition.BUSY, 15),
+        await factory.Seed(Call(CallDisposition.ANSWERED, 100), Call(CallDisposition.BUSY, 15),
             Call(CallDisposition.ANSWERED, 300, 40), marketing, cold, NewLead(marketing), NewLead(cold), NewLead(cold, 40),
             new Offer { Responsible = manager, CreatedOn = now }, new Tender { Responsible = manager, CreatedOn = now },
             order, new Ride { Order = order, ProducerPrice = 1000, ProducerPriceClean = 700 });
