@@ -2,9 +2,13 @@ using AutoMapper.QueryableExtensions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
+#if false // namespaces no built part holds, and nothing in this piece uses them
 using BackOffice.API.Core.Repositories.Interfaces;
+#endif
 using BackOffice.API.Core.Services.Interfaces;
+#if false // as above
 using BackOffice.API.Core.Models.FilterModels;
+#endif
 using Common;
 using Common.DTO;
 using Common.DTO.Code;
@@ -26,7 +30,8 @@ namespace BackOffice.API.Controllers
     /// </summary>
     public partial class OrderExpendMoneyController : BaseController
     {
-        [HttpGet]
+        // No route of its own: .cs's POST forPaymentOrder/{id} answers through it.
+        [NonAction]
         [ProducesResponseType(typeof(OrderExpendMoneyForPaymentOrderDto), StatusCodes.Status200OK)]
         public async Task<IActionResult> CreateForPaymentOrderByOrderExpendMoney(int id)
         {
@@ -58,7 +63,7 @@ namespace BackOffice.API.Controllers
             var paymentOrder = entity.MapTo<OrderExpendMoneyForPaymentOrderDto>(Mapper);
 
             // The rate is the payer company's rate in force on the due date.
-            var ndsRate = await _changingRequsiteLegalEntityHelper.GetNdsRateByDate(entity.OurPayerLegalEntity, entity.DueDate);
+            var ndsRate = await _changingRequsiteLegalEntityHelper.GetNdsRateByDate(entity.OurPayerLegalEntity, entity.DueDate ?? DateTime.Today);
             // VAT is computed on the amount not yet covered by payment orders, not on the full
             // AmountMoney.
             paymentOrder.Purpose = _finHelper.GetPurpose(paymentOrder.UndistributedByPaymentOrder, _finHelper.GetAmountNDS(paymentOrder.UndistributedByPaymentOrder, ndsRate), paymentOrder.Purpose);
@@ -81,6 +86,7 @@ namespace BackOffice.API.Controllers
             return Ok(paymentOrder);
         }
 
+#if false // a repeat of .cs's GetPlanDueDateHistory (route PlanDueDateHistory), which is built
         /// <summary>
         /// Список истории плановых дат
         /// </summary>
@@ -111,5 +117,6 @@ namespace BackOffice.API.Controllers
             // Returns the requested page together with the total count across all pages.
             return Ok<List<OrderExpendMoneyPlanDueDateHistoryDto>>(data.Data, data.Total);
         }
+#endif
     }
 }

@@ -360,16 +360,11 @@ public partial class OrderExpendMoneyController : BaseController
 
     [HttpPost]
     [Route("forPaymentOrder/{id}")]
-    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
+    [ProducesResponseType(typeof(ApiResponse<OrderExpendMoneyForPaymentOrderDto>), 200)]
     public async Task<IActionResult> GetForPaymentOrder(int id)
     {
-        OrderExpendMoneyFilterDto filter = new();
-
-        T1021SubfuncDto employeeFrcs =
-            await _employeeService.GetEmployeeSubfuncDtoBySubFunction(SUB_FUNC_FPU_FRCS, CancellationToken.None);
-        filter.FrcIds = employeeFrcs.ObjIdItems;
-
-        return Ok(await _orderExpendMoneyHelper.GetOrderExpendMoneys(filter, false));
+        // A payment order's prefill from this control payment (.5).
+        return await CreateForPaymentOrderByOrderExpendMoney(id);
     }
 
     [HttpPost]

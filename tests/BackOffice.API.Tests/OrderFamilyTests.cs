@@ -410,4 +410,35 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new DateTime(2026, 5, 20), row["actPlannedSignDate"]!.GetValue<DateTime>());
         Assert.Equal((int)global::Common.Enums.DocumentType.Invoice, row["documentType"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task OrderExpendMoney_ForPaymentOrder_TheUncoveredSumWithItsVatAndTheYearsNextNumber()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var ourEntity = new LegalEntity { Name = "ООО Плательщик", Client = our, AccountType = AccountType.Osn };
+        var supplier = new Client { Name = "Получатель" };
+        var supplierEntity = new LegalEntity { Name = "ООО Получатель", Client = supplier };
+        var oem = new OrderExpendMoney
+        {
+            OurPayerLegalEntity = ourEntity, RecipientLegalEntity = supplierEntity, AmountMoney = 1200, DueDate = new DateTime(2026, 3, 20), Purpose = "Оплата по счёту С-1"
+        };
+        await factory.Seed(our, ourEntity, supplier, supplierEntity, new NdsRate { Name = "НДС 20% к платежам", Rate = 20 },
+            new ChangingRequisiteLegalEntity { LegalEntity = ourEntity, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "НДС 20% к платежам", BeginningDate = new DateTime(2024, 1, 1) },
+            oem, new PaymentOrder { FoundationDocument = oem, OurLegalEntity = ourEntity, DocumentAmount = 600, Number = "7", CreatedOn = DateTime.UtcNow },
+            new PaymentOrder { OurLegalEntity = ourEntity, Number = "12", CreatedOn = DateTime.UtcNow });
+        var http = await factory.SignedInClient();
+
+        // 600 of 1200 is still uncovered; 20% VAT included in it is 100; this payer's highest number this year is 12.
+        var dto = await ApiFactory.Data(await http.PostAsync($"api/OrderExpendMoney/forPaymentOrder/{oem.Id}", null));
+        Assert.Equal(supplierEntity.Id, dto["recipientLegalEntityId"]!.GetValue<int>());
+        Assert.Equal(ourEntity.Id, dto["ourPayerLegalEntityId"]!.GetValue<int>());
+        Assert.Equal(600m, dto["undistributedByPaymentOrder"]!.GetValue<decimal>());
+        Assert.Equal("Оплата по счёту С-1 Сумма 600.00, в т.ч. НДС 100.00", dto["purpose"]!.GetValue<string>());
+        Assert.Equal("13", dto["number"]!.GetValue<string>());
+
+        // A control payment without a payer has nothing to prefill.
+        var noPayer = new OrderExpendMoney { RecipientLegalEntity = supplierEntity, AmountMoney = 10 };
+        await factory.Seed(noPayer);
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.PostAsync($"api/OrderExpendMoney/forPaymentOrder/{noPayer.Id}", null)).StatusCode);
+    }
 }

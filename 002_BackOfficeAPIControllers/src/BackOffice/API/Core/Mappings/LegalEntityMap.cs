@@ -20,6 +20,8 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         Property(x => x.NameForPaymentDocsCut);
         // Rows made before the column existed read as false.
         Property(x => x.ConductsItActivity, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        // Rows made before the column existed read as Undefined.
+        Property(x => x.AccountType, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         Set(x => x.BankAccounts, c =>
         {
             c.Table("legal_entity_bank_account_legal_entity");

@@ -45,6 +45,11 @@ public class LegalEntity : BaseReferenceModel
     public virtual bool ConductsItActivity { get; set; }
 
     /// <summary>
+    /// Система налогообложения (ОСН, УСН).
+    /// </summary>
+    public virtual Common.Enums.AccountType AccountType { get; set; }
+
+    /// <summary>
     /// The entity's bank accounts (the accounts' side keeps the links).
     /// </summary>
     public virtual ICollection<LegalEntityBankAccount> BankAccounts { get; set; } = new List<LegalEntityBankAccount>();

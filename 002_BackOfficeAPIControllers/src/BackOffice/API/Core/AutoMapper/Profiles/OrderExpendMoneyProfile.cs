@@ -56,6 +56,13 @@ public class OrderExpendMoneyProfile : Profile
             .ForMember(d => d.PaidCALVIREL, o => o.MapFrom(s => (s.Paid ?? 0m) * (s.Contract == null || s.Contract.Currency == null ? 1m : s.Contract.Currency.NBRCourse ?? 1m)))
             .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.EntityUrl));
 
+        // A payment order's prefill: the payer is on ОСН by its tax system; the number is the controller's.
+        CreateMap<OrderExpendMoney, OrderExpendMoneyForPaymentOrderDto>()
+            .ForMember(d => d.RecipientLegalEntityId, o => o.MapFrom(s => s.RecipientLegalEntityId ?? 0))
+            .ForMember(d => d.OurPayerLegalEntityId, o => o.MapFrom(s => s.OurPayerLegalEntityId ?? 0))
+            .ForMember(d => d.OurPayerLegalEntityIsOsn, o => o.MapFrom(s => s.OurPayerLegalEntity != null && s.OurPayerLegalEntity.AccountType == Common.Enums.AccountType.Osn))
+            .ForMember(d => d.Number, o => o.Ignore());
+
         // The lines of a first search from an invoice: only their amount and date are taken.
         CreateMap<OrderExpendMoneyPreSaveDto, OrderExpendMoney>()
             .ForMember(d => d.Id, o => o.Ignore())
