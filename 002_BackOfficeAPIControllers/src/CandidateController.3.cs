@@ -10,8 +10,8 @@ namespace BackOffice.API.Controllers;
 
 public partial class CandidateController : BaseController
 {
-#if false // not yet built: its projection (CandidateController.4.cs) reads MessageSentViaWaba.Candidate/ChatBotStep, and the ChatBot/ChatBotStep
-          // entities and WabaResultStatus.NotSent are not written
+#if false // not yet built: its projection (CandidateController.4.cs, fpw where this calls GetFilter) reads MessageSentViaWaba.Candidate/ChatBotStep
+          // (ChatBot/ChatBotStep now stand), WabaResultStatus.NotSent, and a WabaResultStatus where the built message's WabaResult is the messenger's text
     [HttpGet]
     [Route("GetCandidateWabaHistory/{id}")]
     [ProducesResponseType(typeof(ApiResponse<List<CandidateWabaHistoryDto>>), 200)]
@@ -65,7 +65,6 @@ public partial class CandidateController : BaseController
         return Ok(true);
     }
 
-#if false // not yet built: ICandidateHelper.SetLeadEmployeeToCandidate distributes candidates among recruiters by a rule no file gives
     /// <summary>
     ///     Распределить кандидата по менеджеру
     /// </summary>
@@ -86,7 +85,6 @@ public partial class CandidateController : BaseController
 
         return Ok(candidate.LeadCandidate?.Id);
     }
-#endif
 
     /// <summary>
     /// Возвращает список кандидатов без назначенного стажёра, с информацией о менеджерах и количестве таких кандидатов

@@ -16,13 +16,13 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System;
-using BackOffice.API.Core.Enums;
 using Common.DTO;
 using Common.Enums;
 using Hangfire;
 using CALVIREL.Common.Extensions;
 using CALVIREL.Common.Services.Interfaces;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -200,7 +200,7 @@ public class EstimationController(IRepository<Estimation> estimationRepository, 
         // Cached estimation data is reset after the writes so later reads see the new score.
         await InvalidateCache();
 
-        return Ok(model);
+        return Ok<EstimationDto>(model);
     }
 
     [HttpGet]

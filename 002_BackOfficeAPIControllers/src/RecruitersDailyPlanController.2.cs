@@ -18,13 +18,9 @@ namespace BackOffice.API.Controllers;
 /// Saves recruiters' daily plans, fills them from open hire plans and reports per-recruiter
 /// dashboard figures for the current and previous month.
 /// </summary>
-public class RecruitersDailyPlanController(
-	IRepository<RecruitersDailyPlan> recruitersDailyPlanRepository,
-	IEmployeeService employeeService) :
+public partial class RecruitersDailyPlanController :
 	BaseDictionaryController<RecruitersDailyPlan, RecruitersDailyPlanDto, RecruitersDailyPlanFilterDto, RecruitersDailyPlanDto>
 {
-	private readonly IRepository<RecruitersDailyPlan> _recruitersDailyPlanRepository = recruitersDailyPlanRepository;
-	private readonly IEmployeeService _employeeService = employeeService;
 
 	[HttpPut]
 	[Route("")]
@@ -47,7 +43,8 @@ public class RecruitersDailyPlanController(
 
 	public override async Task<IActionResult> PostAllFiltered(RecruitersDailyPlanFilterDto filter, CancellationToken cancellationToken)
 	{
-		return Ok(null);
+		// The grid (003's GetFiltered) reads the plans with their facts and totals, which .6 gathers.
+		return await GetWithAggegatesDataCollection(filter, cancellationToken);
 	}
 
 	[HttpPost]

@@ -13,6 +13,15 @@ namespace Common.DTO
         public DateTime? PlanDateTo { get; set; }
         public bool SaveOnlyUniqueValue { get; set; }
 
+        /// <summary>
+        /// The month filled for one recruiter: its year and number, the applications (hire plans) and the kinds of recruitment.
+        /// </summary>
+        public int Year { get; set; }
+        public int MonthNumber { get; set; }
+        public int RecruiterId { get; set; }
+        public List<int> HireIds { get; set; } = new List<int>();
+        public List<int> RecruitersTypes { get; set; } = new List<int>();
+
 
         /// <summary>
         /// Exposes the pre-generated serialization context for this type.

@@ -32,6 +32,13 @@ public enum ContactType
     WhatsApp = 11,
 
     [Description("Телефон (Личный)")]
-    PersonalTelephone = 12
+    PersonalTelephone = 12,
+
+    /// <summary>
+    /// The mobile numbers a WABA bot writes to: the phone and the WhatsApp number (aliases).
+    /// </summary>
+    PhoneMobile = Telephone,
+
+    PhoneMobile2 = WhatsApp
 
 }

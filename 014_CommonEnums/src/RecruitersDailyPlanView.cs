@@ -11,5 +11,10 @@ public enum RecruitersDailyPlanView
     ByDays = 0,
 
     [Description("По неделям")]
-    ByWeek = 1
+    ByWeek = 1,
+
+    /// <summary>
+    /// The name the grid's report reads for the view by weeks: the days of every filtered plan, each week followed by its totals.
+    /// </summary>
+    Daily = ByWeek
 }

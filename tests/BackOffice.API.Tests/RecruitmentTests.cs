@@ -151,4 +151,129 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal((recruiter.Id, 2), (rows.Single()!["id"]!.GetValue<int>(), rows.Single()!["candidatesWithoutTrainee"]!.GetValue<int>()));
     }
+
+    [Fact]
+    public async Task RecruitersDailyPlan_SavedShowsInTheGridWithTheDaysFactsOfTheCandidatesItsRecruiterLeads()
+    {
+        var today = DateTime.Today;
+        var admin = new Employee { Id = factory.AdminId };
+        var other = new Employee { Login = "other", IsActive = true };
+        var application = new ApplicationForRecruitment { CreatedOn = today };
+        var contact = new Contact { Surname = "Ведомый", CreatedOn = today };
+        var phone = new ContactInfo { ContactEntity = contact, ContactData = "79001112233", CreatedOn = today };
+        var led = new Candidate { Name = "Ведомый", ApplicationForRecruitment = application, LeadCandidate = admin, WabaStart = today.AddHours(11), Contact = contact };
+        var foreign = new Candidate { Name = "Чужой", ApplicationForRecruitment = application, LeadCandidate = other, WabaStart = today.AddHours(11) };
+        await factory.Seed(other, application, contact, phone, led, foreign,
+            new Conference { Theme = "Собеседование", Candidate = led, CreatedOn = today.AddHours(9), Start = today.AddHours(15) },
+            new Conference { Theme = "Собеседование", Candidate = foreign, CreatedOn = today.AddHours(9), Start = today.AddHours(16) },
+            new CandidateOffer { Candidate = led, Date = today.AddHours(12) });
+        var call = new CrmCallEvent { EventType = CrmEventType.Call, InitiatorEmployee = admin, CreatedOn = today.AddHours(10) };
+        call.ContactData.Add(new CrmBaseEventContactData { CrmBaseEvent = call, EntityType = EntityType.ContactInfo, EntityId = phone.Id });
+        await factory.Seed(call);
+        var client = await factory.SignedInClient();
+
+        var saved = (await Body(await client.PutAsJsonAsync("api/RecruitersDailyPlan", new { id = 0, planDate = today, recruiterId = factory.AdminId,
+            applicationForRecruitmentId = application.Id, numberOfCalls = 4, numberOfMessagesWaba = 2, interviewsScheduled = 1, interviewConducted = 1, numberOfOffers = 1 })))["data"]!;
+        Assert.NotEmpty(saved["createdByCardUrlLink"]!.GetValue<string>());
+
+        var grid = (await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/Filtered", new { request = Page, columns = Array.Empty<string>() })))["data"]!;
+        // The class's other tests keep their plans in the same database: this plan's row is the one of its application.
+        bool Mine(JsonNode? r) => r!["applicationForRecruitmentId"]?.GetValue<int>() == application.Id;
+        var row = grid["items"]!.AsArray().Single(Mine)!;
+        Assert.Equal((1, 1, 1, 1, 1), (row["numberOfCallsFact"]!.GetValue<int>(), row["numberOfMessagesWabaFact"]!.GetValue<int>(),
+            row["interviewsScheduledFact"]!.GetValue<int>(), row["interviewConductedFact"]!.GetValue<int>(), row["numberOfOffersFact"]!.GetValue<int>()));
+        Assert.Equal((4d, 1, 25, 50), (grid["numberOfCalls"]!.GetValue<double>(), grid["numberOfCallsFact"]!.GetValue<int>(),
+            grid["numberOfCallsPercent"]!.GetValue<int>(), grid["numberOfMessagesWabaPercent"]!.GetValue<int>()));
+
+        // The daily view follows each week's days with a row of the week's totals.
+        var daily = (await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/Filtered",
+            new { request = Page, viewReport = RecruitersDailyPlanView.Daily, columns = Array.Empty<string>() })))["data"]!["items"]!.AsArray();
+        var week = daily.Single(Mine)!["weekNumberNumberFormat"]!.GetValue<string>();
+        var total = daily.Single(r => r!["planDate"] == null && r["weekNumberNumberFormat"]!.GetValue<string>() == week)!;
+        Assert.True(daily.IndexOf(total) > daily.IndexOf(daily.Single(Mine)));
+        Assert.Equal((4d, 1), (total["numberOfCalls"]!.GetValue<double>(), total["numberOfCallsFact"]!.GetValue<int>()));
+    }
+
+    [Fact]
+    public async Task RecruitersDailyPlan_FillMakesAPlanOnEachWorkDayOfTheOpenHirePlansOnce_CheckTellsWhetherTheMonthHasAny()
+    {
+        var month = new DateOnly(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+        var admin = new Employee { Id = factory.AdminId };
+        var post = new HoldingPost { Name = "Водитель" };
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Today, VacantHoldingPost = post, Responsible = admin };
+        var ids = await factory.Seed(post, application,
+            new HirePlanHoldingPost { ApplicationForRecruitment = application, DateFrom = month.AddDays(2), DateTo = month.AddDays(4), NumberOfRecruitment = 3, NumberOfRecruitmentHired = 1 },
+            new WorkDayWorkPlace { Employee = admin, Date = month.AddDays(2) }, new WorkDayWorkPlace { Employee = admin, Date = month.AddDays(4) });
+        var client = await factory.SignedInClient();
+        object Fill(DateOnly m) => new { year = m.Year, monthNumber = m.Month, recruiterId = factory.AdminId, hireIds = new[] { ids[1] } };
+
+        Assert.False((await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/CheckingExistingPlanRoute", Fill(month.AddMonths(-1)))))["data"]!.GetValue<bool>());
+        Assert.True((await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/CheckingExistingPlanRoute", Fill(month))))["data"]!.GetValue<bool>());
+        Assert.True((await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/FillPlanRoute", Fill(month))))["data"]!.GetValue<bool>());
+        Assert.True((await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/FillPlanRoute", Fill(month))))["data"]!.GetValue<bool>());
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var plans = await session.Query<RecruitersDailyPlan>().OrderBy(p => p.PlanDate).ToListAsync();
+        Assert.Equal(new DateOnly?[] { month.AddDays(2), month.AddDays(4) }, plans.Select(p => p.PlanDate));
+        Assert.All(plans, p => Assert.Equal((factory.AdminId, ids[1], "Водитель"), (p.RecruiterId!.Value, p.ApplicationForRecruitmentId!.Value, p.OKRecruiterTitle)));
+    }
+
+    [Fact]
+    public async Task RecruitersDailyPlan_InformLineSumsTodaysPlansAndRatesEachRecruiterAndHisLaggingDays()
+    {
+        var today = DateOnly.FromDateTime(DateTime.Now);
+        var admin = new Employee { Id = factory.AdminId };
+        await factory.Seed(new WorkPlace { Recruiter = admin, FullName = "Место 1" }, new WorkDayWorkPlace { Employee = admin, Date = today },
+            new RecruitersDailyPlan { RecruiterId = factory.AdminId, PlanDate = today, PlanValue = 5, PlanDailyValue = 4, FactHires = 2, TrialDayPassed = 1 },
+            new RecruitersDailyPlan { RecruiterId = factory.AdminId, PlanDate = today, PlanValue = 2, PlanDailyValue = 2, FactHires = 1 });
+        var client = await factory.SignedInClient();
+
+        var line = (await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/GetInformLineForWorkPlaceRoute", new[] { factory.AdminId })))["data"]!;
+
+        Assert.Equal(6, line["curDayPlanDairyExecutionCount"]!.GetValue<int>());
+        Assert.Equal(1m, line["indicatorEffectiveness"]![factory.AdminId.ToString()]!.GetValue<decimal>());
+        Assert.Equal((100, 100), (line["laggingBehindBeforeWeek"]!["Место 1"]!.GetValue<int>(), line["laggingBehindBeforeMonth"]!["Место 1"]!.GetValue<int>()));
+        Assert.Equal(0.5, line["markOfPlanExecution"]!.GetValue<double>());
+    }
+
+    [Fact]
+    public async Task Estimation_ScoresTheMetPointsAndMovesAStartingCandidateByThePassMark_UnitsComeFromThePostsChecklist()
+    {
+        // A failing score gives the candidate the refusal reason with the fixed id 15.
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("insert into reasons_for_fefusal(id, name) values (15, 'Не прошёл оценку') on conflict do nothing").ExecuteUpdateAsync();
+        await session.Commit();
+        var admin = new Employee { Id = factory.AdminId };
+        var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var passed = new PipelineStatus { Name = "Прошёл", Pipeline = pipeline };
+        var failed = new PipelineStatus { Name = "Не прошёл", Pipeline = pipeline };
+        var post = new HoldingPost { Name = "Водитель" };
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Today, VacantHoldingPost = post, Responsible = admin };
+        var checklist = new CheckListResume { Name = "Водитель", HoldingPost = post, PassMark = 5, PositiveStatus = passed, NegativeStatus = failed };
+        var experience = new CheckListUnitResume { Name = "Стаж", CheckListResume = checklist, Weight = 3 };
+        var license = new CheckListUnitResume { Name = "Права", CheckListResume = checklist, Weight = 4 };
+        var good = new Candidate { Name = "Хороший", PipelineStatus = start, ApplicationForRecruitment = application };
+        var weak = new Candidate { Name = "Слабый", PipelineStatus = start, ApplicationForRecruitment = application };
+        await factory.Seed(pipeline, start, passed, failed, post, application, checklist, experience, license, good, weak);
+        var client = await factory.SignedInClient();
+
+        var units = (await Body(await client.GetAsync($"api/Estimation/getUnits/{post.Id}")))["data"]!.AsArray();
+        Assert.Equal(new[] { 3, 4 }, units.Select(u => u!["checkListUnitResumeWeight"]!.GetValue<int>()).Order());
+        object Estimate(Candidate candidate, params CheckListUnitResume[] met) => new
+        {
+            id = 0, checkListResume = new { id = checklist.Id }, candidateId = candidate.Id, comment = "Оценено",
+            units = new[] { experience, license }.Select(u => new { checkListUnitResumeId = u.Id, value = met.Contains(u) })
+        };
+        var scored = (await Body(await client.PutAsJsonAsync("api/Estimation", Estimate(good, experience, license))))["data"]!;
+        Assert.Equal(7, scored["value"]!.GetValue<int>());
+        Assert.Equal(3, (await Body(await client.PutAsJsonAsync("api/Estimation", Estimate(weak, experience))))["data"]!["value"]!.GetValue<int>());
+
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var goodNow = await session.GetAsync<Candidate>(good.Id);
+        var weakNow = await session.GetAsync<Candidate>(weak.Id);
+        Assert.Equal((passed.Id, factory.AdminId, scored["id"]!.GetValue<int>()), (goodNow.PipelineStatusId!.Value, goodNow.LeadCandidateId!.Value, goodNow.Estimation.Id));
+        Assert.Equal((failed.Id, 15, (int?)null), (weakNow.PipelineStatusId!.Value, weakNow.ReasonsForFefusalId!.Value, weakNow.LeadCandidateId));
+        Assert.Equal(2, await session.Query<EntityComment>().CountAsync(c => c.EntityType == EntityType.Candidate && c.Comment == "Оценено"));
+    }
 }

@@ -102,4 +102,37 @@ public class CandidateHelper(IRepository<Candidate> candidateRepository, IReposi
             .FirstOrDefaultAsync();
         return await candidateRepository.SaveAsync(candidate);
     }
+
+    public async Task SetLeadEmployeeToCandidate(Candidate candidate)
+    {
+        if (candidate.LeadCandidate != null || candidate.ApplicationForRecruitment?.Responsible == null)
+            return;
+
+        candidate.LeadCandidate = candidate.ApplicationForRecruitment.Responsible;
+        await candidateRepository.UpdateAsync(candidate);
+    }
+
+    public async Task<(List<int> ids, string message, bool isAllowed)> CandidateUpdateByWaba(CandidateWabaDto dto, bool startBot)
+    {
+        var requested = dto.Candidates.Append(dto.CandidateId).Where(i => i != 0).Distinct().ToList();
+        var candidates = await candidateRepository.Query().Where(c => requested.Contains(c.Id)).ToListAsync();
+        var ids = new List<int>();
+        var refused = new List<string>();
+        foreach (var candidate in candidates)
+        {
+            if (startBot && candidate.WabaStart.HasValue && !candidate.WabaEnd.HasValue)
+            {
+                refused.Add(candidate.Name);
+                continue;
+            }
+
+            candidate.WabaStart = dto.WabaStart ?? (startBot ? DateTime.Now : candidate.WabaStart);
+            candidate.WabaEnd = dto.WabaEnd;
+            candidate.WabaResult = dto.WabaResult;
+            await candidateRepository.UpdateAsync(candidate);
+            ids.Add(candidate.Id);
+        }
+
+        return (ids, refused.Count == 0 ? string.Empty : $"Кандидаты уже в диалоге WABA: {string.Join(", ", refused)}", refused.Count == 0);
+    }
 }

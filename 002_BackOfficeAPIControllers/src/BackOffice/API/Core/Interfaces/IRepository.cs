@@ -45,6 +45,27 @@ public interface IRepository<T> where T : BaseModel
         }
     }
     /// <summary>
+    /// The records that match the predicate; a predicate the database cannot run is run over the records read.
+    /// </summary>
+    Task<List<T>> FindAllAsync(Expression<Func<T, bool>> predicate, CancellationToken cancellationToken = default) =>
+        FindAllAsync<T>(predicate, cancellationToken);
+
+    /// <summary>
+    /// The records of another entity that match the predicate, read through this repository's session (as FindAllAsync).
+    /// </summary>
+    async Task<List<TOther>> FindAllAsync<TOther>(Expression<Func<TOther, bool>> predicate, CancellationToken cancellationToken = default)
+        where TOther : BaseModel
+    {
+        try
+        {
+            return await NHibernate.Linq.LinqExtensionMethods.ToListAsync(Session.Query<TOther>().Where(predicate), cancellationToken);
+        }
+        catch (NotSupportedException)
+        {
+            return (await NHibernate.Linq.LinqExtensionMethods.ToListAsync(Session.Query<TOther>(), cancellationToken)).Where(predicate.Compile()).ToList();
+        }
+    }
+    /// <summary>
     /// The records that match the condition.
     /// </summary>
     Task<List<T>> GetByQueryAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);

@@ -17,5 +17,8 @@ public class ApplicationForRecruitmentMap : BaseMap<ApplicationForRecruitment>
         ReadOnlyProperty(x => x.CurrencyId);
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.Responsible);
+        ReadOnlyProperty(x => x.ResponsibleId);
+        Property(x => x.RecruitmentId);
     }
 }

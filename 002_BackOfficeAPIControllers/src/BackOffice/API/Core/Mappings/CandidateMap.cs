@@ -37,6 +37,7 @@ public class CandidateMap : BaseMap<Candidate>
         ManyToOne(x => x.Currency);
         Property(x => x.SalaryInCALVIREL);
         Property(x => x.LinkToResume);
+        ManyToOne(x => x.Estimation);
         ManyToOne(x => x.RecruitmentChannel);
         ManyToOne(x => x.HeadHunterFilter);
         ManyToOne(x => x.Vacancy);

@@ -2,4 +2,16 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class CheckListResumeMap() : BaseReferenceMap<CheckListResume>("check_list_resume");
+public class CheckListResumeMap : BaseReferenceMap<CheckListResume>
+{
+    public CheckListResumeMap() : base("check_list_resume")
+    {
+        ManyToOne(x => x.HoldingPost);
+        ReadOnlyProperty(x => x.HoldingPostId);
+        Property(x => x.PassMark);
+        ManyToOne(x => x.PositiveStatus);
+        ReadOnlyProperty(x => x.PositiveStatusId);
+        ManyToOne(x => x.NegativeStatus);
+        ReadOnlyProperty(x => x.NegativeStatusId);
+    }
+}

@@ -9,6 +9,8 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         ManyToOne(x => x.Responsible);
         ReadOnlyProperty(x => x.ResponsibleId);
         Property(x => x.Code);
+        Property(x => x.IsContactBuy);
+        Property(x => x.IsWabaAllowed);
         ManyToOne(x => x.OwnerStructure);
         ManyToOne(x => x.Board);
         ManyToOne(x => x.Department);

@@ -41,6 +41,23 @@ public class ApplicationForRecruitment : BaseModel
     public virtual int? PipelineStatusId { get; set; }
 
     /// <summary>
+    /// The recruiter who leads the application (whose work days its daily plans follow).
+    /// </summary>
+    public virtual Employee Responsible { get; set; }
+
+    public virtual int? ResponsibleId { get; set; }
+
+    /// <summary>
+    /// The kind of recruitment (RecruitmentType.RecruitmentTypeId).
+    /// </summary>
+    public virtual int? RecruitmentId { get; set; }
+
+    /// <summary>
+    /// The post to fill, as the daily plans name it.
+    /// </summary>
+    public virtual HoldingPost Position => VacantHoldingPost;
+
+    /// <summary>
     /// How lists name an application: its date, post, initiator and status (the order the vacancy grid sorts it by).
     /// </summary>
     public virtual string Name => string.Join(" ", new[]

@@ -85,6 +85,11 @@ public class Candidate : BaseReferenceModel
 
     public virtual string LinkToResume { get; set; }
 
+    /// <summary>
+    /// The candidate's resume estimation.
+    /// </summary>
+    public virtual Estimation Estimation { get; set; }
+
     public virtual RecruitmentChannel RecruitmentChannel { get; set; }
 
     public virtual HeadHunterFilter HeadHunterFilter { get; set; }

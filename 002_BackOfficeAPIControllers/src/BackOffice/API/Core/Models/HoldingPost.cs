@@ -15,6 +15,13 @@ public class HoldingPost : BaseReferenceModel
     public virtual string Code { get; set; }
 
     /// <summary>
+    /// Whether a candidate's contacts for the post are bought from the resume, and whether the WABA bot may write to them.
+    /// </summary>
+    public virtual bool IsContactBuy { get; set; }
+
+    public virtual bool IsWabaAllowed { get; set; }
+
+    /// <summary>
     /// The employee who owns the post's part of the structure.
     /// </summary>
     public virtual Employee OwnerStructure { get; set; }

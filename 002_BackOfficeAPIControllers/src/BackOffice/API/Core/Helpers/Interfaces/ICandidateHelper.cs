@@ -20,5 +20,17 @@ public interface ICandidateHelper : IFilterHelper<Candidate, CandidateFilterDto>
     /// Saves a new candidate: created now by the current employee, open, in the candidate pipeline's start status unless
     /// one is given, for the application/vacancy/search it came from.
     /// </summary>
+    /// <summary>
+    /// A candidate without a lead recruiter is led by the recruiter responsible for its application.
+    /// </summary>
+    Task SetLeadEmployeeToCandidate(Candidate candidate);
+
+    /// <summary>
+    /// Writes the WABA dialogue's start, end and result to the listed candidates. When the bot is to start, a candidate
+    /// already in a dialogue (started, not ended) is refused and named in the message, and the others start now unless a
+    /// start is given. The candidates written, the message, and whether none was refused.
+    /// </summary>
+    Task<(List<int> ids, string message, bool isAllowed)> CandidateUpdateByWaba(CandidateWabaDto dto, bool startBot);
+
     Task<Candidate> SaveNewCandidate(Candidate candidate, ApplicationForRecruitment application, Vacancy vacancy, HeadHunterFilter headHunterFilter);
 }
