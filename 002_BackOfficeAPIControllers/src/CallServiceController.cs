@@ -9,7 +9,6 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
-using BackOffice.API.Extensions;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -101,7 +100,7 @@ public class CallServiceController(
 
         // The lead's visit takes priority. Otherwise the call-tracking record for the dialled
         // company number is used.
-        var visit = lead?.RoistatVisit ?? await _callTrackingDataRepository.Query()
+        var visit = lead?.ObvirexVisit ?? await _callTrackingDataRepository.Query()
             .Where(i => i.RoistatPhoneNumber == ourPhone)
             .Select(i => i.Visit)
             .FirstOrDefaultAsync();
@@ -316,7 +315,8 @@ public class CallServiceController(
         // Finds calls made or answered by an employee in these posts. Each call is followed
         // through its contact data to the contact info, then to the client relations of that
         // contact. Filtering on CallData.EntityType after the first left join drops calls that
-        // have no contact data row, so only calls tied to a CrmEvent can match.
+        // have no contact data row, so only calls linked to a contact info (the rows the ATS
+        // registration writes) can match.
         if (await _crmCallEventRepository.Query()
             .Where(i =>
                 postIds.Contains(i.InitiatorEmployee.Post.Id) ||
@@ -329,7 +329,7 @@ public class CallServiceController(
                     Call = call,
                     CallData = data
                 })
-            .Where(i => i.CallData.EntityType == EntityType.CrmEvent)
+            .Where(i => i.CallData.EntityType == EntityType.ContactInfo)
             .LeftJoin(_contactInfoRepository.Query(),
                 data => data.CallData.EntityId,
                 contactInfo => contactInfo.Id,

@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -151,10 +152,12 @@ public class CrmQualityController(
                   && s.CreatedOn >= dateFrom && s.CreatedOn <= dateTo)
       .Select(s => new Tender()
       {
-        Responsible = s.Responsible == null ? null : new()
+        // NHibernate cannot filter or group on a conditional object, so the responsible is always built; rows without one
+        // are dropped below by their responsible id.
+        Responsible = new()
         {
           Id = s.ResponsibleId!.Value,
-          Client = s.Responsible.ClientId == null ? null : new() { Name = s.Responsible.Client!.Name },
+          Client = new() { Name = s.Responsible!.Client!.Name },
           Post = new() { Board = new() { Id = s.Responsible.Post!.BoardId!.Value } }
         },
         CreatedOn = s.CreatedOn
@@ -232,7 +235,9 @@ public class CrmQualityController(
 
     // The database returns only the id, the name and the count. Initials is then read from the
     // rebuilt Employee in memory.
+    // Grouped on the manager's projected fields, as the other reports do: PostgreSQL refuses the client's name grouped by id alone.
     var result = (await query.Where(t => t.Responsible != null)
+      .Select(s => new BaseDeal { Responsible = new() { Id = s.ResponsibleId!.Value, ClientId = s.Responsible!.ClientId, Client = new() { Name = s.Responsible!.Client!.Name } } })
       .GroupBy(t => t.Responsible).OrderBy(r => r.Key!.Client!.Name)
       .Select(g => new
       {
@@ -262,12 +267,12 @@ public class CrmQualityController(
                   && s.CreatedOn >= dateFrom && s.CreatedOn <= dateTo)
       .Select(s => new Lead
       {
-        Responsible = s.Responsible == null
-          ? null
-          : new()
+        // Built always, as in the tender report; IsNational is the manager's.
+        Responsible = new()
           {
             Id = s.ResponsibleId!.Value,
-            Client = s.Responsible.ClientId == null ? null : new() { Name = s.Responsible.Client!.Name },
+            IsNational = s.Responsible!.IsNational,
+            Client = new() { Name = s.Responsible!.Client!.Name },
             Post = new() { Board = new() { Id = s.Responsible.Post!.BoardId!.Value } }
           },
         CreatedOn = s.CreatedOn,
@@ -303,8 +308,8 @@ public class CrmQualityController(
     if(filters.Employee.NeedFiltering())
     {
       // Including -2 in the employee list also lets through taxi leads that have no responsible
-      // employee.
-      query = filters.Employee.Contains(-2) ? query.Where(s => filters.Employee.Contains(s.Responsible!.Id) || s.ResponsibleId == null) : query.Where(s => filters.Employee.Contains(s.Responsible!.Id));
+      // employee (the projection above sets no ResponsibleId, so its Responsible is checked).
+      query = filters.Employee.Contains(-2) ? query.Where(s => filters.Employee.Contains(s.Responsible!.Id) || s.Responsible == null) : query.Where(s => filters.Employee.Contains(s.Responsible!.Id));
     }
 
     // Rows with a null Responsible are removed before grouping.

@@ -4,7 +4,6 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.NotMapped.Slack;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
@@ -177,8 +176,11 @@ public class SlackChannelController : BaseController
         var purpose = newSlackChannel.Purpose;
 
         var createdOn = newSlackChannel.CreatedOn;
+        // The card does not send its creator back (the map ignores it): kept, as its creation date is.
+        var createdBy = newSlackChannel.CreatedBy;
         newSlackChannel = slackChannelDto.MapTo<SlackChannel>(Mapper);
         newSlackChannel.CreatedOn = createdOn;
+        newSlackChannel.CreatedBy = createdBy;
 
         if (newSlackChannel.ChannelId is null)
             return BadRequest("Id канала отсутствует.");

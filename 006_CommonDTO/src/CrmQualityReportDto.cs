@@ -17,5 +17,11 @@ public class CrmQualityReportDto : BaseDto, IContextSerializable
     public int CountToday { get; set; }
     public int CountTomorrow { get; set; }
     public int DaysInStatusFrom { get; set; }
+    /// <summary>
+    /// The leads report: whether the manager works national leads, and the counts of their national and town leads.
+    /// </summary>
+    public bool? IsNational { get; set; }
+    public int NationalCount { get; set; }
+    public int TownCount { get; set; }
     public static JsonSerializerContext GetContext() => CrmQualityReportContext.Default; 
 }

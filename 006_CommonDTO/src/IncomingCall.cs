@@ -35,6 +35,21 @@ namespace Common.DTO
         public int? LeadPipelineStatusId { get; set; }
 
         /// <summary>
+        /// Дата создания лида
+        /// </summary>
+        public DateTime? LeadCreatedOn { get; set; }
+
+        /// <summary>
+        /// Название клиента
+        /// </summary>
+        public string ClientName { get; set; }
+
+        /// <summary>
+        /// ID города клиента
+        /// </summary>
+        public int? ClientCityId { get; set; }
+
+        /// <summary>
         /// Тип клиента в Таскере
         /// </summary>
         public ObvirexClientType ClientType { get; set; }
@@ -83,6 +98,11 @@ namespace Common.DTO
         /// </summary>
         [DisplayName("Отдел ведения")]
         public string ResponsibleDepartment { get; set; }
+
+        /// <summary>
+        /// Ссылка на карточку ответственного
+        /// </summary>
+        public string ResponsibleCardUrlLink { get; set; }
 
         /// <summary>
         /// Телефон
@@ -154,7 +174,7 @@ namespace Common.DTO
         /// <summary>
         /// These follow the same rule as the other nullable ids: skipped only when null.
         /// </summary>
-        public int? LeadAquisitionChannel { get; set; }
+        public int? LeadAcquisitionChannel { get; set; }
         public int? CustomerTypeId { get; set; }
 
         /// <summary>

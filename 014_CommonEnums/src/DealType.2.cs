@@ -52,5 +52,12 @@ public enum DealType
     /// <summary>
     /// Разовая перевозка: the sites report's single deals, the same as Retail
     /// </summary>
-    SingleDelivery = Retail
+    SingleDelivery = Retail,
+
+    /// <summary>
+    /// Сделки в работе: the CRM quality report's deals in work (pipelines 8 and 9, four days in status)
+    /// </summary>
+    [Description("Сделки в работе")]
+    [EnumOrder(6)]
+    InWorkDeal = 7
 }

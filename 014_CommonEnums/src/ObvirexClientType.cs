@@ -14,4 +14,11 @@ public enum ObvirexClientType
 
     [Description("Постоянный клиент")]
     ConstClient = 1,
+
+    /// <summary>Закреплён за консультантом: a consultant's post (293 or under it) serves the client (simpleCallBase).</summary>
+    [Description("Клиент консультанта")]
+    BronConsultant,
+
+    [Description("Не клиент консультанта")]
+    NotBronConsultant,
 }

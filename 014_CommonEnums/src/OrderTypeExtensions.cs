@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 25;
+    public const int Length = 26;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -45,6 +45,7 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Chartered => nameof(global::Common.Enums.OrderType.Chartered),
             global::Common.Enums.OrderType.Regular => nameof(global::Common.Enums.OrderType.Regular),
             global::Common.Enums.OrderType.Individual => nameof(global::Common.Enums.OrderType.Individual),
+            global::Common.Enums.OrderType.UniversalShippingAct => nameof(global::Common.Enums.OrderType.UniversalShippingAct),
             _ => value.ToString(),
         };
     }
@@ -81,6 +82,7 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Chartered  => true,
             global::Common.Enums.OrderType.Regular  => true,
             global::Common.Enums.OrderType.Individual  => true,
+            global::Common.Enums.OrderType.UniversalShippingAct  => true,
             _ => false,
         };
     }
@@ -138,6 +140,7 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Chartered) => true,
             nameof(global::Common.Enums.OrderType.Regular) => true,
             nameof(global::Common.Enums.OrderType.Individual) => true,
+            nameof(global::Common.Enums.OrderType.UniversalShippingAct) => true,
             _ => false,
         };
     }
@@ -195,6 +198,7 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Chartered) => true,
             nameof(global::Common.Enums.OrderType.Regular) => true,
             nameof(global::Common.Enums.OrderType.Individual) => true,
+            nameof(global::Common.Enums.OrderType.UniversalShippingAct) => true,
             _ => false,
         };
     }
@@ -423,6 +427,11 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Individual;
                 return true;
             }
+            case string value26 when value26.Equals(nameof(global::Common.Enums.OrderType.UniversalShippingAct), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.UniversalShippingAct;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -583,6 +592,11 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Individual):
             {
                 value = global::Common.Enums.OrderType.Individual;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.UniversalShippingAct):
+            {
+                value = global::Common.Enums.OrderType.UniversalShippingAct;
                 return true;
             }
             case var stringValue:
@@ -810,6 +824,11 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Individual;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.UniversalShippingAct).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.UniversalShippingAct;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -967,6 +986,11 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Individual;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.UniversalShippingAct).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.UniversalShippingAct;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -1010,7 +1034,8 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.ConstructionAtTheFacility,
             global::Common.Enums.OrderType.Chartered,
             global::Common.Enums.OrderType.Regular,
-            global::Common.Enums.OrderType.Individual
+            global::Common.Enums.OrderType.Individual,
+            global::Common.Enums.OrderType.UniversalShippingAct
         };
     }
 
@@ -1045,7 +1070,8 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.ConstructionAtTheFacility),
             nameof(global::Common.Enums.OrderType.Chartered),
             nameof(global::Common.Enums.OrderType.Regular),
-            nameof(global::Common.Enums.OrderType.Individual)
+            nameof(global::Common.Enums.OrderType.Individual),
+            nameof(global::Common.Enums.OrderType.UniversalShippingAct)
         };
     }
 }

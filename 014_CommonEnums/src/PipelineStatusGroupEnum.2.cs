@@ -170,5 +170,8 @@ public enum PipelineStatusGroupEnum
     [Description("МНД транспорта заполнено")]
     MdsVehicleFilled = 100,
 
-    [Description("Неуспешные")] Fail = 101
+    [Description("Неуспешные")] Fail = 101,
+
+    /// <summary>Продажи: the statuses whose quick tickets the CRM quality report's sales grid counts.</summary>
+    [Description("Продажи")] Sales
 }

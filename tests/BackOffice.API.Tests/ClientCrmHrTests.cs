@@ -493,4 +493,78 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Single(await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Contact>()
             .Where(c => c.Name == "Импортированный Петров").ToListAsync());
     }
+
+    [Fact]
+    public async Task CallService_SimpleCallBase_FindsTheCallersClientAndCountsAConsultantsClientByItsOrders()
+    {
+        await Insert("insert into contact_info_type (id) values (1), (2) on conflict do nothing",
+            "insert into holding_post (id, name) values (293, 'Консультант')",
+            "insert into employee (id, login, is_active, utc, post_id) values (264, 'consultant', true, 0, 293)");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var contact = new Contact { Name = "Иван Звонков" };
+        var owner = new Client { Name = "Клиент консультанта", OfficeManager = session.Load<Employee>(264) };
+        foreach (var entity in new BaseModel[] { contact, owner,
+                     new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79004445566" },
+                     new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 2 }, ContactData = "ivan@example.com" },
+                     new ClientPostRelation { Client = owner, Contact = contact, IsMain = true } })
+            session.Save(entity);
+        await session.Commit();
+        var client = await factory.SignedInClient();
+        async Task<JsonNode> Call()
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, "api/CallService/simpleCallBase/79004445566");
+            request.Headers.Add("ourPhone", "74950000000");
+            return await ApiFactory.Data(await client.SendAsync(request));
+        }
+
+        var card = await Call();
+        Assert.Equal((owner.Id, "Клиент консультанта", contact.Id, "ivan@example.com", 1),
+            (card["clientId"]!.GetValue<int>(), card["clientName"]!.GetValue<string>(), card["contactId"]!.GetValue<int>(),
+                card["email"]!.GetValue<string>(), card["simpleCallType"]!.GetValue<int>()));
+        // A consultant's client (post 293) with no order, event or call of the consultants is not theirs; an order of a universal shipping act makes it theirs.
+        Assert.Equal((int)Common.Enums.ObvirexClientType.NotBronConsultant, card["clientType"]!.GetValue<int>());
+        await factory.Seed(new BaseOrder { Client = owner, OrderType = Common.Enums.OrderType.UniversalShippingAct });
+        Assert.Equal((int)Common.Enums.ObvirexClientType.BronConsultant, (await Call())["clientType"]!.GetValue<int>());
+        // A call is transferred only by an employee with an internal number.
+        var transfer = await client.PostAsJsonAsync("api/CallService/transferCall", new { RecipientId = 264 });
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, transfer.StatusCode);
+    }
+
+    [Fact]
+    public async Task CrmQuality_LeadsReport_CountsAManagersOpenLeadsWithoutAStartTicketAndFiltersByResponsible()
+    {
+        await Insert("insert into board (id, name) values (2, 'Продажи') on conflict do nothing",
+            "insert into holding_post (id, name, board_id) values (295, 'Менеджер', 2)", "insert into client (id, name) values (9702, 'Сидоров')",
+            "insert into employee (id, login, is_active, utc, post_id, client_id, is_national) values (265, 'manager', true, 0, 295, 9702, true)",
+            "insert into pipeline (id, name) values (80, 'Лиды')",
+            "insert into pipeline_status (id, pipeline_id, is_start, is_end, name) values (800, 80, true, false, 'Новый'), (801, 80, false, false, 'В работе'), (802, 80, false, true, 'Закрыт')",
+            "insert into lead (id, name, entity_type, created_on, responsible_id, pipeline_status_id, is_national) values (9711, 'Л1', 8, now(), 265, 801, true), "
+            + "(9712, 'Л2', 8, now(), 265, 801, false), (9713, 'С задачей', 8, now(), 265, 801, true), (9714, 'Закрыт', 8, now(), 265, 802, true), (9715, 'Ничей', 8, now(), null, 801, false)",
+            "insert into base_ticket (id, name, responsible_id, created_on, ticket_type, pipeline_status_id) values (9721, 'Позвонить', 265, now(), 3, 800)",
+            "insert into quick_ticket (id, bound_entity_id, bound_entity_type) values (9721, 9713, 8)");
+        var client = await factory.SignedInClient();
+        async Task<JsonArray> Report(params int[] employees) =>
+            (await ApiFactory.Data(await client.PostAsJsonAsync("api/CrmQuality/LeadsReportData", new { Employee = employees }))).AsArray();
+
+        var row = Assert.Single(await Report(265))!;
+        Assert.Equal((265, 2, 1, 1, true), (row["id"]!.GetValue<int>(), row["countToday"]!.GetValue<int>(), row["nationalCount"]!.GetValue<int>(),
+            row["townCount"]!.GetValue<int>(), row["isNational"]!.GetValue<bool>()));
+        // -2 stands for the leads with no responsible, which the grid of managers leaves out.
+        Assert.Empty(await Report(1));
+        Assert.Single(await Report(-2, 265));
+    }
+
+    [Fact]
+    public async Task SlackChannel_IsCreatedOnceByNameAndListed()
+    {
+        var client = await factory.SignedInClient();
+        var name = "proekt-" + Guid.NewGuid().ToString("N")[..8];
+
+        Assert.True((await ApiFactory.Data(await client.PutAsJsonAsync("api/SlackChannel/CreateChannel", new { Name = name }))).GetValue<bool>());
+        var again = await client.PutAsJsonAsync("api/SlackChannel/CreateChannel", new { Name = name });
+
+        Assert.Equal("Канал с таким названием уже есть в Slack.", (await again.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        var listed = (await ApiFactory.Data(await client.GetAsync("api/SlackChannel/ForList"))).AsArray().Single(c => c!["name"]!.GetValue<string>() == name)!;
+        Assert.StartsWith("C", listed["channelId"]!.GetValue<string>());
+    }
 }

@@ -27,4 +27,17 @@ public static class QueryableExtensions
     /// </summary>
     public static IQueryable<T> ThenBy<T>(this IQueryable<T> query, string member, ListSortDirection direction) =>
         query.OrderBy(member, direction, true);
+
+    /// <summary>
+    /// Keeps the rows whose Responsible is one of the employees (-2 stands for none); every row when none is chosen.
+    /// </summary>
+    public static IQueryable<T> WhereResponsibleIn<T>(this IQueryable<T> query, List<int> employees)
+    {
+        if (employees == null || employees.Count == 0) return query;
+        var parameter = Expression.Parameter(typeof(T), "s");
+        var responsible = Expression.Property(parameter, "Responsible");
+        Expression body = Expression.Call(Expression.Constant(employees), nameof(List<int>.Contains), null, Expression.Property(responsible, "Id"));
+        if (employees.Contains(-2)) body = Expression.OrElse(Expression.Equal(responsible, Expression.Constant(null, responsible.Type)), body);
+        return query.Where(Expression.Lambda<Func<T, bool>>(body, parameter));
+    }
 }

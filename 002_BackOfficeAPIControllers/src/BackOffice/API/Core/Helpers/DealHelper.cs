@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -203,4 +204,7 @@ public class DealHelper(
             ToStatus = deal.PipelineStatus,
             Responsible = await employeeService.GetCurrentAsync(cancellationToken)
         }, cancellationToken);
+
+    public IQueryable<BaseDeal> GetFilteredForCrmQualityQuery(IQueryable<BaseDeal> query, CrmQualityReportFilterDto filters) =>
+        query.WhereResponsibleIn(filters.Employee);
 }

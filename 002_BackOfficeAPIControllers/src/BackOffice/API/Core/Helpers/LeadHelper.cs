@@ -308,4 +308,7 @@ public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmp
 
     public async Task SaveLeadByType(EntityType leadType, Lead lead, CancellationToken cancellationToken) =>
         await session.SaveAsync(lead, cancellationToken);
+
+    public IQueryable<Lead> GetFilteredForCrmQualityQuery(IQueryable<Lead> query, CrmQualityReportFilterDto filters) =>
+        query.WhereResponsibleIn(filters.Employee);
 }

@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -94,4 +95,7 @@ public class QuickTicketHelper(
 
         return ticket;
     }
+
+    public IQueryable<QuickTicket> GetFilteredForCrmQualityQuery(IQueryable<QuickTicket> query, CrmQualityReportFilterDto filters) =>
+        query.WhereResponsibleIn(filters.Employee);
 }

@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Linq.Expressions;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -145,4 +146,7 @@ public class TenderHelper(IRepository<LegalEntity> legalEntityRepository, IConfi
         var client = await leadHelper.CreateClientAndContactFromLead(tender);
         return await clientRepository.GetByIdAsync(client.Id);
     }
+
+    public IQueryable<Tender> GetFilteredForCrmQualityQuery(IQueryable<Tender> query, CrmQualityReportFilterDto filters) =>
+        query.WhereResponsibleIn(filters.Employee);
 }

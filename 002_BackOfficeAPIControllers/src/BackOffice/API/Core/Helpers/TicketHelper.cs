@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -290,4 +291,7 @@ public class TicketHelper(
 
     private static List<int> Ids<T>(IEnumerable<T> items) where T : BaseModel =>
         (items ?? []).Select(i => i.Id).OrderBy(i => i).ToList();
+
+    public IQueryable<Ticket> GetFilteredForCrmQualityQuery(IQueryable<Ticket> query, CrmQualityReportFilterDto filters) =>
+        query.WhereResponsibleIn(filters.Employee);
 }

@@ -46,6 +46,14 @@ public class BaseDealMap : BaseMap<BaseDeal>
             c.Key(k => k.Column("bound_deal_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.Tickets, c =>
+        {
+            // Quick tickets name the bound record by kind and id: no foreign key.
+            c.Key(k => { k.Column("bound_entity_id"); k.ForeignKey("none"); });
+            c.Where($"bound_entity_type in ({(int)Common.Enums.EntityType.Deal}, {(int)Common.Enums.EntityType.BaseDeal}, {(int)Common.Enums.EntityType.RetailDeal}, "
+                + $"{(int)Common.Enums.EntityType.DeliveryDeal}, {(int)Common.Enums.EntityType.TelemarketingDeliveryDeal})");
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.TraceHistory, c =>
         {
             // entity_id points at whichever entity entity_type names: no foreign key.

@@ -78,6 +78,14 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.AllowSms);
         Property(x => x.Refused);
         ManyToOne(x => x.CustomerType);
+        // The same column as CustomerType.
+        ReadOnlyProperty(x => x.CustomerTypeId);
+        Bag(x => x.CrmEvents, c =>
+        {
+            c.Table("crm_base_event_client");
+            c.Key(k => k.Column("client_id"));
+            c.Inverse(true);
+        }, r => r.ManyToMany(m => m.Column("crm_base_event_id")));
         Property(x => x.MinimumDataSet);
         Bag(x => x.ConstOrdersStatuses, c => { c.Key(k => k.Column("client_id")); c.Inverse(true); }, r => r.OneToMany());
         ManyToOne(x => x.SupplierAttention);

@@ -12,6 +12,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.Password);
         Property(x => x.Salt);
         Property(x => x.IsActive);
+        Property(x => x.IsNational);
         Property(x => x.RealEmployee);
         Property(x => x.SlackLogin);
         ManyToOne(x => x.SlackChannel);

@@ -3,7 +3,7 @@ using BackOffice.API.Core.Models;
 namespace BackOffice.API.Core.Mappings;
 
 /// <summary>
-/// Root of the lead kinds: EventLead, TelemarketingLead and TourismLead add their own tables joined by id.
+/// Root of the lead kinds: EventLead, TelemarketingLead, TourismLead and TaxiLead add their own tables joined by id.
 /// </summary>
 public class LeadMap : BaseMap<Lead>
 {
@@ -51,5 +51,14 @@ public class LeadMap : BaseMap<Lead>
         ManyToOne(x => x.CallBaseRecord);
         Property(x => x.EventStartDate);
         Property(x => x.EventDuration);
+        Property(x => x.IsNational);
+        Bag(x => x.Tickets, c =>
+        {
+            // Quick tickets name the bound record by kind and id: no foreign key. The lead kinds bind under their own entity types.
+            c.Key(k => { k.Column("bound_entity_id"); k.ForeignKey("none"); });
+            c.Where($"bound_entity_type in ({(int)Common.Enums.EntityType.Lead}, {(int)Common.Enums.EntityType.Tender}, {(int)Common.Enums.EntityType.EventLead}, "
+                + $"{(int)Common.Enums.EntityType.TelemarketingLead}, {(int)Common.Enums.EntityType.TourismLead}, {(int)Common.Enums.EntityType.TaxiLead})");
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -8,5 +8,7 @@ public class PhoneNumberMap : BaseMap<PhoneNumber>
     {
         Property(x => x.NumberPhone);
         Property(x => x.Alias);
+        Property(x => x.IsCallTrackingNumber);
+        ManyToOne(x => x.LeadAcquisitionChannel);
     }
 }

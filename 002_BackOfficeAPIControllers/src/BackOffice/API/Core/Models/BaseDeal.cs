@@ -51,6 +51,9 @@ public class BaseDeal : BaseModel, IHasPipeline
     /// <summary> The deal's moves between the statuses of its pipeline. </summary>
     public virtual ICollection<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
 
+    /// <summary> The quick tickets bound to the deal. </summary>
+    public virtual ICollection<QuickTicket> Tickets { get; set; } = new List<QuickTicket>();
+
     public virtual EntityType EntityType => EntityType.Deal;
 
     public override string EntityUrl => $"/Deal/Card/{Id}";

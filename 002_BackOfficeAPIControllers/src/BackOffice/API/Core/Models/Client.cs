@@ -177,6 +177,24 @@ public class Client : BaseModel
     /// </summary>
     public virtual CustomerType CustomerType { get; set; }
 
+    /// <summary>
+    /// The same column as CustomerType.
+    /// </summary>
+    public virtual int? CustomerTypeId { get; set; }
+
+    /// <summary>
+    /// The CRM events bound to the client (crm_base_event_client).
+    /// </summary>
+    public virtual IList<CrmBaseEvent> CrmEvents { get; set; } = new List<CrmBaseEvent>();
+
+    /// <summary>
+    /// The client's e-mail: the first e-mail contact info of its contacts, the main contact's first.
+    /// </summary>
+    public virtual string GetEmail => ClientPostRelations.Where(r => r.Contact != null)
+        .OrderByDescending(r => r.IsMain)
+        .SelectMany(r => r.Contact.ContactInfos)
+        .FirstOrDefault(i => i.ContactInfoTypeId == (int)Common.Enums.ContactType.Email)?.ContactData;
+
     public virtual SupplierAttention SupplierAttention { get; set; }
 
     public virtual Employee WhosePortfolioClient { get; set; }

@@ -19,6 +19,11 @@ public class Employee : BaseModel
     public virtual bool IsActive { get; set; }
 
     /// <summary>
+    /// Works the national (federal) leads rather than the town ones; unknown when null (the CRM quality report).
+    /// </summary>
+    public virtual bool? IsNational { get; set; }
+
+    /// <summary>
     /// Whether the account is a real employee of the company (not a service or test account).
     /// </summary>
     public virtual Common.Enums.BinaryEnum RealEmployee { get; set; }

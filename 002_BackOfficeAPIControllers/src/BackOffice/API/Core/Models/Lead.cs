@@ -96,5 +96,15 @@ public class Lead : BaseLead, IHasPipeline
     /// </summary>
     public virtual int? EventDuration { get; set; }
 
+    /// <summary>
+    /// A national (federal) lead rather than a town one; unknown when null.
+    /// </summary>
+    public virtual bool? IsNational { get; set; }
+
+    /// <summary>
+    /// The quick tickets bound to the lead.
+    /// </summary>
+    public virtual ICollection<QuickTicket> Tickets { get; set; } = new List<QuickTicket>();
+
     public override string EntityUrl => $"/Lead/Card/{Id}";
 }

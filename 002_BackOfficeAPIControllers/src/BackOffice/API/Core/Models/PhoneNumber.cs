@@ -8,4 +8,14 @@ public class PhoneNumber : BaseModel
     public virtual string NumberPhone { get; set; }
 
     public virtual string Alias { get; set; }
+
+    /// <summary>
+    /// A call-tracking number (its visit comes from Roistat) rather than a channel's own number.
+    /// </summary>
+    public virtual bool IsCallTrackingNumber { get; set; }
+
+    /// <summary>
+    /// The channel a call to this number comes through.
+    /// </summary>
+    public virtual LeadAcquisitionChannel LeadAcquisitionChannel { get; set; }
 }

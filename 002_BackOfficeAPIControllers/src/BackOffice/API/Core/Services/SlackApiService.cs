@@ -2,6 +2,7 @@ using System.Net.Http.Json;
 using BackOffice.API.Code.Authorization.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using Common.DTO;
 using Common.Enums;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
@@ -10,10 +11,18 @@ namespace BackOffice.API.Core.Services;
 
 /// <summary>
 /// Posts to the Slack incoming webhook of the "Slack:WebhookUrl" setting; without the setting the message is only logged.
+/// Channels (made, renamed, their purpose, members and messages) go through the SlackAPI stand-in's in-memory workspace.
 /// </summary>
 public class SlackApiService(IConfiguration configuration, ILogger<SlackApiService> logger) : ISlackApiService
 {
     private static readonly HttpClient Client = new();
+
+    /// <summary>
+    /// The workspace's channels, their members and messages, through the SlackAPI stand-in (stubs/SlackAPI).
+    /// </summary>
+    private static readonly SlackAPI.SlackTaskClient Workspace = new();
+
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, SlackAPI.Channel> ChannelCache = new();
 
     public async Task SendMessageAsync(string text, CancellationToken cancellationToken = default)
     {
@@ -74,14 +83,79 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
         return (sent, text);
     }
 
-    public Task InviteUserToChannel(string channelId, string slackLogin) =>
-        CallAsync("conversations.invite", new { channel = channelId, users = slackLogin });
+    public Task InviteUserToChannel(string channelId, string slackLogin) => Workspace.InviteAsync(channelId, slackLogin);
 
-    public Task KickUserFromChannel(string channelId, string slackLogin) =>
-        CallAsync("conversations.kick", new { channel = channelId, user = slackLogin });
+    public Task KickUserFromChannel(string channelId, string slackLogin) => Workspace.KickAsync(channelId, slackLogin);
 
-    public Task SetChannelPurpose(string channelId, string purpose) =>
-        CallAsync("conversations.setPurpose", new { channel = channelId, purpose });
+    public async Task<(bool, string)> SetChannelPurpose(string channelId, string purpose) => Result(await Workspace.SetPurposeAsync(channelId, purpose));
+
+    public Task<SlackAPI.Response> CreateChannel(string name) => Workspace.CreateChannelAsync(name);
+
+    public async Task<SlackChannelDto> GetChannelByName(string name)
+    {
+        var channel = await Workspace.FindChannelByNameAsync(name);
+        return channel == null
+            ? new SlackChannelDto { Name = name, ChannelId = null }
+            : new SlackChannelDto { Name = channel.name, ChannelId = channel.id, Purpose = channel.purpose, CreatedOn = channel.created };
+    }
+
+    public async Task<(SlackAPI.Channel, string)> GetChannelInfo(string channelId, bool fromCache)
+    {
+        if (fromCache && ChannelCache.TryGetValue(channelId ?? string.Empty, out var cached)) return (cached, null);
+        var (channel, error) = await Workspace.GetChannelInfoAsync(channelId);
+        if (channel != null) ChannelCache[channelId] = channel;
+        return (channel, error);
+    }
+
+    public void InvalidateChannelCache() => ChannelCache.Clear();
+
+    public string LocalizeValidationForSlackChannelName(string error) => error switch
+    {
+        "name_taken" => "Канал с таким названием уже есть в Slack.",
+        "invalid_name_required" => "Укажите название канала.",
+        "invalid_name_maxlength" => "Название канала должно быть не длиннее 80 символов.",
+        "invalid_name_specials" or "invalid_name" => "Название канала может содержать только строчные буквы, цифры, дефисы и подчёркивания.",
+        "channel_not_found" => "Канал не найден в Slack.",
+        "already_in_channel" => "Пользователь уже в канале.",
+        "not_in_channel" => "Пользователя нет в канале.",
+        "user_not_found" => "Пользователь Slack не найден.",
+        _ => error
+    };
+
+    public async Task<(bool, string, string)> CreateChannelFull(SlackChannel channel)
+    {
+        var response = await Workspace.CreateChannelAsync(channel.Name);
+        if (!response.ok) return (false, null, response.error);
+        var created = await Workspace.FindChannelByNameAsync(channel.Name);
+        if (!string.IsNullOrEmpty(channel.Purpose)) await Workspace.SetPurposeAsync(created!.id, channel.Purpose);
+        foreach (var login in channel.ChannelEmployees.Select(e => e.SlackLogin).Where(l => !string.IsNullOrEmpty(l)))
+            await Workspace.InviteAsync(created!.id, login);
+        return (true, created!.id, null);
+    }
+
+    public async Task<(List<string>, string)> GetChannelMembers(string channelId)
+    {
+        var (channel, error) = await Workspace.GetChannelInfoAsync(channelId);
+        return (channel?.members.ToList() ?? [], error);
+    }
+
+    public async Task<(bool, string)> RenameChannel(string channelId, string name) => Result(await Workspace.RenameChannelAsync(channelId, name));
+
+    public async Task<bool> PostMessageToChannel(SlackChannel channel, string message) =>
+        (await Workspace.PostMessageAsync(channel?.ChannelId, message)).ok;
+
+    public bool PostMessageAfterMergeRequest(SlackChannel channel) =>
+        Workspace.PostMessageAsync(channel?.ChannelId, "Merge request влит: изменения выкладываются.").GetAwaiter().GetResult().ok;
+
+    public void SendNoteToMergeRequestParicipants(string author, string note, string mergeRequestName, string mergeRequestUrl, string prevNote,
+        List<string> labels, List<string> participantLogins)
+    {
+        var header = $"{author} оставил(а) комментарий" + (labels?.Count > 0 ? $" [{string.Join(", ", labels)}]" : string.Empty)
+                     + (string.IsNullOrEmpty(prevNote) ? string.Empty : $"\n> {prevNote}") + $"\n{note}";
+        SendSlackMessageOnPipelineEntityChange(participantLogins, header, mergeRequestName, mergeRequestUrl);
+    }
+
+    private static (bool, string) Result(SlackAPI.Response response) => (response.ok, response.error);
 
     /// <summary>
     /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without

@@ -12,6 +12,7 @@ public class SlackChannelProfile : Profile
     public SlackChannelProfile()
     {
         CreateMap<SlackChannel, SlackChannelDto>();
+        CreateMap<SlackChannel, SlackChannelSimpleDto>();
         CreateMap<SlackChannelDto, SlackChannel>()
             .ForMember(d => d.CreatedBy, o => o.Ignore());
         CreateMap<Employee, EmployeeSlackLoginDto>();

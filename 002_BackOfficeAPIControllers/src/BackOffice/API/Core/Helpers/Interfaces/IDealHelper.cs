@@ -37,4 +37,9 @@ public interface IDealHelper
 
     /// <summary> A deal of the client in the start status of the pipeline; or an error message. </summary>
     Task<(DealDto, string)> CreateDealFromClient(NewLeadFieldsDto dto, int clientId, int pipelineId);
+
+    /// <summary>
+    /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
+    /// </summary>
+    IQueryable<BaseDeal> GetFilteredForCrmQualityQuery(IQueryable<BaseDeal> query, CrmQualityReportFilterDto filters);
 }

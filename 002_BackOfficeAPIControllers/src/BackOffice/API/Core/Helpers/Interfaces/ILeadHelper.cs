@@ -79,4 +79,9 @@ public interface ILeadHelper
     /// Saves a new lead (of the kind it was made as).
     /// </summary>
     Task SaveLeadByType(Common.Enums.EntityType leadType, Lead lead, CancellationToken cancellationToken);
+
+    /// <summary>
+    /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
+    /// </summary>
+    IQueryable<Lead> GetFilteredForCrmQualityQuery(IQueryable<Lead> query, CrmQualityReportFilterDto filters);
 }

@@ -25,4 +25,9 @@ public interface IQuickTicketHelper
     /// Writes the card (newTicket) onto the stored quick task and saves it; a change of its pipeline status is traced.
     /// </summary>
     Task<QuickTicket> Update(QuickTicket newTicket, QuickTicket ticket, QuickTicketDto dto, QuickTicket old, Employee employee);
+
+    /// <summary>
+    /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
+    /// </summary>
+    IQueryable<QuickTicket> GetFilteredForCrmQualityQuery(IQueryable<QuickTicket> query, CrmQualityReportFilterDto filters);
 }

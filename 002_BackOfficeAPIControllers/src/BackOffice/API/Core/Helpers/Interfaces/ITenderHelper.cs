@@ -50,4 +50,9 @@ public interface ITenderHelper
     /// A new client made from the tender (its company name, city and contact data); the tender is bound to it.
     /// </summary>
     Task<Client> CreateClientFromTender(Tender tender);
+
+    /// <summary>
+    /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
+    /// </summary>
+    IQueryable<Tender> GetFilteredForCrmQualityQuery(IQueryable<Tender> query, CrmQualityReportFilterDto filters);
 }

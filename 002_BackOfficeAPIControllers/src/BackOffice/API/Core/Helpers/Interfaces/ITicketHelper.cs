@@ -48,4 +48,9 @@ public interface ITicketHelper
     Task<List<Ticket>> CreateTicketFromTemplate(TicketTemplate template, TicketProject project);
 
     Task<Ticket> Update(Ticket newTicket, Ticket ticket, TicketDto dto, Ticket old, Employee employee);
+
+    /// <summary>
+    /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
+    /// </summary>
+    IQueryable<Ticket> GetFilteredForCrmQualityQuery(IQueryable<Ticket> query, CrmQualityReportFilterDto filters);
 }

@@ -21,8 +21,42 @@ public interface ISlackApiService
     /// </summary>
     Task KickUserFromChannel(string channelId, string slackLogin);
 
-    /// <summary> Sets the channel's purpose. </summary>
-    Task SetChannelPurpose(string channelId, string purpose);
+    /// <summary> Sets the channel's purpose: whether Slack took it, else its error. </summary>
+    Task<(bool, string)> SetChannelPurpose(string channelId, string purpose);
+
+    /// <summary> Makes a channel of that name (ok, or Slack's error code). </summary>
+    Task<SlackAPI.Response> CreateChannel(string name);
+
+    /// <summary> The workspace's channel of that name (no ChannelId when there is none). </summary>
+    Task<Common.DTO.SlackChannelDto> GetChannelByName(string name);
+
+    /// <summary> The channel of that id, from the cache when asked, else its error code. </summary>
+    Task<(SlackAPI.Channel, string)> GetChannelInfo(string channelId, bool fromCache);
+
+    /// <summary> Forgets the channels read so far. </summary>
+    void InvalidateChannelCache();
+
+    /// <summary> Slack's error code about a channel, in words for the user. </summary>
+    string LocalizeValidationForSlackChannelName(string error);
+
+    /// <summary> Makes the channel with its purpose and members: whether it was made, its id and the error. </summary>
+    Task<(bool, string, string)> CreateChannelFull(BackOffice.API.Core.Models.SlackChannel channel);
+
+    /// <summary> The Slack logins of the channel's members, and the error. </summary>
+    Task<(List<string>, string)> GetChannelMembers(string channelId);
+
+    /// <summary> Renames the channel: whether Slack took it, else its error. </summary>
+    Task<(bool, string)> RenameChannel(string channelId, string name);
+
+    /// <summary> Posts the message to the channel: whether it was posted. </summary>
+    Task<bool> PostMessageToChannel(BackOffice.API.Core.Models.SlackChannel channel, string message);
+
+    /// <summary> Tells the channel that a merge request has been merged. </summary>
+    bool PostMessageAfterMergeRequest(BackOffice.API.Core.Models.SlackChannel channel);
+
+    /// <summary> Tells each participant of a merge request of a new note on it. </summary>
+    void SendNoteToMergeRequestParicipants(string author, string note, string mergeRequestName, string mergeRequestUrl, string prevNote,
+        List<string> labels, List<string> participantLogins);
 
     /// <summary>
     /// Tells the channel who changed a task or template and what its responsible is now.
