@@ -164,6 +164,11 @@ public class BaseController : ControllerBase
     }
 
     /// <summary>
+    /// A caught exception, answered as a 500 with its message.
+    /// </summary>
+    protected ObjectResult InternalServerError(Exception exception) => HandleException(exception.Message);
+
+    /// <summary>
     /// Whether the caller gets the full rows (with the counted columns): a call on behalf of a signed-in employee
     /// (the u-id header 003's client sends), not a bare service call.
     /// </summary>

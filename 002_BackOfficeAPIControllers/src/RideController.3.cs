@@ -19,18 +19,12 @@ using BackOffice.API.Core.Models;
 
 using Microsoft.IdentityModel.Tokens;
 
-using Common.DocxHelper.RouteTemplates.ShortRoute;
+using Driver = BackOffice.API.Core.Models.Contact;
 
 namespace BackOffice.API.Controllers
 {
-    public class RideController : BaseController
+    public partial class RideController : BaseController
     {
-        private readonly IRepository<Client> _clientRepository;
-        private readonly IRepository<Contact> _contactRepository;
-        private readonly IRepository<Employee> _employeeRepository;
-        private readonly IMobileNotificationHelper _mobileNotificationHelper;
-        private readonly IRepository<Ride> _rideRepository;
-        private readonly IRepository<TransportVehicle> _transportVehicleRepository;
 
         /// <summary>
         /// Получение данных о маршрутах заказа для паказателя ЛК Поставщика
@@ -45,7 +39,7 @@ namespace BackOffice.API.Controllers
                 return BadRequest("Переданы некорректные данные.");
             }
 
-            var producerClient = await _clientRepository.Query().FirstOrDefaultAsync(x => x.Id == clientid && x.IsGeneralProducer);
+            var producerClient = await _clientRepository.Query().FirstOrDefaultAsync(x => x.Id == clientid && x.TypeIsGeneralProducerId != null);
 
             if (producerClient is null)
 
@@ -69,7 +63,7 @@ namespace BackOffice.API.Controllers
                     ProducerRelationId = item.Id,
                     MoneyControlled = item.MoneyControlled,
                     MoneyControlledBy = moneyControlledBy is not null ? moneyControlledBy.Login : null,
-                    MoneyControlledOn = item.MoneyControlledOn,
+                    MoneyControlledOn = item.MoneyControlledOn ?? default,
                     PriceClean = item.ProducerPriceClean,
                 };
 
@@ -367,12 +361,11 @@ namespace BackOffice.API.Controllers
         {
             var ride = await _rideRepository.Query()
                 .Fetch(r => r.RouteUnit)
-                .ThenFetchMany(ru => ru.RouteUnitPoints)
-                .ThenFetch(rup => rup.Point)
+                .ThenFetchMany(ru => ru.Points)
                 .FirstAsync(r => r.Id == rideId, cancellationToken);
 
             var points =
-                ride.RouteUnit.RouteUnitPoints.OrderBy(rup => rup.SequenceNumber).Select(runi => runi.Point).ToList();
+                ride.RouteUnit.Points.OrderBy(rup => rup.Number).ToList();
 
             return Ok(points.Select(p => p.MapTo<RouteUnitPointForMobileDto>(Mapper)));
         }

@@ -4,24 +4,17 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Models.Enums;
-using BackOffice.API.Core.Models.ReportsModels;
-using BackOffice.API.Core.Seedwork;
-using BackOffice.API.Core.Seedwork.Builders;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Filters;
 using Common.Code;
 using Common.DTO;
 using CALVIREL.Common.Extensions;
-using Calvirel.Messenger.Common;
-using Calvirel.Messenger.Common.DTO;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Cfg;
 using NHibernate.Linq;
 using Utils.Kendo;
-using Employee = BackOffice.API.Core.Models.Employee;
 using TransportWayType = BackOffice.API.Core.Models.TransportWayType;
 
 namespace BackOffice.API.Controllers;
@@ -112,7 +105,7 @@ public partial class RideController : BaseController
     }
 
     [HttpGet]
-    [Route("ChangeClientWorksWithNdsStatus/{orderId}/{producerId}/{ndsRateId}")]
+    [Route("ChangeClientWorksWithNdsStatus/{orderId}/{producerId}/{ndsRateId?}")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> ChangeClientWorksWithNdsStatus(
         int orderId,

@@ -6,7 +6,7 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
-using Common.Enum;
+using Common.Enums;
 using Common.Helpers;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -17,12 +17,8 @@ using BackOffice.API.Core.Specification;
 
 namespace BackOffice.API.Controllers;
 
-public class RideController : BaseController
+public partial class RideController : BaseController
 {
-    private readonly IRepository<Employee> _employeeRepository;
-    private readonly IEmployeeService _employeeService;
-    private readonly IMobileNotificationHelper _mobileNotificationHelper;
-    private readonly IRepository<Ride> _rideRepository;
 
     /// <summary>
     /// Получить оценки водителя и автомобиля
@@ -41,10 +37,9 @@ public class RideController : BaseController
             if (filter.Filter != null)
                 query = query.ApplyFilter(filter.Filter, filter.Expressions);
             
-            var response = query.Select(RideSpec.ToSimpleRideRatingDto);
+            // Read here, while the request's session is open.
+            var response = await query.Select(RideSpec.ToSimpleRideRatingDto).ToListAsync(cancellationToken);
 
-            // The query is returned unmaterialised and is enumerated when the response is
-            // serialised.
             return Ok(response);
         }
         catch (Exception ex)
@@ -271,7 +266,7 @@ public class RideController : BaseController
                                                   && q.RouteUnit.Cluster.VehicleType.Id != 6);
         if (filters.Filter != null)
             query = query.ApplyFilter(filters.Filter, filters.Expressions);
-        var result = query.Select(RideSpec.ToProductionVehicle);
+        var result = await query.Select(RideSpec.ToProductionVehicle).ToListAsync(cancellationToken);
         return Ok(result);
     }
 
@@ -282,7 +277,7 @@ public class RideController : BaseController
         var query = _rideRepository.Query();
         if (filter.Filter != null)
             query = query.ApplyFilter(filter.Filter, filter.Expressions);
-        var result = query.Select(RideSpec.ToConflictDto);
+        var result = await query.Select(RideSpec.ToConflictDto).ToListAsync(cancellationToken);
         return Ok(result);
     }
 
@@ -358,20 +353,24 @@ public class RideController : BaseController
     {
         // ToFuture defers both queries so NHibernate can send them together. They run when the
         // first ToArray below is called.
-        var statuses = _rideRepository.Query()
-                                      .Where(i => i.ClientId == clientId)
-                                      .Select(i => i.Status)
-                                      .Distinct()
+        // Each status and driver once: NHibernate cannot order a distinct selection, so they are read as the records
+        // the client's rides name.
+        var statusIds = _rideRepository.Query()
+                                       .Where(i => i.ClientId == clientId)
+                                       .Select(i => i.Order.PipelineStatus.Id);
+        var statuses = _rideRepository.QueryFrom<BackOffice.API.Core.Models.PipelineStatus>()
+                                      .Where(i => statusIds.Contains(i.Id))
                                       .OrderBy(i => i.Name)
                                       .Select(i => new SimpleDto { Id = i.Id, Name = i.Name })
                                       .ToFuture();
         // Drivers come only from accepted ride requests for this client's rides.
-        var drivers = _rideRepository.QueryFrom<RideRequest>()
-                                     .Where(i => i.Ride.ClientId == clientId && i.RequestStatus == RequestStatusEnum.Accept)
-                                     .Select(i => i.Contact)
-                                     .Distinct()
-                                     .OrderBy(i => i.FullName)
-                                     .Select(i => new SimpleDto { Id = i.Id, Name = i.FullName })
+        var driverIds = _rideRepository.QueryFrom<RideRequest>()
+                                       .Where(i => i.Ride.ClientId == clientId && i.RequestStatus == RequestStatusEnum.Accept)
+                                       .Select(i => i.Contact.Id);
+        var drivers = _rideRepository.QueryFrom<Contact>()
+                                     .Where(i => driverIds.Contains(i.Id))
+                                     .OrderBy(i => i.Name)
+                                     .Select(i => new SimpleDto { Id = i.Id, Name = i.Name })
                                      .ToFuture();
         return Ok(new
         {
@@ -390,7 +389,7 @@ public class RideController : BaseController
         var query = _rideRepository.Query();
         if (filter.Filter != null)
             query = query.ApplyFilter(filter.Filter, filter.Expressions);
-        var result = query.Select(RideSpec.ToChildrenRide);
+        var result = await query.Select(RideSpec.ToChildrenRide).ToListAsync(cancellationToken);
         return Ok(result);
     }
 

@@ -27,5 +27,15 @@ public enum RideStatusEnum
     Completed = 3,
 
     [EnumOrder(3)] [Description("Поездка в процессе")] [ColorCode("#99ff99")]
-    InProcess = 4
+    InProcess = 4,
+
+    /// <summary>
+    /// Aliases the ride's card and the taxi app name: a ride just created is New, one published with its vehicle is
+    /// VehicleAssigned, one started is InProcess.
+    /// </summary>
+    Created = New,
+
+    Published = VehicleAssigned,
+
+    Started = InProcess
 }

@@ -621,4 +621,239 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var named = await ApiFactory.Data(response);
         Assert.Equal(unpriced.Id, named.AsArray().Single()!["id"]!.GetValue<int>());
     }
+
+    private NHibernate.ISession Session() =>
+        factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
+
+    [Fact]
+    public async Task RideCard_ChangesVehicleCarrierAndDriver_ANewVehiclePublishingTheRide_AndRefusesADriverOfAnotherCarrier()
+    {
+        var driver = new Contact { Name = "Водитель перевозчика" };
+        var stranger = new Contact { Name = "Чужой водитель" };
+        var producer = new Client { Name = "Новый перевозчик" };
+        var customer = new Client { Name = "Пассажир" };
+        var order = new Order { Client = customer };
+        var vehicle = new TransportVehicle { Number = "А123ВС", NumberCity = "77" };
+        var ride = new Ride { Order = order, DtRide = new DateTime(2026, 9, 1) };
+        await factory.Seed(driver, stranger, producer, new ClientPostRelation { Client = producer, Contact = driver }, customer, order, vehicle, ride);
+        var client = await factory.SignedInClient();
+
+        Assert.Equal(vehicle.Id, (await ApiFactory.Data(await client.GetAsync($"api/Ride/getChangeVehicleInRide/{ride.Id}/{vehicle.Id}")))["id"]!.GetValue<int>());
+        using (var session = Session())
+        {
+            // The created ride is published with its vehicle, and its passenger told of both.
+            Assert.Equal(RideStatusEnum.Published, session.Get<Ride>(ride.Id).RideStatus);
+            Assert.Equal(2, session.Query<MobileNotification>().Count(n => n.Client.Id == customer.Id && n.BoundEntityId == ride.Id));
+        }
+
+        // A new carrier takes the ride without its vehicle, its own contact driving.
+        var changed = await ApiFactory.Data(await client.GetAsync($"api/Ride/getChangeProducerInRide/{ride.Id}/{producer.Id}"));
+        Assert.Equal(driver.Id, changed["contactProducer"]!["id"]!.GetValue<int>());
+        using (var session = Session())
+            Assert.Null(session.Get<Ride>(ride.Id).Vehicle);
+
+        var refused = await client.GetAsync($"api/Ride/getChangeContactInRide/{ride.Id}/{stranger.Id}");
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal("Не найдена связь контакта с поездкой", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.Equal(driver.Id, (await ApiFactory.Data(await client.GetAsync($"api/Ride/getChangeContactInRide/{ride.Id}/{driver.Id}")))["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Schedules_OfThePassengerAndTheDriver_ListTheirRidesInThePeriod_WithTheStatusTheAppSets()
+    {
+        var passenger = new Client { Name = "Пассажир расписания" };
+        var driver = new Contact { Name = "Водитель расписания" };
+        var order = new Order { Client = passenger };
+        var route = new BaseRouteUnit { Name = "Школа" };
+        var day = new DateTime(2026, 9, 7, 8, 0, 0);
+        var inPeriod = new Ride { Order = order, Driver = driver, RouteUnit = route, DtStart = day, DtEnd = day.AddHours(1) };
+        var later = new Ride { Order = order, Driver = driver, DtStart = day.AddDays(10) };
+        await factory.Seed(passenger, driver, order, route, inPeriod, later,
+            new RouteUnitPoint { RouteUnit = route, Number = 2, Address = "Школа №1" }, new RouteUnitPoint { RouteUnit = route, Number = 1, Address = "Дом" });
+        var client = await factory.SignedInClient();
+        var period = new { dtStart = day.AddDays(-1), dtEnd = day.AddDays(1) };
+
+        var forPassenger = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/getTimeTableForMobile",
+            new { clientId = passenger.Id, period.dtStart, period.dtEnd }))).AsArray().Single()!;
+        Assert.Equal(inPeriod.Id, forPassenger["id"]!.GetValue<int>());
+        Assert.Equal("Дом", forPassenger["addressStart"]!.GetValue<string>());
+        Assert.Equal("Школа №1", forPassenger["addressEnd"]!.GetValue<string>());
+
+        var status = new HttpRequestMessage(HttpMethod.Get, "api/Ride/ChangeRideStatus");
+        status.Headers.Add("rideId", inPeriod.Id.ToString());
+        status.Headers.Add("status", nameof(RideStatusEnum.Completed));
+        Assert.True((await ApiFactory.Data(await client.SendAsync(status))).GetValue<bool>());
+
+        var forDriver = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/getTimeTableForMobileDriver",
+            new { driverId = driver.Id, period.dtStart, period.dtEnd }))).AsArray().Single()!;
+        Assert.Equal("Пассажир расписания", forDriver["clientName"]!.GetValue<string>());
+        Assert.Equal((int)RideStatusEnum.Completed, forDriver["rideStatus"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task ProducerCabinet_ListsTheCarriersRidesInThePeriod_AndTakesTheMoneyMarkOnlyWithState1()
+    {
+        var general = new TypeIsGeneralProducer { Name = "Генеральный" };
+        var producer = new Client { Name = "Кабинетный перевозчик", TypeIsGeneralProducer = general };
+        var order = new Order { Client = new Client { Name = "Клиент кабинета" } };
+        var day = new DateTime(2026, 9, 14);
+        var ride = new Ride { Order = order, Producer = producer, IsConst = true, DtRide = day, ProducerPriceClean = 7000 };
+        await factory.Seed(general, producer, order.Client, order, ride, new Ride { Order = order, Producer = producer, IsConst = true, DtRide = day.AddMonths(1) },
+            new Employee { Login = "PrivateCabinet", Name = "Кабинет" });
+        var client = await factory.SignedInClient();
+
+        var request = new HttpRequestMessage(HttpMethod.Get, $"api/Ride/GetProducerClientByDate/{producer.Id}");
+        request.Headers.Add("dtStart", day.AddDays(-1).ToString("O"));
+        request.Headers.Add("dtEnd", day.AddDays(1).ToString("O"));
+        var cabinet = await ApiFactory.Data(await client.SendAsync(request));
+        var row = cabinet["routes"]!.AsArray().Single()!;
+        Assert.Equal(ride.Id, row["producerRelationId"]!.GetValue<int>());
+        Assert.Equal(7000, row["priceClean"]!.GetValue<decimal>());
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsync($"api/Ride/PutMoneyControllerState/{ride.Id}/0", null)).StatusCode);
+        Assert.True((await ApiFactory.Data(await client.PutAsync($"api/Ride/PutMoneyControllerState/{ride.Id}/1", null))).GetValue<bool>());
+        using var session = Session();
+        var marked = session.Get<Ride>(ride.Id);
+        Assert.True(marked.MoneyControlled);
+        Assert.Equal("PrivateCabinet", marked.MoneyControlledBy.Login);
+    }
+
+    [Fact]
+    public async Task PenaltySum_CountsTheIncidentsOfTheOrdersRidesWithinItsPeriod()
+    {
+        var order = new Order { StartDate = new DateTime(2026, 10, 1), EndDate = new DateTime(2026, 10, 10) };
+        var inside = new Ride { Order = order, DtRide = new DateTime(2026, 10, 10, 15, 0, 0) };
+        var outside = new Ride { Order = order, DtRide = new DateTime(2026, 10, 11) };
+        await factory.Seed(order, inside, outside,
+            new ClientIncident { Ride = inside, Penalty = 100, PenaltyFromUs = 50 }, new ClientIncident { Ride = inside, Penalty = 30 },
+            new ClientIncident { Ride = outside, Penalty = 1000, PenaltyFromUs = 1000 });
+        var client = await factory.SignedInClient();
+
+        var sums = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/PostSumPenaltyFromIncidents", new { order = order.Id, request = Page }));
+        Assert.Equal(130, sums["sumForUs"]!.GetValue<decimal>());
+        Assert.Equal(50, sums["sumFromUs"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task ControlDeleteMulti_IsRefusedWhileARideHasAnIncident_ElseDeletesThemAll()
+    {
+        var order = new Order();
+        var (first, second, withIncident) = (new Ride { Order = order }, new Ride { Order = order }, new Ride { Order = order });
+        await factory.Seed(order, first, second, withIncident, new ClientIncident { Ride = withIncident, Comment = "Опоздание" });
+        var client = await factory.SignedInClient();
+
+        var refused = await client.DeleteAsync($"api/Ride/deletemulti/{first.Id},{second.Id},{withIncident.Id}");
+        Assert.Equal("Невозможно удалить, есть поездки с инцидентами", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/Ride/deletemulti/{first.Id},{second.Id}"))).GetValue<bool>());
+        using var session = Session();
+        Assert.Equal(new[] { withIncident.Id }, session.Query<Ride>().Where(r => r.Order.Id == order.Id).Select(r => r.Id).ToArray());
+    }
+
+    [Fact]
+    public async Task FuelWriteOff_CopiesTheCarriersLastRideAsAWriteOffAndAFuelCardAccrual_AndNeedsTheSums()
+    {
+        var (producer, fuelCard) = (new Client { Name = "Перевозчик ТК" }, new Client { Name = "Топливная компания" });
+        var order = new Order();
+        await factory.Seed(producer, fuelCard, order, new Ride { Order = order, Producer = producer, ProducerPrice = 5000, ProducerPriceClean = 4000 });
+        var client = await factory.SignedInClient();
+        object WriteOff(decimal sum) => new
+        {
+            id = order.Id, producer = new { id = producer.Id }, fuelCardView = new { id = fuelCard.Id },
+            writeOffSum = sum, accrualSum = 1100, period = new DateTime(2026, 11, 1)
+        };
+
+        var refused = await client.PostAsJsonAsync("api/Ride/writeOffInFuelCost", WriteOff(0));
+        Assert.Equal("Укажите сумму списания", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/writeOffInFuelCost", WriteOff(1000)))).GetValue<bool>());
+
+        using var session = Session();
+        var copies = session.Query<Ride>().Where(r => r.Order.Id == order.Id && r.ProducerPrice == 0)
+            .Select(r => new { Producer = r.Producer.Id, r.ProducerPriceClean }).ToList();
+        Assert.Contains(new { Producer = producer.Id, ProducerPriceClean = -1000m }, copies);
+        Assert.Contains(new { Producer = fuelCard.Id, ProducerPriceClean = 1100m }, copies);
+        Assert.Equal(1000m, session.Query<WriteOffInFuelCost>().Single(w => w.Order.Id == order.Id).WriteOffSum);
+    }
+
+    [Fact]
+    public async Task CabinetRides_AreFilteredByCityAndDays_AndShownWithTheirPoints()
+    {
+        var (moscow, tver) = (new City { Name = "Москва" }, new City { Name = "Тверь" });
+        var route = new BaseRouteUnit { Name = "Трансфер" };
+        var day = new DateTime(2026, 12, 1, 9, 0, 0);
+        var wanted = new Ride { City = moscow, RouteUnit = route, DtStart = day, DtEnd = day.AddHours(3), ProducerPrice = 9000 };
+        await factory.Seed(moscow, tver, route, wanted, new Ride { City = tver, DtStart = day }, new Ride { City = moscow, DtStart = day.AddDays(5) },
+            new RouteUnitPoint { RouteUnit = route, Number = 1, Address = "Вокзал" }, new RouteUnitPoint { RouteUnit = route, Number = 2, Address = "Офис" },
+            new RouteUnitPoint { RouteUnit = route, Number = 3, Address = "Аэропорт" });
+        var client = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/ridesForEgalmeza",
+            new { city = new[] { moscow.Id }, dateFrom = day.Date, dateTo = day.Date, request = Page }))).AsArray();
+        var row = rows.Single()!;
+        Assert.Equal(wanted.Id, row["id"]!.GetValue<int>());
+        Assert.Equal("Москва", row["orderCity"]!.GetValue<string>());
+        Assert.Equal("Вокзал", row["startPoint"]!.GetValue<string>());
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/Ride/getMoreInfo/{wanted.Id}"));
+        Assert.Equal("Офис", card["middlePoints"]!.AsArray().Single()!.GetValue<string>());
+        Assert.Equal(3, card["tenancyTime"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Ratings_AreGivenToTheDriverAndVehicle_AndListedForRidesOfPerformedClusters()
+    {
+        var performed = new ClusterTransportVehicle { ClusterStatus = ClusterStatusEnum.Performed };
+        var (route, newRoute) = (new BaseRouteUnit { Cluster = performed }, new BaseRouteUnit { Cluster = new ClusterTransportVehicle() });
+        var rated = new Ride { RouteUnit = route, DtRide = new DateTime(2026, 9, 21) };
+        await factory.Seed(performed, route, newRoute.Cluster, newRoute, rated, new Ride { RouteUnit = newRoute });
+        var client = await factory.SignedInClient();
+
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/updateDriverRating", new { id = rated.Id, rating = 5 }))).GetValue<bool>());
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/updateVehicleRating", new { id = rated.Id, rating = 3 }))).GetValue<bool>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsJsonAsync("api/Ride/updateDriverRating", new { id = 0, rating = 5 })).StatusCode);
+
+        var row = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/getRatings", new { request = Page }))).AsArray().Single()!;
+        Assert.Equal(rated.Id, row["id"]!.GetValue<int>());
+        Assert.Equal(5, row["driverRating"]!.GetValue<int>());
+        Assert.Equal(3, row["vehicleRating"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Release_MarksEveryRideOfTheVehicleThatDay_AndNeedsTheRidesDate()
+    {
+        var vehicle = new TransportVehicle { Number = "В777ОР" };
+        var day = new DateTime(2026, 9, 22);
+        var (morning, evening, nextDay) = (new Ride { Vehicle = vehicle, DtRide = day.AddHours(8) }, new Ride { Vehicle = vehicle, DtRide = day.AddHours(18) },
+            new Ride { Vehicle = vehicle, DtRide = day.AddDays(1) });
+        var undated = new Ride { Vehicle = vehicle };
+        await factory.Seed(vehicle, morning, evening, nextDay, undated);
+        var client = await factory.SignedInClient();
+
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Ride/ToggleIsReleasedRoute/{morning.Id}/true"))).GetValue<bool>());
+        using (var session = Session())
+            Assert.Equal(new[] { morning.Id, evening.Id }, session.Query<Ride>().Where(r => r.Vehicle.Id == vehicle.Id && r.RideReleased).Select(r => r.Id).ToList().Order());
+
+        var refused = await client.GetAsync($"api/Ride/ToggleIsReleasedRoute/{undated.Id}/true");
+        Assert.Equal("Нет даты начала поездки", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task DriverRequests_AreAcceptedOrRejected_AndTheAcceptedDriversFilterTheClientsRides()
+    {
+        var status = new PipelineStatus { Name = "В работе" };
+        var customer = new Client { Name = "Клиент заявок" };
+        var order = new Order { Client = customer, PipelineStatus = status };
+        var ride = new Ride { Order = order };
+        var (accepted, rejected) = (new Contact { Name = "Принятый" }, new Contact { Name = "Отклонённый" });
+        await factory.Seed(status, customer, order, ride, accepted, rejected,
+            new RideRequest { Ride = ride, Contact = accepted, Feedback = "Жду" }, new RideRequest { Ride = ride, Contact = rejected });
+        var client = await factory.SignedInClient();
+
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Ride/AcceptRideRequestRoute/{ride.Id}/{accepted.Id}"))).GetValue<bool>());
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Ride/RejectRideRequestRoute/{ride.Id}/{rejected.Id}"))).GetValue<bool>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync($"api/Ride/AcceptRideRequestRoute/{ride.Id}/{customer.Id + 1000}")).StatusCode);
+
+        var data = await ApiFactory.Data(await client.GetAsync($"api/Ride/GetRideFilterData/{customer.Id}"));
+        Assert.Equal("В работе", data["statuses"]!.AsArray().Single()!["name"]!.GetValue<string>());
+        Assert.Equal(accepted.Id, data["drivers"]!.AsArray().Single()!["id"]!.GetValue<int>());
+    }
 }

@@ -5,8 +5,28 @@ using Common.DTO;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class MobileNotificationHelper(IRepository<MobileNotification> mobileNotificationRepository, IRepository<Employee> employeeRepository) : IMobileNotificationHelper
+public class MobileNotificationHelper(IRepository<MobileNotification> mobileNotificationRepository, IRepository<Employee> employeeRepository,
+    IRepository<Contact> contactRepository) : IMobileNotificationHelper
 {
+    public async Task<bool> RideWithoutDriverNotifications(int rideId, List<int> drivers)
+    {
+        var contacts = await contactRepository.Query().Where(c => drivers.Contains(c.Id)).ToListAsync();
+        foreach (var contact in contacts)
+        {
+            await mobileNotificationRepository.SaveAsync(new MobileNotification
+            {
+                Name = $"Поездка №{rideId}",
+                Text = $"Поездка №{rideId} без водителя",
+                Contact = contact,
+                CreatedOn = DateTime.UtcNow,
+                SendNow = true,
+                BoundEntityId = rideId
+            });
+        }
+
+        return contacts.Count > 0;
+    }
+
     /// <summary>
     /// A notification to send now to the employee's own card (an employee given by id alone, as a task's copies name
     /// their assignee, is read for it).
@@ -22,6 +42,36 @@ public class MobileNotificationHelper(IRepository<MobileNotification> mobileNoti
             Client = client,
             CreatedOn = DateTime.UtcNow,
             SendNow = true
+        });
+    }
+
+    public Task ChangeVehicleRideTaxiNotification(Ride ride) =>
+        NotifyPassenger(ride, $"На поездку №{ride.Id} назначен автомобиль {ride.Vehicle?.StateNumber}".TrimEnd());
+
+    public Task CreateNewRideNotification(Ride ride) =>
+        NotifyPassenger(ride, $"Поездка №{ride.Id} на {ride.DtStart ?? ride.DtRide:dd.MM.yyyy HH:mm} опубликована");
+
+    public Task CreateRideUpdateNotification(Ride ride) =>
+        NotifyPassenger(ride, $"Поездка №{ride.Id} изменена: водитель {ride.Driver?.FullName}".TrimEnd());
+
+    public Task CreateRideStartedTaxiNotification(Ride ride) =>
+        NotifyPassenger(ride, $"Поездка №{ride.Id} началась");
+
+    /// <summary>
+    /// A notification to send now to the ride's order's client and contact, bound to the ride; nothing without a client.
+    /// </summary>
+    private async Task NotifyPassenger(Ride ride, string text)
+    {
+        if (ride?.Order?.Client == null) return;
+        await mobileNotificationRepository.SaveAsync(new MobileNotification
+        {
+            Name = $"Поездка №{ride.Id}",
+            Text = text,
+            Client = ride.Order.Client,
+            Contact = ride.Order.Contact,
+            CreatedOn = DateTime.UtcNow,
+            SendNow = true,
+            BoundEntityId = ride.Id
         });
     }
 

@@ -9,8 +9,32 @@ using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class RideHelper(IRepository<Ride> rideRepository, IRepository<BaseOrder> orderRepository) : IRideHelper
+public class RideHelper(IRepository<Ride> rideRepository, IRepository<BaseOrder> orderRepository,
+    IRepository<Tariff> tariffRepository) : IRideHelper
 {
+    public IQueryable<Ride> ApplyForEgalmezaFilter(IQueryable<Ride> query, RideForEgalmezaFilterDto filter)
+    {
+        if (filter.DateFrom.HasValue)
+            query = query.Where(r => (r.DtStart ?? r.DtRide) >= filter.DateFrom);
+        if (filter.DateTo.HasValue)
+        {
+            var dateTo = filter.DateTo.Value.Date.AddDays(1);
+            query = query.Where(r => (r.DtStart ?? r.DtRide) < dateTo);
+        }
+        if (filter.City is { Count: > 0 })
+            query = query.Where(r => filter.City.Contains(r.City.Id));
+        if (filter.Microregion is { Count: > 0 })
+            query = query.Where(r => filter.Microregion.Contains(r.City.Microregion.Id));
+        if (filter.Passengers is { Count: > 0 })
+            query = query.Where(r => filter.Passengers.Contains(r.VehicleCluster.Id));
+        if (filter.Tarrifs is { Count: > 0 })
+        {
+            var tariffs = tariffRepository.Query().Where(t => filter.Tarrifs.Contains(t.Id));
+            query = query.Where(r => tariffs.Any(t => t.Cluster == r.VehicleCluster && t.Microregion == r.City.Microregion));
+        }
+        return query;
+    }
+
     public IQueryable<Ride> ApplyFilterQueryUncompleteInfo(UncompleteProdInfoFilterDto filter, IQueryable<Ride> query) =>
         query.Where(r => r.Producer == null || r.Vehicle == null || r.Driver == null);
 

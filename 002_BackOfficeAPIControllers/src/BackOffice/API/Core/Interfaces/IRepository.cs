@@ -58,6 +58,21 @@ public interface IRepository<T> where T : BaseModel
     /// </summary>
     Task<T> AddAsync(T entity, CancellationToken cancellationToken = default);
     Task<T> SaveAsync(T model, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Another entity's records, read through this repository's session.
+    /// </summary>
+    IQueryable<TOther> QueryFrom<TOther>() where TOther : BaseModel => Session.Query<TOther>();
+
+    /// <summary>
+    /// Saves another entity's record in this repository's session, as SaveAsync saves its own (a record the session
+    /// already holds stays as it is, to be written when the session is flushed).
+    /// </summary>
+    async Task<TOther> SaveAsync<TOther>(TOther entity, CancellationToken cancellationToken = default) where TOther : BaseModel
+    {
+        await Session.SaveAsync(entity, cancellationToken);
+        return entity;
+    }
     Task<T> UpdateAsync(T model, CancellationToken cancellationToken = default);
     /// <summary>
     /// Updates each of the entities.

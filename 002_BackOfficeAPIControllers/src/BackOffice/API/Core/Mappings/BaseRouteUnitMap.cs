@@ -31,6 +31,7 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         Property(x => x.RouteNumber);
         ManyToOne(x => x.Color);
         ManyToOne(x => x.Type);
+        ManyToOne(x => x.QualityDepartmentStatus);
         Property(x => x.Commentary);
         Property(x => x.SuitablePrice);
         Property(x => x.CreatedOn);

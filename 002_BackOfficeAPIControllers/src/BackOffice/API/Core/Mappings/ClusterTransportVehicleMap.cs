@@ -10,6 +10,8 @@ public class ClusterTransportVehicleMap : BaseMap<ClusterTransportVehicle>
         ReadOnlyProperty(x => x.TransportCategoryId);
         ManyToOne(x => x.VehicleType);
         ReadOnlyProperty(x => x.VehicleTypeId);
+        Property(x => x.ClusterStatus);
+        Property(x => x.ParentId);
         ManyToOne(x => x.ComfortClass);
         ReadOnlyProperty(x => x.ComfortClassId);
         Property(x => x.NumPlacesMin);

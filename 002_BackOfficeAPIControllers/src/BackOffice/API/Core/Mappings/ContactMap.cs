@@ -18,6 +18,9 @@ public class ContactMap : BaseReferenceMap<Contact>
             c.Inverse(true);
         }, r => r.OneToMany());
         Property(x => x.CreatedOn);
+        Property(x => x.PhotoLicense);
+        Property(x => x.PhotoDriver);
+        Property(x => x.PhotoPersonalDocs);
         ManyToOne(x => x.CreatedBy);
         Property(x => x.SchoolTransportBalance);
         Property(x => x.Surname);

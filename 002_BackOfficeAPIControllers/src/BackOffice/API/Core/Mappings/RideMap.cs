@@ -58,5 +58,21 @@ public class RideMap : BaseMap<Ride>
         Property(x => x.ReservedOn);
         Property(x => x.Comment);
         Property(x => x.IsCompleted);
+        Property(x => x.RideStatus);
+        Property(x => x.RideStatusChanded);
+        Property(x => x.ClientId, m => m.Formula("(select o.client_id from base_order o where o.id = order_id)"));
+        Property(x => x.DriverRating);
+        Property(x => x.VehicleRating);
+        Property(x => x.MileageFrom);
+        Property(x => x.MileageTo);
+        Property(x => x.FuelFrom);
+        Property(x => x.FuelTo);
+        Property(x => x.RideReleased);
+        Property(x => x.RideReleasedOn);
+        ManyToOne(x => x.RideReleasedBy);
+        Property(x => x.ProducerWillRide);
+        Property(x => x.DriverBonusManual);
+        Property(x => x.DriverBonusConfirmed);
+        ManyToOne(x => x.NotDeliverVehicleReason);
     }
 }

@@ -125,6 +125,11 @@ public class BaseRouteUnit : BaseModel
     /// </summary>
     public virtual RouteUnitType Type { get; set; }
 
+    /// <summary>
+    /// Статус отдела качества, set from the mass operation over routes.
+    /// </summary>
+    public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
+
     public virtual string Commentary { get; set; }
 
     /// <summary>

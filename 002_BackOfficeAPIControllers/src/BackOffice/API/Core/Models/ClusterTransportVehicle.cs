@@ -19,6 +19,13 @@ public class ClusterTransportVehicle : BaseModel
 
     public virtual int? VehicleTypeId { get; set; }
 
+    /// <summary>
+    /// The cluster's state of work, and the cluster it belongs to (a top-level one has none).
+    /// </summary>
+    public virtual Common.Enums.ClusterStatusEnum ClusterStatus { get; set; }
+
+    public virtual int? ParentId { get; set; }
+
     public virtual TransportComfortClass ComfortClass { get; set; }
 
     public virtual int? ComfortClassId { get; set; }

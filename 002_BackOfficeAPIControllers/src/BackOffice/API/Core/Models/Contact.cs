@@ -64,6 +64,15 @@ public class Contact : BaseReferenceModel
     public virtual string FullName => Name;
 
     /// <summary>
+    /// A driver's photos (of the licence, of the driver, of the personal documents) as the taxi app sends them.
+    /// </summary>
+    public virtual string PhotoLicense { get; set; }
+
+    public virtual string PhotoDriver { get; set; }
+
+    public virtual string PhotoPersonalDocs { get; set; }
+
+    /// <summary>
     /// The contact as reports name it.
     /// </summary>
     public override string EntityText => Name;

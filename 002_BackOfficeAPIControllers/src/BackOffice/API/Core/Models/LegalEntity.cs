@@ -32,6 +32,11 @@ public class LegalEntity : BaseReferenceModel
 
     public virtual OrganisationType OrganisationType { get; set; }
 
+    /// <summary>
+    /// The name of the organisation type (ООО, ИП ...).
+    /// </summary>
+    public virtual string OrganisationTypeName => OrganisationType?.Name;
+
     public virtual int? OrganisationTypeId { get; set; }
 
     /// <summary>

@@ -14,6 +14,11 @@ public class Order : BaseOrder
 
     public override string EntityUrl => $"/Order/EditOrder/{Id}";
 
+    /// <summary> The order's period: its rides' penalty sums count only within it. </summary>
+    public virtual DateTime? StartDate { get; set; }
+
+    public virtual DateTime? EndDate { get; set; }
+
     /// <summary> The order's rides are checked. </summary>
     public virtual bool IsRideChecked { get; set; }
 

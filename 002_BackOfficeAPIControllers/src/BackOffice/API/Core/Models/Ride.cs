@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -164,6 +166,68 @@ public class Ride : BaseModel
     public virtual string Comment { get; set; }
 
     public virtual bool IsCompleted { get; set; }
+
+    /// <summary>
+    /// The ride's state in the taxi and driver apps, and when it last changed (UTC).
+    /// </summary>
+    public virtual RideStatusEnum RideStatus { get; set; }
+
+    public virtual DateTime? RideStatusChanded { get; set; }
+
+    /// <summary>
+    /// The client of the ride's order (read from the order).
+    /// </summary>
+    public virtual int? ClientId { get; set; }
+
+    /// <summary>
+    /// The ratings given to the ride's driver and vehicle.
+    /// </summary>
+    public virtual int? DriverRating { get; set; }
+
+    public virtual int? VehicleRating { get; set; }
+
+    /// <summary>
+    /// The GLONASS readings: the odometer and the fuel level at the ride's start and end.
+    /// </summary>
+    public virtual double? MileageFrom { get; set; }
+
+    public virtual double? MileageTo { get; set; }
+
+    public virtual double? FuelFrom { get; set; }
+
+    public virtual double? FuelTo { get; set; }
+
+    /// <summary>
+    /// The passenger's ride is formed (for rides to be confirmed again), with who and when.
+    /// </summary>
+    public virtual bool RideReleased { get; set; }
+
+    public virtual DateTime? RideReleasedOn { get; set; }
+
+    public virtual Employee RideReleasedBy { get; set; }
+
+    /// <summary>
+    /// The customer drives the ride himself.
+    /// </summary>
+    public virtual bool ProducerWillRide { get; set; }
+
+    /// <summary>
+    /// The driver's bonus set by hand, and whether it is confirmed.
+    /// </summary>
+    public virtual decimal? DriverBonusManual { get; set; }
+
+    public virtual bool DriverBonusConfirmed { get; set; }
+
+    /// <summary>
+    /// The driver's phone: the first telephone among the driver's contact infos.
+    /// </summary>
+    public virtual string DriverCell() =>
+        Driver?.ContactInfos.FirstOrDefault(i => i.ContactInfoType?.Id == (int)ContactType.Telephone)?.ContactData;
+
+    /// <summary>
+    /// Причина неподачи ТС, set from the mass operation over routes.
+    /// </summary>
+    public virtual NotDeliverVehicleReason NotDeliverVehicleReason { get; set; }
 
     public virtual int CountIncidents => ClientIncidents.Count;
 

@@ -43,6 +43,8 @@ public class TransportVehicle : BaseModel
     /// <summary>
     /// Госномер: the number and its region code.
     /// </summary>
+    public virtual string ModelName => TransportModel?.ModelName;
+
     public virtual string StateNumber => (Number + " " + NumberCity).Trim();
 
     /// <summary>

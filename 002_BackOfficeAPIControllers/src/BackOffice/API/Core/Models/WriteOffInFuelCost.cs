@@ -11,7 +11,7 @@ public class WriteOffInFuelCost : BaseModel
 
     public virtual DateTime? Period { get; set; }
 
-    public virtual Order Order { get; set; }
+    public virtual BaseOrder Order { get; set; }
 
     public virtual int? OrderId { get; set; }
 

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
@@ -11,6 +12,22 @@ namespace BackOffice.API.Core.Services;
 /// </summary>
 public partial class HangfireWrapper
 {
+    /// <summary>
+    /// Marks a ride canceled (with when) and adds the reason to its comment.
+    /// </summary>
+    public async Task SetRideCanceled(int rideId, string reason, CancellationToken cancellationToken)
+    {
+        var ride = await services.GetRequiredService<IRepository<Ride>>().GetByIdAsync(rideId, cancellationToken);
+        if (ride == null)
+            return;
+
+        ride.RideStatus = global::Common.Enums.RideStatusEnum.Canceled;
+        ride.RideStatusChanded = DateTime.UtcNow;
+        if (!string.IsNullOrWhiteSpace(reason))
+            ride.Comment = string.IsNullOrWhiteSpace(ride.Comment) ? reason : $"{ride.Comment}\n{reason}";
+        await services.GetRequiredService<NHibernate.ISession>().Commit();
+    }
+
     /// <summary>
     /// The ticket cost report of an employee who has left work: the costs they entered today, per ticket and in total,
     /// sent to their Slack channel (nothing is sent without a channel).

@@ -9,6 +9,8 @@ public class ClientPostRelationProfile : Profile
     public ClientPostRelationProfile()
     {
         CreateMap<ClientPostRelation, ClientPostRelationDto>();
+        CreateMap<ClientPostRelation, ClientPostRelationShortDto>()
+            .ForMember(d => d.PostName, o => o.MapFrom(s => s.Post != null ? s.Post.Name : null));
         // The client and the contact are set by the controller from their own repositories.
         CreateMap<ClientPostRelationDto, ClientPostRelation>()
             .ForMember(d => d.Client, o => o.Ignore())

@@ -9,6 +9,7 @@ public class ContactInfoProfile : Profile
     public ContactInfoProfile()
     {
         CreateMap<ContactInfo, ContactInfoDto>();
+        CreateMap<ContactInfo, ContactInfoShortDto>();
         // The contact is set by the controller from ContactEntityId.
         CreateMap<ContactInfoDto, ContactInfo>()
             .ForMember(d => d.ContactEntity, o => o.Ignore())

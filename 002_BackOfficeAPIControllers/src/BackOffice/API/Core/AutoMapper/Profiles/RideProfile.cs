@@ -46,6 +46,42 @@ public class RideProfile : Profile
             .ForMember(d => d.CountDays, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd >= s.DtStart ? (s.DtEnd.Value.Date - s.DtStart.Value.Date).Days + 1 : 0))
             .ForMember(d => d.BaseFuelPrice, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.GetBaseFuelPrice() : 0))
             .ForMember(d => d.FuelNorm, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.GetFuelNorm(null) : 0));
+        CreateMap<Ride, RideForEgalmezaDto>()
+            .ForMember(d => d.OrderStatus, o => o.MapFrom(s => s.Order != null && s.Order.PipelineStatus != null ? s.Order.PipelineStatus.Name : null))
+            .ForMember(d => d.OrderCity, o => o.MapFrom(s => s.City != null ? s.City.Name : null))
+            .ForMember(d => d.OrderRegion, o => o.MapFrom(s => s.City != null && s.City.Microregion != null ? s.City.Microregion.Name : null))
+            .ForMember(d => d.Price, o => o.MapFrom(s => s.ProducerPrice.ToString("0.##")))
+            .ForMember(d => d.Category, o => o.MapFrom(s => s.VehicleCluster != null ? s.VehicleCluster.Name : null))
+            .ForMember(d => d.ClusterName, o => o.MapFrom(s => s.RouteUnit != null && s.RouteUnit.Cluster != null ? s.RouteUnit.Cluster.Name : null))
+            .ForMember(d => d.DtStart, o => o.MapFrom(s => s.DtStart ?? s.DtRide ?? default))
+            .ForMember(d => d.StartPoint, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Select(p => p.Address).FirstOrDefault() : null))
+            .ForMember(d => d.EndPoint, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Select(p => p.Address).LastOrDefault() : null))
+            .ForMember(d => d.ManagerName, o => o.MapFrom(s => s.Manager != null ? s.Manager.Name : null))
+            .ForMember(d => d.ManagerPhone, o => o.MapFrom(s => s.Manager != null ? s.Manager.Phone : null))
+            .ForMember(d => d.Booked, o => o.MapFrom(s => s.ReservedBy != null))
+            .ForMember(d => d.Tariff, o => o.Ignore());
+        // The cabinet's ride card: the list's fields, the time the vehicle is held (hours from start to end), the points
+        // between the first and the last, and the kind and seats of the vehicle.
+        CreateMap<Ride, RideForEgalmezaDetailsDto>()
+            .IncludeBase<Ride, RideForEgalmezaDto>()
+            .ForMember(d => d.TenancyTime, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (int)Math.Ceiling((s.DtEnd.Value - s.DtStart.Value).TotalHours) : 0))
+            .ForMember(d => d.Duration, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (s.DtEnd.Value - s.DtStart.Value).ToString(@"hh\:mm") : null))
+            .ForMember(d => d.TimeOfSupply, o => o.MapFrom(s => (s.DtStart ?? s.DtRide).HasValue ? (s.DtStart ?? s.DtRide).Value.ToString("HH:mm") : null))
+            .ForMember(d => d.MiddlePoints, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Skip(1).SkipLast(1).Select(p => p.Address).ToList() : new List<string>()))
+            .ForMember(d => d.TransportTypeName, o => o.MapFrom(s => s.VehicleCluster != null && s.VehicleCluster.VehicleType != null ? s.VehicleCluster.VehicleType.Name : null))
+            .ForMember(d => d.PassengersCount, o => o.MapFrom(s => s.VehicleCluster != null ? s.VehicleCluster.NumPlaces : null))
+            .ForMember(d => d.NDS, o => o.Ignore())
+            .ForMember(d => d.Contract, o => o.Ignore())
+            .ForMember(d => d.CloseDocuments, o => o.Ignore())
+            .ForMember(d => d.Map, o => o.Ignore());
+        CreateMap<Ride, RideForDocDto>()
+            .ForMember(d => d.RouteUnitContractClientPrice, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.ContractClientPrice : 0))
+            .ForMember(d => d.CountRide, o => o.MapFrom(s => 1));
+        CreateMap<Ride, RideShortDto>()
+            .ForMember(d => d.ContactProducer, o => o.MapFrom(s => s.Driver != null ? (BaseDto)new SimpleDto { Id = s.Driver.Id, Name = s.Driver.Name } : null))
+            .ForMember(d => d.MainContactId, o => o.Ignore());
+        CreateMap<RouteUnitPoint, RouteUnitPointForMobileDto>()
+            .ForMember(d => d.PointName, o => o.MapFrom(s => s.Address));
         CreateMap<Ride, RideForComboboxDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => $"№{s.Id}, {s.DtRide:dd.MM.yyyy}"));
         CreateMap<Ride, RideByDirectionDto>()

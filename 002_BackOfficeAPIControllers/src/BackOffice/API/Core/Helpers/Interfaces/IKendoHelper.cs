@@ -47,6 +47,12 @@ public interface IKendoHelper
         Expression<Func<T, T>> selector, params KendoSelectorData[] collectionSelectors) where T : BaseModel;
 
     /// <summary>
+    /// The same without a projection, called with the query and the request alone.
+    /// </summary>
+    Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request) where T : BaseModel =>
+        ToDataSourceResultAsync<T, TEntity, TDto>(query, request, null, null, cancellationToken: CancellationToken.None);
+
+    /// <summary>
     /// The same, cancellable (the collection selectors may be left out).
     /// </summary>
     Task<DataSourceResult> ToDataSourceResultAsync<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,

@@ -13,6 +13,31 @@ public interface IMobileNotificationHelper
     /// </summary>
     Task CreateTicketNotification(TransportTicket ticket, Employee employee);
 
+    /// <summary>
+    /// Tells the ride's passenger (its order's client and contact) that a vehicle is assigned to the ride.
+    /// </summary>
+    Task ChangeVehicleRideTaxiNotification(Ride ride);
+
+    /// <summary>
+    /// Tells the ride's passenger that the ride is published.
+    /// </summary>
+    Task CreateNewRideNotification(Ride ride);
+
+    /// <summary>
+    /// Tells the ride's passenger that the ride changed (its driver).
+    /// </summary>
+    Task CreateRideUpdateNotification(Ride ride);
+
+    /// <summary>
+    /// Tells the ride's passenger that the ride has started.
+    /// </summary>
+    Task CreateRideStartedTaxiNotification(Ride ride);
+
+    /// <summary>
+    /// Tells each of the drivers (contacts) that the ride has no driver yet; false when none of them is known.
+    /// </summary>
+    Task<bool> RideWithoutDriverNotifications(int rideId, List<int> drivers);
+
     IQueryable<MobileNotification> GetFilteredQuery(IQueryable<MobileNotification> query, MobileNotificationFilterDto filter);
 
     void ChangeDisplayStatus(MobileNotification notification);

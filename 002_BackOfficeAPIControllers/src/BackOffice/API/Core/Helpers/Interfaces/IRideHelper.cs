@@ -78,6 +78,12 @@ public interface IRideHelper
     Task<Ride> CreateDefaultRide(BaseOrder order, DateTime day, Employee manager, Employee createdBy);
 
     /// <summary>
+    /// The rides list of the carriers' cabinet (Egalmeza) narrowed by its filter: the ride's start within the dates, its
+    /// city and microregion, its vehicle cluster and the tariffs of that cluster in the city's microregion.
+    /// </summary>
+    IQueryable<Ride> ApplyForEgalmezaFilter(IQueryable<Ride> query, RideForEgalmezaFilterDto filter);
+
+    /// <summary>
     /// Deletes the ride.
     /// </summary>
     Task<bool> DeleteRide(Ride ride, CancellationToken cancellationToken = default);
