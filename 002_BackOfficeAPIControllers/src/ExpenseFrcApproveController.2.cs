@@ -1,4 +1,3 @@
-using BackOffice.API.Core.Enums;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;

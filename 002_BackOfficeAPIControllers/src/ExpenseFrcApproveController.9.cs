@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using AutoMapper;
 using BackOffice.API.Core;
-using BackOffice.API.Core.DAO;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
@@ -24,6 +23,7 @@ public partial class ExpenseFrcApproveController : BaseController
     public async Task<(ExpenseFrcApproveTransportDto data, int totalCount)> GetExpenseFrcApproveItemCashFlow(
         ExpenseFrcApproveFilterDto filters)
     {
+#if false // another version's unfiltered read (LoadExpenseApprove of no centre, SelectItems): the route always passes a filter
         if (filters == null)
         {
             // Without filters, only the first approval found is used and its items are returned
@@ -48,6 +48,7 @@ public partial class ExpenseFrcApproveController : BaseController
             }, items.Count);
         }
 
+#endif
         var ids = new List<int?>();
         // Resolves one approval per responsibility center for the filter date; a center with no
         // approval contributes a null id, which matches no row.
@@ -67,7 +68,7 @@ public partial class ExpenseFrcApproveController : BaseController
 
         var data = _expenseFrcApproveItemRepository.Query()
             .Where(x => x.OrderExpendMoney.OurPayerLegalEntity.Client.IsOur
-                        && x.OrderExpendMoney.Invoice!.WillBePaid == 1 &&
+                        && x.OrderExpendMoney.Invoice!.WillBePaid == InvoiceWillBePaid.Yes &&
                         ids.Contains(x.ExpenseFrcApprove!.Id)
                         && x.OrderExpendMoney.Invoice.DebtStatus!.Id != 25
                         && (x.ApprovedSum > 0 || (x.ApprovedSum <= 0 &&

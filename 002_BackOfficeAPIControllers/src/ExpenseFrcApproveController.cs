@@ -9,7 +9,6 @@ using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using NGitLab.Models;
 using NHibernate.Linq;
 using System;
 using System.Collections.Generic;
@@ -113,6 +112,7 @@ namespace BackOffice.API.Controllers
             return await _expenseFrcApproveRepository.SaveAsync(expenseApprove);
         }
 
+#if false // another version's approval lines and grid (registry sums, quarantine, payment blocks, request states and files of payment orders, a transport DTO with GridItems/HeaderData): the built TablePart reads .9's GetExpenseFrcApproveItemCashFlow
         private async Task<IList<ExpenseFrcApproveItem>> SelectItems(IQueryable<ExpenseFrcApproveItem> query)
         {
             var items = await query
@@ -265,6 +265,7 @@ namespace BackOffice.API.Controllers
             return (dto, itemsMaxId);
         }
 
+#endif
         [HttpPost]
         [ProducesResponseType(typeof(ApiResponse<List<ExpenseFrcApproveItemDto>>), 200)]
         [Route("TablePart")]
@@ -272,7 +273,7 @@ namespace BackOffice.API.Controllers
         {
             filters.FinancialResponsibilityCenters = filters.FinancialResponsibilityCenters.Where(i => i != -1);
 
-            var (transportDto, totalCount) = await LoadExpenseApproveList(filters);
+            var (transportDto, totalCount) = await GetExpenseFrcApproveItemCashFlow(filters);
 
             return Ok<ExpenseFrcApproveTransportDto>(transportDto, totalCount);
         }
@@ -444,8 +445,8 @@ namespace BackOffice.API.Controllers
                 .Where(i => efaDtoList.Any(k => k.FinancialResponsibilityCenter.Id == i.FinancialResponsibilityCenter.Id && k.Date == i.Date))
                 .ToList();
 
-            var frcIds = (await _expenseFrcApproveRepository.Query().ToListAsync())
-                .Select(i => i.FinancialResponsibilityCenter.Id);
+            // The centres that already have a document for the asked day.
+            var frcIds = expenseFrcApproves.Select(i => i.FinancialResponsibilityCenter.Id);
 
             var currentEmployee = await _employeeService.GetCurrentAsync();
 
@@ -550,7 +551,9 @@ namespace BackOffice.API.Controllers
             if (efa.Locked) //если объект был заблокирован, то еще раз не будем ничего делать
                 return Ok(efa);
 
+#if false // another version's line DTO (OrderData.OrderCoding) and document (CodingCommand)
             efa.CodingCommand = string.Join(";", efaStr.TablePart.Select(i => i.OrderData.OrderCoding ?? ""));
+#endif
 
             var efaItems = await _expenseFrcApproveItemRepository.Query().Where(i => i.ExpenseFrcApprove.Id == efa.Id).ToListAsync();
 
@@ -648,9 +651,13 @@ namespace BackOffice.API.Controllers
                 _paymentOrderHelper.SendUnloadPaymentOrdersMessageByExpenseFrcApprove(approvedItems);
             }
 
+#if false // another version's ExpenseFrcApproveHandler, which no part holds: the document comes back as sent, as Lock answers it
             var handler = new ExpenseFrcApproveHandler(_mapper);
 
             return Ok(handler.GetStructureForPostSendSave(efaStr));
+#else
+            return Ok(efaStr);
+#endif
         }
     }
 }

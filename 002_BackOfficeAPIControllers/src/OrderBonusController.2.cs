@@ -1,10 +1,6 @@
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Repositories.Interfaces;
-using BackOffice.API.DTO;
-using BackOffice.API.Helpers;
-using BackOffice.API.Services.Interfaces;
 using Common.DTO;
 using Common.Enums;
 using CALVIREL.Common.Extensions;
@@ -21,6 +17,7 @@ public partial class OrderBonusController : BaseController
     /// Создание операций.
     /// </summary>
     [HttpPost("mass/create")]
+    [HttpPost(Common.ApiPath.OrderBonus.CreateBonusesFromOrdersRoute)]
     [Authorize]
     public async Task<IActionResult> CreateMass([FromBody] OrderBonusMassOperationDto dto, CancellationToken cancellationToken)
     {
@@ -40,7 +37,7 @@ public partial class OrderBonusController : BaseController
         // read. A nested object is left null whenever its foreign key is null, so later null
         // checks stand for "no such person".
         var orders = await (dto.IsConstOrders 
-            ? _constOrderHelper.GetConstOrdersByFilter(_constOrderRepository.Query(), dto.Filter)
+            ? (IQueryable<BaseOrder>)_constOrderHelper.GetConstOrdersByFilter(_constOrderRepository.Query(), dto.Filter)
             : await _orderHelper.GetOrdersByFilter(_orderRepository.Query(), dto.Filter))
             .Select(i => new Order
             {
@@ -267,5 +264,41 @@ public partial class OrderBonusController : BaseController
 
         // Success is reported once every selected order has been processed.
         return Ok(true);
+
+        async Task CreateOrderBonusesAsync(Order order, IEnumerable<Employee> responsibleEmployees, decimal percent,
+            ClientOrderType? clientOrderType, OrderOperation operation)
+        {
+            foreach (var responsible in responsibleEmployees)
+                await CreateOrderBonusAsync(order, responsible, percent, clientOrderType, operation);
+        }
+
+        // One bonus per employee, order, month and operation: one already there is kept.
+        async Task CreateOrderBonusAsync(Order order, Employee? responsible, decimal percent, ClientOrderType? clientOrderType,
+            OrderOperation operation)
+        {
+            if (responsible == null)
+                return;
+
+            if (orderBonuses.Any(c => c.ResponsibleId == responsible.Id && c.OrderId == order.Id && c.Month == month && c.OrderOperation == operation))
+                return;
+
+            var bonus = new OrderBonus
+            {
+                Month = month,
+                Order = order,
+                OrderId = order.Id,
+                Responsible = responsible,
+                ResponsibleId = responsible.Id,
+                CreatedOn = DateTime.UtcNow,
+                CreatedBy = currentEmployee,
+                Percent = percent,
+                ClientOrderType = clientOrderType.GetValueOrDefault(),
+                OrderOperation = operation,
+                PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.OrderBonus)
+            };
+
+            await _orderBonusRepository.SaveAsync(bonus, cancellationToken);
+            orderBonuses.Add(bonus);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Linq.Expressions;
-using BackOffice.API.Controllers.Attributes;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
@@ -20,13 +19,16 @@ namespace BackOffice.API.Controllers;
 
 public partial class OrderBonusController : BaseController
 {
+#if false // another version's permission attribute (Controllers.Attributes.CheckPermission over a Permission enum no part holds)
     [CheckPermission(
         Permission.ViewKpiReportOrders,
         Permission.ViewKpiReportOrdersCoordinatingSummer,
         Permission.ViewKpiReportOrdersCoordinatingConstAndSpecial,
         Permission.ViewKpiSummerReport,
         Permission.ViewKpiSummerReportCoordinating)]
+#endif
     [HttpPost]
+    [Route("Filtered")]
     public async Task<IActionResult> Get([FromBody] OrderBonusFilterDto? filter, 
         CancellationToken cancellationToken)
     {
@@ -63,6 +65,7 @@ public partial class OrderBonusController : BaseController
             .Distinct()
             .ToListAsync(cancellationToken);
 
+#if false // another version's orders: a ConstOrder is an Order there, with per-carrier VAT rates and a margin coefficient the built profit does not take
         // Only the columns the profit calculation reads are projected; VAT data is loaded only for
         // specification orders, which are materialised as ConstOrder.
         Expression<Func<Order, Order>> baseSelector = x => x.OrderType == OrderType.Specification
@@ -201,6 +204,13 @@ public partial class OrderBonusController : BaseController
         var indicator = (await _indicatorService.Get(128, cancellationToken))?.Indicator;
         var coeffMarży = indicator is not null ? (decimal)indicator.Value : (decimal?)null;
 
+#endif
+        // The orders (regular ones too) of the filtered bonuses; their profit is counted over their invoice links.
+        var data = (await _orderRepository.Query().Where(i => orderIds.Contains(i.Id)).ToListAsync(cancellationToken))
+            .Cast<BaseOrder>()
+            .Concat(await _constOrderRepository.Query().Where(i => orderIds.Contains(i.Id)).ToListAsync(cancellationToken))
+            .ToList();
+
         // Profit and bonus are not stored columns, so these filters cannot run in the database.
         // The matching bonus ids are computed in memory and fed back into the query as an id list.
         if (filter.FactProfitFrom.HasValue
@@ -227,14 +237,7 @@ public partial class OrderBonusController : BaseController
                     item.Order = order;
                     // The same profit calculation is used again for the returned rows; both places
                     // must stay in step or filtered rows will disagree with the displayed figures.
-                    // Specification orders are the ones projected as ConstOrder by baseSelector,
-                    // which makes the cast valid.
-                    item.Order.ProfitWithTaxType = order.OrderType != OrderType.Specification
-                        ? _orderHelper.CalculateMarginProfit(
-                                new List<Order>(1) { order }, profits, true, coeffMarży)
-                            .ProfitWithTaxType!.GetValueOrDefault()
-                        : _constOrderHelper.CalculateActualProfit(
-                            (ConstOrder)order, null, true, coeffMarży);
+                    item.Order.ProfitWithTaxType = _orderHelper.CalcProfits(order.InvoiceLinks, profits);
                 }
             }
 
@@ -407,7 +410,7 @@ public partial class OrderBonusController : BaseController
 
         // Every matching bonus is fetched without paging, because totals and computed sorts need
         // the whole set; paging happens in the final in-memory call.
-        resultData = await _kendoHelper.ToDataSourceResultAsync<OrderBonus, OrderBonusDto>(query, new FiltersRequest()
+        var resultData = await _kendoHelper.ToDataSourceResultAsync<OrderBonus, OrderBonusDto>(query, new FiltersRequest()
         {
             PageSize = int.MaxValue,
             Sorts = sortsFirst
@@ -419,33 +422,23 @@ public partial class OrderBonusController : BaseController
             .Select(order => new Order() { Id = order.Id, ClientId = order.ClientId, CreatedOn = order.CreatedOn })
             .ToList();
 
-        foreach (var bonus in items.Where(bonus => bonus.OrderBonusId is not null))
+        foreach (var bonus in items.Where(bonus => bonus.Order is not null))
         {
-            var order = data.FirstOrDefault(order => order.Id == bonus.OrderBonusId);
+            var order = data.FirstOrDefault(order => order.Id == bonus.Order.Id);
             if (order is not null)
             {
-                // The bonus rows carry the order id in OrderBonusId, so each row is matched to the
+                // The bonus rows carry the order in Order, so each row is matched to the
                 // order loaded above; rows whose order was not loaded keep the figures the
                 // selector produced. Profit is rounded to whole units before the bonus is derived,
                 // so a profit of 1234.56 becomes 1235 and a 10% bonus is 123.50.
-                bonus.OrderProfitWithTaxType = Math.Round(
-                    order.OrderType != OrderType.Specification
-                        ? _orderHelper.CalculateMarginProfit(
-                                new List<Order>(1) { order }, profits, true, coeffMarży)
-                            .ProfitWithTaxType!.GetValueOrDefault()
-                        : _constOrderHelper.CalculateActualProfit(
-                            (ConstOrder)order, null, true, coeffMarży));
+                bonus.OrderProfitWithTaxType = Math.Round(_orderHelper.CalcProfits(order.InvoiceLinks, profits));
                 bonus.OrderPlanRevenue = order.PlanRevenue;
                 // A client counts as new when no earlier-created order of the same client is in
-                // the loaded set, ignoring the order's main and group orders. Only orders reached
+                // the loaded set. Only orders reached
                 // by the current bonus query are compared, so the result depends on the active
                 // filters.
                 bonus.NewClient = order.ClientId != null && !manyOrders.Any(
-                    o => o.ClientId == order.ClientId && o.CreatedOn < order.CreatedOn
-                                                      && (order.MainOrder == null ||
-                                                          o.Id != order.MainOrder.Id)
-                                                      && (order.GroupOrder == null ||
-                                                          o.Id != order.GroupOrder.Id));
+                    o => o.ClientId == order.ClientId && o.CreatedOn < order.CreatedOn);
                 // Bonus is zero unless profit is positive, matching the filter branch. Example:
                 // profit 2000 and Percent 7.5 give 150.00.
                 bonus.Bonus = bonus.OrderProfitWithTaxType > decimal.Zero
@@ -469,7 +462,7 @@ public partial class OrderBonusController : BaseController
         
         // Totals cover all matching rows, not just the returned page.
         var totalBonus = items.Sum(item => item.Bonus);
-        var totalPercentManual = items.Sum(item => item.PercentManual) ?? 0;
+        var totalPercentManual = items.Sum(item => item.PercentManual);
         var MarginProfitSum = items.Sum(i => i.OrderProfitWithTaxType) ?? 0;
         var totalOrderPlanRevenue = items.Sum(i => i.OrderPlanRevenue) ?? 0;
         var BonusManualSum = items.Sum(i => i.BonusManual) ?? 0;

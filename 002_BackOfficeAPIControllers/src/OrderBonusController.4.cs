@@ -1,6 +1,5 @@
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Pipelines;
 using BackOffice.API.Core.Services;
 using Common.DTO;
 using Common.Enums;
@@ -18,6 +17,7 @@ public partial class OrderBonusController : BaseController
     /// Each required field is checked in turn, and the first one missing returns its own message.
     /// </summary>
     [HttpPost]
+    [HttpPut]
     public async Task<IActionResult> Save([FromBody] OrderBonusDto dto, CancellationToken cancellationToken = default)
     {
         if (dto.ClientOrderType is null)

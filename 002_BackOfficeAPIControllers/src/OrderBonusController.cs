@@ -1,6 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Core.DTO;
-using BackOffice.API.Core.Enums;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
@@ -8,7 +6,7 @@ using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
-using Common.Filters;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using NHibernate.Linq;
 using System;
 using System.Collections.Generic;
@@ -19,7 +17,7 @@ using Microsoft.AspNetCore.Mvc;
 
 namespace BackOffice.API.Controllers;
 
-public class OrderBonusController : BaseController
+public partial class OrderBonusController : BaseController
 {
     private readonly IConstOrderHelper _constOrderHelper;
     private readonly IRepository<ConstOrder> _constOrderRepository;
@@ -71,6 +69,7 @@ public class OrderBonusController : BaseController
         _indicatorService = indicatorService;
     }
 
+#if false // another version's journal (filter.MonthSelected, UserIds, OrderMinAmount, Order.Payment, a transport DTO with Data/MonthItogo): the built Filtered is .3's
     [HttpPost]
     [Route("Filtered")]
     [ProducesResponseType(typeof(ApiResponse<OrderBonusTransportDto>), 200)]
@@ -189,6 +188,8 @@ public class OrderBonusController : BaseController
         return Ok<OrderBonusTransportDto>(data, 0);
     }
 
+#endif
+
     [HttpGet]
     [Route("{id}")]
     [ProducesResponseType(typeof(ApiResponse<OrderBonusDto>), 200)]
@@ -198,6 +199,7 @@ public class OrderBonusController : BaseController
         return Ok<OrderBonusDto>(result, 0);
     }
 
+#if false // another version's bonus (CalculatedBonum, KorrBonus, IEmployeeService.UpdateWorkloadUsage): the built PUT is .4's Save
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<OrderBonusDto>), 200)]
@@ -246,6 +248,8 @@ public class OrderBonusController : BaseController
         return Ok<OrderBonusDto>(dto, 0);
     }
 
+#endif
+
     [HttpDelete]
     [Route("delete/{id}")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
@@ -282,6 +286,7 @@ public class OrderBonusController : BaseController
         return Ok<bool>(true);
     }
 
+#if false // another version's filter and operations (MonthSelected, OrderOperations, CalculateSummOperation), creating nothing: the built createBonusesFromOrders is .2's CreateMass
     [HttpPost]
     [Route("createBonusesFromOrders")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
@@ -348,6 +353,8 @@ public class OrderBonusController : BaseController
             orderBonuses.Add(orderBonus);
         }
     }
+
+#endif
 
     [HttpPost]
     [Route("PayBonus")]

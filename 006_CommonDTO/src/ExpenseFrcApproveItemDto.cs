@@ -113,6 +113,11 @@ namespace Common.DTO
         public string OrderExpendMoneyContractEntityLink { get; set; } = string.Empty;
         public virtual string InvoiceNumber { get; set; } = string.Empty;
 
+        /// <summary>
+        /// Paid in cash (the lock of the document marks its lines so).
+        /// </summary>
+        public bool? Cash { get; set; }
+
         #endregion свойства
         public ExpenseFrcApproveItemDto()
         {

@@ -20,5 +20,9 @@ public enum ClientOrderType
     ShortDelivery = 3,
     
     [Description("Сопровождение")]
-    Maintenance = 4
+    Maintenance = 4,
+
+    /// <summary> A new partner's order: its bonuses go to the employees chosen for it. </summary>
+    [Description("Новый партнёр")]
+    NewPartner = 5
 }

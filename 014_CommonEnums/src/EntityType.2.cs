@@ -912,4 +912,8 @@ public enum EntityType
     /// <summary> Оценка звонка (звонки оценки ищутся по их привязке) </summary>
     [Description("Оценка звонка")]
     CallEstimation = 193,
+
+    /// <summary> Расходы ДС по ЦФО: a centre's approval of expenses for a day (its payment registry files are kept with it) </summary>
+    [Description("Расходы ДС по ЦФО")]
+    ExpenseFrcApprove = 194,
 }

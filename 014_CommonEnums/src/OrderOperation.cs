@@ -18,5 +18,13 @@ public enum OrderOperation
     [Description("Руководство")] Management = 3,
 
     /// <summary> Ведущий </summary>
-    [Description("Ведущий")] Responsible = 4
+    [Description("Ведущий")] Responsible = 4,
+
+    /// <summary> КАМ: the client's office (key account) manager's share of a DS order. </summary>
+    [Description("КАМ")] CAMManager = 5,
+
+    /// <summary> The names the order bonuses use for Sale, Management and Maintenence. </summary>
+    Sales = Sale,
+    Manager = Management,
+    Support = Maintenence
 }

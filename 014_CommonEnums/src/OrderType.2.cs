@@ -68,5 +68,11 @@ public enum OrderType
     /// <summary>Заказные, регулярные и индивидуальные перевозки: the order kinds a customer type's category sorts by.</summary>
     [Description("Заказные")] Chartered,
     [Description("Регулярные")] Regular,
-    [Description("Индивидуальные")] Individual
+    [Description("Индивидуальные")] Individual,
+
+    /// <summary>ПС / ДС заказы, спецификация и маршрут: the order kinds the order bonuses share out by.</summary>
+    OrderPS,
+    OrderDS,
+    Specification,
+    Route
 }

@@ -405,4 +405,9 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Администратор тендерной системы")]
     TenderAdmins = 93,
+
+    /// <summary>
+    /// The name an approval line's save checks CanApproveExpenseFrcOverLimit by.
+    /// </summary>
+    CanEditApprovedSumSuper = CanApproveExpenseFrcOverLimit,
 }

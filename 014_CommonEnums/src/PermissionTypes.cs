@@ -43,5 +43,10 @@ public enum PermissionTypes
         /// Выполнение
         /// </summary>
     [Description("Выполнение")]
-        Execute = 16
+        Execute = 16,
+
+        /// <summary>
+        /// Редактирование (the name the order bonuses' mass creation checks it by)
+        /// </summary>
+        Update = Edit
 }

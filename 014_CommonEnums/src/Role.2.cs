@@ -243,5 +243,23 @@ public enum Role
     /// <summary>
     /// Another name of PayMaster (Кассир).
     /// </summary>
-    Cashier = PayMaster
+    Cashier = PayMaster,
+
+    /// <summary>
+    /// The names the approval of the centres' expenses (ExpenseFrcApprove) checks: the limit, the approval of the sums,
+    /// requests over the limit, the cashier who makes the payment orders.
+    /// </summary>
+    PermissionToChangeLimits = ChangeExpenseFrcLimit,
+    ApproveFrcExpenses = ApproveExpenseFrc,
+    CanPlacePaymentsOutsideLimits = RequestExpenseFrcOverLimit,
+    CashRole = PayMaster,
+
+    [Description("Создание документов расходов ДС по всем ЦФО")]
+    PermCreateTrancheForAll = 163,
+
+    [Description("Утверждение расходов ДС на сегодня")]
+    ApproveTodayExpenses = 164,
+
+    [Description("Утверждение расходов по ЦФО")]
+    ManagingExpensesForFRC = 165
 }

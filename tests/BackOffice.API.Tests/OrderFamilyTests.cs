@@ -441,4 +441,186 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await factory.Seed(noPayer);
         Assert.Equal(HttpStatusCode.BadRequest, (await http.PostAsync($"api/OrderExpendMoney/forPaymentOrder/{noPayer.Id}", null)).StatusCode);
     }
+    private async Task AllowOrderBonuses()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        if (session.Query<Permission>().Any(p => p.ReferencedType == PermissionObjectType.OrderBonus)) return;
+        session.Save(new Permission
+        {
+            Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = PermissionObjectType.OrderBonus,
+            Types = { PermissionTypes.Read, PermissionTypes.Create, PermissionTypes.Edit, PermissionTypes.Delete }
+        });
+        await session.Commit();
+    }
+
+    [Fact]
+    public async Task OrderBonus_SaveCardJournal_BonusIsItsPercentOfTheOrdersProfit_OnePerOperationAndMonth_PayApproveDelete()
+    {
+        await AllowOrderBonuses();
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Заказчик (бонус)" };
+        var carrier = new Client { Name = "Перевозчик (бонус)" };
+        var order = new Order { Client = client, OrderType = OrderType.Normal };
+        var issued = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = DateTime.UtcNow };
+        var received = new Invoice { ClientSource = carrier, ClientRecipient = our, InvoiceDate = DateTime.UtcNow };
+        var pipeline = new Pipeline { Name = "Бонусы", Type = EntityType.OrderBonus };
+        var start = new PipelineStatus { Name = "Начислен", Pipeline = pipeline, IsStart = true, SortIndex = 1 };
+        await factory.Seed(our, client, carrier, order, issued, received, pipeline, start,
+            new OrderInvoice { Order = order, Invoice = issued, Sum = 300 }, new OrderInvoice { Order = order, Invoice = received, Sum = 100 },
+            new Profit { RevenueType = true, ProfitRatio = 0.9 }, new Profit { RevenueType = false, ProfitRatio = 1 });
+        var http = await factory.SignedInClient();
+        object Bonus(decimal percent) => new
+        {
+            id = 0, order = new { id = order.Id }, responsible = new { id = factory.AdminId }, month = new DateTime(2026, 3, 17),
+            percent, bonusManual = 34m, clientOrderType = ClientOrderType.Single, orderOperation = OrderOperation.Sale
+        };
+
+        var put = await http.PutAsJsonAsync("api/OrderBonus/", Bonus(10));
+        Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
+        var bonusId = (await ApiFactory.Data(put))["id"]!.GetValue<int>();
+        var again = await http.PutAsJsonAsync("api/OrderBonus/", Bonus(5));
+        var noPercent = await http.PutAsJsonAsync("api/OrderBonus/", Bonus(0));
+        var card = await ApiFactory.Data(await http.GetAsync($"api/OrderBonus/{bonusId}"));
+
+        Assert.Equal("В этом заказе у сотрудника уже есть бонус в этом месяце на данную операцию", await Message(again));
+        Assert.Equal("Укажите процент", await Message(noPercent));
+        Assert.Equal(new DateTime(2026, 3, 1), card["month"]!.GetValue<DateTime>());
+        Assert.Equal(start.Id, card["pipelineStatus"]!["id"]!.GetValue<int>());
+
+        // 300 of ours at the ratio 0.9 less 100 of the carrier's: a profit of 170, 10% of it is 17; the manual 34 is 20%.
+        var journal = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderBonus/Filtered", new { orderIds = order.Id.ToString(), request = Page }));
+        var row = journal["items"]!.AsArray().Single()!;
+        Assert.Equal(170m, row["orderProfitWithTaxType"]!.GetValue<decimal>());
+        Assert.Equal(17m, row["bonus"]!.GetValue<decimal>());
+        Assert.Equal(20m, row["percentManual"]!.GetValue<decimal>());
+        Assert.Equal(17m, journal["totalBonus"]!.GetValue<decimal>());
+        var tooSmall = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderBonus/Filtered", new { orderIds = order.Id.ToString(), bonusFrom = 18, request = Page }));
+        Assert.Empty(tooSmall["items"]!.AsArray());
+
+        await http.PostAsJsonAsync("api/OrderBonus/PayBonus", new[] { bonusId });
+        await http.PostAsJsonAsync("api/OrderBonus/MassOperation", new { orderBonuses = new[] { bonusId }, approved = true });
+        var paid = await ApiFactory.Data(await http.GetAsync($"api/OrderBonus/{bonusId}"));
+        Assert.NotNull(paid["paymentDate"]);
+        Assert.True(paid["isApproved"]!.GetValue<bool>());
+        Assert.Equal(factory.AdminId, paid["approvedBy"]!["id"]!.GetValue<int>());
+        await http.PostAsJsonAsync("api/OrderBonus/CancelBonus", new[] { bonusId });
+        Assert.Null((await ApiFactory.Data(await http.GetAsync($"api/OrderBonus/{bonusId}")))["paymentDate"]);
+
+        Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/OrderBonus/delete/{bonusId}")).StatusCode);
+        Assert.Null(factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<OrderBonus>(bonusId));
+    }
+
+    [Fact]
+    public async Task OrderBonus_CreatedFromOrders_EachShareGoesToWhomItsOrderKindNames_OncePerMonth()
+    {
+        await AllowOrderBonuses();
+        var head = new Employee { Login = "bonus-head", Name = "Руководитель" };
+        var post = new HoldingPost { Name = "Продавец", Responsible = head };
+        var seller = new Employee { Login = "bonus-seller", Name = "Продавец", Post = post };
+        var service = new Employee { Login = "bonus-service", Name = "Сервис-менеджер" };
+        var cam = new Employee { Login = "bonus-cam", Name = "КАМ" };
+        var client = new Client { Name = "Клиент (бонусы)", OfficeManager = cam };
+        var ps = new Order { Client = client, OrderType = OrderType.OrderPS, Responsible = seller, ServiceManager = service };
+        var ds = new Order { Client = client, OrderType = OrderType.OrderDS, Responsible = seller, ServiceManager = service };
+        await factory.Seed(head, post, seller, service, cam, client, ps, ds);
+        var http = await factory.SignedInClient();
+        object Mass(string ids) => new
+        {
+            filter = new { ids },
+            orderBonus = new { percentSales = 10, percentManagement = 5, percentLogistics = 3, percentCAM = 2, month = new DateTime(2026, 4, 15), clientOrderType = ClientOrderType.Delivery }
+        };
+
+        var created = await http.PostAsJsonAsync("api/OrderBonus/createBonusesFromOrders", Mass($"{ps.Id},{ds.Id}"));
+        Assert.True(created.IsSuccessStatusCode, await created.Content.ReadAsStringAsync());
+        await http.PostAsJsonAsync("api/OrderBonus/createBonusesFromOrders", Mass($"{ps.Id},{ds.Id}"));
+        var none = await http.PostAsJsonAsync("api/OrderBonus/createBonusesFromOrders", Mass("999999"));
+
+        Assert.Equal("Не выбрано ни одного заказа", await Message(none));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var bonuses = session.Query<OrderBonus>().Where(b => b.Order.Id == ps.Id || b.Order.Id == ds.Id).ToList()
+            .Select(b => (b.OrderId, b.OrderOperation, b.ResponsibleId, b.Percent, b.Month)).OrderBy(b => b).ToList();
+        // A PS order: the sale to its responsible, management to the head of the responsible's post, logistics to its service
+        // manager. A DS order: the sale to its service manager (who has no post, so no management share) and CAM to the client's
+        // office manager.
+        var month = new DateTime(2026, 4, 1);
+        Assert.Equal(new (int?, OrderOperation, int?, decimal, DateTime)[]
+        {
+            (ps.Id, OrderOperation.Sale, seller.Id, 10m, month), (ps.Id, OrderOperation.Logistics, service.Id, 3m, month),
+            (ps.Id, OrderOperation.Management, head.Id, 5m, month),
+            (ds.Id, OrderOperation.Sale, service.Id, 10m, month), (ds.Id, OrderOperation.CAMManager, cam.Id, 2m, month)
+        }.OrderBy(b => b), bonuses);
+    }
+    [Fact]
+    public async Task ExpenseFrcApprove_ADayOfACentresControlPayments_LimitApprovedSumsLockAndApprovalMakeThePaymentOrders()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var admin = session.Get<Employee>(factory.AdminId);
+        foreach (var role in new[] { Role.PermissionToChangeLimits, Role.ApproveFrcExpenses, Role.ApproveTodayExpenses, Role.PermCreateTrancheForAll })
+        {
+            var permissions = new PermissionGroup { Name = role.ToString(), Role = role };
+            session.Save(permissions);
+            admin.Roles.Add(permissions);
+        }
+
+        var group = new FinancialResponsibilityCenter { Name = "Логистика", IsGroup = true };
+        var frc = new FinancialResponsibilityCenter { Name = "ЦФО Перевозки", Parent = group };
+        session.Save(group);
+        session.Save(frc);
+        await session.Commit();
+        var our = new Client { Name = "Мы", IsOur = true };
+        var ourEntity = new LegalEntity { Name = "ООО Плательщик", Client = our };
+        var supplier = new Client { Name = "Перевозчик (ЦФО)" };
+        var supplierEntity = new LegalEntity { Name = "ООО Перевозчик", Client = supplier };
+        var debtStatus = new InvoiceDebtStatus { Name = "Текущий" };
+        var invoice = new Invoice { Number = "С-31", ClientSource = supplier, ClientRecipient = our, WillBePaid = InvoiceWillBePaid.Yes, DebtStatus = debtStatus };
+        OrderExpendMoney Oem(decimal amount, decimal paid) => new()
+        {
+            FinancialResponsibilityCenter = new FinancialResponsibilityCenter { Id = frc.Id }, Invoice = invoice, OurPayerLegalEntity = ourEntity,
+            RecipientLegalEntity = supplierEntity, AmountMoney = amount, Paid = paid, Purpose = "Оплата перевозки", MovementType = MovementType.Consumption
+        };
+        var oem = Oem(1000, 200);
+        await factory.Seed(our, ourEntity, supplier, supplierEntity, debtStatus, invoice, oem, Oem(50, 50));
+        var http = await factory.SignedInClient();
+        var today = DateTime.Today;
+        object Filter() => new { financialResponsibilityCenters = new[] { frc.Id }, date = today, request = Page };
+
+        // The day's document is made for the centre with a line for each of its control payments not paid in full.
+        var header = await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/DocHeader", Filter()));
+        var docId = header["id"]!.GetValue<int>();
+        var limit = await http.PutAsJsonAsync("api/ExpenseFrcApprove/Limit", new { financialResponsibilityCenter = new { id = frc.Id }, date = today, limit = 500 });
+        Assert.Equal(500m, (await ApiFactory.Data(limit))["limit"]!.GetValue<decimal>());
+        var part = await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/TablePart", Filter()));
+        var line = part["items"]!.AsArray().Single()!;
+        var itemId = line["id"]!.GetValue<int>();
+        Assert.Equal(800m, line["orderExpendMoneyUnpaidSum"]!.GetValue<decimal>());
+        Assert.Equal(800m, part["orderExpendMoneyUnpaidSum"]!.GetValue<decimal>());
+
+        // An approved sum stays within what is unpaid and, without the right to go over it, within the centre's limit.
+        object Item(decimal approved) => new { id = itemId, approvedSum = approved, forToday = 300m };
+        Assert.Contains("Одобренная сумма не должна быть больше чем неоплаченная сумма",
+            await Message(await http.PostAsJsonAsync("api/ExpenseFrcApprove/Item", Item(900))));
+        Assert.Equal("У вас нет права \"Одобрение расходов ДС сверх лимита ЦФО\"",
+            await Message(await http.PostAsJsonAsync("api/ExpenseFrcApprove/Item", Item(600))));
+        var saved = await http.PostAsJsonAsync("api/ExpenseFrcApprove/Item", Item(400));
+        Assert.True(saved.IsSuccessStatusCode, await saved.Content.ReadAsStringAsync());
+        // The limit less what is asked for today.
+        Assert.Equal(200m, (await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/LimitRest", Filter()))).GetValue<decimal>());
+
+        object Doc(bool approved) => new { id = docId, approved, tablePart = new[] { new { id = itemId, forToday = 300m, approvedSum = 400m } } };
+        Assert.True((await http.PutAsJsonAsync("api/ExpenseFrcApprove/Lock", Doc(false))).IsSuccessStatusCode);
+        Assert.True((await http.PutAsJsonAsync("api/ExpenseFrcApprove/Approve", Doc(true))).IsSuccessStatusCode);
+
+        var after = await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/DocHeader", Filter()));
+        Assert.True(after["locked"]!.GetValue<bool>());
+        Assert.True(after["approved"]!.GetValue<bool>());
+        var limits = (await ApiFactory.Data(await http.GetAsync($"api/ExpenseFrcApprove/limits/{today:dd.MM.yyyy}"))).AsArray();
+        var row = limits.Single(r => r!["frcId"]!.GetValue<int>() == frc.Id)!;
+        Assert.Equal("Логистика", row["parentFrc"]!.GetValue<string>());
+        Assert.Equal("Да", row["approved"]!.GetValue<string>());
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var order = session.Query<PaymentOrder>().Single(p => p.Approvement.Id == itemId);
+        Assert.Equal(400m, order.DocumentAmount);
+        Assert.Equal(oem.Id, order.FoundationDocument.Id);
+        Assert.Equal(ourEntity.Id, order.OurLegalEntity.Id);
+    }
 }

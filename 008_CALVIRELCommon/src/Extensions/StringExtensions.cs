@@ -88,6 +88,9 @@ public static class StringExtensions
     public static string JoinWith<T>(this IEnumerable<T> values, string separator) =>
         string.Join(separator, values);
 
+    public static string JoinSelectWith<T>(this IEnumerable<T> values, Func<T, string> selector, string separator) =>
+        string.Join(separator, values.Select(selector));
+
     public static string Reverse(this string str)
     {
         if (string.IsNullOrWhiteSpace(str)) return string.Empty;

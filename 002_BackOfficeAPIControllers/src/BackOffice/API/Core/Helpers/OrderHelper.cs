@@ -32,9 +32,12 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
         return revenue * Ratio(profits, true) - expense * Ratio(profits, false);
     }
 
-    public Task<IQueryable<Order>> GetOrdersByFilter(IQueryable<Order> query, OrderFilterDto filter)
+    public Task<IQueryable<Order>> GetOrdersByFilter(IQueryable<Order> query, OrderFilterDto filter) => Task.FromResult(FilterOrders(query, filter));
+
+    /// <summary> The orders of any kind (orders, regular orders) that match the journal's filter. </summary>
+    public static IQueryable<T> FilterOrders<T>(IQueryable<T> query, OrderFilterDto filter) where T : BaseOrder
     {
-        if (filter == null) return Task.FromResult(query);
+        if (filter == null) return query;
 
         if (!string.IsNullOrWhiteSpace(filter.Ids))
         {
@@ -82,7 +85,7 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
         if (filter.HasClientInvoice is BinaryEnum.Yes) query = query.Where(o => o.InvoiceLinks.Any(l => l.Invoice.ClientSource.IsOur));
         if (filter.HasClientInvoice is BinaryEnum.No) query = query.Where(o => !o.InvoiceLinks.Any(l => l.Invoice.ClientSource.IsOur));
 
-        return Task.FromResult(query);
+        return query;
     }
 
     public async Task<List<OrderForGridDto>> GenerateOrderGridDtos(IQueryable<Order> orders, OrderFilterDto filter, List<Profit> profits, List<int> ids)

@@ -8,7 +8,7 @@ namespace BackOffice.API.Core.Helpers;
 /// <summary>
 /// Writes payment orders in the client-bank exchange format (1CClientBankExchange, version 1.03, Windows encoding).
 /// </summary>
-public class PaymentOrderExportHelper : IPaymentOrderExportHelper
+public partial class PaymentOrderExportHelper : IPaymentOrderExportHelper
 {
     public Dictionary<int, string> ValidationErrors { get; } = new();
 

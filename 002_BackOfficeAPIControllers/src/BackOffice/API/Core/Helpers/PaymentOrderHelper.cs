@@ -5,7 +5,7 @@ using NHibernate.Linq;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class PaymentOrderHelper : IPaymentOrderHelper
+public partial class PaymentOrderHelper : IPaymentOrderHelper
 {
     public string GenerateNumber(IQueryable<PaymentOrder> query, int? ourLegalEntityId)
     {

@@ -64,6 +64,28 @@ public interface IRepository<T> where T : BaseModel
     /// </summary>
     Task UpdateBatchAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default);
     Task DeleteAsync(T entity, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Deletes each of the entities; with flush the session writes the deletes at once.
+    /// </summary>
+    async Task DeleteAsync(IEnumerable<T> entities, bool flush, CancellationToken cancellationToken = default)
+    {
+        foreach (var entity in entities.ToList()) await DeleteAsync(entity, cancellationToken);
+        if (flush) await FlushAsync(cancellationToken);
+    }
+
+    /// <summary>
+    /// Saves (or updates) each of the entities.
+    /// </summary>
+    async Task SaveAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+    {
+        foreach (var entity in entities.ToList()) await SaveOrUpdateAsync(entity, cancellationToken);
+    }
+
+    /// <summary>
+    /// Every record of the kind.
+    /// </summary>
+    Task<List<T>> GetAllAsync(CancellationToken cancellationToken = default) => NHibernate.Linq.LinqExtensionMethods.ToListAsync(Query(), cancellationToken);
     Task DeleteByIdAsync(int id, CancellationToken cancellationToken = default);
     /// <summary>
     /// Detaches the entity from the session, so later flushes leave its row alone.

@@ -12,6 +12,7 @@ public class BankPaymentLinkMap : BaseMap<BankPaymentLink>
         ReadOnlyProperty(x => x.ManagerId);
         Property(x => x.MatchDate);
         ManyToOne(x => x.Invoice);
+        ReadOnlyProperty(x => x.InvoiceId);
         Property(x => x.Sum);
     }
 }

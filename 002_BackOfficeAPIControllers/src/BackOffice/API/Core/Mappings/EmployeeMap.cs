@@ -81,5 +81,11 @@ public class EmployeeMap : BaseMap<Employee>
             c.Table("employee_role");
             c.Key(k => k.Column("employee_id"));
         }, r => r.ManyToMany(m => m.Column("role_id")));
+        Bag(x => x.FinancialResponsibilityCenters, c =>
+        {
+            c.Table("financial_responsibility_center_employee");
+            c.Key(k => k.Column("employee_id"));
+            c.Inverse(true);
+        }, r => r.ManyToMany(m => m.Column("financial_responsibility_center_id")));
     }
 }

@@ -23,5 +23,7 @@ public class BankPaymentLink : BaseModel
 
     public virtual Invoice Invoice { get; set; }
 
+    public virtual int? InvoiceId { get; set; }
+
     public virtual decimal Sum { get; set; }
 }

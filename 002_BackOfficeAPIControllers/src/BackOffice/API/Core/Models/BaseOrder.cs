@@ -96,4 +96,9 @@ public class BaseOrder : BaseModel, IHasPipeline
     /// Plan profit: plan revenue less plan consumption.
     /// </summary>
     public virtual decimal PlanProfit => PlanRevenue - PlanConsumption;
+
+    /// <summary>
+    /// The actual profit counted for a screen (the order bonuses' journal): not stored.
+    /// </summary>
+    public virtual decimal? ProfitWithTaxType { get; set; }
 }

@@ -198,6 +198,11 @@ public class Employee : BaseModel
     public virtual bool HasRole(Common.Enums.Role role) => Roles.Any(r => r.Role == role);
 
     /// <summary>
+    /// The financial responsibility centres the employee is a member of.
+    /// </summary>
+    public virtual IList<FinancialResponsibilityCenter> FinancialResponsibilityCenters { get; set; } = new List<FinancialResponsibilityCenter>();
+
+    /// <summary>
     /// The employee gets the SMS of financial events (limits); cleared when he leaves a fin event type's recipients.
     /// </summary>
     public virtual bool ShouldReceiveLimitSms { get; set; }

@@ -13,6 +13,9 @@ public class FinancialResponsibilityCenter : BaseReferenceModel
 
     public virtual bool IsGroup { get; set; }
 
+    /// <summary> A centre records are kept in, not a group of centres. </summary>
+    public virtual bool IsMain => !IsGroup;
+
     public virtual bool IsIncome { get; set; }
 
     public virtual bool IsExpense { get; set; }

@@ -29,4 +29,20 @@ public interface IPaymentOrderHelper
     /// The journal's autosums over the filtered orders: the document amounts and their VAT; zeros when the page is empty.
     /// </summary>
     Task<(decimal sum, decimal ndsSum)> CalcAutoSums(IQueryable<PaymentOrder> query, bool hasData);
+
+    /// <summary>
+    /// A payment order for each approval line with an approved sum that has none yet: it pays the line's control payment
+    /// its approved sum, from our payer to the recipient. Answers the orders made and the ids of the lines that had one.
+    /// </summary>
+    Task<(List<PaymentOrder> paymentOrders, List<int> existedItems)> GeneratePaymentOrders(List<ExpenseFrcApproveItem> items, Employee employee);
+
+    /// <summary>
+    /// The payment orders of an approved document's lines (made by the signed-in employee).
+    /// </summary>
+    Task<List<PaymentOrder>> AddPaymentOrdersByExpenseFrcApprove(ExpenseFrcApprove expenseFrcApprove);
+
+    /// <summary>
+    /// Tells the cashiers in Slack that the payment orders of the approved lines are ready to be unloaded to the bank.
+    /// </summary>
+    void SendUnloadPaymentOrdersMessageByExpenseFrcApprove(List<int> approvedItemIds);
 }

@@ -23,6 +23,12 @@ public interface IPermissionService
     Task<bool> EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum function, Employee employee = null);
 
     /// <summary>
+    /// The same, answered at once (as the approval lines' validation asks it).
+    /// </summary>
+    bool EmployeeHasPermissionForFunction(PermissionFunctionEnum function, Employee employee = null) =>
+        EmployeeHasPermissionForFunctionAsync(function, employee).GetAwaiter().GetResult();
+
+    /// <summary>
     /// The rows of the query that the current employee's post may read: all of them when a read permission covers the
     /// whole kind of object, else those it names by id; a kind that permissions do not cover is left as it is.
     /// </summary>
