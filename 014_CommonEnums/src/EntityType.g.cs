@@ -330,6 +330,7 @@ public static partial class EntityTypeExtensions
                 "TicketOffsetTemplate" => true,
                 "PostRequests" => true,
                 "CallEstimation" => true,
+                "ExpenseFrcApprove" => true,
                 _ => false
             };
     }

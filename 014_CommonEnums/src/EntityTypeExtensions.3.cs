@@ -1021,6 +1021,10 @@ public static partial class EntityTypeExtensions
                 value = EntityType.CallEstimation;
                 return true;
 
+            case nameof(EntityType.ExpenseFrcApprove):
+                value = EntityType.ExpenseFrcApprove;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

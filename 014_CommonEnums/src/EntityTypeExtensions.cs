@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 188;
+        public const int Length = 189;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -208,6 +208,7 @@ namespace Common.Enums
                 EntityType.TicketOffsetTemplate => "Шаблон задачи со смещением",
                 EntityType.PostRequests => "Заявки по должностям",
                 EntityType.CallEstimation => "Оценка звонка",
+                EntityType.ExpenseFrcApprove => "Расходы ДС по ЦФО",
                 _ => value.ToString(),
             };
         }
@@ -409,6 +410,7 @@ namespace Common.Enums
                 EntityType.TicketOffsetTemplate => true,
                 EntityType.PostRequests => true,
                 EntityType.CallEstimation => true,
+                EntityType.ExpenseFrcApprove => true,
                 _ => false,
             };
         }

@@ -71,5 +71,11 @@ public enum OrderType
     [Description("Индивидуальные")] Individual,
 
     /// <summary>Универсальный передаточный документ: the orders that make a client a consultant's (simpleCallBase).</summary>
-    UniversalShippingAct
+    UniversalShippingAct,
+
+    /// <summary>ПС / ДС заказы, спецификация и маршрут: the order kinds the order bonuses share out by.</summary>
+    OrderPS,
+    OrderDS,
+    Specification,
+    Route
 }

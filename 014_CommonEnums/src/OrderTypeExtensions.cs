@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 26;
+    public const int Length = 31;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -46,6 +46,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Regular => nameof(global::Common.Enums.OrderType.Regular),
             global::Common.Enums.OrderType.Individual => nameof(global::Common.Enums.OrderType.Individual),
             global::Common.Enums.OrderType.UniversalShippingAct => nameof(global::Common.Enums.OrderType.UniversalShippingAct),
+            global::Common.Enums.OrderType.OrderPS => nameof(global::Common.Enums.OrderType.OrderPS),
+            global::Common.Enums.OrderType.OrderDS => nameof(global::Common.Enums.OrderType.OrderDS),
+            global::Common.Enums.OrderType.Specification => nameof(global::Common.Enums.OrderType.Specification),
+            global::Common.Enums.OrderType.Route => nameof(global::Common.Enums.OrderType.Route),
             _ => value.ToString(),
         };
     }
@@ -83,6 +87,10 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Regular  => true,
             global::Common.Enums.OrderType.Individual  => true,
             global::Common.Enums.OrderType.UniversalShippingAct  => true,
+            global::Common.Enums.OrderType.OrderPS  => true,
+            global::Common.Enums.OrderType.OrderDS  => true,
+            global::Common.Enums.OrderType.Specification  => true,
+            global::Common.Enums.OrderType.Route  => true,
             _ => false,
         };
     }
@@ -141,6 +149,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Regular) => true,
             nameof(global::Common.Enums.OrderType.Individual) => true,
             nameof(global::Common.Enums.OrderType.UniversalShippingAct) => true,
+            nameof(global::Common.Enums.OrderType.OrderPS) => true,
+            nameof(global::Common.Enums.OrderType.OrderDS) => true,
+            nameof(global::Common.Enums.OrderType.Specification) => true,
+            nameof(global::Common.Enums.OrderType.Route) => true,
             _ => false,
         };
     }
@@ -199,6 +211,10 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Regular) => true,
             nameof(global::Common.Enums.OrderType.Individual) => true,
             nameof(global::Common.Enums.OrderType.UniversalShippingAct) => true,
+            nameof(global::Common.Enums.OrderType.OrderPS) => true,
+            nameof(global::Common.Enums.OrderType.OrderDS) => true,
+            nameof(global::Common.Enums.OrderType.Specification) => true,
+            nameof(global::Common.Enums.OrderType.Route) => true,
             _ => false,
         };
     }
@@ -432,6 +448,26 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.UniversalShippingAct;
                 return true;
             }
+            case string value27 when value27.Equals(nameof(global::Common.Enums.OrderType.OrderPS), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.OrderPS;
+                return true;
+            }
+            case string value28 when value28.Equals(nameof(global::Common.Enums.OrderType.OrderDS), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.OrderDS;
+                return true;
+            }
+            case string value29 when value29.Equals(nameof(global::Common.Enums.OrderType.Specification), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Specification;
+                return true;
+            }
+            case string value30 when value30.Equals(nameof(global::Common.Enums.OrderType.Route), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Route;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -597,6 +633,26 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.UniversalShippingAct):
             {
                 value = global::Common.Enums.OrderType.UniversalShippingAct;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.OrderPS):
+            {
+                value = global::Common.Enums.OrderType.OrderPS;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.OrderDS):
+            {
+                value = global::Common.Enums.OrderType.OrderDS;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Specification):
+            {
+                value = global::Common.Enums.OrderType.Specification;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Route):
+            {
+                value = global::Common.Enums.OrderType.Route;
                 return true;
             }
             case var stringValue:
@@ -829,6 +885,26 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.UniversalShippingAct;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.OrderPS).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.OrderPS;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.OrderDS).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.OrderDS;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Specification).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Specification;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Route).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Route;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -991,6 +1067,26 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.UniversalShippingAct;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.OrderPS).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.OrderPS;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.OrderDS).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.OrderDS;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Specification).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Specification;
+            return true;
+        }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Route).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Route;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -1035,7 +1131,11 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.Chartered,
             global::Common.Enums.OrderType.Regular,
             global::Common.Enums.OrderType.Individual,
-            global::Common.Enums.OrderType.UniversalShippingAct
+            global::Common.Enums.OrderType.UniversalShippingAct,
+            global::Common.Enums.OrderType.OrderPS,
+            global::Common.Enums.OrderType.OrderDS,
+            global::Common.Enums.OrderType.Specification,
+            global::Common.Enums.OrderType.Route,
         };
     }
 
@@ -1071,7 +1171,11 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.Chartered),
             nameof(global::Common.Enums.OrderType.Regular),
             nameof(global::Common.Enums.OrderType.Individual),
-            nameof(global::Common.Enums.OrderType.UniversalShippingAct)
+            nameof(global::Common.Enums.OrderType.UniversalShippingAct),
+            nameof(global::Common.Enums.OrderType.OrderPS),
+            nameof(global::Common.Enums.OrderType.OrderDS),
+            nameof(global::Common.Enums.OrderType.Specification),
+            nameof(global::Common.Enums.OrderType.Route),
         };
     }
 }
