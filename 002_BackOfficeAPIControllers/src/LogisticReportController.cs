@@ -434,24 +434,25 @@ public class LogisticReportController : BaseController
             }
         }
 
-        return Ok(new ApiResponse<LogisticReportTransportDto>(new LogisticReportTransportDto
+        return Ok<LogisticReportTransportDto>(new LogisticReportTransportDto
         {
-            AvgTimeChangeStatusesInDeliveryCalculationRequestsInSec = avgTimeChangeStatusesInDeliverySeconds,
-            AvgTimeChangeStatusesInSingleCalculationRequestsInSec = avgTimeChangeStatusesInSingleSeconds,
-            SingleOrderCount = singleOrderCount,
-            ConstOrderCount = orderCount,
-            Conversion = orderCount == 0 ? 0 : (decimal)(singleOrderCount + calculationForDelivery) / orderCount,
-            Profit = profit1,
-            Profitability = profit2,
-            Revenue = profit2 - profit1,
-            CalculationsInSingleCalculationRequests = calculationForSinglesCount.Count(i =>
+            Items = dtos,
+            AvgTimeChangeStatusesInDeliveryCalculationRequestsInSecAverage = avgTimeChangeStatusesInDeliverySeconds,
+            AvgTimeChangeStatusesInSingleCalculationRequestsInSecAverage = avgTimeChangeStatusesInSingleSeconds,
+            SingleOrderCountSum = singleOrderCount,
+            ConstOrderCountSum = orderCount,
+            ConversionAverage = orderCount == 0 ? 0 : (decimal)(singleOrderCount + calculationForDelivery) / orderCount,
+            ProfitSum = profit1,
+            ProfitabilityAverage = profit2,
+            RevenueSum = profit2 - profit1,
+            CalculationsInSingleCalculationRequestsCount = calculationForSinglesCount.Count(i =>
                 i.TicketType == TicketType.SingleCalculationRequest),
-            CalculationsInDeliveryCalculationRequests = calculationForDeliveryCount.Count(i =>
+            CalculationsInDeliveryCalculationRequestsCount = calculationForDeliveryCount.Count(i =>
                 i.TicketType == TicketType.DeliveryCalculationRequest),
-            CountChangeStatusesInDeliveryCalculationRequests = deliveryCalculationRequests.Count(),
-            CountChangeStatusesInSingleCalculationRequests = singleCalculationRequests.Count(),
-            CallCount = allCalls.Count(),
-            CallDurationInSeconds = allCalls.ConvertAll(i => i.Duration).Sum(i => (double)i),
+            CountChangeStatusesInDeliveryCalculationRequestsSum = deliveryCalculationRequests.Count(),
+            CountChangeStatusesInSingleCalculationRequestsSum = singleCalculationRequests.Count(),
+            CallCountSum = allCalls.Count(),
+            CallDurationSumInSeconds = allCalls.ConvertAll(i => i.Duration).Sum(i => (double)i),
             CalculationRequestFailedByLogist = (await _baseCalculationRequestRepository.GetAll(i =>
                 i.TicketType == TicketType.DeliveryCalculationRequest &&
                 logistFailedStatusIds.Contains(i.TraceHistory.Last().ToStatusId ?? 0)))
@@ -466,10 +467,10 @@ public class LogisticReportController : BaseController
                     i => i.TicketType == TicketType.SingleCalculationRequest &&
                          acceptedCalculationRequestIds.Contains(i.TraceHistory.Last().ToStatusId ?? 0)))
                 .Count(),
-            ProducerCount = totalProducerCount,
+            ProducerCount = (double)totalProducerCount,
             InvoiceWithoutActCount = 0,
             ProducerCountWho = totalProducerCountWho
-        }));
+        });
     }
 
     /// <summary>

@@ -44,6 +44,11 @@ namespace Common.DTO
         public double InvoiceWithoutActCount { get; set; }
 
         /// <summary>
+        /// The carriers' price of the rides (what we pay them), beside ProducerCount, the clients' price.
+        /// </summary>
+        public decimal ProducerCountWho { get; set; }
+
+        /// <summary>
         /// Returns the shared Default instance of the source-generated context, so serialization
         /// uses generated metadata instead of reflection.
         /// </summary>

@@ -52,5 +52,10 @@ public enum DealType
     /// <summary>
     /// Разовая перевозка: the sites report's single deals, the same as Retail
     /// </summary>
-    SingleDelivery = Retail
+    SingleDelivery = Retail,
+
+    /// <summary>
+    /// Постоянная перевозка: the logistics report's deals of regular orders, the same as Delivery
+    /// </summary>
+    Const = Delivery
 }

@@ -474,5 +474,148 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new int?[] { worker.Id }, Made(daily.Id));
         Assert.Empty(Made(weekly.Id));
     }
-}
 
+    [Fact]
+    public async Task CreateInspectionsJob_PlansTodaysInspectionOfAnOwnVehicleDueForIt_NotOfOneCheckedWithinThePeriodOrAHiredOne()
+    {
+        var due = new TransportVehicle { Number = "О101ОО", IsOwnTransport = true };
+        var recent = new TransportVehicle { Number = "О102ОО", IsOwnTransport = true };
+        var hired = new TransportVehicle { Number = "Н103НН" };
+        await factory.Seed(new TransportInspectionPeriod { Name = "Еженедельный", InspectionPeriod = 7, IsActive = true, CreatedOn = DateTime.UtcNow },
+            due, recent, hired, new TransportInspection { TransportVehicle = recent, InspectionDate = DateTime.UtcNow.Date.AddDays(-2), DateCreate = DateTime.UtcNow });
+
+        List<DateTime?> Inspections(int vehicleId)
+        {
+            using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return session.Query<TransportInspection>().Where(i => i.TransportVehicle.Id == vehicleId).Select(i => i.InspectionDate).ToList();
+        }
+        await RunJob(w => w.CreateInspectionsForOwnVehiclesService(CancellationToken.None), () => Inspections(due.Id).Count > 0);
+
+        Assert.Equal(new DateTime?[] { DateTime.UtcNow.Date }, Inspections(due.Id));
+        Assert.Single(Inspections(recent.Id));
+        Assert.Empty(Inspections(hired.Id));
+    }
+
+    [Fact]
+    public async Task CreateLeadByIncomigCallsJob_MakesALeadOfAnUnknownCaller_AndBindsARepeatCallToItsOpenLead()
+    {
+        var pipeline = new Pipeline { Name = "Входящие", Type = EntityType.Lead };
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var answering = new Employee { Login = "incoming", LastName = "Смирнова", FirstName = "Анна", IsActive = true };
+        var open = new Lead { Phone = "79991112233", PipelineStatus = start, CreatedOn = DateTime.UtcNow };
+        CrmCallEvent Call(string from, CallDirection direction) =>
+            new() { CallDirection = direction, InitiatorNumber = from, AnsweredNumber = "101", AnsweredEmployee = answering, CreatedOn = DateTime.UtcNow };
+        var (unknown, repeat, outgoing) = (Call("8 (999) 444-55-66", CallDirection.Inbound), Call("79991112233", CallDirection.Inbound),
+            Call("79997778899", CallDirection.Outbound));
+        await factory.Seed(pipeline, start, answering, open, unknown, repeat, outgoing);
+
+        List<Lead> Leads(int callId)
+        {
+            using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return session.Get<CrmCallEvent>(callId).BoundLeads.ToList();
+        }
+        await RunJob(w => w.CreateLeadByIncomigCalls(CancellationToken.None), () => Leads(unknown.Id).Count > 0);
+
+        var lead = Assert.Single(Leads(unknown.Id));
+        Assert.Equal(("79994445566", answering.Id, start.Id), (lead.Phone, lead.Responsible.Id, lead.PipelineStatus.Id));
+        Assert.Equal(open.Id, Assert.Single(Leads(repeat.Id)).Id);
+        Assert.Empty(Leads(outgoing.Id));
+    }
+
+    [Fact]
+    public async Task CreateLeadsByTicketJob_GivesEachFilteredClientALead_ButNotOneWithALeadInAnExcludedStatus()
+    {
+        var manager = new Employee { Login = "leadplan", LastName = "Котов", FirstName = "Ян", IsActive = true };
+        var pipeline = new Pipeline { Name = "Обзвон" };
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var refused = new PipelineStatus { Name = "Отказ", Pipeline = pipeline, IsEnd = true };
+        var (fresh, refusing) = (new Client { Name = "Берёзка", OfficeManager = manager }, new Client { Name = "Осина", OfficeManager = manager });
+        await factory.Seed(manager, pipeline, start, refused, fresh, refusing, new Client { Name = "Клён" },
+            new Lead { Client = refusing, PipelineStatus = refused, CreatedOn = DateTime.UtcNow });
+        var ticket = new CreateLeadTicket
+        {
+            Pipeline = pipeline, IsActive = true, LeadResponsible = manager, CreatedOn = DateTime.UtcNow, CreateAt = DateTime.UtcNow,
+            ClientFilter = System.Text.Json.JsonSerializer.Serialize(new Common.DTO.ClientFilterDto { Manager = [manager.Id] }), ExcludedStatuses = { refused }
+        };
+        await factory.Seed(ticket);
+
+        List<string> Made()
+        {
+            using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return session.Query<Lead>().Where(l => l.PipelineStatus.Id == start.Id).Select(l => l.Client.Name + "/" + l.Responsible.Login).ToList();
+        }
+        await RunJob(w => w.CreateLeadsByTicket(ticket.Id, CancellationToken.None), () => Made().Count > 0);
+
+        Assert.Equal(["Берёзка/leadplan"], Made());
+    }
+
+    [Fact]
+    public async Task CoverOrdersWithInvoicesJob_LinksTheClientsInvoicesOldestFirstUpToWhatTheOrderLacks()
+    {
+        var ours = new Client { Name = "Мы-покрытие", IsOur = true };
+        var customer = new Client { Name = "Заказчик-покрытие" };
+        var order = new Order { Client = customer, OrderType = OrderType.Order, CreatedOn = DateTime.UtcNow };
+        Invoice NewInvoice(string number, int daysAgo) => new()
+        {
+            Number = number, Name = number, InvoiceDate = DateTime.UtcNow.Date.AddDays(-daysAgo), ClientSource = ours, ClientRecipient = customer, CreatedOn = DateTime.UtcNow
+        };
+        var (older, newer) = (NewInvoice("П-1", 5), NewInvoice("П-2", 1));
+        await factory.Seed(ours, customer, order, new Ride { Order = order, ProducerPrice = 1000 }, older, newer,
+            new InvoiceItem { Invoice = older, Name = "Перевозка", Number = 1, Price = 600, TotalSum = 600 },
+            new InvoiceItem { Invoice = newer, Name = "Перевозка", Number = 1, Price = 700, TotalSum = 700 });
+
+        List<(int?, decimal?)> Links()
+        {
+            using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return session.Query<OrderInvoice>().Where(l => l.Order.Id == order.Id).OrderBy(l => l.Invoice.Id)
+                .Select(l => new { l.InvoiceId, l.Sum }).ToList().Select(l => (l.InvoiceId, l.Sum)).ToList();
+        }
+        await RunJob(w => w.CoverOrdersWithInvoices(CancellationToken.None), () => Links().Count > 1);
+
+        Assert.Equal([(older.Id, 600m), (newer.Id, 400m)], Links());
+    }
+
+    [Fact]
+    public async Task CoverInvoiceByOemJob_AddsAControlPaymentForWhatAReceivedInvoicesPaymentsLeave_NotForOneWeIssue()
+    {
+        var ours = new Client { Name = "Мы-оплаты", IsOur = true };
+        var carrier = new Client { Name = "Перевозчик-оплаты" };
+        var received = new Invoice { Number = "В-1", Name = "В-1", InvoiceDate = DateTime.UtcNow.Date, ClientSource = carrier, ClientRecipient = ours, CreatedOn = DateTime.UtcNow };
+        var issued = new Invoice { Number = "И-1", Name = "И-1", InvoiceDate = DateTime.UtcNow.Date, ClientSource = ours, ClientRecipient = carrier, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(ours, carrier, received, issued,
+            new InvoiceItem { Invoice = received, Name = "Аренда", Number = 1, Price = 500, TotalSum = 500 },
+            new InvoiceItem { Invoice = issued, Name = "Аренда", Number = 1, Price = 900, TotalSum = 900 },
+            new OrderExpendMoney { Invoice = received, AmountMoney = 200, Purpose = "Аванс" });
+
+        List<decimal?> Payments(int invoiceId)
+        {
+            using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+            return session.Query<OrderExpendMoney>().Where(p => p.Invoice.Id == invoiceId).OrderBy(p => p.Id).Select(p => p.AmountMoney).ToList();
+        }
+        await RunJob(w => w.CoverInvoiceByOem(CancellationToken.None), () => Payments(received.Id).Count > 1);
+
+        Assert.Equal([200m, 300m], Payments(received.Id));
+        Assert.Empty(Payments(issued.Id));
+    }
+
+    [Fact]
+    public async Task LogisticReport_CountsAnEmployeesCallsRequestsAndOrdersOverThePeriod()
+    {
+        var now = DateTime.UtcNow;
+        var logist = new Employee { Login = "logist", LastName = "Волков", FirstName = "Игорь", IsActive = true };
+        await factory.Seed(logist, new Order { OrderType = OrderType.Periodic, ServiceManager = logist, CreatedOn = now },
+            new Order { OrderType = OrderType.Single, ServiceManager = logist, CreatedOn = now },
+            new CrmCallEvent { InitiatorEmployee = logist, Duration = 120, CreatedOn = now },
+            new CrmCallEvent { InitiatorEmployee = logist, Duration = 60, CreatedOn = now.AddDays(-30) },
+            new SingleCalculationRequest { Responsible = logist, CreatedOn = now },
+            new SingleCalculationRequest { Responsible = logist, CreatedOn = now.AddDays(-30) },
+            new DeliveryCalculationRequest { Responsible = logist, CreatedOn = now });
+
+        var report = await Post(await factory.SignedInClient(), "api/LogisticReport/Filtered",
+            new { dateFilter = new { startDate = now.AddDays(-7), endDate = now }, request = Page });
+
+        var row = report["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == logist.Id)!;
+        Assert.Equal([1, 120, 1, 1, 1, 2], new[] { "callCount", "callDurationInSeconds", "countChangeStatusesInSingleCalculationRequests",
+            "countChangeStatusesInDeliveryCalculationRequests", "singleOrderCount", "constOrderCount" }.Select(n => row[n]!.GetValue<decimal>()));
+    }
+}

@@ -107,6 +107,15 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
         return new OrderFooterDto { ProfitWithTaxType = withTax, ProfitWithoutTaxType = profit, MarginProfit = withTax, FinallyProfit = profit };
     }
 
+    public async Task<(decimal TotalProfit, decimal TotalCleanProfit)> CalculateProfitability(int orderId)
+    {
+        var session = emailLogRepository.Session;
+        var links = await session.Query<OrderInvoice>().Where(l => l.Order.Id == orderId).ToListAsync();
+        var profits = await session.Query<Profit>().ToListAsync();
+        var footer = CalculateMarginProfit([new Order { InvoiceLinks = links }], profits);
+        return (footer.ProfitWithTaxType, footer.ProfitWithoutTaxType ?? 0m);
+    }
+
     public async Task<List<EmailLogDto>> GetEmailLogs(int orderId)
     {
         var logs = await emailLogRepository.Query().Where(l => l.Order.Id == orderId).OrderByDescending(l => l.CreatedOn).ToListAsync();

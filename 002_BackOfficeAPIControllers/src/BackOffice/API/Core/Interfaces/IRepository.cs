@@ -47,6 +47,34 @@ public interface IRepository<T> where T : BaseModel
     /// <summary>
     /// The records that match the condition.
     /// </summary>
+    /// <summary>
+    /// The records the predicate keeps, with the query's options (such as caching); a predicate the query cannot translate
+    /// is applied to the loaded records, where one that reads a missing element or reference (null in SQL) keeps none.
+    /// </summary>
+    async Task<List<T>> GetAll(Expression<Func<T, bool>> predicate, Action<NHibernate.Linq.NhQueryableOptions> options = null)
+    {
+        var query = options == null ? Query() : NHibernate.Linq.LinqExtensionMethods.WithOptions(Query(), options);
+        try
+        {
+            return await NHibernate.Linq.LinqExtensionMethods.ToListAsync(query.Where(predicate));
+        }
+        catch (Exception e) when (e is NotSupportedException or NHibernate.HibernateException)
+        {
+            var keep = predicate.Compile();
+            return (await NHibernate.Linq.LinqExtensionMethods.ToListAsync(query)).Where(r =>
+            {
+                try
+                {
+                    return keep(r);
+                }
+                catch (Exception m) when (m is InvalidOperationException or NullReferenceException)
+                {
+                    return false;
+                }
+            }).ToList();
+        }
+    }
+
     Task<List<T>> GetByQueryAsync(Expression<Func<T, bool>> query, CancellationToken cancellationToken = default);
     /// <summary>
     /// Whether the record with this id exists.

@@ -27,6 +27,15 @@ public class BaseCalculationRequestMap : JoinedSubclassMapping<BaseCalculationRe
             c.Key(k => k.Column("calculation_request_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.TraceHistory, c =>
+        {
+            // entity_id points at whichever entity entity_type names: no foreign key.
+            c.Key(k => { k.Column("entity_id"); k.ForeignKey("none"); });
+            c.Where($"entity_type in ({(int)Common.Enums.EntityType.Ticket}, {(int)Common.Enums.EntityType.BaseCalculationRequest}, "
+                    + $"{(int)Common.Enums.EntityType.SingleCalculationRequest}, {(int)Common.Enums.EntityType.DeliveryCalculationRequest})");
+            c.OrderBy(t => t.Id);
+            c.Inverse(true);
+        }, r => r.OneToMany());
         ManyToOne(x => x.TypeSource);
         ManyToOne(x => x.InitiatorClient);
         ManyToOne(x => x.InitiatorContact);

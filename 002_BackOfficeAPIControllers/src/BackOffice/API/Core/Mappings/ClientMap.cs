@@ -46,6 +46,7 @@ public class ClientMap : BaseMap<Client>
         ReadOnlyProperty(x => x.DecisionMakerId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        ReadOnlyProperty(x => x.CreatedById);
         ManyToOne(x => x.QualityDepartmentStatus);
         ManyToOne(x => x.OfficeManager);
         ReadOnlyProperty(x => x.OfficeManagerId);

@@ -10,5 +10,7 @@ public class ProfitMap : BaseMap<Profit>
         Property(x => x.InvoiceType);
         Property(x => x.ProfitRatio);
         Property(x => x.StartDate);
+        Property(x => x.RevenueProfit, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
+        Property(x => x.CleanProfit, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
     }
 }

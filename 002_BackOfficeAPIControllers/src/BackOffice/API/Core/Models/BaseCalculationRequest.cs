@@ -19,6 +19,11 @@ public class BaseCalculationRequest : BaseTicket
 
     public virtual IList<BaseCalculation> Calculations { get; set; } = new List<BaseCalculation>();
 
+    /// <summary>
+    /// The request's status changes (traced as a ticket or as its own kind), oldest first.
+    /// </summary>
+    public virtual IList<PipelineTrace> TraceHistory { get; set; } = new List<PipelineTrace>();
+
     public virtual Client Client { get; set; }
 
     /// <summary> The same column as Client. </summary>

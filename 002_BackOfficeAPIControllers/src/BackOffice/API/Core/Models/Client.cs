@@ -74,6 +74,8 @@ public class Client : BaseModel
 
     public virtual Employee CreatedBy { get; set; }
 
+    public virtual int? CreatedById { get; set; }
+
     public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
 
     public virtual Employee OfficeManager { get; set; }

@@ -24,4 +24,14 @@ public class PipelineTrace : BaseModel
     public virtual Employee Responsible { get; set; }
 
     public virtual int? ResponsibleId { get; set; }
+
+    /// <summary>
+    /// The pipeline of the status the record moved to (read from ToStatus).
+    /// </summary>
+    public virtual int? PipelineId { get; set; }
+
+    /// <summary>
+    /// The traced record when it is a calculation request (a ticket of that kind), else null.
+    /// </summary>
+    public virtual BaseCalculationRequest Entity { get; set; }
 }

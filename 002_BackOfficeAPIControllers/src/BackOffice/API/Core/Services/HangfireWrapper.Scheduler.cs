@@ -209,55 +209,329 @@ public partial class HangfireWrapper
         Log().LogInformation("GetDataFromSeldonFilters: {Code} {Message}", filters.Status?.Code, filters.Status?.Descr);
     }
 
-    public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "no file says what is cleaned");
-    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "no file gives which records make a CRM incident");
-    public Task CoverOrdersWithInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CoverOrdersWithInvoices), "the order and invoice families' cover rules");
-    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "the pipeline rules of the deal family");
+    public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "no record or setting names what is cleaned");
+    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "an incident record (BaseIncident) holds no condition that raises it");
+    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no record holds a pipeline rule (PipelineAutomationLog only keeps what one did)");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
     public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
     public Task UpdateMdsClientService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsClientService), "MDS");
     public Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken) => OutsideService(nameof(UpdateStatusNotificationTrafficPolice), "the traffic police portal");
-    public Task SendCalculationSms(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendCalculationSms), "the carriers' search of a calculation request (ISmsCalculationHelper)");
-    public Task CreateLeadByIncomigCalls(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateLeadByIncomigCalls), "the call family's incoming calls");
-    public Task CreateQuickTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTickets), "no file gives which records make a quick ticket");
-    public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "the entering metric's records");
-    public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketForOrder), "no file gives which orders make a quick ticket");
-    public Task AutomaticSettingStatusesForDomains(CancellationToken cancellationToken) => NotYetBuilt(nameof(AutomaticSettingStatusesForDomains), "no file gives a domain's statuses");
-    public Task CoverInvoiceByOem(CancellationToken cancellationToken) => NotYetBuilt(nameof(CoverInvoiceByOem), "the finance documents family's cover rules");
+    public Task SendCalculationSms(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendCalculationSms), "the carriers' SMS search of a calculation request (ISmsCalculationHelper) is not written");
+    public Task CreateQuickTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTickets), "a quick ticket type holds only the kinds of record it applies to, no condition that makes one");
+    public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "EnteringMetric records are not written");
+    public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketForOrder), "a quick ticket type holds no condition that makes one for an order");
+    public Task AutomaticSettingStatusesForDomains(CancellationToken cancellationToken) => NotYetBuilt(nameof(AutomaticSettingStatusesForDomains), "a domain holds no status");
     public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
-    public Task CreateQuickTicketsForTenders(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTenders), "no file gives which tenders make a quick ticket");
-    public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no file gives which invoices make a ticket");
+    public Task CreateQuickTicketsForTenders(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTenders), "a quick ticket type holds no condition that makes one for a tender");
+    public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no record holds which invoices make a ticket");
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
     public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
     public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "an employee holds no last success");
-    public Task CreateQuickTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForInvoices), "no file gives which invoices make a quick ticket");
+    public Task CreateQuickTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForInvoices), "a quick ticket type holds no condition that makes one for an invoice");
     public Task SendSlackMessages(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendSlackMessages), "no queue of Slack messages is kept");
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
-    public Task CreateDriverBonusesForRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverBonusesForRides), "the driver bonus rule of the rides family");
-    public Task CreateInspectionsForOwnVehiclesService(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateInspectionsForOwnVehiclesService), "the transport inspections family");
-    public Task UpdateHoldingResponsible(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingResponsible), "no file gives who a holding's responsible becomes");
+    public Task CreateDriverBonusesForRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverBonusesForRides), "a ride holds no driver bonus (DriverBonusManual/Confirmed are not written)");
+    public Task UpdateHoldingResponsible(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingResponsible), "a holding holds no responsible");
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
-    public Task PlanCreateLeadTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(PlanCreateLeadTickets), "no file gives the lead-making tickets' plan");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
-    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "the recruitment funnel metrics");
+    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "the recruitment funnel metrics are not written");
     public Task UpdateKnowledgeBaseDocumentStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateKnowledgeBaseDocumentStatuses), "no file names the status a document due for update takes");
-    public Task CreateQuickTicketsForTaxiLeads(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTaxiLeads), "taxi leads");
-    public Task SendHirePlanPlanNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHirePlanPlanNotifications), "the hire plan");
-    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "the hire plan");
-    public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "no file names a page description's statuses");
-    public Task SendTransportReadinessReport(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendTransportReadinessReport), "the transport readiness report");
-    public Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingPostStatisticBonusCalvirel), "no file gives the post statistic bonus");
-    public Task SendNotificationDriverReadinessDispatcher(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendNotificationDriverReadinessDispatcher), "IDriverReadinessHelper");
-    public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "no file gives which clients make a quick ticket");
+    public Task CreateQuickTicketsForTaxiLeads(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTaxiLeads), "a quick ticket type holds no condition that makes one for a taxi lead");
+    public Task SendHirePlanPlanNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHirePlanPlanNotifications), "HirePlanHoldingPost records are not written");
+    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "HirePlanHoldingPost records are not written");
+    public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page description holds no status");
+    public Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingPostStatisticBonusCalvirel), "no record holds how a post statistic's bonus is counted");
+    public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "a quick ticket type holds no condition that makes one for a client");
     public Task UpdateClientYearlyProfit(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateClientYearlyProfit), "a client holds no yearly profit");
-    public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "the mirror payments of the finance documents family");
-    public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "IDriverSalaryHelper.AddDriverDowntime");
+    public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "IMirrorPaymentHelper (the bank payments' mirror payments) is not written");
+    public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "driver salaries (IDriverSalaryHelper.AddDriverDowntime) are not written");
+
+    /// <summary>
+    /// Covers the orders with our invoices: an order whose rides' price is more than our invoices linked to it cover
+    /// takes, oldest first, our invoices to its client that are not yet spread over orders in full, each link taking
+    /// the smaller of what the order lacks and what the invoice has left.
+    /// </summary>
+    public async Task CoverOrdersWithInvoices(CancellationToken cancellationToken)
+    {
+        var orders = await services.GetRequiredService<IRepository<BaseOrder>>().Query()
+            .Where(o => o.Client != null && (o.Producers.Sum(r => (decimal?)r.ProducerPrice) ?? 0)
+                - (o.InvoiceLinks.Where(l => l.Invoice.ClientSource.IsOur).Sum(l => l.Sum) ?? 0) > 0)
+            .OrderBy(o => o.Id)
+            .ToListAsync(cancellationToken);
+        if (orders.Count == 0)
+        {
+            return;
+        }
+
+        var clientIds = orders.Select(o => o.Client.Id).Distinct().ToList();
+        var invoices = (await services.GetRequiredService<IRepository<Invoice>>().Query()
+                .Where(i => !i.IsDeleted && i.ClientSource.IsOur && clientIds.Contains(i.ClientRecipient.Id))
+                .OrderBy(i => i.InvoiceDate).ThenBy(i => i.Id)
+                .ToListAsync(cancellationToken))
+            .Where(i => i.RemainsForOrdersNormalized > 0m)
+            .ToList();
+        var links = services.GetRequiredService<IRepository<OrderInvoice>>();
+        foreach (var order in orders)
+        {
+            var lacks = order.PlanRevenue - order.InvoiceLinks.Where(l => l.Invoice?.ClientSource?.IsOur == true).Sum(l => l.Sum ?? 0m);
+            foreach (var invoice in invoices.Where(i => i.ClientRecipient.Id == order.Client.Id && i.RemainsForOrdersNormalized > 0m))
+            {
+                if (lacks <= 0m)
+                {
+                    break;
+                }
+
+                var link = new OrderInvoice
+                {
+                    Order = order, Invoice = invoice, ClientSource = invoice.ClientSource, Sum = Math.Min(lacks, invoice.RemainsForOrdersNormalized),
+                    CreatedOn = DateTime.UtcNow
+                };
+                await links.AddAsync(link, cancellationToken);
+                invoice.InvoiceLinks.Add(link);
+                order.InvoiceLinks.Add(link);
+                lacks -= link.Sum.Value;
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Covers with a control payment each invoice we receive (from a side that is not ours) whose control payments do
+    /// not cover its sum: the new payment takes the rest, as a control payment made for an invoice does.
+    /// </summary>
+    public async Task CoverInvoiceByOem(CancellationToken cancellationToken)
+    {
+        var invoices = await services.GetRequiredService<IRepository<Invoice>>().Query()
+            .Where(i => !i.IsDeleted && i.ClientSource != null && !i.ClientSource.IsOur)
+            .ToListAsync(cancellationToken);
+        var invoiceHelper = services.GetRequiredService<IInvoiceHelper>();
+        foreach (var invoice in invoices.Where(i => i.Sum - i.OrdersExpendMoney.Sum(o => o.AmountMoney ?? 0m) > 0m))
+        {
+            await invoiceHelper.PutNewExpendMoneyForInvoice(invoice.Id);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Makes a lead of each incoming call that no lead, client or contact is bound to yet: the lead takes the caller's
+    /// number, the lead pipeline's start status and the employee who answered as its responsible, and the call is bound
+    /// to it. While an earlier lead with that number is open, the call is bound to that lead instead (the duplicate
+    /// check of the Roistat leads).
+    /// </summary>
+    public async Task CreateLeadByIncomigCalls(CancellationToken cancellationToken)
+    {
+        var calls = await services.GetRequiredService<IRepository<CrmCallEvent>>().Query()
+            .Where(c => c.CallDirection == CallDirection.Inbound && c.InitiatorNumber != null && c.InitiatorNumber != ""
+                        && !c.BoundLeads.Any() && !c.BoundClients.Any() && !c.ContactInfos.Any())
+            .OrderBy(c => c.Id)
+            .ToListAsync(cancellationToken);
+        if (calls.Count == 0)
+        {
+            return;
+        }
+
+        var leadHelper = services.GetRequiredService<ILeadHelper>();
+        var start = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.Lead);
+        foreach (var call in calls)
+        {
+            var phone = Utils.Phone.PhoneHelper.GetRawPhoneNumber(call.InitiatorNumber);
+            if (string.IsNullOrEmpty(phone))
+            {
+                continue;
+            }
+
+            var leads = await leadHelper.GetByPhoneNumber(phone);
+            var lead = await leadHelper.ApplyDuplicateChecks(new Lead
+            {
+                Name = $"Входящий звонок {phone}", Phone = phone, CreatedOn = call.CreatedOn, CreatedBy = call.AnsweredEmployee,
+                Responsible = call.AnsweredEmployee, ResponsibleSetOn = call.AnsweredEmployee == null ? null : DateTime.UtcNow,
+                PipelineStatus = start
+            }, leads);
+            if (lead == null)
+            {
+                lead = leads.Last(l => l.PipelineStatus == null || !l.PipelineStatus.IsEnd);
+            }
+            else
+            {
+                await leadHelper.SaveLeadByType(lead.EntityType, lead, cancellationToken);
+            }
+
+            call.BoundLeads.Add(lead);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Plans the lead creation tasks: each active task whose schedule (begun on its CreateAt date) falls on tomorrow is
+    /// queued to make its leads tomorrow at CreateAt's time of day.
+    /// </summary>
+    public async Task PlanCreateLeadTickets(CancellationToken cancellationToken)
+    {
+        var tomorrow = DateTime.UtcNow.Date.AddDays(1);
+        var tickets = await services.GetRequiredService<IRepository<CreateLeadTicket>>().Query()
+            .Where(t => t.IsActive && t.Schedule != null && t.Pipeline != null)
+            .ToListAsync(cancellationToken);
+        var jobs = services.GetRequiredService<IBackgroundJobClient>();
+        foreach (var ticket in tickets.Where(t => IsDue(t.Schedule, t.CreateAt.Date, tomorrow)))
+        {
+            var id = ticket.Id;
+            jobs.Schedule<HangfireWrapper>(w => w.CreateLeadsByTicket(id, CancellationToken.None),
+                new DateTimeOffset(DateTime.SpecifyKind(tomorrow + ticket.CreateAt.TimeOfDay, DateTimeKind.Utc)));
+        }
+    }
+
+    /// <summary>
+    /// A lead creation task's run: each client its client filter selects gets a lead in the task's pipeline (its start
+    /// status) with the task's responsible, site, channel, production method and way type, unless the client has a
+    /// lead of that pipeline in one of the task's excluded statuses. The task's lead name is its FromName, else the
+    /// client's name.
+    /// </summary>
+    public async Task CreateLeadsByTicket(int createLeadTicketId, CancellationToken cancellationToken)
+    {
+        var ticket = await services.GetRequiredService<IRepository<CreateLeadTicket>>().GetByIdAsync(createLeadTicketId, cancellationToken);
+        if (ticket is not { IsActive: true } || ticket.Pipeline == null)
+        {
+            return;
+        }
+
+        var filter = string.IsNullOrEmpty(ticket.ClientFilter)
+            ? new Common.DTO.ClientFilterDto()
+            : System.Text.Json.JsonSerializer.Deserialize<Common.DTO.ClientFilterDto>(ticket.ClientFilter, (System.Text.Json.JsonSerializerOptions)null);
+        var excluded = ticket.ExcludedStatuses.Select(s => s.Id).ToList();
+        var pipelineId = ticket.Pipeline.Id;
+        var leads = services.GetRequiredService<IRepository<Lead>>().Query();
+        var query = services.GetRequiredService<IClientHelper>().GetFilteredQuery(services.GetRequiredService<IRepository<Client>>().Query(), filter);
+        if (excluded.Count > 0)
+        {
+            query = query.Where(c => !leads.Any(l => l.Client.Id == c.Id && l.PipelineStatus.Pipeline.Id == pipelineId && excluded.Contains(l.PipelineStatus.Id)));
+        }
+
+        var clients = await query.ToListAsync(cancellationToken);
+        var start = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipeline(pipelineId);
+        var leadHelper = services.GetRequiredService<ILeadHelper>();
+        var now = DateTime.UtcNow;
+        foreach (var client in clients)
+        {
+            await leadHelper.SaveLeadByType(EntityType.Lead, new Lead
+            {
+                Name = string.IsNullOrEmpty(ticket.FromName) ? client.Name : ticket.FromName, CompanyName = client.Name, Client = client,
+                City = client.City, Site = ticket.Site, LeadAcquisitionChannel = ticket.LeadAcquisitionChannel,
+                LeadProductionMethod = ticket.LeadProductionMethod, WayType = ticket.WayType, PipelineStatus = start,
+                Responsible = ticket.LeadResponsible, ResponsibleSetOn = ticket.LeadResponsible == null ? null : now,
+                CreatedOn = now, CreatedBy = ticket.CreatedBy
+            }, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Plans today's inspections of our own vehicles: a vehicle that an active inspection period covers (the period's
+    /// transport categories, or every category when it names none) and that has had no inspection within the period's
+    /// days gets a planned inspection for today, with its default driver. Where several periods cover a vehicle, the
+    /// shortest counts.
+    /// </summary>
+    public async Task CreateInspectionsForOwnVehiclesService(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var periods = await services.GetRequiredService<IRepository<TransportInspectionPeriod>>().Query()
+            .Where(p => p.IsActive && p.InspectionPeriod > 0)
+            .ToListAsync(cancellationToken);
+        if (periods.Count == 0)
+        {
+            return;
+        }
+
+        var vehicles = await services.GetRequiredService<IRepository<TransportVehicle>>().Query()
+            .Where(v => v.IsOwnTransport)
+            .Select(v => new { v.Id, v.DefaultDriverId, CategoryId = (int?)v.TransportModel.ClusterTransport.TransportCategory.Id })
+            .ToListAsync(cancellationToken);
+        var inspections = services.GetRequiredService<IRepository<TransportInspection>>();
+        var last = (await inspections.Query()
+                .Where(i => i.TransportVehicleId != null && i.InspectionDate != null)
+                .GroupBy(i => i.TransportVehicleId)
+                .Select(g => new { VehicleId = g.Key, Date = g.Max(i => i.InspectionDate) })
+                .ToListAsync(cancellationToken))
+            .ToDictionary(i => i.VehicleId!.Value, i => i.Date!.Value.Date);
+        foreach (var vehicle in vehicles)
+        {
+            var days = periods
+                .Where(p => p.TransportCategories.Count == 0 || p.TransportCategories.Any(c => c.Id == vehicle.CategoryId))
+                .Select(p => p.InspectionPeriod)
+                .Min();
+            if (days == null || (last.TryGetValue(vehicle.Id, out var date) && date > today.AddDays(-days.Value)))
+            {
+                continue;
+            }
+
+            await inspections.AddAsync(new TransportInspection
+            {
+                TransportVehicleId = vehicle.Id, TransportVehicle = new TransportVehicle { Id = vehicle.Id }, InspectionDate = today,
+                DriverId = vehicle.DefaultDriverId, Driver = vehicle.DefaultDriverId == null ? null : new Employee { Id = vehicle.DefaultDriverId.Value },
+                State = TransportInspectionState.Planned, DateCreate = DateTime.UtcNow
+            }, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Posts to Slack the readiness of our own vehicles today: per status, the count and the vehicles' numbers, and the
+    /// vehicles whose readiness today is not filled.
+    /// </summary>
+    public async Task SendTransportReadinessReport(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var vehicles = await services.GetRequiredService<IRepository<TransportVehicle>>().Query()
+            .Where(v => v.IsOwnTransport)
+            .Select(v => new { v.Id, v.Number, v.NumberCity })
+            .ToListAsync(cancellationToken);
+        if (vehicles.Count == 0)
+        {
+            return;
+        }
+
+        var readiness = await services.GetRequiredService<IRepository<TransportReadiness>>().Query()
+            .Where(r => r.Date >= today && r.Date < today.AddDays(1) && r.TransportVehicleId != null && r.Status != null)
+            .Select(r => new { VehicleId = r.TransportVehicleId!.Value, Status = r.Status.Name })
+            .ToListAsync(cancellationToken);
+        var statuses = vehicles.ToLookup(v => readiness.FirstOrDefault(r => r.VehicleId == v.Id)?.Status ?? "Не заполнено",
+            v => $"{v.Number} {v.NumberCity}".Trim());
+        var lines = statuses.OrderBy(s => s.Key).Select(s => $"{s.Key}: {s.Count()} ({string.Join(", ", s)})");
+        await services.GetRequiredService<ISlackApiService>()
+            .SendMessageAsync($"Готовность ТС на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
+    }
+
+    /// <summary>
+    /// Tells the dispatchers in Slack of the drivers whose readiness today is not «ready»: each such driver with their
+    /// status.
+    /// </summary>
+    public async Task SendNotificationDriverReadinessDispatcher(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var drivers = await services.GetRequiredService<IRepository<DriverReadiness>>().Query()
+            .Where(r => r.Date >= today && r.Date < today.AddDays(1) && r.Driver != null
+                        && (r.Status == null || r.Status.IsReady == null || r.Status.IsReady != YesNoOther.Yes))
+            .Select(r => new { r.Driver.LastName, r.Driver.FirstName, Status = r.Status.Name })
+            .ToListAsync(cancellationToken);
+        if (drivers.Count == 0)
+        {
+            return;
+        }
+
+        var lines = drivers.Select(d => $"{d.LastName} {d.FirstName}: {d.Status ?? "статус не указан"}".Trim());
+        await services.GetRequiredService<ISlackApiService>()
+            .SendMessageAsync($"Водители, не готовые к работе {today:dd.MM.yyyy}:\n{string.Join("\n", lines)}", cancellationToken);
+    }
 
     /// <summary>
     /// Reminds in Slack the creator of each control payment whose planned due date has passed and that is not fully paid.

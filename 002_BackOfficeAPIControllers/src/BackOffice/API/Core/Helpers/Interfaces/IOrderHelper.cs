@@ -29,6 +29,12 @@ public interface IOrderHelper
     /// <summary> The profits of the orders over their invoice links (with and without the profit ratios). </summary>
     OrderFooterDto CalculateMarginProfit(List<Order> orders, List<Profit> profits);
 
+    /// <summary>
+    /// An order's profit over its invoice links: with the profit ratios (TotalProfit) and without them (TotalCleanProfit,
+    /// what we invoiced less what was invoiced to us).
+    /// </summary>
+    Task<(decimal TotalProfit, decimal TotalCleanProfit)> CalculateProfitability(int orderId);
+
     /// <summary> The letters sent about the order, newest first. </summary>
     Task<List<EmailLogDto>> GetEmailLogs(int orderId);
 }
