@@ -59,5 +59,10 @@ public enum DealType
     /// </summary>
     [Description("Сделки в работе")]
     [EnumOrder(6)]
-    InWorkDeal = 7
+    InWorkDeal = 7,
+
+    /// <summary>
+    /// Постоянная перевозка: the logistics report's deals of regular orders, the same as Delivery
+    /// </summary>
+    Const = Delivery
 }

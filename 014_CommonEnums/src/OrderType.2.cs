@@ -77,5 +77,8 @@ public enum OrderType
     OrderPS,
     OrderDS,
     Specification,
-    Route
+    Route,
+
+    /// <summary>Периодический: the logistics report's regular orders, the same as Const.</summary>
+    Periodic = Const
 }
