@@ -389,8 +389,25 @@ public partial class RideController : BaseController
         var query = _rideRepository.Query();
         if (filter.Filter != null)
             query = query.ApplyFilter(filter.Filter, filter.Expressions);
-        var result = await query.Select(RideSpec.ToChildrenRide).ToListAsync(cancellationToken);
-        return Ok(result);
+        var rows = await query.Select(RideSpec.ToChildrenRide).ToListAsync(cancellationToken);
+        // Each count is of the rows whose column holds what the count's name says (a "Да" flag, a date, a name);
+        // NoFileCount is of the rows without a file.
+        return Ok(new ChildrenRideTransportDto
+        {
+            Items = rows,
+            ProducerPriceClean = rows.Sum(i => (decimal)i.ProducerPriceClean),
+            TrafficPoliceDoneCount = rows.Count(i => i.NotificationReceived == "Да"),
+            HasVehicleCount = rows.Count(i => i.HasVehicle == "Да"),
+            DeadlineReachedCount = rows.Count(i => i.DeadlineReached == "Да"),
+            NotificationSubmittedCount = rows.Count(i => i.NotificationSubmitted == "Да"),
+            OrderTrafficPolicePipelineStatusNameCount = rows.Count(i => !string.IsNullOrEmpty(i.TrafficPolicePipelineStatusName)),
+            OrderTrafficPoliceCreatedOnCount = rows.Count(i => i.OrderTrafficPoliceCreatedOn.HasValue),
+            OrderTrafficPoliceDateCount = rows.Count(i => i.OrderTrafficPoliceDate.HasValue),
+            RouteUnitClusterNameCount = rows.Count(i => !string.IsNullOrEmpty(i.RouteUnitClusterName)),
+            VehicleFullNameCount = rows.Count(i => !string.IsNullOrEmpty(i.VehicleFullName)),
+            DriverNameCount = rows.Count(i => !string.IsNullOrEmpty(i.DriverName)),
+            NoFileCount = rows.Count(i => i.HasFile != true),
+        });
     }
 
     internal static string BuildEntityLink(BaseModel model)

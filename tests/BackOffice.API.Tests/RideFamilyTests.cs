@@ -855,5 +855,9 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var data = await ApiFactory.Data(await client.GetAsync($"api/Ride/GetRideFilterData/{customer.Id}"));
         Assert.Equal("В работе", data["statuses"]!.AsArray().Single()!["name"]!.GetValue<string>());
         Assert.Equal(accepted.Id, data["drivers"]!.AsArray().Single()!["id"]!.GetValue<int>());
+
+        var children = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetChildrenRides", new { filter = $"Order.Id == {order.Id}" }));
+        Assert.Equal(ride.Id, children["items"]!.AsArray().Single()!["id"]!.GetValue<int>());
+        Assert.Equal((0, 1), (children["hasVehicleCount"]!.GetValue<int>(), children["noFileCount"]!.GetValue<int>()));
     }
 }
