@@ -165,7 +165,7 @@ namespace BackOffice.API.Controllers
                             q.Sum)))
                 .SumAsync(cancellationToken);
             var actSum = await _baseActRepository.Query(actId)
-                .SelectMany(a => a.NomenclatureItems).SumAsync(i => i.TotalSum,
+                .SelectMany(a => a.NomenclatureItems).SumAsync(i => (decimal?)i.TotalSum,
                     cancellationToken) ?? 0;
             var sumManagementAccountingForAct =
                 await _managementAccountingPeriodRepository.Query()

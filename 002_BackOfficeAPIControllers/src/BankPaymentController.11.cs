@@ -1,9 +1,13 @@
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Interfaces;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Interfaces.Abstractions;
+#endif
 using BackOffice.API.Core.Models;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Notifications.Abstractions;
+#endif
 using Common.DTO;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -14,6 +18,8 @@ namespace BackOffice.API.Controllers
     public partial class BankPaymentController : BaseController
     {
         [HttpPost("[action]")]
+        [HttpPut("PutCash")] // 003's SaveCashPayment: a cash payment (or a transfer between desks), no invoice
+        [HttpPut("PutCashFromInvoice")] // 003's SaveCashPaymentFromInvoice: a cash payment of dto.Invoice
         public async Task<IActionResult> SaveCashPayment([FromBody] BankPaymentDto dto)
         {
             var employee = await _employeeService.GetCurrentAsync();
@@ -24,10 +30,12 @@ namespace BackOffice.API.Controllers
 
             // Validation runs on the mapped entity before any database lookups or writes.
             var validationResult = await _bankPaymentValidator.ValidateAsync(bankPayment);
-            if (!validationResult.Success)
-                return BadRequest(validationResult.Message);
+            if (!validationResult.isValid)
+                return BadRequest(validationResult.message);
 
             //ограничение суммы, не больше неоплаченной суммы
+            if (dto.Invoice != null) // PutCash's cash payment names no invoice: nothing to cap
+            {
             var invoiceSums = await _invoiceRepository.Query(dto.Invoice.Id).Select(e => new Invoice()
             {
                 Id = e.Id,
@@ -35,12 +43,12 @@ namespace BackOffice.API.Controllers
                 {
                     Id = o.Id,
                     TotalSum = o.TotalSum
-                }).ToHashSet(),
+                }).ToList(),
                 Links = e.Links.Select(o => new BankPaymentLink
                 {
                     Id = o.Id,
                     Sum = o.Sum
-                }).ToHashSet()
+                }).ToList()
             }).FirstAsync();
             // Unpaid balance is item totals minus already linked payment sums; e.g. items 1000,
             // links 400 give 600, so any amount above 600 is rejected.
@@ -50,6 +58,7 @@ namespace BackOffice.API.Controllers
             if (dto.RublesSurface > unpayedSum)
             {
                 return BadRequest("Сумма не может быть больше неоплаченной суммы");
+            }
             }
 
             // Initial workflow status must be set before saving so the stored payment starts in

@@ -1,16 +1,24 @@
 using System.Linq.Expressions;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.DTO.Base;
+#endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Specifications;
+#endif
 using BackOffice.API.Core.Validation.Interfaces;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Validation.Validators.Interface;
+#endif
 using Common.Code;
 using Common.DTO;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.SearchParams;
+#endif
 using Common.Enums;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -20,7 +28,9 @@ using NHibernate;
 using NHibernate.Linq;
 using NHibernate.Transform;
 using CALVIREL.Common.Extensions;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Validation.Validators;
+#endif
 using Utils.Kendo;
 using Utils.Tables;
 
@@ -119,7 +129,7 @@ public partial class BankPaymentController : BaseController
 
             // A ForceManual auto-link status is kept only for dispatchers and only on payments
             // that are not featured.
-            if (newData.AutoLinkStatus?.Id == (int)AutoLinkStatusCodes.ForceManual && employee.HasRole(Role.DISPATCHER) && !bankPayment.IsFeatured)
+            if (newData.AutoLinkStatus?.Id == (int)BankPaymentAutoLinkStatus.ForceManual && employee.HasRole(Role.DISPATCHER) && !bankPayment.IsFeatured)
             {
                 bankPayment.AutoLinkStatus = newData.AutoLinkStatus;
             }

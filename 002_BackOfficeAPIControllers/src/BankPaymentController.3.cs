@@ -1,9 +1,13 @@
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Requests;
+#endif
 using BackOffice.API.Core.Services.Interfaces;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.TransportDto;
+#endif
 
 using Microsoft.AspNetCore.Mvc;
 
@@ -19,8 +23,9 @@ using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers;
 
-public class BankPaymentController : BaseController
+public partial class BankPaymentController : BaseController
 {
+#if false // repeats of the fields declared in BankPaymentController.cs
     private readonly IAutoLinkHelper _autoLinkHelper;
     private readonly IBankPaymentHelper _bankPaymentHelper;
     private readonly IRepository<BankPayment> _bankPaymentRepository;
@@ -28,6 +33,7 @@ public class BankPaymentController : BaseController
     private readonly IKendoHelper _kendoHelper;
     private readonly IRepository<OrderExpendMoney> _orderExpendMoneyRepository;
     private readonly IPipelineStatusHelper _pipelineStatusHelper;
+#endif
 
    /// <summary>Удаление платежа</summary>
     [HttpDelete, ProducesResponseType(typeof(ApiResponse<bool>), 200), Route("delete/{id}")]
@@ -216,7 +222,7 @@ public class BankPaymentController : BaseController
                 BankPaymentId = i.Id,
                 PaymentOrderId = employee.PaymentOrders.FirstOrDefault(j => j.BankPayment?.Id == i.Id)?.Id,
                 PaymentOrderNumber = employee.PaymentOrders.FirstOrDefault(j => j.BankPayment?.Id == i.Id)?.Number,
-                PaymentDate = i.DateOperation ?? new DateTime(),
+                PaymentDate = i.DateOperation, // a payment's date is always set here
                 PaymentSum = i.RublesSurface * (employee.Contract?.Currency?.NBRCourse ?? 1)
             }));
 

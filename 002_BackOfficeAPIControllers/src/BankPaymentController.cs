@@ -2,24 +2,42 @@ using AutoMapper;
 using BackOffice.API.Core;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Logic;
+#endif
 using BackOffice.API.Core.Models;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Models.Links;
+#endif
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common;
 using Common.Code;
 using Common.DTO;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.Enums;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.Requests;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.Responses;
+#endif
 using Common.Enums;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.Models;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Kendo.Mvc;
+#endif
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Sentry.Internal.Extensions;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using DataSourceRequest = Common.Models.DataSourceRequest;
+#endif
 
 namespace BackOffice.API.Controllers;
 
@@ -110,6 +128,7 @@ public partial class BankPaymentController : BaseController
         _mirrorPaymentHelper = mirrorPaymentHelper;
     }
 
+#if false // another version's cash saves (dto.BankPaymentLinks/PaymentDate, OrderTradeWares, InvoiceRealization); PutCash and PutCashFromInvoice are answered by BankPaymentController.11.cs
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<BankPaymentDto>), StatusCodes.Status200OK)]
     [Route("PutCash")]
@@ -480,4 +499,5 @@ public partial class BankPaymentController : BaseController
         
         return CreateBankPaymentAndOrderExpendMoney(dto, invoice);
     }
+#endif
 }

@@ -1,6 +1,8 @@
 using System.Linq.Expressions;
 using AutoMapper;
+#if false // a namespace no built part holds, and nothing in this controller uses it
 using BackOffice.API.Core.Exceptions;
+#endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;

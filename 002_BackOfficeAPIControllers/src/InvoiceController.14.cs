@@ -1,17 +1,33 @@
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Models;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.Repositories.Interfaces;
+#endif
 using BackOffice.API.Core.Services;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Core.SignalR;
+#endif
 using BackOffice.API.Core.Validation;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.API.Helpers.Validation;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using BackOffice.Mapping;
+#endif
 using Common.DTO;
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.BackOffice;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.Invoice;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.Notification;
+#endif
+#if false // a namespace no built part holds, and nothing in this piece uses it
 using Common.DTO.PipelineStatus;
+#endif
 using Common.Enums;
 using Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
@@ -24,6 +40,7 @@ namespace BackOffice.API.Controllers
 {
     public partial class InvoiceController : BaseController
     {
+        [HttpPut, Route("AttachNewInvoiceToOrder")] // 003's AddNewInvoice (ApiPath.Invoice.AttachToOrder)
         public async Task<IActionResult> CreateInvoice(NewInvoiceDto dto, CancellationToken cancellationToken)
         {
             var employee = await _employeeService.GetCurrentAsync(cancellationToken);
@@ -39,7 +56,7 @@ namespace BackOffice.API.Controllers
             var recipientLegalClient = recipientLegalEntity?.Client;
 
             var xBankAccount = sourceLegalEntity?.BankAccounts.FirstOrDefault(x => x.IsMain);
-            var clientBankAccount = sourceLegalEntity?.BankAccounts.FirstOrDefault(ba => ba.Id == dto.ClientBankAccountId);
+            var clientBankAccount = sourceLegalEntity?.BankAccounts.FirstOrDefault(ba => ba.Id == dto.ClientBankAccount);
 
             var errors = new StringBuilder();
             var error = await _legalEntityHelper.ValidateOurLegalEntity(sourceLegalEntity, recipientLegalEntity);
@@ -94,7 +111,7 @@ namespace BackOffice.API.Controllers
                     // check.
                     var orderSum = order.Producers.Where(p => p.ProducerId == dto.ProducerAccount!.ProducerId).Sum(p => p.ProducerPriceClean);
                     var distributedSum = order.InvoiceLinks
-                        .Where(i => i.OrderInvoice.Supplier.Id == dto.ProducerAccount!.ProducerId)
+                        .Where(i => i.ClientSource.Id == dto.ProducerAccount!.ProducerId)
                         .Sum(i => i.Sum);
                     // Residue is this producer's clean order price minus what earlier invoices
                     // from the same supplier already distributed. For example, 1000 ordered and
@@ -169,8 +186,10 @@ namespace BackOffice.API.Controllers
                 : _invoiceRepository.Query()
                 .Where(i => i.SourceLegalEntity.Id == dto.SourceLegalEntity && dto.InvoiceDate.Value.Year == i.InvoiceDate!.Value.Year);
 
-            // Only the top Number is read, so gaps left by deleted invoices are never reused.
-            var invoiceNumber = await newInvoiceNumber.OrderByDescending(i => i.Number).Select(i => i.Number).FirstOrDefaultAsync(cancellationToken);
+            // Only the top Number is read, so gaps left by deleted invoices are never reused (numbers are kept as text: the
+            // greatest numeric one counts).
+            var invoiceNumber = (await newInvoiceNumber.Select(i => i.Number).ToListAsync(cancellationToken))
+                .Select(n => int.TryParse(n, out var number) ? number : 0).DefaultIfEmpty().Max();
 
             // формируем номер внутреннего счета
             int nextInvoiceNumber = invoiceNumber == 0 ? 1 : invoiceNumber + 1;
@@ -185,7 +204,7 @@ namespace BackOffice.API.Controllers
                 InvoiceDate = dto.InvoiceDate,
                 ClientSource = sourceLegalClient,
                 Nds = sourceLegalEntity?.IsOsn ?? false,
-                Number = nextInvoiceNumber,
+                Number = nextInvoiceNumber.ToString(),
                 ExtraName = dto.ForClient ? nextInvoiceNumber.ToString() : dto.ExtraName,
                 SourceLegalEntity = sourceLegalEntity,
                 RecipientLegalEntity = recipientLegalEntity,

@@ -80,7 +80,7 @@ public class ManagementAccountingPeriodController : BaseController
 
         var actTotalSum = new ManagementAccountingPeriodFooterDto();
         if (mapped.Total > 0)
-            actTotalSum.ActTotalSum = await query.Where(e => e.ActId.HasValue).SumAsync(s => s.Act.NomenclatureItems.Sum(e => e.TotalSum)) ?? 0;
+            actTotalSum.ActTotalSum = await query.Where(e => e.ActId.HasValue).SumAsync(s => (decimal?)s.Act.NomenclatureItems.Sum(e => e.TotalSum)) ?? 0;
         output.Footer.ActTotalSum = actTotalSum.ActTotalSum;
 
         var convertSum = new ManagementAccountingPeriodFooterDto();
@@ -114,7 +114,7 @@ public class ManagementAccountingPeriodController : BaseController
         var actId = dto.Act?.Id;
         var otherPeriods = await _managementAccountingPeriodRepository.Query().Where(m => m.Act.Id == actId && m.Id != dto.Id).ToListAsync();
         var othersSum = otherPeriods.Sum(i => i.Sum);
-        var actSum = await _baseActRepository.Query(dto.Act.Id).SelectMany(a => a.NomenclatureItems).SumAsync(i => i.TotalSum) ?? 0m;
+        var actSum = await _baseActRepository.Query(dto.Act.Id).SelectMany(a => a.NomenclatureItems).SumAsync(i => (decimal?)i.TotalSum) ?? 0m;
         var validationErrors = new List<string>();
 
         if (dto.DistributionCount < 1)
@@ -365,7 +365,7 @@ public class ManagementAccountingPeriodController : BaseController
     {
         var actSum = await _baseActRepository.Query(id)
             .SelectMany(a => a.NomenclatureItems)
-            .SumAsync(i => i.TotalSum) ?? 0;
+            .SumAsync(i => (decimal?)i.TotalSum) ?? 0;
         var periodsSum = await _managementAccountingPeriodRepository.Query().Where(p => p.Act.Id == id).SumAsync(s => (decimal?)s.Sum) ?? 0;
 
         return Ok(actSum - periodsSum);
@@ -381,7 +381,7 @@ public class ManagementAccountingPeriodController : BaseController
         var dateMonth = act?.DocDate.StartOfMonth() ?? DateTime.MinValue;
         var otherPeriods = await _managementAccountingPeriodRepository.Query().Where(m => m.Act.Id == id).ToListAsync();
         var othersSum = otherPeriods.Sum(i => i.Sum);
-        var actSum = await _baseActRepository.Query(id).SelectMany(a => a.NomenclatureItems).SumAsync(i => i.TotalSum) ?? 0m;
+        var actSum = await _baseActRepository.Query(id).SelectMany(a => a.NomenclatureItems).SumAsync(i => (decimal?)i.TotalSum) ?? 0m;
         var sum = actSum - othersSum;
         var legalEntityValidationResult = await _legalEntityHelper.ValidateOurLegalEntity(act?.SourceLegalEntity, act?.RecipientLegalEntity);
         if (!string.IsNullOrEmpty(legalEntityValidationResult))

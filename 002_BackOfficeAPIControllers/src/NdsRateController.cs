@@ -101,7 +101,7 @@ public class NdsRateController(IRepository<NdsRate> ndsRateRepository, IMapper m
         }
 
         var baseActs = await _actItemRepository.Query()
-            .Where(i => i.NomenclatureItem.NDSRateId == id && i.Act != null)
+            .Where(i => i.NDSRateId == id && i.Act != null)
             .Select(i => i.Act)
             .Select(i => new BaseAct { Id = i.Id })
             .Distinct()

@@ -36,4 +36,9 @@ public class NewInvoiceDto : BaseDto
     public int ClientBankAccount { get; set; }
 
     public SimpleDto Attorney { get; set; }
+
+    /// <summary>
+    /// The supplier (producer) whose part of the order a supplier invoice is spread over.
+    /// </summary>
+    public ProducerAccountDto ProducerAccount { get; set; }
 }

@@ -50,4 +50,7 @@ public enum BankPaymentAutoLinkStatus
     /// </summary>
     [Description("Не подлежит автораспределению")]
     NotIncome = 15,
+
+    [Description("Распределяется только вручную")]
+    ForceManual = 16,
 }

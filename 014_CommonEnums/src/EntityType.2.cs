@@ -912,4 +912,8 @@ public enum EntityType
     /// <summary> Оценка звонка (звонки оценки ищутся по их привязке) </summary>
     [Description("Оценка звонка")]
     CallEstimation = 193,
+
+    /// <summary> Акт (the acts' management accounting entries start in its pipeline) </summary>
+    [Description("Акт")]
+    Act = 194,
 }

@@ -1325,7 +1325,19 @@ namespace Common.Enums
         /// Оплата в кредит (постоплата): paying it needs the agreement its sum calls for, and its control payment is
         /// filled from it.
         /// </summary>
-        CashOnCredit = 8
+        CashOnCredit = 8,
+        /// <summary>
+        /// С НДС: a new invoice to a client (no file gives its value: the next free one).
+        /// </summary>
+        WithNds = 9,
+        /// <summary>
+        /// Без НДС: a new invoice from a supplier.
+        /// </summary>
+        WithoutNds = 10,
+        /// <summary>
+        /// Взаимозачёт (в натуре): an invoice settled in kind, whose act is a service receipt act.
+        /// </summary>
+        InKind = 11
     }
 
     /// <summary>

@@ -68,5 +68,7 @@ public enum OrderType
     /// <summary>Заказные, регулярные и индивидуальные перевозки: the order kinds a customer type's category sorts by.</summary>
     [Description("Заказные")] Chartered,
     [Description("Регулярные")] Regular,
-    [Description("Индивидуальные")] Individual
+    [Description("Индивидуальные")] Individual,
+
+    [Description("Тендер")] Tender
 }

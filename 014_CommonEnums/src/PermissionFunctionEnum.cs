@@ -405,4 +405,14 @@ public enum PermissionFunctionEnum
     /// </summary>
     [Description("Администратор тендерной системы")]
     TenderAdmins = 93,
+    /// <summary>
+    /// Создание счетов с юр. лиц на ОСН
+    /// </summary>
+    [Description("Создание счетов с юр. лиц на ОСН")]
+    CreateInvoiceWithoutVat = 94,
+    /// <summary>
+    /// Создание собственных счетов (от поставщика)
+    /// </summary>
+    [Description("Создание собственных счетов")]
+    CreateOwnInvoice = 95,
 }

@@ -241,6 +241,36 @@ public enum Role
     LaborCalendar = 162,
 
     /// <summary>
+    /// May edit transfers between cash desks (bank payment types 8 and 9).
+    /// </summary>
+    InternalCashTransfer = 163,
+
+    /// <summary>
+    /// May create a transfer between cash desks.
+    /// </summary>
+    InternalCashPayment = 164,
+
+    /// <summary>
+    /// Диспетчер: may force a bank payment's distribution status to manual.
+    /// </summary>
+    DISPATCHER = 165,
+
+    /// <summary>
+    /// Бухгалтер: may create and edit invoices after the 10th.
+    /// </summary>
+    Accountant = 166,
+
+    /// <summary>
+    /// May make out invoices to or from the company the invoice form singles out.
+    /// </summary>
+    IsBpAdmin = 167,
+
+    /// <summary>
+    /// May make out our own invoices without the CreateOwnInvoice function.
+    /// </summary>
+    IsDorbelorInternalBeneficiaryAdmin = 168,
+
+    /// <summary>
     /// Another name of PayMaster (Кассир).
     /// </summary>
     Cashier = PayMaster

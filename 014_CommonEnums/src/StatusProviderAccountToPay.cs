@@ -27,6 +27,8 @@ public enum StatusProviderAccountToPay
     /// Another name of Paid.
     /// </summary>
     Payed = Paid,
+    Unpaid = NotPaid,
+    New = NotPaid,
     /// <summary>
     /// Another name of Paid (оплачено).
     /// </summary>

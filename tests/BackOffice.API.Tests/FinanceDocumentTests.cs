@@ -15,13 +15,7 @@ namespace BackOffice.API.Tests;
 /// </summary>
 public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private async Task Insert(params string[] sql)
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        foreach (var statement in sql)
-            await session.CreateSQLQuery(statement).ExecuteUpdateAsync();
-        await session.Commit();
-    }
+    private Task Insert(params string[] sql) => FinanceDocumentSeed.Insert(factory, sql);
 
     private static async Task<JsonNode> Body(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!;
 
@@ -238,35 +232,7 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(group.Id, saved["parent"]!["id"]!.GetValue<int>());
     }
 
-    /// <summary>
-    /// An invoice from a supplier (not ours) to our company, dated 2025-03-01, with one line of 2 × 100; the supplier's
-    /// VAT rate of 20% (included) is in force from 2024.
-    /// </summary>
-    private async Task<(Invoice invoice, object dto)> SeedInvoice(string number)
-    {
-        await Insert("insert into nds_rate (id, name, rate, is_include) values (61, '20% в счетах', 20, true) on conflict (id) do nothing");
-        var supplier = new Client { Name = "Поставщик " + number };
-        var our = new Client { Name = "Мы " + number, IsOur = true };
-        await factory.Seed(supplier, our);
-        var supplierEntity = new LegalEntity { Name = "ООО Поставщик " + number, Client = supplier };
-        var ourEntity = new LegalEntity { Name = "ООО Мы " + number, Client = our };
-        await factory.Seed(supplierEntity, ourEntity);
-        await factory.Seed(new ChangingRequisiteLegalEntity { LegalEntity = supplierEntity, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "20% в счетах", BeginningDate = new DateTime(2024, 1, 1) });
-        var invoice = new Invoice
-        {
-            Number = number, InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, Status = StatusProviderAccountToPay.NotPaid,
-            ClientSource = supplier, SourceLegalEntity = supplierEntity, ClientRecipient = our, RecipientLegalEntity = ourEntity
-        };
-        await factory.Seed(invoice);
-        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Перевозка", Number = 2, Price = 100 });
-        var dto = new
-        {
-            id = invoice.Id, extraName = number, invoiceDate = invoice.InvoiceDate, willBePaid = 1,
-            clientSource = new { id = supplier.Id }, sourceLegalEntity = new { id = supplierEntity.Id },
-            clientRecipient = new { id = our.Id }, recipientLegalEntity = new { id = ourEntity.Id }
-        };
-        return (invoice, dto);
-    }
+    private Task<(Invoice invoice, object dto)> SeedInvoice(string number) => FinanceDocumentSeed.SeedInvoice(factory, number);
 
     [Fact]
     public async Task Invoice_SaveCountsItsLinesAtTheRateInForceAndTheCardAndJournalShowTheTotal()
@@ -477,7 +443,7 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var act = session.Query<BaseAct>().Single(a => a.Id == actId);
         var item = act.NomenclatureItems.Single();
-        Assert.Equal((300m, 300m, 50m), (act.TotalSum!.Value, item.TotalSum!.Value, item.NomenclatureItem.NDSSum));
+        Assert.Equal((300m, 300m, 50m), (act.TotalSum!.Value, item.TotalSum, item.NDSSum));
 
         card.Remove("recipientLegalEntity");
         var refused = await client.PutAsJsonAsync("api/Act", card);
@@ -522,5 +488,250 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         var refused = await client.PutAsJsonAsync("api/PaymentOrder", new { id = made["id"]!.GetValue<int>(), number = "1", priority = 7, foundationDocument = new { id = plan.Id } });
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
         Assert.Contains("Очередность платежа должна быть от 1 до 5", (await Body(refused))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task Invoice_NewOneForAnOrderIsNumberedPerSourceAndSpreadToItAndAClientWithoutItsDataSetIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        // A new invoice starts with debt status 1, a fixed row.
+        await Insert("insert into invoice_debt_status (id, name) values (1, 'Нет долга') on conflict (id) do nothing");
+        var our = new Client { Name = "Мы 401", IsOur = true };
+        var buyer = new Client { Name = "Покупатель 401", MinimumDataSet = true };
+        var stranger = new Client { Name = "Незнакомец 401" };
+        await factory.Seed(our, buyer, stranger);
+        var ourEntity = new LegalEntity { Name = "ООО Мы 401", Client = our };
+        var buyerEntity = new LegalEntity { Name = "ООО Покупатель 401", Client = buyer };
+        var strangerEntity = new LegalEntity { Name = "ООО Незнакомец 401", Client = stranger };
+        await factory.Seed(ourEntity, buyerEntity, strangerEntity);
+        var order = new Order { Client = buyer, DtOrder = DateTime.Today };
+        await factory.Seed(order);
+        object NewInvoice(LegalEntity recipient, decimal sum) => new
+        {
+            order = order.Id, sourceLegalEntity = ourEntity.Id, recipientLegalEntity = recipient.Id, sum, distributed = sum,
+            invoiceDate = DateTime.Today, forClient = true
+        };
+
+        var first = await client.PutAsJsonAsync("api/Invoice/AttachNewInvoiceToOrder", NewInvoice(buyerEntity, 1000));
+        Assert.Equal(HttpStatusCode.OK, first.StatusCode);
+        var firstId = (await ApiFactory.Data(first)).GetValue<int>();
+        var secondId = (await ApiFactory.Data(await client.PutAsJsonAsync("api/Invoice/AttachNewInvoiceToOrder", NewInvoice(buyerEntity, 300)))).GetValue<int>();
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var made = session.Query<Invoice>().Where(i => i.Id == firstId || i.Id == secondId).OrderBy(i => i.Id).ToList();
+        Assert.Equal(new[] { "1", "2" }, made.Select(i => i.Number));
+        Assert.Equal((1000m, buyer.Id), (made[0].Sum, made[0].ClientRecipient.Id));
+        Assert.Equal(new[] { 1000m, 300m }, session.Query<OrderInvoice>().Where(l => l.Order.Id == order.Id).OrderBy(l => l.Id).Select(l => l.Sum!.Value).ToList());
+
+        var refused = await client.PutAsJsonAsync("api/Invoice/AttachNewInvoiceToOrder", NewInvoice(strangerEntity, 100));
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("минимальный набор данных", (await Body(refused))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task FinNomenclature_InvoiceLineAddedOnTheCardIsRecountedAtItsRateAndReadBackAndOneWithoutAUnitIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("301");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var unit = new FinMeasurementUnit { Name = "шт" };
+        var loading = new FinNomenclature { Name = "Погрузка", IsService = true };
+        await factory.Seed(unit, loading);
+        HttpRequestMessage Update(object line)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Put, "api/FinNomenclature/ItemsUpdate") { Content = JsonContent.Create(line) };
+            request.Headers.Add("pageId", invoice.Id.ToString());
+            request.Headers.Add("pageName", "EditInvoice");
+            return request;
+        }
+
+        // Three at 50 with 20% included: 150, 25 of it VAT.
+        var saved = await ApiFactory.Data(await client.SendAsync(Update(new
+        {
+            num = 2, name = "Погрузка", number = 3, price = 50, nomenclature = new { id = loading.Id }, ndsRate = new { id = 61 }, measurementUnit = new { id = unit.Id }
+        })));
+        Assert.Empty(saved["validationErrors"]!.AsObject());
+        Assert.Equal((150m, 25m), (saved["item"]!["totalSum"]!.GetValue<decimal>(), saved["item"]!["ndsSum"]!.GetValue<decimal>()));
+
+        var read = new HttpRequestMessage(HttpMethod.Get, "api/FinNomenclature/ItemsRead");
+        read.Headers.Add("pageId", invoice.Id.ToString());
+        read.Headers.Add("pageName", "editinvoice");
+        var lines = (await ApiFactory.Data(await client.SendAsync(read))).AsArray();
+        Assert.Equal(new[] { "Перевозка", "Погрузка" }, lines.Select(l => l!["name"]!.GetValue<string>()));
+        Assert.Equal(350m, (await ApiFactory.Data(await client.GetAsync($"api/Invoice/{invoice.Id}")))["sum"]!.GetValue<decimal>());
+
+        var refused = await ApiFactory.Data(await client.SendAsync(Update(new
+        {
+            num = 3, name = "Погрузка", number = 1, price = 50, nomenclature = new { id = loading.Id }, ndsRate = new { id = 61 }
+        })));
+        Assert.Contains("MeasurementUnit", refused["validationErrors"]!.AsObject().Select(e => e.Key));
+    }
+}
+
+/// <summary>
+/// The bank payments (in a database of their own: the other-side journal's totals count every payment).
+/// </summary>
+public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private static async Task<JsonNode> Body(HttpResponseMessage response) => (await response.Content.ReadFromJsonAsync<JsonNode>())!;
+
+    private Task Insert(params string[] sql) => FinanceDocumentSeed.Insert(factory, sql);
+
+    private Task<(Invoice invoice, object dto)> SeedInvoice(string number) => FinanceDocumentSeed.SeedInvoice(factory, number);
+
+    /// <summary>
+    /// A payout (5), the cash payment types (6 in, 7 out) and a transfer between desks (8), with ids as the code names them.
+    /// </summary>
+    private Task SeedPaymentTypes() => Insert(
+        "insert into payment_type (id, name, is_debit) values (5, 'Выплата', true), (6, 'Приходный кассовый ордер', false), (7, 'Расходный кассовый ордер', true), " +
+        "(8, 'Перевод между кассами', true) on conflict (id) do nothing");
+
+    [Fact]
+    public async Task BankPayment_CashPaymentOfAnInvoicePaysItWithinWhatIsUnpaidAndTheJournalAndCardShowIt()
+    {
+        var client = await factory.SignedInClient();
+        await SeedPaymentTypes();
+        var (invoice, dto) = await SeedInvoice("201");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var desk = new LegalEntityCash { Name = "Касса 201" };
+        await factory.Seed(desk);
+        object Payment(decimal sum) => new
+        {
+            dateOperation = new DateTime(2025, 3, 10), rublesSurface = sum, paymentType = new { id = 6 }, cash = new { id = desk.Id },
+            invoice = new { id = invoice.Id }, sourceLegalEntity = new { id = invoice.SourceLegalEntity.Id }, recipientLegalEntity = new { id = invoice.RecipientLegalEntity.Id }
+        };
+
+        var saved = await client.PutAsJsonAsync("api/BankPayment/PutCashFromInvoice", Payment(150));
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var id = (await ApiFactory.Data(saved))["id"]!.GetValue<int>();
+        var invoiceCard = await ApiFactory.Data(await client.GetAsync($"api/Invoice/{invoice.Id}"));
+        Assert.Equal((int)StatusProviderAccountToPay.PartiallyPaid, invoiceCard["status"]!.GetValue<int>());
+
+        // 50 of the 200 is left unpaid: 60 is refused.
+        var over = await client.PutAsJsonAsync("api/BankPayment/PutCashFromInvoice", Payment(60));
+        Assert.Equal(HttpStatusCode.BadRequest, over.StatusCode);
+        Assert.Contains("не может быть больше неоплаченной суммы", (await Body(over))["message"]!.GetValue<string>());
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/BankPayment/{id}"));
+        Assert.Equal((150m, false, desk.Id), (card["rublesSurface"]!.GetValue<decimal>(), card["isDebit"]!.GetValue<bool>(), card["cash"]!["id"]!.GetValue<int>()));
+        Assert.Equal(invoice.SourceLegalEntity.Client.Id, card["clientSource"]!["id"]!.GetValue<int>());
+
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/Filtered", new
+        {
+            ids = new[] { id }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = new[] { "IncomeSum", "RemainsInvoices" }
+        }));
+        Assert.Equal((150m, 150m, 0m), (journal["incomeSum"]!.GetValue<decimal>(), journal["saldoAfter"]!.GetValue<decimal>(), journal["remainsInvoices"]!.GetValue<decimal>()));
+        var row = journal["items"]!.AsArray().Single()!;
+        Assert.Equal((id, 150m, 0m), (row["id"]!.GetValue<int>(), row["incomeSum"]!.GetValue<decimal>(), row["remainsInvoices"]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task BankPayment_CardSavedAndDeletedAndATransferWithoutTheRoleOrAZeroSumIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        await SeedPaymentTypes();
+        var (invoice, _) = await SeedInvoice("202");
+        var payment = new
+        {
+            dateOperation = new DateTime(2025, 3, 11), rublesSurface = 500, documentNumber = "п/п 202", paymentType = new { id = 5 },
+            sourceLegalEntity = new { id = invoice.RecipientLegalEntity.Id }, recipientLegalEntity = new { id = invoice.SourceLegalEntity.Id }
+        };
+        var saved = await client.PutAsJsonAsync("api/BankPayment/", payment);
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var id = (await ApiFactory.Data(saved))["id"]!.GetValue<int>();
+        var card = await ApiFactory.Data(await client.GetAsync($"api/BankPayment/{id}"));
+        Assert.Equal(("п/п 202", 500m, true), (card["documentNumber"]!.GetValue<string>(), card["rublesSurface"]!.GetValue<decimal>(), card["isDebit"]!.GetValue<bool>()));
+        Assert.Equal(invoice.SourceLegalEntity.Id, card["recipientLegalEntity"]!["id"]!.GetValue<int>());
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/BankPayment/delete/{id}"))).GetValue<bool>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.False(session.Query<BankPayment>().Any(p => p.Id == id));
+
+        var zero = await client.PutAsJsonAsync("api/BankPayment/", new { rublesSurface = 0, paymentType = new { id = 7 } });
+        Assert.Equal(HttpStatusCode.BadRequest, zero.StatusCode);
+        Assert.Contains("Сумма должна быть больше нуля", (await Body(zero))["message"]!.GetValue<string>());
+        var transfer = await client.PutAsJsonAsync("api/BankPayment/", new { rublesSurface = 10, paymentType = new { id = 8 } });
+        Assert.Equal(HttpStatusCode.BadRequest, transfer.StatusCode);
+        Assert.Contains("Перевод между кассами", (await Body(transfer))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task BankPayment_UnallocatedPartBecomesAPaidInvoiceOfItsPayerAndTheConductedPaymentIsNotAllocatedTwice()
+    {
+        var client = await factory.SignedInClient();
+        // The robot employee (261), the nomenclature of such invoices (5) and the current debt status (1) are fixed rows.
+        await Insert("insert into employee (id, login, is_active, utc, should_receive_limit_sms) values (261, 'robot', true, 3, false) on conflict (id) do nothing",
+            "insert into fin_nomenclature (id, name, is_service, is_group) values (5, 'Услуги', true, false) on conflict (id) do nothing",
+            "insert into invoice_debt_status (id, name) values (1, 'Нет долга') on conflict (id) do nothing");
+        var our = new Client { Name = "Мы 501", IsOur = true };
+        var buyer = new Client { Name = "Покупатель 501", MinimumDataSet = true };
+        await factory.Seed(our, buyer);
+        var ourEntity = new LegalEntity { Name = "ООО Мы 501", Client = our };
+        var buyerEntity = new LegalEntity { Name = "ООО Покупатель 501", Client = buyer };
+        await factory.Seed(ourEntity, buyerEntity);
+        var payment = new BankPayment
+        {
+            DateOperation = new DateTime(2025, 4, 2), RublesSurface = 1000, IsDebit = false, CreatedOn = new DateTime(2025, 4, 2), IsFeatured = true,
+            ClientSource = buyer, SourceLegalEntity = buyerEntity, ClientRecipient = our, RecipientLegalEntity = ourEntity
+        };
+        await factory.Seed(payment);
+
+        var made = await client.PostAsync($"api/BankPayment/CreateInvoiceActProvodka/{payment.Id}", null);
+        Assert.Equal(HttpStatusCode.OK, made.StatusCode);
+        Assert.StartsWith("Счёт <a href='/Invoice/EditInvoice/", (await ApiFactory.Data(made)).GetValue<string>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var invoice = session.Query<Invoice>().Single(i => i.Links.Any(l => l.BankPayment.Id == payment.Id));
+        Assert.Equal((1000m, StatusProviderAccountToPay.Paid, buyerEntity.Id, ourEntity.Id),
+            (invoice.Sum, invoice.Status, invoice.RecipientLegalEntity.Id, invoice.SourceLegalEntity.Id));
+        var saved = session.Get<BankPayment>(payment.Id);
+        Assert.Equal((0m, true, false), (saved.RemainsInvoices, saved.ConductedInODDS, saved.IsFeatured));
+
+        var again = await client.PostAsync($"api/BankPayment/CreateInvoiceActProvodka/{payment.Id}", null);
+        Assert.Equal(HttpStatusCode.BadRequest, again.StatusCode);
+        Assert.Contains("Платёж уже распределён по счетам", (await Body(again))["message"]!.GetValue<string>());
+    }
+}
+
+/// <summary>
+/// Seeds the finance document test classes share.
+/// </summary>
+internal static class FinanceDocumentSeed
+{
+    public static async Task Insert(ApiFactory factory, params string[] sql)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var statement in sql)
+            await session.CreateSQLQuery(statement).ExecuteUpdateAsync();
+        await session.Commit();
+    }
+
+    /// <summary>
+    /// An invoice from a supplier (not ours) to our company, dated 2025-03-01, with one line of 2 × 100; the supplier's
+    /// VAT rate of 20% (included) is in force from 2024.
+    /// </summary>
+    public static async Task<(Invoice invoice, object dto)> SeedInvoice(ApiFactory factory, string number)
+    {
+        await Insert(factory, "insert into nds_rate (id, name, rate, is_include) values (61, '20% в счетах', 20, true) on conflict (id) do nothing");
+        var supplier = new Client { Name = "Поставщик " + number };
+        var our = new Client { Name = "Мы " + number, IsOur = true };
+        await factory.Seed(supplier, our);
+        var supplierEntity = new LegalEntity { Name = "ООО Поставщик " + number, Client = supplier };
+        var ourEntity = new LegalEntity { Name = "ООО Мы " + number, Client = our };
+        await factory.Seed(supplierEntity, ourEntity);
+        await factory.Seed(new ChangingRequisiteLegalEntity { LegalEntity = supplierEntity, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "20% в счетах", BeginningDate = new DateTime(2024, 1, 1) });
+        var invoice = new Invoice
+        {
+            Number = number, InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, Status = StatusProviderAccountToPay.NotPaid,
+            ClientSource = supplier, SourceLegalEntity = supplierEntity, ClientRecipient = our, RecipientLegalEntity = ourEntity
+        };
+        await factory.Seed(invoice);
+        await factory.Seed(new InvoiceItem { Invoice = invoice, Name = "Перевозка", Number = 2, Price = 100 });
+        var dto = new
+        {
+            id = invoice.Id, extraName = number, invoiceDate = invoice.InvoiceDate, willBePaid = 1,
+            clientSource = new { id = supplier.Id }, sourceLegalEntity = new { id = supplierEntity.Id },
+            clientRecipient = new { id = our.Id }, recipientLegalEntity = new { id = ourEntity.Id }
+        };
+        return (invoice, dto);
     }
 }

@@ -40,13 +40,7 @@ public class ActHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
     /// </summary>
     public Task<BaseAct> UpdateActWithoutLoad(BaseAct entity, BaseActDto dto, Employee employee)
     {
-        entity.NomenclatureItems = (dto.NomenclatureItems ?? []).Select(i => new ActItem
-        {
-            Act = entity,
-            Sum = i.Sum,
-            TotalSum = i.TotalSum,
-            NomenclatureItem = Line(null, i)
-        }).ToList();
+        entity.NomenclatureItems = (dto.NomenclatureItems ?? []).Select(i => (ActItem)Line(new ActItem { Act = entity }, i)).ToList();
         entity.TotalSum = entity.NomenclatureItems.Count > 0 ? entity.NomenclatureItems.Sum(i => i.TotalSum) : dto.TotalSum;
         entity.ResponsibleManager ??= employee;
         return Task.FromResult(entity);
@@ -88,26 +82,23 @@ public class ActHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
                 act.NomenclatureItems.Add(item);
             }
 
-            item.NomenclatureItem = Line(item.NomenclatureItem, line);
-            item.NomenclatureItem.Nomenclature = line.Nomenclature == null ? null : await session.GetAsync<FinNomenclature>(line.Nomenclature.Id);
-            item.NomenclatureItem.NDSRate = line.NDSRate == null ? null : await session.GetAsync<NdsRate>(line.NDSRate.Id);
-            item.NomenclatureItem.MeasurementUnit = line.MeasurementUnit == null ? null : await session.GetAsync<FinMeasurementUnit>(line.MeasurementUnit.Id);
+            Line(item, line);
+            item.Nomenclature = line.Nomenclature == null ? null : await session.GetAsync<FinNomenclature>(line.Nomenclature.Id);
+            item.NDSRate = line.NDSRate == null ? null : await session.GetAsync<NdsRate>(line.NDSRate.Id);
+            item.MeasurementUnit = line.MeasurementUnit == null ? null : await session.GetAsync<FinMeasurementUnit>(line.MeasurementUnit.Id);
 
-            NomenclatureItemHelper.CalculateSums(item.NomenclatureItem);
-            item.NomenclatureItem.NDS = item.NomenclatureItem.NDSSum;
-            item.Sum = item.NomenclatureItem.Sum;
-            item.TotalSum = item.NomenclatureItem.TotalSum;
-            await session.SaveOrUpdateAsync(item.NomenclatureItem);
+            NomenclatureItemHelper.CalculateSums(item);
+            item.NDS = item.NDSSum;
             await session.SaveOrUpdateAsync(item);
         }
 
-        act.TotalSum = act.NomenclatureItems.Count > 0 ? act.NomenclatureItems.Sum(i => i.TotalSum ?? 0m) : dto.TotalSum;
+        act.TotalSum = act.NomenclatureItems.Count > 0 ? act.NomenclatureItems.Sum(i => i.TotalSum) : dto.TotalSum;
         await session.UpdateAsync(act);
         await session.FlushAsync();
         return act;
     }
 
-    private static NomenclatureItem Line(NomenclatureItem line, NomenclatureItemDto dto)
+    internal static NomenclatureItem Line(NomenclatureItem line, NomenclatureItemDto dto)
     {
         line ??= new NomenclatureItem();
         line.Num = dto.Num;

@@ -23,6 +23,12 @@ public class AutoLinkHelper(IRepository<Invoice> invoiceRepository, IRepository<
         return bp;
     }
 
+    public void SetStatusOnManualChange(BankPayment bp)
+    {
+        var status = bp.Links.Count > 0 ? BankPaymentAutoLinkStatus.DistributedManually : BankPaymentAutoLinkStatus.Unknown;
+        bp.AutoLinkStatus = autoLinkStatusRepository.Session.Get<AutoLinkStatus>((int)status);
+    }
+
     private async Task<BankPaymentAutoLinkStatus> DistributeAsync(BankPayment bp)
     {
         if (bp.IsDebit == null) return BankPaymentAutoLinkStatus.Unknown;

@@ -41,8 +41,23 @@ public class ContractRepositoryHelper(
         }
     }
 
+    public async Task ChangeContract(BankPayment bankPayment)
+    {
+        if (bankPayment.Contract == null) return;
+
+        foreach (var invoice in bankPayment.Links.Select(l => l.Invoice).Where(i => i is { Contract: null }).Distinct())
+        {
+            invoice.Contract = bankPayment.Contract;
+            await contractRepository.Session.UpdateAsync(invoice);
+        }
+    }
+
+    public Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId,
+        Employee employee, string documentTypeName) =>
+        GetContractBetweenLegalEntitiesAsync(clientLegalEntityId, sourceLegalEntityId, employee, documentTypeName, null);
+
     public async Task<Contract> GetContractBetweenLegalEntitiesAsync(int? clientLegalEntityId, int? sourceLegalEntityId,
-        Employee employee, string documentTypeName)
+        Employee employee, string documentTypeName, OrderType? orderType)
     {
         if (clientLegalEntityId == null || sourceLegalEntityId == null) return null;
 
@@ -74,6 +89,7 @@ public class ContractRepositoryHelper(
             CreatedBy = employee,
             ResponsibleManager = employee,
             PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.Contract),
+            OrderType = orderType,
         };
         await contractRepository.SaveAsync(contract);
         // Numbered by its id, as contracts made by the program are.

@@ -114,6 +114,11 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
     public async Task UpdateDistributedSums(Invoice invoice, BaseAct act)
     {
         await UpdateDistributedSums(invoice);
+        await UpdateDistributedSums(act);
+    }
+
+    public async Task UpdateDistributedSums(BaseAct act)
+    {
         if (act?.TotalSum == null)
             return;
         var excess = act.InvoiceActs.Sum(l => l.Sum) - act.TotalSum.Value;
@@ -167,8 +172,9 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
         {
             foreach (var line in invoice.Items.OrderBy(i => i.Num))
             {
-                var copy = new NomenclatureItem
+                var item = new ActItem
                 {
+                    Act = act,
                     Nomenclature = line.Nomenclature,
                     NDSRate = line.NDSRate,
                     MeasurementUnit = line.MeasurementUnit,
@@ -181,13 +187,11 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
                     NDS = line.NDS,
                     TotalSum = line.TotalSum
                 };
-                await session.SaveAsync(copy);
-                var item = new ActItem { Act = act, NomenclatureItem = copy, Sum = line.Sum, TotalSum = line.TotalSum };
                 await session.SaveAsync(item);
                 act.NomenclatureItems.Add(item);
             }
             if (act.NomenclatureItems.Count > 0)
-                act.TotalSum = act.NomenclatureItems.Sum(i => i.TotalSum ?? 0m);
+                act.TotalSum = act.NomenclatureItems.Sum(i => i.TotalSum);
         }
 
         var link = new InvoiceAct { Invoice = invoice, Act = act, Sum = Math.Min(remains, act.TotalSum ?? 0m) };
@@ -228,5 +232,33 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
         var codes = await session.CreateQuery($"select e.Code from {typeof(T).Name} e where e.Code is not null").ListAsync<string>();
         var last = codes.Select(n => long.TryParse(n, out var value) ? value : 0).DefaultIfEmpty(0).Max();
         return (last + 1).ToString();
+    }
+
+    public void UpdateOrderExpendMoney(OrderExpendMoney orderExpendMoney)
+    {
+        if (orderExpendMoney == null) return;
+
+        orderExpendMoney.Paid = orderExpendMoney.BankPayments.Sum(b => b.RublesSurface);
+        if (orderExpendMoney.Paid > 0 && orderExpendMoney.UnpaidSum <= 0)
+        {
+            orderExpendMoney.Status = StatusProviderAccountToPay.Paid;
+            orderExpendMoney.FullPayDate = orderExpendMoney.BankPayments.Max(b => b.DateOperation);
+        }
+        else if (orderExpendMoney.Paid > 0)
+        {
+            orderExpendMoney.Status = StatusProviderAccountToPay.PartiallyPaid;
+            orderExpendMoney.FullPayDate = null;
+        }
+    }
+
+    public async Task<List<Common.DTO.SimpleDto>> GetComboEnums<T>(IQueryable<T> query) where T : BaseReferenceModel =>
+        await query.OrderBy(e => e.Name).Select(e => new Common.DTO.SimpleDto { Id = e.Id, Name = e.Name }).ToListAsync();
+
+    public void CalculateSumAndNds(NomenclatureItem item)
+    {
+        // The rate is read as stored (a card names it by id only).
+        if (item.NDSRate != null) item.NDSRate = session.Get<NdsRate>(item.NDSRate.Id);
+        NomenclatureItemHelper.CalculateSums(item);
+        item.NDS = item.NDSSum;
     }
 }

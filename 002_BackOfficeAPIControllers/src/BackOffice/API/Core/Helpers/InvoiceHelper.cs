@@ -21,10 +21,44 @@ public class InvoiceHelper(
     IPipelineStatusHelper pipelineStatusHelper,
     IFinHelper finHelper) : IInvoiceHelper
 {
-    public async Task SetNeedPaymentAgreement(Invoice invoice, float costRate = 0)
+    public Task SetNeedPaymentAgreement(Invoice invoice, float costRate = 0) => SetNeedPaymentAgreement(invoice, costRate, invoice.Sum);
+
+    public async Task SetNeedPaymentAgreement(Invoice invoice, float costRate, decimal sum)
     {
         var agreementSum = await GetPaymentAgreementSum();
-        invoice.NeedPaymentAgreement = invoice.ClientRecipient?.IsOur == true && agreementSum > 0 && invoice.Sum > agreementSum;
+        invoice.NeedPaymentAgreement = invoice.ClientRecipient?.IsOur == true && agreementSum > 0 && sum > agreementSum;
+    }
+
+    public Task<(bool isAllowed, string message)> IsAllowedToCreateInvoice(Client client, int? sourceLegalEntityId) =>
+        Task.FromResult(client is { MinimumDataSet: false }
+            ? (false, $"У клиента {client.Name} не заполнен минимальный набор данных: счёт ему выставить нельзя")
+            : (true, (string)null));
+
+    public async Task<Invoice> CreateInvoiceAndNomenclature(BankPayment bankPayment, Employee creator, Employee responsible, FinNomenclature nomenclature)
+    {
+        var remains = bankPayment.RemainsInvoices;
+        var invoice = await GetNewInvoiceAsync();
+        invoice.CreatedBy = creator;
+        invoice.Responsible = responsible;
+        invoice.InvoiceDate = bankPayment.DateOperation.Date;
+        invoice.ClientSource = bankPayment.ClientRecipient;
+        invoice.SourceLegalEntity = bankPayment.RecipientLegalEntity;
+        invoice.ClientRecipient = bankPayment.ClientSource;
+        invoice.RecipientLegalEntity = bankPayment.SourceLegalEntity;
+        invoice.Contract = bankPayment.Contract;
+        invoice.IncomeAndExpenseItem = bankPayment.Contract?.IncomeAndExpenseItem;
+        var line = new InvoiceItem
+        {
+            Invoice = invoice, Nomenclature = nomenclature, Name = nomenclature?.Name, MeasurementUnit = nomenclature?.MeasurementUnit,
+            NDSRate = bankPayment.NDSRate, Num = 1, Number = 1, Price = remains
+        };
+        NomenclatureItemHelper.CalculateSums(line);
+        line.NDS = line.NDSSum;
+        invoice.Items.Add(line);
+        var link = new BankPaymentLink { BankPayment = bankPayment, Invoice = invoice, Manager = responsible, MatchDate = DateTime.UtcNow, Sum = line.TotalSum };
+        invoice.Links.Add(link);
+        bankPayment.Links.Add(link);
+        return invoice;
     }
 
     public Task<int> GetPaymentAgreementSum() =>

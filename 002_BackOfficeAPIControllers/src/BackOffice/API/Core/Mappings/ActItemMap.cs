@@ -1,19 +1,25 @@
+using NHibernate.Mapping.ByCode.Conformist;
 using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class ActItemMap : BaseReferenceMap<ActItem>
+/// <summary>
+/// An act line is a nomenclature line: its own table keeps the act and the goods, the nomenclature line's table the rest.
+/// </summary>
+public class ActItemMap : JoinedSubclassMapping<ActItem>
 {
-    public ActItemMap() : base("act_item")
+    public ActItemMap()
     {
+        Table("act_item");
+        Key(k => k.Column("id"));
         ManyToOne(x => x.GoodsModel);
         // The same column as GoodsModel.
-        ReadOnlyProperty(x => x.GoodsModelId);
+        Property(x => x.GoodsModelId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
         ManyToOne(x => x.Act);
-        // Rows made before the column existed read as 0.
-        Property(x => x.Sum, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
-        Property(x => x.TotalSum);
-        ManyToOne(x => x.NomenclatureItem);
         Bag(x => x.WarehouseMovements, c =>
         {
             c.Key(k => k.Column("act_item_id"));

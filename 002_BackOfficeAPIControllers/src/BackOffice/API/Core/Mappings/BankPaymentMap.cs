@@ -31,6 +31,20 @@ public class BankPaymentMap : BaseMap<BankPayment>
         ManyToOne(x => x.Contract);
         ReadOnlyProperty(x => x.ContractId);
         ManyToOne(x => x.OrderExpendMoney);
+        ManyToOne(x => x.PipelineStatus);
+        Property(x => x.ChangedOn);
+        ReadOnlyProperty(x => x.RecipientLegalEntityId);
+        Property(x => x.OriginalSourceLegalEntityAccount);
+        Property(x => x.OriginalRecipientLegalEntityAccount);
+        Property(x => x.ClientName);
+        ManyToOne(x => x.Bank);
+        ManyToOne(x => x.NDSRate);
+        ManyToOne(x => x.Invoice);
+        ManyToOne(x => x.DocumentReturn);
+        ManyToOne(x => x.TransferCashPayment);
+        Property(x => x.ConductedInODDS);
+        ManyToOne(x => x.ConductedInODDSBy);
+        Property(x => x.ConductedInODDSOn);
         Bag(x => x.Links, c =>
         {
             c.Key(k => k.Column("bank_payment_id"));

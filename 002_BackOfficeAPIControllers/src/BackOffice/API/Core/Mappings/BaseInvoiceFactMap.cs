@@ -29,6 +29,11 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         ManyToOne(x => x.InvoiceFactOriginalReceivedCheckedBy);
         Property(x => x.InvoiceFactOriginalReceivedCheckedDate);
         Property(x => x.FilesIsAppruved);
+        Bag(x => x.SpecialInvoices, c =>
+        {
+            c.Key(k => k.Column("special_invoice_fact_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }
 

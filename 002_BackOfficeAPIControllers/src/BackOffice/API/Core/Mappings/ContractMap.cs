@@ -12,6 +12,7 @@ public class ContractMap : BaseMap<Contract>
         ManyToOne(x => x.Source);
         ReadOnlyProperty(x => x.SourceId);
         ManyToOne(x => x.SourceLegalEntity);
+        ReadOnlyProperty(x => x.SourceLegalEntityId);
         ManyToOne(x => x.Client);
         // The same column as Client.
         ReadOnlyProperty(x => x.ClientId);

@@ -27,6 +27,7 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         Property(x => x.Prefix);
         ManyToOne(x => x.IncomeAndExpenseItem);
         ManyToOne(x => x.SpecialInvoiceFact, m => m.Cascade(Cascade.Persist));
+        Property(x => x.TotalSum);
         Property(x => x.Status);
         ManyToOne(x => x.Responsible);
         Property(x => x.ExtraName);
@@ -68,6 +69,8 @@ public class InvoiceMap : BaseFinDocumentMap<Invoice>
         {
             c.Key(k => k.Column("invoice_id"));
             c.Inverse(true);
+            // A payment link added on the invoice's side (a cash payment taken for it) is saved with the invoice.
+            c.Cascade(Cascade.Persist);
         }, r => r.OneToMany());
         Bag(x => x.InvoiceLinks, c =>
         {

@@ -10,6 +10,11 @@ public abstract class BaseFinDocument : BaseModel, IDocument
 {
     public virtual string Number { get; set; }
 
+    /// <summary>
+    /// The document's link (its id, leading to its card), as the messages that list made documents show it.
+    /// </summary>
+    public virtual string IdLink => EntityLink;
+
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }

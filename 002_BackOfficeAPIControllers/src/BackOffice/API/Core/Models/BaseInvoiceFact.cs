@@ -60,6 +60,11 @@ public class BaseInvoiceFact : BaseFinDocument
 
     public virtual string ShortInvoiceFactFileName => $"Счет-фактура № {Number} от {DocDate:dd.MM.yyyy}";
 
+    /// <summary>
+    /// The invoice-fact as it is named in messages (its number and date).
+    /// </summary>
+    public virtual string Name => ShortInvoiceFactFileName;
+
     public virtual string ShortInvoiceFactDate => DocDate.ToString("dd.MM.yyyy");
 
     public override string EntityUrl => $"/InvoiceFact/EditInvoiceFact/{Id}";
@@ -69,6 +74,13 @@ public class BaseInvoiceFact : BaseFinDocument
 
     /// <summary> Blocked from editing (its original or scan is in hand). </summary>
     public virtual bool DocumentIsBlocked { get; set; }
+
+    /// <summary>
+    /// The invoice this is the special invoice-fact of (its lines are then the invoice's).
+    /// </summary>
+    public virtual IList<Invoice> SpecialInvoices { get; set; } = new List<Invoice>();
+
+    public virtual Invoice SpecialInvoice => SpecialInvoices.FirstOrDefault();
 
     /// <summary> Who marked the original received, and when. </summary>
     public virtual Employee InvoiceFactOriginalReceivedCheckedBy { get; set; }

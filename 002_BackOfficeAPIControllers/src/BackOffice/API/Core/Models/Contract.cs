@@ -20,6 +20,8 @@ public class Contract : BaseModel
 
     public virtual LegalEntity SourceLegalEntity { get; set; }
 
+    public virtual int? SourceLegalEntityId { get; set; }
+
     /// <summary>
     /// The client's side.
     /// </summary>

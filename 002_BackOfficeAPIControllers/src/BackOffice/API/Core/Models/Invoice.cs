@@ -158,6 +158,11 @@ public class Invoice : BaseFinDocument
     public virtual decimal Sum => Items.Sum(i => i.TotalSum);
 
     /// <summary>
+    /// The stored total (its lines' totals, written after the lines are edited).
+    /// </summary>
+    public virtual decimal? TotalSum { get; set; }
+
+    /// <summary>
     /// Сумма НДС: the sum of its lines' VAT.
     /// </summary>
     public virtual decimal NdsSum => Items.Sum(i => i.NDSSum);
@@ -168,6 +173,11 @@ public class Invoice : BaseFinDocument
     public virtual decimal PaidSum => Links.Sum(l => l.Sum);
 
     public virtual decimal UnpaidSum => Sum - PaidSum;
+
+    /// <summary>
+    /// What the bank payments have put on the invoice (its paid sum).
+    /// </summary>
+    public virtual decimal SumOnAccount => PaidSum;
 
     /// <summary>
     /// The part of the invoice no order takes yet.
@@ -209,6 +219,15 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<BaseAct> Acts => FinActs;
 
+    public virtual IList<PackingAct> PackingActs => FinActs.OfType<PackingAct>().ToList();
+
+    /// <summary>
+    /// Its lines may be changed while none of its acts has its original or scan received and none of their
+    /// invoice-facts is blocked.
+    /// </summary>
+    public virtual bool HasConditionsForEditNomenclature =>
+        !FinActs.Any(a => a.OriginalReceived || a.ScanReceived || a.InvoiceFacts.Any(f => f.DocumentIsBlocked));
+
     /// <summary>
     /// The invoice-facts of its acts, and its special invoice-fact.
     /// </summary>
@@ -230,7 +249,8 @@ public class Invoice : BaseFinDocument
     /// not paid with none; the control payments under it take their own status from their payments. With save the
     /// invoice is written at once.
     /// </summary>
-    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save = true)
+    public virtual async Task UpdatePayStatus(IRepository<Invoice> repository, IRepository<OrderExpendMoney> orderExpendMoneyRepository, bool save = true,
+        bool updateOrdersExpendMoney = true)
     {
         if (Id != 0)
             Links = await repository.Session.Query<BankPaymentLink>().Where(l => l.Invoice.Id == Id).ToListAsync();
@@ -239,7 +259,7 @@ public class Invoice : BaseFinDocument
             ? StatusProviderAccountToPay.NotPaid
             : PaidSum >= Sum ? StatusProviderAccountToPay.Paid : StatusProviderAccountToPay.PartiallyPaid;
 
-        foreach (var orderExpendMoney in OrdersExpendMoney)
+        foreach (var orderExpendMoney in OrdersExpendMoney.Where(_ => updateOrdersExpendMoney))
         {
             await orderExpendMoney.UpdatePayStatus(orderExpendMoneyRepository);
             await orderExpendMoneyRepository.UpdateAsync(orderExpendMoney);

@@ -46,4 +46,18 @@ public class NomenclatureItem : BaseModel
     /// Стоимость всего.
     /// </summary>
     public virtual decimal TotalSum { get; set; }
+
+    /// <summary>
+    /// A line is saved with its nomenclature, unit and VAT rate chosen (the lines are written with them) and a quantity
+    /// above zero; the errors are keyed by the card's field.
+    /// </summary>
+    public virtual Dictionary<string, string> ValidateLine()
+    {
+        var errors = new Dictionary<string, string>();
+        if (Nomenclature == null) errors.Add(nameof(Nomenclature), "Выберите номенклатуру");
+        if (MeasurementUnit == null) errors.Add(nameof(MeasurementUnit), "Выберите единицу измерения");
+        if (NDSRate == null) errors.Add(nameof(NDSRate), "Выберите ставку НДС");
+        if (Number <= 0) errors.Add(nameof(Number), "Количество должно быть больше нуля");
+        return errors;
+    }
 }

@@ -142,7 +142,7 @@ public class OrderExpendMoney : BaseModel
     /// The pay status from the payments: Paid sums the bank payments made under it; once they cover the amount it is
     /// paid (with the date of the last payment), while they cover a part it is partly paid; with none, the status stays.
     /// </summary>
-    public virtual async Task UpdatePayStatus(IRepository<OrderExpendMoney> repository)
+    public virtual async Task UpdatePayStatus(IRepository<OrderExpendMoney> repository, bool save = false)
     {
         if (Id != 0)
             BankPayments = await repository.Session.Query<BankPayment>().Where(b => b.OrderExpendMoney.Id == Id).ToListAsync();
@@ -158,5 +158,8 @@ public class OrderExpendMoney : BaseModel
             Status = StatusProviderAccountToPay.PartiallyPaid;
             FullPayDate = null;
         }
+
+        if (save)
+            await repository.UpdateAsync(this);
     }
 }

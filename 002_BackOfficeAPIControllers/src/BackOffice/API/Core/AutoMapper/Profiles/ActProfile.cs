@@ -83,18 +83,28 @@ public class ActProfile : Profile
             DocDate = s.DocDate,
             ActFullName = s.ActFullName,
             ActShortName = s.ActFullName,
-            Nds = s.NomenclatureItems.Any(i => i.NomenclatureItem != null && i.NomenclatureItem.NDSSum != 0),
+            Nds = s.NomenclatureItems.Any(i => i.NDSSum != 0),
             Sum = s.Sum,
             TotalSum = s.TotalSum ?? 0m,
             SourceLegalEntity = ContractProfile.ForPrint(s.SourceLegalEntity, context),
             RecipientLegalEntity = ContractProfile.ForPrint(s.RecipientLegalEntity, context),
             ClientSource = s.ClientSource == null ? null : new ClientDto { Id = s.ClientSource.Id, Name = s.ClientSource.Name, IsOur = s.ClientSource.IsOur },
             ClientRecipient = s.ClientRecipient == null ? null : new ClientDto { Id = s.ClientRecipient.Id, Name = s.ClientRecipient.Name, IsOur = s.ClientRecipient.IsOur },
-            NomenclatureItems = s.NomenclatureItems.Where(i => i.NomenclatureItem != null).OrderBy(i => i.NomenclatureItem.Num)
-                .Select(i => context.Mapper.Map<NomenclatureItemForGridDto>(i.NomenclatureItem)).ToList(),
+            NomenclatureItems = s.NomenclatureItems.OrderBy(i => i.Num)
+                .Select(i => context.Mapper.Map<NomenclatureItem, NomenclatureItemForGridDto>(i)).ToList(),
             FoundationDocuments = s.FoundationDocuments.Select(i => context.Mapper.Map<InvoiceForPrintDto>(i)).ToList()
         });
         CreateMap<ActItem, NomenclatureItemDto>().ConvertUsing((s, _, context) => Line(s, context));
+        CreateMap<InvoiceItem, NomenclatureItemDto>().ConvertUsing((s, _, context) => Line(s, context));
+        // A line edited on a card, as the act or invoice line to save (the records it names by id).
+        CreateMap<NomenclatureItemDto, ActItem>().ConvertUsing(s => FromDto(new ActItem(), s));
+        CreateMap<NomenclatureItemDto, InvoiceItem>().ConvertUsing(s => FromDto(new InvoiceItem(), s));
+        // An invoice line copied as an act line.
+        CreateMap<InvoiceItem, ActItem>().ConvertUsing(s => new ActItem
+        {
+            Id = s.Id, Nomenclature = s.Nomenclature, NDSRate = s.NDSRate, MeasurementUnit = s.MeasurementUnit, Num = s.Num, Name = s.Name,
+            Number = s.Number, Price = s.Price, Sum = s.Sum, NDSSum = s.NDSSum, NDS = s.NDS, TotalSum = s.TotalSum
+        });
         CreateMap<ActPlannedSignHistory, ActPlannedSignHistoryDto>().ConvertUsing(s => new ActPlannedSignHistoryDto
         {
             Id = s.Id,
@@ -149,9 +159,17 @@ public class ActProfile : Profile
 
     private static SimpleDto Simple(int? id, string name) => id == null ? null : new SimpleDto { Id = id.Value, Name = name };
 
-    private static NomenclatureItemDto Line(ActItem s, ResolutionContext context)
+    private static T FromDto<T>(T line, NomenclatureItemDto dto) where T : NomenclatureItem
     {
-        var line = s.NomenclatureItem;
+        Helpers.ActHelper.Line(line, dto);
+        line.Id = dto.Id;
+        line.MeasurementUnit = dto.MeasurementUnit == null || dto.MeasurementUnit.Id == 0 ? null : new FinMeasurementUnit { Id = dto.MeasurementUnit.Id };
+        return line;
+    }
+
+    private static NomenclatureItemDto Line(NomenclatureItem s, ResolutionContext context)
+    {
+        var line = s;
         return new NomenclatureItemDto
         {
             Id = s.Id,
@@ -166,7 +184,7 @@ public class ActProfile : Profile
             Number = line?.Number ?? 0m,
             Price = line?.Price ?? 0m,
             Sum = s.Sum,
-            TotalSum = s.TotalSum ?? 0m,
+            TotalSum = s.TotalSum,
             NDSSum = line?.NDSSum ?? 0m,
             NDS = line?.NDS ?? line?.NDSSum
         };

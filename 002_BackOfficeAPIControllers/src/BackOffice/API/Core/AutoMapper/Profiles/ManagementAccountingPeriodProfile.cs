@@ -34,6 +34,6 @@ public class ManagementAccountingPeriodProfile : Profile
             .ForMember(d => d.Act, o => o.MapFrom(s => s.Act == null ? null : new SimpleDto { Id = s.Act.Id, Name = s.Act.Number }))
             .ForMember(d => d.Order, o => o.MapFrom(s => s.Order == null ? null : new SimpleDto { Id = s.Order.Id, Name = s.Order.Id.ToString() }));
         CreateMap<ManagementAccountingPeriod, ManagementAccountingPeriodForGridDto>()
-            .ForMember(d => d.ActSum, o => o.MapFrom(s => s.Act == null ? 0m : s.Act.NomenclatureItems.Sum(i => i.TotalSum ?? 0m)));
+            .ForMember(d => d.ActSum, o => o.MapFrom(s => s.Act == null ? 0m : s.Act.NomenclatureItems.Sum(i => i.TotalSum)));
     }
 }

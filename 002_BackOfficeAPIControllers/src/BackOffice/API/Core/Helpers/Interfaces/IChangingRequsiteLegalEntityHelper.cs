@@ -13,6 +13,12 @@ public interface IChangingRequsiteLegalEntityHelper
     Task<NdsRate> GetNdsRateByDate(LegalEntity legalEntity, DateTime date, CancellationToken cancellationToken = default);
 
     /// <summary>
+    /// As above; without a date there is none.
+    /// </summary>
+    Task<NdsRate> GetNdsRateByDate(LegalEntity legalEntity, DateTime? date, CancellationToken cancellationToken = default) =>
+        date.HasValue ? GetNdsRateByDate(legalEntity, date.Value, cancellationToken) : Task.FromResult<NdsRate>(null);
+
+    /// <summary>
     /// The NDS rate for the invoice on its date, read from its issuer: the source legal entity when a supplier issued it, the
     /// recipient's when one of our companies did (as the acts take it: a provider's act from its source, the others from the recipient).
     /// </summary>

@@ -63,6 +63,27 @@ public interface IFinHelper
 
     Task UpdateDistributedSums(Invoice invoice, BaseAct act);
 
+    /// <summary>
+    /// The act's invoice links are kept within the act's total (the latest are cut down first).
+    /// </summary>
+    Task UpdateDistributedSums(BaseAct act);
+
+    /// <summary>
+    /// A line recounted from its quantity, price and stored VAT rate (as a card's save recounts it); its VAT is its VAT sum.
+    /// </summary>
+    void CalculateSumAndNds(NomenclatureItem item);
+
+    /// <summary>
+    /// A control payment recounts what the bank payments it holds paid and its pay status (as its UpdatePayStatus does,
+    /// over the payments in hand); nothing without one.
+    /// </summary>
+    void UpdateOrderExpendMoney(OrderExpendMoney orderExpendMoney);
+
+    /// <summary>
+    /// A dictionary's records as a combo's items (id and name), by name.
+    /// </summary>
+    Task<List<Common.DTO.SimpleDto>> GetComboEnums<T>(IQueryable<T> query) where T : BaseReferenceModel;
+
     Task<(T act, string message)> ActFromInvoice<T>(Invoice invoice, Employee employee, bool transferItems) where T : BaseAct, new();
 
     Task<T> GetInvoiceFactFromInvoice<T>(Invoice invoice, Employee employee, BaseAct act, PackingAct packingAct = null) where T : BaseInvoiceFact, new();

@@ -18,9 +18,26 @@ public interface IInvoiceHelper
     Task SetNeedPaymentAgreement(Invoice invoice, float costRate = 0);
 
     /// <summary>
+    /// As above, against the sum the invoice is about to have.
+    /// </summary>
+    Task SetNeedPaymentAgreement(Invoice invoice, float costRate, decimal sum);
+
+    /// <summary>
     /// The sum above which paying an invoice needs an agreement (the PaymentAgreementSum variable, cached).
     /// </summary>
     Task<int> GetPaymentAgreementSum();
+
+    /// <summary>
+    /// An invoice is made out to a client only when its card holds the minimum data set; no client is not checked here.
+    /// </summary>
+    Task<(bool isAllowed, string message)> IsAllowedToCreateInvoice(Client client, int? sourceLegalEntityId);
+
+    /// <summary>
+    /// An invoice for the part of a payment no invoice takes yet: made out by the payment's recipient to its payer, dated
+    /// as the payment, under its contract, with one line of the nomenclature for that part at the payment's VAT rate, and
+    /// paid by the payment for it; made by the robot employee, the responsible being the one who asked.
+    /// </summary>
+    Task<Invoice> CreateInvoiceAndNomenclature(BankPayment bankPayment, Employee creator, Employee responsible, FinNomenclature nomenclature);
 
     Task<IQueryable<Invoice>> GetFilteredQuery(IQueryable<Invoice> query, InvoiceFilterDto filter);
 
