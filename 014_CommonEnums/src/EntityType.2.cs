@@ -916,4 +916,8 @@ public enum EntityType
     /// <summary> Расходы ДС по ЦФО: a centre's approval of expenses for a day (its payment registry files are kept with it) </summary>
     [Description("Расходы ДС по ЦФО")]
     ExpenseFrcApprove = 194,
+
+    /// <summary> Акт (the acts' management accounting entries start in its pipeline) </summary>
+    [Description("Акт")]
+    Act = 195,
 }

@@ -331,6 +331,7 @@ public static partial class EntityTypeExtensions
                 "PostRequests" => true,
                 "CallEstimation" => true,
                 "ExpenseFrcApprove" => true,
+                "Act" => true,
                 _ => false
             };
     }

@@ -1025,6 +1025,10 @@ public static partial class EntityTypeExtensions
                 value = EntityType.ExpenseFrcApprove;
                 return true;
 
+            case nameof(EntityType.Act):
+                value = EntityType.Act;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1919,6 +1919,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.ExpenseFrcApprove;
 		    return true;
 	    }
+	    if (name.Equals("Act".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Act;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 189;
+        public const int Length = 190;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -209,6 +209,7 @@ namespace Common.Enums
                 EntityType.PostRequests => "Заявки по должностям",
                 EntityType.CallEstimation => "Оценка звонка",
                 EntityType.ExpenseFrcApprove => "Расходы ДС по ЦФО",
+                EntityType.Act => "Акт",
                 _ => value.ToString(),
             };
         }
@@ -411,6 +412,7 @@ namespace Common.Enums
                 EntityType.PostRequests => true,
                 EntityType.CallEstimation => true,
                 EntityType.ExpenseFrcApprove => true,
+                EntityType.Act => true,
                 _ => false,
             };
         }

@@ -78,6 +78,7 @@ public enum OrderType
     OrderDS,
     Specification,
     Route,
+    [Description("Тендер")] Tender,
 
     /// <summary>Периодический: the logistics report's regular orders, the same as Const.</summary>
     Periodic = Const

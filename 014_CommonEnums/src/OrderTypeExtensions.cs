@@ -11,7 +11,7 @@ public static class OrderTypeExtensions
     /// <summary>
     /// The number of members in OrderType.
     /// </summary>
-    public const int Length = 31;
+    public const int Length = 32;
     /// <summary>
     /// Converts the OrderType to a string.
     /// PERF: Non-boxing version of `((Enum) value).ToString()`.
@@ -50,6 +50,7 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.OrderDS => nameof(global::Common.Enums.OrderType.OrderDS),
             global::Common.Enums.OrderType.Specification => nameof(global::Common.Enums.OrderType.Specification),
             global::Common.Enums.OrderType.Route => nameof(global::Common.Enums.OrderType.Route),
+            global::Common.Enums.OrderType.Tender => nameof(global::Common.Enums.OrderType.Tender),
             _ => value.ToString(),
         };
     }
@@ -91,6 +92,7 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.OrderDS  => true,
             global::Common.Enums.OrderType.Specification  => true,
             global::Common.Enums.OrderType.Route  => true,
+            global::Common.Enums.OrderType.Tender  => true,
             _ => false,
         };
     }
@@ -153,6 +155,7 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.OrderDS) => true,
             nameof(global::Common.Enums.OrderType.Specification) => true,
             nameof(global::Common.Enums.OrderType.Route) => true,
+            nameof(global::Common.Enums.OrderType.Tender) => true,
             _ => false,
         };
     }
@@ -215,6 +218,7 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.OrderDS) => true,
             nameof(global::Common.Enums.OrderType.Specification) => true,
             nameof(global::Common.Enums.OrderType.Route) => true,
+            nameof(global::Common.Enums.OrderType.Tender) => true,
             _ => false,
         };
     }
@@ -468,6 +472,11 @@ public static class OrderTypeExtensions
                 value = global::Common.Enums.OrderType.Route;
                 return true;
             }
+            case string value31 when value31.Equals(nameof(global::Common.Enums.OrderType.Tender), System.StringComparison.OrdinalIgnoreCase):
+            {
+                value = global::Common.Enums.OrderType.Tender;
+                return true;
+            }
             case var stringValue:
                 if (int.TryParse(name, out int intValue))
                 {
@@ -653,6 +662,11 @@ public static class OrderTypeExtensions
             case nameof(global::Common.Enums.OrderType.Route):
             {
                 value = global::Common.Enums.OrderType.Route;
+                return true;
+            }
+            case nameof(global::Common.Enums.OrderType.Tender):
+            {
+                value = global::Common.Enums.OrderType.Tender;
                 return true;
             }
             case var stringValue:
@@ -905,6 +919,11 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Route;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Tender).AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+        {
+            result = global::Common.Enums.OrderType.Tender;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -1087,6 +1106,11 @@ public static class OrderTypeExtensions
             result = global::Common.Enums.OrderType.Route;
             return true;
         }
+        else if (name.Equals(nameof(global::Common.Enums.OrderType.Tender).AsSpan(), System.StringComparison.Ordinal))
+        {
+            result = global::Common.Enums.OrderType.Tender;
+            return true;
+        }
         else
         {
             if (int.TryParse(name, out int intValue))
@@ -1136,6 +1160,7 @@ public static class OrderTypeExtensions
             global::Common.Enums.OrderType.OrderDS,
             global::Common.Enums.OrderType.Specification,
             global::Common.Enums.OrderType.Route,
+            global::Common.Enums.OrderType.Tender,
         };
     }
 
@@ -1176,6 +1201,7 @@ public static class OrderTypeExtensions
             nameof(global::Common.Enums.OrderType.OrderDS),
             nameof(global::Common.Enums.OrderType.Specification),
             nameof(global::Common.Enums.OrderType.Route),
+            nameof(global::Common.Enums.OrderType.Tender),
         };
     }
 }

@@ -410,4 +410,14 @@ public enum PermissionFunctionEnum
     /// The name an approval line's save checks CanApproveExpenseFrcOverLimit by.
     /// </summary>
     CanEditApprovedSumSuper = CanApproveExpenseFrcOverLimit,
+    /// <summary>
+    /// Создание счетов с юр. лиц на ОСН
+    /// </summary>
+    [Description("Создание счетов с юр. лиц на ОСН")]
+    CreateInvoiceWithoutVat = 94,
+    /// <summary>
+    /// Создание собственных счетов (от поставщика)
+    /// </summary>
+    [Description("Создание собственных счетов")]
+    CreateOwnInvoice = 95,
 }
