@@ -94,7 +94,7 @@ public class ChangeSupplierPriceRequestController : BaseController
 		// The configured day count is added to every row's approval date on this page only; the
 		// stored value is not changed. If the indicator is absent, the offset is 0. Example: an
 		// approval date of the 1st with an indicator of 5 is returned as the 6th.
-		float endDays = (await _indicatorService.Get((int)IndicatorType.MaximumNumberOfDaysForCounterparty))?.Indicator ?? 0;
+		float endDays = (await _indicatorService.Get((int)Indicators.MaximumNumberOfDaysForCounterparty))?.Indicator ?? 0;
 		foreach (var data in resultData)
 		{
 			data.ApproveNewCostPriceDate = data.ApproveNewCostPriceDate.AddDays(endDays);
@@ -102,7 +102,7 @@ public class ChangeSupplierPriceRequestController : BaseController
 		// Both sums run over the whole filtered and sorted query, not only the current page, so
 		// the grid footer shows totals across all pages. When Total is 0 the database sums are
 		// skipped and 0 is returned.
-		var routeUnitContractClientPrice = result.Total > 0 ? await query.SumAsync(x => x.RouteUnit.ContractClientPrice) : 0;
+		var routeUnitContractClientPrice = result.Total > 0 ? await query.SumAsync(x => (decimal?)x.RouteUnit.ContractClientPrice) ?? 0 : 0;
 		
 		var supplierSuggestedPrice = result.Total > 0 ? await query.SumAsync(x => x.SupplierSuggestedPrice) : 0;
 		

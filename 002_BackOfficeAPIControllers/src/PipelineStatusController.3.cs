@@ -4,6 +4,7 @@ using Common.DTO;
 using Common.Enums;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -22,19 +23,19 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         var needTesting = true;
         var query = _pipelineStatusRepository.Query();
 
-        if (entityType != EntityType.None)
+        if (entityType != EntityType.Undef)
         {
             var modelType = Common.Helpers.CommonHelper.GetModelByName(entityType.ToString());
             IHasPipeline entity = null;
             if (modelType != null)
             {
                 // A failed lookup or a model that is not IHasPipeline leaves entity null.
-                entity = await _nonGenericRepository.GetByIdAsync(modelType, entityId) as IHasPipeline;
+                entity = entityId == null ? null : await _nonGenericRepository.GetByIdAsync(modelType, entityId.Value) as IHasPipeline;
                 if (entity is Ticket t)
                 {
                     needTesting = t.NeedTesting;
                 }
-                else if (entity is BaseTicketTemplate bt)
+                else if (entity is TicketTemplate bt)
                 {
                     needTesting = bt.NeedTesting;
                 }
@@ -42,7 +43,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
 
             if (entity != null)
             {
-                query = query.Where(i => i.Pipeline.Type == entity.EntityType);
+                query = query.Where(i => i.Pipeline.Type == entityType);
             }
 
             // With no loaded record or no pipeline on its status, the filter falls back to every
@@ -104,6 +105,6 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         });
         var activePipelineStatuses = await activeStatuses.ToListAsync();
 
-        return Ok<List<PipelineStatusSimpleDto>>(activePipelineStatuses, SimpleOnly);
+        return Ok<List<PipelineStatusSimpleDto>>(activePipelineStatuses);
     }
 }

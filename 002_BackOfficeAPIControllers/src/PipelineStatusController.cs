@@ -20,6 +20,7 @@ using Common.Const;
 using Common;
 using System.Reflection;
 using System;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers;
 
@@ -158,10 +159,15 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
 
         // The entity is loaded through the non-generic repository because its type is known only
         // at run time. It must implement IGeneralPipelineEntity, or the cast throws.
-        IGeneralPipelineEntity entity = (IGeneralPipelineEntity)await _nonGenericRepository.SingleAsync(_nonGenericRepository.Query(entityType), dto.Id, entityType, HttpContext.RequestAborted);
+        IGeneralPipelineEntity entity = (IGeneralPipelineEntity)await _nonGenericRepository.GetByIdAsync(entityType, dto.Id, HttpContext.RequestAborted);
         // The status is looked up only within the pipeline given in the request, so a status id
         // from another pipeline does not resolve.
-        var status = await _pipelineStatusRepository.SingleAsync(_pipelineStatusRepository.Query().Where(d => d.Pipeline.Id == dto.PipelineId), dto.StatusId, HttpContext.RequestAborted);
+        var status = await _pipelineStatusRepository.Query().Where(d => d.Pipeline.Id == dto.PipelineId).SingleOrDefaultAsync(d => d.Id == dto.StatusId, HttpContext.RequestAborted);
+
+        // The move must be one the pipeline's workflow allows from the record's current status.
+        var fromStatus = entity.PipelineStatus;
+        var (isValid, message) = await _pipelineWorkflowHelper.ValidateChange(fromStatus, status, _pipelineWorkflowRepository.Query());
+        if (!isValid) return BadRequest(message);
 
         switch (dto.Model)
         {
@@ -180,9 +186,8 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
                 break;
             case UpdateModel.PackingAct:
                 var model = (PackingAct)entity;
-                // Packing acts and base deals store the status id directly, while tenders below
-                // are given the loaded status object.
-                model.Status = dto.StatusId;
+                // Packing acts, base deals and tenders are given the loaded status.
+                model.PipelineStatus = status;
                 // The act number is reassigned from the same entity before validation, so the
                 // validator sees the stored number.
                 model.Number = (entity as BaseAct).Number;
@@ -202,7 +207,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
                 break;
             case UpdateModel.BaseDeal:
                 var deal = (BaseDeal)entity;
-                deal.Status = dto.StatusId;
+                deal.PipelineStatus = status;
                 await _baseDealValidator.ValidateAndThrowAsync(deal);
                 // The deal is saved through the delivery deal repository, so the entity must be a
                 // DeliveryDeal or the cast throws.
@@ -210,7 +215,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
                 break;
             case UpdateModel.Tender:
                 var tender = (Tender)entity;
-                tender.Status = status;
+                tender.PipelineStatus = status;
                 await _tenderValidator.ValidateAndThrowAsync(tender);
                 await _tenderRepository.UpdateAsync(tender, HttpContext.RequestAborted);
                 break;
@@ -218,6 +223,10 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
                 // Any model not listed above is rejected as having no pipeline.
                 throw new ValidationException("Данная сущность не содержит воронки");
         }
+
+        // A record that moved is logged in its status log.
+        if (entity.PipelineStatus?.Id == status.Id && fromStatus?.Id != status.Id)
+            await _pipelineWorkflowHelper.LogChange(dto.EntityType, dto.Id, fromStatus, status);
 
         return Ok(true);
     }
@@ -267,6 +276,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         [FromHeader] int? pipelineId,
         [FromHeader] bool? notEnd)
     {
+#if false // reads another version's shapes (Pipeline.ObjectName/OnlyForProfessionals, PipelineStatus.Type/Disabled, the records' Messenger, IsClosed, InProcessDateTime ..., PipelineStatusConfiguration<T>): the built copy is StatusSelect (.3)
         // Each entity branch sets the query. An unknown entity type falls to the default, which
         // returns no rows.
         IQueryable<PipelineStatus> query = null;
@@ -720,6 +730,9 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         var result = list.MapToList<PipelineStatusSimpleDto>(Mapper);
 
         return Ok(result);
+#else
+        return await StatusSelect(entityType, pipelineId, notEnd == true ? true : null, entityId);
+#endif
     }
 
     /// <summary>
@@ -734,14 +747,19 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
 
         // StatusIds must be separated by a comma and a space, e.g. "3, 7, 12" gives [3, 7, 12].
         // Each part is mapped to int, so text that is not a number fails here.
-        var statuses = filter.StatusIds.Split(", ").Select(x => x.MapTo<int>()).ToArray();
+        // 001's status lists send no ids but the filter's pipelines, entity types, groups and end flag.
+        var query = _pipelineStatusHelper.GetSortedQuery(_pipelineStatusHelper.GetFilteredQuery(_pipelineStatusRepository.Query(), filter), filter);
+        if (!string.IsNullOrEmpty(filter.StatusIds))
+        {
+            var statuses = filter.StatusIds.Split(", ").Select(x => int.Parse(x)).ToArray();
 
-        // Unknown ids are skipped silently, so the result can be shorter than the input.
-        var query = _pipelineStatusRepository.Query().Where(x => statuses.Contains(x.Id));
+            // Unknown ids are skipped silently, so the result can be shorter than the input.
+            query = query.Where(x => statuses.Contains(x.Id));
+        }
 
-        var list = await query.Where(x => x.Disabled == false).ToListAsync(HttpContext.RequestAborted);
+        var list = await query.ToListAsync(HttpContext.RequestAborted);
 
-        var result = list.MapToList<PipelineStatusSimpleDto>(Mapper);
+        var result = list.MapToListOf<PipelineStatusSimpleDto>(Mapper);
 
         return Ok(result);
     }

@@ -912,4 +912,8 @@ public enum EntityType
     /// <summary> Оценка звонка (звонки оценки ищутся по их привязке) </summary>
     [Description("Оценка звонка")]
     CallEstimation = 193,
+
+    /// <summary> Запрос на изменение закупочной стоимости (a ticket) </summary>
+    [Description("Запрос на изменение закупочной стоимости")]
+    ChangeSupplierPriceRequest = 194,
 }

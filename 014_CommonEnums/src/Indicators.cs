@@ -8,5 +8,10 @@ public enum Indicators
     /// <summary>
     /// Ставка стоимости: the figure an invoice's payment agreement is weighed with.
     /// </summary>
-    CostRate = 1
+    CostRate = 1,
+
+    /// <summary>
+    /// The days a supplier price change request is given to approve the new cost price (added to its date in the grid).
+    /// </summary>
+    MaximumNumberOfDaysForCounterparty = 2
 }

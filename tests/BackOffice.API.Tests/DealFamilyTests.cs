@@ -410,4 +410,135 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         });
         Assert.Equal(HttpStatusCode.BadRequest, duplicate.StatusCode);
     }
+
+    private async Task<(Pipeline pipeline, PipelineStatus start, PipelineStatus next, PipelineStatus done)> SeedPipelineWithWorkflow(Common.Enums.EntityType type)
+    {
+        var pipeline = new Pipeline { Name = "Воронка с переходами", Type = type };
+        await factory.Seed(pipeline);
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var next = new PipelineStatus { Name = "Подготовка заявки", Pipeline = pipeline, SortIndex = 1 };
+        var done = new PipelineStatus { Name = "Выигран", Pipeline = pipeline, SortIndex = 2, IsEnd = true };
+        await factory.Seed(start, next, done);
+        await factory.Seed(new PipelineWorkflow { PipelineStatusFrom = start, PipelineStatusTo = next });
+        return (pipeline, start, next, done);
+    }
+
+    [Fact]
+    public async Task PipelineStatus_TenderMovesOnlyWhereItsWorkflowLeads_AndTheMoveIsLogged()
+    {
+        var (pipeline, start, next, done) = await SeedPipelineWithWorkflow(Common.Enums.EntityType.Tender);
+        var tenderClient = new Client { Name = "ГБУ Воронка" };
+        await factory.Seed(tenderClient);
+        var tender = new Tender { Client = tenderClient, PipelineStatus = start, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(tender);
+        var http = await factory.SignedInClient();
+
+        // The tender's status list holds its current status and where the workflow leads from it.
+        var list = new HttpRequestMessage(HttpMethod.Get, "api/PipelineStatus/ForListFiltered");
+        list.Headers.Add("entityType", nameof(Common.Enums.EntityType.Tender));
+        list.Headers.Add("entityId", tender.Id.ToString());
+        var allowed = (await ApiFactory.Data(await http.SendAsync(list))).AsArray().Select(s => s!["id"]!.GetValue<int>()).Order();
+        Assert.Equal(new[] { start.Id, next.Id }, allowed);
+
+        JsonObject Change(PipelineStatus to) => new()
+        {
+            ["id"] = tender.Id, ["model"] = (int)Common.Enums.UpdateModel.Tender, ["entityType"] = (int)Common.Enums.EntityType.Tender,
+            ["pipelineId"] = pipeline.Id, ["statusId"] = to.Id
+        };
+        var refused = await http.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Change(done));
+        Assert.True(refused.StatusCode == HttpStatusCode.BadRequest, await refused.Content.ReadAsStringAsync());
+
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Change(next)))).GetValue<bool>());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(next.Id, session.Get<Tender>(tender.Id).PipelineStatus.Id);
+        Assert.True(await session.Query<PipelineTrace>().AnyAsync(t => t.EntityId == tender.Id && t.FromStatus.Id == start.Id && t.ToStatus.Id == next.Id));
+    }
+
+    [Fact]
+    public async Task PipelineStatus_SavedListedByPipeline_AndDeletedWithItsTransitions()
+    {
+        var (pipeline, start, next, done) = await SeedPipelineWithWorkflow(Common.Enums.EntityType.DeliveryDeal);
+        var http = await factory.SignedInClient();
+
+        // A pipeline has one start status.
+        var secondStart = await http.PutAsJsonAsync("api/PipelineStatus", new JsonObject
+        {
+            ["name"] = "Ещё начало", ["pipeline"] = new JsonObject { ["id"] = pipeline.Id }, ["isStart"] = true, ["sortIndex"] = 5
+        });
+        Assert.Equal("В одной воронке может быть только 1 начальный статус", (await secondStart.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+
+        var manyResponse = await http.PostAsJsonAsync("api/PipelineStatus/ForListFilteredManyStatus",
+            new JsonObject { ["pipeline"] = new JsonArray(pipeline.Id), ["isEnd"] = false });
+        Assert.True(manyResponse.IsSuccessStatusCode, await manyResponse.Content.ReadAsStringAsync());
+        var many = (await ApiFactory.Data(manyResponse)).AsArray();
+        Assert.Equal(new[] { start.Id, next.Id }, many.Select(s => s!["id"]!.GetValue<int>()));
+
+        using (var grant = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            grant.Save(new Permission
+            {
+                Post = grant.Get<Employee>(factory.AdminId).Post, ReferencedType = Common.Enums.PermissionObjectType.PipelineStatus,
+                Types = { Common.Enums.PermissionTypes.Delete }
+            });
+            await grant.Commit();
+        }
+        var deleted = await http.DeleteAsync($"api/PipelineStatus/delete/{next.Id}");
+        Assert.True(deleted.IsSuccessStatusCode, await deleted.Content.ReadAsStringAsync());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Null(session.Get<PipelineStatus>(next.Id));
+        Assert.False(await session.Query<PipelineWorkflow>().AnyAsync(w => w.PipelineStatusFrom.Id == start.Id));
+    }
+
+    [Fact]
+    public async Task ChangeSupplierPriceRequest_SavedInItsPipeline_ListedBySupplierWithItsSumsAndApprovalDate()
+    {
+        var pipeline = new Pipeline { Name = "Изменение себестоимости", Type = Common.Enums.EntityType.ChangeSupplierPriceRequest };
+        var customer = new Client { Name = "ООО Заказчик рейсов" };
+        var carrier = new Client { Name = "ИП Перевозчик" };
+        var otherCarrier = new Client { Name = "ИП Другой перевозчик" };
+        var pack = new RoutePack();
+        await factory.Seed(pipeline, customer, carrier, otherCarrier, pack);
+        var start = new PipelineStatus { Name = "Новый запрос", Pipeline = pipeline, IsStart = true };
+        var unit = new ConstRouteUnit { Pack = pack, ContractClientPrice = 10000 };
+        await factory.Seed(start, unit);
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            // The days given to approve a new cost price (business indicator 2).
+            await session.CreateSQLQuery("insert into types_of_different_business_indicators (id, name, indicator) values (2, 'Дней на согласование', 5) on conflict do nothing").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        var http = await factory.SignedInClient();
+
+        async Task<JsonNode> Save(Client supplier, decimal price, ConstRouteUnit routeUnit)
+        {
+            var response = await http.PutAsJsonAsync("api/ChangeSupplierPriceRequest", new JsonObject
+            {
+                ["name"] = "Поднять ставку", ["client"] = new JsonObject { ["id"] = customer.Id }, ["supplier"] = new JsonObject { ["id"] = supplier.Id },
+                ["routeUnit"] = routeUnit == null ? null : new JsonObject { ["id"] = routeUnit.Id }, ["supplierSuggestedPrice"] = price
+            });
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.IsSuccessStatusCode, body);
+            return JsonNode.Parse(body)!["data"]!;
+        }
+        var saved = await Save(carrier, 12000, unit);
+        var id = saved["id"]!.GetValue<int>();
+        Assert.Equal(start.Id, saved["pipelineStatus"]!["id"]!.GetValue<int>());
+        await Save(otherCarrier, 3000, null);
+
+        var card = await ApiFactory.Data(await http.GetAsync($"api/ChangeSupplierPriceRequest/{id}"));
+        Assert.Equal(carrier.Id, card["supplier"]!["id"]!.GetValue<int>());
+
+        var filter = Page();
+        filter["supplier"] = new JsonArray(carrier.Id);
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/ChangeSupplierPriceRequest/Filtered", filter));
+        var row = Assert.Single(grid["items"]!.AsArray());
+        Assert.Equal(id, row!["id"]!.GetValue<int>());
+        Assert.Equal(DateTime.UtcNow.Date.AddDays(5), row["approveNewCostPriceDate"]!.GetValue<DateTime>().Date);
+        Assert.Equal(10000m, grid["routeUnitContractClientPrice"]!.GetValue<decimal>());
+        Assert.Equal(12000m, grid["supplierSuggestedPrice"]!.GetValue<decimal>());
+        // A request without a route unit sums no contract price.
+        filter["supplier"] = new JsonArray(otherCarrier.Id);
+        grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/ChangeSupplierPriceRequest/Filtered", filter));
+        Assert.Equal(0m, grid["routeUnitContractClientPrice"]!.GetValue<decimal>());
+    }
 }

@@ -191,4 +191,20 @@ public class ActHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
         }
         return result;
     }
+
+    public async Task UpdateStatus<T>(BaseAct act, PipelineStatus status, int note, Validation.Interfaces.IValidator<T> validator, DateTime? plannedSignDate = null) where T : BaseAct
+    {
+        act.PipelineStatus = status;
+        await Validation.Interfaces.ValidatorExtensions.ValidateAndThrowAsync(validator, (T)act);
+        await session.UpdateAsync(act);
+        if (plannedSignDate != null)
+            await session.SaveAsync(new ActPlannedSignHistory
+            {
+                Act = act,
+                ActPlannedSignDate = plannedSignDate.Value,
+                CreatedOn = DateTime.UtcNow,
+                CreatedBy = await session.LoadAsync<Employee>(note)
+            });
+        await session.FlushAsync();
+    }
 }

@@ -4,7 +4,7 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class InvoiceFactHelper(IRepository<BaseAct> actRepository, IActHelper actHelper) : IInvoiceFactHelper
+public class InvoiceFactHelper(IRepository<BaseAct> actRepository, IActHelper actHelper, IRepository<BaseInvoiceFact> invoiceFactRepository) : IInvoiceFactHelper
 {
     public async Task BlockFoundationDocument(BaseInvoiceFact invoiceFact)
     {
@@ -14,5 +14,12 @@ public class InvoiceFactHelper(IRepository<BaseAct> actRepository, IActHelper ac
             await actRepository.UpdateAsync(act);
             await actHelper.BlockFoundationDocument(act);
         }
+    }
+
+    public async Task UpdateStatus<T>(BaseInvoiceFact invoiceFact, PipelineStatus status, Validation.Interfaces.IValidator<T> validator) where T : BaseInvoiceFact
+    {
+        invoiceFact.PipelineStatus = status;
+        await Validation.Interfaces.ValidatorExtensions.ValidateAndThrowAsync(validator, (T)invoiceFact);
+        await invoiceFactRepository.UpdateAsync(invoiceFact);
     }
 }

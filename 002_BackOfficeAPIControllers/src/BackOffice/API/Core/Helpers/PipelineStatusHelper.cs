@@ -24,6 +24,18 @@ public class PipelineStatusHelper(IRepository<PipelineStatus> pipelineStatusRepo
             query = query.Where(s => filter.Ids.Contains(s.Id));
         if (filter.PipelineEntity is { Count: > 0 })
             query = query.Where(s => filter.PipelineEntity.Contains(s.Pipeline.Type));
+        if (filter.Pipeline is { Count: > 0 })
+            query = query.Where(s => filter.Pipeline.Contains(s.Pipeline.Id));
+        var groups = (filter.PipelineStatusGroup ?? []).Concat(filter.Groups ?? []).ToList();
+        if (groups.Count > 0)
+            query = query.Where(s => s.Groups.Any(g => groups.Contains(g.Id)));
+        if (filter.NotNecessaryStatuses is { Count: > 0 })
+            query = query.Where(s => !filter.NotNecessaryStatuses.Contains(s.Id));
+        if (filter.IsEnd != null)
+            query = query.Where(s => s.IsEnd == filter.IsEnd.Value);
         return query;
     }
+
+    public IQueryable<PipelineStatus> GetSortedQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter) =>
+        query.OrderBy(s => s.Pipeline.Id).ThenBy(s => s.SortIndex);
 }

@@ -6,7 +6,7 @@ namespace BackOffice.API.Core.Interfaces;
 /// A record that moves through a pipeline's statuses: the pipeline report counts each status's records and the time
 /// they spent in it from their creation.
 /// </summary>
-public interface IHasPipeline
+public interface IHasPipeline : IGeneralPipelineEntity
 {
     int Id { get; }
 

@@ -18,6 +18,7 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         // Rows made before the column existed read as 0.
         Property(x => x.Pay, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         ManyToOne(x => x.ResponsibleManager);
+        ManyToOne(x => x.PipelineStatus);
         Property(x => x.InvoiceFactReceived);
         ManyToOne(x => x.Act);
         ReadOnlyProperty(x => x.ActId);

@@ -5,7 +5,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Акт: a closing document of one of the ActType kinds (one table, the type tells the kind).
 /// </summary>
-public class BaseAct : BaseFinDocument
+public class BaseAct : BaseFinDocument, Interfaces.IGeneralPipelineEntity
 {
     public virtual ActType Type { get; set; }
 

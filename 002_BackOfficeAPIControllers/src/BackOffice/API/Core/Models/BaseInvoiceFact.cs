@@ -5,9 +5,14 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Счет-фактура, issued or received (one table, the type tells which).
 /// </summary>
-public class BaseInvoiceFact : BaseFinDocument
+public class BaseInvoiceFact : BaseFinDocument, Interfaces.IGeneralPipelineEntity
 {
     public virtual InvoiceFactType Type { get; set; }
+
+    /// <summary>
+    /// The status PipelineStatus/UpdateEntityStatus moves the invoice-fact to.
+    /// </summary>
+    public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual DateTime DocDate { get; set; }
 

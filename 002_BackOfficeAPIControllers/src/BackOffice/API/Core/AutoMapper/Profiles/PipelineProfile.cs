@@ -11,5 +11,7 @@ public class PipelineProfile : Profile
         CreateMap<Pipeline, PipelineDto>().ReverseMap();
         CreateMap<Pipeline, PipelineShortDto>();
         CreateMap<Pipeline, ComboboxDto>();
+        // A pipeline chosen in a form (a status's card).
+        CreateMap<SimpleDto, Pipeline>();
     }
 }

@@ -15,5 +15,10 @@ public class PipelineStatusProfile : Profile
         // A kanban column.
         CreateMap<PipelineStatus, PipelineStatusSimpleDto>()
             .ForMember(d => d.Color, o => o.MapFrom(s => s.ColorHex));
+        // The dictionary's card and grid row; a status lists the names of the groups it is in.
+        CreateMap<PipelineStatus, PipelineStatusDto>()
+            .ForMember(d => d.Group, o => o.MapFrom(s => string.Join(", ", s.Groups.Select(g => g.Name))));
+        CreateMap<PipelineStatusDto, PipelineStatus>()
+            .ForMember(d => d.Groups, o => o.Ignore());
     }
 }

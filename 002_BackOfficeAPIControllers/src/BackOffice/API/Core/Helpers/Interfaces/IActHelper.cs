@@ -30,4 +30,10 @@ public interface IActHelper
     /// one of its acts is blocked or has its original in hand.
     /// </summary>
     Task BlockFoundationDocument(BaseAct act);
+
+    /// <summary>
+    /// Moves the act to the status once the validator passes it; a planned signing date given with it is added to the act's
+    /// planned signing history by the employee whose id the note holds.
+    /// </summary>
+    Task UpdateStatus<T>(BaseAct act, PipelineStatus status, int note, Validation.Interfaces.IValidator<T> validator, DateTime? plannedSignDate = null) where T : BaseAct;
 }

@@ -12,4 +12,9 @@ public interface IInvoiceFactHelper
     /// stays blocked while it has its original in hand or one of its invoice facts is blocked.
     /// </summary>
     Task BlockFoundationDocument(BaseInvoiceFact invoiceFact);
+
+    /// <summary>
+    /// Moves the invoice-fact to the status once the validator passes it.
+    /// </summary>
+    Task UpdateStatus<T>(BaseInvoiceFact invoiceFact, PipelineStatus status, Validation.Interfaces.IValidator<T> validator) where T : BaseInvoiceFact;
 }

@@ -7,7 +7,7 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// <summary>
 /// The statuses of the pipelines that records move through.
 /// </summary>
-public interface IPipelineStatusHelper
+public interface IPipelineStatusHelper : IFilterHelper<PipelineStatus, Common.DTO.PipelineStatusFilterDto>
 {
     /// <summary>
     /// The start status of the pipeline with this id; null when it has none.
@@ -25,7 +25,13 @@ public interface IPipelineStatusHelper
     Task<PipelineStatus> GetFinalStatusForPipelineType(EntityType entityType);
 
     /// <summary>
-    /// The statuses of the given ids and of the pipelines of the given entity types.
+    /// The statuses of the given ids, pipelines, entity types and status groups, less the statuses named unneeded, and only end
+    /// or only other statuses when IsEnd is given.
     /// </summary>
-    IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter);
+    new IQueryable<PipelineStatus> GetFilteredQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter);
+
+    /// <summary>
+    /// The statuses by pipeline, each pipeline's in their order.
+    /// </summary>
+    IQueryable<PipelineStatus> GetSortedQuery(IQueryable<PipelineStatus> query, Common.DTO.PipelineStatusFilterDto filter);
 }
