@@ -920,4 +920,8 @@ public enum EntityType
     /// <summary> Акт (the acts' management accounting entries start in its pipeline) </summary>
     [Description("Акт")]
     Act = 195,
+
+    /// <summary> Запрос на изменение закупочной стоимости (a ticket) </summary>
+    [Description("Запрос на изменение закупочной стоимости")]
+    ChangeSupplierPriceRequest = 196,
 }

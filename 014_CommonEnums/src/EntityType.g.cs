@@ -332,6 +332,7 @@ public static partial class EntityTypeExtensions
                 "CallEstimation" => true,
                 "ExpenseFrcApprove" => true,
                 "Act" => true,
+                "ChangeSupplierPriceRequest" => true,
                 _ => false
             };
     }

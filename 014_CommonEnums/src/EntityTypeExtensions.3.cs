@@ -1029,6 +1029,10 @@ public static partial class EntityTypeExtensions
                 value = EntityType.Act;
                 return true;
 
+            case nameof(EntityType.ChangeSupplierPriceRequest):
+                value = EntityType.ChangeSupplierPriceRequest;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

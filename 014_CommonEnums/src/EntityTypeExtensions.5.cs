@@ -1924,6 +1924,11 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.Act;
 		    return true;
 	    }
+	    if (name.Equals("ChangeSupplierPriceRequest".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ChangeSupplierPriceRequest;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 190;
+        public const int Length = 191;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -210,6 +210,7 @@ namespace Common.Enums
                 EntityType.CallEstimation => "Оценка звонка",
                 EntityType.ExpenseFrcApprove => "Расходы ДС по ЦФО",
                 EntityType.Act => "Акт",
+                EntityType.ChangeSupplierPriceRequest => "Запрос на изменение закупочной стоимости",
                 _ => value.ToString(),
             };
         }
@@ -413,6 +414,7 @@ namespace Common.Enums
                 EntityType.CallEstimation => true,
                 EntityType.ExpenseFrcApprove => true,
                 EntityType.Act => true,
+                EntityType.ChangeSupplierPriceRequest => true,
                 _ => false,
             };
         }
