@@ -50,6 +50,10 @@ services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService
 services.TryAddSingleton<Microsoft.AspNetCore.StaticFiles.IContentTypeProvider, Microsoft.AspNetCore.StaticFiles.FileExtensionContentTypeProvider>();
 // The contract card's rule that gives a contract its payment terms (a class, injected as itself).
 services.AddScoped<BackOffice.API.Core.BusinessLogic.Rules.CreateContractTypePayRule>();
+// The regular orders' route schedule exports (classes, injected as themselves).
+services.AddScoped<BackOffice.API.Core.Helpers.RouteScheduleCsvExporter>();
+services.AddScoped<BackOffice.API.Core.Helpers.RouteScheduleExcelExporter>();
+services.TryAddScoped<Utils.Tables.Interfaces.IGoogleDriveService, Utils.Tables.Services.GoogleDriveService>();
 // Documents go to the conversion server at Converter:Host/Port (stubs/ConverterServer here).
 services.AddScoped<Utils.Converter.Interface.IConverterService, Utils.Converter.Services.LibreOfficeConverterService>();
 // Google sheets (the way bills printed from a sheet) through 019, signing in with the key its PathService finds.

@@ -12,6 +12,8 @@ using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers;
 
@@ -120,7 +122,8 @@ public partial class ConstOrderController : BaseController
         query = _permissionService.ApplyPermissionsToQuery(query); 
         
 
-        DataSourceResult dataSourceResult = await _kendoHelper.ToDataSourceResultAsync(query.Select(c =>
+        // The row's members are counted from the order's links (no columns of their own), so the rows are made in memory.
+        DataSourceResult dataSourceResult = await _kendoHelper.ToDataSourceResultAsync((await query.ToListAsync()).AsQueryable().Select(c =>
                 new ConstOrderForGridDto
                 {
                     Id = c.Id,
@@ -131,7 +134,7 @@ public partial class ConstOrderController : BaseController
                     RevenueWithoutVAT = c.Profits.AsEnumerable().Select(p => p.GrossSalesProceeds).Sum(),
                     ExpensesWithoutVAT = c.Profits.AsEnumerable().Select(p => p.TransportServicesCostWithoutTax ?? p.TransportServicesCost).Sum(),
                     CreationDate = c.CreationDate,
-                    TransportWayName = c.TransportWayType.Description
+                    TransportWayName = c.TransportWayType == null ? null : c.TransportWayType.Description
                 }),
             filter.Request);
 
@@ -151,16 +154,17 @@ public partial class ConstOrderController : BaseController
         var query = _constOrderRepository.Query();
         query = _constOrderHelper.GetNotTransferDSClient(query, filters);
 
-        List<NotTransferDSClientForGridDto> result = await query.Select(o => new NotTransferDSClientForGridDto
+        // The row's sums are counted from the order's links (no columns of their own), so the rows are made in memory.
+        List<NotTransferDSClientForGridDto> result = (await query.ToListAsync(cancellationToken)).Select(o => new NotTransferDSClientForGridDto
         {
             Id = o.Id,
             ConstOrderNumber = o.Number,
-            ClientName = o.Client.Name,
-            ResponsibleName = o.OrderResponsibles.FirstOrDefault().Responsible.GetFullname(),
-            UnitName = o.Responsible.Unit.Name,
+            ClientName = o.Client?.Name,
+            ResponsibleName = o.OrderResponsibles.FirstOrDefault()?.Responsible?.GetFullname(),
+            UnitName = o.Responsible?.Unit?.Name,
             TotalGrossSalesProceeds = o.Profits.Sum(pr => (decimal?) pr.GrossSalesProceeds) ?? 0,
             TotalTransportServicesCost = o.Profits.Sum(pr => (decimal?) pr.TransportServicesCost) ?? 0
-        }).ToListAsync(cancellationToken);
+        }).ToList();
 
         return Ok(result);
     }
@@ -237,7 +241,7 @@ public partial class ConstOrderController : BaseController
             return BadRequest("Переданы некорректные данные.");
         }
 
-        return Ok(order);
+        return Ok<ConstOrderForRidesDto>(order);
     }
 
     #endregion
@@ -255,20 +259,22 @@ public partial class ConstOrderController : BaseController
         ConstOrder constOrder = await _constOrderRepository.GetByIdAsync(dto.Id);
         List<Employee> newOrderResponsibles = await _employeeRepository.Query().Where(e => dto.OrderResponsibles.Contains(e.Id)).ToListAsync();
         
-        List<Employee> oldOrderResponsibles = await _constOrderHelper.UpdateConstOrder(constOrder, dto, newOrderResponsibles);
-
+        // The card is checked before it is written onto the loaded order, so a refused card leaves nothing for the session to save.
         (bool success, string message) = await _constOrderValidator.ValidateOnUpdateAsync(dto);
         if (!success)
             return BadRequest(message);
+
+        List<Employee> oldOrderResponsibles = await _constOrderHelper.UpdateConstOrder(constOrder, dto, newOrderResponsibles);
 
         await _constOrderRepository.UpdateAsync(constOrder);
         
         await _orderHelper.ConnectCalendarsToAgents(constOrder, constOrder.PipelineStatus);
         await _orderHelper.EmpenedOrderResponsibles(oldOrderResponsibles, newOrderResponsibles, constOrder);
         
-        return Ok(constOrder);
+        return Ok<ConstOrderForEditDto>(constOrder);
     }
     
+#if false // not yet built: the copy stands on ConstOrder.Clone, ConstRouteUnit.ConnectedRoutes, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder, not written
     [HttpPut]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<int>), 200)]
     [Route("copy/{id}")]
@@ -360,6 +366,7 @@ public partial class ConstOrderController : BaseController
 
         return Ok<int>(destinationOrder.Id);
     }
+#endif
             
     [HttpDelete]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<bool>), 200)]
@@ -409,6 +416,7 @@ public partial class ConstOrderController : BaseController
     }
     
     
+#if false // not yet built: the print form's signatures and assisted order numbers (TryAddSignatures, SetForPrint, CalculateAssistedOrderNumbers) are not written
     [HttpGet]
     [Route("forPrint/{id}")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<ConstOrderForDocDto>), 200)]
@@ -429,7 +437,9 @@ public partial class ConstOrderController : BaseController
         result.NumberSigns = order.CalculateAssistedOrderNumbers(); 
         return Ok(result);
     }
+#endif
 
+#if false // not yet built: the kanban reads another version's KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders and the orders' calendars
     [HttpPost]
     [Route("PostForKanban")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<KanbanResultDto>), 200)]
@@ -596,6 +606,7 @@ public partial class ConstOrderController : BaseController
 
         return Ok(kanbanData);
     }
+#endif
     
     [HttpPost]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<List<SimpleDto>>), 200)]
@@ -613,6 +624,6 @@ public partial class ConstOrderController : BaseController
             Name = co.Number
         });
 
-        return Ok(result);
+        return Ok(await result.ToListAsync());
     }
 }

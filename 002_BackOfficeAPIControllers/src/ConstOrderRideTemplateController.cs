@@ -15,6 +15,7 @@ using Kendo.Mvc;
 using Kendo.Mvc.UI;
 using NHibernate.Linq;
 using Utils.Kendo;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers
 {
@@ -329,7 +330,7 @@ namespace BackOffice.API.Controllers
                 { Id = i.Id, MinimumInDay = i.MinimumInDay, Name = i.Name, AverageCostFuelCity = i.AverageCostFuelCity, AverageCostFuelIntercity = i.AverageCostFuelIntercity }).ToListAsync(cancellationToken);
 
             var connectionSubject = filter.RouteScheduleParams.ConnectionSubject;
-            List<ConstRouteUnit> routeUnitsForSolver;
+            List<BaseRouteUnit> routeUnitsForSolver;
 
             switch (connectionSubject)
             {

@@ -44,6 +44,9 @@ public partial class ConstOrderForEditDto : BaseOrderForEditDto, IContextSeriali
     [DisplayName("Заказ сверен")]
     public bool OrderVerified { get; set; }
 
+    /// <summary> The ids of the employees responsible for the order besides its sales manager. </summary>
+    public List<int> OrderResponsibles { get; set; } = [];
+
     /// <summary>
     /// Fulfils IContextSerializable by returning the shared ConstOrderForEditContext instance.
     /// </summary>

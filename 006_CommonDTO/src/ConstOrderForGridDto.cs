@@ -473,6 +473,32 @@ namespace Common.DTO
         [DisplayName("Сегмент")]
         public string ClientSegment { get; set; } = string.Empty;
 
+        /// <summary> The order's number. </summary>
+        public string Number { get; set; } = string.Empty;
+
+        /// <summary> The numbers of the invoices linked to the order, and our own numbers of them. </summary>
+        public string[] BillNumbers { get; set; } = [];
+
+        public string[] OurNumbers { get; set; } = [];
+
+        /// <summary> The client's requisites the order is invoiced to. </summary>
+        public string[] OrderClientRequisites { get; set; } = [];
+
+        /// <summary> Выручка без НДС, расходы без НДС и прибыль (выручка без расходов). </summary>
+        [DisplayFormat(DataFormatString = "{0:n2}")]
+        public decimal RevenueWithoutVAT { get; set; }
+
+        [DisplayFormat(DataFormatString = "{0:n2}")]
+        public decimal ExpensesWithoutVAT { get; set; }
+
+        [DisplayFormat(DataFormatString = "{0:n2}")]
+        public decimal Profit { get; set; }
+
+        [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]
+        public DateTime CreationDate { get; set; }
+
+        public string TransportWayName { get; set; } = string.Empty;
+
         /// <summary>
         /// Returns the shared Default instance of ConstOrderForGridContext to fulfil
         /// IContextSerializable, so callers get the JSON context without creating one.

@@ -74,6 +74,17 @@ namespace Common.DTO
 		[DisplayName("Планируемая прибыль по заказам"),DisplayFormat(DataFormatString = "{0:n2}")]
 		public System.Decimal ProfitWithTaxType { get; set; }
 
+		/// <summary> The order's number, its first responsible and the sales manager's department; its revenue without VAT and transport costs. </summary>
+		public System.String ConstOrderNumber { get; set; } = string.Empty;
+
+		public System.String ResponsibleName { get; set; } = string.Empty;
+
+		public System.String UnitName { get; set; } = string.Empty;
+
+		public System.Decimal TotalGrossSalesProceeds { get; set; }
+
+		public System.Decimal TotalTransportServicesCost { get; set; }
+
 		public static System.Text.Json.Serialization.JsonSerializerContext GetContext()
 		{
 			// Rows use their own serializer context, while the footer returns a different one.

@@ -3,10 +3,14 @@ using System.ComponentModel;
 namespace Common.Enums;
 
 /// <summary>
-/// Only member, value 0, so any default value selects the order month.
+/// DtOrder is 0, so a default value selects the order month.
 /// </summary>
 public enum ConstOrderRideTemplateReportDateType
 {
     [Description("Месяц заказа")]
     DtOrder = 0,
+
+    /// <summary> The days the template's rides run on. </summary>
+    [Description("Дата поездки")]
+    DtDrive = 1,
 }

@@ -433,7 +433,12 @@ public enum VariableName
     /// <summary>
     /// The employee who receives the messenger's changelog tasks.
     /// </summary>
-    CalvirelMessengerChangelogReceivingEmployeeId = 75
+    CalvirelMessengerChangelogReceivingEmployeeId = 75,
+
+    /// <summary>
+    /// The VAT rate of 20% that the regular orders' journal autosums read.
+    /// </summary>
+    NdsRate20percent = 76
 }
 
 /// <summary>

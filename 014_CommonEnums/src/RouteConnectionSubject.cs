@@ -36,5 +36,20 @@ public enum RouteConnectionSubject
     OnlyOtherRoutesForProducer = 6,
 
     [Description("Топливо")]
-    Fuel = 7
+    Fuel = 7,
+
+    /// <summary> The names the route schedule export reads: only our routes (GitFile); ours first, then the others fitted into
+    /// our vehicles (GitModule); only the others' (BackTest), for a producer (FileStorage); our vehicles as they are with the
+    /// others' routes added (Transfer), adding a vehicle when needed (Integration). </summary>
+    GitFile = OnlyOurRoutes,
+
+    GitModule = FirstOurThenOtherRoutes,
+
+    BackTest = OnlyOtherRoutes,
+
+    FileStorage = OnlyOtherRoutesForProducer,
+
+    Transfer = TakeExistingThenAddOtherRoutes,
+
+    Integration = TakeExistingThenAddOtherRoutesAllowAddVehicle
 }

@@ -101,4 +101,122 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Качество", row!["clientName"]!.GetValue<string>());
         Assert.Equal("Опоздание", row["qualityComment"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task ConstOrder_JournalAutosumsCardSaveHeadersAndDelete_ProfitFromItsInvoiceLinks()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Постоянный" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var issued = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = DateTime.UtcNow, Number = "С-1" };
+        var fromCarrier = new Invoice { ClientSource = carrier, ClientRecipient = our, InvoiceDate = DateTime.UtcNow, Number = "П-7" };
+        var order = new ConstOrder { Client = client, DtOrder = new DateTime(2026, 6, 1) };
+        var other = new ConstOrder { Client = client, DtOrder = new DateTime(2026, 7, 1) };
+        var ids = await Seed([PermissionObjectType.ConstOrder], our, client, carrier, issued, fromCarrier, order, other,
+            new Profit { RevenueType = true, ProfitRatio = 0.9 }, new Profit { RevenueType = false, ProfitRatio = 1 },
+            new Ride { Order = order, Producer = carrier, ProducerPrice = 300, ProducerPriceClean = 200, DtStart = DateTime.UtcNow },
+            new OrderInvoice { Order = order, Invoice = issued, Sum = 300 }, new OrderInvoice { Order = order, Invoice = fromCarrier, Sum = 120 },
+            new ConstOrderRideTemplate { ConstOrder = other, Producer = carrier, ProducerPrice = 50 });
+        int orderId = ids[5], otherId = ids[6];
+        var http = await factory.SignedInClient();
+
+        var filter = new { clients = new[] { ids[1] }, request = Page };
+        var filtered = await http.PostAsJsonAsync("api/ConstOrder/Filtered", filter);
+        Assert.True(filtered.IsSuccessStatusCode, await filtered.Content.ReadAsStringAsync());
+        var rows = (await ApiFactory.Data(filtered)).AsArray();
+        var row = rows.Single(r => r!["id"]!.GetValue<int>() == orderId)!;
+        var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/LoadAutosums", filter));
+        var notSaved = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, orderResponsibles = Array.Empty<int>() });
+        var put = await http.PutAsJsonAsync("api/ConstOrder",
+            new { id = orderId, client = new { id = ids[1] }, commentary = "Развозка", lastIndication = 5, orderVerified = true, orderResponsibles = new[] { factory.AdminId } });
+        Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
+        // A refused card changes nothing.
+        var noClient = await http.PutAsJsonAsync("api/ConstOrder", new { id = orderId, orderResponsibles = Array.Empty<int>() });
+        var card = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/{orderId}"));
+        var forRides = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/forRides/{orderId}"));
+        var headers = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/GetHeaders", new { request = Page }))).AsArray();
+        var list = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/ForList", filter))).AsArray();
+        var june = new { dateFrom = new DateTime(2026, 6, 1), dateTo = new DateTime(2026, 6, 30), request = Page };
+        var notTransferred = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/GetNotTransferredDSClient", june))).AsArray();
+        var notTransferredSums = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/LoadAutosumsNotTransferredDSClients", june));
+
+        Assert.Equal(2, rows.Count);
+        // Revenue is what we invoiced, expenses what its carrier invoiced us.
+        Assert.Equal(300m, row["revenueWithoutVAT"]!.GetValue<decimal>());
+        Assert.Equal(120m, row["expensesWithoutVAT"]!.GetValue<decimal>());
+        Assert.Equal(180m, row["profit"]!.GetValue<decimal>());
+        Assert.Equal(new[] { "П-7", "С-1" }, row["billNumbers"]!.AsArray().Select(n => n!.GetValue<string>()).Order());
+        Assert.Equal("Постоянный", Assert.Single(row["orderClientRequisites"]!.AsArray())!.GetValue<string>());
+        Assert.Equal(300m, sums["planRevenue"]!.GetValue<decimal>());
+        // 300 of ours at the ratio 0.9 less 120 of the carrier's.
+        Assert.Equal(150m, sums["profitWithTaxType"]!.GetValue<decimal>());
+        Assert.Equal("Укажите клиента заказа", (await noClient.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, notSaved.StatusCode);
+        Assert.Equal(180m, card["profitWithTaxType"]!.GetValue<decimal>());
+        Assert.Equal("Развозка", card["commentary"]!.GetValue<string>());
+        Assert.Equal(5, card["lastIndication"]!.GetValue<int>());
+        Assert.Equal(factory.AdminId, Assert.Single(card["orderResponsibles"]!.AsArray())!.GetValue<int>());
+        Assert.True(forRides["orderVerified"]!.GetValue<bool>());
+        Assert.Equal("Постоянный", headers.Single(h => h!["number"]!.GetValue<int>() == orderId)!["client"]!["name"]!.GetValue<string>());
+        Assert.Contains(list, i => i!["name"]!.GetValue<string>() == orderId.ToString());
+        // Not handed to the service department yet (no service manager); June's order only.
+        var handover = notTransferred.Single(r => r!["id"]!.GetValue<int>() == orderId)!;
+        Assert.DoesNotContain(notTransferred, r => r!["id"]!.GetValue<int>() == otherId);
+        Assert.Equal(300m, handover["totalGrossSalesProceeds"]!.GetValue<decimal>());
+        Assert.Equal(120m, handover["totalTransportServicesCost"]!.GetValue<decimal>());
+        Assert.Equal(150m, notTransferredSums["profitWithTaxType"]!.GetValue<decimal>());
+
+        // A regular order's ride templates go with it.
+        Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrder/delete/{otherId}")).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/ConstOrder/{otherId}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task ConstOrderRideTemplate_SavedForAConstOrder_GridNamesReportScheduleParkingAndDelete()
+    {
+        var client = new Client { Name = "Школа" };
+        var carrier = new Client { Name = "Автобусы" };
+        var microregion = new Microregion { Name = "Юг" };
+        var city = new City { Name = "Ростов", Microregion = microregion };
+        var order = new ConstOrder { Client = client, DtOrder = new DateTime(2026, 6, 1) };
+        var route = new ConstRouteUnit { Name = "Утро", CityStart = city, DtStart = new DateTime(2026, 6, 1, 7, 0, 0), DtEnd = new DateTime(2026, 6, 1, 8, 0, 0) };
+        var ids = await Seed([], client, carrier, microregion, city, order, route,
+            new RouteUnitPoint { RouteUnit = route, Number = 1, Latitude = 47.20, Longitude = 39.70 },
+            new RouteUnitPoint { RouteUnit = route, Number = 2, Latitude = 47.25, Longitude = 39.75 },
+            new Tariff { Name = "Юг", Microregion = microregion, PricePerKm = 20 });
+        int orderId = ids[4], routeId = ids[5];
+        var http = await factory.SignedInClient();
+
+        var put = await http.PutAsJsonAsync("api/ConstOrderRideTemplate", new
+        {
+            id = 0, isNew = true, constOrder = new { id = orderId }, routeUnit = new { id = routeId }, producer = new { id = ids[1] }, producerPrice = 700,
+            frequencyOfRoute = new[] { new DateTime(2026, 6, 3), new DateTime(2026, 6, 2) }
+        });
+        Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
+        var templateId = (await ApiFactory.Data(put))["id"]!.GetValue<int>();
+        var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/Filtered", new { id = orderId, hideEmpty = true, request = Page }));
+        var routes = await ApiFactory.Data(await http.GetAsync($"api/ConstOrderRideTemplate/PostRideTemplateRouteUnitsNames/{orderId}"));
+        var producers = await ApiFactory.Data(await http.GetAsync($"api/ConstOrderRideTemplate/PostRideTemplateProducersNames/{orderId}"));
+        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/GetReport", new { client = ids[0], request = Page }));
+        var csv = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/CalculcateRoutesCsv", new { client = ids[0], request = Page }))).GetValue<string>();
+        async Task<double> Parking(DateTime month) => (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/CalculateParking",
+            new { latitude = 47.20, longitude = 39.70, month }))).GetValue<double>();
+
+        var template = Assert.Single(grid["templates"]!.AsArray())!;
+        Assert.Equal("Утро", template["routeUnitName"]!.GetValue<string>());
+        Assert.Equal(new[] { new DateTime(2026, 6, 2), new DateTime(2026, 6, 3) }, template["frequencyOfRoute"]!.AsArray().Select(d => d!.GetValue<DateTime>()));
+        Assert.Equal(700m, grid["footer"]!["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal("Утро", Assert.Single(routes.AsArray())!.GetValue<string>());
+        Assert.Equal(ids[1], Assert.Single(producers.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal(700m, report["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(1, report["ridesCount"]!.GetValue<int>());
+        Assert.Contains("Утро", csv);
+        // The run from the parking to the first point and back from the last, at the tariff's 20 per km, four times; June's rides only.
+        var distance = Common.Helpers.MapsHelper.GetDistance(47.25, 39.75, 47.20, 39.70);
+        Assert.Equal(distance * 20 * 4, await Parking(new DateTime(2026, 6, 1)), 6);
+        Assert.Equal(0d, await Parking(new DateTime(2026, 7, 1)));
+
+        Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrderRideTemplate/delete/{templateId}")).StatusCode);
+        Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/Filtered", new { id = orderId, request = Page })))["templates"]!.AsArray());
+    }
 }

@@ -2,6 +2,7 @@ using AutoMapper;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
 using Common.Enums;
 using Common.Extensions;
@@ -12,7 +13,8 @@ namespace BackOffice.API.Core.Helpers;
 /// <summary>
 /// Orders: the journal's filter, rows and autosums, the profit over invoice links, the card's e-mail log.
 /// </summary>
-public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<WriteOffInFuelCost> writeOffInFuelCostRepository, IMapper mapper) : IOrderHelper
+public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<WriteOffInFuelCost> writeOffInFuelCostRepository, IMapper mapper,
+    IRepository<ConstOrderRideTemplate> rideTemplateRepository, IRepository<Ride> rideRepository, ISlackApiService slackApiService) : IOrderHelper
 {
     /// <summary>
     /// The start city of the order's first route unit (by its start); else the order's deal's city; else its client's.
@@ -24,7 +26,7 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
 
     public decimal CalcProfits(IEnumerable<OrderInvoice> invoiceLinks, List<Profit> profits) => ProfitOver(invoiceLinks, profits);
 
-    private static decimal ProfitOver(IEnumerable<OrderInvoice> invoiceLinks, List<Profit> profits)
+    public static decimal ProfitOver(IEnumerable<OrderInvoice> invoiceLinks, List<Profit> profits)
     {
         var links = invoiceLinks.ToList();
         var revenue = links.Where(IsRevenue).Sum(l => l.Sum ?? 0m);
@@ -32,9 +34,12 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
         return revenue * Ratio(profits, true) - expense * Ratio(profits, false);
     }
 
-    public Task<IQueryable<Order>> GetOrdersByFilter(IQueryable<Order> query, OrderFilterDto filter)
+    public Task<IQueryable<Order>> GetOrdersByFilter(IQueryable<Order> query, OrderFilterDto filter) => Task.FromResult(FilterOrders(query, filter));
+
+    /// <summary> The orders of any kind (orders, regular orders) that match the journal's filter. </summary>
+    public static IQueryable<T> FilterOrders<T>(IQueryable<T> query, OrderFilterDto filter) where T : BaseOrder
     {
-        if (filter == null) return Task.FromResult(query);
+        if (filter == null) return query;
 
         if (!string.IsNullOrWhiteSpace(filter.Ids))
         {
@@ -82,7 +87,36 @@ public class OrderHelper(IRepository<EmailLog> emailLogRepository, IRepository<W
         if (filter.HasClientInvoice is BinaryEnum.Yes) query = query.Where(o => o.InvoiceLinks.Any(l => l.Invoice.ClientSource.IsOur));
         if (filter.HasClientInvoice is BinaryEnum.No) query = query.Where(o => !o.InvoiceLinks.Any(l => l.Invoice.ClientSource.IsOur));
 
-        return Task.FromResult(query);
+        return query;
+    }
+
+    /// <summary>
+    /// While the order is not closed, each of its rides with no carrier takes the carrier, vehicle and driver of the order's
+    /// ride template on the ride's route unit (the template is the calendar its rides are made from).
+    /// </summary>
+    public async Task ConnectCalendarsToAgents(BaseOrder order, Models.PipelineStatus status)
+    {
+        if (status?.IsEnd == true) return;
+        var templates = await rideTemplateRepository.Query()
+            .Where(t => t.ConstOrder.Id == order.Id && t.Producer != null && t.RouteUnit != null).ToListAsync();
+        foreach (var ride in order.Producers.Where(r => r.Producer == null && r.RouteUnit != null))
+        {
+            var template = templates.FirstOrDefault(t => t.RouteUnit.Id == ride.RouteUnit.Id);
+            if (template == null) continue;
+            ride.Producer = template.Producer;
+            ride.Vehicle ??= template.Vehicle;
+            ride.Driver ??= template.Driver;
+            await rideRepository.UpdateAsync(ride);
+        }
+    }
+
+    /// <summary> Tells in Slack each employee made responsible for the order, and each who no longer is. </summary>
+    public async Task EmpenedOrderResponsibles(List<Employee> oldResponsibles, List<Employee> newResponsibles, BaseOrder order)
+    {
+        foreach (var employee in newResponsibles.Where(e => oldResponsibles.All(o => o.Id != e.Id)))
+            await slackApiService.SendMessageAsync($"@{employee.SlackLogin} вы назначены ответственным по заказу №{order.Id}");
+        foreach (var employee in oldResponsibles.Where(e => newResponsibles.All(n => n.Id != e.Id)))
+            await slackApiService.SendMessageAsync($"@{employee.SlackLogin} вы больше не ответственный по заказу №{order.Id}");
     }
 
     public async Task<List<OrderForGridDto>> GenerateOrderGridDtos(IQueryable<Order> orders, OrderFilterDto filter, List<Profit> profits, List<int> ids)

@@ -55,7 +55,7 @@ public class OrderRepositoryHelper(ISession session, IValidator<Order> orderVali
     /// </summary>
     public async Task<string> DeleteOrder(int id)
     {
-        var order = await session.GetAsync<Order>(id);
+        var order = await session.GetAsync<BaseOrder>(id);
         if (order == null)
             return "Заказ не найден.";
 
@@ -67,6 +67,10 @@ public class OrderRepositoryHelper(ISession session, IValidator<Order> orderVali
         await session.Query<ContractAttachment>().Where(x => x.Order.Id == id).DeleteAsync();
         await session.Query<ModificationRequest>().Where(x => x.Order.Id == id).DeleteAsync();
         await session.Query<OrderProducerNdsRate>().Where(x => x.Order.Id == id).DeleteAsync();
+        // A regular order's ride templates go with it.
+        var templateIds = await session.Query<ConstOrderRideTemplate>().Where(x => x.ConstOrder.Id == id).Select(x => x.Id).ToListAsync();
+        await session.Query<ConstOrderRideTemplateFrequency>().Where(x => templateIds.Contains(x.Template.Id)).DeleteAsync();
+        await session.Query<ConstOrderRideTemplate>().Where(x => x.ConstOrder.Id == id).DeleteAsync();
 
         foreach (var deal in await session.Query<BaseDeal>().Where(x => x.Order.Id == id).ToListAsync()) deal.Order = null;
         foreach (var e in await session.Query<CrmBaseEvent>().Where(x => x.BoundOrder.Id == id).ToListAsync()) e.BoundOrder = null;
@@ -77,7 +81,7 @@ public class OrderRepositoryHelper(ISession session, IValidator<Order> orderVali
         await session.FlushAsync();
 
         order.Producers.Clear();
-        order.Rides.Clear();
+        (order as Order)?.Rides.Clear();
         order.Debts.Clear();
         await session.DeleteAsync(order);
         await session.FlushAsync();

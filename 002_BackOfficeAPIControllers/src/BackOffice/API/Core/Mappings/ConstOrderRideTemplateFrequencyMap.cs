@@ -7,6 +7,8 @@ public class ConstOrderRideTemplateFrequencyMap : BaseMap<ConstOrderRideTemplate
     public ConstOrderRideTemplateFrequencyMap() : base("const_order_ride_template_frequency")
     {
         ManyToOne(x => x.Template);
+        // The same column as Template.
+        Property(x => x.ConstOrderRideTemplateId, m => { m.Column("template_id"); m.Insert(false); m.Update(false); });
         ManyToOne(x => x.Frequency);
     }
 }

@@ -12,6 +12,7 @@ public class RouteConnectionRouteMap : BaseMap<RouteConnectionRoute>
         Property(x => x.Number);
         ManyToOne(x => x.RouteUnit);
         ManyToOne(x => x.Template);
+        ReadOnlyProperty(x => x.TemplateId);
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
         Property(x => x.CreatedOn);

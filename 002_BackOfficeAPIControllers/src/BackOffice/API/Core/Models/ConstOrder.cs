@@ -25,4 +25,47 @@ public class ConstOrder : BaseOrder
 
     /// <summary> The order the regular order's rows are kept under in the order journal. </summary>
     public virtual Order Order { get; set; }
+
+    /// <summary> The card's terms: the last indication, the weekdays and weekends added, the rides' difference, the contract's term in months. </summary>
+    public virtual int LastIndication { get; set; }
+
+    public virtual int AddWeekdays { get; set; }
+
+    public virtual int AddWeekends { get; set; }
+
+    public virtual int DifferenceRide { get; set; }
+
+    public virtual int ContractTerm { get; set; }
+
+    public virtual bool HideUnactiveProducers { get; set; }
+
+    /// <summary> Заказ сверен. </summary>
+    public virtual bool OrderVerified { get; set; }
+
+    /// <summary> The employees responsible for the order besides its sales manager. </summary>
+    public virtual IList<OrderResponsible> OrderResponsibles { get; set; } = new List<OrderResponsible>();
+
+    /// <summary> The order's number as the journal shows it: its id (a formula column, so queries can read it). </summary>
+    public virtual string Number { get; set; }
+
+    public virtual DateTime CreationDate => CreatedOn;
+
+    public virtual TransportWayType TransportWayType => WayType;
+
+    /// <summary> The invoices linked to the order (each link's Bill). </summary>
+    public virtual IEnumerable<OrderInvoice> Bills => InvoiceLinks.Where(l => l.Invoice != null);
+
+    /// <summary> The client's requisites the order is invoiced to: one link per recipient of the invoices we issued. </summary>
+    public virtual IEnumerable<OrderInvoice> ClientRequisites => InvoiceLinks
+        .Where(l => l.Invoice?.ClientSource?.IsOur == true && l.Invoice.ClientRecipient != null)
+        .GroupBy(l => l.Invoice.ClientRecipient.Id).Select(g => g.First());
+
+    /// <summary>
+    /// The order's money per invoice link: what we invoiced, without its VAT, is revenue; what its carriers invoiced us is the
+    /// transport cost, with and without its VAT.
+    /// </summary>
+    public virtual IEnumerable<OrderProfit> Profits => InvoiceLinks.Select(l => OrderProfit.Of(l, Producers));
+
+    /// <summary> The actual profit as the card shows it (counted on reading, not kept). </summary>
+    public virtual decimal ProfitWithTaxType { get; set; }
 }

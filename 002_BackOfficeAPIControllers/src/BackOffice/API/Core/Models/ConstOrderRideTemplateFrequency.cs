@@ -7,5 +7,7 @@ public class ConstOrderRideTemplateFrequency : BaseModel
 {
     public virtual ConstOrderRideTemplate Template { get; set; }
 
+    public virtual int? ConstOrderRideTemplateId { get; set; }
+
     public virtual FrequencyOfRoute Frequency { get; set; }
 }

@@ -116,6 +116,9 @@ public class Employee : BaseModel
 
     public virtual Department Dept { get; set; }
 
+    /// <summary> The employee's department as the regular orders' lists name it. </summary>
+    public virtual Department Unit => Dept;
+
     public virtual int? DepartmentId { get; set; }
 
     public virtual PipelineStatus PipelineStatus { get; set; }
@@ -181,6 +184,9 @@ public class Employee : BaseModel
     /// "Initials (login)", as the ticket logs name an employee.
     /// </summary>
     public virtual string NameWithLogin => $"{Initials} ({Login})";
+
+    /// <summary> The employee's full name. </summary>
+    public virtual string GetFullname() => Name;
 
     /// <summary>
     /// Address of the employee's card, which the grids show under the initials.

@@ -77,6 +77,9 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual string ExtraName { get; set; }
 
+    /// <summary> The invoice's own number (Number) as the regular orders' journal names it beside the issuer's. </summary>
+    public virtual string OurNumber => Number;
+
     public virtual Contract Contract { get; set; }
 
     public virtual int? ContractId { get; set; }

@@ -26,4 +26,10 @@ public class OrderInvoice : BaseModel
     public virtual Employee CreatedBy { get; set; }
 
     public virtual DateTime? CreatedOn { get; set; }
+
+    /// <summary> The linked invoice as the regular orders' journal names it. </summary>
+    public virtual Invoice Bill => Invoice;
+
+    /// <summary> The recipient of the linked invoice (the client's requisites it is issued to). </summary>
+    public virtual Client ClientRequisites => Invoice?.ClientRecipient;
 }

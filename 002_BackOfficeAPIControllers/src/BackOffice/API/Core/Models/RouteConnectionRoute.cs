@@ -18,6 +18,8 @@ public class RouteConnectionRoute : BaseModel
     /// </summary>
     public virtual ConstOrderRideTemplate Template { get; set; }
 
+    public virtual int? TemplateId { get; set; }
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }

@@ -9,6 +9,9 @@ public class TransportWayType : BaseReferenceModel
 {
     public virtual OrderType OrderType { get; set; }
 
+    /// <summary> The kind's name as the regular orders' journal shows it. </summary>
+    public virtual string Description => Name;
+
     public virtual double MarketingPercent { get; set; }
 
     public virtual int AverageSiteConversion { get; set; }

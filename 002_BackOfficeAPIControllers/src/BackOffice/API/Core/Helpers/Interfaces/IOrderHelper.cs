@@ -31,4 +31,10 @@ public interface IOrderHelper
 
     /// <summary> The letters sent about the order, newest first. </summary>
     Task<List<EmailLogDto>> GetEmailLogs(int orderId);
+
+    /// <summary> The order's rides with no carrier take the carrier of the order's ride template on their route unit (not once the order is closed). </summary>
+    Task ConnectCalendarsToAgents(BaseOrder order, Models.PipelineStatus status);
+
+    /// <summary> Tells the employees made responsible for the order, and those who no longer are. </summary>
+    Task EmpenedOrderResponsibles(List<Employee> oldResponsibles, List<Employee> newResponsibles, BaseOrder order);
 }

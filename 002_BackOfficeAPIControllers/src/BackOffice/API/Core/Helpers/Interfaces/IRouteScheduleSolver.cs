@@ -21,6 +21,18 @@ public interface IRouteScheduleSolver
     /// <summary>
     /// The empty runs between the route units of one group, in their order.
     /// </summary>
+    /// <summary>
+    /// The schedule of the report's templates: the route units grouped into vehicles' days (after the given groups, when any).
+    /// </summary>
+    List<RouteBag> Solve(List<BaseRouteUnit> routeUnits, List<ConstOrderRideTemplate> templates, ConstOrderRideTemplateReportFilterDto filter,
+        List<ConstOrderRideTemplateReportDto> reportRows, List<TransportCategory> transportCategories, decimal? averageFuelCost, double? cityFuelFareCoeff,
+        List<List<BaseRouteUnit>> existingBags = null) =>
+        Solve(routeUnits, templates, filter, reportRows, transportCategories, averageFuelCost, (float?)cityFuelFareCoeff, existingBags, null);
+
+    /// <summary> The template of the route unit among the given ones. </summary>
+    ConstOrderRideTemplate GetTemplateByRouteUnit(BaseRouteUnit routeUnit, List<ConstOrderRideTemplate> templates) =>
+        templates.FirstOrDefault(t => t.RouteUnit != null && t.RouteUnit.Id == routeUnit.Id);
+
     RouteDistances CalculateDistances(List<BaseRouteUnit> routeUnits, RouteScheduleParamsDto scheduleParams);
 
     /// <summary>

@@ -30,4 +30,11 @@ public interface IValidator<T> where T : BaseModel
     /// Reloads the data the checks compare with, after a record was saved.
     /// </summary>
     Task UpdateCache();
+
+    /// <summary>
+    /// Checks what a card sends to update a record: the record itself when it is one; a validator with rules of its own for the
+    /// card's data declares them.
+    /// </summary>
+    Task<(bool isValid, string message)> ValidateOnUpdateAsync(object dto) =>
+        dto is T model ? ValidateAsync(model) : Task.FromResult((true, (string)null));
 }
