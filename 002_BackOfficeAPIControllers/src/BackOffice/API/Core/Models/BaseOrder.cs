@@ -98,7 +98,7 @@ public class BaseOrder : BaseModel, IHasPipeline
     public virtual decimal PlanProfit => PlanRevenue - PlanConsumption;
 
     /// <summary>
-    /// The actual profit counted for a screen (the order bonuses' journal): not stored.
+    /// The actual profit counted for a screen (the order bonuses' journal, a const order's card): not stored.
     /// </summary>
     public virtual decimal? ProfitWithTaxType { get; set; }
 }
