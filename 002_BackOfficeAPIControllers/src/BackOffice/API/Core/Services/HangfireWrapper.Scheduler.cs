@@ -243,8 +243,7 @@ public partial class HangfireWrapper
     public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "the recruitment funnel metrics are not written");
     public Task UpdateKnowledgeBaseDocumentStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateKnowledgeBaseDocumentStatuses), "no file names the status a document due for update takes");
     public Task CreateQuickTicketsForTaxiLeads(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTaxiLeads), "a quick ticket type holds no condition that makes one for a taxi lead");
-    public Task SendHirePlanPlanNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHirePlanPlanNotifications), "HirePlanHoldingPost records are not written");
-    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "HirePlanHoldingPost records are not written");
+    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "no file says what this notification of the hire plans tells, or whom");
     public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page description holds no status");
     public Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingPostStatisticBonusCalvirel), "no record holds how a post statistic's bonus is counted");
     public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "a quick ticket type holds no condition that makes one for a client");
@@ -705,6 +704,30 @@ public partial class HangfireWrapper
             ScheduleType.Year => day.Month == schedule.EveryYearInterval.Month && day.Day == schedule.EveryYearInterval.Day,
             _ => false
         };
+    }
+
+    /// <summary>
+    /// Tells in Slack each recruiter responsible for an application for recruitment of its hire plans whose period covers
+    /// today: the post, the period, how many are to be recruited and how many are hired.
+    /// </summary>
+    public async Task SendHirePlanPlanNotifications(CancellationToken cancellationToken)
+    {
+        var today = DateOnly.FromDateTime(DateTime.UtcNow);
+        var plans = await services.GetRequiredService<IRepository<HirePlanHoldingPost>>().Query()
+            .Where(p => (p.DateFrom == null || p.DateFrom <= today) && (p.DateTo == null || p.DateTo >= today)
+                        && p.ApplicationForRecruitment.Responsible != null)
+            .Select(p => new
+            {
+                p.ApplicationForRecruitment.Responsible.SlackLogin, Post = p.ApplicationForRecruitment.VacantHoldingPost.Name,
+                p.DateFrom, p.DateTo, p.NumberOfRecruitment, p.NumberOfRecruitmentHired
+            })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var recruiter in plans.GroupBy(p => p.SlackLogin))
+        {
+            var lines = recruiter.Select(p => $"{p.Post} ({p.DateFrom:dd.MM.yyyy} – {p.DateTo:dd.MM.yyyy}): план {p.NumberOfRecruitment}, нанято {p.NumberOfRecruitmentHired}");
+            await slack.SendMessageAsync($"@{recruiter.Key} План найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
+        }
     }
 
     private ILogger Log() => services.GetRequiredService<ILoggerFactory>().CreateLogger<HangfireWrapper>();
