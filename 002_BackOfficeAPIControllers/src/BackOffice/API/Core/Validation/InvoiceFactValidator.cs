@@ -3,17 +3,9 @@ using BackOffice.API.Core.Models;
 namespace BackOffice.API.Core.Validation;
 
 /// <summary>
-/// An invoice-fact names its date and both sides with their legal entities, as an act does.
+/// An InvoiceFact is checked as any invoice-fact (BaseInvoiceFactValidator).
 /// </summary>
 public class InvoiceFactValidator : BaseValidator<InvoiceFact>
 {
-    public override Task<(bool isValid, string message)> ValidateAsync(InvoiceFact model)
-    {
-        if (model.DocDate == default) return Task.FromResult((false, "Укажите дату счета-фактуры"));
-        if (model.ClientSource == null) return Task.FromResult((false, "Выберите источник счета-фактуры"));
-        if (model.SourceLegalEntity == null) return Task.FromResult((false, "Выберите юридическое лицо источника счета-фактуры"));
-        if (model.ClientRecipient == null) return Task.FromResult((false, "Выберите получателя счета-фактуры"));
-        if (model.RecipientLegalEntity == null) return Task.FromResult((false, "Выберите юридическое лицо получателя счета-фактуры"));
-        return Task.FromResult((true, (string)null));
-    }
+    public override Task<(bool isValid, string message)> ValidateAsync(InvoiceFact model) => new BaseInvoiceFactValidator().ValidateAsync(model);
 }
