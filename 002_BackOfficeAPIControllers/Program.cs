@@ -45,6 +45,7 @@ foreach (var type in typeof(BaseModel).Assembly.GetTypes().Where(t => t is { IsC
     foreach (var contract in type.GetInterfaces())
         services.TryAddScoped(contract, type);
 services.Configure<ObmenoCloudConfig>(builder.Configuration.GetSection("ObmenoCloudConfig"));
+services.Configure<BackOffice.API.Core.Config.SlackConfig>(builder.Configuration.GetSection("Slack"));
 services.AddScoped<IObmenoCloudFileStorageService, ObmenoCloudFileStorageService>();
 // The file routes take a file's content type from its extension.
 services.TryAddSingleton<Microsoft.AspNetCore.StaticFiles.IContentTypeProvider, Microsoft.AspNetCore.StaticFiles.FileExtensionContentTypeProvider>();

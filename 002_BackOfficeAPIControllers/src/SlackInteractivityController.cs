@@ -7,7 +7,6 @@ using BackOffice.API.Core.Models.NotMapped.Slack;
 using BackOffice.API.Core.Services;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.Code;
-using Common.Code.TransportManagment;
 using Common.Enums;
 using Hangfire;
 using CALVIREL.Common.Extensions;
@@ -147,7 +146,7 @@ namespace BackOffice.API.Controllers
             }
 
             var remindersQuery = _reminderRepository.Query()
-            .Where(c => c.Employees.Any(t => t.Id == employee.Id) && c.Enabled && c.Active)
+            .Where(c => c.Employees.Any(t => t.Id == employee.Id) && c.Enabled != null && c.Active)
             .Select(c => new Reminder { Id = c.Id, Name = c.Name });
 
             var reminders = await remindersQuery.ToListAsync(cancellationToken);

@@ -567,4 +567,177 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var listed = (await ApiFactory.Data(await client.GetAsync("api/SlackChannel/ForList"))).AsArray().Single(c => c!["name"]!.GetValue<string>() == name)!;
         Assert.StartsWith("C", listed["channelId"]!.GetValue<string>());
     }
+
+    /// <summary>
+    /// Posts Slack's interactivity payload (its form field "payload") to the webhook, with no token, as Slack does.
+    /// </summary>
+    private Task<HttpResponseMessage> Slack(string route, Dictionary<string, string> form) =>
+        factory.CreateClient().PostAsync($"api/SlackInteractivity/{route}", new FormUrlEncodedContent(form));
+
+    private Task<HttpResponseMessage> SlackPayload(object payload) =>
+        Slack("AnswerFromSlack", new() { ["payload"] = System.Text.Json.JsonSerializer.Serialize(payload) });
+
+    /// <summary>
+    /// An employee known in Slack by the login, named "Петров Пётр Петрович".
+    /// </summary>
+    private async Task<Employee> SlackEmployee(string slackLogin)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var employee = new Employee { Login = slackLogin, SlackLogin = slackLogin, Client = new Client { Name = "Петров Пётр Петрович" } };
+        session.Save(employee.Client);
+        session.Save(employee);
+        await session.Commit();
+        return employee;
+    }
+
+    /// <summary>
+    /// The messages posted to the Slack URL (the reply goes out in the background), once there are as many as expected.
+    /// </summary>
+    private static async Task<List<JsonNode>> SlackReplies(string url, int count = 1)
+    {
+        var workspace = new SlackAPI.SlackTaskClient();
+        for (var i = 0; i < 50 && workspace.GetReplies(url).Count < count; i++)
+            await Task.Delay(100);
+        return workspace.GetReplies(url).Select(r => JsonNode.Parse(r)!).ToList();
+    }
+
+    [Fact]
+    public async Task SlackInteractivity_OffersTheEmployeesActiveRemindersAndKeepsTheAnswer()
+    {
+        await Insert("insert into activity (id, name) values (1, 'Да'), (3, 'Отключено') on conflict do nothing");
+        var employee = await SlackEmployee("U2801");
+        var channel = new SlackChannel { Name = "otchety", ChannelId = "C2801" };
+        var active = new Reminder { Name = "Сдать отчёт", Enabled = new ActivityModel { Id = 1 }, SlackChannel = channel, Employees = { employee } };
+        var disabled = new Reminder { Name = "Старое", Enabled = new ActivityModel { Id = 3 }, Employees = { employee } };
+        await factory.Seed(channel, active, disabled, new Reminder { Name = "Чужое", Enabled = new ActivityModel { Id = 1 } });
+
+        Assert.True((await SlackPayload(new { user = new { id = "U404" }, trigger_id = "t2800", response_url = "slack/reply/2800" })).IsSuccessStatusCode);
+        var opened = await SlackPayload(new
+        {
+            user = new { id = "U2801" }, trigger_id = "t2801", response_url = "slack/reply/2801",
+            original_message = new { text = Uri.EscapeDataString($"Напомню: /EditReminder/{active.Id}"), ts = "1.1" }
+        });
+
+        Assert.True(opened.IsSuccessStatusCode);
+        Assert.Equal("Не найден сотрудник с логином U404", Assert.Single(await SlackReplies("slack/reply/2800"))["text"]!.GetValue<string>());
+        var view = Assert.Single(new SlackAPI.SlackTaskClient().GetViews("t2801"));
+        var select = (SlackAPI.StaticSelectElement)view.blocks.OfType<SlackAPI.InputBlock>().Single(b => b.block_id == "reminder_block").element!;
+        Assert.Equal(("Сдать отчёт", $"{active.Id}"), (Assert.Single(select.options).text.text, select.initial_option!.value));
+
+        var answered = await SlackPayload(new
+        {
+            user = new { id = "U2801" },
+            view = new { state = new { values = new
+            {
+                answer_block = new { answerOnReminder = new { value = "Отчёт сдан" } },
+                reminder_block = new { reminderId = new { selected_option = new { value = $"{active.Id}" } } }
+            } } }
+        });
+
+        Assert.True(answered.IsSuccessStatusCode);
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var answer = await check.Query<AnswerFromReminder>().SingleAsync(a => a.Reminder.Id == active.Id);
+        Assert.Equal(("Отчёт сдан", employee.Id, channel.Id), (answer.Answer, answer.AnswerBy.Id, answer.SlackChannel.Id));
+    }
+
+    [Fact]
+    public async Task SlackInteractivity_IncidentCommandOffersActiveAreasAndItsModalRaisesAForecastIncident()
+    {
+        await SlackEmployee("U2802");
+        var area = new IncidentRouting { Name = "Карточки", Activity = true };
+        var earlier = new IncidentTicket { Name = "Карточки", IncidentRouting = area };
+        var later = new IncidentTicket { Name = "Карточки", IncidentRouting = area };
+        await factory.Seed(area, new IncidentRouting { Name = "Склад" }, earlier, later,
+            new TicketCost { Ticket = earlier, Cost = 20 }, new TicketCost { Ticket = earlier, Cost = 10 }, new TicketCost { Ticket = later, Cost = 90 });
+
+        var unknown = await Slack("IncidentFromSlack", new() { ["command"] = "/bug", ["response_url"] = "slack/reply/2802" });
+        var command = await Slack("IncidentFromSlack", new() { ["command"] = "/Incident", ["trigger_id"] = "t2802", ["response_url"] = "slack/reply/2803" });
+
+        Assert.True(unknown.IsSuccessStatusCode && command.IsSuccessStatusCode);
+        Assert.Equal("Не распознана команда", Assert.Single(await SlackReplies("slack/reply/2802"))["text"]!.GetValue<string>());
+        var view = Assert.Single(new SlackAPI.SlackTaskClient().GetViews("t2802"));
+        var areas = (SlackAPI.StaticSelectElement)view.blocks.OfType<SlackAPI.InputBlock>().Single(b => b.block_id == "typeOfProblem").element!;
+        Assert.Equal($"{area.Id}", Assert.Single(areas.options).value);
+
+        var raised = await SlackPayload(new
+        {
+            user = new { id = "U2802" },
+            view = new { state = new { values = new
+            {
+                typeOfProblem = new { typeOfProblem = new { selected_option = new { value = $"{area.Id}" } } },
+                explainForProblem = new { problemDescription = new { value = "Не открывается карточка" } },
+                screenshotLink = new { screenshotLinkInput = new { value = "shot.png" } },
+                pageLink = new { pageLinkInput = new { value = "/Client/Card/1" } }
+            } } }
+        });
+
+        Assert.True(raised.IsSuccessStatusCode);
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var incident = await check.Query<IncidentTicket>()
+            .SingleAsync(t => t.IncidentRouting.Id == area.Id && t.Id != earlier.Id && t.Id != later.Id);
+        Assert.Equal(("Карточки", area.Id, "Петров П. П."), (incident.Name, incident.IncidentRouting.Id, incident.Initiator.Initials));
+        Assert.StartsWith("Не открывается карточка<br/><a href=shot.png>", incident.Description);
+        // The earlier incidents of the area took 30 and 90 minutes.
+        Assert.Equal((TimeSpan.FromMinutes(60), TimeSpan.FromMinutes(60)), (incident.ContractorForecastCosts, incident.ForecastUntilEndTicketCosts));
+        Assert.Equal("Инцидент создан ботом", Assert.Single(incident.Comments).Text);
+        var announced = Assert.Single(await SlackReplies("http://127.0.0.1/slack/tech-support"));
+        Assert.Equal("Инцидент успешно создан. Автор: Петров П. П.", announced["text"]!.GetValue<string>());
+        Assert.EndsWith(incident.EntityUrl, announced["attachments"]![0]!["title_link"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task SlackInteractivity_IgnoresAVehiclesDeviationsForTheSetMinutesUntilTheJobClearsIt()
+    {
+        await SlackEmployee("U2803");
+        var vehicle = new TransportVehicle();
+        await factory.Seed(vehicle);
+        object Pressed() => new
+        {
+            user = new { id = "U2803" }, response_url = "slack/reply/2804", original_message = new { ts = "1700000000.1" },
+            actions = new[] { new { action_id = "deviation_ignore_button", value = $"{vehicle.Id}" } }
+        };
+
+        var unset = await SlackPayload(Pressed());
+        await Insert("insert into types_of_different_business_indicators (id, name, indicator) values (3, 'Минут игнорирования отклонений', 60)");
+        var ignored = await SlackPayload(Pressed());
+
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, unset.StatusCode);
+        Assert.True(ignored.IsSuccessStatusCode);
+        var reply = Assert.Single(await SlackReplies("slack/reply/2804"));
+        Assert.Equal(("Сотрудник Петров П. П. включил игнорирование отклонений от маршрута данного транспорта на 60 минут.", "1700000000.1"),
+            (reply["text"]!.GetValue<string>(), reply["thread_ts"]!.GetValue<string>()));
+        async Task<bool> Ignoring() => await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<TransportVehicle>()
+            .Where(v => v.Id == vehicle.Id).Select(v => v.IgnoreDeviation).SingleAsync();
+        Assert.True(await Ignoring());
+        using (var scope = factory.Services.CreateScope())
+            await new BackOffice.API.Core.Services.HangfireWrapper(scope.ServiceProvider).ClearVehicleDeviationIgnore(vehicle.Id, default);
+        Assert.False(await Ignoring());
+    }
+
+    [Fact]
+    public async Task SlackInteractivity_ButtonsCommentTheInterviewAndTakeTheFailureIntoWork()
+    {
+        var employee = await SlackEmployee("U2804");
+        var conference = new Conference { Theme = "Собеседование" };
+        var failure = new TransportFailure { Description = "Не заводится" };
+        var inspection = new TransportInspection { TransportFailure = failure };
+        await factory.Seed(conference, failure, inspection);
+        Task<HttpResponseMessage> Press(string action, int id) => SlackPayload(new
+        {
+            user = new { id = "U2804" }, response_url = "slack/reply/2805", original_message = new { ts = "1.2" },
+            actions = new[] { new { action_id = action, value = $"{id}" } }
+        });
+
+        Assert.True((await Press("conference_started_interview_action_button", conference.Id)).IsSuccessStatusCode);
+        Assert.True((await Press("accept_failure_button", inspection.Id)).IsSuccessStatusCode);
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, (await Press("accept_failure_button", inspection.Id + 1000)).StatusCode);
+
+        var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var comment = await check.Query<EntityComment>().SingleAsync(c => c.EntityId == conference.Id && c.EntityType == Common.Enums.EntityType.Conference);
+        Assert.Equal(("Назначение собеседования подтверждено", employee.Id), (comment.Comment, comment.CreatedBy.Id));
+        var taken = await check.Query<TransportInspection>().SingleAsync(i => i.Id == inspection.Id);
+        Assert.Equal((employee.Id, employee.Id), (taken.RequestAcceptedBy.Id, taken.TransportFailure.SlackRequestAcceptedBy.Id));
+        Assert.Equal(new[] { "Сотрудник Петров П. П. проинформирован о назначении собеседования", "Сотрудник Петров П. П. взял задачу в работу" },
+            (await SlackReplies("slack/reply/2805", 2)).Select(r => r["text"]!.GetValue<string>()));
+    }
 }

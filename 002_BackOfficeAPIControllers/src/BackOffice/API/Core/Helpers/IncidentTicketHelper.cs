@@ -7,12 +7,14 @@ using BackOffice.API.Core.Services.Interfaces;
 using CALVIREL.Common.Extensions;
 using Common.DTO;
 using Common.Enums;
+using NHibernate.Linq;
 using Utils.Kendo;
 
 namespace BackOffice.API.Core.Helpers;
 
 public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepository, IPipelineStatusHelper pipelineStatusHelper,
-    IRepository<IncidentRouting> incidentRoutingRepository, ITicketHelper ticketHelper, IEmployeeService employeeService, IMapper mapper) : IIncidentTicketHelper
+    IRepository<IncidentRouting> incidentRoutingRepository, ITicketHelper ticketHelper, IEmployeeService employeeService, IMapper mapper,
+    IRepository<TicketCost> ticketCostRepository) : IIncidentTicketHelper
 {
     /// <summary>
     /// An incident needs a name, and (unless it is a quick one) an end date no earlier than its creation; a new one starts
@@ -49,6 +51,49 @@ public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepo
         var employee = await employeeService.GetCurrentAsync();
         ticket = (IncidentTicket)await ticketHelper.Update(newTicket, ticket, dto, old, employee);
         return (new List<IncidentTicket> { ticket }, null);
+    }
+
+    /// <summary>
+    /// A new incident named after its area, started now by its author (initiator and creator), its description followed by
+    /// the links given, in the incidents' initial status.
+    /// </summary>
+    public async Task<IncidentTicket> CreateIncident(Employee author, string name, string description, string screenshotLink, string pageLink,
+        IncidentRouting incidentRouting)
+    {
+        var ticket = new IncidentTicket
+        {
+            Name = name,
+            Description = string.Join("<br/>", new[] { description, screenshotLink, pageLink }.Where(s => !string.IsNullOrWhiteSpace(s))),
+            Initiator = author,
+            CreatedBy = author,
+            IncidentRouting = incidentRouting,
+            PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.IncidentTicket)
+        };
+        ticket.DtStart = ticket.CreatedOn;
+        await incidentTicketRepository.SaveAsync(ticket);
+        return ticket;
+    }
+
+    /// <summary>
+    /// The contractor's forecast is the average time spent on the earlier incidents of the same area that have costs, and
+    /// all of it is still ahead (nothing is changed when there are none).
+    /// </summary>
+    public async Task SetForecastCosts(IncidentTicket ticket)
+    {
+        if (ticket?.IncidentRouting == null) return;
+
+        var earlier = incidentTicketRepository.Query()
+            .Where(t => t.IncidentRouting.Id == ticket.IncidentRouting.Id && t.Id != ticket.Id)
+            .Select(t => t.Id);
+        var totals = await ticketCostRepository.Query()
+            .Where(c => earlier.Contains(c.Ticket.Id))
+            .GroupBy(c => c.Ticket.Id)
+            .Select(g => g.Sum(c => c.Cost))
+            .ToListAsync();
+        if (totals.Count == 0) return;
+
+        ticket.ContractorForecastCosts = TimeSpan.FromMinutes(totals.Average());
+        ticket.ForecastUntilEndTicketCosts = ticket.ContractorForecastCosts - TimeSpan.FromMinutes(ticket.TotalCosts);
     }
 
     /// <summary>

@@ -14,6 +14,7 @@ public class ReminderMap : BaseReferenceMap<Reminder>
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.Enabled);
         ReadOnlyProperty(x => x.EnabledId);
+        Property(x => x.Active, m => m.Formula($"(coalesce(enabled_id, 0) = {(int)Common.Enums.ActivityEnum.Yes})"));
         Set(x => x.TicketProjects, c =>
         {
             c.Table("reminder_ticket_project");

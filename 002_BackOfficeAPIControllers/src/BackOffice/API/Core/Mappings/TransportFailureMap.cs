@@ -9,5 +9,7 @@ public class TransportFailureMap : BaseMap<TransportFailure>
         ManyToOne(x => x.TransportVehicle);
         ReadOnlyProperty(x => x.TransportVehicleId);
         Property(x => x.Description);
+        ManyToOne(x => x.SlackRequestAcceptedBy);
+        ReadOnlyProperty(x => x.SlackRequestAcceptedById);
     }
 }

@@ -23,6 +23,8 @@ public class TransportInspectionMap : BaseMap<TransportInspection>
         Property(x => x.Comment);
         ManyToOne(x => x.TransportFailure);
         ReadOnlyProperty(x => x.TransportFailureId);
+        ManyToOne(x => x.RequestAcceptedBy);
+        ReadOnlyProperty(x => x.RequestAcceptedById);
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
         ManyToOne(x => x.Creator);

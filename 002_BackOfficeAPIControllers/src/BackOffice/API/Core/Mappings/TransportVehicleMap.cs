@@ -88,6 +88,7 @@ public class TransportVehicleMap : BaseMap<TransportVehicle>
         Property(x => x.IsClientSupplier, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.IsManuallyCreated, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.ReportDeviation, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        Property(x => x.IgnoreDeviation, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.SynchronizedInYgibdd, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.PurchaseDate);
         Property(x => x.VehicleCertificateDate);

@@ -5,7 +5,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Кандидат: a person recruited for a vacant post (Name is the full name).
 /// </summary>
-public class Candidate : BaseReferenceModel
+public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntityType
 {
     public virtual string PersonName { get; set; }
 

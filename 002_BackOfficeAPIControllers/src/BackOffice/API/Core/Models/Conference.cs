@@ -6,7 +6,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Конференция: a planned call (a planning meeting, an interview with a candidate ...) with its participants.
 /// </summary>
-public class Conference : BaseModel
+public class Conference : BaseModel, global::Common.Interfaces.IHasEntityType
 {
     public virtual string Theme { get; set; }
 

@@ -27,7 +27,7 @@ public class EntityComment : BaseModel
 
     private BaseModel _entity;
 
-    /// <summary> Setting the commented entity records its id. </summary>
+    /// <summary> Setting the commented entity records its id (and its type, where the entity tells it). </summary>
     public virtual BaseModel Entity
     {
         get => _entity;
@@ -36,6 +36,8 @@ public class EntityComment : BaseModel
             _entity = value;
             if (value != null)
                 EntityId = value.Id;
+            if (value is global::Common.Interfaces.IHasEntityType typed)
+                EntityType = typed.EntityType;
         }
     }
 

@@ -20,6 +20,11 @@ public class Reminder : BaseReferenceModel
 
     public virtual int? EnabledId { get; set; }
 
+    /// <summary>
+    /// Whether the reminder is in force: its activity row is "Да" (read from the row, not stored).
+    /// </summary>
+    public virtual bool Active { get; set; }
+
     public virtual ICollection<TicketProject> TicketProjects { get; set; } = new HashSet<TicketProject>();
 
     public virtual PipelineStatus PipelineStatus { get; set; }

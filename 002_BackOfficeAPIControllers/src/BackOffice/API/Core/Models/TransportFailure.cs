@@ -15,4 +15,11 @@ public class TransportFailure : BaseModel
     /// Проблема: what is wrong with the vehicle.
     /// </summary>
     public virtual string Description { get; set; }
+
+    /// <summary>
+    /// Who took the failure into work from its Slack message.
+    /// </summary>
+    public virtual Employee SlackRequestAcceptedBy { get; set; }
+
+    public virtual int? SlackRequestAcceptedById { get; set; }
 }

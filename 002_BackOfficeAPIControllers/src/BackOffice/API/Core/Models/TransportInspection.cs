@@ -53,6 +53,13 @@ public class TransportInspection : BaseModel
 
     public virtual int? TransportFailureId { get; set; }
 
+    /// <summary>
+    /// Who took the inspection's request into work (from Slack).
+    /// </summary>
+    public virtual Employee RequestAcceptedBy { get; set; }
+
+    public virtual int? RequestAcceptedById { get; set; }
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }

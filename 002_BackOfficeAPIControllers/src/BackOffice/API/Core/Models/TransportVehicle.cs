@@ -199,6 +199,11 @@ public class TransportVehicle : BaseModel
 
     public virtual bool ReportDeviation { get; set; }
 
+    /// <summary>
+    /// Its route deviations are ignored for a while (set from Slack, cleared by a job).
+    /// </summary>
+    public virtual bool IgnoreDeviation { get; set; }
+
     public virtual bool SynchronizedInYgibdd { get; set; }
 
     public virtual DateTime? PurchaseDate { get; set; }

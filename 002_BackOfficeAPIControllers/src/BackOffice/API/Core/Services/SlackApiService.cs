@@ -11,7 +11,8 @@ namespace BackOffice.API.Core.Services;
 
 /// <summary>
 /// Posts to the Slack incoming webhook of the "Slack:WebhookUrl" setting; without the setting the message is only logged.
-/// Channels (made, renamed, their purpose, members and messages) go through the SlackAPI stand-in's in-memory workspace.
+/// Channels (made, renamed, their purpose, members and messages), modals and replies to response URLs go through the SlackAPI
+/// stand-in's in-memory workspace.
 /// </summary>
 public class SlackApiService(IConfiguration configuration, ILogger<SlackApiService> logger) : ISlackApiService
 {
@@ -154,6 +155,21 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
                      + (string.IsNullOrEmpty(prevNote) ? string.Empty : $"\n> {prevNote}") + $"\n{note}";
         SendSlackMessageOnPipelineEntityChange(participantLogins, header, mergeRequestName, mergeRequestUrl);
     }
+
+    public async Task SendResponseToSlackAsync(string responseUrl, Models.NotMapped.Slack.SlackReply reply, CancellationToken cancellationToken = default)
+    {
+        var response = await Workspace.RespondAsync(responseUrl, System.Text.Json.JsonSerializer.Serialize(reply));
+        if (!response.ok)
+            logger.LogWarning("Slack refused the reply to {Url}: {Error}", responseUrl, response.error);
+    }
+
+    public Task<SlackAPI.Response> OpenModalAsync(string triggerId, SlackAPI.IBlock[] blocks, string title) =>
+        Workspace.OpenViewAsync(triggerId, new SlackAPI.View
+        {
+            title = new SlackAPI.Text { text = title },
+            submit = new SlackAPI.Text { text = "Отправить" },
+            blocks = blocks
+        });
 
     private static (bool, string) Result(SlackAPI.Response response) => (response.ok, response.error);
 

@@ -17,6 +17,17 @@ public interface IIncidentTicketHelper
     /// </summary>
     Task<(List<IncidentTicket>, string)> Put(IncidentTicketDto dto, bool quick, bool enableAutoDistribution);
 
+    /// <summary>
+    /// Raises an incident in the area from its author's words (what he saw, the screenshot's and the page's links).
+    /// </summary>
+    Task<IncidentTicket> CreateIncident(Employee author, string name, string description, string screenshotLink, string pageLink,
+        IncidentRouting incidentRouting);
+
+    /// <summary>
+    /// Forecasts the incident's costs from the earlier incidents of its area.
+    /// </summary>
+    Task SetForecastCosts(IncidentTicket ticket);
+
     IQueryable<IncidentTicket> GetFilteredQuery(IQueryable<IncidentTicket> query, IncidentTicketFilterDto filter);
 
     (Expression<Func<IncidentTicket, IncidentTicket>> selector, KendoSelectorData[] data) CreateSelector(string[] columns);

@@ -83,6 +83,17 @@ public interface ISlackApiService
     /// </summary>
     void SendMessageOnNewLead(BackOffice.API.Core.Models.Lead lead, string title, string channelId);
 
+    /// <summary>
+    /// Posts the reply to a Slack response URL or incoming webhook.
+    /// </summary>
+    Task SendResponseToSlackAsync(string responseUrl, BackOffice.API.Core.Models.NotMapped.Slack.SlackReply reply,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Opens a modal of the blocks under the title for the trigger of a user's action: ok, or Slack's error code.
+    /// </summary>
+    Task<SlackAPI.Response> OpenModalAsync(string triggerId, SlackAPI.IBlock[] blocks, string title);
+
     (bool, string) PostMessageToUser(List<BackOffice.API.Core.Models.Employee> employees, string title, string message,
         BackOffice.API.Core.Models.SlackChannel channel, string url);
 }
