@@ -256,7 +256,7 @@ public class SalaryDebtController : BaseController
                 InvoiceWillBePaid.ToPay,
                 InvoiceWillBePaid.Others
             ],
-            PayStatuses = YesNo.No,
+            PayStatuses = InvoicePayStatus.Unpaid,
             OnlyForAccounting = BinaryEnum.False,
             CoveredByOem = BinaryEnum.False
         };
@@ -499,7 +499,7 @@ public class SalaryDebtController : BaseController
                         .ToList()
                         .Sum(i => i.ClientPrice);
                 var sumIsCash = invoicesList
-                    .Where(w => w.PayType == InvoicePayType.Cash)
+                    .Where(w => w.Invoice?.PayType == InvoicePayType.Cash)
                     .Sum(w => w.Sum);
 
                 // An order counts as unclosed when the summed ProducerPrice of its rides differs
@@ -538,7 +538,7 @@ public class SalaryDebtController : BaseController
                 IncomeOrderExpendMoney = orderMonery.Where(i => i.Invoice?.ResponsibleId == employee.Id).Sum(i => i.UnpaidSumCALVIREL),
                 UndistributedAccounts = invoicesUndistributedAccounts.Count(i => i.ResponsibleId == employee.Id),
                 Acts = invoicesActs.Count(i => i.ResponsibleId == employee.Id),
-                InvoiceFacts = actsInvoiceFactNotReceived.Count(i => i.ResponsibleManager?.Id == employee.Id),
+                InvoiceFacts = actsInvoiceFactNotReceived.Count(i => (i.Act?.ResponsibleManagerId ?? i.PackingAct?.ResponsibleManagerId ?? i.SpecialInvoice?.ResponsibleId) == employee.Id),
                 Contracts = contractPaymentTermsAssessment.Count(i => i.ResponsibleManagerId == employee.Id),
                 UnclosedOrdersIds = unclosedOrdersIds,
                 UnclosedOrders = employeeOrderClosedList.Count,

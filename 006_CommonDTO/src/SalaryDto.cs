@@ -56,6 +56,12 @@ public class SalaryDto : BaseDto, IContextSerializable
     }
 
     /// <summary>
+    /// Вышестоящий руководитель: the link to his card
+    /// </summary>
+    [DisplayName("Вышестоящий руководитель")]
+    public string EmployeePostResponsibleCardUrlLink { get; set; }
+
+    /// <summary>
     /// Чья структура
     /// </summary>
     [DisplayName("Чья структура")]
@@ -63,6 +69,12 @@ public class SalaryDto : BaseDto, IContextSerializable
     {
         get; set;
     }
+
+    /// <summary>
+    /// Чья структура: the link to the owner's card
+    /// </summary>
+    [DisplayName("Чья структура")]
+    public string EmployeePostOwnerStructureCardUrlLink { get; set; }
 
     /// <summary>
     /// Чья структура
@@ -246,7 +258,7 @@ public class SalaryDto : BaseDto, IContextSerializable
     /// Ожидаемый план оплаты ПДДС просрочен (*)
     /// </summary>
     [DisplayName("Ожидаемый план оплаты ПДДС просрочен (*)")]
-    public int IncomeOrderExpendMoney
+    public decimal IncomeOrderExpendMoney
     {
         get; set;
     }

@@ -29,4 +29,7 @@ public enum BinaryEnum
     /// The cash desks' filter: not narrowed to the fictitious ones, so the tree of all desks is shown.
     /// </summary>
     Smaller = 3,
+    /// <summary>The salary debts' filters' names for Yes and No.</summary>
+    True = Yes,
+    False = No,
 }

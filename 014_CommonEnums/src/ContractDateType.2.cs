@@ -46,5 +46,15 @@ public enum ContractDateType
     /// Дата создания ПДДС по договорам
     /// </summary>
     [Description("По дате создания ПДДС по договору")]
-    Oem = 7    
+    Oem = 7,
+    /// <summary>
+    /// Дата подписания: the contract's date, of signed contracts
+    /// </summary>
+    [Description("Дата подписания")]
+    SigningDate = 8,
+    /// <summary>
+    /// Дата отправки актов по почте: when the contract's documents were last sent
+    /// </summary>
+    [Description("Дата отправки актов")]
+    SendingActsDate = 9
 }

@@ -66,4 +66,9 @@ public enum DateFilter
     /// </summary>
     [Description("Период")]
     Period = 9,
+    /// <summary>
+    /// Без даты: the dates do not bound the tickets.
+    /// </summary>
+    [Description("Без даты")]
+    None = 10,
 }

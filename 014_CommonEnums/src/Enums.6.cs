@@ -1059,7 +1059,13 @@ namespace Common.Enums
         /// Дата смены статуса для выплат водителям
         /// </summary>
         [Description("Дата смены статуса")]
-        StatusChangedOn = 6
+        StatusChangedOn = 6,
+        [Description("Дата выполнения акта")]
+        ActExecuteDate = 7,
+        [Description("Дата оплаты по банку")]
+        BankPayDate = 8,
+        [Description("Дата отправки оригинала")]
+        DispatchOrigDate = 9
 
     }
 
@@ -1140,7 +1146,9 @@ namespace Common.Enums
         [Description("Есть только скан(не утверждён)")]
         ExistsOnlyScanUnapproved = 3,
         [Description("Нет ничего")]
-        Empty = 4
+        Empty = 4,
+        [Description("Сеть (ЭДО)")]
+        Network = 5
     }
 
     /// <summary>
@@ -1183,7 +1191,9 @@ namespace Common.Enums
         /// Дата отправки оригиналов
         /// </summary>
         [Description("Дата отправки оригиналов")]
-        Original = 6
+        Original = 6,
+        [Description("Дата ответа")]
+        ReplyDate = 7
 
     }
 
@@ -1202,7 +1212,13 @@ namespace Common.Enums
         /// Полученная
         /// </summary>
         [Description("Счет-фактуры полученные")]
-        InvoiceReceived
+        InvoiceReceived,
+
+        /// <summary>
+        /// По акту: the invoice-facts made on an act
+        /// </summary>
+        [Description("По акту")]
+        Act = 2
     }
 
     /// <summary>
@@ -1337,7 +1353,9 @@ namespace Common.Enums
         /// <summary>
         /// Взаимозачёт (в натуре): an invoice settled in kind, whose act is a service receipt act.
         /// </summary>
-        InKind = 11
+        InKind = 11,
+        [Description("Наличные")]
+        Cash = 12
     }
 
     /// <summary>
@@ -1399,7 +1417,8 @@ namespace Common.Enums
         [Description("Нал")]
         Cash = 1,
         [Description("Безнал")]
-        Cashless = 2
+        Cashless = 2,
+        NonCash = Cashless
     }
 
     /// <summary>
@@ -1440,7 +1459,12 @@ namespace Common.Enums
         AllAmount = Yes,
         [EnumOrder(6)]
         [Description("Штрихкод для Калы")]
-        BarcodeForKala = 6
+        BarcodeForKala = 6,
+        /// <summary> Прочее: a filter's choice of every value but Yes and No. </summary>
+        [Description("Прочее")]
+        Others = 7,
+        ToPay = Yes,
+        NotToBePaid = No
     }
 
     /// <summary>

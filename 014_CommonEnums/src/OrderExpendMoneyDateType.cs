@@ -42,6 +42,11 @@ public enum OrderExpendMoneyDateType
     [EnumOrder(4)]
     [Description("План оплаты (Ожидаемый)")]
     PlanDueDate = 5,
+    /// <summary>
+    /// Дата возникновения долга: the plan date by the contract, of the payments not yet paid in full.
+    /// </summary>
+    [Description("Дата возникновения долга")]
+    DebtDate = 6,
 
     /// <summary>
     /// Other names of DueDate and PlanDueDate (the next payment date and its plan).

@@ -79,6 +79,8 @@ public enum OrderType
     Specification,
     Route,
     [Description("Тендер")] Tender,
+    /// <summary>Перевозка: the orders whose rides the salary debts' unclosed orders count.</summary>
+    [Description("Перевозка")] Transportation,
 
     /// <summary>Периодический: the logistics report's regular orders, the same as Const.</summary>
     Periodic = Const

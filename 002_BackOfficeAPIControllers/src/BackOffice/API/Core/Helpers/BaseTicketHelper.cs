@@ -58,7 +58,8 @@ public class BaseTicketHelper(IRepository<TicketComment> ticketCommentRepository
             query = query.Where(textMatch ?? (t => t.Name.Contains(text) || t.Description.Contains(text)));
         }
 
-        if (filter.DateFrom.HasValue || filter.DateTo.HasValue)
+        // DateFilter.None: the dates do not bound the tickets.
+        if ((filter.DateFrom.HasValue || filter.DateTo.HasValue) && filter.PeriodType != DateFilter.None)
         {
             var from = filter.DateFrom?.Date ?? DateTime.MinValue;
             var to = filter.DateTo?.EndOfTheDay() ?? DateTime.MaxValue;

@@ -61,6 +61,11 @@ public class ContractHelper(IMapper mapper, IRepository<Contract> contractReposi
             query = query.Where(c => c.DateFrom >= from && c.DateFrom <= to);
         else if (filter.DateType == ContractDateType.CreatedOn && (filter.DateFrom.HasValue || filter.DateTo.HasValue))
             query = query.Where(c => c.CreatedOn >= from && c.CreatedOn <= to);
+        // Signed contracts, by their date; the acts' sending is the dispatch of the originals by mail.
+        else if (filter.DateType == ContractDateType.SigningDate)
+            query = query.Where(c => c.IsSigned && c.DateFrom >= from && c.DateFrom <= to);
+        else if (filter.DateType == ContractDateType.SendingActsDate && (filter.DateFrom.HasValue || filter.DateTo.HasValue))
+            query = query.Where(c => c.SendingDocument.DateDispatchOriginal >= from && c.SendingDocument.DateDispatchOriginal <= to);
 
         return query;
     }

@@ -89,6 +89,8 @@ public partial class EmployeeHelper(
         return (data.Data.Cast<EmployeeForGridDto>().ToList(), data.Total);
     }
 
+    public System.Linq.Expressions.Expression<Func<Employee, Employee>> CreateSelectorForSalaryDept(string[] columns) => e => e;
+
     public IQueryable<Employee> GetFilteredQuery(IQueryable<Employee> query, EmployeeFilterDto filter)
     {
         if (filter.Id > 0) query = query.Where(e => e.Id == filter.Id);

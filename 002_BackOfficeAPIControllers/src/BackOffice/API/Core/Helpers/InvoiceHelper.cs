@@ -105,7 +105,13 @@ public class InvoiceHelper(
             query = query.Where(i => statuses.Contains(i.Status));
         }
         if (filter.WillBePaid?.Any() == true)
-            query = query.Where(i => filter.WillBePaid.Contains(i.WillBePaid));
+        {
+            // Others stands for every value but Yes and No.
+            var willBePaid = filter.WillBePaid.Contains(InvoiceWillBePaid.Others)
+                ? filter.WillBePaid.Concat(Enum.GetValues<InvoiceWillBePaid>().Where(w => w is not (InvoiceWillBePaid.Yes or InvoiceWillBePaid.No))).Distinct().ToList()
+                : filter.WillBePaid;
+            query = query.Where(i => willBePaid.Contains(i.WillBePaid));
+        }
         if (filter.DebtStatus?.Any() == true)
             query = query.Where(i => filter.DebtStatus.Contains(i.DebtStatus.Id));
         if (filter.PaymentAgreed.HasValue)

@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
@@ -142,6 +143,8 @@ public class OrderExpendMoneyHelper(IRepository<OrderExpendMoney> orderExpendMon
             await session.DeleteAsync(item);
     }
 
+    public IQueryable<OrderExpendMoney> GetFilteredQuery(IQueryable<OrderExpendMoney> query, OrderExpendMoneyFilterDto filter) => ApplyFilter(query, filter);
+
     private static IQueryable<OrderExpendMoney> ApplyFilter(IQueryable<OrderExpendMoney> query, OrderExpendMoneyFilterDto filter)
     {
         if (filter.EntityIds is { Count: > 0 }) query = query.Where(e => filter.EntityIds.Contains(e.Id));
@@ -156,6 +159,8 @@ public class OrderExpendMoneyHelper(IRepository<OrderExpendMoney> orderExpendMon
                 OrderExpendMoneyDateType.InvoiceDate => query.Where(e => e.Invoice.InvoiceDate >= from && e.Invoice.InvoiceDate < to),
                 OrderExpendMoneyDateType.FullPayDate => query.Where(e => e.FullPayDate >= from && e.FullPayDate < to),
                 OrderExpendMoneyDateType.PlanDueDate => query.Where(e => e.PlanDueDate >= from && e.PlanDueDate < to),
+                // A debt arises on the plan date by the contract of a payment not yet paid in full.
+                OrderExpendMoneyDateType.DebtDate => query.Where(e => e.DueDate >= from && e.DueDate < to && (e.AmountMoney ?? 0m) > (e.Paid ?? 0m)),
                 _ => query.Where(e => e.CreatedOn >= from && e.CreatedOn < to)
             };
         }
@@ -187,6 +192,13 @@ public class OrderExpendMoneyHelper(IRepository<OrderExpendMoney> orderExpendMon
         if (filter.TypeMoneyFlowItems is { Count: > 0 }) query = query.Where(e => filter.TypeMoneyFlowItems.Contains(e.TypeMoneyFlowItem.Id));
         if (filter.MovementType.HasValue) query = query.Where(e => e.MovementType == filter.MovementType);
 
+        // The payment plan is set out when the expected date (PlanDueDate) is still ahead.
+        var today = DateTime.Today;
+        if (filter.PaymentPlanExposed == YesNo.Yes) query = query.Where(e => e.PlanDueDate >= today);
+        else if (filter.PaymentPlanExposed == YesNo.No) query = query.Where(e => e.PlanDueDate == null || e.PlanDueDate < today);
+
+        if (filter.DebtPeriodType is { Count: > 0 }) query = query.Where(DebtPeriodIn(filter.DebtPeriodType, today));
+
         // For a bank payment: the payments still to be paid, and the one it was made under.
         if (filter.ForBankPayment == true && filter.BankPayment.HasValue)
         {
@@ -197,6 +209,36 @@ public class OrderExpendMoneyHelper(IRepository<OrderExpendMoney> orderExpendMon
             query = query.Where(e => e.AmountMoney > (e.Paid ?? 0m));
 
         return query;
+    }
+
+    /// <summary>
+    /// The unpaid payments whose debt is of one of the periods, counted as the invoices' (InvoiceHelper) from the plan date
+    /// by the contract (DueDate): none is without a pay term, one still ahead is a debt by the contract, then under a week,
+    /// one to two weeks, two to three weeks and over three weeks overdue.
+    /// </summary>
+    private static Expression<Func<OrderExpendMoney, bool>> DebtPeriodIn(List<DebtPeriodTypeEnum> periods, DateTime today)
+    {
+        var e = Expression.Parameter(typeof(OrderExpendMoney), "e");
+        var due = Expression.Property(e, nameof(OrderExpendMoney.DueDate));
+        Expression Date(DateTime day) => Expression.Constant((DateTime?)day, typeof(DateTime?));
+        // From the first day (inclusive) to the last (exclusive), by whole days.
+        Expression DueBetween(int? fromDay, int? toDay) =>
+            fromDay == null ? Expression.LessThan(due, Date(today.AddDays(toDay.Value)))
+            : toDay == null ? Expression.GreaterThanOrEqual(due, Date(today.AddDays(fromDay.Value)))
+            : Expression.AndAlso(Expression.GreaterThanOrEqual(due, Date(today.AddDays(fromDay.Value))), Expression.LessThan(due, Date(today.AddDays(toDay.Value))));
+        var ranges = new Dictionary<DebtPeriodTypeEnum, Expression>
+        {
+            [DebtPeriodTypeEnum.WithoutPaymentType] = Expression.Equal(due, Expression.Constant(null, typeof(DateTime?))),
+            [DebtPeriodTypeEnum.ContractDebt] = DueBetween(1, null),
+            [DebtPeriodTypeEnum.LessThan7Days] = DueBetween(-6, 1),
+            [DebtPeriodTypeEnum.From7To14Days] = DueBetween(-13, -6),
+            [DebtPeriodTypeEnum.From14To21Days] = DueBetween(-21, -13),
+            [DebtPeriodTypeEnum.MoreThan21Days] = DueBetween(null, -21)
+        };
+        var any = periods.Distinct().Select(p => ranges[p]).Aggregate(Expression.OrElse);
+        Expression Money(string name) => Expression.Coalesce(Expression.Property(e, name), Expression.Constant(0m));
+        var unpaid = Expression.GreaterThan(Money(nameof(OrderExpendMoney.AmountMoney)), Money(nameof(OrderExpendMoney.Paid)));
+        return Expression.Lambda<Func<OrderExpendMoney, bool>>(Expression.AndAlso(unpaid, any), e);
     }
 
     /// <summary>

@@ -16,6 +16,9 @@ public class BaseActMap : BaseFinDocumentMap<BaseAct>
         ReadOnlyProperty(x => x.Type);
         Property(x => x.DocDate);
         ManyToOne(x => x.ResponsibleManager);
+        ReadOnlyProperty(x => x.ResponsibleManagerId);
+        // Rows made before the column existed read as No.
+        Property(x => x.DocumentsCanBeRecieved, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         Property(x => x.OriginalReceived);
         Property(x => x.ScanReceived);
         Property(x => x.DocumentIsBlocked);

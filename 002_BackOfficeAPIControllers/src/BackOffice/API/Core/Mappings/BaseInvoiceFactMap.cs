@@ -30,6 +30,9 @@ public class BaseInvoiceFactMap : BaseFinDocumentMap<BaseInvoiceFact>
         ManyToOne(x => x.InvoiceFactOriginalReceivedCheckedBy);
         Property(x => x.InvoiceFactOriginalReceivedCheckedDate);
         Property(x => x.FilesIsAppruved);
+        const string specialInvoiceId = "(select i.id from invoice i where i.special_invoice_fact_id = id order by i.id limit 1)";
+        ManyToOne(x => x.SpecialInvoice, m => m.Formula(specialInvoiceId));
+        Property(x => x.SpecialInvoiceId, m => m.Formula(specialInvoiceId));
         Bag(x => x.SpecialInvoices, c =>
         {
             c.Key(k => k.Column("special_invoice_fact_id"));

@@ -59,6 +59,7 @@ public class ContractMap : BaseMap<Contract>
         ManyToOne(x => x.MoneyFlowItem);
         ManyToOne(x => x.PipelineStatus);
         ManyToOne(x => x.TypePayStatus);
+        ReadOnlyProperty(x => x.TypePayStatusId);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
         Property(x => x.ModifiedOn);

@@ -13,6 +13,13 @@ public class BaseAct : BaseFinDocument, Interfaces.IGeneralPipelineEntity
 
     public virtual Employee ResponsibleManager { get; set; }
 
+    public virtual int? ResponsibleManagerId { get; set; }
+
+    /// <summary>
+    /// Whether its documents can be (or are) received; the salary debts count the received invoice-facts whose act's are not.
+    /// </summary>
+    public virtual ActDocumentsCanBeRecieved DocumentsCanBeRecieved { get; set; }
+
     /// <summary>
     /// The signed original came back.
     /// </summary>

@@ -85,7 +85,12 @@ public class BaseInvoiceFact : BaseFinDocument, Interfaces.IGeneralPipelineEntit
     /// </summary>
     public virtual IList<Invoice> SpecialInvoices { get; set; } = new List<Invoice>();
 
-    public virtual Invoice SpecialInvoice => SpecialInvoices.FirstOrDefault();
+    /// <summary>
+    /// The first of SpecialInvoices, read by a query (the salary debts count a received one by its invoice's responsible).
+    /// </summary>
+    public virtual Invoice SpecialInvoice { get; set; }
+
+    public virtual int? SpecialInvoiceId { get; set; }
 
     /// <summary> Who marked the original received, and when. </summary>
     public virtual Employee InvoiceFactOriginalReceivedCheckedBy { get; set; }

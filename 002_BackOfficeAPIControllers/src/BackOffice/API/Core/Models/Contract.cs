@@ -141,6 +141,8 @@ public class Contract : BaseModel
 
     public virtual ContractTypePayStatus TypePayStatus { get; set; }
 
+    public virtual int? TypePayStatusId { get; set; }
+
     public virtual DateTime? CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }

@@ -29,6 +29,12 @@ public interface IEmployeeHelper
     /// The employees of the query that match the filter's lists and flags (the grid's and the reports' filter).
     /// </summary>
     IQueryable<Models.Employee> GetFilteredQuery(IQueryable<Models.Employee> query, EmployeeFilterDto filter);
+
+    /// <summary>
+    /// The salary debts' selector: every column of the report reads the employee's post, its heads, office, city and
+    /// status, so each employee is kept whole.
+    /// </summary>
+    System.Linq.Expressions.Expression<Func<Models.Employee, Models.Employee>> CreateSelectorForSalaryDept(string[] columns);
     /// <summary>
     /// A new employee with the source's card fields, under the given login, password (hashed with a new salt), own card and post.
     /// </summary>

@@ -17,4 +17,10 @@ public interface IInvoiceFactHelper
     /// Moves the invoice-fact to the status once the validator passes it.
     /// </summary>
     Task UpdateStatus<T>(BaseInvoiceFact invoiceFact, PipelineStatus status, Validation.Interfaces.IValidator<T> validator) where T : BaseInvoiceFact;
+
+    /// <summary>
+    /// The invoice-facts of the query that the acts' filter names: the dates by its date type, the type (Act: those made
+    /// on an act or a packing act), the scan state, and the responsible of the act, packing act or special invoice.
+    /// </summary>
+    IQueryable<T> GetFilteredQueryForActs<T>(Common.DTO.BaseInvoiceFactFilterDto filter, IQueryable<T> query) where T : BaseInvoiceFact;
 }

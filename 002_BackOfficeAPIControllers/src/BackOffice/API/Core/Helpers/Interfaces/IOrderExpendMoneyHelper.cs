@@ -35,4 +35,9 @@ public interface IOrderExpendMoneyHelper : IDeleteEntryHelper<OrderExpendMoney>
     /// in part, with what is still unpaid.
     /// </summary>
     Task<List<OrderExpendMoneyByPeriodTransportDto>> OrderExpendMoneyPaidByPeriod();
+
+    /// <summary>
+    /// The payments of the query that the filter names (the journal's filter).
+    /// </summary>
+    IQueryable<OrderExpendMoney> GetFilteredQuery(IQueryable<OrderExpendMoney> query, OrderExpendMoneyFilterDto filter);
 }
