@@ -144,7 +144,7 @@ public class SmsCalculationController : OrderEgalmezaCalculationController
             // model.
             var carIds = _possibleVehicleClientRepository.Query().Where(i => i.PossibleClient.Id == confirmDto.ProducerId
                                                                              && i.Vehicle.TransportModel != null
-                                                                             && i.PropertyType != PropertyPriceType.OwnTransport)
+                                                                             && !i.Vehicle.IsOwnTransport)
                                                                    .Select(i => i.Vehicle.TransportModel);
             // Takes the first model with enough seats for all passengers; if none fits, the offer
             // is saved without a model.
@@ -158,7 +158,7 @@ public class SmsCalculationController : OrderEgalmezaCalculationController
                 Logist = orderRequest.Responsible,
                 DateCalculation = DateTime.Now.ToLocalTime(),
                 TransportModel = vehicle,
-                FromSms = YesNo.Да  
+                FromSms = YesNo.Yes
             };
             var logist = new List<string>();
             // The planner is notified only when a chat login is set; otherwise the list is empty.

@@ -541,4 +541,124 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/ChangeSupplierPriceRequest/Filtered", filter));
         Assert.Equal(0m, grid["routeUnitContractClientPrice"]!.GetValue<decimal>());
     }
+    private async Task<(SingleCalculationRequest priced, SingleCalculationRequest bare, PipelineStatus status)> SeedCalculationRequests()
+    {
+        var pipeline = new Pipeline { Name = "Запросы на расчёт", Type = Common.Enums.EntityType.SingleCalculationRequest };
+        var pack = new RoutePack();
+        await factory.Seed(pipeline, pack);
+        var status = new PipelineStatus { Name = "В работе", Pipeline = pipeline, IsStart = true };
+        var first = new DeliveryRouteUnit { Pack = pack, Name = "Склад - офис" };
+        var second = new DeliveryRouteUnit { Pack = pack, Name = "Офис - склад" };
+        await factory.Seed(status, first, second);
+        var priced = new SingleCalculationRequest { RoutePack = pack, PipelineStatus = status, CustomerBudget = 1000, CreatedOn = DateTime.UtcNow };
+        var bare = new SingleCalculationRequest { PipelineStatus = status, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(priced, bare);
+        await factory.Seed(new Calculation { CalculationRequest = priced, RouteUnit = first, Price = 100, Number = "R-77" },
+            new Calculation { CalculationRequest = priced, RouteUnit = first, Price = 200 },
+            new Calculation { CalculationRequest = priced, RouteUnit = second, Price = 300 });
+        return (priced, bare, status);
+    }
+
+    private static JsonObject RequestFilter(params int[] ids) => new()
+    {
+        ["ids"] = new JsonArray(ids.Select(i => (JsonNode)i).ToArray()),
+        ["request"] = new JsonObject { ["page"] = 1, ["pageSize"] = 10, ["sorts"] = new JsonArray() }
+    };
+
+    [Fact]
+    public async Task CalculationRequest_JournalTotalsCardKanbanSearchAndDelete()
+    {
+        var (priced, bare, status) = await SeedCalculationRequests();
+        var http = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", RequestFilter(priced.Id, bare.Id)))).AsArray();
+        Assert.Equal(2, rows.Count);
+        var row = rows.Single(r => r!["id"]!.GetValue<int>() == priced.Id)!;
+        // A leg's minimum (average) price, summed over the legs: 100 + 300 (150 + 300).
+        Assert.Equal(400m, row["minCalculationPrice"]!.GetValue<decimal>());
+        Assert.Equal(450m, row["averageCalculationPrice"]!.GetValue<decimal>());
+        Assert.Equal("Да", row["allRoutesHaveCalculations"]!.GetValue<string>());
+
+        var totals = await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/LoadAutosums", RequestFilter(priced.Id, bare.Id)));
+        Assert.Equal(3, totals["calculationCount"]!.GetValue<int>());
+        Assert.Equal(1000m, totals["routeUnitBudgetSum"]!.GetValue<decimal>());
+
+        Assert.Equal(priced.Id, (await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/{priced.Id}")))["id"]!.GetValue<int>());
+        var kanban = await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/PostForKanban", RequestFilter(priced.Id, bare.Id)));
+        Assert.Contains(kanban["statuses"]!.AsArray(), s => s!["id"]!.GetValue<int>() == status.Id && s["entityCount"]!.GetValue<int>() == 2);
+
+        var search = new HttpRequestMessage(HttpMethod.Get, "api/CalculationRequest/LoadDynamic");
+        search.Headers.Add("f-text", "R-77");
+        Assert.Contains((await ApiFactory.Data(await http.SendAsync(search))).AsArray(), r => r!["id"]!.GetValue<int>() == priced.Id);
+
+        Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/CalculationRequest/delete/{bare.Id}"))).GetValue<bool>());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Null(session.Get<BaseCalculationRequest>(bare.Id));
+    }
+
+    [Fact]
+    public async Task CalculationRequest_JournalFilter_CountsCalculations()
+    {
+        var (priced, bare, _) = await SeedCalculationRequests();
+        var http = await factory.SignedInClient();
+        var filter = RequestFilter(priced.Id, bare.Id);
+        filter["countCalculationsFrom"] = 1;
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", filter))).AsArray();
+        Assert.Equal(priced.Id, Assert.Single(rows)!["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task SmsCalculation_CarriersByClusterAndRadius_TheJobSendsTheNextSms_AndTheAnswerMakesACalculation()
+    {
+        var cluster = new ClusterTransportVehicle();
+        var pack = new RoutePack();
+        var near = new Client { Name = "Альфа", AllowSms = true };
+        var far = new Client { Name = "Бета", AllowSms = true };
+        await factory.Seed(cluster, pack, near, far);
+        var model = new TransportModel { Name = "ПАЗ", ClusterTransport = cluster, NumPlaces = 20 };
+        var unit = new DeliveryRouteUnit { Pack = pack, Name = "Тверь", Cluster = cluster };
+        await factory.Seed(model, unit);
+        var nearBus = new TransportVehicle { TransportModel = model };
+        var farBus = new TransportVehicle { TransportModel = model };
+        await factory.Seed(nearBus, farBus, new RouteUnitPoint { RouteUnit = unit, Number = 1, Latitude = 56.85, Longitude = 35.90 },
+            new Parking { Client = near, Latitude = 56.86, Longitude = 35.92 }, new Parking { Client = far, Latitude = 59.93, Longitude = 30.31 });
+        var request = new SingleCalculationRequest { RoutePack = pack, ClientPrice = 5000, PassengerNumberTotal = 10, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(new PossibleVehicleClient { Vehicle = nearBus, PossibleClient = near },
+            new PossibleVehicleClient { Vehicle = farBus, PossibleClient = far }, request);
+        var http = await factory.SignedInClient();
+
+        async Task<JsonNode> Carriers(double? radius) => await ApiFactory.Data(await http.PostAsJsonAsync("api/SmsCalculation/GetClientsForSmsCalculation",
+            new JsonObject { ["id"] = request.Id, ["searchRadius"] = radius, ["request"] = new JsonObject { ["page"] = 1, ["pageSize"] = 10, ["sorts"] = new JsonArray() } }));
+        Assert.Equal(2, (await Carriers(null))["items"]!.AsArray().Count);
+        Assert.Equal(near.Id, Assert.Single((await Carriers(50))["items"]!.AsArray())!["id"]!.GetValue<int>());
+
+        // A period under 30 seconds is raised to 30; the job sends the first SMS at once, to the first carrier.
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/SmsCalculation/SendSmsOnOff",
+            new JsonObject { ["requestId"] = request.Id, ["smsSend"] = true, ["smsPeriodInSeconds"] = 10 })))["success"]!.GetValue<bool>());
+        using (var scope = factory.Services.CreateScope())
+            await new BackOffice.API.Core.Services.HangfireWrapper(scope.ServiceProvider).SendCalculationSms(default);
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            Assert.Equal(30, session.Get<BaseCalculationRequest>(request.Id).SmsPeriodInSeconds);
+            Assert.Equal(near.Id, Assert.Single(session.Query<SmsOrderRequest>().Where(i => i.CalculationRequest.Id == request.Id).ToList()).Producer.Id);
+        }
+
+        Assert.Contains((await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/getForProducer/{near.Id}/0"))).AsArray(),
+            r => r!["id"]!.GetValue<int>() == request.Id);
+        var visit = new JsonObject { ["requestId"] = request.Id, ["producerId"] = near.Id };
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/FirstTransition", visit))).GetValue<bool>());
+        Assert.False((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/FirstTransition", visit))).GetValue<bool>());
+
+        var answer = new JsonObject { ["requestId"] = request.Id, ["producerId"] = near.Id, ["answer"] = true, ["producerPrice"] = 0 };
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/SmsCalculation/ProducerAnswer", answer))).GetValue<bool>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.PostAsJsonAsync("api/SmsCalculation/ProducerAnswer", answer)).StatusCode);
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            // With no price of its own the carrier's offer is taken at the client's price, on its seated model.
+            var calculation = Assert.Single(session.Query<Calculation>().Where(c => c.CalculationRequest.Id == request.Id).ToList());
+            Assert.Equal(5000m, calculation.Price);
+            Assert.Equal(model.Id, calculation.TransportModel.Id);
+            Assert.False(session.Get<BaseCalculationRequest>(request.Id).SearchProducerBySms);
+        }
+    }
 }

@@ -1,24 +1,25 @@
 namespace BackOffice.API.Core.Constants;
 
 /// <summary>
-/// Fixed pipeline statuses of the calculation requests that the logistics report counts by. No file gives their ids: they
-/// take the ids after PipelineStatusId's (the same pipeline_status table).
+/// Fixed pipeline statuses of the calculation requests: the logistics report counts by them and the kanban shows a column
+/// for each, in this order. No file gives their ids: they take the ids after PipelineStatusId's (the same pipeline_status
+/// table).
 /// </summary>
-public static class CalculationRequestStatus
+public enum CalculationRequestStatus
 {
-    public const int Lead = 989;
+    Lead = 989,
 
-    public const int Recalculation = 990;
+    Recalculation = 990,
 
-    public const int InProgress = 991;
+    InProgress = 991,
 
-    public const int Processed = 992;
+    Processed = 992,
 
-    public const int Aborted = 993;
+    Aborted = 993,
 
-    public const int Refused = 994;
+    Refused = 994,
 
-    public const int NoAnswer = 995;
+    NoAnswer = 995,
 
-    public const int InTest = 996;
+    InTest = 996
 }

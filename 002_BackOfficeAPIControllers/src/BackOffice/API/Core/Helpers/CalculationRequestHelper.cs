@@ -122,4 +122,76 @@ public class CalculationRequestHelper(
 
     private static TEntity Load<TEntity>(ISession session, TEntity entity) where TEntity : BaseModel =>
         entity is { Id: > 0 } ? session.Load<TEntity>(entity.Id) : null;
+
+    public Task<(IQueryable<BaseCalculationRequest>, CalculationRequestFilterDto)> GetFilteredCalculationRequestsQuery(CalculationRequestFilterDto filter)
+    {
+        filter ??= new CalculationRequestFilterDto();
+        var query = calculationRequestRepository.Query();
+        var now = DateTime.UtcNow;
+
+        // Each criterion that is set narrows the journal by the member its name names.
+        if (filter.Ids is { Count: > 0 }) query = query.Where(x => filter.Ids.Contains(x.Id));
+        if (filter.DateFrom.HasValue) query = query.Where(x => x.CreatedOn >= filter.DateFrom.Value);
+        if (filter.DateTo.HasValue) query = query.Where(x => x.CreatedOn < filter.DateTo.Value.Date.AddDays(1));
+        if (filter.InitiatorEmployees is { Count: > 0 }) query = query.Where(x => filter.InitiatorEmployees.Contains(x.Initiator.Id));
+        if (filter.InitiatedByClients is { Count: > 0 }) query = query.Where(x => filter.InitiatedByClients.Contains(x.InitiatorClient.Id));
+        if (filter.LogistEmployees is { Count: > 0 }) query = query.Where(x => filter.LogistEmployees.Contains(x.Responsible.Id));
+        if (filter.CalculationTicketType.HasValue) query = query.Where(x => x.TicketType == filter.CalculationTicketType.Value);
+        if (filter.Pipeline.HasValue) query = query.Where(x => x.PipelineStatus.Pipeline.Id == filter.Pipeline.Value);
+        if (filter.Status is { Count: > 0 }) query = query.Where(x => filter.Status.Contains(x.PipelineStatus.Id));
+        if (filter.Overdue.HasValue)
+            query = filter.Overdue.Value
+                ? query.Where(x => x.DtEnd < now && !x.PipelineStatus.IsEnd)
+                : query.Where(x => x.DtEnd >= now || x.PipelineStatus.IsEnd);
+        if (filter.SearchProducerBySms.HasValue) query = query.Where(x => x.SearchProducerBySms == filter.SearchProducerBySms.Value);
+        if (filter.TypeSource.HasValue) query = query.Where(x => x.TypeSource.Id == filter.TypeSource.Value);
+        if (filter.InitiatorDepartment is { Count: > 0 }) query = query.Where(x => filter.InitiatorDepartment.Contains(x.Initiator.Post.Department.Id));
+        if (filter.LogistDepartment is { Count: > 0 }) query = query.Where(x => filter.LogistDepartment.Contains(x.Responsible.Post.Department.Id));
+        if (filter.Client is { Count: > 0 }) query = query.Where(x => filter.Client.Contains(x.Deal.Client.Id));
+        if (filter.Created is { Count: > 0 }) query = query.Where(x => filter.Created.Contains(x.CreatedBy.Id));
+        if (filter.StatusDeal is { Count: > 0 }) query = query.Where(x => filter.StatusDeal.Contains(x.Deal.PipelineStatus.Id));
+        if (filter.DealExists is BinaryEnum.Yes or BinaryEnum.No)
+            query = query.Where(x => (x.Deal != null) == (filter.DealExists == BinaryEnum.Yes));
+        if (filter.LeadExists is BinaryEnum.Yes or BinaryEnum.No)
+            query = query.Where(x => (x.Deal.Lead != null) == (filter.LeadExists == BinaryEnum.Yes));
+        if (filter.OrderExists is BinaryEnum.Yes or BinaryEnum.No)
+            query = query.Where(x => (x.Deal.Order != null) == (filter.OrderExists == BinaryEnum.Yes));
+        if (filter.PipelineStatusOrder is { Count: > 0 }) query = query.Where(x => filter.PipelineStatusOrder.Contains(x.Deal.Order.PipelineStatus.Id));
+        if (filter.PipelineStatusLead is { Count: > 0 }) query = query.Where(x => filter.PipelineStatusLead.Contains(x.Deal.Lead.PipelineStatus.Id));
+        if (filter.Country.HasValue) query = query.Where(x => x.City.Country.Id == filter.Country.Value);
+        if (filter.Macroregion is { Count: > 0 }) query = query.Where(x => filter.Macroregion.Contains(x.City.Macroregion.Id));
+        if (filter.Microregion is { Count: > 0 }) query = query.Where(x => filter.Microregion.Contains(x.City.Microregion.Id));
+        if (filter.City is { Count: > 0 }) query = query.Where(x => filter.City.Contains(x.City.Id));
+        if (filter.LeadAcquisitionChannels is { Count: > 0 }) query = query.Where(x => filter.LeadAcquisitionChannels.Contains(x.Deal.Lead.LeadAcquisitionChannel.Id));
+        if (filter.LeadProductionMethods is { Count: > 0 }) query = query.Where(x => filter.LeadProductionMethods.Contains(x.Deal.Lead.LeadProductionMethod.Id));
+        if (filter.LeadSites is { Count: > 0 }) query = query.Where(x => filter.LeadSites.Contains(x.Deal.Lead.Site.Id));
+        if (filter.CustomerTypes is { Count: > 0 }) query = query.Where(x => filter.CustomerTypes.Contains(x.Deal.Client.CustomerType.Id));
+        if (filter.SiteFill is BinaryEnum.Yes or BinaryEnum.No)
+            query = query.Where(x => (x.Deal.Client.Site != null && x.Deal.Client.Site != "") == (filter.SiteFill == BinaryEnum.Yes));
+        if (filter.Segments is { Count: > 0 }) query = query.Where(x => filter.Segments.Contains(x.Deal.Client.Segment.Id));
+        if (filter.CountCalculationsFrom.HasValue) query = query.Where(x => x.Calculations.Count >= filter.CountCalculationsFrom.Value);
+        if (filter.CountCalculationsTo.HasValue) query = query.Where(x => x.Calculations.Count <= filter.CountCalculationsTo.Value);
+        if (filter.CountRoutesFrom.HasValue) query = query.Where(x => x.RoutePack.RouteUnits.Count >= filter.CountRoutesFrom.Value);
+        if (filter.CountRoutesTo.HasValue) query = query.Where(x => x.RoutePack.RouteUnits.Count <= filter.CountRoutesTo.Value);
+        // The average number of calculations per route: the calculations over the routes, 0 with no route.
+        if (filter.AverageCalculationOnRouteFrom.HasValue)
+            query = query.Where(x => (x.RoutePack.RouteUnits.Count == 0 ? 0 : x.Calculations.Count / x.RoutePack.RouteUnits.Count) >= filter.AverageCalculationOnRouteFrom.Value);
+        if (filter.AverageCalculationOnRouteTo.HasValue)
+            query = query.Where(x => (x.RoutePack.RouteUnits.Count == 0 ? 0 : x.Calculations.Count / x.RoutePack.RouteUnits.Count) <= filter.AverageCalculationOnRouteTo.Value);
+        // Every calculation's model is of its route's vehicle cluster (none: not all).
+        if (filter.AllCalculationModelsMatchRouteCluster.HasValue)
+            query = query.Where(x => (x.Calculations.Any() && x.Calculations.All(c => c.TransportModel.ClusterTransport.Id == c.RouteUnit.Cluster.Id))
+                                     == filter.AllCalculationModelsMatchRouteCluster.Value);
+        // Every route of the request has a calculation (no route: not all).
+        if (filter.AllRoutesHaveCalculations.HasValue)
+            query = query.Where(x => (x.RoutePack.RouteUnits.Any() && x.RoutePack.RouteUnits.All(r => x.Calculations.Any(c => c.RouteUnit.Id == r.Id)))
+                                     == filter.AllRoutesHaveCalculations.Value);
+        // The budget is known when the request holds the customer's budget.
+        if (filter.KnownBudget.HasValue) query = query.Where(x => (x.CustomerBudget != null) == filter.KnownBudget.Value);
+        if (filter.QualityDepartmentStatus is { Count: > 0 }) query = query.Where(x => filter.QualityDepartmentStatus.Contains(x.QualityDepartmentStatus.Id));
+        if (filter.Clusters is { Count: > 0 }) query = query.Where(x => filter.Clusters.Contains(x.Cluster.Id));
+
+        return Task.FromResult((query, filter));
+    }
 }
+

@@ -31,5 +31,7 @@ public class BaseCalculationMap : BaseMap<BaseCalculation>
         Property(x => x.FromSms);
         Property(x => x.IsBooked);
         Property(x => x.IsRefusal);
+        Property(x => x.Number);
+        ManyToOne(x => x.Product);
     }
 }

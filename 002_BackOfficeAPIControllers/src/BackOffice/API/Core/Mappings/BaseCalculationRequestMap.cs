@@ -58,5 +58,6 @@ public class BaseCalculationRequestMap : JoinedSubclassMapping<BaseCalculationRe
         Property(x => x.SmsPeriodInSeconds);
         Property(x => x.DateStartSearchProducer);
         ManyToOne(x => x.QualityDepartmentStatus);
+        Property(x => x.ClientPrice);
     }
 }

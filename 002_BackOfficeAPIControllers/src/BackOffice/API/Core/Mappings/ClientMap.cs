@@ -100,5 +100,9 @@ public class ClientMap : BaseMap<Client>
             c.Where($"entity_type = {(int)Common.Enums.EntityType.Client}");
             c.Inverse(true);
         }, r => r.OneToMany());
+        ManyToOne(x => x.Author);
+        // The same column as Author.
+        ReadOnlyProperty(x => x.AuthorId);
+        ManyToOne(x => x.CalculationRequest);
     }
 }

@@ -65,6 +65,12 @@ public class BaseCalculation : BaseModel
     /// </summary>
     public virtual bool IsRefusal { get; set; }
 
+    /// <summary> The calculation's number (the journal's search finds a request by it). </summary>
+    public virtual string Number { get; set; }
+
+    /// <summary> The product the calculation prices (the journal's search finds a request by its name). </summary>
+    public virtual Product Product { get; set; }
+
     /// <summary>
     /// A new, unsaved calculation with the same values.
     /// </summary>

@@ -73,4 +73,7 @@ public class BaseCalculationRequest : BaseTicket
     public virtual DateTime? DateStartSearchProducer { get; set; }
 
     public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
+
+    /// <summary> The client's price: a carrier's SMS answer with no price of its own is taken at it. </summary>
+    public virtual decimal? ClientPrice { get; set; }
 }

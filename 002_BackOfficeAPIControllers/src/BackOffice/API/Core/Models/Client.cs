@@ -226,4 +226,14 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
             return place.Length == 0 ? Name : $"{Name} ({place})";
         }
     }
+
+    /// <summary> The employee who added the client (a request's journal for a client lists the ones an employee added). </summary>
+    public virtual Employee Author { get; set; }
+
+    /// <summary> The same column as Author. </summary>
+    public virtual int? AuthorId { get; set; }
+
+    /// <summary> The calculation request the client came with. </summary>
+    public virtual BaseCalculationRequest CalculationRequest { get; set; }
 }
+

@@ -218,7 +218,12 @@ public partial class HangfireWrapper
     public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
     public Task UpdateMdsClientService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsClientService), "MDS");
     public Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken) => OutsideService(nameof(UpdateStatusNotificationTrafficPolice), "the traffic police portal");
-    public Task SendCalculationSms(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendCalculationSms), "the carriers' SMS search of a calculation request (ISmsCalculationHelper) is not written");
+    /// <summary> Sends the next SMS of each calculation request's carrier search (ISmsCalculationHelper.SendCalculationSms). </summary>
+    public async Task SendCalculationSms(CancellationToken cancellationToken)
+    {
+        await services.GetRequiredService<ISmsCalculationHelper>().SendCalculationSms(cancellationToken);
+        await services.GetRequiredService<ISession>().Commit();
+    }
     public Task CreateQuickTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTickets), "a quick ticket type holds only the kinds of record it applies to, no condition that makes one");
     public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "EnteringMetric records are not written");
     public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketForOrder), "a quick ticket type holds no condition that makes one for an order");

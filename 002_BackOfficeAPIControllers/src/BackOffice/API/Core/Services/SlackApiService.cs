@@ -177,6 +177,14 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
     /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
     /// a token the call is only logged. True when Slack took the call.
     /// </summary>
+    /// <summary> Opens the group conversation of the logins (Slack's conversations.open). </summary>
+    public Task OpenConversation(BaseCalculationRequest request, List<string> slackLogins) =>
+        CallAsync("conversations.open", new { users = string.Join(",", slackLogins), text = $"Запрос на расчёт № {request.Id}: {request.EntityUrl}" });
+
+    public void SendSlackMessageOnCalculationRequestProducerFindBySms(BaseCalculationRequest request, Client producer, List<string> slackLogins) =>
+        SendSlackMessageOnPipelineEntityChange(slackLogins, $"Перевозчик {producer?.Name} найден по SMS и готов выполнить заказ",
+            $"Запрос на расчёт № {request.Id}", request.EntityUrl);
+
     private async Task<bool> CallAsync(string method, object body)
     {
         var token = configuration["Slack:Token"];

@@ -19,6 +19,21 @@ public class CalculationRequestProfile : Profile
             .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible == null ? null : new SimpleDto { Id = s.Responsible.Id, Name = s.Responsible.Initials }))
             .ForMember(d => d.RoutePack, o => o.MapFrom(s => s.RoutePack == null ? null : new SimpleDto { Id = s.RoutePack.Id }))
             .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? null : new SimpleDto { Id = s.PipelineStatus.Id, Name = s.PipelineStatus.Name }));
+        // A client's requests: each by its number and kind.
+        CreateMap<BaseCalculationRequest, CalculationRequestShortDto>()
+            .ForMember(d => d.Name, o => o.MapFrom(s => $"Запрос на расчёт № {s.Id}"));
+        // A deal's requests: their calculations' count and price range (the calculations with a price).
+        CreateMap<BaseCalculationRequest, DealCalculationRequestDto>()
+            .ForMember(d => d.CalculationCount, o => o.MapFrom(s => s.Calculations.Count))
+            .ForMember(d => d.ResponsibleCardUrlLink, o => o.MapFrom(s => s.Responsible == null ? string.Empty : s.Responsible.CardUrlLink))
+            .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.CardUrlLink))
+            .ForMember(d => d.PipelineStatusName, o => o.MapFrom(s => s.PipelineStatus == null ? string.Empty : s.PipelineStatus.Name))
+            .ForMember(d => d.PipelineStatusColorHex, o => o.MapFrom(s => s.PipelineStatus == null ? string.Empty : s.PipelineStatus.ColorHex))
+            .ForMember(d => d.AlgoritmDistribution, o => o.MapFrom(s => s.AlgoritmDistribution.ToString()))
+            .ForMember(d => d.CalculationMin, o => o.MapFrom(s => s.Calculations.Where(c => c.Price != null).Select(c => c.Price.Value).DefaultIfEmpty().Min()))
+            .ForMember(d => d.CalculationMax, o => o.MapFrom(s => s.Calculations.Where(c => c.Price != null).Select(c => c.Price.Value).DefaultIfEmpty().Max()))
+            .ForMember(d => d.ClientLink, o => o.MapFrom(s => s.Client == null ? string.Empty : s.Client.EntityLink))
+            .ForMember(d => d.CountProducers, o => o.Ignore());
         CreateMap<SingleCalculationRequest, SingleCalculationRequestDto>()
             .IncludeBase<BaseCalculationRequest, CalculationRequestDto>();
         CreateMap<DeliveryCalculationRequest, DeliveryCalculationRequestDto>()

@@ -18,4 +18,10 @@ public interface ICalculationRequestHelper
 
     /// <summary> Tells the request's logist and initiator (but the comment's author) of a new comment on it. </summary>
     Task NotifyAddComment(BaseCalculationRequest entity, string comment, Employee author);
+
+    /// <summary>
+    /// The calculation requests of the journal's filter (every criterion it carries that is set), and the filter itself.
+    /// </summary>
+    Task<(IQueryable<BaseCalculationRequest>, CalculationRequestFilterDto)> GetFilteredCalculationRequestsQuery(CalculationRequestFilterDto filter);
 }
+

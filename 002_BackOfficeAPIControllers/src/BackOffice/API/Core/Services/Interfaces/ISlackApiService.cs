@@ -96,4 +96,12 @@ public interface ISlackApiService
 
     (bool, string) PostMessageToUser(List<BackOffice.API.Core.Models.Employee> employees, string title, string message,
         BackOffice.API.Core.Models.SlackChannel channel, string url);
+
+    /// <summary> Opens a group conversation of the given Slack logins about a calculation request, with its link. </summary>
+    Task OpenConversation(BackOffice.API.Core.Models.BaseCalculationRequest request, List<string> slackLogins);
+
+    /// <summary> Tells the logists (Slack logins) that a carrier found by SMS took the calculation request. </summary>
+    void SendSlackMessageOnCalculationRequestProducerFindBySms(BackOffice.API.Core.Models.BaseCalculationRequest request,
+        BackOffice.API.Core.Models.Client producer, List<string> slackLogins);
 }
+

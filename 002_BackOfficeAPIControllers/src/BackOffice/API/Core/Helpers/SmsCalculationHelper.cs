@@ -1,0 +1,170 @@
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Core.Helpers;
+
+public class SmsCalculationHelper(
+    IRepository<BaseCalculationRequest> calculationRequestRepository,
+    IRepository<SmsOrderRequest> smsOrderRequestRepository,
+    IRepository<SmsCalculation> smsCalculationRepository,
+    IRepository<PossibleVehicleClient> possibleVehicleClientRepository,
+    IRepository<Parking> parkingRepository) : ISmsCalculationHelper
+{
+    /// <summary> The shortest period between two SMS of one search (as SmsCalculationController's switch sets it). </summary>
+    private const int MinSmsPeriodInSeconds = 30;
+
+    public async Task<List<CalculationRequestForEgalmezaDto>> GetListForParser(int producerId, bool displayWhenWaitingForAnswer,
+        bool isTeleMarketerSnooping)
+    {
+        var query = smsOrderRequestRepository.Query()
+            .Where(i => i.Producer.Id == producerId && i.Answer == null);
+        if (!isTeleMarketerSnooping)
+        {
+            query = displayWhenWaitingForAnswer
+                ? query.Where(i => i.DateFirstTransition != null)
+                : query.Where(i => i.CalculationRequest.SearchProducerBySms);
+        }
+
+        var requests = await query.Select(i => i.CalculationRequest).Distinct().ToListAsync();
+        var requestIds = requests.Select(r => r.Id).ToList();
+        var searches = await smsCalculationRepository.Query()
+            .Where(i => requestIds.Contains(i.CalculationRequest.Id))
+            .Select(i => new { i.Id, RequestId = i.CalculationRequest.Id })
+            .ToListAsync();
+
+        return requests.Select(r => new CalculationRequestForEgalmezaDto
+        {
+            Id = r.Id,
+            Name = r.Route,
+            RouteForSms = r.Route,
+            DtStart = r.DtStart,
+            DtEnd = r.DtEnd,
+            CustomerBudget = r.CustomerBudget,
+            ContractClientPrice = r.ClientPrice,
+            PeopleNum = r.PassengerNumberTotal,
+            PassengerNumberSit = r.PassengerNumberTotal,
+            Cluster = r.Cluster == null ? null : new SimpleDto { Id = r.Cluster.Id, Name = r.Cluster.Name },
+            Responsible = r.Responsible?.Name,
+            CreatedOn = r.CreatedOn,
+            CreatedBy = r.CreatedBy?.Name,
+            PipelineStatusName = r.PipelineStatus?.Name,
+            TicketType = r.TicketType,
+            SmsCalculationId = searches.FirstOrDefault(s => s.RequestId == r.Id)?.Id
+        }).ToList();
+    }
+
+    public async Task<(List<ClientForCalculationRequestDto>, int)> GetClientsForCalculationRequest(ClientForCalculationRequestFilterDto filter)
+    {
+        var request = filter.Id > 0 ? await calculationRequestRepository.GetByIdAsync(filter.Id) : null;
+        if (request == null)
+            return ([], 0);
+
+        var routeUnits = (request.RoutePack?.RouteUnits ?? new List<BaseRouteUnit>())
+            .Where(u => filter.Routes == null || filter.Routes.Count == 0 || filter.Routes.Contains(u.Id))
+            .ToList();
+        var clusterIds = filter.Clusters is { Count: > 0 }
+            ? filter.Clusters
+            : routeUnits.Where(u => u.Cluster != null).Select(u => u.Cluster.Id).Distinct().ToList();
+
+        var vehicles = await possibleVehicleClientRepository.Query()
+            .Where(i => i.PossibleClient != null && clusterIds.Contains(i.Vehicle.TransportModel.ClusterTransport.Id))
+            .Select(i => new { ClientId = i.PossibleClient.Id, VehicleId = i.Vehicle.Id })
+            .ToListAsync();
+        var carrierIds = vehicles.Select(v => v.ClientId).Distinct().ToList();
+
+        // The route's start: the first point with coordinates of its first leg.
+        var start = routeUnits.OrderBy(u => u.DtStart).ThenBy(u => u.Id)
+            .SelectMany(u => u.Points.OrderBy(p => p.Number))
+            .FirstOrDefault(p => p.Latitude.HasValue && p.Longitude.HasValue);
+        var parkings = await parkingRepository.Query()
+            .Where(p => carrierIds.Contains(p.Client.Id))
+            .Select(p => new { ClientId = p.Client.Id, p.Latitude, p.Longitude })
+            .ToListAsync();
+
+        var sent = await smsOrderRequestRepository.Query()
+            .Where(i => i.CalculationRequest.Id == request.Id)
+            .ToListAsync();
+
+        var carriers = await possibleVehicleClientRepository.Query()
+            .Where(i => carrierIds.Contains(i.PossibleClient.Id))
+            .Select(i => i.PossibleClient)
+            .Distinct()
+            .ToListAsync();
+
+        var result = new List<ClientForCalculationRequestDto>();
+        foreach (var client in carriers.OrderBy(c => c.Name))
+        {
+            double? distance = start == null
+                ? null
+                : parkings.Where(p => p.ClientId == client.Id)
+                    .Select(p => (double?)DistanceKm(start.Latitude.Value, start.Longitude.Value, p.Latitude, p.Longitude))
+                    .Min();
+            if (filter.SearchRadius.HasValue && (distance == null || distance > filter.SearchRadius))
+                continue;
+
+            var sms = sent.FirstOrDefault(s => s.Producer?.Id == client.Id);
+            result.Add(new ClientForCalculationRequestDto
+            {
+                Id = client.Id,
+                OrderNumber = result.Count + 1,
+                Name = client.Name,
+                CountRelevantTransport = vehicles.Count(v => v.ClientId == client.Id),
+                AnySelectedCluster = true,
+                PipelineStatusName = client.PipelineStatus?.Name ?? string.Empty,
+                PipelineStatusColorHex = client.PipelineStatus?.ColorHex ?? string.Empty,
+                AllowSms = client.AllowSms,
+                IsPossibleSendSms = client.AllowSms && sms == null,
+                Site = client.Site,
+                City = client.City?.Name,
+                Distance = distance,
+                ParkingKnown = parkings.Any(p => p.ClientId == client.Id),
+                DateFirstTransition = sms?.DateFirstTransition,
+                DateAnswer = sms?.DateAnswer,
+                Answer = sms?.Answer switch { true => "Да", false => "Нет", _ => null }
+            });
+        }
+
+        return (result, result.Count);
+    }
+
+    public async Task SendCalculationSms(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var searches = await calculationRequestRepository.Query()
+            .Where(r => r.SearchProducerBySms && r.DateStartSearchProducer != null)
+            .ToListAsync(cancellationToken);
+
+        foreach (var request in searches)
+        {
+            var period = Math.Max(request.SmsPeriodInSeconds, MinSmsPeriodInSeconds);
+            var due = (int)((now - request.DateStartSearchProducer.Value).TotalSeconds / period) + 1;
+            var sentCount = await smsOrderRequestRepository.Query()
+                .CountAsync(i => i.CalculationRequest.Id == request.Id, cancellationToken);
+            if (sentCount >= due)
+                continue;
+
+            var (carriers, _) = await GetClientsForCalculationRequest(new ClientForCalculationRequestFilterDto { Id = request.Id });
+            foreach (var carrier in carriers.Where(c => c.IsPossibleSendSms).Take(due - sentCount))
+            {
+                await smsOrderRequestRepository.SaveOrUpdateAsync(new SmsOrderRequest
+                {
+                    CalculationRequest = request,
+                    Producer = new Client { Id = carrier.Id }
+                });
+            }
+        }
+    }
+
+    /// <summary> The great-circle distance in km between two points given in degrees. </summary>
+    private static double DistanceKm(double lat1, double lon1, double lat2, double lon2)
+    {
+        const double earthRadiusKm = 6371;
+        double Rad(double degrees) => degrees * Math.PI / 180;
+        var a = Math.Pow(Math.Sin(Rad(lat2 - lat1) / 2), 2)
+                + Math.Cos(Rad(lat1)) * Math.Cos(Rad(lat2)) * Math.Pow(Math.Sin(Rad(lon2 - lon1) / 2), 2);
+        return 2 * earthRadiusKm * Math.Asin(Math.Sqrt(a));
+    }
+}
