@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Candidate = BackOffice.API.Core.Models.Candidate;
 using Conference = BackOffice.API.Core.Models.Conference;
+using LeadType = Common.Enums.MainLeadType;
 
 namespace BackOffice.API.Controllers;
 
@@ -187,7 +188,7 @@ public partial class CandidateController : BaseController
         // up to the end of the 12th (UTC) are counted.
         IQueryable<Conference> query = _conferenceRepository.Query()
             .Where(s =>
-                s.PipelineStatusId is 586 or 665 &&
+                (s.PipelineStatusId == 586 || s.PipelineStatusId == 665) &&
                 (s.CreatedOn <= dateTo || s.CreatedOn <= dateToToday) &&
                 s.Organizer != null && s.Organizer.IsActive);
         if (filters.Employees.NeedFiltering())
@@ -257,15 +258,14 @@ public partial class CandidateController : BaseController
         // Indicator 66 is kept as a date without time, so it can be formatted below. It is
         // extended to the end of the day only inside the query.
         var dateTo = await _dateTimeCalculationHelper.GetWorkDateByIndicator(66, cancellationToken);
-        // Without parentheses, "is 586 or 665" binds only to PipelineStatusId as a pattern. It is
-        // combined by && with the other conditions. Start is compared with the local end of day,
-        // not a UTC value.
+        // The status is one of 586 and 665, combined by && with the other conditions. Start is
+        // compared with the local end of day, not a UTC value.
         var query = _conferenceRepository.Query()
             .Where(s => 
                 !s.PipelineStatus.IsEnd && 
                 s.Start <= dateTo.EndOfTheDay() &&
                 s.Organizer.IsActive && 
-                s.PipelineStatusId is 586 or 665);
+                (s.PipelineStatusId == 586 || s.PipelineStatusId == 665));
         if (filters.Employees.NeedFiltering())
         {
             query = filters.Employees.Contains((int) ReportCandidateLeadCandidateFilter.NotSet) ? 

@@ -10,8 +10,6 @@ namespace BackOffice.API.Controllers;
 
 public partial class CandidateController : BaseController
 {
-#if false // not yet built: its projection (CandidateController.4.cs, fpw where this calls GetFilter) reads MessageSentViaWaba.Candidate/ChatBotStep
-          // (ChatBot/ChatBotStep now stand), WabaResultStatus.NotSent, and a WabaResultStatus where the built message's WabaResult is the messenger's text
     [HttpGet]
     [Route("GetCandidateWabaHistory/{id}")]
     [ProducesResponseType(typeof(ApiResponse<List<CandidateWabaHistoryDto>>), 200)]
@@ -25,7 +23,7 @@ public partial class CandidateController : BaseController
         var messages = await _messageSentViaWabaRepository
             .Query()
             .Where(q => q.CandidateId != null && q.Candidate.Id == id)
-            .Select(GetFilter(columns))
+            .Select(fpw(columns))
             .ToListAsync(cancellationToken);
 
         var result = messages.Select(message =>
@@ -41,7 +39,6 @@ public partial class CandidateController : BaseController
 
         return Ok(result);
     }
-#endif
 
     /// <summary>
     ///     Открепить контакт

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
 using System;

@@ -45,6 +45,25 @@ public class CandidateReportDto : BaseDto, IContextSerializable
 	public int CandidatesWithoutTrainee { get; set; }
 
 	/// <summary>
+	/// The recruiter reports (the API's CandidateController.2) set the two counts above under these names: one value each.
+	/// </summary>
+	[JsonIgnore]
+	public int WithoutTickets { get => CandidatesWithoutTickets; set => CandidatesWithoutTickets = value; }
+	[JsonIgnore]
+	public int ConferenceNotAssigned { get => ConferencesWithoutAssign; set => ConferencesWithoutAssign = value; }
+
+	public string WithoutTicketsDate { get; set; } = string.Empty;
+	[DisplayName("Кандидаты с ответом")]
+	public int CandidatesAnswered { get; set; }
+	public string CandidatesAnsweredDate { get; set; } = string.Empty;
+	[DisplayName("Кандидаты без назначения")]
+	public int CandidateNotAssigned { get; set; }
+	[DisplayName("Собеседования назначенные")]
+	public int ConferenceAssigned { get; set; }
+	public string ConferenceAssignedDate { get; set; } = string.Empty;
+	public string ConferenceAssignedOnTodayDateFrom { get; set; } = string.Empty;
+
+	/// <summary>
 	/// Returns the shared System.Text.Json context instance, so serializing this DTO needs no
 	/// reflection, provided that context includes this type.
 	/// </summary>

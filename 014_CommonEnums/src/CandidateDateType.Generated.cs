@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// Cached number of defined members for CandidateDateType.
         /// </summary>
-        public const int Length = 12;
+        public const int Length = 13;
 
         /// <summary>
         /// Retrieves the string representation of the CandidateDateType.
@@ -18,7 +18,7 @@ namespace Common.Enums
         /// <returns>The string representation of the CandidateDateType(the name of the member or its backing value).</returns>
         public static string ToStringFast(this CandidateDateType value)
         {
-            // Returns the Russian label, not the member name. A value outside the twelve members
+            // Returns the Russian label, not the member name. A value outside the thirteen members
             // falls through to value.ToString(), which gives its number, e.g. "42". The label
             // parses back only when allowMatchingMetadataAttribute is true.
             return value switch
@@ -35,6 +35,7 @@ namespace Common.Enums
                 CandidateDateType.FirstNotComplitedTicket => "Срок выполнения ближайшей быстрой задачи",
                 CandidateDateType.ContactCreatedOn => "Дата создания контакта",
                 CandidateDateType.DateCreationInterviewCard => "Дата создания карточки собеседования",
+                CandidateDateType.Change => "Дата изменения",
                 _ => value.ToString(),
             };
             
@@ -48,7 +49,7 @@ namespace Common.Enums
         public static bool IsDefined(CandidateDateType value)
         {
             // Unlike TryParse, this takes no number. A value cast from an integer that is not one
-            // of the twelve members returns false here, even though TryParse accepts such a value.
+            // of the thirteen members returns false here, even though TryParse accepts such a value.
             return value switch
             {
                 CandidateDateType.CreatedOn => true,
@@ -63,6 +64,7 @@ namespace Common.Enums
                 CandidateDateType.FirstNotComplitedTicket => true,
                 CandidateDateType.ContactCreatedOn => true,
                 CandidateDateType.DateCreationInterviewCard => true,
+                CandidateDateType.Change => true,
                 _ => false,
             };
         }
@@ -105,6 +107,7 @@ namespace Common.Enums
                     "Срок выполнения ближайшей быстрой задачи" => true,
                     "Дата создания контакта" => true,
                     "Дата создания карточки собеседования" => true,
+                    "Дата изменения" => true,
                     _ => false,
                 };
             }
@@ -128,6 +131,7 @@ namespace Common.Enums
                 "FirstNotComplitedTicket" => true,
                 "ContactCreatedOn" => true,
                 "DateCreationInterviewCard" => true,
+                "Change" => true,
                 _ => false,
             };
         }
@@ -166,7 +170,8 @@ namespace Common.Enums
                     || name.Equals("Дата первого рабочего дня".AsSpan(), StringComparison.Ordinal)
                     || name.Equals("Срок выполнения ближайшей быстрой задачи".AsSpan(), StringComparison.Ordinal)
                     || name.Equals("Дата создания контакта".AsSpan(), StringComparison.Ordinal)
-                    || name.Equals("Дата создания карточки собеседования".AsSpan(), StringComparison.Ordinal);
+                    || name.Equals("Дата создания карточки собеседования".AsSpan(), StringComparison.Ordinal)
+                    || name.Equals("Дата изменения".AsSpan(), StringComparison.Ordinal);
             }
 
             // An empty span matches nothing and returns false.
@@ -182,7 +187,8 @@ namespace Common.Enums
             if (name.Equals("FirstWorkDay".AsSpan(), StringComparison.Ordinal)) return true;
             if (name.Equals("FirstNotComplitedTicket".AsSpan(), StringComparison.Ordinal)) return true;
             if (name.Equals("ContactCreatedOn".AsSpan(), StringComparison.Ordinal)) return true;
-            return name.Equals("DateCreationInterviewCard".AsSpan(), StringComparison.Ordinal);
+            if (name.Equals("DateCreationInterviewCard".AsSpan(), StringComparison.Ordinal)) return true;
+            return name.Equals("Change".AsSpan(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -330,6 +336,9 @@ namespace Common.Enums
                     case string s when s.Equals("Дата создания карточки собеседования", StringComparison.OrdinalIgnoreCase):
                         value = CandidateDateType.DateCreationInterviewCard;
                         return true;
+                    case string s when s.Equals("Дата изменения", StringComparison.OrdinalIgnoreCase):
+                        value = CandidateDateType.Change;
+                        return true;
                 }
             }
 
@@ -371,6 +380,9 @@ namespace Common.Enums
                     return true;
                 case string s when s.Equals("DateCreationInterviewCard", StringComparison.OrdinalIgnoreCase):
                     value = CandidateDateType.DateCreationInterviewCard;
+                    return true;
+                case string s when s.Equals("Change", StringComparison.OrdinalIgnoreCase):
+                    value = CandidateDateType.Change;
                     return true;
                 // Any text that int.TryParse accepts succeeds, and the number is cast without
                 // checking that it names a member. "42" yields (CandidateDateType)42 and true, and
@@ -437,6 +449,9 @@ namespace Common.Enums
                     case "Дата создания карточки собеседования":
                         value = CandidateDateType.DateCreationInterviewCard;
                         return true;
+                    case "Дата изменения":
+                        value = CandidateDateType.Change;
+                        return true;
                 }
             }
 
@@ -479,6 +494,9 @@ namespace Common.Enums
                     return true;
                 case "DateCreationInterviewCard":
                     value = CandidateDateType.DateCreationInterviewCard;
+                    return true;
+                case "Change":
+                    value = CandidateDateType.Change;
                     return true;
                 // Same unchecked numeric fallback as with ignoreCase: "7" becomes
                 // (CandidateDateType)7 even if no member has that value.
@@ -645,6 +663,11 @@ namespace Common.Enums
                     result = CandidateDateType.DateCreationInterviewCard;
                     return true;
                 }
+                if (name.Equals("Дата изменения".AsSpan(), StringComparison.OrdinalIgnoreCase))
+                {
+                    result = CandidateDateType.Change;
+                    return true;
+                }
             }
 
             // Member names are tried only after every label has failed.
@@ -706,6 +729,11 @@ namespace Common.Enums
             if (name.Equals("DateCreationInterviewCard".AsSpan(), StringComparison.OrdinalIgnoreCase))
             {
                 result = CandidateDateType.DateCreationInterviewCard;
+                return true;
+            }
+            if (name.Equals("Change".AsSpan(), StringComparison.OrdinalIgnoreCase))
+            {
+                result = CandidateDateType.Change;
                 return true;
             }
             // The span overload of int.TryParse, with the same culture, sign and whitespace
@@ -789,6 +817,11 @@ namespace Common.Enums
                     result = CandidateDateType.DateCreationInterviewCard;
                     return true;
                 }
+                if (name.Equals("Дата изменения".AsSpan(), StringComparison.Ordinal))
+                {
+                    result = CandidateDateType.Change;
+                    return true;
+                }
             }
 
             // Member names are tried only after the labels, and only exact case matches.
@@ -852,6 +885,11 @@ namespace Common.Enums
                 result = CandidateDateType.DateCreationInterviewCard;
                 return true;
             }
+            if (name.Equals("Change".AsSpan(), StringComparison.Ordinal))
+            {
+                result = CandidateDateType.Change;
+                return true;
+            }
             // Any integer text is accepted, including values that name no member.
             if (int.TryParse(name, out var i))
             {
@@ -868,7 +906,7 @@ namespace Common.Enums
         /// Retrieves an array of the values of the constants in a specified enum.
         /// </summary>
         /// <returns>An array that contains the values of the constants in enumType.</returns>
-        public static CandidateDateType[] GetValues() => new CandidateDateType[12]
+        public static CandidateDateType[] GetValues() => new CandidateDateType[13]
         {
             CandidateDateType.CreatedOn,
             CandidateDateType.UpdateOn,
@@ -881,14 +919,15 @@ namespace Common.Enums
             CandidateDateType.FirstWorkDay,
             CandidateDateType.FirstNotComplitedTicket,
             CandidateDateType.ContactCreatedOn,
-            CandidateDateType.DateCreationInterviewCard
+            CandidateDateType.DateCreationInterviewCard,
+            CandidateDateType.Change
         };
 
         /// <summary>
         /// Retrieves an array of the names of the constants in a specified enum.
         /// </summary>
         /// <returns>A string array of the names of the constants in enumType.</returns>
-        public static string[] GetNames() => new string[12]
+        public static string[] GetNames() => new string[13]
         {
             "CreatedOn",
             "UpdateOn",
@@ -901,7 +940,8 @@ namespace Common.Enums
             "FirstWorkDay",
             "FirstNotComplitedTicket",
             "ContactCreatedOn",
-            "DateCreationInterviewCard"
+            "DateCreationInterviewCard",
+            "Change"
         };
     }
 }

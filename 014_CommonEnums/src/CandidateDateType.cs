@@ -43,4 +43,7 @@ public enum CandidateDateType
 
     [Description("Дата создания карточки собеседования")]
     DateCreationInterviewCard = 11,
+
+    [Description("Дата изменения")]
+    Change = 12,
 }

@@ -2260,7 +2260,13 @@ namespace Common.Enums
         /// Лид таксопарка
         /// </summary>
         [Description("Лид таксопарка")]
-        TaxiLead = 4
+        TaxiLead = 4,
+
+        /// <summary>
+        /// Не задан
+        /// </summary>
+        [Description("Не задан")]
+        NotSet = 5
     }
 
     /// <summary>

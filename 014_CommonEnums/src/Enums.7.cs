@@ -586,6 +586,12 @@ public enum WabaResultStatus
     /// </summary>
     [Description("Ошибка при отправке сообщения, в начальном шаге чат-бота отсутствует шаблон")]
     ErrorFistStepTemplateEmpty,
+
+    /// <summary>
+    /// Не отправлялось
+    /// </summary>
+    [Description("Не отправлялось")]
+    NotSent,
 }
 
 /// <summary>

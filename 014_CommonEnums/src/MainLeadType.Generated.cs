@@ -15,7 +15,7 @@ namespace Common.Enums;
 	public static class MainLeadTypeExtensions
 	{
 		/// <summary>The number of values represented in the enum</summary>
-		public const int Length = 5;
+		public const int Length = 6;
 
 		/// <summary>
 		/// Returns the string representation of the <see cref="MainLeadType"/> value.
@@ -34,6 +34,7 @@ namespace Common.Enums;
 				MainLeadType.EventLead => "Лид мероприятия",
 				MainLeadType.TelemarketingLead => "Лид телемаркетинга",
 				MainLeadType.TaxiLead => "Лид таксопарка",
+				MainLeadType.NotSet => "Не задан",
 				_ => value.ToString(),
 			};
 
@@ -48,6 +49,7 @@ namespace Common.Enums;
 				MainLeadType.EventLead => true,
 				MainLeadType.TelemarketingLead => true,
 				MainLeadType.TaxiLead => true,
+				MainLeadType.NotSet => true,
 				_ => false,
 			};
 
@@ -73,6 +75,7 @@ namespace Common.Enums;
 					"Лид мероприятия" => true,
 					"Лид телемаркетинга" => true,
 					"Лид таксопарка" => true,
+					"Не задан" => true,
 					_ => false,
 				};
 				if (isDefinedInMetadata)
@@ -88,6 +91,7 @@ namespace Common.Enums;
 				"EventLead" => true,
 				"TelemarketingLead" => true,
 				"TaxiLead" => true,
+				"NotSet" => true,
 				_ => false,
 			};
 		}
@@ -127,6 +131,10 @@ namespace Common.Enums;
 				{
 					return true;
 				}
+				if (name.Equals("Не задан".AsSpan(), StringComparison.Ordinal))
+				{
+					return true;
+				}
 			}
 
 			if (name.Equals("Lead".AsSpan(), StringComparison.Ordinal))
@@ -146,6 +154,10 @@ namespace Common.Enums;
 				return true;
 			}
 			if (name.Equals("TaxiLead".AsSpan(), StringComparison.Ordinal))
+			{
+				return true;
+			}
+			if (name.Equals("NotSet".AsSpan(), StringComparison.Ordinal))
 			{
 				return true;
 			}
@@ -291,6 +303,9 @@ namespace Common.Enums;
 					case string s when s.Equals("Лид таксопарка", StringComparison.OrdinalIgnoreCase):
 						value = MainLeadType.TaxiLead;
 						return true;
+					case string s when s.Equals("Не задан", StringComparison.OrdinalIgnoreCase):
+						value = MainLeadType.NotSet;
+						return true;
 				}
 			}
 
@@ -310,6 +325,9 @@ namespace Common.Enums;
 					return true;
 				case string s when s.Equals("TaxiLead", StringComparison.OrdinalIgnoreCase):
 					value = MainLeadType.TaxiLead;
+					return true;
+				case string s when s.Equals("NotSet", StringComparison.OrdinalIgnoreCase):
+					value = MainLeadType.NotSet;
 					return true;
 				case string s when int.TryParse(name, out var i):
 					value = (MainLeadType)i;
@@ -344,6 +362,9 @@ namespace Common.Enums;
 					case "Лид таксопарка":
 						value = MainLeadType.TaxiLead;
 						return true;
+					case "Не задан":
+						value = MainLeadType.NotSet;
+						return true;
 				}
 			}
 
@@ -363,6 +384,9 @@ namespace Common.Enums;
 					return true;
 				case "TaxiLead":
 					value = MainLeadType.TaxiLead;
+					return true;
+				case "NotSet":
+					value = MainLeadType.NotSet;
 					return true;
 				case string s when int.TryParse(name, out var i):
 					value = (MainLeadType)i;
@@ -507,6 +531,11 @@ namespace Common.Enums;
 					result = MainLeadType.TaxiLead;
 					return true;
 				}
+				if (name.Equals("Не задан".AsSpan(), StringComparison.OrdinalIgnoreCase))
+				{
+					result = MainLeadType.NotSet;
+					return true;
+				}
 			}
 
 			if (name.Equals("Lead".AsSpan(), StringComparison.OrdinalIgnoreCase))
@@ -532,6 +561,11 @@ namespace Common.Enums;
 			if (name.Equals("TaxiLead".AsSpan(), StringComparison.OrdinalIgnoreCase))
 			{
 				result = MainLeadType.TaxiLead;
+				return true;
+			}
+			if (name.Equals("NotSet".AsSpan(), StringComparison.OrdinalIgnoreCase))
+			{
+				result = MainLeadType.NotSet;
 				return true;
 			}
 			if (int.TryParse(name, out var i))
@@ -576,6 +610,11 @@ namespace Common.Enums;
 					result = MainLeadType.TaxiLead;
 					return true;
 				}
+				if (name.Equals("Не задан".AsSpan(), StringComparison.Ordinal))
+				{
+					result = MainLeadType.NotSet;
+					return true;
+				}
 			}
 
 			if (name.Equals("Lead".AsSpan(), StringComparison.Ordinal))
@@ -603,6 +642,11 @@ namespace Common.Enums;
 				result = MainLeadType.TaxiLead;
 				return true;
 			}
+			if (name.Equals("NotSet".AsSpan(), StringComparison.Ordinal))
+			{
+				result = MainLeadType.NotSet;
+				return true;
+			}
 			if (int.TryParse(name, out var i))
 			{
 				result = (MainLeadType)i;
@@ -624,6 +668,7 @@ namespace Common.Enums;
 				,MainLeadType.EventLead
 				,MainLeadType.TelemarketingLead
 				,MainLeadType.TaxiLead
+				,MainLeadType.NotSet
 			};
 
 		/// <summary>
@@ -637,5 +682,6 @@ namespace Common.Enums;
 				,"EventLead"
 				,"TelemarketingLead"
 				,"TaxiLead"
+				,"NotSet"
 			};
 	}

@@ -276,4 +276,52 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((failed.Id, 15, (int?)null), (weakNow.PipelineStatusId!.Value, weakNow.ReasonsForFefusalId!.Value, weakNow.LeadCandidateId));
         Assert.Equal(2, await session.Query<EntityComment>().CountAsync(c => c.EntityType == EntityType.Candidate && c.Comment == "Оценено"));
     }
+
+    [Fact]
+    public async Task RecruiterReports_CountCandidatesUnchangedSinceTheIndicatorsWorkDay_WithoutTicketsLeavesOutThoseWithAnOpenOne()
+    {
+        // The reports read the screening status (315) and their work-day indicators (64, 68) by fixed ids; yesterday is a day off.
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var sql in new[] { "insert into pipeline_status(id, name, is_start, is_end, sort_index) values (315, 'Скрининг', false, false, 0) on conflict do nothing",
+                     "insert into types_of_different_business_indicators(id, name, indicator) values (64, 'Без задач', 1), (68, 'Скрининг', 1) on conflict do nothing",
+                     "insert into type_of_working_day(id, name) values (2, 'Выходной') on conflict do nothing" })
+            await session.CreateSQLQuery(sql).ExecuteUpdateAsync();
+        await session.Commit();
+        var screening = new PipelineStatus { Id = 315 };
+        var open = new PipelineStatus { Name = "Открыта" };
+        var recruiter = new Employee { Login = "screener", IsActive = true };
+        var old = DateTime.Now.AddDays(-10);
+        var idle = new Candidate { Name = "Без движения", PipelineStatus = screening, LeadCandidate = recruiter, CreatedOn = old };
+        var withTicket = new Candidate { Name = "С задачей", PipelineStatus = screening, LeadCandidate = recruiter, CreatedOn = old };
+        var moved = new Candidate { Name = "Сдвинут сегодня", PipelineStatus = screening, LeadCandidate = recruiter, CreatedOn = old };
+        await factory.Seed(open, recruiter, idle, withTicket, moved, new Candidate { Name = "Новый", PipelineStatus = screening, LeadCandidate = recruiter, CreatedOn = DateTime.Now },
+            new LaborCalendar { Date = DateOnly.FromDateTime(DateTime.Today.AddDays(-1)), TypeOfWorkingDay = new TypeOfWorkingDay { Id = 2 } });
+        await factory.Seed(new QuickTicket { Name = "Позвонить", BoundEntityType = EntityType.Candidate, BoundEntityId = withTicket.Id, PipelineStatus = open },
+            new PipelineTrace { EntityType = EntityType.Candidate, EntityId = moved.Id, ChangedOn = DateTime.Now, ToStatus = screening });
+        var client = await factory.SignedInClient();
+        var filter = new { employees = new[] { recruiter.Id } };
+
+        var notScreened = (await Body(await client.PostAsJsonAsync("api/Candidate/CandidatesNotScreened", filter)))["data"]!.AsArray().Single()!;
+        Assert.Equal((2, DateTime.Today.AddDays(-2).ToString("dd.MM.yyyy")), (notScreened["candidatesNotScreened"]!.GetValue<int>(), notScreened["candidatesNotScreenedDate"]!.GetValue<string>()));
+        var withoutTickets = (await Body(await client.PostAsJsonAsync("api/Candidate/CandidatesWithoutTickets", filter)))["data"]!.AsArray().Single()!;
+        Assert.Equal((recruiter.Id, 1), (withoutTickets["id"]!.GetValue<int>(), withoutTickets["candidatesWithoutTickets"]!.GetValue<int>()));
+    }
+
+    [Fact]
+    public async Task CandidateWabaHistory_NamesEachMessagesBot_AMessageWithNoResultShowsTheCandidates()
+    {
+        var bot = new ChatBot { Name = "Приглашение" };
+        var step = new ChatBotStep { Name = "Старт", ChatBot = bot, Start = true };
+        var candidate = new Candidate { Name = "Вацап", WabaResult = WabaResultStatus.Yes };
+        await factory.Seed(bot, step, candidate,
+            new MessageSentViaWaba { Candidate = candidate, ChatBotStep = step, CreatedOn = DateTime.UtcNow },
+            new MessageSentViaWaba { Candidate = candidate, CreatedOn = DateTime.UtcNow, WabaResult = WabaResultStatus.ErrorPhoneNotExist });
+        var client = await factory.SignedInClient();
+        var request = new HttpRequestMessage(HttpMethod.Get, $"api/Candidate/GetCandidateWabaHistory/{candidate.Id}");
+        request.Headers.Add("columns", new[] { "WabaBotName", "WabaResult" });
+
+        var rows = (await Body(await client.SendAsync(request)))["data"]!.AsArray().Select(r => (r!["wabaBotName"]!.GetValue<string>(), r["wabaResult"]!.GetValue<string>()));
+
+        Assert.Equal(new[] { ("", "Ошибка, номер с WhatsAPP не указан"), ("Приглашение", "Да") }, rows.Order());
+    }
 }

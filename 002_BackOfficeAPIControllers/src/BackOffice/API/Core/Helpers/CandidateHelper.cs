@@ -30,6 +30,8 @@ public class CandidateHelper(IRepository<Candidate> candidateRepository, IReposi
                 CandidateDateType.WabaStart => query.Where(c => c.WabaStart < to),
                 CandidateDateType.WabaEnd => query.Where(c => c.WabaEnd < to),
                 CandidateDateType.ContactCreatedOn => query.Where(c => c.Contact.CreatedOn < to),
+                // The candidate's last change: its last status move, or its creation where it never moved.
+                CandidateDateType.Change => query.Where(c => c.CreatedOn < to && !c.TraceHistory.Any(t => t.ChangedOn >= to)),
                 _ => query.Where(c => c.CreatedOn < to),
             };
         }

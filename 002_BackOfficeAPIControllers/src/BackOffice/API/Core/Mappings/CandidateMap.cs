@@ -58,5 +58,12 @@ public class CandidateMap : BaseMap<Candidate>
             c.Key(k => k.Column("candidate_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        // A quick ticket is bound to whichever entity bound_entity_type names: no foreign key.
+        Bag(x => x.Orders, c =>
+        {
+            c.Key(k => { k.Column("bound_entity_id"); k.ForeignKey("none"); });
+            c.Where($"bound_entity_type = {(int)Common.Enums.EntityType.Candidate}");
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

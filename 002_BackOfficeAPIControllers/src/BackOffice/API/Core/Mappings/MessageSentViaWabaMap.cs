@@ -27,5 +27,9 @@ public class MessageSentViaWabaMap : BaseMap<MessageSentViaWaba>
         ManyToOne(x => x.SendBy);
         ReadOnlyProperty(x => x.SendById);
         ManyToOne(x => x.WabaNumber);
+        ManyToOne(x => x.Candidate);
+        ReadOnlyProperty(x => x.CandidateId);
+        ManyToOne(x => x.ChatBotStep);
+        ReadOnlyProperty(x => x.ChatBotStepId);
     }
 }

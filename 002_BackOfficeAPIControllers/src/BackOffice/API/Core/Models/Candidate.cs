@@ -114,5 +114,10 @@ public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntit
 
     public virtual ICollection<CandidateOffer> Offers { get; set; } = new List<CandidateOffer>();
 
+    /// <summary>
+    /// The quick tickets (tasks) bound to the candidate, as the recruiter reports read them.
+    /// </summary>
+    public virtual ICollection<QuickTicket> Orders { get; set; } = new List<QuickTicket>();
+
     public override string EntityUrl => $"/Candidate/Card/{Id}";
 }

@@ -21,7 +21,10 @@ public class MessageSentViaWaba : BaseModel
 
     public virtual WabaMessageType Type { get; set; }
 
-    public virtual string WabaResult { get; set; }
+    /// <summary>
+    /// The result of the sending, as the candidate's WABA history shows it.
+    /// </summary>
+    public virtual WabaResultStatus? WabaResult { get; set; }
 
     public virtual string MessageId { get; set; }
 
@@ -44,4 +47,15 @@ public class MessageSentViaWaba : BaseModel
     public virtual int? SendById { get; set; }
 
     public virtual WabaNumber WabaNumber { get; set; }
+
+    public virtual Candidate Candidate { get; set; }
+
+    public virtual int? CandidateId { get; set; }
+
+    /// <summary>
+    /// The chat bot step that sent the message.
+    /// </summary>
+    public virtual ChatBotStep ChatBotStep { get; set; }
+
+    public virtual int? ChatBotStepId { get; set; }
 }

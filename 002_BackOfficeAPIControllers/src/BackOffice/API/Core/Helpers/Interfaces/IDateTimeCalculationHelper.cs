@@ -1,9 +1,13 @@
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
 /// <summary>
-/// Working-day arithmetic over the labour calendar. The candidate controller takes it; its one caller
-/// (GetWorkDateByIndicator, the recruiter report piece CandidateController.2.cs) is not built yet, so it holds no member.
+/// Working-day arithmetic over the labour calendar, for the recruiter reports (CandidateController.2.cs).
 /// </summary>
 public interface IDateTimeCalculationHelper
 {
+    /// <summary>
+    /// The working day that lies as many working days before today as the business indicator <paramref name="indicatorId"/>
+    /// (TypesOfDifferentBusinessIndicators.Indicator) says: today itself where the indicator is 0 or missing.
+    /// </summary>
+    Task<DateTime> GetWorkDateByIndicator(int indicatorId, CancellationToken cancellationToken = default);
 }
