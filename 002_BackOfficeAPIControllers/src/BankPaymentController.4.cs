@@ -95,9 +95,9 @@ public partial class BankPaymentController : BaseController
         // Managers and each manager's Manager are fetched eagerly in the same query.
         query = query.FetchMany(i => i.Managers).ThenFetch(i => i.Manager);
 
-        // The result is cast to IList through ContinueWith. If the query faults, reading x.Result
-        // throws, and that AggregateException propagates to the caller.
-        return query.ToListAsync().ContinueWith(x => (IList<ICashCenter>)x.Result);
+        // The result is turned into an IList of the interface through ContinueWith. If the query faults,
+        // reading x.Result throws, and that AggregateException propagates to the caller.
+        return query.ToListAsync().ContinueWith(x => (IList<ICashCenter>)x.Result.Cast<ICashCenter>().ToList());
     }
 
     /// <summary>

@@ -48,6 +48,7 @@ public partial class BankPaymentController : BaseController
     private readonly IRepository<AutoLinkStatus> _autoLinkStatusRepository;
     private readonly IBankPaymentHelper _bankPaymentHelper;
     private readonly IRepository<BankPaymentLink> _bankPaymentLinkRepository;
+    private readonly IRepository<CashCenter> _cashCenterRepository;
 
     private readonly IRepository<BankPayment> _bankPaymentRepository;
     private readonly IValidator<BankPayment> _bankPaymentValidator;
@@ -95,8 +96,9 @@ public partial class BankPaymentController : BaseController
         IPipelineStatusHelper pipelineStatusHelper, IBaseDeleteValidationHelper baseDeleteValidationHelper,
         IRepository<ManagementAccountingPeriod> managementAccountingPeriodRepository,
         IManagementAccountingPeriodHelper managementAccountingPeriodHelper, ILegalEntityHelper legalEntityHelper,
-        IMirrorPaymentHelper mirrorPaymentHelper) : base(mapper, baseDeleteValidationHelper)
+        IMirrorPaymentHelper mirrorPaymentHelper, IRepository<CashCenter> cashCenterRepository) : base(mapper, baseDeleteValidationHelper)
     {
+        _cashCenterRepository = cashCenterRepository;
         _bankPaymentRepository = bankPaymentRepository;
         _contractRepository = contractRepository;
         _bankPaymentLinkRepository = bankPaymentLinkRepository;

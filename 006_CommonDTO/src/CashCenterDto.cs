@@ -17,6 +17,7 @@ public class CashCenterDto :
     public override string Text => ComboName ?? string.Empty;
     public string ComboName { get; set; } = string.Empty;
     public string LegalEntityToString { get; set; } = string.Empty;
+    public int? LegalEntityId { get; set; }
 
     public static JsonSerializerContext GetContext()
     {

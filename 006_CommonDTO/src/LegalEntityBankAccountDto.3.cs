@@ -35,6 +35,9 @@ namespace Common.DTO
         public List<LegalEntityShortDto> LegalEntities { get; set; } = new();
         [DisplayName("Юр.Лицо")]
         public string LegalEntityName => LegalEntityToString;
+
+        // An account may serve several legal entities; the first one is the account's.
+        public int? LegalEntityId => LegalEntities.FirstOrDefault()?.Id;
         [DisplayName("Расчетный счет")]
         [Required(ErrorMessage = "Укажите расчетный счет")]
         public string Number { get; set; }

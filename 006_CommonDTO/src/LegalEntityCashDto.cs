@@ -55,6 +55,8 @@ public class LegalEntityCashDto : BaseFinReferenceDto, ICashCenter, IHasId, ICon
     [DisplayName("Юр.Лицо")]
     public SimpleDto OurLegalEntity { get; set; } = null;
 
+    public int? LegalEntityId => OurLegalEntity?.Id;
+
     [DisplayName("Папка")]
     public SimpleDto Parent { get; set; } = null;
 

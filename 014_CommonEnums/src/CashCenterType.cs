@@ -17,4 +17,9 @@ public enum CashCenterType
     /// Расчетный счет
     /// </summary>
     BankAccount,
+
+    /// <summary>
+    /// Карта
+    /// </summary>
+    Card,
 }

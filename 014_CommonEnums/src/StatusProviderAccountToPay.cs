@@ -23,6 +23,8 @@ public enum StatusProviderAccountToPay
     WaitingForCompletion,
     [Description("Завершен")]
     Completed,
+    [Description("На согласовании")]
+    Approving,
     /// <summary>
     /// Another name of Paid.
     /// </summary>

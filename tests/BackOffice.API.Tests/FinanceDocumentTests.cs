@@ -690,6 +690,118 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.BadRequest, again.StatusCode);
         Assert.Contains("Платёж уже распределён по счетам", (await Body(again))["message"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task BankPayment_LinkedToAnInvoicePaysItOnceAndTheComboListsItAndTheLinkIsRemoved()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("203");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        await factory.Seed(new CashCenter { Name = "Р/с 203", Type = CashCenterType.BankAccount, LegalEntity = invoice.RecipientLegalEntity });
+        var payment = new BankPayment
+        {
+            DateOperation = new DateTime(2025, 3, 12), RublesSurface = 200, IsDebit = true, CreatedOn = DateTime.UtcNow,
+            SourceLegalEntity = invoice.RecipientLegalEntity, RecipientLegalEntity = invoice.SourceLegalEntity
+        };
+        await factory.Seed(payment);
+
+        var combo = new HttpRequestMessage(HttpMethod.Get, $"api/BankPayment/invForCombo/{payment.Id}");
+        combo.Headers.Add("rcptLegalId", invoice.SourceLegalEntity.Id.ToString());
+        combo.Headers.Add("sourceLegalId", invoice.RecipientLegalEntity.Id.ToString());
+        var invoices = (await ApiFactory.Data(await client.SendAsync(combo))).AsArray();
+        Assert.Contains(invoices, i => i!["id"]!.GetValue<int>() == invoice.Id);
+
+        var link = new { invoiceId = invoice.Id, bankPaymentId = payment.Id, sum = 120 };
+        var linked = await client.PutAsJsonAsync("api/BankPayment/PutLink", link);
+        Assert.Equal(HttpStatusCode.OK, linked.StatusCode);
+        Assert.Equal((int)StatusProviderAccountToPay.PartiallyPaid, (await ApiFactory.Data(await client.GetAsync($"api/Invoice/{invoice.Id}")))["status"]!.GetValue<int>());
+        var twice = await client.PutAsJsonAsync("api/BankPayment/PutLink", link);
+        Assert.Equal(HttpStatusCode.BadRequest, twice.StatusCode);
+        Assert.Contains("Такая связь уже существует", (await Body(twice))["message"]!.GetValue<string>());
+
+        var links = new HttpRequestMessage(HttpMethod.Get, $"api/BankPayment/links/{payment.Id}") { Content = JsonContent.Create(new { columns = new[] { "Sum" } }) };
+        var row = (await ApiFactory.Data(await client.SendAsync(links))).AsArray().Single()!;
+        Assert.Equal(120m, row["sum"]!.GetValue<decimal>());
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/BankPayment/links/{row["id"]!.GetValue<int>()}"))).GetValue<bool>());
+        Assert.Equal((int)StatusProviderAccountToPay.NotPaid, (await ApiFactory.Data(await client.GetAsync($"api/Invoice/{invoice.Id}")))["status"]!.GetValue<int>());
+    }
+
+    /// <summary>
+    /// A 1C client-bank exchange file (Windows-1251) with one document from the payer's INN to the recipient's.
+    /// </summary>
+    private static byte[] Statement1C(string number, string payerInn, string recipientInn, string sum)
+    {
+        System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+        return System.Text.Encoding.GetEncoding(1251).GetBytes(string.Join("\r\n",
+            "1CClientBankExchange", "ВерсияФормата=1.03", "Кодировка=Windows", "СекцияДокумент=Платежное поручение", $"Номер={number}", "Дата=14.04.2025",
+            $"Сумма={sum}", $"ПлательщикИНН={payerInn}", "Плательщик1=ООО Плательщик", $"ПолучательИНН={recipientInn}", "ПолучательСчет=40702810000000000001",
+            "НазначениеПлатежа=Оплата по счету", "КонецДокумента", "КонецФайла"));
+    }
+
+    [Fact]
+    public async Task BankPayment_1CStatementLoadsItsPaymentsOnceAndASharedInnIsAConflictAndAnotherFileIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        var our = new Client { Name = "Мы 204", IsOur = true };
+        var buyer = new Client { Name = "Покупатель 204" };
+        await factory.Seed(our, buyer);
+        var ourEntity = new LegalEntity { Name = "ООО Мы 204", INN = "7700000204", Client = our };
+        var buyerEntity = new LegalEntity { Name = "ООО Покупатель 204", INN = "5000000204", Client = buyer };
+        await factory.Seed(ourEntity, buyerEntity, new LegalEntity { Name = "ИП Двойник", INN = "5000000205" }, new LegalEntity { Name = "ИП Двойник 2", INN = "5000000205" });
+
+        var first = await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/LoadFrom1C",
+            new { ourLegalEntity = ourEntity.Id, fileData = Statement1C("204", "5000000204", "7700000204", "1500.50") }));
+        Assert.Equal((1, 0, 1500.50m), (first["paymentsLoaded"]!.GetValue<int>(), first["foundExistingPayments"]?.GetValue<int>() ?? 0, first["incomeSum"]!.GetValue<decimal>()));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var payment = session.Query<BankPayment>().Single(p => p.DocumentNumber == "204" && p.InnSource == "5000000204");
+        Assert.Equal((buyerEntity.Id, ourEntity.Id, false, "Оплата по счету"),
+            (payment.SourceLegalEntity.Id, payment.RecipientLegalEntity.Id, payment.IsDebit!.Value, payment.Destination));
+
+        var again = await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/LoadFrom1C",
+            new { ourLegalEntity = ourEntity.Id, fileData = Statement1C("204", "5000000204", "7700000204", "1500.50") }));
+        Assert.Equal((0, 1), (again["paymentsLoaded"]?.GetValue<int>() ?? 0, again["foundExistingPayments"]!.GetValue<int>()));
+
+        var shared = await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/LoadFrom1C",
+            new { ourLegalEntity = ourEntity.Id, fileData = Statement1C("205", "5000000205", "7700000204", "10") }));
+        Assert.Equal(2, shared["bankPaymentConflicts"]!.AsArray().Single()!["sourceLegalEntities"]!.AsArray().Count);
+
+        var other = await client.PostAsJsonAsync("api/BankPayment/LoadFrom1C", new { ourLegalEntity = ourEntity.Id, fileData = "не выписка"u8.ToArray() });
+        Assert.Equal(HttpStatusCode.BadRequest, other.StatusCode);
+        Assert.Contains("1CClientBankExchange", (await Body(other))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task BankPayment_PrintListsThePaymentsBetweenTheInvoicesPartiesAndTheLastOneAndTheListForMatching()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, _) = await SeedInvoice("206");
+        BankPayment Payment(int day, decimal sum) => new()
+        {
+            DateOperation = new DateTime(2025, 5, day), RublesSurface = sum, IsDebit = false, CreatedOn = DateTime.UtcNow,
+            SourceLegalEntity = invoice.SourceLegalEntity, RecipientLegalEntity = invoice.RecipientLegalEntity
+        };
+        var (early, late, outside) = (Payment(5, 100), Payment(20, 300), Payment(28, 50));
+        await factory.Seed(early, late, outside);
+
+        var print = new HttpRequestMessage(HttpMethod.Get, "api/BankPayment/ForActPrint");
+        foreach (var (name, value) in new[] { ("sourceId", invoice.SourceLegalEntity.Id.ToString()), ("recipientId", invoice.RecipientLegalEntity.Id.ToString()),
+                     ("dtStart", "2025-05-01"), ("dtEnd", "2025-05-25"), ("contracts", "") })
+            print.Headers.Add(name, value);
+        var printed = (await ApiFactory.Data(await client.SendAsync(print))).AsArray().Select(p => p!["id"]!.GetValue<int>()).ToList();
+        Assert.Equal(new[] { early.Id, late.Id }, printed.Order());
+
+        var last = await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/GetLastPaymentBetwenLegalEntities",
+            new { ourLegalEntityId = invoice.RecipientLegalEntity.Id, legalEntityId = invoice.SourceLegalEntity.Id }));
+        Assert.Equal(outside.Id, last["id"]!.GetValue<int>());
+
+        // A payment order of 200 is paid only by a payment whose rest covers it.
+        var list = (await ApiFactory.Data(await client.PostAsJsonAsync("api/BankPayment/ForList", new
+        {
+            sourceLegalEntity = invoice.SourceLegalEntity.Id, isForPaymentOrder = true, paymentOrderSum = 200
+        }))).AsArray();
+        Assert.Equal(late.Id, list.Single()!["id"]!.GetValue<int>());
+    }
 }
 
 /// <summary>

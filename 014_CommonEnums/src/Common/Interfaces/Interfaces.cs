@@ -69,6 +69,11 @@ public interface ICashCenter : IHasId
     /// Расшифровка ЮЛ
     /// </summary>
     string LegalEntityToString { get; }
+
+    /// <summary>
+    /// ЮЛ, чей это центр
+    /// </summary>
+    int? LegalEntityId { get; }
 }
 
 /// <summary>

@@ -10,6 +10,7 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         // The same column as Client.
         ReadOnlyProperty(x => x.ClientId);
         Property(x => x.INN);
+        ManyToOne(x => x.Parent);
         Property(x => x.KPP);
         Property(x => x.IsPhis);
         Property(x => x.IsOsn);

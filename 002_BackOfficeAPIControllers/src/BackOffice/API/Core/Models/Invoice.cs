@@ -131,6 +131,11 @@ public class Invoice : BaseFinDocument
     /// </summary>
     public virtual IList<OrderExpendMoney> OrdersExpendMoney { get; set; } = new List<OrderExpendMoney>();
 
+    /// <summary>
+    /// The invoice's control payment, when it has exactly one (with several, none is the invoice's).
+    /// </summary>
+    public virtual OrderExpendMoney OrderExpendMoney => OrdersExpendMoney.Count == 1 ? OrdersExpendMoney[0] : null;
+
     public virtual int? ResponsibleId { get; set; }
 
     public virtual IList<InvoiceItem> Items { get; set; } = new List<InvoiceItem>();

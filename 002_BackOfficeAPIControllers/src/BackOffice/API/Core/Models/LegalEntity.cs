@@ -11,6 +11,11 @@ public class LegalEntity : BaseReferenceModel
 
     public virtual string INN { get; set; }
 
+    /// <summary>
+    /// The legal entity this one belongs to (its head company), whose cash centres it may share.
+    /// </summary>
+    public virtual LegalEntity Parent { get; set; }
+
     public virtual string KPP { get; set; }
 
     /// <summary>

@@ -248,7 +248,23 @@ public partial class HangfireWrapper
     public Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingPostStatisticBonusCalvirel), "no record holds how a post statistic's bonus is counted");
     public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "a quick ticket type holds no condition that makes one for a client");
     public Task UpdateClientYearlyProfit(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateClientYearlyProfit), "a client holds no yearly profit");
-    public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "IMirrorPaymentHelper (the bank payments' mirror payments) is not written");
+    /// <summary>
+    /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
+    /// company's side of it) is not loaded yet.
+    /// </summary>
+    public async Task SendMirrorPayments(CancellationToken cancellationToken)
+    {
+        var since = DateTime.Today.AddDays(-1);
+        var payments = await services.GetRequiredService<IRepository<BankPayment>>().Query()
+            .Where(p => p.DateOperation >= since && p.ClientSource.IsOur && p.ClientRecipient.IsOur)
+            .ToListAsync(cancellationToken);
+        var mirrorPaymentHelper = services.GetRequiredService<IMirrorPaymentHelper>();
+        foreach (var payment in payments)
+        {
+            await mirrorPaymentHelper.NotifyAboutMirrorPayment(payment);
+        }
+    }
+
     public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "driver salaries (IDriverSalaryHelper.AddDriverDowntime) are not written");
 
     /// <summary>

@@ -119,6 +119,16 @@ public class InvoiceProfile : Profile
             .ForMember(d => d.Number, o => o.MapFrom((s, _) => s.Invoice != null && int.TryParse(s.Invoice.Name, out var n) ? n : 0))
             .ForMember(d => d.ActDate, o => o.MapFrom(s => s.Invoice == null ? null : s.Invoice.FinActs.Select(a => (DateTime?)a.DocDate).FirstOrDefault()))
             .ForMember(d => d.ActNumber, o => o.MapFrom(s => s.Invoice == null ? null : s.Invoice.FinActs.Select(a => a.Number).FirstOrDefault()));
+        // The invoices' combo of a bank payment's links: its number, date (ISO, so any culture reads it), lines and links.
+        CreateMap<Invoice, InvoiceShortDto>().ConvertUsing((s, _, context) => new InvoiceShortDto
+        {
+            Id = s.Id,
+            Number = int.TryParse(s.Name ?? s.Number, out var number) ? number : 0,
+            ExtraName = s.ExtraName,
+            InvoiceDate = s.InvoiceDate?.ToString("yyyy-MM-dd"),
+            Items = context.Mapper.Map<List<NomenclatureItemDto>>(s.Items),
+            Links = context.Mapper.Map<List<BankPaymentLinkDto>>(s.Links),
+        });
         CreateMap<BankPaymentLink, BankPaymentLinkDto>()
             .ForMember(d => d.Invoice, o => o.Ignore())
             .ForMember(d => d.BankPayment, o => o.Ignore())
