@@ -1,5 +1,6 @@
 using AutoMapper;
-using BackOffice.API.Core.Enums;
+using TransportTypeEnums = Common.Enums.TransportTypeEnum;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;

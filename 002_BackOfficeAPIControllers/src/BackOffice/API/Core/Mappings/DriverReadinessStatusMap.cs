@@ -10,6 +10,7 @@ public class DriverReadinessStatusMap : BaseReferenceMap<DriverReadinessStatus>
         ManyToOne(x => x.Color);
         ReadOnlyProperty(x => x.ColorId);
         Property(x => x.IsReady);
+        Property(x => x.IsDowntime);
         Bag(x => x.TalriVels, c =>
         {
             c.Table("driver_readiness_status_talri_vel");

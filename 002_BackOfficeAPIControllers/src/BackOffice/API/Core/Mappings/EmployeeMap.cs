@@ -88,5 +88,10 @@ public class EmployeeMap : BaseMap<Employee>
             c.Key(k => k.Column("employee_id"));
             c.Inverse(true);
         }, r => r.ManyToMany(m => m.Column("financial_responsibility_center_id")));
+        Bag(x => x.DriverRates, c =>
+        {
+            c.Key(k => k.Column("employee_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

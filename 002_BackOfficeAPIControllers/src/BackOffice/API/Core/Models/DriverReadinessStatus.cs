@@ -13,5 +13,10 @@ public class DriverReadinessStatus : BaseReferenceModel
 
     public virtual YesNoOther? IsReady { get; set; }
 
+    /// <summary>
+    /// A status of a driver's downtime not by his fault: a day in it is written as a downtime report for his pay.
+    /// </summary>
+    public virtual YesNoOther? IsDowntime { get; set; }
+
     public virtual ICollection<TalriVel> TalriVels { get; set; } = new List<TalriVel>();
 }

@@ -140,6 +140,11 @@ public class Employee : BaseModel
     public virtual int? ClientId { get; set; }
 
     /// <summary>
+    /// The driver's tariffs; the one with the latest start date is in force.
+    /// </summary>
+    public virtual ICollection<DriverRate> DriverRates { get; set; } = new List<DriverRate>();
+
+    /// <summary>
     /// The candidate the employee was hired as.
     /// </summary>
     public virtual int? CandidateId { get; set; }

@@ -249,7 +249,22 @@ public partial class HangfireWrapper
     public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "a quick ticket type holds no condition that makes one for a client");
     public Task UpdateClientYearlyProfit(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateClientYearlyProfit), "a client holds no yearly profit");
     public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "IMirrorPaymentHelper (the bank payments' mirror payments) is not written");
-    public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "driver salaries (IDriverSalaryHelper.AddDriverDowntime) are not written");
+
+    /// <summary>
+    /// Writes today's downtime of the drivers as their salary reports: each driver whose readiness today is in a
+    /// downtime status gets the day as a downtime report (once a day, however often the job runs).
+    /// </summary>
+    public async Task CreateDriverDowntimeSalary(CancellationToken cancellationToken)
+    {
+        var today = DateTime.Today;
+        var tomorrow = today.AddDays(1);
+        var downtimes = await services.GetRequiredService<IRepository<DriverReadiness>>().Query()
+            .Where(r => r.Driver != null && r.Date >= today && r.Date < tomorrow && r.Status.IsDowntime == YesNoOther.Yes)
+            .Select(r => new global::Common.DTO.DriverDowntimeDto { EmployeeId = r.Driver.Id, Date = r.Date.Value })
+            .ToListAsync(cancellationToken);
+        await services.GetRequiredService<IDriverSalaryHelper>().AddDriverDowntime(downtimes, cancellationToken);
+        await services.GetRequiredService<ISession>().Commit();
+    }
 
     /// <summary>
     /// Covers the orders with our invoices: an order whose rides' price is more than our invoices linked to it cover

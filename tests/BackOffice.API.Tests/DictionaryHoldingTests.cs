@@ -1,0 +1,120 @@
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Tests;
+
+/// <summary>
+/// The older "needs" batch: the drivers' hour reports (DriverSalary), their pay report and the downtime job.
+/// </summary>
+public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private async Task Insert(params string[] sql)
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var statement in sql)
+        {
+            await session.CreateSQLQuery(statement).ExecuteUpdateAsync();
+        }
+
+        await session.Commit();
+    }
+
+    // The repair area types by TransportRouteType's ids, one repair area of each kind used here.
+    private async Task<Dictionary<TransportRouteType, int>> Areas()
+    {
+        var kinds = new[] { TransportRouteType.DowntimeWithoutFault, TransportRouteType.CarService, TransportRouteType.Washing };
+        await Insert(kinds.Select(k => $"insert into type_repair_area (id, name, allowed_in_calendar) values ({(int)k}, '{k}', false) on conflict do nothing").ToArray());
+        var areas = new Dictionary<TransportRouteType, int>();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var kind in kinds)
+            areas[kind] = await session.Query<RepairArea>().Where(a => a.TypeRepairAreaId == (int)kind).Select(a => (int?)a.Id).MinAsync()
+                ?? (await factory.Seed(new RepairArea { Name = kind.ToString(), TypeRepairArea = new TypeRepairArea { Id = (int)kind } }))[0];
+        return areas;
+    }
+
+    [Fact]
+    public async Task DriverSalary_SavedThenApprovedAtTheLatestTariffOrRejected()
+    {
+        var client = await factory.SignedInClient();
+        await Insert("insert into transport_type (id, name) values (1, 'Автобусы') on conflict do nothing",
+            "insert into pipeline_status (id, name, is_start, is_end) values (737, 'Данные верны', false, false), (738, 'Данные неверны', false, true) on conflict do nothing");
+        var driver = new Employee { Login = "salary-driver", Name = "Водитель Зарплата", Driver = true };
+        await factory.Seed(driver, new DriverRate { Employee = driver, StartDate = new DateTime(2026, 1, 1), BusRate = 500 },
+            new DriverRate { Employee = driver, StartDate = new DateTime(2026, 3, 1), BusRate = 600.75m });
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/DriverSalary",
+            new { employee = new { id = driver.Id }, transportType = new { id = 1 }, date = "2026-04-02", hour = 8, comment = "Рейс" }));
+        var id = saved["id"]!.GetValue<int>();
+
+        var approve = await client.PostAsJsonAsync("api/DriverSalary/MassChangeData", new { pipelineStatus = 737, driverSalaries = new[] { id } });
+        Assert.True(await ApiFactory.Data(approve) is JsonValue v && v.GetValue<bool>());
+        var approved = await ApiFactory.Data(await client.GetAsync($"api/DriverSalary/{id}"));
+        Assert.Equal((8, 600m, 600.75m), (approved["approvedHour"]!.GetValue<int>(), approved["approvedRate"]!.GetValue<decimal>(), approved["rate"]!.GetValue<decimal>()));
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/DriverSalary/Filtered",
+            new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal(8, grid["hour"]!.GetValue<int>());
+        Assert.Equal(4800m, grid["approvedSum"]!.GetValue<decimal>());
+
+        await client.PostAsJsonAsync("api/DriverSalary/MassChangeData", new { pipelineStatus = 738, driverSalaries = new[] { id } });
+        var rejected = await ApiFactory.Data(await client.GetAsync($"api/DriverSalary/{id}"));
+        Assert.Equal((0, 0m), (rejected["approvedHour"]?.GetValue<int>() ?? 0, rejected["approvedRate"]?.GetValue<decimal>() ?? 0m));
+
+        var empty = await client.PostAsJsonAsync("api/DriverSalary/MassChangeData", new { pipelineStatus = 737, driverSalaries = Array.Empty<int>() });
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, empty.StatusCode);
+    }
+
+    [Fact]
+    public async Task DriverSalaryReport_CountsDaysHoursPiecesIncomeAndFines()
+    {
+        var client = await factory.SignedInClient();
+        var areas = await Areas();
+        var driver = new Employee { Login = "report-driver", Name = "Водитель Отчёт", Driver = true };
+        DriverSalary Report(int day, int hour, int? area = null, int? approvedRate = null) => new()
+        {
+            Employee = driver, Date = new DateTime(2026, 5, day), CreatedOn = DateTime.UtcNow, Hour = hour,
+            RepairArea = area == null ? null : new RepairArea { Id = area.Value }, ApprovedHour = approvedRate == null ? null : hour, ApprovedRate = approvedRate
+        };
+        await factory.Seed(driver, Report(1, 8, approvedRate: 100), Report(1, 2, approvedRate: 100), Report(2, 6),
+            Report(3, 2, areas[TransportRouteType.CarService]), Report(4, 1, areas[TransportRouteType.CarService]),
+            Report(4, 1, areas[TransportRouteType.Washing]), Report(5, 0, areas[TransportRouteType.DowntimeWithoutFault]),
+            new Fine { Driver = driver, Sum = 1500, CreatedOn = DateTime.UtcNow });
+
+        var report = await ApiFactory.Data(await client.PostAsJsonAsync("api/DriverSalary/GetReport",
+            new { request = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() } }));
+        var row = report["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == driver.Id)!;
+        int Int(string name) => row[name]?.GetValue<int>() ?? 0;
+        Assert.Equal((2, 1, 3, 1), (Int("orderSum"), Int("downtimeWithoutFaultSum"), Int("carServiceSum"), Int("washingSum")));
+        Assert.Equal(1000, Int("incomeSum"));
+        Assert.Equal((1500m, 1500m, -500m), (row["fineSum"]!.GetValue<decimal>(), row["expenseSum"]!.GetValue<decimal>(), row["totalSum"]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task CreateDriverDowntimeSalary_WritesTodaysDowntimeOnce()
+    {
+        var areas = await Areas();
+        var driver = new Employee { Login = "downtime-driver", Name = "Водитель Простой", Driver = true };
+        var idle = new Employee { Login = "ready-driver", Name = "Водитель Готов", Driver = true };
+        var downtime = new DriverReadinessStatus { Name = "Простой", IsDowntime = YesNoOther.Yes };
+        var ready = new DriverReadinessStatus { Name = "Готов", IsDowntime = YesNoOther.No };
+        await factory.Seed(driver, idle, downtime, ready,
+            new DriverReadiness { Driver = driver, Date = DateTime.Today, Status = downtime },
+            new DriverReadiness { Driver = idle, Date = DateTime.Today, Status = ready });
+
+        for (var run = 0; run < 2; run++)
+        {
+            using var scope = factory.Services.CreateScope();
+            await new BackOffice.API.Core.Services.HangfireWrapper(scope.ServiceProvider).CreateDriverDowntimeSalary(default);
+        }
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var written = await session.Query<DriverSalary>().Where(s => s.Employee.Id == driver.Id || s.Employee.Id == idle.Id)
+            .Select(s => new { EmployeeId = s.Employee.Id, s.Date, s.RepairAreaId }).ToListAsync();
+        Assert.Equal(new { EmployeeId = driver.Id, Date = DateTime.Today, RepairAreaId = (int?)areas[TransportRouteType.DowntimeWithoutFault] }, Assert.Single(written));
+    }
+}
