@@ -17,6 +17,7 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Utils.Kendo;
+using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Controllers;
 

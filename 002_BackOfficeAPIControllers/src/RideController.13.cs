@@ -6,6 +6,7 @@ namespace BackOffice.API.Controllers
 {
     public partial class RideController : BaseController
     {
+        [HttpPost("getReserverForControl")]
         public async Task<IActionResult> GetControlReservesAsync([FromBody] BaseFilterDto filter)
         {
             // The "as" cast yields null for a RouteUnit that is not a ConstRouteUnit, so only

@@ -3,6 +3,7 @@ namespace BackOffice.API.Controllers;
 using System.Data;
 using System.Linq.Expressions;
 
+#if false // Another version's usings (BackOffice.API.Core.Dtos, BackOffice.API.Dtos, Dadata, Common.DictionaryConstants, Common.Extensions: no part holds them)
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
 
@@ -33,10 +34,12 @@ using Microsoft.IdentityModel.Tokens;
 using NHibernate.Linq;
 
 using ValidationException = Common.Exceptions.ValidationException;
+#endif
 
 public partial class RideController : BaseController
 {
     [HttpPut("update-producer")]
+    [HttpPost("changeMulti")]
     public async Task<IActionResult> UpdateProducers(RideProducerChangeDto dto)
     {
         // All three ids are required together, because the bulk update below overwrites every one
@@ -57,6 +60,8 @@ public partial class RideController : BaseController
         return Ok(true);
     }
 
+#if false // Another version's ride from the taxi app (RetailRouteUnit.RouteUnitTaxiType, RouteUnitTypeEnum.Retail as a type id, Slack blocks
+          // over _slackApiService, IOrderHelper.UpdateCityOrder); the built taxi app's data is CreateDataFromTaxiApp in .3.
     [HttpPost("for-order-from-taxi")]
     public async Task<IActionResult> CreateRideForOenrCityOrderFromTaxi([FromBody] RideCreateDataFromTaxiDto data,
         CancellationToken cancellationToken)
@@ -184,4 +189,5 @@ public partial class RideController : BaseController
 
         return Ok(ride.Id);
     }
+#endif
 }

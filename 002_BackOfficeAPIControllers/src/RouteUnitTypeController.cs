@@ -12,6 +12,7 @@ using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
+using RouteUnitType = BackOffice.API.Core.Models.RouteUnitType;
 
 namespace BackOffice.API.Controllers;
 

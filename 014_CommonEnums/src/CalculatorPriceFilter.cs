@@ -36,5 +36,12 @@ public enum CalculatorPriceFilter
     /// </summary>
     [Display(Name = "Нет расчётов в одном из калькуляторов")]
     [Description("Нет расчётов в одном из калькуляторов")]
-    NoData = 3
+    NoData = 3,
+
+    // The delivery routes' report names the same choices by how the retail calculator's price stands to the delivery
+    // calculator's range.
+    ProducerCalculatorLowerRetail = LessThanDelivery,
+    ProducerCalculatorBetweenMinMaxRetail = InDeliveryRange,
+    ProducerCalculatorBiggerRetail = GreaterThanDelivery,
+    ProducerCalculatorNull = NoData
 }

@@ -6,6 +6,7 @@ using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
+using RouteUnitType = BackOffice.API.Core.Models.RouteUnitType;
 
 namespace BackOffice.API.Tests;
 
@@ -520,6 +521,67 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/RoutePack/DeleteRouteUnit/{copyId}"))).GetValue<bool>());
         Assert.Equal(2, (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/fordeal/{(await SeedDeal(pack)).Id}"))).AsArray().Count);
+    }
+
+    [Fact]
+    public async Task DeliveryRouteReport_ListsTheRoutesOfDealsWithoutAnOrder_WithTheirTimeIntervalAndCalculatorPrices()
+    {
+        var microregion = new Microregion { Name = "Отчётный" };
+        var city = new City { Name = "Отчётный", Microregion = microregion, SalaryDriverFrom = 500, SalaryDriverTo = 600 };
+        var cluster = new ClusterTransportVehicle();
+        var customer = new Client { Name = "Заказчик развозки" };
+        var (pack, lonePack) = (new RoutePack(), new RoutePack());
+        var night = new DateTime(2026, 6, 1, 23, 0, 0);
+        DeliveryRouteUnit Route(RoutePack routePack, string name) => new()
+            { Pack = routePack, Name = name, CityStart = city, Cluster = cluster, DtStart = night, DtEnd = night.AddHours(2), TotalDistance = 30 };
+        await factory.Seed(microregion, city, cluster, customer, pack, lonePack,
+            new Tariff { Cluster = cluster, Microregion = microregion, PricePerHour = 1000, MinOrderHour = 2, Approved = true, HasMicroregionTransport = true },
+            new DeliveryDeal { RoutePack = pack, Client = customer }, Route(pack, "Ночная развозка"), Route(lonePack, "Без сделки"),
+            new TimeIntervalsOfRoutes { Name = "Утро", StartFrom = TimeSpan.FromHours(6), StartTo = TimeSpan.FromHours(12) },
+            new TimeIntervalsOfRoutes { Name = "Ночь", StartFrom = TimeSpan.FromHours(22), StartTo = TimeSpan.FromHours(6), Priority = 3 });
+        var client = await factory.SignedInClient();
+
+        async Task<JsonArray> Report(params CalculatorPriceFilter[] prices) => (await ApiFactory.Data(await client.PostAsJsonAsync("api/DeliveryRouteUnit/GetReport",
+            new { client = customer.Id, calculatorPriceFilter = prices, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } })))["items"]!.AsArray();
+
+        // The route of a pack with no deal is left out; 23:00 falls in the interval that wraps past midnight.
+        var row = Assert.Single(await Report())!;
+        Assert.Equal("Ночная развозка", row["name"]!.GetValue<string>());
+        Assert.Equal("Ночь", row["timeIntervalsOfRoutesName"]!.GetValue<string>());
+        Assert.Equal("Заказчик развозки", row["dealClientName"]!.GetValue<string>());
+        Assert.True(row["tariffApproved"]!.GetValue<bool>());
+        // Retail: the tariff's two hours at least, at 1000 an hour.
+        Assert.Equal(2000m, row["retailCalculatorPriceMin"]!.GetValue<decimal>());
+        // Without the odds rows the delivery calculator's range is 0, so the retail price stands above it.
+        Assert.Single(await Report(CalculatorPriceFilter.ProducerCalculatorBiggerRetail));
+        Assert.Empty(await Report(CalculatorPriceFilter.ProducerCalculatorLowerRetail, CalculatorPriceFilter.ProducerCalculatorNull));
+    }
+
+    [Fact]
+    public async Task RideControl_ListsTheRoutesReserveCarriers_AndChangesTheCarrierDriverAndVehicleOfSeveralRides()
+    {
+        var (reserve, producer, contact) = (new Client { Name = "Запасной перевозчик" }, new Client { Name = "Новый перевозчик" }, new Contact { Name = "Новый водитель" });
+        var (vehicle, unit) = (new TransportVehicle { Number = "К777КК" }, new ConstRouteUnit { Name = "С запасом" });
+        var order = new Order { Client = new Client { Name = "Заказчик контроля" } };
+        var (first, second, other) = (new Ride { Order = order, RouteUnit = unit }, new Ride { Order = order, RouteUnit = unit }, new Ride { Order = order });
+        await factory.Seed(reserve, producer, contact, vehicle, unit, new RouteUnitReserve { RouteUnit = unit, Producer = reserve, Price = 4200 },
+            order.Client, order, first, second, other);
+        var client = await factory.SignedInClient();
+
+        var reserves = (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/getReserverForControl", new { id = first.Id, request = Page }))).AsArray();
+        Assert.Equal(4200m, Assert.Single(reserves)!["price"]!.GetValue<decimal>());
+
+        Assert.True((await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/changeMulti",
+            new { rideIds = new[] { first.Id, second.Id }, producerId = producer.Id, driverId = contact.Id, vehicleId = vehicle.Id }))).GetValue<bool>());
+        using (var session = factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession())
+        {
+            var rides = session.Query<Ride>().Where(r => r.Order.Id == order.Id).ToList();
+            Assert.All(rides.Where(r => r.Id != other.Id), r => Assert.Equal((producer.Id, contact.Id, vehicle.Id), (r.Producer.Id, r.Driver.Id, r.Vehicle.Id)));
+            Assert.Null(rides.Single(r => r.Id == other.Id).Producer);
+        }
+        // All three are changed together: a change without the vehicle is refused.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsJsonAsync("api/Ride/changeMulti",
+            new { rideIds = new[] { other.Id }, producerId = producer.Id, driverId = contact.Id })).StatusCode);
     }
 
     private async Task<BaseDeal> SeedDeal(RoutePack pack)

@@ -25,6 +25,7 @@ public class BaseDealMap : BaseMap<BaseDeal>
         ManyToOne(x => x.RoutePack);
         ReadOnlyProperty(x => x.LeadId);
         ReadOnlyProperty(x => x.ClientId);
+        ReadOnlyProperty(x => x.CalculationRequestId);
         ReadOnlyProperty(x => x.PipelineStatusId);
         ReadOnlyProperty(x => x.ResponsibleId);
         ReadOnlyProperty(x => x.RoutePackId);

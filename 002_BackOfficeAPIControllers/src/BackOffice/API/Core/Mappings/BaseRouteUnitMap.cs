@@ -31,11 +31,19 @@ public class BaseRouteUnitMap : BaseMap<BaseRouteUnit>
         Property(x => x.RouteNumber);
         ManyToOne(x => x.Color);
         ManyToOne(x => x.Type);
+        // The same column as Type.
+        ReadOnlyProperty(x => x.TypeId);
         ManyToOne(x => x.QualityDepartmentStatus);
+        // The same column as QualityDepartmentStatus.
+        ReadOnlyProperty(x => x.QualityDepartmentStatusId);
+        Property(x => x.TotalHours, m => m.Formula(
+            "case when dt_end >= dt_start then ceil((date_part('epoch', dt_end) - date_part('epoch', dt_start)) / 3600) end"));
         Property(x => x.Commentary);
         Property(x => x.SuitablePrice);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
         Property(x => x.UpdatedOn);
         ManyToOne(x => x.UpdatedBy);
         Bag(x => x.Rides, c =>

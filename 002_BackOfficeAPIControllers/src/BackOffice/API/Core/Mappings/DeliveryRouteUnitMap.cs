@@ -11,6 +11,16 @@ public class DeliveryRouteUnitMap : JoinedSubclassMapping<DeliveryRouteUnit>
     {
         Table("delivery_route_unit");
         Key(k => k.Column("id"));
+        Property(x => x.RouteUnitType);
+        Property(x => x.TotalDownTime);
+        Property(x => x.PassengersNumber);
+        ManyToOne(x => x.PassengersType);
+        // The same column as PassengersType.
+        Property(x => x.PassengersTypeId, m =>
+        {
+            m.Insert(false);
+            m.Update(false);
+        });
         Bag(x => x.Weekdays, c =>
         {
             c.Table("delivery_route_unit_weekday");

@@ -22,6 +22,9 @@ public class BaseDeal : BaseModel, IHasPipeline
     /// <summary> The calculation request made from the deal (at most one). </summary>
     public virtual BaseCalculationRequest CalculationRequest { get; set; }
 
+    /// <summary> The same column as CalculationRequest. </summary>
+    public virtual int? CalculationRequestId { get; set; }
+
     /// <summary> The contract check request made from the deal (at most one). </summary>
     public virtual ContractCheckRequest ContractCheckRequest { get; set; }
 

@@ -54,13 +54,19 @@ public class BaseRouteUnit : BaseModel
 
     public virtual int? ClusterId { get; set; }
 
+    private int? _totalHours;
+
     /// <summary>
-    /// Whole hours from the start to the end of the route, rounded up; null while either is unknown.
+    /// Whole hours from the start to the end of the route, rounded up; null while either is unknown. Mapped as a
+    /// formula over the same columns, so queries can read it; a projection sets it.
     /// </summary>
-    public virtual int? TotalHours =>
-        DtStart.HasValue && DtEnd.HasValue && DtEnd >= DtStart
-            ? (int)Math.Ceiling((DtEnd.Value - DtStart.Value).TotalHours)
-            : null;
+    public virtual int? TotalHours
+    {
+        get => DtStart.HasValue && DtEnd.HasValue
+            ? DtEnd >= DtStart ? (int)Math.Ceiling((DtEnd.Value - DtStart.Value).TotalHours) : null
+            : _totalHours;
+        set => _totalHours = value;
+    }
 
     /// <summary>
     /// The cost of the fuel for the route's distance with passengers, without VAT (/1.2): price per litre times
@@ -125,10 +131,14 @@ public class BaseRouteUnit : BaseModel
     /// </summary>
     public virtual RouteUnitType Type { get; set; }
 
+    public virtual int? TypeId { get; set; }
+
     /// <summary>
     /// Статус отдела качества, set from the mass operation over routes.
     /// </summary>
     public virtual QualityDepartmentStatus QualityDepartmentStatus { get; set; }
+
+    public virtual int? QualityDepartmentStatusId { get; set; }
 
     public virtual string Commentary { get; set; }
 
@@ -140,6 +150,8 @@ public class BaseRouteUnit : BaseModel
     public virtual DateTime? CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
 
     public virtual DateTime? UpdatedOn { get; set; }
 

@@ -2,9 +2,12 @@ namespace BackOffice.API.Core.Models;
 
 public class TimeIntervalsOfRoutes : BaseReferenceModel
 {
-    public virtual string StartFrom { get; set; }
+    /// <summary>
+    /// The interval's bounds as times of day; a StartFrom later than StartTo wraps past midnight.
+    /// </summary>
+    public virtual TimeSpan StartFrom { get; set; }
 
-    public virtual string StartTo { get; set; }
+    public virtual TimeSpan StartTo { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }
 
