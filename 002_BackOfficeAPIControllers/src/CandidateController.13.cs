@@ -1,8 +1,7 @@
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Repository;
 using BackOffice.API.Core.Services;
-using BackOffice.API.Helpers;
 using Common.DTO;
+using Common.Enums;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System;
@@ -18,6 +17,7 @@ public partial class CandidateController : BaseController
     /// Lists résumé files for the candidates matching the filter, newest first by the chosen date,
     /// and returns them with their count; an empty match yields an empty list.
     /// </summary>
+    [HttpPost("forstream")]
     public async Task<IActionResult> AsyncStats(CandidateFilterDto filter)
     {
         var tr = _candidateHelper.GetFilteredQuery(_candidateRepository.Query(), filter);
@@ -32,9 +32,9 @@ public partial class CandidateController : BaseController
             && x.CandidateId != null
             && ids.Contains(x.CandidateId.Value)
             && x.Candidate.PipelineStatusId.HasValue)
-            .OrderByDescending(c => filter.DateType == CandidateFilterDto.DateTypeEnum.Dcr 
+            .OrderByDescending(c => (filter.DateType ?? CandidateDateType.CreatedOn) == CandidateDateType.CreatedOn 
                 ? c.Candidate.CreatedOn
-                :filter.DateType == CandidateFilterDto.DateTypeEnum.DateResume
+                :filter.DateType == CandidateDateType.UpdateOn
                 ? c.Candidate.LastDateOfRenew
                 : c.Candidate.TraceHistory.Max(y => y.ChangedOn))
             .Select(c => new FileEntityForStreamDto
@@ -43,9 +43,9 @@ public partial class CandidateController : BaseController
                 FileId = c.Id,
                 LoadDateTime = c.CreatedOn,
                 EntityEntityLink = c.Candidate.EntityLink,
-                EntityEntityUrl = c.Candidate.Url,
+                EntityEntityUrl = c.Candidate.EntityUrl,
                 CandidateLastDateOfRenew =
-                    $"Дата обновления резюме: {c.Candidate.LastDateOfRenew.ToString("dd.MM.yyyy")}",
+                    $"Дата обновления резюме: {c.Candidate.LastDateOfRenew:dd.MM.yyyy}",
                 CandidateAdditionData =
                     $"<p style='background-color:#{c.Candidate.PipelineStatus.ColorHex};'>{c.Candidate.PipelineStatus.Name}</p>",
                 CandidatePipelineStatusId = c.Candidate.PipelineStatusId ?? 0,

@@ -1,3 +1,4 @@
+using BackOffice.API.Core.Filters;
 using BackOffice.API.Core.Models;
 using Common;
 using Microsoft.AspNetCore.Mvc;
@@ -7,9 +8,9 @@ namespace BackOffice.API.Controllers
 {
 	public partial class CandidateController : BaseController
 	{
-		[HttpPost("ChangeContact")]
-		[MyAuthorize]
-		public async Task<IActionResult> ChangeContact(int candidateId, int contactId, CancellationToken cancellationToken)
+		[HttpPost("AttachContactRoute")]
+		[ApiAuthorize]
+		public async Task<IActionResult> ChangeContact([FromHeader] int candidateId, [FromHeader] int contactId, CancellationToken cancellationToken)
 		{
 			// Projected to Id and Name, enough for the existence check and the error link.
 			var contact = await _contactRepository.Query(contactId)

@@ -1,12 +1,9 @@
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services;
-using BackOffice.API.Helpers;
 using Common.DTO;
-using Common.DTO.Models;
 using Common.Extensions;
 using Hangfire;
-using CALVIREL.Common.Commands.Vacancies;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -18,6 +15,7 @@ namespace BackOffice.API.Controllers
     {
         [HttpPost]
         [Route("dub/update")]
+        [Route("CandidateUpdateByWaba")]
         public async Task<IActionResult> CandidateUpdateByWaba(CandidateWabaDto dto)
         {
             // Projects only the fields the contact check needs; the nested objects stay null when

@@ -7,7 +7,7 @@ namespace BackOffice.API.Controllers;
 
 public partial class CandidateController : BaseController
 {
-    [HttpPost]
+    [HttpPost("CreateFromMass")]
     public async Task<IActionResult> CandidateMassCreate(CandidateMassDto dto)
     {
         // Projects only the id and the vacant post id into stub entities, so the full hiring

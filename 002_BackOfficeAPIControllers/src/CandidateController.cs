@@ -410,7 +410,7 @@ public partial class CandidateController : BaseController
 
 #endif
 
-#if false // left out (another version): CandidateMassDto has no SelectedIds, Resume_reporter_id or ExternalId, and MessageSentViaWaba none of the WABA fields copied here
+#if false // left out (another version; the route is answered by .7, over the built CandidateMassDto): CandidateMassDto has no SelectedIds, Resume_reporter_id or ExternalId, and MessageSentViaWaba none of the WABA fields copied here
     /// <summary>
     /// Creates copies of the selected candidates and assigns each copy to one employee. It also
     /// copies their contact info and the WABA messages flagged HeadHunter, then clears the given
@@ -616,7 +616,7 @@ public partial class CandidateController : BaseController
         return Ok(data.Select(d => d.MapTo<SimpleDto>(Mapper)));
     }
 
-#if false // left out (another version): CandidateForStreamReportDto exists in no part
+#if false // left out (another version; the route is answered by .13 with the FileEntityForStreamDto 003 reads): CandidateForStreamReportDto exists in no part
     /// <summary>
     ///     Фильтр.
     /// </summary>
@@ -657,7 +657,7 @@ public partial class CandidateController : BaseController
     }
 
 #endif
-#if false // left out (another version): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
+#if false // left out (another version; the route is answered by .6, over the built DTO's Candidates): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
           // PipelineStatusId or Commentary, and CandidateFromHhRequestDto exists in no part
     [HttpPost("CandidateUpdateByWaba")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]

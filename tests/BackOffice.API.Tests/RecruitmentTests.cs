@@ -324,4 +324,69 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(new[] { ("", "Ошибка, номер с WhatsAPP не указан"), ("Приглашение", "Да") }, rows.Order());
     }
+    [Fact]
+    public async Task CandidateAttachContact_LinksTheContact_RefusedWhereAnotherCandidateOfTheSameApplicationHasIt()
+    {
+        var contact = new Contact { Name = "Телефон кандидата" };
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Now };
+        var other = new ApplicationForRecruitment { CreatedOn = DateTime.Now };
+        var ids = await factory.Seed(contact, application, other, new Candidate { Name = "С контактом", ApplicationForRecruitment = application, Contact = contact },
+            new Candidate { Name = "Та же заявка", ApplicationForRecruitment = application }, new Candidate { Name = "Другая заявка", ApplicationForRecruitment = other });
+        var client = await factory.SignedInClient();
+        HttpRequestMessage Attach(int candidateId) => new(HttpMethod.Post, "api/Candidate/AttachContactRoute")
+            { Headers = { { "candidateId", candidateId.ToString() }, { "contactId", ids[0].ToString() } } };
+
+        var refused = await client.SendAsync(Attach(ids[4]));
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("уже существует", (await Body(refused))["message"]!.GetValue<string>());
+        Assert.Equal(ids[0], (await Body(await client.SendAsync(Attach(ids[5]))))["data"]!.GetValue<int>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(ids[0], (await session.GetAsync<Candidate>(ids[5])).ContactId);
+    }
+
+    [Fact]
+    public async Task CandidateUpdateByWaba_StartsTheBotForEachCandidate_OneAlreadyInADialogIsNamedInTheRefusal()
+    {
+        var ids = await factory.Seed(new Candidate { Name = "В диалоге", WabaStart = DateTime.Now.AddHours(-1) }, new Candidate { Name = "Новый для бота" });
+        var client = await factory.SignedInClient();
+
+        var answer = await client.PostAsJsonAsync("api/Candidate/CandidateUpdateByWaba", new { candidates = ids });
+
+        Assert.Equal(HttpStatusCode.BadRequest, answer.StatusCode);
+        Assert.Contains("Кандидаты уже в диалоге WABA: В диалоге", (await Body(answer))["message"]!.GetValue<string>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.NotNull((await session.GetAsync<Candidate>(ids[1])).WabaStart);
+    }
+
+    [Fact]
+    public async Task CandidateCreateFromMass_CountsTheLinksLoadedAndTheSkipped()
+    {
+        var ids = await factory.Seed(new ApplicationForRecruitment { CreatedOn = DateTime.Now });
+        var client = await factory.SignedInClient();
+
+        var data = (await Body(await client.PostAsJsonAsync("api/Candidate/CreateFromMass",
+            new { links = new[] { "hh.ru/resume/1", "hh.ru/resume/2" }, applicationForRecruitmentId = ids[0] })))["data"]!.GetValue<string>();
+
+        Assert.Equal("Выбрано: 2<br/>Загружено: 0<br/>Дублей: 2", data);
+    }
+
+    [Fact]
+    public async Task CandidateStream_ListsTheResumeFilesOfTheFilteredCandidatesWithAStatus_NewestFirst()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("insert into file_type(id, name) values (128, 'Резюме') on conflict do nothing").ExecuteUpdateAsync();
+        await session.Commit();
+        var resume = new FileType { Id = 128 };
+        var status = new PipelineStatus { Name = "Резюме получено" };
+        var older = new Candidate { Name = "Ранний", PipelineStatus = status, CreatedOn = DateTime.Now.AddDays(-2) };
+        var newer = new Candidate { Name = "Поздний", PipelineStatus = status, CreatedOn = DateTime.Now.AddDays(-1) };
+        var noStatus = new Candidate { Name = "Без статуса", CreatedOn = DateTime.Now };
+        var ids = await factory.Seed(status, older, newer, noStatus, new FileEntity { Src = "a.pdf", Candidate = older, FileType = resume },
+            new FileEntity { Src = "b.pdf", Candidate = newer, FileType = resume }, new FileEntity { Src = "c.pdf", Candidate = noStatus, FileType = resume });
+        var client = await factory.SignedInClient();
+
+        var rows = (await Body(await client.PostAsJsonAsync("api/Candidate/forstream", new { request = Page, pipelineStatus = new[] { ids[0] } })))["data"]!.AsArray();
+
+        Assert.Equal(new[] { ids[5], ids[4] }, rows.Select(r => r!["fileId"]!.GetValue<int>()).Where(id => id >= ids[4]));
+    }
 }
