@@ -197,8 +197,8 @@ public class CandidateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// Получить номер cинформ линии
     /// </summary>
-    public Task<ApiResponse<string>> GetInformLineForReport(CancellationToken cancellationToken = default)
-        => ApiQuery.ExecuteAsync<string, PrimitiveContextContainer>(ApiPath.Candidate.GetInformLineForReport(), HttpMethod.Get, cancellationToken: cancellationToken);
+    public Task<ApiResponse<CandidateInformLineDto>> GetInformLineForReport(CancellationToken cancellationToken = default)
+        => ApiQuery.ExecuteAsync<CandidateInformLineDto, CandidateInformLineDto>(ApiPath.Candidate.GetInformLineForReport(), HttpMethod.Get, cancellationToken: cancellationToken);
 
     /// <summary>
     /// Получить историю операций кандидата в вотсапе
@@ -216,8 +216,8 @@ public class CandidateBuilder(IApiQuery apiQuery) : BaseBuilder(apiQuery)
     /// <summary>
     /// Ids go in headers, as for DetachContact; a null id sends no header.
     /// </summary>
-    public Task<ApiResponse<bool>> AttachContact(int? candidateId, int? contactId) =>
-        ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer>(ApiPath.Candidate.AttachContact(), HttpMethod.Post,
+    public Task<ApiResponse<int>> AttachContact(int? candidateId, int? contactId) =>
+        ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Candidate.AttachContact(), HttpMethod.Post,
             new Dictionary<string, string> { ["candidateId"] = candidateId?.ToString(), ["contactId"] = contactId?.ToString() });
 
     public Task<ApiResponse<bool>> DetachContact(int? candidateId) =>
