@@ -625,6 +625,17 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var request = new SingleCalculationRequest { RoutePack = pack, ClientPrice = 5000, PassengerNumberTotal = 10, CreatedOn = DateTime.UtcNow };
         await factory.Seed(new PossibleVehicleClient { Vehicle = nearBus, PossibleClient = near },
             new PossibleVehicleClient { Vehicle = farBus, PossibleClient = far }, request);
+        // The carrier's phone: a contact info of the telephone type (id 1).
+        var phoneType = new ContactInfoType { Header = "Телефон" };
+        var driver = new Contact { Name = "Диспетчер", CreatedOn = DateTime.UtcNow };
+        await factory.Seed(phoneType, driver, new ClientPostRelation { Client = near, Contact = driver, IsMain = true });
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery($"UPDATE contact_info_type SET id = 1 WHERE id = {phoneType.Id} AND NOT EXISTS (SELECT 1 FROM contact_info_type WHERE id = 1)")
+                .ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        await factory.Seed(new ContactInfo { ContactEntity = driver, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79160000001" });
         var http = await factory.SignedInClient();
 
         async Task<JsonNode> Carriers(double? radius) => await ApiFactory.Data(await http.PostAsJsonAsync("api/SmsCalculation/GetClientsForSmsCalculation",
@@ -641,6 +652,8 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         {
             Assert.Equal(30, session.Get<BaseCalculationRequest>(request.Id).SmsPeriodInSeconds);
             Assert.Equal(near.Id, Assert.Single(session.Query<SmsOrderRequest>().Where(i => i.CalculationRequest.Id == request.Id).ToList()).Producer.Id);
+            var sms = Assert.Single(session.Query<Sms>().Where(i => i.Client.Id == near.Id).ToList());
+            Assert.Equal(("79160000001", Common.Enums.SmsStatus.SendWaiting), (sms.Phone, sms.Status));
         }
 
         Assert.Contains((await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/getForProducer/{near.Id}/0"))).AsArray(),

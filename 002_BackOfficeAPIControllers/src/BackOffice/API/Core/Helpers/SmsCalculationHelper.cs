@@ -11,7 +11,9 @@ public class SmsCalculationHelper(
     IRepository<SmsOrderRequest> smsOrderRequestRepository,
     IRepository<SmsCalculation> smsCalculationRepository,
     IRepository<PossibleVehicleClient> possibleVehicleClientRepository,
-    IRepository<Parking> parkingRepository) : ISmsCalculationHelper
+    IRepository<Parking> parkingRepository,
+    IRepository<Client> clientRepository,
+    IRepository<Models.Sms> smsRepository) : ISmsCalculationHelper
 {
     /// <summary> The shortest period between two SMS of one search (as SmsCalculationController's switch sets it). </summary>
     private const int MinSmsPeriodInSeconds = 30;
@@ -149,11 +151,28 @@ public class SmsCalculationHelper(
             var (carriers, _) = await GetClientsForCalculationRequest(new ClientForCalculationRequestFilterDto { Id = request.Id });
             foreach (var carrier in carriers.Where(c => c.IsPossibleSendSms).Take(due - sentCount))
             {
-                await smsOrderRequestRepository.SaveOrUpdateAsync(new SmsOrderRequest
+                var producer = await clientRepository.GetByIdAsync(carrier.Id, cancellationToken);
+                await smsOrderRequestRepository.SaveOrUpdateAsync(new SmsOrderRequest { CalculationRequest = request, Producer = producer },
+                    cancellationToken);
+
+                // The SMS waits in the SMS journal for its sender (SmsServiceRunner), to the carrier's first phone, its main
+                // contact's first.
+                var contact = producer.ClientPostRelations.Where(r => r.Contact != null).OrderByDescending(r => r.IsMain)
+                    .SelectMany(r => r.Contact.ContactInfos.Select(i => (r.Contact, Info: i)))
+                    .FirstOrDefault(c => c.Info.ContactInfoTypeId == (int)Common.Enums.ContactType.Telephone);
+                if (contact.Info == null)
+                    continue;
+                await smsRepository.SaveOrUpdateAsync(new Models.Sms
                 {
-                    CalculationRequest = request,
-                    Producer = new Client { Id = carrier.Id }
-                });
+                    Client = producer,
+                    Contact = contact.Contact,
+                    Phone = contact.Info.ContactData,
+                    Body = $"Запрос на расчёт № {request.Id}: {request.Route}, {request.DtStart:dd.MM.yyyy}, пассажиров {request.PassengerNumberTotal}. " +
+                           "Готовы выполнить? Ответьте на запрос.",
+                    SendingTime = now,
+                    Type = Common.Enums.SmsType.FromAutoSmsDelivery,
+                    Status = Common.Enums.SmsStatus.SendWaiting
+                }, cancellationToken);
             }
         }
     }
