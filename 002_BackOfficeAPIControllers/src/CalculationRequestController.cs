@@ -12,6 +12,7 @@ using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using Utils.Kendo;
+using ShippingCalculatorOddsEnum = Common.Enums.ShippingCalculatorOddsEnum;
 
 namespace BackOffice.API.Controllers;
 
@@ -101,6 +102,7 @@ public partial class CalculationRequestController : BaseController
         var rows = await request.GetForCalculationRequestListTransportAsync(cancellationToken);
         var resultData = await _kendoHelper.ToDataSourceResultAsync<CalculationRequestForGridDto>(rows, filterDto.Request, cancellationToken);
         var data = resultData.GetData<CalculationRequestForGridDto>();
+        await FillCalculatorPrices(data, cancellationToken);
 
         return Ok<List<CalculationRequestForGridDto>>(data, resultData.Total);
     }
@@ -413,5 +415,69 @@ public partial class CalculationRequestController : BaseController
             .ToList();
 
         return Ok(result);
+    }
+
+    /// <summary>
+    ///     Закуп по калькуляторам для строк страницы: разовый запрос — сумма цен ТК розничного калькулятора по его маршрутам;
+    ///     запрос доставки — 4 недели каждого маршрута доставки по себестоимости ТК калькулятора доставки с наценкой ТК.
+    /// </summary>
+    private async Task FillCalculatorPrices(List<CalculationRequestForGridDto> rows, CancellationToken cancellationToken)
+    {
+        var ids = rows.Select(r => r.Id).ToList();
+        var requests = await _baseCalculationRequestRepository.Query()
+            .Where(r => ids.Contains(r.Id) && r.RoutePack != null)
+            .ToListAsync(cancellationToken);
+        var odds = await _shippingCalculatorOddsRepository.Query().ToListAsync(cancellationToken);
+        decimal Odds(ShippingCalculatorOddsEnum id) => odds.FirstOrDefault(i => i.Id == (int)id)?.ValueFrom ?? 0;
+
+        foreach (var request in requests)
+        {
+            var row = rows.First(r => r.Id == request.Id);
+            var legs = request.RoutePack.RouteUnits.Where(u => u.Cluster != null && u.CityStart != null).ToList();
+            if (request is SingleCalculationRequest)
+            {
+                foreach (var leg in legs)
+                {
+                    var (price, error) = await _retailCalculatorHelper.Calculate(new RetailCalculatorDataDto
+                    {
+                        ClusterId = leg.Cluster.Id,
+                        CityStartId = leg.CityStart.Id,
+                        CityEndId = leg.CityStart.Id,
+                        RideGeographyId = leg.RideGeographyId ?? 0,
+                        TotalDistance = (int)leg.TotalDistance,
+                        TotalTime = leg.TotalHours ?? 0,
+                        StartDate = leg.DtStart,
+                        MicroregionId = leg.CityStart.MicroregionId
+                    }, cancellationToken);
+                    if (price != null && string.IsNullOrEmpty(error))
+                        row.RetailCalculatorPrice = (row.RetailCalculatorPrice ?? 0) + price.TransportCompanyPrice;
+                }
+            }
+            else if (request is DeliveryCalculationRequest)
+            {
+                // The idle run to the route (the city's square over the average idle mileage coefficient) and the feed time
+                // lengthen each ride; a ride's price is the carrier's self price (its "Прочие" items aside) with the carriers'
+                // markup (%), run 4 weeks on the leg's weekdays.
+                foreach (var leg in legs.OfType<DeliveryRouteUnit>().Where(u => u.TotalHours != null))
+                {
+                    decimal square = leg.CityStart.Square ?? 0;
+                    var idleCoefficient = Odds(ShippingCalculatorOddsEnum.AverageIdleMileageCoefficient);
+                    var idleKm = idleCoefficient != 0 ? square / idleCoefficient : square;
+                    var feedHours = idleKm * Odds(ShippingCalculatorOddsEnum.AverageFeedTimeCoefficient) + Odds(ShippingCalculatorOddsEnum.AverageFeedTime);
+                    var (items, error) = await _deliveryCalculatorHelper.GetTkSelfPriceFiltered(new DeliveryCalculatorSelfPricingFilterDto
+                    {
+                        ClusterId = leg.Cluster.Id,
+                        CityId = leg.CityStart.Id,
+                        FullRideLength = (double)Math.Round(idleKm + (decimal)leg.TotalDistance, 2),
+                        FullRideTime = (double)Math.Round(leg.TotalHours.Value + feedHours, 2)
+                    });
+                    if (items == null || !string.IsNullOrEmpty(error))
+                        continue;
+                    var ride = Math.Round(items.Where(i => i.Cathegory.Trim() != "Прочие").Sum(i => i.OneRideFrom)
+                                          * (1 + Odds(ShippingCalculatorOddsEnum.TkOverprice) / 100m));
+                    row.MonthDeliveryCalculatorPrice = (row.MonthDeliveryCalculatorPrice ?? 0) + ride * 4 * leg.Weekdays.Count;
+                }
+            }
+        }
     }
 }

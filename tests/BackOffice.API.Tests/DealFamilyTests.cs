@@ -608,6 +608,26 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task CalculationRequest_JournalPricesASingleRequestsRoutesByTheRetailCalculator()
+    {
+        var (_, cluster, city) = await SeedTariff(1000, 40, 4);
+        var pack = new RoutePack();
+        await factory.Seed(pack);
+        var start = new DateTime(2026, 3, 10, 10, 0, 0, DateTimeKind.Utc);
+        // 2 hours bill the 4 minimal hours: 4000; 300 km × 40 = 12000 passes 5 hours × 1000.
+        await factory.Seed(new DeliveryRouteUnit { Pack = pack, Name = "Близко", Cluster = new ClusterTransportVehicle { Id = cluster },
+                CityStart = new City { Id = city }, TotalDistance = 50, DtStart = start, DtEnd = start.AddHours(2) },
+            new DeliveryRouteUnit { Pack = pack, Name = "Далеко", Cluster = new ClusterTransportVehicle { Id = cluster },
+                CityStart = new City { Id = city }, TotalDistance = 300, DtStart = start, DtEnd = start.AddHours(5) });
+        var request = new SingleCalculationRequest { RoutePack = pack, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(request);
+        var http = await factory.SignedInClient();
+
+        var row = Assert.Single((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", RequestFilter(request.Id)))).AsArray())!;
+        Assert.Equal(16000m, row["retailCalculatorPrice"]!.GetValue<decimal>());
+    }
+
+    [Fact]
     public async Task SmsCalculation_CarriersByClusterAndRadius_TheJobSendsTheNextSms_AndTheAnswerMakesACalculation()
     {
         var cluster = new ClusterTransportVehicle();
