@@ -608,6 +608,31 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task CalculationRequest_ListedForItsDealAndItsClientsAuthor_AndPassedToALogistInBulk()
+    {
+        var (dealClient, start, _, _) = await SeedDealPipelines();
+        var http = await factory.SignedInClient();
+        var dealId = (await CreateDeal(http, dealClient.Id, start.Pipeline.Id))["id"]!.GetValue<int>();
+        var request = new SingleCalculationRequest { Deal = new BaseDeal { Id = dealId }, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(request);
+        await factory.Seed(new Calculation { CalculationRequest = request, Price = 700 }, new Calculation { CalculationRequest = request, Price = 900 },
+            new Client { Name = "Из запроса", Author = new Employee { Id = factory.AdminId }, CalculationRequest = request });
+
+        var forDeal = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/getForDeal",
+            new JsonObject { ["id"] = dealId, ["request"] = new JsonObject { ["page"] = 1, ["pageSize"] = 10, ["sorts"] = new JsonArray() } }))).AsArray();
+        var row = Assert.Single(forDeal)!;
+        Assert.Equal((2, 700m, 900m), (row["calculationCount"]!.GetValue<int>(), row["calculationMin"]!.GetValue<decimal>(), row["calculationMax"]!.GetValue<decimal>()));
+
+        Assert.Contains((await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/getForClient/{factory.AdminId}"))).AsArray(),
+            r => r!["id"]!.GetValue<int>() == request.Id);
+
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/MassOperations",
+            new JsonObject { ["calculationRequests"] = new JsonArray(request.Id), ["responsible"] = factory.AdminId }))).GetValue<bool>());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(factory.AdminId, session.Get<BaseCalculationRequest>(request.Id).Responsible.Id);
+    }
+
+    [Fact]
     public async Task CalculationRequest_JournalPricesASingleRequestsRoutesByTheRetailCalculator()
     {
         var (_, cluster, city) = await SeedTariff(1000, 40, 4);
