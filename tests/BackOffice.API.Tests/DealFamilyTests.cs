@@ -566,7 +566,7 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     };
 
     [Fact]
-    public async Task CalculationRequest_JournalTotalsCardKanbanSearchAndDelete()
+    public async Task CalculationRequest_JournalWithItsFilterTotalsCardKanbanSearchAndDelete()
     {
         var (priced, bare, status) = await SeedCalculationRequests();
         var http = await factory.SignedInClient();
@@ -578,6 +578,11 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(400m, row["minCalculationPrice"]!.GetValue<decimal>());
         Assert.Equal(450m, row["averageCalculationPrice"]!.GetValue<decimal>());
         Assert.Equal("Да", row["allRoutesHaveCalculations"]!.GetValue<string>());
+        // The filter's criterion: at least one calculation.
+        var counted = RequestFilter(priced.Id, bare.Id);
+        counted["countCalculationsFrom"] = 1;
+        var filtered = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", counted))).AsArray();
+        Assert.Equal(priced.Id, Assert.Single(filtered)!["id"]!.GetValue<int>());
 
         var totals = await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/LoadAutosums", RequestFilter(priced.Id, bare.Id)));
         Assert.Equal(3, totals["calculationCount"]!.GetValue<int>());
@@ -594,17 +599,6 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/CalculationRequest/delete/{bare.Id}"))).GetValue<bool>());
         using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         Assert.Null(session.Get<BaseCalculationRequest>(bare.Id));
-    }
-
-    [Fact]
-    public async Task CalculationRequest_JournalFilter_CountsCalculations()
-    {
-        var (priced, bare, _) = await SeedCalculationRequests();
-        var http = await factory.SignedInClient();
-        var filter = RequestFilter(priced.Id, bare.Id);
-        filter["countCalculationsFrom"] = 1;
-        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", filter))).AsArray();
-        Assert.Equal(priced.Id, Assert.Single(rows)!["id"]!.GetValue<int>());
     }
 
     [Fact]
