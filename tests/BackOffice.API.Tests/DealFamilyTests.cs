@@ -566,7 +566,7 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     };
 
     [Fact]
-    public async Task CalculationRequest_JournalTotalsCardKanbanSearchAndDelete()
+    public async Task CalculationRequest_JournalWithItsFilterTotalsCardKanbanSearchAndDelete()
     {
         var (priced, bare, status) = await SeedCalculationRequests();
         var http = await factory.SignedInClient();
@@ -578,6 +578,11 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(400m, row["minCalculationPrice"]!.GetValue<decimal>());
         Assert.Equal(450m, row["averageCalculationPrice"]!.GetValue<decimal>());
         Assert.Equal("Да", row["allRoutesHaveCalculations"]!.GetValue<string>());
+        // The filter's criterion: at least one calculation.
+        var counted = RequestFilter(priced.Id, bare.Id);
+        counted["countCalculationsFrom"] = 1;
+        var filtered = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", counted))).AsArray();
+        Assert.Equal(priced.Id, Assert.Single(filtered)!["id"]!.GetValue<int>());
 
         var totals = await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/LoadAutosums", RequestFilter(priced.Id, bare.Id)));
         Assert.Equal(3, totals["calculationCount"]!.GetValue<int>());
@@ -597,14 +602,48 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
-    public async Task CalculationRequest_JournalFilter_CountsCalculations()
+    public async Task CalculationRequest_ListedForItsDealAndItsClientsAuthor_AndPassedToALogistInBulk()
     {
-        var (priced, bare, _) = await SeedCalculationRequests();
+        var (dealClient, start, _, _) = await SeedDealPipelines();
         var http = await factory.SignedInClient();
-        var filter = RequestFilter(priced.Id, bare.Id);
-        filter["countCalculationsFrom"] = 1;
-        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", filter))).AsArray();
-        Assert.Equal(priced.Id, Assert.Single(rows)!["id"]!.GetValue<int>());
+        var dealId = (await CreateDeal(http, dealClient.Id, start.Pipeline.Id))["id"]!.GetValue<int>();
+        var request = new SingleCalculationRequest { Deal = new BaseDeal { Id = dealId }, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(request);
+        await factory.Seed(new Calculation { CalculationRequest = request, Price = 700 }, new Calculation { CalculationRequest = request, Price = 900 },
+            new Client { Name = "Из запроса", Author = new Employee { Id = factory.AdminId }, CalculationRequest = request });
+
+        var forDeal = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/getForDeal",
+            new JsonObject { ["id"] = dealId, ["request"] = new JsonObject { ["page"] = 1, ["pageSize"] = 10, ["sorts"] = new JsonArray() } }))).AsArray();
+        var row = Assert.Single(forDeal)!;
+        Assert.Equal((2, 700m, 900m), (row["calculationCount"]!.GetValue<int>(), row["calculationMin"]!.GetValue<decimal>(), row["calculationMax"]!.GetValue<decimal>()));
+
+        Assert.Contains((await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/getForClient/{factory.AdminId}"))).AsArray(),
+            r => r!["id"]!.GetValue<int>() == request.Id);
+
+        Assert.True((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/MassOperations",
+            new JsonObject { ["calculationRequests"] = new JsonArray(request.Id), ["responsible"] = factory.AdminId }))).GetValue<bool>());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(factory.AdminId, session.Get<BaseCalculationRequest>(request.Id).Responsible.Id);
+    }
+
+    [Fact]
+    public async Task CalculationRequest_JournalPricesASingleRequestsRoutesByTheRetailCalculator()
+    {
+        var (_, cluster, city) = await SeedTariff(1000, 40, 4);
+        var pack = new RoutePack();
+        await factory.Seed(pack);
+        var start = new DateTime(2026, 3, 10, 10, 0, 0, DateTimeKind.Utc);
+        // 2 hours bill the 4 minimal hours: 4000; 300 km × 40 = 12000 passes 5 hours × 1000.
+        await factory.Seed(new DeliveryRouteUnit { Pack = pack, Name = "Близко", Cluster = new ClusterTransportVehicle { Id = cluster },
+                CityStart = new City { Id = city }, TotalDistance = 50, DtStart = start, DtEnd = start.AddHours(2) },
+            new DeliveryRouteUnit { Pack = pack, Name = "Далеко", Cluster = new ClusterTransportVehicle { Id = cluster },
+                CityStart = new City { Id = city }, TotalDistance = 300, DtStart = start, DtEnd = start.AddHours(5) });
+        var request = new SingleCalculationRequest { RoutePack = pack, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(request);
+        var http = await factory.SignedInClient();
+
+        var row = Assert.Single((await ApiFactory.Data(await http.PostAsJsonAsync("api/CalculationRequest/Filtered", RequestFilter(request.Id)))).AsArray())!;
+        Assert.Equal(16000m, row["retailCalculatorPrice"]!.GetValue<decimal>());
     }
 
     [Fact]
@@ -625,6 +664,17 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var request = new SingleCalculationRequest { RoutePack = pack, ClientPrice = 5000, PassengerNumberTotal = 10, CreatedOn = DateTime.UtcNow };
         await factory.Seed(new PossibleVehicleClient { Vehicle = nearBus, PossibleClient = near },
             new PossibleVehicleClient { Vehicle = farBus, PossibleClient = far }, request);
+        // The carrier's phone: a contact info of the telephone type (id 1).
+        var phoneType = new ContactInfoType { Header = "Телефон" };
+        var driver = new Contact { Name = "Диспетчер", CreatedOn = DateTime.UtcNow };
+        await factory.Seed(phoneType, driver, new ClientPostRelation { Client = near, Contact = driver, IsMain = true });
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery($"UPDATE contact_info_type SET id = 1 WHERE id = {phoneType.Id} AND NOT EXISTS (SELECT 1 FROM contact_info_type WHERE id = 1)")
+                .ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        await factory.Seed(new ContactInfo { ContactEntity = driver, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79160000001" });
         var http = await factory.SignedInClient();
 
         async Task<JsonNode> Carriers(double? radius) => await ApiFactory.Data(await http.PostAsJsonAsync("api/SmsCalculation/GetClientsForSmsCalculation",
@@ -641,6 +691,8 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         {
             Assert.Equal(30, session.Get<BaseCalculationRequest>(request.Id).SmsPeriodInSeconds);
             Assert.Equal(near.Id, Assert.Single(session.Query<SmsOrderRequest>().Where(i => i.CalculationRequest.Id == request.Id).ToList()).Producer.Id);
+            var sms = Assert.Single(session.Query<Sms>().Where(i => i.Client.Id == near.Id).ToList());
+            Assert.Equal(("79160000001", Common.Enums.SmsStatus.SendWaiting), (sms.Phone, sms.Status));
         }
 
         Assert.Contains((await ApiFactory.Data(await http.GetAsync($"api/CalculationRequest/getForProducer/{near.Id}/0"))).AsArray(),
