@@ -618,4 +618,120 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([1, 120, 1, 1, 1, 2], new[] { "callCount", "callDurationInSeconds", "countChangeStatusesInSingleCalculationRequests",
             "countChangeStatusesInDeliveryCalculationRequests", "singleOrderCount", "constOrderCount" }.Select(n => row[n]!.GetValue<decimal>()));
     }
+
+    private T Read<T>(Func<NHibernate.ISession, T> read)
+    {
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        return read(session);
+    }
+
+    [Fact]
+    public async Task UpdateClientYearlyProfitJob_SumsTheProfitOfTheClientsRidesOfTheLastTwelveMonths()
+    {
+        var now = DateTime.UtcNow;
+        var client = new Client { Name = "ООО Годовой", CreatedOn = now };
+        var order = new Order { Client = client, OrderType = OrderType.Single, CreatedOn = now };
+        await factory.Seed(client, order, new Ride { Order = order, DtRide = now.AddMonths(-2), DtStart = now.AddMonths(-2), ProducerPrice = 1000, ProducerPriceClean = 700 },
+            new Ride { Order = order, DtRide = now.AddMonths(-13), DtStart = now.AddMonths(-13), ProducerPrice = 500, ProducerPriceClean = 100 });
+
+        decimal Profit() => Read(s => s.Get<Client>(client.Id).YearlyProfit);
+        await RunJob(w => w.UpdateClientYearlyProfit(CancellationToken.None), () => Profit() != 0);
+
+        Assert.Equal(300m, Profit());
+    }
+
+    [Fact]
+    public async Task UpdateHoldingResponsibleJob_GivesTheHoldingTheManagerOfMostOfItsClients()
+    {
+        var few = new Employee { Login = "few", LastName = "Зайцев", IsActive = true };
+        var most = new Employee { Login = "most", LastName = "Лисицына", IsActive = true };
+        var holding = new Holding { Name = "Холдинг Север" };
+        await factory.Seed(few, most, holding, new Client { Name = "Север-1", Holding = holding, DeliveryManager = most, CreatedOn = DateTime.UtcNow },
+            new Client { Name = "Север-2", Holding = holding, DeliveryManager = most, CreatedOn = DateTime.UtcNow },
+            new Client { Name = "Север-3", Holding = holding, DeliveryManager = few, CreatedOn = DateTime.UtcNow });
+
+        int? Responsible() => Read(s => s.Get<Holding>(holding.Id).Responsible?.Id);
+        await RunJob(w => w.UpdateHoldingResponsible(CancellationToken.None), () => Responsible() != null);
+
+        Assert.Equal(most.Id, Responsible());
+    }
+
+    [Fact]
+    public async Task AutomaticSettingStatusesForDomainsJob_PutsAnActiveDomainEndingByNextMonthsEndToRenewal()
+    {
+        const int active = (int)PipelineStatusEnum.DomainIsActive, toRenew = (int)PipelineStatusEnum.DomainToRenewed;
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery($"INSERT INTO pipeline_status (id, name) VALUES ({active}, 'Активен'), ({toRenew}, 'К продлению') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.Commit();
+        var ending = new Domain { Name = "ending.example", DateEnd = DateTime.UtcNow.AddDays(10), PipelineStatus = new PipelineStatus { Id = active } };
+        var later = new Domain { Name = "later.example", DateEnd = DateTime.UtcNow.AddYears(1), PipelineStatus = new PipelineStatus { Id = active } };
+        await factory.Seed(ending, later);
+
+        int? Status(int id) => Read(s => s.Get<Domain>(id).PipelineStatusId);
+        await RunJob(w => w.AutomaticSettingStatusesForDomains(CancellationToken.None), () => Status(ending.Id) == toRenew);
+
+        Assert.Equal([toRenew, active], new[] { Status(ending.Id), Status(later.Id) });
+        Assert.Equal(1, Read(s => s.Query<PipelineTrace>().Count(t => t.EntityType == EntityType.Domain && t.EntityId == ending.Id)));
+    }
+
+    [Fact]
+    public async Task UpdateKnowledgeBaseDocumentStatusesJob_RestartsADocumentWhoseUpdateCyclePassed()
+    {
+        var pipeline = new Pipeline { Name = "База знаний", Type = EntityType.KnowledgeBaseDocuments };
+        var start = new PipelineStatus { Name = "Новый документ БЗ", Pipeline = pipeline, IsStart = true, SortIndex = 1 };
+        var published = new PipelineStatus { Name = "Опубликован", Pipeline = pipeline, SortIndex = 2 };
+        var cycle = new UpdateCycle { Name = "Раз в месяц", NumberOfDays = 30 };
+        var due = new KnowledgeBaseDocuments { Name = "Регламент", IsUpdateActive = true, UpdateCycle = cycle, PipelineStatus = published, CreatedOn = DateTime.UtcNow.AddDays(-40) };
+        var fresh = new KnowledgeBaseDocuments { Name = "Инструкция", IsUpdateActive = true, UpdateCycle = cycle, PipelineStatus = published, CreatedOn = DateTime.UtcNow.AddDays(-10) };
+        await factory.Seed(pipeline, start, published, cycle, due, fresh);
+
+        int? Status(int id) => Read(s => s.Get<KnowledgeBaseDocuments>(id).PipelineStatusId);
+        await RunJob(w => w.UpdateKnowledgeBaseDocumentStatuses(CancellationToken.None), () => Status(due.Id) == start.Id);
+
+        Assert.Equal([start.Id, published.Id], new[] { Status(due.Id), Status(fresh.Id) });
+    }
+
+    [Fact]
+    public async Task UpdateHoldingPostStatisticBonusJob_SetsTheBonusInForceToday()
+    {
+        var post = new HoldingPost { Name = "Диспетчер" };
+        var statistic = new HoldingPostStatistic { HoldingPost = post };
+        await factory.Seed(post, statistic);
+        HistoryWithBeginningDate Entry(decimal value, int days) => new()
+        {
+            EntityType = EntityType.HoldingPost, EntityId = post.Id, EntityField = HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus,
+            Value = value, BeginningDate = DateTime.UtcNow.Date.AddDays(days)
+        };
+        await factory.Seed(Entry(100, -10), Entry(200, -1), Entry(300, 1));
+
+        decimal? Bonus() => Read(s => s.Get<HoldingPostStatistic>(statistic.Id).CalvirelBonus);
+        await RunJob(w => w.UpdateHoldingPostStatisticBonusCalvirel(CancellationToken.None), () => Bonus() != null);
+
+        Assert.Equal(200m, Bonus());
+    }
+
+    [Fact]
+    public async Task CreateQuickTicketsJob_GivesEachNewRecordOfATypesKindsOneQuickTicket_NotARecordOlderThanTheType()
+    {
+        var now = DateTime.UtcNow;
+        var manager = new Employee { Login = "quick", LastName = "Быстрова", IsActive = true };
+        var old = new Order { OrderType = OrderType.Single, Responsible = manager, CreatedOn = now.AddDays(-1) };
+        var kinds = new[] { EntityType.Order, EntityType.Tender, EntityType.Invoice, EntityType.TaxiLead, EntityType.Client };
+        var type = new QuickTicketType { Name = "Проверить реквизиты", CreatedBy = manager, CreatedOn = now, Entities = kinds.ToList() };
+        var records = new BaseModel[] { new Order { OrderType = OrderType.Single, Responsible = manager, CreatedOn = now }, new Tender { Responsible = manager, CreatedOn = now },
+            new Invoice { Number = "Б-1", Responsible = manager, CreatedOn = now }, new TaxiLead { Responsible = manager, CreatedOn = now },
+            new Client { Name = "ООО Новый", DeliveryManager = manager, CreatedOn = now } };
+        var pipeline = new Pipeline { Name = "Быстрые задачи", Type = EntityType.QuickTicket };
+        await factory.Seed([pipeline, new PipelineStatus { Name = "Новая", Pipeline = pipeline, IsStart = true }, manager, old, type, .. records]);
+        var bound = records.Select((r, i) => (r.Id, (EntityType?)kinds[i])).Append((old.Id, EntityType.Order)).ToList();
+
+        List<(int Id, EntityType? Kind, int? Responsible)> Made() => Read(s => s.Query<QuickTicket>().Where(q => q.QuickTicketType.Id == type.Id)
+            .Select(q => new { q.BoundEntityId, q.BoundEntityType, q.ResponsibleId }).ToList()
+            .Select(q => (q.BoundEntityId, q.BoundEntityType, q.ResponsibleId)).Where(q => bound.Contains((q.BoundEntityId, q.BoundEntityType))).ToList());
+        await RunJob(w => w.CreateQuickTickets(CancellationToken.None), () => Made().Count >= records.Length);
+
+        var made = Made();
+        Assert.Equal(bound.Take(records.Length).OrderBy(b => b.Id).ThenBy(b => b.Item2), made.Select(m => (m.Id, m.Kind)).OrderBy(b => b.Id).ThenBy(b => b.Kind));
+        Assert.All(made, m => Assert.Equal(manager.Id, m.Responsible));
+    }
 }

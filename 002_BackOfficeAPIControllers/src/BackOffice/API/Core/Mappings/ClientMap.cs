@@ -72,6 +72,7 @@ public class ClientMap : BaseMap<Client>
         // The same column as TypeSupplierSparePartAndService.
         ReadOnlyProperty(x => x.TypeSupplierSparePartAndServiceId);
         Property(x => x.MonthlyIncomePotential);
+        Property(x => x.YearlyProfit, m => m.Column(c => { c.Name("yearly_profit"); c.Default(0); c.NotNullable(true); }));
         ManyToOne(x => x.Segment);
         // The same column as Segment.
         ReadOnlyProperty(x => x.SegmentId);

@@ -2,4 +2,10 @@ using BackOffice.API.Core.Models;
 
 namespace BackOffice.API.Core.Mappings;
 
-public class HoldingMap() : BaseReferenceMap<Holding>("holding");
+public class HoldingMap : BaseReferenceMap<Holding>
+{
+    public HoldingMap() : base("holding")
+    {
+        ManyToOne(x => x.Responsible);
+    }
+}

@@ -156,6 +156,12 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
     public virtual decimal? MonthlyIncomePotential { get; set; }
 
     /// <summary>
+    /// The profit of the client's rides of the last twelve months (their prices less their carriers' prices), kept by the
+    /// monthly UpdateClientYearlyProfit job for the client grid.
+    /// </summary>
+    public virtual decimal YearlyProfit { get; set; }
+
+    /// <summary>
     /// Сегмент; SegmentName: the segment's name typed by hand when no segment is chosen.
     /// </summary>
     public virtual ClientSegment Segment { get; set; }

@@ -209,9 +209,9 @@ public partial class HangfireWrapper
         Log().LogInformation("GetDataFromSeldonFilters: {Code} {Message}", filters.Status?.Code, filters.Status?.Descr);
     }
 
-    public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "no record or setting names what is cleaned");
-    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "an incident record (BaseIncident) holds no condition that raises it");
-    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no record holds a pipeline rule (PipelineAutomationLog only keeps what one did)");
+    public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "nothing names what it clears: no entity, setting or comment marks records as temporary or gives a retention period, and Hangfire expires its own jobs");
+    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "an incident kind (BaseIncident: its source, priority and type) names no condition on a record that raises it, and CrmIncident rows are only entered by hand");
+    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no entity holds a pipeline rule (its trigger, condition and action): PipelineAutomationLog only keeps what one did");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
@@ -219,35 +219,24 @@ public partial class HangfireWrapper
     public Task UpdateMdsClientService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsClientService), "MDS");
     public Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken) => OutsideService(nameof(UpdateStatusNotificationTrafficPolice), "the traffic police portal");
     public Task SendCalculationSms(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendCalculationSms), "the carriers' SMS search of a calculation request (ISmsCalculationHelper) is not written");
-    public Task CreateQuickTickets(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTickets), "a quick ticket type holds only the kinds of record it applies to, no condition that makes one");
-    public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "EnteringMetric records are not written");
-    public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketForOrder), "a quick ticket type holds no condition that makes one for an order");
-    public Task AutomaticSettingStatusesForDomains(CancellationToken cancellationToken) => NotYetBuilt(nameof(AutomaticSettingStatusesForDomains), "a domain holds no status");
+    public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "the metric entries (EnteringMetricDto, EnteringMetricUnitDto, 001's EnteringMetricController) have no entity, mapping or route in 002 yet, nor any file saying which entries a month opens");
     public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
-    public Task CreateQuickTicketsForTenders(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTenders), "a quick ticket type holds no condition that makes one for a tender");
-    public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no record holds which invoices make a ticket");
+    public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no file says which invoices make a ticket, of what kind or for whom (a ticket holds no invoice; unspread invoices are already reminded of by UncoveredInvoicesReminder)");
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
     public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
-    public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "an employee holds no last success");
-    public Task CreateQuickTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForInvoices), "a quick ticket type holds no condition that makes one for an invoice");
-    public Task SendSlackMessages(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendSlackMessages), "no queue of Slack messages is kept");
+    public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "no entity, DTO or screen holds an employee's last success, nor says what a success is");
+    public Task SendSlackMessages(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendSlackMessages), "Slack messages are posted at once by SlackApiService: no entity keeps queued messages for this job to send");
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
-    public Task CreateDriverBonusesForRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverBonusesForRides), "a ride holds no driver bonus (DriverBonusManual/Confirmed are not written)");
-    public Task UpdateHoldingResponsible(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingResponsible), "a holding holds no responsible");
+    public Task CreateDriverBonusesForRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverBonusesForRides), "a ride holds only the bonus set by hand and its confirmation (RideController UpdateDriverBonus); no file gives the bonus a ride earns by itself, nor where a confirmed one is booked (driver salaries are IDriverSalaryHelper's)");
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
-    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "the recruitment funnel metrics are not written");
-    public Task UpdateKnowledgeBaseDocumentStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateKnowledgeBaseDocumentStatuses), "no file names the status a document due for update takes");
-    public Task CreateQuickTicketsForTaxiLeads(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsForTaxiLeads), "a quick ticket type holds no condition that makes one for a taxi lead");
-    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "no file says what this notification of the hire plans tells, or whom");
-    public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page description holds no status");
-    public Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateHoldingPostStatisticBonusCalvirel), "no record holds how a post statistic's bonus is counted");
-    public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateQuickTicketsOnClients), "a quick ticket type holds no condition that makes one for a client");
-    public Task UpdateClientYearlyProfit(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateClientYearlyProfit), "a client holds no yearly profit");
+    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "no file names the recruitment funnel's metrics (its stages, their counts or conversions) nor whom they go to");
+    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "the hire plans' plan and hired counts already go to each recruiter every morning (SendHirePlanPlanNotifications); no file says what this afternoon plan-fact notice adds, or whom it goes to");
+    public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page (DescriptionPage, DescriptionPageDto) holds no status of its own, only its document's pipeline status, which its document's card sets; no file says what a page's status would follow");
     public Task SendMirrorPayments(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMirrorPayments), "IMirrorPaymentHelper (the bank payments' mirror payments) is not written");
     public Task CreateDriverDowntimeSalary(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverDowntimeSalary), "driver salaries (IDriverSalaryHelper.AddDriverDowntime) are not written");
 
@@ -727,6 +716,252 @@ public partial class HangfireWrapper
         {
             var lines = recruiter.Select(p => $"{p.Post} ({p.DateFrom:dd.MM.yyyy} – {p.DateTo:dd.MM.yyyy}): план {p.NumberOfRecruitment}, нанято {p.NumberOfRecruitmentHired}");
             await slack.SendMessageAsync($"@{recruiter.Key} План найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// Keeps each client's yearly profit: the profit of the rides of its orders over the last twelve months, each ride's
+    /// price less its carrier's price (as the order grid's plan profit counts it); a client with no such ride gets 0.
+    /// </summary>
+    public async Task UpdateClientYearlyProfit(CancellationToken cancellationToken)
+    {
+        var to = DateTime.UtcNow.Date;
+        var from = to.AddYears(-1);
+        var profits = (await services.GetRequiredService<IRepository<Ride>>().Query()
+                .Where(r => r.DtRide >= from && r.DtRide < to && r.Order.Client != null)
+                .GroupBy(r => r.Order.Client.Id)
+                .Select(g => new { ClientId = g.Key, Profit = g.Sum(r => r.ProducerPrice - r.ProducerPriceClean) })
+                .ToListAsync(cancellationToken))
+            .ToDictionary(p => p.ClientId, p => p.Profit);
+        var ids = profits.Keys.ToList();
+        var clients = await services.GetRequiredService<IRepository<Client>>().Query()
+            .Where(c => c.YearlyProfit != 0 || ids.Contains(c.Id))
+            .ToListAsync(cancellationToken);
+        foreach (var client in clients)
+        {
+            client.YearlyProfit = profits.GetValueOrDefault(client.Id);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Makes each holding's responsible the manager that most of its clients have (the lower id on a tie); a holding
+    /// whose clients have no manager keeps its own.
+    /// </summary>
+    public async Task UpdateHoldingResponsible(CancellationToken cancellationToken)
+    {
+        var managers = await services.GetRequiredService<IRepository<Client>>().Query()
+            .Where(c => c.Holding != null && c.SalesManagerId != null)
+            .GroupBy(c => new { HoldingId = c.Holding.Id, ManagerId = c.SalesManagerId.Value })
+            .Select(g => new { g.Key.HoldingId, g.Key.ManagerId, Count = g.Count() })
+            .ToListAsync(cancellationToken);
+        var chosen = managers.GroupBy(m => m.HoldingId)
+            .ToDictionary(g => g.Key, g => g.OrderByDescending(m => m.Count).ThenBy(m => m.ManagerId).First().ManagerId);
+        var ids = chosen.Keys.ToList();
+        var holdings = await services.GetRequiredService<IRepository<Holding>>().Query().Where(h => ids.Contains(h.Id)).ToListAsync(cancellationToken);
+        var session = services.GetRequiredService<ISession>();
+        foreach (var holding in holdings.Where(h => h.Responsible?.Id != chosen[h.Id]))
+        {
+            holding.Responsible = session.Load<Employee>(chosen[holding.Id]);
+        }
+
+        await session.Commit();
+    }
+
+    /// <summary>
+    /// On the 25th, puts the active domains whose registration ends before next month is out into «to be renewed», and
+    /// a domain to be renewed whose end date was moved past next month back into «active»; each change is traced as
+    /// pipeline changes are.
+    /// </summary>
+    public async Task AutomaticSettingStatusesForDomains(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var until = new DateTime(today.Year, today.Month, 1).AddMonths(2);
+        const int active = (int)PipelineStatusEnum.DomainIsActive, toRenew = (int)PipelineStatusEnum.DomainToRenewed;
+        var domains = await services.GetRequiredService<IRepository<Domain>>().Query()
+            .Where(d => d.DateEnd != null && ((d.PipelineStatusId == active && d.DateEnd < until) || (d.PipelineStatusId == toRenew && d.DateEnd >= until)))
+            .ToListAsync(cancellationToken);
+        if (domains.Count == 0)
+        {
+            return;
+        }
+
+        var statuses = services.GetRequiredService<IRepository<Models.PipelineStatus>>();
+        var (activeStatus, toRenewStatus) = (await statuses.LoadAsync(active, cancellationToken), await statuses.LoadAsync(toRenew, cancellationToken));
+        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        foreach (var domain in domains)
+        {
+            var from = domain.PipelineStatus;
+            domain.PipelineStatus = domain.PipelineStatusId == active ? toRenewStatus : activeStatus;
+            await traces.AddAsync(new PipelineTrace
+            {
+                EntityType = EntityType.Domain, EntityId = domain.Id, ChangedOn = DateTime.UtcNow, FromStatus = from, ToStatus = domain.PipelineStatus
+            }, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Puts back into the first status of their pipeline the knowledge base documents kept up to date whose update cycle
+    /// (its days, else its months) has passed since their status last changed (or since they were made); the change is
+    /// traced as pipeline changes are.
+    /// </summary>
+    public async Task UpdateKnowledgeBaseDocumentStatuses(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var first = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.KnowledgeBaseDocuments);
+        if (first == null)
+        {
+            return;
+        }
+
+        var documents = await services.GetRequiredService<IRepository<KnowledgeBaseDocuments>>().Query()
+            .Where(d => d.IsUpdateActive && !d.IsFolder && d.UpdateCycle != null && (d.PipelineStatusId == null || d.PipelineStatusId != first.Id))
+            .Fetch(d => d.UpdateCycle)
+            .ToListAsync(cancellationToken);
+        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        foreach (var document in documents)
+        {
+            var since = document.TraceHistory.Select(t => (DateTime?)t.ChangedOn).Max() ?? document.CreatedOn;
+            var cycle = document.UpdateCycle;
+            var due = cycle.NumberOfDays > 0 ? since?.AddDays(cycle.NumberOfDays.Value)
+                : cycle.NumberOfMonths > 0 ? since?.AddDays((double)(cycle.NumberOfMonths.Value * 365.25m / 12)) : null;
+            if (due == null || due > now)
+            {
+                continue;
+            }
+
+            await traces.AddAsync(new PipelineTrace
+            {
+                EntityType = EntityType.KnowledgeBaseDocuments, EntityId = document.Id, ChangedOn = now, FromStatus = document.PipelineStatus, ToStatus = first
+            }, cancellationToken);
+            document.PipelineStatus = first;
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Sets the Calvirel bonus of each holding post's statistics to the bonus in force today in the post's bonus
+    /// history: the latest entry begun by today, else the earliest (as saving an entry of the history does), so an entry
+    /// dated ahead takes effect on its day.
+    /// </summary>
+    public async Task UpdateHoldingPostStatisticBonusCalvirel(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var entries = await services.GetRequiredService<IRepository<HistoryWithBeginningDate>>().Query()
+            .Where(e => e.EntityId != null && e.EntityType == EntityType.HoldingPost && e.EntityField == HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus)
+            .Select(e => new { PostId = e.EntityId.Value, e.Value, e.BeginningDate })
+            .ToListAsync(cancellationToken);
+        var helper = services.GetRequiredService<IHoldingPostStatisticHelper>();
+        foreach (var post in entries.GroupBy(e => e.PostId))
+        {
+            var inForce = post.Where(e => e.BeginningDate <= today).MaxBy(e => e.BeginningDate) ?? post.MinBy(e => e.BeginningDate);
+            await helper.UpdateHoldingPostStatisticBonusCALVIREL(post.Key, inForce!.Value ?? 0, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Makes the quick tickets of every kind of record the quick ticket jobs serve (orders, tenders, invoices, taxi leads,
+    /// clients).
+    /// </summary>
+    public Task CreateQuickTickets(CancellationToken cancellationToken) =>
+        CreateQuickTicketsFor(cancellationToken, Orders(), Tenders(), Invoices(), TaxiLeads(), Clients());
+
+    public Task CreateQuickTicketForOrder(CancellationToken cancellationToken) => CreateQuickTicketsFor(cancellationToken, Orders());
+
+    public Task CreateQuickTicketsForTenders(CancellationToken cancellationToken) => CreateQuickTicketsFor(cancellationToken, Tenders());
+
+    public Task CreateQuickTicketsForInvoices(CancellationToken cancellationToken) => CreateQuickTicketsFor(cancellationToken, Invoices());
+
+    public Task CreateQuickTicketsForTaxiLeads(CancellationToken cancellationToken) => CreateQuickTicketsFor(cancellationToken, TaxiLeads());
+
+    public Task CreateQuickTicketsOnClients(CancellationToken cancellationToken) => CreateQuickTicketsFor(cancellationToken, Clients());
+
+    private BoundRecords Orders() => new(EntityType.Order, since => services.GetRequiredService<IRepository<Order>>().Query()
+        .Where(o => o.CreatedOn >= since).Select(o => new BoundRecord(o.Id, o.ResponsibleId)));
+
+    private BoundRecords Tenders() => new(EntityType.Tender, since => services.GetRequiredService<IRepository<Tender>>().Query()
+        .Where(t => t.CreatedOn >= since).Select(t => new BoundRecord(t.Id, t.ResponsibleId)));
+
+    private BoundRecords Invoices() => new(EntityType.Invoice, since => services.GetRequiredService<IRepository<Invoice>>().Query()
+        .Where(i => !i.IsDeleted && i.CreatedOn >= since).Select(i => new BoundRecord(i.Id, i.ResponsibleId)));
+
+    private BoundRecords TaxiLeads() => new(EntityType.TaxiLead, since => services.GetRequiredService<IRepository<TaxiLead>>().Query()
+        .Where(l => l.CreatedOn >= since).Select(l => new BoundRecord(l.Id, l.ResponsibleId)));
+
+    /// <summary>
+    /// A client's responsible is its manager.
+    /// </summary>
+    private BoundRecords Clients() => new(EntityType.Client, since => services.GetRequiredService<IRepository<Client>>().Query()
+        .Where(c => c.CreatedOn >= since).Select(c => new BoundRecord(c.Id, c.SalesManagerId)));
+
+    private record BoundRecords(EntityType Kind, Func<DateTime, IQueryable<BoundRecord>> Since);
+
+    private record BoundRecord(int Id, int? ResponsibleId);
+
+    /// <summary>
+    /// For each quick ticket type that is for the kind of record, gives each record of that kind made since the type was
+    /// made one quick ticket of the type, bound to it and set to its responsible: named and described as the type, from
+    /// its author, due by the end of the day, in the quick tickets' first status. A record that has one of the type gets
+    /// no other.
+    /// </summary>
+    private async Task CreateQuickTicketsFor(CancellationToken cancellationToken, params BoundRecords[] kinds)
+    {
+        // One run at a time: the tenders' job runs every minute, and two runs side by side would both see a record
+        // without its ticket.
+        await QuickTicketsRun.WaitAsync(cancellationToken);
+        try
+        {
+            foreach (var kind in kinds)
+            {
+                await CreateQuickTicketsOnce(kind.Kind, kind.Since, cancellationToken);
+            }
+
+            await services.GetRequiredService<ISession>().Commit();
+        }
+        finally
+        {
+            QuickTicketsRun.Release();
+        }
+    }
+
+    private static readonly SemaphoreSlim QuickTicketsRun = new(1, 1);
+
+    private async Task CreateQuickTicketsOnce(EntityType kind, Func<DateTime, IQueryable<BoundRecord>> recordsSince, CancellationToken cancellationToken)
+    {
+        var types = await services.GetRequiredService<IRepository<QuickTicketType>>().Query()
+            .Where(t => t.EntitiesData.Any(e => e.EntityType == kind))
+            .ToListAsync(cancellationToken);
+        if (types.Count == 0)
+        {
+            return;
+        }
+
+        var tickets = services.GetRequiredService<IRepository<QuickTicket>>();
+        var made = (await tickets.Query().Where(q => q.BoundEntityType == kind && q.QuickTicketType != null)
+                .Select(q => new { q.BoundEntityId, TypeId = q.QuickTicketType.Id })
+                .ToListAsync(cancellationToken))
+            .Select(q => (q.BoundEntityId, q.TypeId))
+            .ToHashSet();
+        var status = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.QuickTicket);
+        var session = services.GetRequiredService<ISession>();
+        var now = DateTime.UtcNow;
+        foreach (var type in types)
+        {
+            foreach (var record in (await recordsSince(type.CreatedOn).ToListAsync(cancellationToken)).Where(r => !made.Contains((r.Id, type.Id))))
+            {
+                await tickets.AddAsync(new QuickTicket(type.CreatedBy)
+                {
+                    Name = type.Name, Description = type.Descriptions, QuickTicketType = type, BoundEntityId = record.Id, BoundEntityType = kind,
+                    Responsible = record.ResponsibleId == null ? null : session.Load<Employee>(record.ResponsibleId.Value),
+                    DtStart = now, DtEnd = now.Date.AddDays(1).AddSeconds(-1), PipelineStatus = status, CreatedOn = now
+                }, cancellationToken);
+            }
         }
     }
 
