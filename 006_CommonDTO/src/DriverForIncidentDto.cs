@@ -34,6 +34,12 @@ public class DriverForIncidentDto : BaseDto
     public string EmployeePostText { get; set; } = string.Empty;
 
     /// <summary>
+    /// The post's name as the calendar sets it: the same value as EmployeePostText.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    public string EmployeePostName { get => EmployeePostText; set => EmployeePostText = value; }
+
+    /// <summary>
     /// Должность
     /// </summary>
     [DisplayName("Должность")]
@@ -53,6 +59,11 @@ public class DriverForIncidentDto : BaseDto
     /// </summary>
     [DisplayName("Контакт")]
     public string ContactName { get; set; } = string.Empty;
+
+    /// <summary>
+    /// The contact as "Surname N. P.".
+    /// </summary>
+    public string ContactInitials { get; set; } = string.Empty;
     
     /// <summary>
     /// Основное ТС

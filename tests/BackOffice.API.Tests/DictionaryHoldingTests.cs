@@ -117,4 +117,31 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             .Select(s => new { EmployeeId = s.Employee.Id, s.Date, s.RepairAreaId }).ToListAsync();
         Assert.Equal(new { EmployeeId = driver.Id, Date = DateTime.Today, RepairAreaId = (int?)areas[TransportRouteType.DowntimeWithoutFault] }, Assert.Single(written));
     }
+
+    [Fact]
+    public async Task DriverReadiness_DowntimeSavedIsWrittenAsSalaryAndShownOnTheCalendar()
+    {
+        var client = await factory.SignedInClient();
+        var areas = await Areas();
+        var contact = new Contact { Name = "Календарев Иван Петрович" };
+        var card = new Client { Name = "Календарев И. П." };
+        var driver = new Employee { Login = "calendar-driver", Name = "Водитель Календарь", Driver = true, IsActive = true, Client = card };
+        var downtime = new DriverReadinessStatus { Name = "Простой календаря", IsDowntime = YesNoOther.Yes };
+        await factory.Seed(contact, card, new ClientPostRelation { Client = card, Contact = contact }, driver, downtime);
+
+        var put = await client.PutAsJsonAsync("api/DriverReadiness",
+            new[] { new { driver = new { id = driver.Id }, date = "2026-06-03T00:00:00", status = new { id = downtime.Id }, talriVel = TalriVel.Fact } });
+        Assert.True(put.IsSuccessStatusCode);
+
+        var calendar = await ApiFactory.Data(await client.PostAsJsonAsync("api/DriverReadiness/GetForCalendar",
+            new { month = "2026-06-01T00:00:00", request = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() } }));
+        var row = calendar["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == driver.Id)!;
+        Assert.Equal("Календарев И. П.", row["contactInitials"]!.GetValue<string>());
+        Assert.Equal(downtime.Id, Assert.Single(row["items"]!.AsArray())!["status"]!["id"]!.GetValue<int>());
+        Assert.Equal(1, calendar["filledStatusesByDate"]!["3"]!.GetValue<int>());
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal((int?)areas[TransportRouteType.DowntimeWithoutFault], Assert.Single(await session.Query<DriverSalary>()
+            .Where(s => s.Employee.Id == driver.Id).Select(s => s.RepairAreaId).ToListAsync()));
+    }
 }

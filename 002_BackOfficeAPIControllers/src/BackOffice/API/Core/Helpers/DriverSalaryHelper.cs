@@ -21,7 +21,8 @@ public class DriverSalaryHelper(IRepository<DriverSalary> driverSalaryRepository
     /// report on no repair area is time on orders) the days with such reports for the kinds counted in days (orders,
     /// downtime, traffic police, state inspection), the reports for washing (counted in pieces) and the hours for the
     /// others (counted in norm hours); the income is the approved hours times the approved rate, the fines are the sums
-    /// of the fines on the driver, and the expense is the fines and road accidents.
+    /// of the fines on the driver, and the expense is the fines and road accidents; the vehicle is the first one whose
+    /// default driver is one of the employee's contacts.
     /// </summary>
     public async Task<List<DriverSalaryReportDto>> GetReport(DriverSalaryFilterDto filter, CancellationToken cancellationToken)
     {
@@ -38,9 +39,13 @@ public class DriverSalaryHelper(IRepository<DriverSalary> driverSalaryRepository
         var fines = (await fineRepository.Query().Where(f => f.DriverId != null && employeeIds.Contains(f.DriverId.Value))
                 .Select(f => new { DriverId = f.DriverId.Value, f.Sum }).ToListAsync(cancellationToken))
             .GroupBy(f => f.DriverId).ToDictionary(g => g.Key, g => g.Sum(f => f.Sum ?? 0));
-        var vehicles = (await vehicleRepository.Query().Where(v => v.DefaultDriverId != null && employeeIds.Contains(v.DefaultDriverId.Value))
-                .ToListAsync(cancellationToken))
-            .GroupBy(v => v.DefaultDriverId.Value).ToDictionary(g => g.Key, g => g.OrderBy(v => v.Id).First());
+        // A vehicle names its default driver by his contact: the employee's own, or one his card relates to.
+        var contacts = employees.ToDictionary(e => e.Id, e => (e.Client?.ClientPostRelations.Where(r => r.ContactId != null).Select(r => r.ContactId.Value) ?? [])
+            .Append(e.Contact?.Id ?? 0).Where(id => id != 0).ToHashSet());
+        var contactIds = contacts.Values.SelectMany(c => c).Distinct().ToList();
+        var driven = await vehicleRepository.Query().Where(v => v.DefaultDriverId != null && contactIds.Contains(v.DefaultDriverId.Value))
+            .OrderBy(v => v.Id).ToListAsync(cancellationToken);
+        var vehicles = contacts.ToDictionary(c => c.Key, c => driven.FirstOrDefault(v => c.Value.Contains(v.DefaultDriverId.Value)));
 
         return employees.OrderBy(e => e.Initials).Select(employee =>
         {

@@ -90,6 +90,11 @@ public class Contact : BaseReferenceModel
     }
 
     /// <summary>
+    /// The same "Surname N. P." as the drivers' calendar names it.
+    /// </summary>
+    public virtual string Initials => SurnameWithInitials;
+
+    /// <summary>
     /// The contact's phones and addresses in one line.
     /// </summary>
     public virtual string Info => string.Join(", ", ContactInfos.Select(i => i.ContactData).Where(d => !string.IsNullOrEmpty(d)));

@@ -7,6 +7,23 @@ public class DriverReadiness : BaseModel
 {
     public virtual Employee Driver { get; set; }
 
+    public virtual int? DriverId { get; set; }
+
+    /// <summary>
+    /// Whether the day is planned or is the fact.
+    /// </summary>
+    public virtual Common.Enums.TalriVel TalriVel { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime? ChangedOn { get; set; }
+
+    public virtual Employee ChangedBy { get; set; }
+
+    public virtual int? ChangedById { get; set; }
+
     public virtual DateTime? Date { get; set; }
 
     public virtual DriverReadinessStatus Status { get; set; }
