@@ -257,6 +257,16 @@ public partial class ConstOrderController : BaseController
             return BadRequest("Некорректные данные");
         
         ConstOrder constOrder = await _constOrderRepository.GetByIdAsync(dto.Id);
+        // A card without an id is a new order (001's ConstOrder/New): made by the current employee in the first status of
+        // the pipeline asked for, else of the regular orders' pipeline, then written as every card is.
+        if (dto.Id == 0)
+            constOrder = new ConstOrder
+            {
+                CreatedBy = await _employeeService.GetCurrentAsync(),
+                PipelineStatus = dto.PipelineId is int pipelineId
+                    ? await _pipelineStatusHelper.GetInitialStatusForPipeline(pipelineId)
+                    : await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ConstOrder)
+            };
         List<Employee> newOrderResponsibles = await _employeeRepository.Query().Where(e => dto.OrderResponsibles.Contains(e.Id)).ToListAsync();
         
         // The card is checked before it is written onto the loaded order, so a refused card leaves nothing for the session to save.
@@ -266,6 +276,9 @@ public partial class ConstOrderController : BaseController
 
         List<Employee> oldOrderResponsibles = await _constOrderHelper.UpdateConstOrder(constOrder, dto, newOrderResponsibles);
 
+        if (constOrder.Id == 0)
+            await _constOrderRepository.SaveAsync(constOrder);
+        else
         await _constOrderRepository.UpdateAsync(constOrder);
         
         await _orderHelper.ConnectCalendarsToAgents(constOrder, constOrder.PipelineStatus);

@@ -5,11 +5,17 @@ using AutoMapper;
 using BackOffice.API.Core.Code;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
+#if false // another version's namespaces (i23b, session 15): no built part holds them
 using BackOffice.API.Core.Jobs;
+#endif
 using BackOffice.API.Core.Models;
+#if false
 using BackOffice.API.Core.Query;
+#endif
 using BackOffice.API.Core.Services.Interfaces;
+#if false
 using BackOffice.API.Core.ViewModels;
+#endif
 using Common;
 using Common.Code;
 using Common.DTO;
@@ -19,6 +25,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate;
 using NHibernate.Linq;
+#if false
 using BackOffice.API.Core.Code.ChartAdapter;
 using BackOffice.API.Core.Code.MessageAdapter;
 using BackOffice.API.Core.DTO;
@@ -27,17 +34,23 @@ using BackOffice.API.Core.Jobs.QueueTasks;
 using BackOffice.API.Queries;
 using BackOffice.API.Services;
 using Calvirel.Message.Code.Messages.Chat;
+#endif
 using Microsoft.Extensions.Options;
 using System.Text.RegularExpressions;
+#if false
 using BackOffice.API.Core.Interfaces.Query;
 using BackOffice.API.Core.Options;
 using BackOffice.API.Helpers.RemittanceOfPayment.Enums;
 using BackOffice.API.Jobs.Quartz;
 using BackOffice.API.Services.Interfaces;
+#endif
 using Kendo.Mvc.Extensions;
+#if false
 using Sentry;
 using MyContext = BackOffice.API.Core.Helpers.Interfaces.MyContext;
+#endif
 using Path = System.IO.Path;
+using Order = BackOffice.API.Core.Models.Order;
 
 namespace BackOffice.API.Controllers
 {
@@ -56,6 +69,7 @@ namespace BackOffice.API.Controllers
             // Ids of orders matching every filter field that is set. OrderStatus applies only when
             // it is exactly "Checking", "NotCompleted" or "Executed"; any other value leaves the
             // status unfiltered. DateTimeTo is exclusive and DateTimeFrom inclusive.
+#if false // another data layer (i23b, session 15): _dataHelper and a filter by ClientId, ManagerId, DestinationId ...; the built filter stands for it below
             var allowedOrders = await _dataHelper.Query<Order>()
                 .WhereIf(filter.ClientId.HasValue, o => o.ClientId == filter.ClientId)
                 .WhereIf(filter.ManagerId.HasValue, o => o.ManagerId == filter.ManagerId)
@@ -72,22 +86,33 @@ namespace BackOffice.API.Controllers
                 .WhereIf(filter.OrderStatus == "Executed", o => o.PipelineStatusId == (int)Common.Enums.OrderStatus.Executed || o.PipelineStatusId == (int)Common.Enums.OrderStatus.Completed)
                 .WhereIf(filter.DateTimeFrom.HasValue, o => o.CreatedOn >= filter.DateTimeFrom)
                 .WhereIf(filter.DateTimeTo.HasValue, o => o.CreatedOn < filter.DateTimeTo)
+#else
+            // The built OrderFilterDto is read as the orders' journal reads it (IOrderHelper.GetOrdersByFilter).
+            var allowedOrders = await (await _orderHelper.GetOrdersByFilter(_orderRepository.Query(), filter))
+#endif
                 .Select(o => o.Id)
                 .ToListAsync();
 
             // First figure of the result: the shippers' sum over invoices linked to the allowed
             // orders, narrowed by the full-invoiced flag. When FullInvoicedOrders is null both
             // invoiced-sum conditions are skipped.
+#if false // another data layer: Invoice.OrderId/ShippersSum/InvoicedSum, OrderInvoice.FactSum and the filter's FullInvoicedOrders
             var maxSum = await _dataHelper.Query<OrderInvoice>()
                 .WhereIf(filter.FullInvoicedOrders.HasValue && filter.FullInvoicedOrders.Value, x => x.Invoice.InvoicedSum == x.FactSum)
                 .WhereIf(filter.FullInvoicedOrders.HasValue && !filter.FullInvoicedOrders.Value, x => x.Invoice.InvoicedSum != x.FactSum)
                 .Where(x => allowedOrders.Contains(x.Invoice.OrderId)).Select(i => i.Invoice.ShippersSum).SumAsync();
+#else
+            // The shippers' sum: the parts of invoices that the allowed orders take (their invoice links' sums).
+            var maxSum = await _orderInvoiceRepository.Query()
+                .Where(x => allowedOrders.Contains(x.Order.Id)).Select(i => i.Sum).SumAsync() ?? 0m;
+#endif
             // The response is a positional list: index 0 is this sum, index 1 the producer profit
             // sum added below.
             result.Add(maxSum);
 
             // Profit rows are filtered with the same conditions as the orders above and restricted
             // to the allowed ids; they feed CalculateMarginProfit for contract-paid orders.
+#if false // another data layer: Profit rows per order (ClientId, ManagerId, OrderId ...); the built Profit rows are the rates every order reads
             var profits = await _dataHelper.Query<Profit>()
                 .WhereIf(filter.ClientId.HasValue, o => o.ClientId == filter.ClientId)
                 .WhereIf(filter.ManagerId.HasValue, o => o.ManagerId == filter.ManagerId)
@@ -108,11 +133,15 @@ namespace BackOffice.API.Controllers
                 .WhereIf(filter.FullInvoicedOrders.HasValue && !filter.FullInvoicedOrders.Value, o => o.Order.Invoice.InvoicedSum != o.Order.Invoice.FactSum)
                 .Where(o => allowedOrders.Contains(o.OrderId))
                 .ToListAsync();
+#else
+            var profits = await _profitRepository.Query().WithOptions(o => o.SetCacheable(true)).ToListAsync();
+#endif
 
             // Takes the earliest-created order of each invoice's shippers, then drops that order
             // if it is canceled, moved or archived. The result can list the same order more than
             // once when several invoice links point to it, and it would then be counted more than
             // once in the ratio sum.
+#if false // another data layer: Invoice.Shippers/OrderId and the statuses Canceled, Moved, Archived of an OrderStatus enum no part holds
             var order = await _dataHelper.Query<OrderInvoice>()
                 .WhereIf(filter.FullInvoicedOrders.HasValue && filter.FullInvoicedOrders.Value, x => x.Invoice.InvoicedSum == x.FactSum)
                 .WhereIf(filter.FullInvoicedOrders.HasValue && !filter.FullInvoicedOrders.Value, x => x.Invoice.InvoicedSum != x.FactSum)
@@ -122,6 +151,23 @@ namespace BackOffice.API.Controllers
                     && s.PipelineStatusId != (int)Common.Enums.OrderStatus.Moved 
                     && s.PipelineStatusId != (int)Common.Enums.OrderStatus.Archived)
                 .ToListAsync();
+#else
+            // The invoice's orders are its links' orders; a failed order (its pipeline's "Провален") is dropped.
+            var invoiceIds = await _orderInvoiceRepository.Query()
+                .Where(x => allowedOrders.Contains(x.Order.Id))
+                .Select(i => i.Invoice.Id)
+                .ToListAsync();
+            var shippers = await _orderInvoiceRepository.Query()
+                .Where(l => invoiceIds.Contains(l.Invoice.Id))
+                .Select(l => new { InvoiceId = l.Invoice.Id, OrderId = l.Order.Id })
+                .ToListAsync();
+            var shipperIds = shippers.Select(l => l.OrderId).Distinct().ToList();
+            var shipperOrders = await _orderRepository.Query().Where(o => shipperIds.Contains(o.Id)).ToListAsync();
+            var order = invoiceIds
+                .Select(i => shipperOrders.Where(o => shippers.Any(l => l.InvoiceId == i && l.OrderId == o.Id)).OrderBy(o => o.CreatedOn).First())
+                .Where(s => s.PipelineStatusId != (int)PipelineStatusEnum.OrderFailed)
+                .ToList();
+#endif
 
             // Sums one integer ratio per order, truncated toward zero by Convert.ToInt32 after the
             // decimal division, so an order with margin 1500 and producer price total 1000 adds 2,
@@ -148,6 +194,9 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(200, Type = typeof(ApiResponse<DocumentsByOrderForCabinetDto>))]
         public async Task<IActionResult> GetAllDocumentsForTheCabinet(int id)
         {
+#if false // another data layer (i23b, session 15): ConnectedOrders, Invoice.Order, BaseInvoiceFact.BaseAct/Order, maps to
+          // DocumentForCabinetDto and a DocumentsByOrderForCabinetDto of Orders and Documents; the built DTO lists the
+          // order's contract, invoices, acts and invoice-facts, read below over the built links
             var result = new List<DocumentForCabinetDto>();
             var orders = await _dataHelper.Query<ConnectedOrders>()
                 .Where(или => или.OrderId == id)
@@ -202,6 +251,29 @@ namespace BackOffice.API.Controllers
                     .ToList(),
                 Documents = result
             };
+#else
+            var order = await _orderRepository.GetByIdAsync(id);
+            if (order == null)
+                return BadRequest("Переданы некорректные данные.");
+
+            // The order's invoices (through its invoice links), the acts issued against them and the acts' invoice-facts.
+            var invoices = (await _orderInvoiceRepository.Query()
+                .Where(odl => odl.Order.Id == id && odl.Invoice != null)
+                .Select(odl => odl.Invoice)
+                .ToListAsync())
+                .Distinct()
+                .ToList();
+            var acts = invoices.SelectMany(i => i.FinActs).Distinct().ToList();
+
+            var dto = new DocumentsByOrderForCabinetDto
+            {
+                Id = id,
+                Contracts = order.Contract == null ? [] : [Mapper.Map<Contract, DocumentInfoForCabinetDto>(order.Contract)],
+                Invoices = invoices.Select(Mapper.Map<Invoice, DocumentInfoForCabinetDto>).ToList(),
+                Acts = acts.Select(Mapper.Map<BaseAct, DocumentInfoForCabinetDto>).ToList(),
+                InvoiceFacts = acts.SelectMany(a => a.InvoiceFacts).Distinct().Select(Mapper.Map<BaseInvoiceFact, DocumentInfoForCabinetDto>).ToList()
+            };
+#endif
 
             return Ok(dto);
         }
@@ -223,7 +295,7 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(200, Type = typeof(ApiResponse<List<SimpleDto>>))]
         public async Task<IActionResult> GetOrdersByClient(int clientId, CancellationToken cancellationToken)
         {
-            var orders = await _dataHelper.Query<Order>().Where(e => e.ClientId == clientId).ToListAsync(cancellationToken);
+            var orders = await _orderRepository.Query().Where(e => e.Client.Id == clientId).ToListAsync(cancellationToken);
             
             var result = orders.Select(Mapper.Map<SimpleDto>).ToList();
             
@@ -243,9 +315,10 @@ namespace BackOffice.API.Controllers
 
             // Producers without a linked producer give an empty string, so the list keeps one
             // entry per producer cost.
-            var producers = new List<string>();
+            // The client reads the list as SimpleDto (id and name of each producer).
+            var producers = new List<SimpleDto>();
             producers.AddRange(
-                order.ProducerCosts.Select(s => s.Producer != null ? s.Producer.FullName : string.Empty));
+                order.Producers.Select(s => new SimpleDto { Id = s.Producer?.Id ?? 0, Name = s.Producer != null ? s.Producer.Name : string.Empty }));
             
             return Ok(producers);
         }
@@ -254,6 +327,8 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(200, Type = typeof(ApiResponse<bool>))]
         public async Task<IActionResult> ChangeOrderInvoiceSum(OrderInvoiceDto dto)
         {
+#if false // another data layer (i23b, session 15): _dataHelper, Invoice.OrderId/OrderLinks/ChangeHistory, ChangeHistory,
+          // _employee and OrderInvoiceDto.OrderId; joined below to the built links, OrderInvoiceLog and the DTO the order card sends
             // Moves the invoice and all its order links to dto.OrderId. The history stores
             // "id;orderId" before and after so the move can be traced.
             var invoice = await _dataHelper.GetByIdAsync<Invoice>(dto.Id);
@@ -284,6 +359,34 @@ namespace BackOffice.API.Controllers
             
             // Saves the invoice together with its links and the new history entry in one flush.
             await invoice.SaveAndFlushAsync();
+#else
+            // The order card sends the order (Id), the invoice (InvoiceId) and the order's part of it (InvoiceSum). The
+            // invoice's links are moved to that order, each move logged "invoiceId;orderId" before and after, and a
+            // single link takes the sum sent.
+            var invoice = await _invoiceRepository.GetByIdAsync(dto.InvoiceId);
+            var order = await _orderRepository.GetByIdAsync(dto.Id);
+            if (invoice == null || order == null)
+                return BadRequest("Переданы некорректные данные.");
+
+            var employee = await _employeeService.GetCurrentAsync();
+            var links = await _orderInvoiceRepository.Query().Where(l => l.Invoice.Id == invoice.Id).ToListAsync();
+            foreach (var orderInvoice in links)
+            {
+                await _orderInvoiceRepository.SaveAsync(new OrderInvoiceLog
+                {
+                    OrderId = order.Id,
+                    InvoiceId = invoice.Id,
+                    Sum = links.Count == 1 && dto.InvoiceSum > 0 ? dto.InvoiceSum : orderInvoice.Sum,
+                    ActionType = $"{invoice.Id};{orderInvoice.Order?.Id} → {invoice.Id};{order.Id}",
+                    CreatedOn = DateTime.Now,
+                    CreatedBy = employee
+                });
+                orderInvoice.Order = order;
+                if (links.Count == 1 && dto.InvoiceSum > 0)
+                    orderInvoice.Sum = dto.InvoiceSum;
+                await _orderInvoiceRepository.UpdateAsync(orderInvoice);
+            }
+#endif
             
             return Ok(true);
         }
@@ -300,7 +403,7 @@ namespace BackOffice.API.Controllers
             var currentEmployee = await _employeeService.GetCurrentAsync(cancellationToken);
 
             var usersToTalk = await _employeeRepository.Query()
-                .Where(i => (i.PostId == (int)PostType.ServiceManagerBranch || i.PostId == (int)PostType.ServiceManagerGrowth) && i.IsActive && !string.IsNullOrEmpty(i.SlackLogin))
+                .Where(i => (i.PostId == (int)HoldingPostEnum.ServiceManagerBranch || i.PostId == (int)HoldingPostEnum.ServiceManagerGrowth) && i.IsActive && !string.IsNullOrEmpty(i.SlackLogin))
                 .Select(i => i.SlackLogin)
                 .ToListAsync(cancellationToken);
             

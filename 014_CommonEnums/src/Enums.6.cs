@@ -668,7 +668,17 @@ namespace Common.Enums
         Driver = 400,
 
         [Description("Кладовщик")]
-        WarehouseWorker = 401
+        WarehouseWorker = 401,
+
+        /// <summary>
+        /// The service managers of the branches and of growth, who join an order's Slack conversation
+        /// (OrderController.OpenConversation); no file gives their ids, so they take the next free numbers.
+        /// </summary>
+        [Description("Менеджер по сервису. Филиалы")]
+        ServiceManagerBranch = 402,
+
+        [Description("Менеджер по сервису. Рост")]
+        ServiceManagerGrowth = 403
     }
 
     /// <summary>
@@ -1337,7 +1347,13 @@ namespace Common.Enums
         /// <summary>
         /// Взаимозачёт (в натуре): an invoice settled in kind, whose act is a service receipt act.
         /// </summary>
-        InKind = 11
+        InKind = 11,
+
+        /// <summary>
+        /// По договору: an invoice paid under the client's contract (an order's cabinet totals count its margin profit);
+        /// no file gives its value: the next free one.
+        /// </summary>
+        Contract = 12
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 14;
+        public const int Length = 16;
 
         /// <summary>
         /// Returns the string representation of the <see cref="global::Common.Enums.HoldingPostEnum"/> value.
@@ -35,6 +35,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCategoryDSpb => "Водитель категории Д. СПБ",
                 HoldingPostEnum.Driver => "Водитель",
                 HoldingPostEnum.WarehouseWorker => "Кладовщик",
+                HoldingPostEnum.ServiceManagerBranch => "Менеджер по сервису. Филиалы",
+                HoldingPostEnum.ServiceManagerGrowth => "Менеджер по сервису. Рост",
                 _ => value.ToString(),
             };
     
@@ -63,6 +65,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCategoryDSpb => true,
                 HoldingPostEnum.Driver => true,
                 HoldingPostEnum.WarehouseWorker => true,
+                HoldingPostEnum.ServiceManagerBranch => true,
+                HoldingPostEnum.ServiceManagerGrowth => true,
                 _ => false,
             };
     
@@ -109,6 +113,8 @@ namespace Common.Enums
                     "Водитель категории Д. СПБ" => true,
                     "Водитель" => true,
                     "Кладовщик" => true,
+                    "Менеджер по сервису. Филиалы" => true,
+                    "Менеджер по сервису. Рост" => true,
                     _ => false,
                 };
                 #pragma warning restore CS0162
@@ -133,6 +139,8 @@ namespace Common.Enums
                 "DriverCategoryDSpb" => true,
                 "Driver" => true,
                 "WarehouseWorker" => true,
+                "ServiceManagerBranch" => true,
+                "ServiceManagerGrowth" => true,
                 _ => false,
             };
         
@@ -182,6 +190,8 @@ namespace Common.Enums
                     "Водитель категории Д. СПБ" => true,
                     "Водитель" => true,
                     "Кладовщик" => true,
+                    "Менеджер по сервису. Филиалы" => true,
+                    "Менеджер по сервису. Рост" => true,
                     _ => false,
                 };
                 #pragma warning restore CS0162
@@ -206,6 +216,8 @@ namespace Common.Enums
                 "DriverCategoryDSpb" => true,
                 "Driver" => true,
                 "WarehouseWorker" => true,
+                "ServiceManagerBranch" => true,
+                "ServiceManagerGrowth" => true,
                 _ => false,
             };
         
@@ -346,6 +358,12 @@ namespace Common.Enums
                     case object _ when name.Equals("Кладовщик", global::System.StringComparison.OrdinalIgnoreCase):
                         value = HoldingPostEnum.WarehouseWorker;
                         return true;
+                    case object _ when name.Equals("Менеджер по сервису. Филиалы", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = HoldingPostEnum.ServiceManagerBranch;
+                        return true;
+                    case object _ when name.Equals("Менеджер по сервису. Рост", global::System.StringComparison.OrdinalIgnoreCase):
+                        value = HoldingPostEnum.ServiceManagerGrowth;
+                        return true;
                 }
                 #pragma warning restore CS0162
             }
@@ -392,6 +410,12 @@ namespace Common.Enums
                     return true;
                 case object _ when name.Equals("WarehouseWorker", global::System.StringComparison.OrdinalIgnoreCase):
                     value = HoldingPostEnum.WarehouseWorker;
+                    return true;
+                case object _ when name.Equals("ServiceManagerBranch", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = HoldingPostEnum.ServiceManagerBranch;
+                    return true;
+                case object _ when name.Equals("ServiceManagerGrowth", global::System.StringComparison.OrdinalIgnoreCase):
+                    value = HoldingPostEnum.ServiceManagerGrowth;
                     return true;
                 case object _ when int.TryParse(name, out var __status):
                     value = (HoldingPostEnum)__status;
@@ -450,6 +474,12 @@ namespace Common.Enums
                     case "Кладовщик":
                         value = HoldingPostEnum.WarehouseWorker;
                         return true;
+                    case "Менеджер по сервису. Филиалы":
+                        value = HoldingPostEnum.ServiceManagerBranch;
+                        return true;
+                    case "Менеджер по сервису. Рост":
+                        value = HoldingPostEnum.ServiceManagerGrowth;
+                        return true;
                 }
                 #pragma warning restore CS0162
             }
@@ -496,6 +526,12 @@ namespace Common.Enums
                     return true;
                 case "WarehouseWorker":
                     value = HoldingPostEnum.WarehouseWorker;
+                    return true;
+                case "ServiceManagerBranch":
+                    value = HoldingPostEnum.ServiceManagerBranch;
+                    return true;
+                case "ServiceManagerGrowth":
+                    value = HoldingPostEnum.ServiceManagerGrowth;
                     return true;
                 case object _ when int.TryParse(name, out var __status):
                     value = (HoldingPostEnum)__status;
@@ -653,6 +689,18 @@ namespace Common.Enums
                     result = HoldingPostEnum.WarehouseWorker;
                     return true;
                 }
+
+                if (name.Equals("Менеджер по сервису. Филиалы", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = HoldingPostEnum.ServiceManagerBranch;
+                    return true;
+                }
+
+                if (name.Equals("Менеджер по сервису. Рост", global::System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result = HoldingPostEnum.ServiceManagerGrowth;
+                    return true;
+                }
     #pragma warning restore CS0162
             }
             if (name.Equals("IncomingSalesManager", global::System.StringComparison.OrdinalIgnoreCase))
@@ -725,6 +773,18 @@ namespace Common.Enums
             if (name.Equals("WarehouseWorker", global::System.StringComparison.OrdinalIgnoreCase))
             {
                 result = HoldingPostEnum.WarehouseWorker;
+                return true;
+            }
+
+            if (name.Equals("ServiceManagerBranch", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = HoldingPostEnum.ServiceManagerBranch;
+                return true;
+            }
+
+            if (name.Equals("ServiceManagerGrowth", global::System.StringComparison.OrdinalIgnoreCase))
+            {
+                result = HoldingPostEnum.ServiceManagerGrowth;
                 return true;
             }
             if (int.TryParse(name, out var __status))
@@ -813,6 +873,18 @@ namespace Common.Enums
                     result = HoldingPostEnum.WarehouseWorker;
                     return true;
                 }
+
+                if (name.Equals("Менеджер по сервису. Филиалы", global::System.StringComparison.Ordinal))
+                {
+                    result = HoldingPostEnum.ServiceManagerBranch;
+                    return true;
+                }
+
+                if (name.Equals("Менеджер по сервису. Рост", global::System.StringComparison.Ordinal))
+                {
+                    result = HoldingPostEnum.ServiceManagerGrowth;
+                    return true;
+                }
     #pragma warning restore CS0162
             }
             if (name.Equals("IncomingSalesManager", global::System.StringComparison.Ordinal))
@@ -887,6 +959,18 @@ namespace Common.Enums
                 result = HoldingPostEnum.WarehouseWorker;
                 return true;
             }
+
+            if (name.Equals("ServiceManagerBranch", global::System.StringComparison.Ordinal))
+            {
+                result = HoldingPostEnum.ServiceManagerBranch;
+                return true;
+            }
+
+            if (name.Equals("ServiceManagerGrowth", global::System.StringComparison.Ordinal))
+            {
+                result = HoldingPostEnum.ServiceManagerGrowth;
+                return true;
+            }
             if (int.TryParse(name, out var __status))
             {
                 result = (HoldingPostEnum)__status;
@@ -925,6 +1009,8 @@ namespace Common.Enums
                 HoldingPostEnum.DriverCategoryDSpb,
                 HoldingPostEnum.Driver,
                 HoldingPostEnum.WarehouseWorker,
+                HoldingPostEnum.ServiceManagerBranch,
+                HoldingPostEnum.ServiceManagerGrowth,
             };
         }
     
@@ -956,6 +1042,8 @@ namespace Common.Enums
                 "DriverCategoryDSpb",
                 "Driver",
                 "WarehouseWorker",
+                "ServiceManagerBranch",
+                "ServiceManagerGrowth",
             };
         }
     

@@ -6,6 +6,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
 
@@ -126,7 +127,10 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var rows = (await ApiFactory.Data(filtered)).AsArray();
         var row = rows.Single(r => r!["id"]!.GetValue<int>() == orderId)!;
         var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/LoadAutosums", filter));
-        var notSaved = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, orderResponsibles = Array.Empty<int>() });
+        // A card without an id makes a new order (001's ConstOrder/New).
+        var created = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, commentary = "Новый", orderResponsibles = Array.Empty<int>() });
+        Assert.True(created.IsSuccessStatusCode, await created.Content.ReadAsStringAsync());
+        var createdId = (await ApiFactory.Data(created))["id"]!.GetValue<int>();
         var put = await http.PutAsJsonAsync("api/ConstOrder",
             new { id = orderId, client = new { id = ids[1] }, commentary = "Развозка", lastIndication = 5, orderVerified = true, orderResponsibles = new[] { factory.AdminId } });
         Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
@@ -151,7 +155,8 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // 300 of ours at the ratio 0.9 less 120 of the carrier's.
         Assert.Equal(150m, sums["profitWithTaxType"]!.GetValue<decimal>());
         Assert.Equal("Укажите клиента заказа", (await noClient.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
-        Assert.Equal(HttpStatusCode.BadRequest, notSaved.StatusCode);
+        Assert.NotEqual(orderId, createdId);
+        Assert.Equal("Новый", (await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/{createdId}")))["commentary"]!.GetValue<string>());
         Assert.Equal(180m, card["profitWithTaxType"]!.GetValue<decimal>());
         Assert.Equal("Развозка", card["commentary"]!.GetValue<string>());
         Assert.Equal(5, card["lastIndication"]!.GetValue<int>());
@@ -169,6 +174,51 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // A regular order's ride templates go with it.
         Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrder/delete/{otherId}")).StatusCode);
         Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/ConstOrder/{otherId}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Order_CabinetTotalsDocumentsProducersPaymentLinkAndInvoiceMove()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Кабинет" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var contract = new Contract { Number = "Д-1", DateFrom = new DateTime(2026, 1, 1) };
+        var invoice = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = new DateTime(2026, 2, 1), Number = "К-1" };
+        var order = new Order { Client = client, Contract = contract, DtOrder = new DateTime(2026, 2, 1) };
+        var other = new Order { Client = client, DtOrder = new DateTime(2026, 3, 1) };
+        var ids = await Seed([PermissionObjectType.Order], our, client, carrier, contract, invoice, order, other,
+            new InvoiceItem { Invoice = invoice, TotalSum = 500 },
+            new Ride { Order = order, Producer = carrier, ProducerPrice = 1000, ProducerPriceClean = 400, DtStart = DateTime.UtcNow },
+            new OrderInvoice { Order = order, Invoice = invoice, Sum = 300 });
+        int orderId = ids[5], otherId = ids[6];
+        var http = await factory.SignedInClient();
+
+        var cabinet = await http.PostAsJsonAsync("api/Order/GetInfoForCabinet", new { clients = new[] { ids[1] } });
+        Assert.True(cabinet.IsSuccessStatusCode, await cabinet.Content.ReadAsStringAsync());
+        var totals = (await ApiFactory.Data(cabinet)).AsArray();
+        var documents = await ApiFactory.Data(await http.GetAsync($"api/Order/DocumentsForTheCabinet/{orderId}"));
+        var producer = Assert.Single((await ApiFactory.Data(await http.GetAsync($"api/Order/GetProducers/{orderId}"))).AsArray())!;
+        var byClient = (await ApiFactory.Data(await http.GetAsync($"api/Order/OrdersByClient/{ids[1]}"))).AsArray();
+        var link = (await ApiFactory.Data(await http.GetAsync($"api/Order/RefreshPaymentLink/{orderId}"))).GetValue<string>();
+        var noLink = await http.GetAsync($"api/Order/RefreshPaymentLink/{otherId}");
+        // No service manager of the branches or of growth has a Slack login here.
+        var noConversation = await http.GetAsync($"api/Order/OpenConversation/{orderId}");
+        var moved = await http.PostAsJsonAsync("api/Order/changeOrderInvoiceSum", new { id = otherId, invoiceId = ids[4], invoiceSum = 250 });
+        Assert.True(moved.IsSuccessStatusCode, await moved.Content.ReadAsStringAsync());
+
+        // The invoice links' sum, and the order's plan profit per producer price (600 / 1000) rounded.
+        Assert.Equal(new[] { 300m, 1m }, totals.Select(t => t!.GetValue<decimal>()));
+        Assert.Equal(new DateTime(2026, 1, 1), Assert.Single(documents["contracts"]!.AsArray())!["docDate"]!.GetValue<DateTime>());
+        Assert.Equal(ids[4], Assert.Single(documents["invoices"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal("Перевозчик", producer["name"]!.GetValue<string>());
+        Assert.Equal(new[] { orderId, otherId }, byClient.Select(o => o!["id"]!.GetValue<int>()).Order());
+        Assert.StartsWith("http://127.0.0.1:5074/yookassa/payments/", link);
+        Assert.Equal(HttpStatusCode.BadRequest, noLink.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, noConversation.StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var movedLink = session.Query<OrderInvoice>().Single(l => l.Invoice.Id == ids[4]);
+        Assert.Equal((otherId, 250m), (movedLink.Order.Id, movedLink.Sum!.Value));
+        Assert.Equal($"{ids[4]};{orderId} → {ids[4]};{otherId}", session.Query<OrderInvoiceLog>().Single(l => l.InvoiceId == ids[4]).ActionType);
     }
 
     [Fact]

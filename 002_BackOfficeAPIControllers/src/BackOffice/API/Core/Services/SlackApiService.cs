@@ -171,6 +171,15 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
             blocks = blocks
         });
 
+    public async Task OpenConversation(BaseModel entity, List<string> users, string newSlackUser = null)
+    {
+        var members = (users ?? []).Append(newSlackUser).Where(u => !string.IsNullOrEmpty(u)).Distinct().ToList();
+        if (members.Count == 0) return;
+
+        await CallAsync("conversations.open", new { users = string.Join(",", members) });
+        SendSlackMessageOnPipelineEntityChange(members, "Обсуждение", $"{entity.GetType().Name} № {entity.Id}", entity.EntityUrl);
+    }
+
     private static (bool, string) Result(SlackAPI.Response response) => (response.ok, response.error);
 
     /// <summary>

@@ -42,4 +42,19 @@ public class YookassaService(ISession session, IConfiguration configuration, IEm
 
         return (payment.PaymentLink, true);
     }
+
+    public async Task<(string, bool)> RefreshPaymentLink(int orderId, CancellationToken cancellationToken = default)
+    {
+        var invoice = (await NHibernate.Linq.LinqExtensionMethods.ToListAsync(session.Query<OrderInvoice>()
+                .Where(l => l.Order.Id == orderId && l.Invoice != null)
+                .Select(l => l.Invoice), cancellationToken))
+            .Where(i => i.UnpaidSum > 0m)
+            .OrderByDescending(i => i.InvoiceDate)
+            .ThenByDescending(i => i.Id)
+            .FirstOrDefault();
+        if (invoice == null)
+            return ("У заказа нет неоплаченного счета.", false);
+
+        return await RefreshPaymentLinkForInvoice(invoice.Id, invoice.Name, invoice.UnpaidSum);
+    }
 }

@@ -13,9 +13,9 @@ public class ConstOrderValidator : BaseValidator<ConstOrder>, IValidator<ConstOr
         Task.FromResult(model.Client == null ? (false, "Укажите клиента заказа") : (true, (string)null));
 
     /// <summary>
-    /// The card saved over an order must name a saved order and its client.
+    /// The card saved must name a saved order, or none for a new one (id 0), and its client.
     /// </summary>
     public Task<(bool isValid, string message)> ValidateOnUpdateAsync(object card) =>
-        Task.FromResult(card is not ConstOrderForEditDto dto || dto.Id <= 0 ? (false, "Переданы некорректные данные.")
+        Task.FromResult(card is not ConstOrderForEditDto dto || dto.Id < 0 ? (false, "Переданы некорректные данные.")
             : dto.Client == null || dto.Client.Id <= 0 ? (false, "Укажите клиента заказа") : (true, (string)null));
 }

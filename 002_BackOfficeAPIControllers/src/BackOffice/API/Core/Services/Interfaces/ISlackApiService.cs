@@ -94,6 +94,12 @@ public interface ISlackApiService
     /// </summary>
     Task<SlackAPI.Response> OpenModalAsync(string triggerId, SlackAPI.IBlock[] blocks, string title);
 
+    /// <summary>
+    /// Opens a group conversation of the Slack users (newSlackUser, the caller, among them) about the record, and posts
+    /// the record's link in it.
+    /// </summary>
+    Task OpenConversation(BackOffice.API.Core.Models.BaseModel entity, List<string> users, string newSlackUser = null);
+
     (bool, string) PostMessageToUser(List<BackOffice.API.Core.Models.Employee> employees, string title, string message,
         BackOffice.API.Core.Models.SlackChannel channel, string url);
 }

@@ -9,4 +9,9 @@ public interface IYookassaService
     /// Issues a new payment link for the invoice: (the link, true), or (the reason, false).
     /// </summary>
     Task<(string, bool)> RefreshPaymentLinkForInvoice(int invoiceId, string name, decimal paymentSum);
+
+    /// <summary>
+    /// Issues a new payment link for the order: for the latest of its invoices not paid in full, on what remains unpaid.
+    /// </summary>
+    Task<(string, bool)> RefreshPaymentLink(int orderId, CancellationToken cancellationToken = default);
 }
