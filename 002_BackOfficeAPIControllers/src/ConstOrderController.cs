@@ -429,7 +429,8 @@ public partial class ConstOrderController : BaseController
     }
     
     
-#if false // not yet built: the print form's signatures and assisted order numbers (TryAddSignatures, SetForPrint, CalculateAssistedOrderNumbers) are not written
+    // The print form (016's documents read it): the built ConstOrderForDocDto holds the order's terms and contact; the
+    // signatures and assisted order numbers of another version's DTO stay in #if false below (i23b, session 15).
     [HttpGet]
     [Route("forPrint/{id}")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<ConstOrderForDocDto>), 200)]
@@ -443,14 +444,15 @@ public partial class ConstOrderController : BaseController
         if (order is null)
             return BadRequest("Переданы некорректные данные.");
 
-        ConstOrderForDocDto result = _mapper.Map<ConstOrderForDocDto>(order, opts => opts.Items["uniGenicDate"] = true);
+        ConstOrderForDocDto result = Mapper.Map<ConstOrderForDocDto>(order, opts => opts.Items["uniGenicDate"] = true);
+#if false // not yet built: the print form's signatures and assisted order numbers (TryAddSignatures, SetForPrint, CalculateAssistedOrderNumbers) of a DTO that holds them
         OrderHelper.TryAddSignatures(result, order);
         order.IgnoreSignaturesWhenMapping = result.IgnoreSignaturesWhenMapping;
         await _orderHelper.SetForPrint(order, result);
         result.NumberSigns = order.CalculateAssistedOrderNumbers(); 
+#endif
         return Ok(result);
     }
-#endif
 
 #if false // not yet built: the kanban reads another version's KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders and the orders' calendars
     [HttpPost]

@@ -138,6 +138,7 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var noClient = await http.PutAsJsonAsync("api/ConstOrder", new { id = orderId, orderResponsibles = Array.Empty<int>() });
         var card = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/{orderId}"));
         var forRides = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/forRides/{orderId}"));
+        var forPrint = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/forPrint/{orderId}"));
         var headers = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/GetHeaders", new { request = Page }))).AsArray();
         var list = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/ForList", filter))).AsArray();
         var june = new { dateFrom = new DateTime(2026, 6, 1), dateTo = new DateTime(2026, 6, 30), request = Page };
@@ -162,6 +163,7 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(5, card["lastIndication"]!.GetValue<int>());
         Assert.Equal(factory.AdminId, Assert.Single(card["orderResponsibles"]!.AsArray())!.GetValue<int>());
         Assert.True(forRides["orderVerified"]!.GetValue<bool>());
+        Assert.Equal(5, forPrint["lastIndication"]!.GetValue<int>());
         Assert.Equal("Постоянный", headers.Single(h => h!["number"]!.GetValue<int>() == orderId)!["client"]!["name"]!.GetValue<string>());
         Assert.Contains(list, i => i!["name"]!.GetValue<string>() == orderId.ToString());
         // Not handed to the service department yet (no service manager); June's order only.
