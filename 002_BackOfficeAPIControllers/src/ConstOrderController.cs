@@ -1,6 +1,7 @@
 using AutoMapper;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Mappings;
 using BackOffice.API.Core.Models;
@@ -287,7 +288,8 @@ public partial class ConstOrderController : BaseController
         return Ok<ConstOrderForEditDto>(constOrder);
     }
     
-#if false // not yet built: the copy stands on ConstOrder.Clone, ConstRouteUnit.ConnectedRoutes, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder, not written
+    // The copy (i23b, session 15): ConstOrder.Clone, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder are written
+    // in Core; ConstRouteUnit.ConnectedRoutes is the built BaseRouteUnit.ConnectedRouteUnits.
     [HttpPut]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<int>), 200)]
     [Route("copy/{id}")]
@@ -308,7 +310,10 @@ public partial class ConstOrderController : BaseController
             
             List<int[]> connectedRoutes = new(); 
             foreach (ConstRouteUnit routeUnit in sourceOrder.RoutePack.RouteUnits) 
-                connectedRoutes.Add(routeUnit.ConnectedRoutes.Select(i => i.Id).ToArray()); 
+                connectedRoutes.Add(routeUnit.ConnectedRouteUnits.Select(i => i.Id).ToArray()); 
+            
+            // The copy's route pack is saved first, so its routes refer to a saved pack.
+            await _routePackRepository.SaveAsync(destinationOrder.RoutePack);
             
             foreach (ConstRouteUnit routeUnit in destinationOrder.RoutePack.RouteUnits)
             {
@@ -333,7 +338,7 @@ public partial class ConstOrderController : BaseController
                     var list = destinationOrder.RoutePack.RouteUnits.Where((_, j) => routeIndicies.Contains(j)).OfType<ConstRouteUnit>().ToList();
                     // Сначала выбираем хабы, учитывая условие, затем мапим индекс хаба + удаляем Null
 
-                    routeUnit.ConnectedRoutes.AddRange(list);
+                    routeUnit.ConnectedRouteUnits.AddRange(list);
                     await _constRouteUnitRepository.UpdateAsync(routeUnit); // обновляем хаб на основе их айдишников
                 }
             }
@@ -379,7 +384,6 @@ public partial class ConstOrderController : BaseController
 
         return Ok<int>(destinationOrder.Id);
     }
-#endif
             
     [HttpDelete]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<bool>), 200)]

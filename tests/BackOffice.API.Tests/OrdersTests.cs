@@ -268,6 +268,17 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(distance * 20 * 4, await Parking(new DateTime(2026, 6, 1)), 6);
         Assert.Equal(0d, await Parking(new DateTime(2026, 7, 1)));
 
+        // A copy of the order takes its ride templates (their dates with fillCalendar) and a deal of its own.
+        var copy = new HttpRequestMessage(HttpMethod.Put, $"api/ConstOrder/copy/{orderId}");
+        copy.Headers.Add("fillCalendar", "true");
+        var copied = await http.SendAsync(copy);
+        Assert.True(copied.IsSuccessStatusCode, await copied.Content.ReadAsStringAsync());
+        var copyId = (await ApiFactory.Data(copied)).GetValue<int>();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var copiedTemplate = session.Query<ConstOrderRideTemplate>().Single(t => t.ConstOrder.Id == copyId);
+        Assert.Equal((700m, 2), (copiedTemplate.ProducerPrice!.Value, copiedTemplate.FrequencyOfRoute.Count));
+        Assert.Equal(ids[0], session.Get<ConstOrder>(copyId).Deal!.Client.Id);
+
         Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrderRideTemplate/delete/{templateId}")).StatusCode);
         Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/Filtered", new { id = orderId, request = Page })))["templates"]!.AsArray());
     }

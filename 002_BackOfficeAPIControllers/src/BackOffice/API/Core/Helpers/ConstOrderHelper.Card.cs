@@ -10,7 +10,8 @@ namespace BackOffice.API.Core.Helpers;
 /// </summary>
 public partial class ConstOrderHelper(IRepository<Client> clientRepository, IRepository<Employee> employeeRepository,
     IRepository<Contact> contactRepository, IRepository<Contract> contractRepository, IRepository<TransportWayType> transportWayTypeRepository,
-    IRepository<FailureReason> failureReasonRepository, IRepository<City> cityRepository)
+    IRepository<FailureReason> failureReasonRepository, IRepository<City> cityRepository,
+    IRepository<ConstOrderRideTemplate> rideTemplateRepository)
 {
     public IQueryable<ConstOrder> GetConstOrdersByFilter(IQueryable<ConstOrder> query, OrderFilterDto filter) => OrderHelper.FilterOrders(query, filter);
 
@@ -62,6 +63,29 @@ public partial class ConstOrderHelper(IRepository<Client> clientRepository, IRep
             order.OrderResponsibles.Add(new OrderResponsible { Order = order, Responsible = employee });
 
         return old;
+    }
+
+    public async Task Copy(ConstOrder source, ConstOrder destination, Employee employee, bool fillCalendar)
+    {
+        var templates = await rideTemplateRepository.Query().Where(t => t.ConstOrder.Id == source.Id).ToListAsync();
+        var sourceUnits = source.RoutePack?.RouteUnits ?? [];
+        var destinationUnits = destination.RoutePack?.RouteUnits ?? [];
+        foreach (var template in templates)
+        {
+            var index = sourceUnits.IndexOf(sourceUnits.FirstOrDefault(u => u.Id == template.RouteUnit?.Id));
+            await rideTemplateRepository.SaveAsync(new ConstOrderRideTemplate
+            {
+                ConstOrder = destination,
+                RouteUnit = index >= 0 && index < destinationUnits.Count ? destinationUnits[index] : null,
+                Producer = template.Producer,
+                Vehicle = template.Vehicle,
+                Driver = template.Driver,
+                ProducerPrice = template.ProducerPrice,
+                FrequencyOfRoute = fillCalendar ? template.FrequencyOfRoute.ToList() : new List<DateTime>(),
+                CreatedBy = employee,
+                CreatedOn = DateTime.UtcNow
+            });
+        }
     }
 
     /// <summary>

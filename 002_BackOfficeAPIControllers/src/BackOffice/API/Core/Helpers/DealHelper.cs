@@ -185,6 +185,26 @@ public class DealHelper(
         return (await SaveNewAsync(deal), null);
     }
 
+    public async Task<BaseDeal> CreateDealFromOrder(NewOrderFieldsDto dto, BaseOrder order, Lead lead)
+    {
+        var employee = await employeeService.GetCurrentAsync();
+        var wayType = dto?.WayType == null ? null : await session.GetAsync<TransportWayType>(dto.WayType.Id);
+        var deal = new DeliveryDeal
+        {
+            Client = order.Client,
+            Lead = lead,
+            Responsible = employee,
+            CreatedBy = employee,
+            DealDate = DateTime.UtcNow,
+            City = order.City,
+            WayType = wayType ?? order.WayType,
+            PipelineStatus = await pipelineStatusRepository.Query()
+                .FirstOrDefaultAsync(s => s.Pipeline.Type == EntityType.DeliveryDeal && s.IsStart)
+        };
+        await SaveNewAsync(deal);
+        return deal;
+    }
+
     private async Task<DealDto> SaveNewAsync(BaseDeal deal)
     {
         deal.CreatedOn = DateTime.UtcNow;

@@ -9,6 +9,30 @@ public class ConstOrder : BaseOrder
 {
     public virtual EntityType EntityType => EntityType.ConstOrder;
 
+    /// <summary>
+    /// A new order made by <paramref name="employee"/> with this order's client, contact, contract, city, kind, people, status
+    /// and terms, and a new route pack holding copies of its routes and their points (not yet saved); its rides, invoices,
+    /// deal and ride templates stay with this order.
+    /// </summary>
+    public virtual ConstOrder Clone(Employee employee)
+    {
+        var copy = new ConstOrder
+        {
+            Client = Client, Contact = Contact, Contract = Contract, City = City, WayType = WayType, OrderType = OrderType,
+            Responsible = Responsible, ServiceManager = ServiceManager, PipelineStatus = PipelineStatus, DtOrder = DtOrder,
+            Commentary = Commentary, ClientPrice = ClientPrice, LastIndication = LastIndication, AddWeekdays = AddWeekdays,
+            AddWeekends = AddWeekends, DifferenceRide = DifferenceRide, ContractTerm = ContractTerm,
+            HideUnactiveProducers = HideUnactiveProducers, CreatedBy = employee, CreatedOn = DateTime.UtcNow
+        };
+        if (RoutePack != null)
+        {
+            copy.RoutePack = new RoutePack();
+            foreach (var unit in RoutePack.RouteUnits)
+                copy.RoutePack.RouteUnits.Add(unit.Clone(copy.RoutePack));
+        }
+        return copy;
+    }
+
     public override string EntityUrl => $"/ConstOrder/EditConstOrder/{Id}";
 
     /// <summary>

@@ -17,6 +17,12 @@ public partial interface IConstOrderHelper
     /// <summary> Writes the card onto the order and sets its responsibles; answers those it had before. </summary>
     Task<List<Employee>> UpdateConstOrder(ConstOrder order, ConstOrderForEditDto dto, List<Employee> responsibles);
 
+    /// <summary>
+    /// Copies the source order's ride templates onto its copy (each onto the copy's route at the same place in the route
+    /// pack), made by the employee; with fillCalendar their dates go along.
+    /// </summary>
+    Task Copy(ConstOrder source, ConstOrder destination, Employee employee, bool fillCalendar);
+
     /// <summary> The headers rows of the orders (only those of the given status when one is given). </summary>
     List<ConstOrderForHeadersDto> FormatForHeaders(List<ConstOrder> orders, int? status);
 

@@ -38,6 +38,9 @@ public interface IDealHelper
     /// <summary> A deal of the client in the start status of the pipeline; or an error message. </summary>
     Task<(DealDto, string)> CreateDealFromClient(NewLeadFieldsDto dto, int clientId, int pipelineId);
 
+    /// <summary> The deal of a (regular) order: a delivery deal of its client and city, in the delivery deals' start status. </summary>
+    Task<BaseDeal> CreateDealFromOrder(NewOrderFieldsDto dto, BaseOrder order, Lead lead);
+
     /// <summary>
     /// The CRM quality report's filter: the chosen responsible employees (-2 stands for none).
     /// </summary>
