@@ -1,6 +1,7 @@
 using AutoMapper;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Mappings;
 using BackOffice.API.Core.Models;
@@ -257,6 +258,16 @@ public partial class ConstOrderController : BaseController
             return BadRequest("Некорректные данные");
         
         ConstOrder constOrder = await _constOrderRepository.GetByIdAsync(dto.Id);
+        // A card without an id is a new order (001's ConstOrder/New): made by the current employee in the first status of
+        // the pipeline asked for, else of the regular orders' pipeline, then written as every card is.
+        if (dto.Id == 0)
+            constOrder = new ConstOrder
+            {
+                CreatedBy = await _employeeService.GetCurrentAsync(),
+                PipelineStatus = dto.PipelineId is int pipelineId
+                    ? await _pipelineStatusHelper.GetInitialStatusForPipeline(pipelineId)
+                    : await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.ConstOrder)
+            };
         List<Employee> newOrderResponsibles = await _employeeRepository.Query().Where(e => dto.OrderResponsibles.Contains(e.Id)).ToListAsync();
         
         // The card is checked before it is written onto the loaded order, so a refused card leaves nothing for the session to save.
@@ -266,6 +277,9 @@ public partial class ConstOrderController : BaseController
 
         List<Employee> oldOrderResponsibles = await _constOrderHelper.UpdateConstOrder(constOrder, dto, newOrderResponsibles);
 
+        if (constOrder.Id == 0)
+            await _constOrderRepository.SaveAsync(constOrder);
+        else
         await _constOrderRepository.UpdateAsync(constOrder);
         
         await _orderHelper.ConnectCalendarsToAgents(constOrder, constOrder.PipelineStatus);
@@ -274,7 +288,8 @@ public partial class ConstOrderController : BaseController
         return Ok<ConstOrderForEditDto>(constOrder);
     }
     
-#if false // not yet built: the copy stands on ConstOrder.Clone, ConstRouteUnit.ConnectedRoutes, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder, not written
+    // The copy (i23b, session 15): ConstOrder.Clone, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder are written
+    // in Core; ConstRouteUnit.ConnectedRoutes is the built BaseRouteUnit.ConnectedRouteUnits.
     [HttpPut]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<int>), 200)]
     [Route("copy/{id}")]
@@ -295,7 +310,10 @@ public partial class ConstOrderController : BaseController
             
             List<int[]> connectedRoutes = new(); 
             foreach (ConstRouteUnit routeUnit in sourceOrder.RoutePack.RouteUnits) 
-                connectedRoutes.Add(routeUnit.ConnectedRoutes.Select(i => i.Id).ToArray()); 
+                connectedRoutes.Add(routeUnit.ConnectedRouteUnits.Select(i => i.Id).ToArray()); 
+            
+            // The copy's route pack is saved first, so its routes refer to a saved pack.
+            await _routePackRepository.SaveAsync(destinationOrder.RoutePack);
             
             foreach (ConstRouteUnit routeUnit in destinationOrder.RoutePack.RouteUnits)
             {
@@ -320,7 +338,7 @@ public partial class ConstOrderController : BaseController
                     var list = destinationOrder.RoutePack.RouteUnits.Where((_, j) => routeIndicies.Contains(j)).OfType<ConstRouteUnit>().ToList();
                     // Сначала выбираем хабы, учитывая условие, затем мапим индекс хаба + удаляем Null
 
-                    routeUnit.ConnectedRoutes.AddRange(list);
+                    routeUnit.ConnectedRouteUnits.AddRange(list);
                     await _constRouteUnitRepository.UpdateAsync(routeUnit); // обновляем хаб на основе их айдишников
                 }
             }
@@ -366,7 +384,6 @@ public partial class ConstOrderController : BaseController
 
         return Ok<int>(destinationOrder.Id);
     }
-#endif
             
     [HttpDelete]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<bool>), 200)]
@@ -416,7 +433,8 @@ public partial class ConstOrderController : BaseController
     }
     
     
-#if false // not yet built: the print form's signatures and assisted order numbers (TryAddSignatures, SetForPrint, CalculateAssistedOrderNumbers) are not written
+    // The print form (016's documents read it): the built ConstOrderForDocDto holds the order's terms and contact; the
+    // signatures and assisted order numbers of another version's DTO stay in #if false below (i23b, session 15).
     [HttpGet]
     [Route("forPrint/{id}")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<ConstOrderForDocDto>), 200)]
@@ -430,14 +448,15 @@ public partial class ConstOrderController : BaseController
         if (order is null)
             return BadRequest("Переданы некорректные данные.");
 
-        ConstOrderForDocDto result = _mapper.Map<ConstOrderForDocDto>(order, opts => opts.Items["uniGenicDate"] = true);
+        ConstOrderForDocDto result = Mapper.Map<ConstOrderForDocDto>(order, opts => opts.Items["uniGenicDate"] = true);
+#if false // not yet built: the print form's signatures and assisted order numbers (TryAddSignatures, SetForPrint, CalculateAssistedOrderNumbers) of a DTO that holds them
         OrderHelper.TryAddSignatures(result, order);
         order.IgnoreSignaturesWhenMapping = result.IgnoreSignaturesWhenMapping;
         await _orderHelper.SetForPrint(order, result);
         result.NumberSigns = order.CalculateAssistedOrderNumbers(); 
+#endif
         return Ok(result);
     }
-#endif
 
 #if false // not yet built: the kanban reads another version's KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders and the orders' calendars
     [HttpPost]

@@ -6,6 +6,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
 
@@ -126,7 +127,10 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var rows = (await ApiFactory.Data(filtered)).AsArray();
         var row = rows.Single(r => r!["id"]!.GetValue<int>() == orderId)!;
         var sums = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/LoadAutosums", filter));
-        var notSaved = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, orderResponsibles = Array.Empty<int>() });
+        // A card without an id makes a new order (001's ConstOrder/New).
+        var created = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, commentary = "Новый", orderResponsibles = Array.Empty<int>() });
+        Assert.True(created.IsSuccessStatusCode, await created.Content.ReadAsStringAsync());
+        var createdId = (await ApiFactory.Data(created))["id"]!.GetValue<int>();
         var put = await http.PutAsJsonAsync("api/ConstOrder",
             new { id = orderId, client = new { id = ids[1] }, commentary = "Развозка", lastIndication = 5, orderVerified = true, orderResponsibles = new[] { factory.AdminId } });
         Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
@@ -134,6 +138,7 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var noClient = await http.PutAsJsonAsync("api/ConstOrder", new { id = orderId, orderResponsibles = Array.Empty<int>() });
         var card = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/{orderId}"));
         var forRides = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/forRides/{orderId}"));
+        var forPrint = await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/forPrint/{orderId}"));
         var headers = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/GetHeaders", new { request = Page }))).AsArray();
         var list = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/ForList", filter))).AsArray();
         var june = new { dateFrom = new DateTime(2026, 6, 1), dateTo = new DateTime(2026, 6, 30), request = Page };
@@ -151,12 +156,14 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // 300 of ours at the ratio 0.9 less 120 of the carrier's.
         Assert.Equal(150m, sums["profitWithTaxType"]!.GetValue<decimal>());
         Assert.Equal("Укажите клиента заказа", (await noClient.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
-        Assert.Equal(HttpStatusCode.BadRequest, notSaved.StatusCode);
+        Assert.NotEqual(orderId, createdId);
+        Assert.Equal("Новый", (await ApiFactory.Data(await http.GetAsync($"api/ConstOrder/{createdId}")))["commentary"]!.GetValue<string>());
         Assert.Equal(180m, card["profitWithTaxType"]!.GetValue<decimal>());
         Assert.Equal("Развозка", card["commentary"]!.GetValue<string>());
         Assert.Equal(5, card["lastIndication"]!.GetValue<int>());
         Assert.Equal(factory.AdminId, Assert.Single(card["orderResponsibles"]!.AsArray())!.GetValue<int>());
         Assert.True(forRides["orderVerified"]!.GetValue<bool>());
+        Assert.Equal(5, forPrint["lastIndication"]!.GetValue<int>());
         Assert.Equal("Постоянный", headers.Single(h => h!["number"]!.GetValue<int>() == orderId)!["client"]!["name"]!.GetValue<string>());
         Assert.Contains(list, i => i!["name"]!.GetValue<string>() == orderId.ToString());
         // Not handed to the service department yet (no service manager); June's order only.
@@ -169,6 +176,51 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // A regular order's ride templates go with it.
         Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrder/delete/{otherId}")).StatusCode);
         Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/ConstOrder/{otherId}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Order_CabinetTotalsDocumentsProducersPaymentLinkAndInvoiceMove()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Кабинет" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var contract = new Contract { Number = "Д-1", DateFrom = new DateTime(2026, 1, 1) };
+        var invoice = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = new DateTime(2026, 2, 1), Number = "К-1" };
+        var order = new Order { Client = client, Contract = contract, DtOrder = new DateTime(2026, 2, 1) };
+        var other = new Order { Client = client, DtOrder = new DateTime(2026, 3, 1) };
+        var ids = await Seed([PermissionObjectType.Order], our, client, carrier, contract, invoice, order, other,
+            new InvoiceItem { Invoice = invoice, TotalSum = 500 },
+            new Ride { Order = order, Producer = carrier, ProducerPrice = 1000, ProducerPriceClean = 400, DtStart = DateTime.UtcNow },
+            new OrderInvoice { Order = order, Invoice = invoice, Sum = 300 });
+        int orderId = ids[5], otherId = ids[6];
+        var http = await factory.SignedInClient();
+
+        var cabinet = await http.PostAsJsonAsync("api/Order/GetInfoForCabinet", new { clients = new[] { ids[1] } });
+        Assert.True(cabinet.IsSuccessStatusCode, await cabinet.Content.ReadAsStringAsync());
+        var totals = (await ApiFactory.Data(cabinet)).AsArray();
+        var documents = await ApiFactory.Data(await http.GetAsync($"api/Order/DocumentsForTheCabinet/{orderId}"));
+        var producer = Assert.Single((await ApiFactory.Data(await http.GetAsync($"api/Order/GetProducers/{orderId}"))).AsArray())!;
+        var byClient = (await ApiFactory.Data(await http.GetAsync($"api/Order/OrdersByClient/{ids[1]}"))).AsArray();
+        var link = (await ApiFactory.Data(await http.GetAsync($"api/Order/RefreshPaymentLink/{orderId}"))).GetValue<string>();
+        var noLink = await http.GetAsync($"api/Order/RefreshPaymentLink/{otherId}");
+        // No service manager of the branches or of growth has a Slack login here.
+        var noConversation = await http.GetAsync($"api/Order/OpenConversation/{orderId}");
+        var moved = await http.PostAsJsonAsync("api/Order/changeOrderInvoiceSum", new { id = otherId, invoiceId = ids[4], invoiceSum = 250 });
+        Assert.True(moved.IsSuccessStatusCode, await moved.Content.ReadAsStringAsync());
+
+        // The invoice links' sum, and the order's plan profit per producer price (600 / 1000) rounded.
+        Assert.Equal(new[] { 300m, 1m }, totals.Select(t => t!.GetValue<decimal>()));
+        Assert.Equal(new DateTime(2026, 1, 1), Assert.Single(documents["contracts"]!.AsArray())!["docDate"]!.GetValue<DateTime>());
+        Assert.Equal(ids[4], Assert.Single(documents["invoices"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal("Перевозчик", producer["name"]!.GetValue<string>());
+        Assert.Equal(new[] { orderId, otherId }, byClient.Select(o => o!["id"]!.GetValue<int>()).Order());
+        Assert.StartsWith("http://127.0.0.1:5074/yookassa/payments/", link);
+        Assert.Equal(HttpStatusCode.BadRequest, noLink.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, noConversation.StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var movedLink = session.Query<OrderInvoice>().Single(l => l.Invoice.Id == ids[4]);
+        Assert.Equal((otherId, 250m), (movedLink.Order.Id, movedLink.Sum!.Value));
+        Assert.Equal($"{ids[4]};{orderId} → {ids[4]};{otherId}", session.Query<OrderInvoiceLog>().Single(l => l.InvoiceId == ids[4]).ActionType);
     }
 
     [Fact]
@@ -215,6 +267,17 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var distance = Common.Helpers.MapsHelper.GetDistance(47.25, 39.75, 47.20, 39.70);
         Assert.Equal(distance * 20 * 4, await Parking(new DateTime(2026, 6, 1)), 6);
         Assert.Equal(0d, await Parking(new DateTime(2026, 7, 1)));
+
+        // A copy of the order takes its ride templates (their dates with fillCalendar) and a deal of its own.
+        var copy = new HttpRequestMessage(HttpMethod.Put, $"api/ConstOrder/copy/{orderId}");
+        copy.Headers.Add("fillCalendar", "true");
+        var copied = await http.SendAsync(copy);
+        Assert.True(copied.IsSuccessStatusCode, await copied.Content.ReadAsStringAsync());
+        var copyId = (await ApiFactory.Data(copied)).GetValue<int>();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var copiedTemplate = session.Query<ConstOrderRideTemplate>().Single(t => t.ConstOrder.Id == copyId);
+        Assert.Equal((700m, 2), (copiedTemplate.ProducerPrice!.Value, copiedTemplate.FrequencyOfRoute.Count));
+        Assert.Equal(ids[0], session.Get<ConstOrder>(copyId).Deal!.Client.Id);
 
         Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrderRideTemplate/delete/{templateId}")).StatusCode);
         Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/Filtered", new { id = orderId, request = Page })))["templates"]!.AsArray());

@@ -171,20 +171,25 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
             blocks = blocks
         });
 
-    private static (bool, string) Result(SlackAPI.Response response) => (response.ok, response.error);
+    public async Task OpenConversation(BaseModel entity, List<string> users, string newSlackUser = null)
+    {
+        var members = (users ?? []).Append(newSlackUser).Where(u => !string.IsNullOrEmpty(u)).Distinct().ToList();
+        if (members.Count == 0) return;
 
-    /// <summary>
-    /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
-    /// a token the call is only logged. True when Slack took the call.
-    /// </summary>
-    /// <summary> Opens the group conversation of the logins (Slack's conversations.open). </summary>
-    public Task OpenConversation(BaseCalculationRequest request, List<string> slackLogins) =>
-        CallAsync("conversations.open", new { users = string.Join(",", slackLogins), text = $"Запрос на расчёт № {request.Id}: {request.EntityUrl}" });
+        await CallAsync("conversations.open", new { users = string.Join(",", members) });
+        SendSlackMessageOnPipelineEntityChange(members, "Обсуждение", $"{entity.GetType().Name} № {entity.Id}", entity.EntityUrl);
+    }
+
+    private static (bool, string) Result(SlackAPI.Response response) => (response.ok, response.error);
 
     public void SendSlackMessageOnCalculationRequestProducerFindBySms(BaseCalculationRequest request, Client producer, List<string> slackLogins) =>
         SendSlackMessageOnPipelineEntityChange(slackLogins, $"Перевозчик {producer?.Name} найден по SMS и готов выполнить заказ",
             $"Запрос на расчёт № {request.Id}", request.EntityUrl);
 
+    /// <summary>
+    /// Calls a Slack Web API method with the "Slack:Token" bot token ("Slack:ApiUrl", by default Slack's own); without
+    /// a token the call is only logged. True when Slack took the call.
+    /// </summary>
     private async Task<bool> CallAsync(string method, object body)
     {
         var token = configuration["Slack:Token"];

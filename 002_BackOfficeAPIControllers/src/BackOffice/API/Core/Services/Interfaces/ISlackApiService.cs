@@ -94,11 +94,15 @@ public interface ISlackApiService
     /// </summary>
     Task<SlackAPI.Response> OpenModalAsync(string triggerId, SlackAPI.IBlock[] blocks, string title);
 
+    /// <summary>
+    /// Opens a group conversation of the Slack users (newSlackUser, the caller, among them) about the record, and posts
+    /// the record's link in it.
+    /// </summary>
+    Task OpenConversation(BackOffice.API.Core.Models.BaseModel entity, List<string> users, string newSlackUser = null);
+
     (bool, string) PostMessageToUser(List<BackOffice.API.Core.Models.Employee> employees, string title, string message,
         BackOffice.API.Core.Models.SlackChannel channel, string url);
 
-    /// <summary> Opens a group conversation of the given Slack logins about a calculation request, with its link. </summary>
-    Task OpenConversation(BackOffice.API.Core.Models.BaseCalculationRequest request, List<string> slackLogins);
 
     /// <summary> Tells the logists (Slack logins) that a carrier found by SMS took the calculation request. </summary>
     void SendSlackMessageOnCalculationRequestProducerFindBySms(BackOffice.API.Core.Models.BaseCalculationRequest request,
