@@ -1,5 +1,7 @@
 using AutoMapper;
+#if false // a namespace no built part holds, and nothing in this file uses it
 using BackOffice.API.Controllers.BaseControllers;
+#endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -201,7 +203,7 @@ public class ContractAttachmentController : BaseController
 							Id = 151
 						},
 						PipelineStatus = await _pipelineStatusHelper
-							.GetInitialStatusForPipelineType(EntityType.Contracts),
+							.GetInitialStatusForPipelineType(EntityType.Contract),
 						OrderType = order?.OrderType,
 						TypePayStatus = new ContractTypePayStatus { Id = 1 }
 					};
@@ -240,7 +242,7 @@ public class ContractAttachmentController : BaseController
 					};
 					createdContract.PipelineStatus =
 						await _pipelineStatusHelper.GetInitialStatusForPipelineType(
-							EntityType.Contracts);
+							EntityType.Contract);
 					createdContract.Number =
 						$"{createdContract.Id}-{(legalEntityContractType.Id == 2
 							? createdContract.Client?.Id

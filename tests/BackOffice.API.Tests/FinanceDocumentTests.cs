@@ -566,6 +566,69 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         })));
         Assert.Contains("MeasurementUnit", refused["validationErrors"]!.AsObject().Select(e => e.Key));
     }
+
+    [Fact]
+    public async Task ContractAttachment_SavedForAnOrderIsNumberedPerContractListedPrintedAndDeletedAndOneWithoutADateIsRefused()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, _) = await SeedInvoice("301");
+        var contract = new Contract { Number = "Д-301", DateFrom = new DateTime(2025, 1, 10), Client = invoice.ClientRecipient, Source = invoice.ClientSource };
+        await factory.Seed(contract);
+        var order = new Order { Client = invoice.ClientRecipient, DtOrder = new DateTime(2025, 3, 2) };
+        await factory.Seed(order);
+        object Attachment() => new
+        {
+            contract = new { id = contract.Id }, order = new { id = order.Id }, dateFrom = new DateTime(2025, 3, 3), type = "Существующий договор",
+            contractSourceLegalEntity = new { id = invoice.SourceLegalEntity.Id }, contractClientLegalEntity = new { id = invoice.RecipientLegalEntity.Id }
+        };
+
+        var first = await ApiFactory.Data(await client.PutAsJsonAsync("api/ContractAttachment", Attachment()));
+        var second = await ApiFactory.Data(await client.PutAsJsonAsync("api/ContractAttachment", Attachment()));
+        Assert.Equal(("1", "2"), (first["number"]!.GetValue<string>(), second["number"]!.GetValue<string>()));
+        var id = first["id"]!.GetValue<int>();
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/ContractAttachment/{id}"));
+        Assert.Equal((contract.Id, order.Id.ToString()), (card["contract"]!["id"]!.GetValue<int>(), card["orderId"]!.GetValue<string>()));
+        object Grid(int ofId) => new { id = ofId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }, columns = new[] { "Number", "DateFrom" } };
+        Assert.Equal(2, (await ApiFactory.Data(await client.PostAsJsonAsync("api/ContractAttachment/PostForOrder", Grid(order.Id)))).AsArray().Count);
+        Assert.Equal(2, (await ApiFactory.Data(await client.PostAsJsonAsync("api/ContractAttachment/Filtered", Grid(contract.Id)))).AsArray().Count);
+        var print = await ApiFactory.Data(await client.GetAsync($"api/ContractAttachment/forPrint/{id}"));
+        Assert.Equal(("1", "Д-301"), (print["number"]!.GetValue<string>(), print["contractNumber"]!.GetValue<string>()));
+        var cabinet = (await ApiFactory.Data(await client.GetAsync($"api/ContractAttachment/ContractsForCabinet/{invoice.ClientRecipient.Id}"))).AsArray();
+        Assert.StartsWith("Договор N Д-301 от ", cabinet.Single()!["contractText"]!.GetValue<string>());
+
+        var undated = await client.PutAsJsonAsync("api/ContractAttachment", new { id, contract = new { id = contract.Id } });
+        Assert.Equal(HttpStatusCode.BadRequest, undated.StatusCode);
+        Assert.Contains("Введите дату приложения", (await Body(undated))["message"]!.GetValue<string>());
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/ContractAttachment/delete/{id}"))).GetValue<bool>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.False(session.Query<ContractAttachment>().Any(a => a.Id == id));
+    }
+
+    [Fact]
+    public async Task ContractAttachment_WithANewClientContractMakesTheContractNumberedByItsIdAndClient()
+    {
+        var client = await factory.SignedInClient();
+        // The client contracts' type (2), income item (2), pay status (1) and the default currency (151) are fixed rows.
+        await Insert("insert into legal_entity_contract_type (id, name) values (2, 'С клиентом') on conflict (id) do nothing",
+            "insert into income_and_expense_item (id, name, code) values (2, 'Выручка', '2') on conflict (id) do nothing",
+            "insert into contract_type_pay_status (id, name) values (1, 'Новый') on conflict (id) do nothing",
+            "insert into currency (id, name, iso) values (151, 'Рубль', 'RUB') on conflict (id) do nothing");
+        var (invoice, _) = await SeedInvoice("302");
+        var order = new Order { Client = invoice.ClientRecipient, DtOrder = new DateTime(2025, 3, 2) };
+        await factory.Seed(order);
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/ContractAttachment", new
+        {
+            order = new { id = order.Id }, dateFrom = new DateTime(2025, 3, 4), contractDateFrom = new DateTime(2025, 3, 4), type = "Создать новый договор с клиентом",
+            contractSourceLegalEntity = new { id = invoice.RecipientLegalEntity.Id }, contractClientLegalEntity = new { id = invoice.SourceLegalEntity.Id }
+        }));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var attachment = session.Get<ContractAttachment>(saved["id"]!.GetValue<int>());
+        Assert.Equal(($"{attachment.Contract.Id}-{invoice.ClientSource.Id}", 2, 151, "1"),
+            (attachment.Contract.Number, attachment.Contract.Type.Id, attachment.Contract.Currency.Id, attachment.Number));
+    }
 }
 
 /// <summary>

@@ -22,6 +22,7 @@ public class ClientMap : BaseMap<Client>
         ManyToOne(x => x.TypeIsGeneralProducer);
         ReadOnlyProperty(x => x.TypeIsGeneralProducerId);
         Bag(x => x.Orders, c => { c.Key(k => { k.Column("client_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.Contracts, c => { c.Key(k => { k.Column("client_id"); k.ForeignKey("none"); }); c.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.ClientPostRelations, c =>
         {
             c.Key(k => k.Column("client_id"));

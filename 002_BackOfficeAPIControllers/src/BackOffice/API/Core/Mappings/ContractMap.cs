@@ -65,6 +65,7 @@ public class ContractMap : BaseMap<Contract>
         ManyToOne(x => x.ModifiedBy);
         Bag(x => x.Types, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.Files, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.Attachments, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.UnitOfBusinessPart, m => { m.Key(k => k.Column("contract_id")); m.Inverse(true); m.Cascade(NHibernate.Mapping.ByCode.Cascade.Persist); }, r => r.OneToMany());
     }
 }

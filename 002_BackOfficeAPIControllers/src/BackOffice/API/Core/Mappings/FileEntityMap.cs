@@ -8,6 +8,7 @@ public class FileEntityMap : BaseMap<FileEntity>
     {
         Property(x => x.Src);
         ManyToOne(x => x.Ticket);
+        ManyToOne(x => x.ContractAttachment);
         ManyToOne(x => x.TicketTemplate);
         ManyToOne(x => x.Diagram);
         ReadOnlyProperty(x => x.DiagramId);

@@ -19,6 +19,12 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
         // The same column as OrganisationType.
         ReadOnlyProperty(x => x.OrganisationTypeId);
         Property(x => x.NameForPaymentDocsCut);
+        Property(x => x.NameForPaymentDocs);
+        Property(x => x.ContactPerson);
+        ManyToOne(x => x.NdsRate);
+        // The same column as NdsRate.
+        ReadOnlyProperty(x => x.NdsRateId);
+        Bag(x => x.EmployeeMailModifiers, c => { c.Key(k => k.Column("legal_entity_id")); c.Inverse(true); }, r => r.OneToMany());
         // Rows made before the column existed read as false.
         Property(x => x.ConductsItActivity, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         // Rows made before the column existed read as Undefined.

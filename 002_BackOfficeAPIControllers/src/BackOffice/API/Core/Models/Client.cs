@@ -47,6 +47,11 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
     /// </summary>
     public virtual IList<BaseOrder> Orders { get; set; } = new List<BaseOrder>();
 
+    /// <summary>
+    /// The contracts whose client this is.
+    /// </summary>
+    public virtual IList<Contract> Contracts { get; set; } = new List<Contract>();
+
     public virtual PipelineStatus PipelineStatus { get; set; }
 
     public virtual int? PipelineStatusId { get; set; }

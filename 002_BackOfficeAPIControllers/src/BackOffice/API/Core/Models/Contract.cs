@@ -162,6 +162,11 @@ public class Contract : BaseModel
     public virtual IList<ContractUnitOfBusinessPart> UnitOfBusinessPart { get; set; } = new List<ContractUnitOfBusinessPart>();
 
     /// <summary>
+    /// Приложения к договору.
+    /// </summary>
+    public virtual IList<ContractAttachment> Attachments { get; set; } = new List<ContractAttachment>();
+
+    /// <summary>
     /// The group of the contract's type.
     /// </summary>
     public virtual Common.Enums.TypeGroup TypeGroup => Type?.Group ?? default;

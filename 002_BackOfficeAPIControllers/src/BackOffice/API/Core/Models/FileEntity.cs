@@ -13,6 +13,11 @@ public class FileEntity : BaseModel
     public virtual BaseTicket Ticket { get; set; }
 
     /// <summary>
+    /// The contract attachment the file is stored for.
+    /// </summary>
+    public virtual ContractAttachment ContractAttachment { get; set; }
+
+    /// <summary>
     /// The ticket template the file is attached to.
     /// </summary>
     public virtual BaseTicketTemplate TicketTemplate { get; set; }

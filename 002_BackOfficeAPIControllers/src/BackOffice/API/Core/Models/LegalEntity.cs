@@ -55,6 +55,31 @@ public class LegalEntity : BaseReferenceModel
     public virtual bool ConductsItActivity { get; set; }
 
     /// <summary>
+    /// Полное наименование для платёжных документов.
+    /// </summary>
+    public virtual string NameForPaymentDocs { get; set; }
+
+    /// <summary>
+    /// Контактное лицо (who signs for it).
+    /// </summary>
+    public virtual string ContactPerson { get; set; }
+
+    /// <summary>
+    /// Ставка НДС of the legal entity.
+    /// </summary>
+    public virtual NdsRate NdsRate { get; set; }
+
+    /// <summary>
+    /// The same column as NdsRate.
+    /// </summary>
+    public virtual int? NdsRateId { get; set; }
+
+    /// <summary>
+    /// Модификаторы почты сотрудников of the legal entity.
+    /// </summary>
+    public virtual IList<EmployeeMailModifier> EmployeeMailModifiers { get; set; } = new List<EmployeeMailModifier>();
+
+    /// <summary>
     /// Система налогообложения (ОСН, УСН).
     /// </summary>
     public virtual Common.Enums.AccountType AccountType { get; set; }

@@ -27,6 +27,11 @@ public class Order : BaseOrder
 
     public virtual IList<ContractAttachment> ContractAttachments { get; set; } = new List<ContractAttachment>();
 
+    /// <summary>
+    /// Another name of ContractAttachments.
+    /// </summary>
+    public virtual IList<ContractAttachment> Attachments => ContractAttachments;
+
     /// <summary> Requests to change the order's conditions. </summary>
     public virtual IList<ModificationRequest> ModificationRequests { get; set; } = new List<ModificationRequest>();
 }

@@ -1,0 +1,12 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class EmployeeMailModifierMap : BaseMap<EmployeeMailModifier>
+{
+    public EmployeeMailModifierMap() : base("employee_mail_modifier")
+    {
+        ManyToOne(x => x.LegalEntity);
+        Property(x => x.MailModifier);
+    }
+}
