@@ -427,11 +427,11 @@ public class SalaryDebtController : BaseController
             .ToListAsync(cancellationToken);
 
         // Only received records whose act or packing act is not marked as documents received are
-        // included; the act, packing act and special invoice are projected only when their ids are
-        // present.
+        // included (a missing act or packing act is not one of them); the act, packing act and
+        // special invoice are projected only when their ids are present.
         var actsInvoiceFactNotReceived = await _invoiceFactHelper.GetFilteredQueryForActs<InvoiceReceived>(actFilter, _invoiceReceivedRepository.Query().Where(d =>
-                (int)d.Act.DocumentsCanBeRecieved != (int)DocumentsCanBeRecieved.DocumentsReceived ||
-                (int)d.PackingAct.DocumentsCanBeRecieved != (int)DocumentsCanBeRecieved.DocumentsReceived))
+                (d.ActId != null && (int)d.Act.DocumentsCanBeRecieved != (int)DocumentsCanBeRecieved.DocumentsReceived) ||
+                (d.PackingActId != null && (int)d.PackingAct.DocumentsCanBeRecieved != (int)DocumentsCanBeRecieved.DocumentsReceived)))
             .Select(i => new InvoiceReceived
             {
                 Act = i.ActId != null

@@ -56,7 +56,7 @@ public partial class InvoiceFilterDto : IFilterDto, Interfaces.IContextSerializa
     public List<int> CreatedByManager { get; set; }
 
     [JsonPropertyName("actFileExist")]
-    public List<InvoiceDocState> ActFileExist { get; set; }
+    public List<InvoiceDocState> ActFileExist { get; set; } = [];
 
     [JsonPropertyName("actDateExist")]
     public bool? ActDateExist { get; set; }
@@ -95,7 +95,7 @@ public partial class InvoiceFilterDto : IFilterDto, Interfaces.IContextSerializa
     public List<int> AccountType { get; set; }
 
     [JsonPropertyName("willBePaid")]
-    public List<InvoiceWillBePaid> WillBePaid { get; set; }
+    public List<InvoiceWillBePaid> WillBePaid { get; set; } = [];
 
     [JsonPropertyName("financialResponsibilityCenters")]
     public List<int> FinancialResponsibilityCenters { get; set; }

@@ -623,4 +623,79 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(oem.Id, order.FoundationDocument.Id);
         Assert.Equal(ourEntity.Id, order.OurLegalEntity.Id);
     }
+
+    [Fact]
+    public async Task SalaryDebt_RowCountsTheEmployeesOverduePayments_UnclosedOrders_AndReceivedFactsOnActsWithoutDocuments()
+    {
+        var today = DateTime.Today;
+        var head = new Employee { Login = "salary-head", Name = "Руководитель" };
+        var owner = new Employee { Login = "salary-owner", Name = "Владелец" };
+        var post = new HoldingPost { Name = "Менеджер", Responsible = head, OwnerStructure = owner };
+        var manager = new Employee { Login = "salary-manager", Name = "Менеджер", IsActive = true, RealEmployee = BinaryEnum.Yes, Post = post };
+        var invoice = new Invoice { Responsible = manager, InvoiceDate = today.AddDays(-20), PayType = InvoicePayType.Cash };
+        var status = new PipelineStatus { Name = "Выполнен" };
+        await factory.Seed(head, owner, post, manager, invoice, status);
+        // The report counts the orders in status 5: the status is moved to that id, and the sequence past it.
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.CreateSQLQuery($"UPDATE pipeline_status SET id = 5 WHERE id = {status.Id} AND NOT EXISTS (SELECT 1 FROM pipeline_status WHERE id = 5); " +
+                "SELECT setval(pg_get_serial_sequence('pipeline_status', 'id'), (SELECT max(id) FROM pipeline_status))").ExecuteUpdateAsync();
+            await session.Commit();
+        }
+        OrderExpendMoney Oem(decimal amount, decimal paid, int dueInDays, MovementType movement = MovementType.Contractor, DateTime? plan = null) =>
+            new() { Invoice = invoice, AmountMoney = amount, Paid = paid, DueDate = today.AddDays(dueInDays), PlanDueDate = plan, MovementType = movement };
+        var pack = new RoutePack();
+        Order NewOrder() => new() { Responsible = manager, OrderType = OrderType.Transportation, PipelineStatus = new PipelineStatus { Id = 5 }, RoutePack = pack };
+        Order unclosed = NewOrder(), closed = NewOrder();
+        var withoutDocuments = new ServiceAcceptanceAct { Number = "С-1", DocDate = today, ResponsibleManager = manager };
+        var withDocuments = new ServiceAcceptanceAct { Number = "С-2", DocDate = today, ResponsibleManager = manager, DocumentsCanBeRecieved = ActDocumentsCanBeRecieved.Yes };
+        await factory.Seed(pack, new RetailRouteUnit { Pack = pack, Name = "Рейс", DtStart = today }, unclosed, closed,
+            new Ride { Order = unclosed, ProducerPrice = 700 }, new Ride { Order = unclosed, ProducerPrice = 300 },
+            new OrderInvoice { Order = unclosed, Invoice = invoice, Sum = 999 },
+            new Ride { Order = closed, ProducerPrice = 500 }, new OrderInvoice { Order = closed, Invoice = invoice, Sum = 500 },
+            // Overdue and unpaid: 60 counts; a plan still ahead, a payment paid in full and an incoming one do not.
+            Oem(100, 40, -10), Oem(50, 0, -10, plan: today.AddDays(3)), Oem(30, 30, -10), Oem(70, 0, -10, MovementType.Income),
+            withoutDocuments, withDocuments,
+            new InvoiceReceived { Number = "СФ-1", DocDate = today, Act = withoutDocuments },
+            new InvoiceReceived { Number = "СФ-2", DocDate = today, Act = withDocuments });
+        var http = await factory.SignedInClient();
+
+        var rows = await ApiFactory.Data(await http.PostAsJsonAsync("api/SalaryDebt/Filtered",
+            new { employeeName = new[] { manager.Id }, dateFrom = today.AddMonths(-1), dateTo = today, request = Page }));
+        var row = rows.AsArray().Single()!;
+        var onlyWithoutDebts = await ApiFactory.Data(await http.PostAsJsonAsync("api/SalaryDebt/Filtered",
+            new { employeeName = new[] { manager.Id }, dateTo = today, incomeOrderExpendMoney = true, request = Page }));
+
+        Assert.Equal(manager.Id, row["id"]!.GetValue<int>());
+        Assert.Equal(60m, row["incomeOrderExpendMoney"]!.GetValue<decimal>());
+        Assert.Equal(1, row["unclosedOrders"]!.GetValue<int>());
+        Assert.Equal(unclosed.Id.ToString(), row["unclosedOrdersIds"]!.GetValue<string>());
+        Assert.Equal(1, row["invoiceFacts"]!.GetValue<int>());
+        Assert.Equal(head.CardUrlLink, row["employeePostResponsibleCardUrlLink"]!.GetValue<string>());
+        Assert.Equal(owner.CardUrlLink, row["employeePostOwnerStructureCardUrlLink"]!.GetValue<string>());
+        Assert.Empty(onlyWithoutDebts.AsArray());
+    }
+
+    [Fact]
+    public async Task OrderExpendMoney_JournalFiltersByDebtPeriod_PaymentPlanAndDebtDate()
+    {
+        var today = DateTime.Today;
+        OrderExpendMoney Oem(int? dueInDays, decimal paid = 0, int? planInDays = null) => new()
+            { AmountMoney = 10, Paid = paid, DueDate = today.AddDays(dueInDays ?? 0), PlanDueDate = planInDays.HasValue ? today.AddDays(planInDays.Value) : null };
+        var oems = new[] { Oem(-3), Oem(-10), Oem(-30), Oem(2, planInDays: 4), Oem(0), Oem(-10, paid: 10) };
+        oems[4].DueDate = null;
+        var ids = await factory.Seed(oems);
+        var http = await factory.SignedInClient();
+        async Task<int[]> Journal(object filter)
+        {
+            var data = await ApiFactory.Data(await http.PostAsJsonAsync("api/OrderExpendMoney/Filtered", filter));
+            return data["items"]!.AsArray().Select(i => i!["id"]!.GetValue<int>()).Order().ToArray();
+        }
+
+        Assert.Equal(new[] { ids[0] }, await Journal(new { entityIds = ids, debtPeriodType = new[] { DebtPeriodTypeEnum.LessThan7Days }, request = Page }));
+        Assert.Equal(new[] { ids[1], ids[2] }, await Journal(new { entityIds = ids, debtPeriodType = new[] { DebtPeriodTypeEnum.From7To14Days, DebtPeriodTypeEnum.MoreThan21Days }, request = Page }));
+        Assert.Equal(new[] { ids[3], ids[4] }, await Journal(new { entityIds = ids, debtPeriodType = new[] { DebtPeriodTypeEnum.ContractDebt, DebtPeriodTypeEnum.WithoutPaymentType }, request = Page }));
+        Assert.Equal(new[] { ids[3] }, await Journal(new { entityIds = ids, paymentPlanExposed = YesNo.Yes, request = Page }));
+        Assert.Equal(new[] { ids[0], ids[1], ids[2] }, await Journal(new { entityIds = ids, dateType = OrderExpendMoneyDateType.DebtDate, dateTo = today, request = Page }));
+    }
 }
