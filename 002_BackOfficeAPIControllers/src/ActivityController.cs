@@ -1,23 +1,21 @@
 using AutoMapper;
 using Common.Code;
-using Common.Code.Exceptions;
 using Common.DTO;
 using Common.Enums;
-using Common.Filters;
 using Common.Models;
 using CALVIREL.Common.Enums;
 using CALVIREL.Common.Extensions;
-using CALVIREL.Common.Paging;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using BackOffice.API.Attributes;
 using BackOffice.API.Controllers;
 using BackOffice.API.Core.Constants;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers
 {
@@ -33,6 +31,7 @@ namespace BackOffice.API.Controllers
         private readonly IRepository<ProjectTemplate> _projectTemplateRepository;
         private readonly IRepository<ProcessGroupActivity> _processGroupActivityRepository;
         private readonly IKendoHelper _kendoHelper;
+        private readonly IEmployeeService _employeeService;
         public ActivityController(IRepository<ActivityModel> activityRepository,
             IMapper mapper,
             IBaseDeleteValidationHelper baseDeleteValidation,
@@ -40,7 +39,8 @@ namespace BackOffice.API.Controllers
             IRepository<Reminder> reminderRepository,
             IRepository<TicketCycle> ticketCycleRepository,
             IRepository<ProjectTemplate> projectTemplateRepository,
-             IKendoHelper kendoHelper, CALVIREL.Common.Services.Interfaces.ICacheService cache, IRepository<ProcessGroupActivity> processGroupRepository
+             IKendoHelper kendoHelper, CALVIREL.Common.Services.Interfaces.ICacheService cache, IRepository<ProcessGroupActivity> processGroupRepository,
+            IEmployeeService employeeService
             ) : base(activityRepository, kendoHelper, baseDeleteValidation, mapper, cache)
         {
             _reminderRepository = reminderRepository;
@@ -49,6 +49,7 @@ namespace BackOffice.API.Controllers
             _projectTemplateRepository = projectTemplateRepository;
             _kendoHelper = kendoHelper;
             _processGroupActivityRepository = processGroupRepository;
+            _employeeService = employeeService;
         }
 
         [HttpPost]
@@ -57,13 +58,11 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> GetReport(ActivityReportFilterDto filter, CancellationToken cancellationToken)
         {
             var result = new List<ActivityReportDto>();
+            var currentEmployeeId = (await _employeeService.GetCurrentAsync(cancellationToken))?.Id;
             // Loads only employees named in filter.EmployeesIds. It yields nothing when the
             // current user has no employee id, so employeesByActivityId is then empty.
-            var employeeList = await _repository.All<Employee>()
-                .Where(e => CurrentUser.EmployeeId != null && filter.EmployeesIds.Contains(e.Id.Value))
-                .Include(x => x.ProcessGroupActivities)
-                .Include(x => x.Post).ThenInclude(x => x.Department)
-                .Include(x => x.Post).ThenInclude(x => x.Board)
+            var employeeList = await Repository.QueryFrom<Employee>()
+                .Where(e => currentEmployeeId != null && filter.EmployeesIds.Contains(e.Id))
                 .ToListAsync(cancellationToken);
             // Maps an activity id to the ids of the loaded employees linked to it. Example:
             // employee 7 with activities 3 and 5, and employee 9 with activity 3, give {3: [7, 9],
@@ -72,7 +71,7 @@ namespace BackOffice.API.Controllers
             {
                 x.Id,
                 a.ActivityId
-            })).GroupBy(x => x.ActivityId).ToDictionary(x => x.Key, x => x.Select(e => e.Id).ToList());
+            })).GroupBy(x => x.ActivityId ?? 0).ToDictionary(x => x.Key, x => x.Select(e => e.Id).ToList());
 
             // One entry per requested entity type, holding the ids from filter.EntityIds tagged
             // with that type. A type with no ids gets an empty list, which the project check below
@@ -90,28 +89,18 @@ namespace BackOffice.API.Controllers
 
             if (queryRemindersList.Any())
             {
-                var queryReminders = _repository.All<Reminder>();
+                var queryReminders = _reminderRepository.Query();
                 // Only one branch applies. Plan wins over Task, and Task wins over Reminder, so
                 // asking for Plan and Reminder together returns only plans. Plans and tasks are
                 // limited to filter.EmployeesIds. Reminders are not limited by employee.
                 if (queryRemindersList.Contains(EntityType.Plan))
-                    queryReminders = queryReminders.Where(x => (x.EntityType == EntityType.Plan) && filter.EmployeesIds.Contains(x.EmployeeId));
+                    queryReminders = queryReminders.Where(x => (x.EntityType == EntityType.Plan) && filter.EmployeesIds.Contains(x.Employee.Id));
                 else if (queryRemindersList.Contains(EntityType.Task))
-                    queryReminders = queryReminders.Where(x => (x.EntityType == EntityType.Task) && filter.EmployeesIds.Contains(x.EmployeeId));
+                    queryReminders = queryReminders.Where(x => (x.EntityType == EntityType.Task) && filter.EmployeesIds.Contains(x.Employee.Id));
                 else
                     queryReminders = queryReminders.Where(x => x.EntityType == EntityType.Reminder);
 
                 var remindersList = await queryReminders
-                        .Include(x => x.CreatedBy).ThenInclude(x => x.Employee)
-                        .Include(x => x.Responsible).ThenInclude(x => x.Employee)
-                        .Include(x => x.Enabled).ThenInclude(x => x.Color)
-                        .Include(x => x.Employees).ThenInclude(x => x.Employee).ThenInclude(x => x.Post).ThenInclude(x => x.Department)
-                        .Include(x => x.Employees).ThenInclude(x => x.Employee).ThenInclude(x => x.Post).ThenInclude(x => x.Board)
-                        .Include(x => x.PipelineStatus)
-                        .Include(x => x.SlackChannel).ThenInclude(x => x.Chat)
-                        .Include(x => x.TicketProjects).ThenInclude(x => x.ProjectGroup)
-                        .Include(x => x.TicketProjects).ThenInclude(x => x.TicketProjectGroup)
-                        .Include(x => x.TicketProjects).ThenInclude(x => x.TicketProjectType)
                         .ToListAsync(cancellationToken);
                 result.AddRange(remindersList.Select(e => new ActivityReportDto
                 {
@@ -158,33 +147,32 @@ namespace BackOffice.API.Controllers
                 // An empty ActivitiesIds means no activity restriction. Otherwise a cycle needs at
                 // least one linked template whose activity is in the list.
                 var ticketCyclesList = await _ticketCycleRepository
-                        .All(x => !filter.ActivitiesIds.Any() ||
+                        .Query(x => !filter.ActivitiesIds.Any() ||
                                 x.ActivityTicketCycleTemplates.Any(a => a.ActivityId != null &&
                                         filter.ActivitiesIds.Contains(a.ActivityId.Value)))
-                        .Include(x => x.ActivityTicketCycleTemplates).ThenInclude(x => x.Activity).ThenInclude(x => x.SlackChannel)
                         .ToListAsync();
                 result.AddRange(ticketCyclesList.Select(e => new ActivityReportDto
                 {
                     Id = e.Id,
                     EntityLink = e.EntityLink,
-                    InitiatorInitials = e.User.Employee?.Initials ?? string.Empty,
-                    InitiatorCardUrlLink = e.User.Employee?.CardUrlLink ?? string.Empty,
+                    InitiatorInitials = e.Initiator?.Initials ?? string.Empty,
+                    InitiatorCardUrlLink = e.Initiator?.CardUrlLink ?? string.Empty,
                     EntityName = e.Name,
                     ActiveName = e.Enabled.Name,
                     Entity = EntityType.TicketCycle.ToStringFast(),
                     CreatedOn = e.CreatedOn,
-                    CreatedByCardUrl = e.CreatedBy.Employee?.CardUrlLink ?? string.Empty,
-                    CreatedByInitials = e.CreatedBy.Employee?.Initials ?? string.Empty,
+                    CreatedByCardUrl = e.CreatedBy?.CardUrlLink ?? string.Empty,
+                    CreatedByInitials = e.CreatedBy?.Initials ?? string.Empty,
                     ActiveColorColorValue = e.Enabled.Color?.ColorValue ?? string.Empty,
-                    ResponsibleInitials = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
-                    ResponsibleCardUrlLink = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
-                    ResponsiblePostText = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostCode = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostEntityLink = e.Employees.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentName = e.Employees.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentEntityLink = e.Employees.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardName = e.Employees.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardEntityLink = e.Employees.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleInitials = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
+                    ResponsibleCardUrlLink = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
+                    ResponsiblePostText = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostCode = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostEntityLink = e.Contractors.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentName = e.Contractors.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentEntityLink = e.Contractors.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardName = e.Contractors.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardEntityLink = e.Contractors.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
                     PipelineStatusIsStart = e.PipelineStatus?.IsStart ?? false,
                     PipelineStatusIsEnd = e.PipelineStatus?.IsEnd ?? false,
                     SlackChannelName = string.Join("<br/>", e.ActivityTicketCycleTemplates.Select(x => x.Activity?.SlackChannel).Where(d=>d?.Name != null).Select(v => v.Name))  ,
@@ -200,43 +188,32 @@ namespace BackOffice.API.Controllers
                 // A template must have at least one employee in ResponsiblesIds, so an empty
                 // ResponsiblesIds returns no templates. An empty ActivitiesIds skips the activity
                 // check.
-                var ticketTemplateList = await _ticketTemplateRepository.All(
-                    t => filter.ResponsiblesIds.Any(i => t.Employees.Select(e => e.Id).Contains(i)) &&
+                var ticketTemplateList = await _ticketTemplateRepository.GetAll(
+                    t => filter.ResponsiblesIds.Any(i => t.Contractors.Select(e => e.Id).Contains(i)) &&
                          (!filter.ActivitiesIds.Any() || t.ActivityTicketCycleTemplates.Any(a =>
-                             a.ActivityId != null && filter.ActivitiesIds.Contains(a.ActivityId.Value))))
-                    .Include(t => t.StateMachine).ThenInclude(e => e.Enabled).ThenInclude(x => x.Color)
-                    .Include(t => t.StateMachine).ThenInclude(e => e.CreatedBy).ThenInclude(x => x.Employee)
-                    .Include(t => t.Employees).ThenInclude(x => x.Post).ThenInclude(x => x.Department)
-                    .Include(t => t.Employees).ThenInclude(x => x.Post).ThenInclude(x => x.Board)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.Creator).ThenInclude(x => x.Employee)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.Responsible).ThenInclude(x => x.Employee)
-                    .Include(t => t.PipelineStatus)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.SlackChannel).ThenInclude(x => x.Chat)
-                    .Include(t => t.ActivityTicketCycleTemplates).ThenInclude(x => x.Activity).ThenInclude(x => x.SlackChannel)
-                    .New()
-                    .ToListAsync();
+                             a.ActivityId != null && filter.ActivitiesIds.Contains(a.ActivityId.Value))));
                 result.AddRange(ticketTemplateList.Select(e => new ActivityReportDto
                 {
                     Id = e.Id,
                     EntityLink = e.EntityLink,
-                    InitiatorInitials = e.StateMachine.Creator.Employee?.Initials ?? string.Empty,
-                    InitiatorCardUrlLink = e.StateMachine.Creator.Employee?.CardUrlLink ?? string.Empty,
+                    InitiatorInitials = e.StateMachine.Creator?.Initials ?? string.Empty,
+                    InitiatorCardUrlLink = e.StateMachine.Creator?.CardUrlLink ?? string.Empty,
                     EntityName = e.Name,
                     ActiveName = e.StateMachine.Enabled.Name,
                     Entity = EntityType.TicketTemplate.ToStringFast(),
                     CreatedOn = e.StateMachine.CreatedOn,
-                    CreatedByCardUrl = e.StateMachine.CreatedBy.Employee?.CardUrlLink ?? string.Empty,
-                    CreatedByInitials = e.StateMachine.CreatedBy.Employee?.Initials ?? string.Empty,
+                    CreatedByCardUrl = e.StateMachine.CreatedBy?.CardUrlLink ?? string.Empty,
+                    CreatedByInitials = e.StateMachine.CreatedBy?.Initials ?? string.Empty,
                     ActiveColorColorValue = e.StateMachine.Enabled.Color?.ColorValue ?? string.Empty,
-                    ResponsibleInitials = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
-                    ResponsibleCardUrlLink = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
-                    ResponsiblePostText = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostCode = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostEntityLink = e.Employees.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentName = e.Employees.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentEntityLink = e.Employees.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardName = e.Employees.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardEntityLink = e.Employees.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleInitials = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
+                    ResponsibleCardUrlLink = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
+                    ResponsiblePostText = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostCode = e.Contractors.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostEntityLink = e.Contractors.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentName = e.Contractors.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentEntityLink = e.Contractors.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardName = e.Contractors.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardEntityLink = e.Contractors.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
                     PipelineStatusName = e.StateMachine.PipelineStatus?.Name ?? string.Empty,
                     PipelineStatusColorHex = e.StateMachine.PipelineStatus?.ColorHex ?? string.Empty,
                     PipelineStatusIsStart = e.StateMachine.PipelineStatus?.IsStart ?? false,
@@ -257,46 +234,32 @@ namespace BackOffice.API.Controllers
                 // Same responsible rule as ticket templates. Activities are matched through the
                 // process group activities of the state machine's current version (Current ==
                 // true).
-                var projectTemplateList = await _projectTemplateRepository.All(t => filter.ResponsiblesIds.Any(i => t.Employees.Select(e => e.Id).Contains(i)) &&
+                var projectTemplateList = await _projectTemplateRepository.GetAll(t => filter.ResponsiblesIds.Any(i => t.Users.Select(e => e.Id).Contains(i)) &&
                          (!filter.ActivitiesIds.Any() || t.StateMachine.StateMachineVersions.FirstOrDefault(y => y.Current == true).ProcessGroupActivities.Any(a =>
-                             a.ActivityId != null && filter.ActivitiesIds.Contains(a.ActivityId.Value))))
-                    .Include(t => t.StateMachine).ThenInclude(e => e.Enabled).ThenInclude(x => x.Color)
-                    .Include(t => t.StateMachine).ThenInclude(e => e.CreatedBy).ThenInclude(x => x.Employee)
-                    .Include(t => t.Employees).ThenInclude(x => x.Post).ThenInclude(x => x.Department)
-                    .Include(t => t.Employees).ThenInclude(x => x.Post).ThenInclude(x => x.Board)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.Creator).ThenInclude(x => x.Employee)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.Responsible).ThenInclude(x => x.Employee)
-                    .Include(t => t.PipelineStatus)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.SlackChannel).ThenInclude(x => x.Chat)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.ProjectGroup)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.ProjectType)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.TicketProject)
-                    .Include(t => t.StateMachine).ThenInclude(x => x.StateMachineVersions).ThenInclude(x => x.ProcessGroupActivities).ThenInclude(x => x.Activity)
-                    .New()
-                    .ToListAsync();
+                             a.ActivityId != null && filter.ActivitiesIds.Contains(a.ActivityId.Value))));
                 result.AddRange(projectTemplateList.Select(e => new ActivityReportDto
                 {
                     Id = e.Id,
                     EntityLink = e.EntityLink,
-                    InitiatorInitials = e.StateMachine.Creator.Employee?.Initials ?? string.Empty,
-                    InitiatorCardUrlLink = e.StateMachine.Creator.Employee?.CardUrlLink ?? string.Empty,
+                    InitiatorInitials = e.StateMachine.Creator?.Initials ?? string.Empty,
+                    InitiatorCardUrlLink = e.StateMachine.Creator?.CardUrlLink ?? string.Empty,
                     EntityName = e.Name,
                     ActiveName = e.StateMachine.Enabled.Name,
                     Entity = e.Meaning == StateMachineMeaning.Main ?
                         EntityType.ProjectTemplate.ToStringFast() : EntityType.ProjectAdditional.ToStringFast(),
                     CreatedOn = e.StateMachine.CreatedOn,
-                    CreatedByCardUrl = e.StateMachine.CreatedBy.Employee?.CardUrlLink ?? string.Empty,
-                    CreatedByInitials = e.StateMachine.CreatedBy.Employee?.Initials ?? string.Empty,
+                    CreatedByCardUrl = e.StateMachine.CreatedBy?.CardUrlLink ?? string.Empty,
+                    CreatedByInitials = e.StateMachine.CreatedBy?.Initials ?? string.Empty,
                     ActiveColorColorValue = e.StateMachine.Enabled.Color?.ColorValue ?? string.Empty,
-                    ResponsibleInitials = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
-                    ResponsibleCardUrlLink = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
-                    ResponsiblePostText = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostCode = e.Employees.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostEntityLink = e.Employees.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentName = e.Employees.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsibleDepartmentEntityLink = e.Employees.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardName = e.Employees.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
-                    ResponsiblePostBoardEntityLink = e.Employees.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleInitials = e.Users.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Initials).JoinWith("<br/>"),
+                    ResponsibleCardUrlLink = e.Users.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.CardUrlLink).JoinWith("<br/>"),
+                    ResponsiblePostText = e.Users.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Text ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostCode = e.Users.Where(t => !string.IsNullOrEmpty(t.CardUrlLink)).Select(t => t.Post?.Code ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostEntityLink = e.Users.Select(t => t.Post?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentName = e.Users.Select(t => t.Post?.Department?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsibleDepartmentEntityLink = e.Users.Select(t => t.Post?.Department?.EntityLink ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardName = e.Users.Select(t => t.Post?.Board?.Name ?? string.Empty).JoinWith("<br/>"),
+                    ResponsiblePostBoardEntityLink = e.Users.Select(t => t.Post?.Board?.EntityLink ?? string.Empty).JoinWith("<br/>"),
                     PipelineStatusName = e.StateMachine.PipelineStatus?.Name ?? string.Empty,
                     PipelineStatusColorHex = e.StateMachine.PipelineStatus?.ColorHex ?? string.Empty,
                     PipelineStatusIsStart = e.StateMachine.PipelineStatus?.IsStart ?? false,
@@ -307,7 +270,7 @@ namespace BackOffice.API.Controllers
                         EntityType.ProjectTemplate : EntityType.ProjectAdditional,
                     ProjectGroup = e.StateMachine.ProjectGroup.Name,
                     TicketProjectGroup = e.StateMachine.TicketProject.ProjectGroup.Name,
-                    TicketProjectType = e.StateMachine.TicketProject.ProjectType.Name,
+                    TicketProjectType = e.StateMachine.TicketProject.TicketProjectType.Name,
                     TicketProject = e.StateMachine.TicketProject.EntityLink
                 }));
                 // When a ProjectTemplate or ProjectAdditional entry was requested, this narrows
@@ -331,29 +294,19 @@ namespace BackOffice.API.Controllers
             // rows come back unless ProcessGroupActivity or TrainingProgram was requested. Only
             // rows with an activity, on a current non-archived version, with Enabled set and New
             // not false, are returned.
-            var processGroupList = await _processGroupActivityRepository.All(
+            var processGroupList = await _processGroupActivityRepository.GetAll(
                 pg => pg.ActivityId != null &&
                     pg.StateMachineVersion.IsArchive != true &&
                     pg.StateMachineVersion.Current == true &&
                     (!filter.ResponsiblesIds.Any() || pg.Responsible != null &&
                         filter.ResponsiblesIds.Contains(pg.Responsible.Id) ||
-                            filter.ResponsiblesIds.Any(i => employeesByActivityId[pg.Id].Contains(i))) &&
+                            filter.ResponsiblesIds.Any(i => employeesByActivityId.GetValueOrDefault(pg.ActivityId ?? 0, new List<int>()).Contains(i))) &&
                     (!filter.ActivitiesIds.Any() || filter.ActivitiesIds.Contains(pg.ActivityId.Value)) &&
-                        (filter.EntityTypeId.Any(e => e is EntityType.ProcessGroupActivity or EntityType.TrainingProgram)) &&
-                        pg.StateMachineVersion.StateMachine.Enabled != null && pg.StateMachineVersion.StateMachine.New != false)
-                .Include(pg => pg.Activity).ThenInclude(a => a.SlackChannel)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee).ThenInclude(e => e.Post).ThenInclude(p => p.Department)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee).ThenInclude(e => e.Post).ThenInclude(p => p.Board)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.Enabled).ThenInclude(x => x.Color)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.TrainingProgram).ThenInclude(x => x.Module).ThenInclude(x => x.Product)
-                .Include(pg => pg.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.Responsible).ThenInclude(x => x.Employee)
-                .ToListAsync();
+                        (filter.EntityTypeId.Any(e => e == EntityType.ProcessGroupActivity || e == EntityType.TrainingProgram)) &&
+                        pg.StateMachineVersion.StateMachine.Enabled != null && pg.StateMachineVersion.StateMachine.New != false);
             result.AddRange(processGroupList.Select(pg =>
             {
-                var creator = _repository.All<Employee>().AsNoTracking().Where(x => x.UserId == pg.StateMachineVersion.StateMachine.CreatedById)
-                    .Include(e => e.Post).ThenInclude(p => p.Department)
-                    .Include(e => e.Post).ThenInclude(p => p.Board)
+                var creator = Repository.QueryFrom<Employee>().Where(x => x.Id == pg.StateMachineVersion.StateMachine.CreatedById)
                     .FirstOrDefault();
                 // A state machine tied to a training program reports as TrainingProgram and is
                 // named by the program's EntityLink. Otherwise it reports as ProcessGroupActivity
@@ -367,26 +320,26 @@ namespace BackOffice.API.Controllers
                 {
                     Id = pg.Id,
                     EntityLink = pg.EntityLink,
-                    InitiatorInitials = pg.StateMachineVersion.StateMachine.Responsible?.Employee?.Initials ?? string.Empty,
-                    InitiatorCardUrlLink = pg.StateMachineVersion.StateMachine.Responsible?.Employee?.CardUrlLink ?? string.Empty,
+                    InitiatorInitials = pg.StateMachineVersion.StateMachine.Responsible?.Initials ?? string.Empty,
+                    InitiatorCardUrlLink = pg.StateMachineVersion.StateMachine.Responsible?.CardUrlLink ?? string.Empty,
                     EntityName = name,
                     Module = pg.StateMachineVersion.StateMachine.TrainingProgramId != null ? pg.StateMachineVersion.StateMachine.TrainingProgram!.Module.Name : "",
                     Product = pg.StateMachineVersion.StateMachine.TrainingProgramId != null ? pg.StateMachineVersion.StateMachine.TrainingProgram!.Module.Product.EntityLink : "",
                     ActiveName = pg.StateMachineVersion.StateMachine.Enabled.Name,
                     Entity = entityType.ToStringFast(),
                     CreatedOn = pg.CreatedOn,
-                    CreatedByCardUrl = pg.StateMachineVersion.StateMachine.CreatedBy.Employee?.CardUrlLink ?? string.Empty,
-                    CreatedByInitials = pg.StateMachineVersion.StateMachine.CreatedBy.Employee?.Initials ?? string.Empty,
+                    CreatedByCardUrl = pg.StateMachineVersion.StateMachine.CreatedBy?.CardUrlLink ?? string.Empty,
+                    CreatedByInitials = pg.StateMachineVersion.StateMachine.CreatedBy?.Initials ?? string.Empty,
                     ActiveColorColorValue = pg.StateMachineVersion.StateMachine.Enabled.Color?.ColorValue ?? string.Empty,
-                    ResponsibleInitials = pg.StateMachineVersion.Creator.Employee?.Initials ?? string.Empty,
-                    ResponsibleCardUrlLink = pg.StateMachineVersion.Creator.Employee?.CardUrlLink ?? string.Empty,
-                    ResponsiblePostText = pg.StateMachineVersion.Creator.Employee?.Post?.Text ?? string.Empty,
-                    ResponsiblePostCode = pg.StateMachineVersion.Creator.Employee?.Post?.Code ?? string.Empty,
-                    ResponsiblePostEntityLink = pg.StateMachineVersion.Creator.Employee?.Post?.EntityLink ?? string.Empty,
-                    ResponsibleDepartmentName = pg.StateMachineVersion.Creator.Employee?.Post?.Department?.Name ?? string.Empty,
-                    ResponsibleDepartmentEntityLink = pg.StateMachineVersion.Creator.Employee?.Post?.Department?.EntityLink ?? string.Empty,
-                    ResponsiblePostBoardName = pg.StateMachineVersion.Creator.Employee?.Post?.Board?.Name ?? string.Empty,
-                    ResponsiblePostBoardEntityLink = pg.StateMachineVersion.Creator.Employee?.Post?.Board?.EntityLink ?? string.Empty,
+                    ResponsibleInitials = pg.StateMachineVersion.Creator?.Initials ?? string.Empty,
+                    ResponsibleCardUrlLink = pg.StateMachineVersion.Creator?.CardUrlLink ?? string.Empty,
+                    ResponsiblePostText = pg.StateMachineVersion.Creator?.Post?.Text ?? string.Empty,
+                    ResponsiblePostCode = pg.StateMachineVersion.Creator?.Post?.Code ?? string.Empty,
+                    ResponsiblePostEntityLink = pg.StateMachineVersion.Creator?.Post?.EntityLink ?? string.Empty,
+                    ResponsibleDepartmentName = pg.StateMachineVersion.Creator?.Post?.Department?.Name ?? string.Empty,
+                    ResponsibleDepartmentEntityLink = pg.StateMachineVersion.Creator?.Post?.Department?.EntityLink ?? string.Empty,
+                    ResponsiblePostBoardName = pg.StateMachineVersion.Creator?.Post?.Board?.Name ?? string.Empty,
+                    ResponsiblePostBoardEntityLink = pg.StateMachineVersion.Creator?.Post?.Board?.EntityLink ?? string.Empty,
                     PipelineStatusName = pg.StateMachineVersion.StateMachine.PipelineStatus?.Name ?? string.Empty,
                     PipelineStatusColorHex = pg.StateMachineVersion.StateMachine.PipelineStatus?.ColorHex ?? string.Empty,
                     PipelineStatusIsStart = pg.StateMachineVersion.StateMachine.PipelineStatus?.IsStart ?? false,
@@ -407,19 +360,12 @@ namespace BackOffice.API.Controllers
                 // The database predicate mixes && and || without grouping, so the activity and
                 // archive rules do not apply to every branch. The rows are therefore filtered
                 // again in memory after ToList.
-                var processGroupActivityList = _processGroupActivityRepository
-                    .All(pga =>
-                        (!filter.ResponsiblesIds.Any() || filter.ResponsiblesIds.Any(i => employeesByActivityId[pga.Id].Contains(i))) &&
+                var processGroupActivityList = (await _processGroupActivityRepository
+                    .GetAll(pga =>
+                        (!filter.ResponsiblesIds.Any() || filter.ResponsiblesIds.Any(i => employeesByActivityId.GetValueOrDefault(pga.ActivityId ?? 0, new List<int>()).Contains(i))) &&
                         (!filter.ResponsiblesIds.Any() || (pga.Responsible != null && filter.ResponsiblesIds.Contains(pga.Responsible.Id))) ||
-                        (!filter.ResponsiblesIds.Any() || filter.ResponsiblesIds.Any(i => employeesByActivityId[pga.Id].Contains(i))) &&
-                        pga.StateMachineVersion.IsArchive != true && pga.ActivityId != null && (!filter.ActivitiesIds.Any() || filter.ActivitiesIds.Contains(pga.ActivityId.Value)))
-                    .Include(pga => pga.Activity).ThenInclude(a => a.SlackChannel).ThenInclude(a => a.Chat)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee).ThenInclude(e => e.Post).ThenInclude(p => p.Department)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.Creator).ThenInclude(a => a.Employee).ThenInclude(e => e.Post).ThenInclude(p => p.Board)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.Enabled).ThenInclude(x => x.Color)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.Responsible).ThenInclude(x => x.Employee).ThenInclude(x => x.Post).ThenInclude(p => p.Department)
-                    .Include(pga => pga.StateMachineVersion).ThenInclude(a => a.StateMachine).ThenInclude(x => x.Responsible).ThenInclude(x => x.Employee).ThenInclude(x => x.Post).ThenInclude(p => p.Board)
+                        (!filter.ResponsiblesIds.Any() || filter.ResponsiblesIds.Any(i => employeesByActivityId.GetValueOrDefault(pga.ActivityId ?? 0, new List<int>()).Contains(i))) &&
+                        pga.StateMachineVersion.IsArchive != true && pga.ActivityId != null && (!filter.ActivitiesIds.Any() || filter.ActivitiesIds.Contains(pga.ActivityId.Value))))
                     .ToList()
                     .Where(x => x.ActivityId != null && x.StateMachineVersion.IsArchive != true && !filter.ActivitiesIds.Any() ||
                                             x.ActivityId != null && filter.ActivitiesIds.Contains(x.ActivityId.Value))
@@ -427,14 +373,14 @@ namespace BackOffice.API.Controllers
                     {
                         Id = e.Id,
                         EntityLink = e.EntityLink,
-                        InitiatorInitials = e.StateMachineVersion.StateMachine.Responsible?.Employee?.Initials ?? string.Empty,
-                        InitiatorCardUrlLink = e.StateMachineVersion.StateMachine.Responsible?.Employee?.CardUrlLink ?? string.Empty,
+                        InitiatorInitials = e.StateMachineVersion.StateMachine.Responsible?.Initials ?? string.Empty,
+                        InitiatorCardUrlLink = e.StateMachineVersion.StateMachine.Responsible?.CardUrlLink ?? string.Empty,
                         EntityName = e.StateMachineVersion.StateMachine.Name,
                         ActiveName = e.StateMachineVersion.StateMachine.Enabled.Name,
                         Entity = EntityType.ProcessGroup.ToStringFast(),
                         CreatedOn = e.CreatedOn,
-                        CreatedByCardUrl = e.StateMachineVersion.StateMachine.CreatedBy.Employee?.CardUrlLink ?? string.Empty,
-                        CreatedByInitials = e.StateMachineVersion.StateMachine.CreatedBy.Employee?.Initials ?? string.Empty,
+                        CreatedByCardUrl = e.StateMachineVersion.StateMachine.CreatedBy?.CardUrlLink ?? string.Empty,
+                        CreatedByInitials = e.StateMachineVersion.StateMachine.CreatedBy?.Initials ?? string.Empty,
                         ActiveColorColorValue = e.StateMachineVersion.StateMachine.Enabled.Color?.ColorValue ?? string.Empty,
                         ResponsibleInitials = e.Responsible?.Initials ?? string.Empty,
                         ResponsibleCardUrlLink = e.Responsible?.CardUrlLink ?? string.Empty,
@@ -460,7 +406,7 @@ namespace BackOffice.API.Controllers
             // Result order follows section order: reminders, ticket cycles, ticket templates,
             // project templates, process group activities, then process groups. It may have been
             // reduced by the project filter.
-            return Ok(new ApiResponse<List<ActivityReportDto>>(result));
+            return Ok(result);
         }
 
         /// <summary>
@@ -473,27 +419,27 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> GetLoadDynamic([FromHeader(Name = "f-text")] string? text, [FromHeader] int? processGroupId)
         {
             var listActivity = new List<ActivityShortDto>();
+            var currentEmployeeId = (await _employeeService.GetCurrentAsync(CancellationToken))?.Id;
             // Without a process group this is a plain text search on Name or EntityLink. An empty
             // text matches every activity. Results are capped at
             // CommonConstants.CountForDynamicLoad.
             if (processGroupId == null)
             {
-                var activityList = await _repository.All<ActivityModel>(x => string.IsNullOrEmpty(text) || x.Name.Contains(text) || x.EntityLink.Contains(text))
+                var activityList = (await Repository.GetAll(x => string.IsNullOrEmpty(text) || x.Name.Contains(text) || x.EntityLink.Contains(text)))
                     .Take(CommonConstants.CountForDynamicLoad)
-                    .AsNoTracking()
-                    .ToListAsync();
+                    .ToList();
                 listActivity = activityList.Select(a => new ActivityShortDto()
                 {
                     Id = a.Id,
                     Name = a.Name,
                     EntityLink = a.EntityLink,
                 }).ToList();
-                return Ok(new ApiResponse<List<ActivityShortDto>>(listActivity));
+                return Ok(listActivity);
             }
 
             // The helper builds the process group and activity queries for the given state machine
             // id.
-            var query = _kendoHelper.ProcessGroupActivityDynamicQueryByStateMachineId(_repository, processGroupId.Value);
+            var query = _kendoHelper.ProcessGroupActivityDynamicQueryByStateMachineId(Repository, processGroupId.Value);
             // Each process group entry carries clearedOn, postCode and activityCode. These drive
             // the reminder and template lookups below.
             var idsProcessGroup = GetIdsByQuery(query.ProcessGroupQuery);
@@ -505,10 +451,10 @@ namespace BackOffice.API.Controllers
             // code. Templates additionally need an employee whose department type is Time. Each
             // lookup runs one query per entry.
             var idsWithEntityType = idsActivity.Concat(
-                idsProcessGroup.Select(x => new
+                idsProcessGroup.Select(x => new EntityIdsGroup
                 {
                     EntityType = EntityType.Reminder,
-                    Ids = _reminderRepository.All(v =>
+                    Ids = _reminderRepository.Query(v =>
                             v.EntityType == EntityType.Reminder &&
                             v.CreatedOn >= x.clearedOn &&
                             x.clearedOn == v.EntitiesClearedOn &&
@@ -520,30 +466,30 @@ namespace BackOffice.API.Controllers
                         .ToList()
                 })
                 .Concat(
-                    idsProcessGroup.Select(x => new
+                    idsProcessGroup.Select(x => new EntityIdsGroup
                     {
                         EntityType = EntityType.ProjectTemplate,
-                        Ids = _projectTemplateRepository.All(v =>
+                        Ids = _projectTemplateRepository.GetAll(v =>
                                 v.CreatedOn >= x.clearedOn &&
                                 x.clearedOn == v.EntitiesClearedOn &&
                                 x.clearedOn == v.EntitiesClearedOn &&
-                                v.Employees.Any(e => e.Post.Code == x.postCode &&
+                                v.Users.Any(e => e.Post.Code == x.postCode &&
                                         e.Post.Department.Type == DepartmentType.Time) &&
                                 v.StateMachine.StateMachineVersions.FirstOrDefault(y => y.Current == true).ProcessGroupActivities.Any(a => a.Activity.Code == x.activityCode)
-                            )
+                            ).Result
                             .Select(v => (int?)v.Id)
                             .ToList()
                     })
                 )
                 .Concat(
-                    idsProcessGroup.Select(x => new
+                    idsProcessGroup.Select(x => new EntityIdsGroup
                     {
                         EntityType = EntityType.TicketTemplate,
-                        Ids = _ticketTemplateRepository.All(v =>
+                        Ids = _ticketTemplateRepository.Query(v =>
                                 v.CreatedOn >= x.clearedOn &&
                                 x.clearedOn == v.EntitiesClearedOn &&
                                 x.clearedOn == v.EntitiesClearedOn &&
-                                v.Employees.Any(e => e.Post.Code == x.postCode &&
+                                v.Contractors.Any(e => e.Post.Code == x.postCode &&
                                         e.Post.Department.Type == DepartmentType.Time) &&
                                 v.ActivityTicketCycleTemplates.Any(a => a.Activity.Code == x.activityCode)
                             )
@@ -559,7 +505,7 @@ namespace BackOffice.API.Controllers
             var ids = filteredWithEntityType.SelectMany(x => x.Ids).ToList();
             // Only activities whose id was collected above are kept, with the same text rule and
             // the same cap as the plain search.
-            listActivity = await _repository.All<ActivityModel>(x => ids.Contains(x.Id) && (string.IsNullOrEmpty(text) || x.Name.Contains(text) || x.EntityLink.Contains(text)))
+            listActivity = (await Repository.GetAll(x => ids.Contains(x.Id) && (string.IsNullOrEmpty(text) || x.Name.Contains(text) || x.EntityLink.Contains(text))))
                 .Take(CommonConstants.CountForDynamicLoad)
                 .Select(a => new ActivityShortDto
                 {
@@ -568,13 +514,11 @@ namespace BackOffice.API.Controllers
                     EntityLink = a.EntityLink,
                     EntityType = filteredWithEntityType.FirstOrDefault(f => f.Ids.Any(i => i == a.Id)).EntityType
                 })
-               .AsNoTracking()
-                .ToListAsync();
+                .ToList();
 
             // True only when the current user has an employee whose department type is not Time. A
             // user with no employee id gets false, so their list keeps templates.
-            var isIssueList = _repository.All<Employee>(e => CurrentUser.EmployeeId != null && e.Id == CurrentUser.EmployeeId)
-                .Include(e => e.Post).ThenInclude(p => p.Department)
+            var isIssueList = Repository.QueryFrom<Employee>().Where(e => currentEmployeeId != null && e.Id == currentEmployeeId)
                 .Any(e => e.Post.Department.Type != DepartmentType.Time);
 
             // Users outside Time departments get no project or ticket template entries. Activity
@@ -585,7 +529,12 @@ namespace BackOffice.API.Controllers
                     l.EntityType != EntityType.TicketTemplate).ToList();
             }
 
-            return Ok(new ApiResponse<List<ActivityShortDto>>(listActivity));
+            return Ok(listActivity);
         }
+
+        /// <summary>
+        /// Runs one of the lookup's lazy queries.
+        /// </summary>
+        private static List<T> GetIdsByQuery<T>(IEnumerable<T> query) => query.ToList();
     }
 }

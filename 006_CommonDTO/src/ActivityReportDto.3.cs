@@ -42,4 +42,13 @@ public partial class ActivityReportDto : PipelineEntityDto
     public string TicketProjectType { get; set; }
     public string ProjectGroup { get; set; }
     public string TicketProject { get; set; }
+    /// <summary>
+    /// A training program's module and the module's product link; empty for other rows.
+    /// </summary>
+    public string Module { get; set; }
+    public string Product { get; set; }
+    /// <summary>
+    /// A training program's block: "A" for the main menu, "Б" for the additional one.
+    /// </summary>
+    public string BlockCode { get; set; }
 }

@@ -924,4 +924,22 @@ public enum EntityType
     /// <summary> Запрос на изменение закупочной стоимости (a ticket) </summary>
     [Description("Запрос на изменение закупочной стоимости")]
     ChangeSupplierPriceRequest = 196,
+
+    [Description("План")]
+    Plan = 197,
+
+    [Description("Задача")]
+    Task = 198,
+
+    [Description("Группа процессов")]
+    ProcessGroup = 199,
+
+    [Description("Активность группы процессов")]
+    ProcessGroupActivity = 200,
+
+    [Description("Программа обучения")]
+    TrainingProgram = 201,
+
+    [Description("Дополнительный проект")]
+    ProjectAdditional = 202,
 }

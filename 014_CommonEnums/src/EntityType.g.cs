@@ -333,6 +333,12 @@ public static partial class EntityTypeExtensions
                 "ExpenseFrcApprove" => true,
                 "Act" => true,
                 "ChangeSupplierPriceRequest" => true,
+                "Plan" => true,
+                "Task" => true,
+                "ProcessGroup" => true,
+                "ProcessGroupActivity" => true,
+                "TrainingProgram" => true,
+                "ProjectAdditional" => true,
                 _ => false
             };
     }

@@ -1033,6 +1033,30 @@ public static partial class EntityTypeExtensions
                 value = EntityType.ChangeSupplierPriceRequest;
                 return true;
 
+            case nameof(EntityType.Plan):
+                value = EntityType.Plan;
+                return true;
+
+            case nameof(EntityType.Task):
+                value = EntityType.Task;
+                return true;
+
+            case nameof(EntityType.ProcessGroup):
+                value = EntityType.ProcessGroup;
+                return true;
+
+            case nameof(EntityType.ProcessGroupActivity):
+                value = EntityType.ProcessGroupActivity;
+                return true;
+
+            case nameof(EntityType.TrainingProgram):
+                value = EntityType.TrainingProgram;
+                return true;
+
+            case nameof(EntityType.ProjectAdditional):
+                value = EntityType.ProjectAdditional;
+                return true;
+
             default:
                 if (int.TryParse(name, out var i))
                 {

@@ -1678,6 +1678,36 @@ public static partial class EntityTypeExtensions
             result = EntityType.ChangeSupplierPriceRequest;
             return true;
         }
+        if (toLower.Equals("Plan".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Plan;
+            return true;
+        }
+        if (toLower.Equals("Task".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.Task;
+            return true;
+        }
+        if (toLower.Equals("ProcessGroup".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ProcessGroup;
+            return true;
+        }
+        if (toLower.Equals("ProcessGroupActivity".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ProcessGroupActivity;
+            return true;
+        }
+        if (toLower.Equals("TrainingProgram".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.TrainingProgram;
+            return true;
+        }
+        if (toLower.Equals("ProjectAdditional".AsSpan(), StringComparison.OrdinalIgnoreCase))
+        {
+            result = EntityType.ProjectAdditional;
+            return true;
+        }
         // Reached only when no name matched. With the flag set, a numeric string first fails all
         // 127 display keys and all 127 internal keys, most of them rejected by length alone.
         // int.TryParse on a span uses NumberStyles.Integer and the current culture. It accepts

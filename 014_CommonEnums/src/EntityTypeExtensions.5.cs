@@ -1929,6 +1929,36 @@ public static partial class EntityTypeExtensions
 		    result = EntityType.ChangeSupplierPriceRequest;
 		    return true;
 	    }
+	    if (name.Equals("Plan".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Plan;
+		    return true;
+	    }
+	    if (name.Equals("Task".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.Task;
+		    return true;
+	    }
+	    if (name.Equals("ProcessGroup".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ProcessGroup;
+		    return true;
+	    }
+	    if (name.Equals("ProcessGroupActivity".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ProcessGroupActivity;
+		    return true;
+	    }
+	    if (name.Equals("TrainingProgram".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.TrainingProgram;
+		    return true;
+	    }
+	    if (name.Equals("ProjectAdditional".AsSpan(), StringComparison.Ordinal))
+	    {
+		    result = EntityType.ProjectAdditional;
+		    return true;
+	    }
 
 		// The numeric fallback runs only after every name check has failed, so a name always wins
 		// over a number. Parsing uses the span overload with integer style and the current

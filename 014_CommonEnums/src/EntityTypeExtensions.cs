@@ -9,7 +9,7 @@ namespace Common.Enums
         /// <summary>
         /// The number of members in the enum.
         /// </summary>
-        public const int Length = 191;
+        public const int Length = 197;
 
         /// <summary>
         /// Returns the string representation of the <see cref="EntityType"/> value.
@@ -211,6 +211,12 @@ namespace Common.Enums
                 EntityType.ExpenseFrcApprove => "Расходы ДС по ЦФО",
                 EntityType.Act => "Акт",
                 EntityType.ChangeSupplierPriceRequest => "Запрос на изменение закупочной стоимости",
+                EntityType.Plan => "План",
+                EntityType.Task => "Задача",
+                EntityType.ProcessGroup => "Группа процессов",
+                EntityType.ProcessGroupActivity => "Активность группы процессов",
+                EntityType.TrainingProgram => "Программа обучения",
+                EntityType.ProjectAdditional => "Дополнительный проект",
                 _ => value.ToString(),
             };
         }
@@ -415,6 +421,12 @@ namespace Common.Enums
                 EntityType.ExpenseFrcApprove => true,
                 EntityType.Act => true,
                 EntityType.ChangeSupplierPriceRequest => true,
+                EntityType.Plan => true,
+                EntityType.Task => true,
+                EntityType.ProcessGroup => true,
+                EntityType.ProcessGroupActivity => true,
+                EntityType.TrainingProgram => true,
+                EntityType.ProjectAdditional => true,
                 _ => false,
             };
         }

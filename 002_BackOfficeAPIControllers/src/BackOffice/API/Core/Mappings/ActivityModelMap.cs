@@ -7,5 +7,7 @@ public class ActivityModelMap : BaseReferenceMap<ActivityModel>
     public ActivityModelMap() : base("activity")
     {
         ManyToOne(x => x.Color);
+        Property(x => x.Code);
+        ManyToOne(x => x.SlackChannel);
     }
 }

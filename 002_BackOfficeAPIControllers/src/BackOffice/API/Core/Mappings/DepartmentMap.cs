@@ -9,6 +9,7 @@ public class DepartmentMap : BaseReferenceMap<Department>
     {
         Property(x => x.Dept);
         Property(x => x.Code);
+        Property(x => x.Type);
         Property(x => x.DepartmentIsActive);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);

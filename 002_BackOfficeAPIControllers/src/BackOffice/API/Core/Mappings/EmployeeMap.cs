@@ -93,5 +93,10 @@ public class EmployeeMap : BaseMap<Employee>
             c.Key(k => k.Column("employee_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.ProcessGroupActivities, c =>
+        {
+            c.Key(k => k.Column("responsible_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -12,5 +12,11 @@ public class ProcessGroupActivityMap : BaseMap<ProcessGroupActivity>
         ManyToOne(x => x.ProcessGroup);
         Property(x => x.EntityType);
         Property(x => x.EntityId);
+        ManyToOne(x => x.Activity);
+        ReadOnlyProperty(x => x.ActivityId);
+        ManyToOne(x => x.StateMachineVersion);
+        ManyToOne(x => x.Responsible);
+        Property(x => x.AdditionalMenu);
+        Property(x => x.CreatedOn);
     }
 }

@@ -10,6 +10,9 @@ public class ProjectTemplateMap : BaseReferenceMap<ProjectTemplate>
     public ProjectTemplateMap() : base("project_template")
     {
         Property(x => x.CreatedOn);
+        ManyToOne(x => x.StateMachine);
+        Property(x => x.Meaning);
+        Property(x => x.EntitiesClearedOn);
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.PipelineStatus);
         ManyToOne(x => x.TicketProjectGroup);

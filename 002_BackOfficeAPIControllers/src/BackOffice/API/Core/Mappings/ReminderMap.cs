@@ -9,6 +9,13 @@ public class ReminderMap : BaseReferenceMap<Reminder>
     public ReminderMap() : base("reminder")
     {
         Property(x => x.Date);
+        Property(x => x.EntityType);
+        Bag(x => x.Activities, c =>
+        {
+            c.Table("reminder_activity");
+            c.Key(k => k.Column("reminder_id"));
+        }, r => r.ManyToMany(m => m.Column("activity_id")));
+        Property(x => x.EntitiesClearedOn);
         ManyToOne(x => x.Employee);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);

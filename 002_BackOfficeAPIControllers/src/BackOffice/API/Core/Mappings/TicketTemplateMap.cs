@@ -11,6 +11,13 @@ public class TicketTemplateMap : SubclassMapping<TicketTemplate>
         DiscriminatorValue("template");
         Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.TicketType);
+        ManyToOne(x => x.StateMachine);
+        Bag(x => x.ActivityTicketCycleTemplates, c =>
+        {
+            c.Key(k => k.Column("ticket_template_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Property(x => x.EntitiesClearedOn);
         Property(x => x.NeedTesting);
         Property(x => x.Private);
         Property(x => x.IsAdaptation);

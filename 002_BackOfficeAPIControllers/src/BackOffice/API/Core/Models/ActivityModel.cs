@@ -6,4 +6,8 @@ namespace BackOffice.API.Core.Models;
 public class ActivityModel : BaseReferenceModel
 {
     public virtual HtmlColor Color { get; set; }
+
+    public virtual string Code { get; set; }
+
+    public virtual SlackChannel SlackChannel { get; set; }
 }

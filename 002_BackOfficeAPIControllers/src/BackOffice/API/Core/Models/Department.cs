@@ -15,6 +15,8 @@ public class Department : BaseReferenceModel
     /// </summary>
     public virtual string Code { get; set; }
 
+    public virtual Common.Enums.DepartmentType? Type { get; set; }
+
     public virtual bool DepartmentIsActive { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }

@@ -95,6 +95,11 @@ public class Employee : BaseModel
     /// </summary>
     public virtual Employee CreatedBy { get; set; }
 
+    /// <summary>
+    /// The process group activities the employee answers for.
+    /// </summary>
+    public virtual ICollection<ProcessGroupActivity> ProcessGroupActivities { get; set; } = new List<ProcessGroupActivity>();
+
     public virtual DateTime? HiredOn { get; set; }
 
     public virtual DateTime? FiredOn { get; set; }

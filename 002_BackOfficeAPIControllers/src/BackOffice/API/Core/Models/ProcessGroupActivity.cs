@@ -15,4 +15,19 @@ public class ProcessGroupActivity : BaseModel
     public virtual int? EntityId { get; set; }
 
     public virtual BaseModel Entity { get; set; }
+
+    /// <summary>
+    /// The activity this step of a state machine version carries, with whoever answers for it.
+    /// </summary>
+    public virtual ActivityModel Activity { get; set; }
+
+    public virtual int? ActivityId { get; set; }
+
+    public virtual StateMachineVersion StateMachineVersion { get; set; }
+
+    public virtual Employee Responsible { get; set; }
+
+    public virtual bool? AdditionalMenu { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
 }

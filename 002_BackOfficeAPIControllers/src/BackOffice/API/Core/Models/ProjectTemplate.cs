@@ -9,6 +9,12 @@ public class ProjectTemplate : BaseReferenceModel
 {
     public virtual DateTime CreatedOn { get; set; }
 
+    public virtual StateMachine StateMachine { get; set; }
+
+    public virtual Common.Enums.StateMachineMeaning Meaning { get; set; }
+
+    public virtual DateTime? EntitiesClearedOn { get; set; }
+
     public virtual Employee CreatedBy { get; set; }
 
     public virtual PipelineStatus PipelineStatus { get; set; }

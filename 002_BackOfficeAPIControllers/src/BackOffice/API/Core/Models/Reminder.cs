@@ -8,6 +8,15 @@ public class Reminder : BaseReferenceModel
     public virtual DateTime Date { get; set; }
 
     /// <summary>
+    /// Reminders, plans and tasks share this table, told apart by this.
+    /// </summary>
+    public virtual Common.Enums.EntityType EntityType { get; set; } = Common.Enums.EntityType.Reminder;
+
+    public virtual ICollection<ActivityModel> Activities { get; set; } = new List<ActivityModel>();
+
+    public virtual DateTime? EntitiesClearedOn { get; set; }
+
+    /// <summary>
     /// Who is reminded.
     /// </summary>
     public virtual Employee Employee { get; set; }

@@ -24,6 +24,12 @@ public class TicketTemplate : BaseTicketTemplate
 
     public virtual string Description { get; set; }
 
+    public virtual StateMachine StateMachine { get; set; }
+
+    public virtual ICollection<ActivityTicketCycleTemplate> ActivityTicketCycleTemplates { get; set; } = new List<ActivityTicketCycleTemplate>();
+
+    public virtual DateTime? EntitiesClearedOn { get; set; }
+
     public virtual TicketType TicketType { get; set; } = TicketType.Ticket;
 
     public virtual bool NeedTesting { get; set; }

@@ -1,3 +1,6 @@
 namespace BackOffice.API.Core.Models;
 
-public class TrainingProgram : BaseReferenceModel;
+public class TrainingProgram : BaseReferenceModel
+{
+    public virtual Module Module { get; set; }
+}

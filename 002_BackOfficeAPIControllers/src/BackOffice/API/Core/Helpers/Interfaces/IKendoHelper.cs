@@ -110,4 +110,42 @@ public interface IKendoHelper
     Task<PaginatedData<TDto>> GetPaginatedAsyncWithContactType<T, TEntity, TDto>(IQueryable<T> query, FiltersRequest request,
         Expression<Func<T, T>> selector = null, KendoSelectorData[] collectionSelectors = null,
         CancellationToken cancellationToken = default) where T : BaseModel;
+
+    /// <summary>
+    /// What the activity lookup reads for a state machine: the process group activities of its
+    /// current version (each with its own date, its responsible's post code and its activity's
+    /// code), and the ids of their activities.
+    /// </summary>
+    ProcessGroupActivityDynamicQuery ProcessGroupActivityDynamicQueryByStateMachineId<TModel>(Core.Interfaces.IRepository<TModel> repository, int stateMachineId)
+        where TModel : BaseModel
+    {
+        var activities = repository.QueryFrom<ProcessGroupActivity>().Where(p => p.StateMachineVersion.StateMachine.Id == stateMachineId &&
+            p.StateMachineVersion.Current == true && p.StateMachineVersion.IsArchive != true && p.ActivityId != null);
+        return new ProcessGroupActivityDynamicQuery(
+            activities.AsEnumerable().Select(p => new ProcessGroupActivityEntry(p.CreatedOn, p.Responsible?.Post?.Code, p.Activity.Code)),
+            new[] { Common.Enums.EntityType.ProcessGroupActivity }.Select(t => new EntityIdsGroup
+            {
+                EntityType = t, Ids = activities.Select(p => p.ActivityId).ToList()
+            }));
+    }
 }
+
+/// <summary>
+/// One process group activity as the activity lookup matches reminders and templates against it.
+/// </summary>
+public record ProcessGroupActivityEntry(DateTime? clearedOn, string postCode, string activityCode);
+
+/// <summary>
+/// Ids of one entity type, as the activity lookup collects them.
+/// </summary>
+public class EntityIdsGroup
+{
+    public Common.Enums.EntityType EntityType { get; set; }
+
+    public List<int?> Ids { get; set; } = [];
+}
+
+/// <summary>
+/// The two lazy queries of <see cref="IKendoHelper.ProcessGroupActivityDynamicQueryByStateMachineId{TModel}"/>.
+/// </summary>
+public record ProcessGroupActivityDynamicQuery(IEnumerable<ProcessGroupActivityEntry> ProcessGroupQuery, IEnumerable<EntityIdsGroup> ActivityQuery);
