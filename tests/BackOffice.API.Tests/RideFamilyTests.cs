@@ -584,6 +584,33 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new { rideIds = new[] { other.Id }, producerId = producer.Id, driverId = contact.Id })).StatusCode);
     }
 
+    [Fact]
+    public async Task RideControl_ForControl_ListsTheRidesOfThePeriod_WithTheirManagersStatusAndStartInUtc()
+    {
+        var city = new City { Name = "Контрольный", Microregion = new Microregion { Name = "Контрольный", Utc = 3 } };
+        var (manager, sales) = (new Employee { Login = "controller", Name = "Контролёр" }, new Employee { Login = "seller", Name = "Продажник" });
+        var order = new Order { Responsible = sales };
+        var day = new DateTime(2021, 3, 2);
+        var open = new Ride { Order = order, City = city, Manager = manager, DtStart = day.AddHours(10), DtEnd = DateTime.UtcNow.AddDays(1) };
+        var checkedRide = new Ride { Order = order, DtStart = day.AddHours(11), DtEnd = day.AddHours(12), RouteControlled = true };
+        var ended = new Ride { Order = order, DtStart = day.AddHours(12), DtEnd = day.AddHours(13) };
+        var urgent = new Ride { Order = order, DtStart = day.AddHours(13), DtEnd = DateTime.UtcNow.AddDays(1), DtCheckupCallUtc = day.AddHours(14) };
+        await factory.Seed(city.Microregion, city, manager, sales, order, open, checkedRide, ended, urgent, new Ride { Order = order, DtStart = day.AddDays(1) });
+        var client = await factory.SignedInClient();
+
+        var rows = (await ApiFactory.Data(await client.GetAsync($"api/Ride/ForControl?dtStart={day:yyyy-MM-dd}T00:00:00&dtEnd={day:yyyy-MM-dd}T23:59:00"))).AsArray();
+        Assert.Equal(new[] { open.Id, checkedRide.Id, ended.Id, urgent.Id }, rows.Select(r => r!["id"]!.GetValue<int>()));
+        var first = rows[0]!;
+        Assert.Equal(manager.Id, first["managerController"]!["id"]!.GetValue<int>());
+        Assert.Equal(sales.Id, first["salesManager"]!["id"]!.GetValue<int>());
+        // 10:00 in a branch at UTC+3 is 07:00 UTC.
+        Assert.Equal(day.AddHours(7), first["dtStartUtc"]!.GetValue<DateTime>());
+        Assert.Equal(new[] { RaceStatus.PendingControl, RaceStatus.Controlled, RaceStatus.NotControlled, RaceStatus.UrgentlyPendingControl },
+            rows.Select(r => (RaceStatus)r!["raceStatus"]!.GetValue<int>()));
+        Assert.Equal(RaceStatus.PendingStartControl,
+            BackOffice.API.Controllers.RideController.ControlStatus(false, DateTime.UtcNow.AddHours(1), null, null, DateTime.UtcNow));
+    }
+
     private async Task<BaseDeal> SeedDeal(RoutePack pack)
     {
         var deal = new BaseDeal { RoutePack = pack };

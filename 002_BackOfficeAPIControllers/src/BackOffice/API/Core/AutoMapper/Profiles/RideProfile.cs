@@ -12,6 +12,7 @@ public class RideProfile : Profile
         CreateMap<BaseOrder, SimpleDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => s.Id.ToString()));
         CreateMap<Employee, EmployeeForControlDto>();
+        CreateMap<Employee, EmployeeShortForObvirexRideDto>();
         CreateMap<TransportVehicle, TransportVehicleByDirectionDto>()
             .ForMember(d => d.GovNumber, o => o.MapFrom(s => s.StateNumber));
         CreateMap<LegalEntity, LegalEntityWithResposibleAccountantDto>()
