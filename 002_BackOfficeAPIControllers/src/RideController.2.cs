@@ -11,6 +11,7 @@ using BackOffice.API.Core.Services.Interfaces;
 using Common;
 using Common.Code;
 using Common.DTO;
+using Common.Enums;
 using CALVIREL.Common.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -151,6 +152,145 @@ public partial class RideController : BaseController
         };
         footer.SumPlanProfit = footer.SumPlanRevenue - footer.SumPlanConsumption;
         return Ok(new ProducerReportForGridTrasportDto { Rides = result.GetData<ProducerReportForGridDto>(), Footer = footer }, result.Total);
+    }
+
+    /// <summary>
+    /// The rides report (001 Ride/Report): the rides its filters keep, a page of them as rows, and the footer's sums over
+    /// all of them (the carrier's prices, their margin, the route hours) with the count of the rides.
+    /// </summary>
+    [HttpPost]
+    [ProducesResponseType(typeof(ApiResponse<RideReportTransportDto>), StatusCodes.Status200OK)]
+    [Route(ApiPath.Ride.GetReportRoute)]
+    public async Task<IActionResult> PostReport(RideReportFilterDto filter)
+    {
+        var query = _rideRepository.Query();
+        if (filter.Client != null) query = query.Where(r => r.Order.Client.Id == filter.Client);
+        if (!string.IsNullOrWhiteSpace(filter.ClientNameContains)) query = query.Where(r => r.Order.Client.Name.Contains(filter.ClientNameContains));
+        if (filter.Producer != null) query = query.Where(r => r.Producer.Id == filter.Producer);
+        if (filter.Contract != null) query = query.Where(r => r.Order.Contract.Id == filter.Contract);
+        if (filter.Clusters.NeedFiltering()) query = query.Where(r => filter.Clusters.Contains(r.RouteUnit.Cluster.Id));
+        if (filter.ClustersProducer.NeedFiltering()) query = query.Where(r => filter.ClustersProducer.Contains(r.VehicleCluster.Id));
+        if (filter.TransportCategoriesProducer.NeedFiltering())
+            query = query.Where(r => filter.TransportCategoriesProducer.Contains(r.VehicleCluster.TransportCategory.Id));
+        if (filter.ClustersEquals != null)
+            query = filter.ClustersEquals.Value
+                ? query.Where(r => r.VehicleCluster.Id == r.RouteUnit.Cluster.Id)
+                : query.Where(r => r.VehicleCluster == null || r.RouteUnit.Cluster == null || r.VehicleCluster.Id != r.RouteUnit.Cluster.Id);
+        if (filter.IsClusterUsedForEmployeeDelivery != null)
+        {
+            var used = filter.IsClusterUsedForEmployeeDelivery == YesNo.Yes;
+            query = query.Where(r => r.RouteUnit.Cluster.IsUsedForEmployeeDelivery == used);
+        }
+
+        if (filter.TransportVehicles.NeedFiltering()) query = query.Where(r => filter.TransportVehicles.Contains(r.Vehicle.Id));
+        if (filter.TransportModels.NeedFiltering()) query = query.Where(r => filter.TransportModels.Contains(r.Vehicle.TransportModel.Id));
+        if (filter.TransportTypes.NeedFiltering()) query = query.Where(r => filter.TransportTypes.Contains(r.Vehicle.TransportModel.TransportType.Id));
+        if (filter.TransportManufacturers.NeedFiltering())
+            query = query.Where(r => filter.TransportManufacturers.Contains(r.Vehicle.TransportModel.TransportManufacturer.Id));
+        if (filter.TransportCategories.NeedFiltering())
+            query = query.Where(r => filter.TransportCategories.Contains(r.Vehicle.TransportModel.ClusterTransport.TransportCategory.Id));
+        if (filter.VehicleCities.NeedFiltering()) query = query.Where(r => filter.VehicleCities.Contains(r.Vehicle.LocationCity.Id));
+        if (!string.IsNullOrWhiteSpace(filter.GovNumber)) query = query.Where(r => r.Vehicle.Number.Contains(filter.GovNumber));
+
+        var orderTypes = (filter.OrderTypes ?? []).Concat(filter.OrderTypeOrder ?? []).Select(t => (OrderType)t).ToList();
+        if (orderTypes.Count > 0) query = query.Where(r => orderTypes.Contains(r.Order.OrderType));
+        if (filter.Types.NeedFiltering()) query = query.Where(r => filter.Types.Contains(r.RouteUnit.Type.Id));
+        if (filter.QualityDepartmentStatuses.NeedFiltering())
+            query = query.Where(r => filter.QualityDepartmentStatuses.Contains(r.RouteUnit.QualityDepartmentStatus.Id));
+        if (filter.PipelineStatusGroup.NeedFiltering())
+            query = query.Where(r => r.Order.PipelineStatus.Groups.Any(g => filter.PipelineStatusGroup.Contains(g.Id)));
+        if (filter.ExcludeFailedOrders == true) query = query.Where(r => r.Order.FailureReason == null);
+        if (filter.ServiceManagers.NeedFiltering()) query = query.Where(r => filter.ServiceManagers.Contains(r.Order.ServiceManager.Id));
+        if (filter.Resposibles.NeedFiltering()) query = query.Where(r => filter.Resposibles.Contains(r.Order.Responsible.Id));
+
+        if (filter.City.NeedFiltering()) query = query.Where(r => filter.City.Contains(r.RouteUnit.CityStart.Id));
+        if (filter.CityType.NeedFiltering()) query = query.Where(r => filter.CityType.Contains(r.RouteUnit.CityStart.Type.Id));
+        if (filter.Microregion.NeedFiltering()) query = query.Where(r => filter.Microregion.Contains(r.RouteUnit.CityStart.Microregion.Id));
+        if (filter.Macroregion.NeedFiltering()) query = query.Where(r => filter.Macroregion.Contains(r.RouteUnit.CityStart.Macroregion.Id));
+        if (filter.Country != null) query = query.Where(r => r.RouteUnit.CityStart.Country.Id == filter.Country);
+        if (filter.RideGeography.NeedFiltering()) query = query.Where(r => filter.RideGeography.Contains(r.RouteUnit.RideGeography.Id));
+        if (filter.PassengersTypes.NeedFiltering())
+            query = query.Where(r => filter.PassengersTypes.Contains((r.RouteUnit as DeliveryRouteUnit).PassengersType.Id));
+        if (filter.RidePerRoute == RidePerRoute.OneRide) query = query.Where(r => r.RouteUnit.Rides.Count == 1);
+        if (filter.RidePerRoute == RidePerRoute.FewRide) query = query.Where(r => r.RouteUnit.Rides.Count > 1);
+
+        if (filter.ExcludeZeroProducerPrice == RideReportNullRidePriceEnum.WithoutNull) query = query.Where(r => r.ProducerPrice != 0);
+        if (filter.ExcludeZeroProducerPrice == RideReportNullRidePriceEnum.OnlyNull) query = query.Where(r => r.ProducerPrice == 0);
+        if (filter.IsRideFilled != null)
+            query = filter.IsRideFilled.Value
+                ? query.Where(r => r.Producer != null && r.Vehicle != null && r.Driver != null)
+                : query.Where(r => r.Producer == null || r.Vehicle == null || r.Driver == null);
+        if (filter.IsDriverFilled != null) query = filter.IsDriverFilled.Value ? query.Where(r => r.Driver != null) : query.Where(r => r.Driver == null);
+        var drivers = (filter.Driver ?? []).Concat(filter.DriverContact ?? []).ToList();
+        if (drivers.Count > 0) query = query.Where(r => drivers.Contains(r.Driver.Id));
+        if (filter.IsRideReleased != null) query = query.Where(r => r.RideReleased == filter.IsRideReleased);
+        if (filter.RideReleasedBy.NeedFiltering()) query = query.Where(r => filter.RideReleasedBy.Contains(r.RideReleasedBy.Id));
+        if (filter.NotDeliverVehicleReasons.NeedFiltering())
+            query = query.Where(r => filter.NotDeliverVehicleReasons.Contains(r.NotDeliverVehicleReason.Id));
+        if (filter.ProducerWillRide != null) query = query.Where(r => r.ProducerWillRide == filter.ProducerWillRide);
+
+        if (filter.DateType == RideReportDateType.CreatedOn)
+        {
+            if (filter.DtStart != null) query = query.Where(r => r.CreatedOn >= filter.DtStart);
+            if (filter.DtEnd != null) query = query.Where(r => r.CreatedOn <= filter.DtEnd);
+        }
+        else
+        {
+            if (filter.DtStart != null) query = query.Where(r => (r.DateStartFromPoints ?? r.DtStart ?? r.DtRide) >= filter.DtStart);
+            if (filter.DtEnd != null) query = query.Where(r => (r.DateStartFromPoints ?? r.DtStart ?? r.DtRide) <= filter.DtEnd);
+        }
+
+        query = await FilterReportByTimes(query, filter);
+        var result = await _kendoHelper.ToDataSourceResultAsync<Ride, RideReportDto>(query, filter.Request);
+        var sums = await query.Select(r => new { r.ProducerPrice, r.ProducerPriceClean, Start = r.RouteUnit.DtStart, End = r.RouteUnit.DtEnd }).ToListAsync();
+        return Ok(new RideReportTransportDto
+        {
+            Items = result.GetData<RideReportDto>(),
+            ProducerPrice = sums.Sum(r => r.ProducerPrice),
+            ProducerPriceClean = sums.Sum(r => r.ProducerPriceClean),
+            ProducerProfit = sums.Sum(r => r.ProducerPrice - r.ProducerPriceClean),
+            RidesCount = sums.Count,
+            RouteUnitTotalHoursSeconds = sums.Sum(r => (decimal)(RouteSeconds(r.Start, r.End) ?? 0))
+        }, result.Total);
+    }
+
+    /// <summary> The seconds from a route's start to its end; none when either is missing or the end is not after the start. </summary>
+    public static int? RouteSeconds(DateTime? start, DateTime? end) => start != null && end > start ? (int)(end.Value - start.Value).TotalSeconds : null;
+
+    /// <summary>
+    /// The report's filters on times, worked out over the rows: the route's length in minutes (RouteUnitTotalMinutesFrom/To),
+    /// a route whose end is not after its start (IsWrongTimeInRouteUnit), a vehicle with Counts rides or more starting within
+    /// Minutes of the ride's start, the ride counted (Minutes and Counts), and a vehicle sent to another ride at the same time
+    /// (AnomalousDistributionOfVehicles: their start-end spans overlap).
+    /// </summary>
+    private async Task<IQueryable<Ride>> FilterReportByTimes(IQueryable<Ride> query, RideReportFilterDto filter)
+    {
+        var byCounts = filter.Minutes != null && filter.Counts != null;
+        if (filter.RouteUnitTotalMinutesFrom == null && filter.RouteUnitTotalMinutesTo == null && filter.IsWrongTimeInRouteUnit == null
+            && !byCounts && filter.AnomalousDistributionOfVehicles == null)
+            return query;
+
+        var rows = await query.Select(r => new { r.Id, VehicleId = (int?)r.Vehicle.Id, Start = r.DtStart ?? r.DtRide, r.DtEnd, RouteStart = r.RouteUnit.DtStart, RouteEnd = r.RouteUnit.DtEnd })
+            .ToListAsync();
+        var vehicleIds = rows.Where(r => r.VehicleId != null).Select(r => r.VehicleId).Distinct().ToList();
+        var vehicleRides = vehicleIds.Count == 0 ? [] : await _rideRepository.Query().Where(r => vehicleIds.Contains(r.Vehicle.Id))
+            .Select(r => new { r.Id, VehicleId = (int?)r.Vehicle.Id, Start = r.DtStart ?? r.DtRide, r.DtEnd }).ToListAsync();
+
+        var ids = rows.Where(r =>
+        {
+            var minutes = RouteSeconds(r.RouteStart, r.RouteEnd) / 60;
+            if (filter.RouteUnitTotalMinutesFrom != null && !(minutes >= filter.RouteUnitTotalMinutesFrom)) return false;
+            if (filter.RouteUnitTotalMinutesTo != null && !(minutes <= filter.RouteUnitTotalMinutesTo)) return false;
+            if (filter.IsWrongTimeInRouteUnit != null && filter.IsWrongTimeInRouteUnit != (minutes == null)) return false;
+            var others = vehicleRides.Where(o => r.VehicleId != null && o.VehicleId == r.VehicleId).ToList();
+            if (byCounts && !(r.Start != null && others.Count(o => o.Start != null && Math.Abs((o.Start.Value - r.Start.Value).TotalMinutes) <= filter.Minutes) >= filter.Counts))
+                return false;
+            if (filter.AnomalousDistributionOfVehicles != null && filter.AnomalousDistributionOfVehicles != others.Any(o =>
+                    o.Id != r.Id && o.Start != null && r.Start != null && o.Start < (r.DtEnd ?? r.Start) && r.Start < (o.DtEnd ?? o.Start)))
+                return false;
+            return true;
+        }).Select(r => r.Id).ToList();
+        return query.Where(r => ids.Contains(r.Id));
     }
 
     [HttpPost]

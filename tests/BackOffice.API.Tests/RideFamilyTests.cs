@@ -611,6 +611,71 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             BackOffice.API.Controllers.RideController.ControlStatus(false, DateTime.UtcNow.AddHours(1), null, null, DateTime.UtcNow));
     }
 
+    /// <summary> Two rides of one vehicle that overlap (8:00-10:00 and 8:30-9:30), and one of another at 15:00 at no price. </summary>
+    private async Task<(Client Customer, Ride[] Rides)> SeedRideReport(DateTime day)
+    {
+        var (customer, producer) = (new Client { Name = "Заказчик отчёта" }, new Client { Name = "Перевозчик отчёта" });
+        var order = new Order { Client = customer };
+        var (vehicle, other) = (new TransportVehicle { Number = "О100ОО" }, new TransportVehicle { Number = "О200ОО" });
+        Ride Ride(double start, double end, decimal price, TransportVehicle car, out BaseRouteUnit unit)
+        {
+            unit = new BaseRouteUnit { Name = $"Маршрут {start}", DtStart = day.AddHours(start), DtEnd = day.AddHours(end) };
+            return new Ride { Order = order, Producer = price > 0 ? producer : null, Vehicle = car, RouteUnit = unit, ProducerPrice = price,
+                ProducerPriceClean = price * 0.75M, DtStart = day.AddHours(start), DtEnd = day.AddHours(end) };
+        }
+        var rides = new[] { Ride(8, 10, 1000, vehicle, out var u1), Ride(8.5, 9.5, 2000, vehicle, out var u2), Ride(15, 16.5, 0, other, out var u3) };
+        var otherOrder = new Order { Client = producer };
+        await factory.Seed([customer, producer, order, otherOrder, vehicle, other, u1, u2, u3, .. rides,
+            new Ride { Order = otherOrder, DtStart = day.AddHours(9), ProducerPrice = 500 }]);
+        await factory.Seed(new Ride { Order = order, DtStart = day.AddDays(-1), ProducerPrice = 700 });
+        return (customer, rides);
+    }
+
+    [Fact]
+    public async Task RideReport_ListsTheClientsRidesOfThePeriod_AndSumsThemInTheFooter()
+    {
+        var day = new DateTime(2026, 9, 1);
+        var (customer, rides) = await SeedRideReport(day);
+        var client = await factory.SignedInClient();
+
+        var response = await (await client.PostAsJsonAsync("api/Ride/GetReport", new { client = customer.Id, dtStart = day, dtEnd = day.AddDays(1), request = Page }))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        var report = response!["data"]!;
+        Assert.Equal(3, response["dataCount"]!.GetValue<int>());
+        Assert.Equal(rides.Select(r => r.Id).Order(), report["items"]!.AsArray().Select(r => r!["id"]!.GetValue<int>()).Order());
+        var first = report["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == rides[0].Id)!;
+        Assert.Equal("Заказчик отчёта", first["orderClientName"]!.GetValue<string>());
+        Assert.Equal("Перевозчик отчёта", first["producerName"]!.GetValue<string>());
+        Assert.Equal(250m, first["producerProfit"]!.GetValue<decimal>());
+        Assert.Equal("02:00", first["routeUnitTotalHoursSecondsToString"]!.GetValue<string>());
+        // The footer: the prices, the margin, the count of the rides and the route seconds (2 h + 1 h + 1.5 h) of all three.
+        Assert.Equal(3000m, report["producerPrice"]!.GetValue<decimal>());
+        Assert.Equal(2250m, report["producerPriceClean"]!.GetValue<decimal>());
+        Assert.Equal(750m, report["producerProfit"]!.GetValue<decimal>());
+        Assert.Equal(3, report["ridesCount"]!.GetValue<int>());
+        Assert.Equal(16200m, report["routeUnitTotalHoursSeconds"]!.GetValue<decimal>());
+
+        var priced = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetReport",
+            new { client = customer.Id, dtStart = day, dtEnd = day.AddDays(1), excludeZeroProducerPrice = RideReportNullRidePriceEnum.WithoutNull, request = Page }));
+        Assert.Equal(2, priced["ridesCount"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task RideReport_CountsAVehiclesRidesWithinTheMinutes_AndFindsAVehicleSentToTwoRidesAtOnce()
+    {
+        var day = new DateTime(2026, 9, 2);
+        var (customer, rides) = await SeedRideReport(day);
+        var client = await factory.SignedInClient();
+        async Task<int[]> Ids(object filters) => (await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetReport", filters)))["items"]!.AsArray()
+            .Select(r => r!["id"]!.GetValue<int>()).Order().ToArray();
+
+        // The vehicle's two rides start 30 minutes apart: two rides within 30 minutes, not within 10.
+        Assert.Equal(new[] { rides[0].Id, rides[1].Id }, await Ids(new { client = customer.Id, minutes = 30, counts = 2, request = Page }));
+        Assert.Empty(await Ids(new { client = customer.Id, minutes = 10, counts = 2, request = Page }));
+        Assert.Equal(new[] { rides[0].Id, rides[1].Id }, await Ids(new { client = customer.Id, anomalousDistributionOfVehicles = true, request = Page }));
+        Assert.Equal(new[] { rides[2].Id }, await Ids(new { client = customer.Id, dtStart = day, anomalousDistributionOfVehicles = false, request = Page }));
+    }
+
     private async Task<BaseDeal> SeedDeal(RoutePack pack)
     {
         var deal = new BaseDeal { RoutePack = pack };

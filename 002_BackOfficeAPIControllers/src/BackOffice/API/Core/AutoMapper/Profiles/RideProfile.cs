@@ -147,6 +147,30 @@ public class RideProfile : Profile
             .ForMember(d => d.OrderSalesManagerCardUrlLink, o => o.MapFrom(s => s.Order != null && s.Order.Responsible != null ? s.Order.Responsible.CardUrlLink : string.Empty))
             .ForMember(d => d.ProducerEntityLink, o => o.MapFrom(s => s.Producer != null ? s.Producer.EntityLink : string.Empty))
             .ForMember(d => d.DriverEntityLink, o => o.MapFrom(s => s.Driver != null ? s.Driver.EntityLink : string.Empty));
+        // The rides report's row: the names by their paths (OrderClientName is the order's client's name...), the carrier's
+        // margin (its price less the clean price), the route's length from its start to its end, its first and last points.
+        CreateMap<Ride, RideReportDto>()
+            .ForMember(d => d.DateStart, o => o.MapFrom(s => s.DtStart ?? s.DtRide))
+            .ForMember(d => d.DateStartFromPoints, o => o.MapFrom(s => s.DateStartFromPoints ?? s.DtStart ?? s.DtRide))
+            .ForMember(d => d.DateEndFromPoints, o => o.MapFrom(s => s.DtEnd))
+            .ForMember(d => d.ProducerProfit, o => o.MapFrom(s => s.ProducerPrice - s.ProducerPriceClean))
+            .ForMember(d => d.RouteUnitTotalDistance, o => o.MapFrom(s => s.RouteUnit != null ? (int?)Math.Round(s.RouteUnit.TotalDistance) : null))
+            .ForMember(d => d.RouteUnitTotalHoursSeconds, o => o.MapFrom(s => RouteSeconds(s.RouteUnit)))
+            .ForMember(d => d.RouteUnitTotalHours, o => o.MapFrom(s => RouteSeconds(s.RouteUnit) / 3600M))
+            .ForMember(d => d.RouteUnitTotalHoursSecondsToString, o => o.MapFrom(s => RouteSeconds(s.RouteUnit) == null ? null
+                : $"{RouteSeconds(s.RouteUnit) / 3600:00}:{RouteSeconds(s.RouteUnit) % 3600 / 60:00}"))
+            .ForMember(d => d.RouteUnitTypeToString, o => o.MapFrom(s => s.RouteUnit != null && s.RouteUnit.Type != null ? s.RouteUnit.Type.Name : null))
+            .ForMember(d => d.CityTypeName, o => o.MapFrom(s => s.RouteUnit != null && s.RouteUnit.CityStart != null && s.RouteUnit.CityStart.Type != null ? s.RouteUnit.CityStart.Type.Name : null))
+            .ForMember(d => d.RouteUnitPassengersTypeName, o => o.MapFrom(s => s.RouteUnit is DeliveryRouteUnit && ((DeliveryRouteUnit)s.RouteUnit).PassengersType != null ? ((DeliveryRouteUnit)s.RouteUnit).PassengersType.Name : null))
+            .ForMember(d => d.RouteUnitPassengersTypeId, o => o.MapFrom(s => s.RouteUnit is DeliveryRouteUnit ? ((DeliveryRouteUnit)s.RouteUnit).PassengersTypeId : null))
+            .ForMember(d => d.RouteUnitPassengersNumber, o => o.MapFrom(s => s.RouteUnit is DeliveryRouteUnit ? ((DeliveryRouteUnit)s.RouteUnit).PassengersNumber : null))
+            .ForMember(d => d.RouteUnitTotalDownTime, o => o.MapFrom(s => s.RouteUnit is DeliveryRouteUnit ? (int)((DeliveryRouteUnit)s.RouteUnit).TotalDownTime : 0))
+            .ForMember(d => d.RouteUnitStartToString, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Select(p => p.Address).FirstOrDefault() : null))
+            .ForMember(d => d.RouteUnitEndToString, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Select(p => p.Address).LastOrDefault() : null))
+            .ForMember(d => d.DriverPhones, o => o.MapFrom(s => s.Driver != null ? s.Driver.ContactInfosToString : null))
+            .ForMember(d => d.OrderContractLink, o => o.MapFrom(s => s.Order != null && s.Order.Contract != null ? s.Order.Contract.EntityLink : null))
+            .ForMember(d => d.RideStatus, o => o.MapFrom(s => s.RideStatus.ToString()))
+            .ForMember(d => d.UnknownData, o => o.Ignore());
         CreateMap<Ride, RidesForVehicleDto>()
             .ForMember(d => d.RouteUnitDtStart, o => o.MapFrom(s => (s.RouteUnit != null ? s.RouteUnit.DtStart : null) ?? s.DtStart ?? s.DtRide ?? default))
             .ForMember(d => d.ServiceManagers, o => o.MapFrom(s => s.Order != null && s.Order.ServiceManager != null ? s.Order.ServiceManager.Name : null));
@@ -170,6 +194,9 @@ public class RideProfile : Profile
             return d;
         });
     }
+
+    /// <summary> The seconds from a route's start to its end; none when either is missing or the end is not after the start. </summary>
+    public static int? RouteSeconds(BaseRouteUnit unit) => unit?.DtStart != null && unit.DtEnd > unit.DtStart ? (int)(unit.DtEnd.Value - unit.DtStart.Value).TotalSeconds : null;
 
     private static T Reference<T>(int? id) where T : BaseModel, new() => id is > 0 ? new T { Id = id.Value } : null;
 }
