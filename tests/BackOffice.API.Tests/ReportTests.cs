@@ -734,4 +734,81 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(bound.Take(records.Length).OrderBy(b => b.Id).ThenBy(b => b.Item2), made.Select(m => (m.Id, m.Kind)).OrderBy(b => b.Id).ThenBy(b => b.Kind));
         Assert.All(made, m => Assert.Equal(manager.Id, m.Responsible));
     }
+
+    /// <summary>
+    /// Runs the job with Slack's webhook pointed at a listener on this machine; gives back the texts posted to it.
+    /// </summary>
+    private async Task<List<string>> SlackTexts(System.Linq.Expressions.Expression<Func<HangfireWrapper, Task>> job, string expected)
+    {
+        var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        var url = $"http://127.0.0.1:{((System.Net.IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+        using var listener = new System.Net.HttpListener();
+        listener.Prefixes.Add(url);
+        listener.Start();
+        var texts = new System.Collections.Concurrent.ConcurrentQueue<string>();
+        _ = Task.Run(async () =>
+        {
+            while (listener.IsListening)
+            {
+                try
+                {
+                    var context = await listener.GetContextAsync();
+                    texts.Enqueue((await JsonNode.ParseAsync(context.Request.InputStream))!["text"]!.GetValue<string>());
+                    context.Response.Close();
+                }
+                catch (Exception e) when (e is System.Net.HttpListenerException or ObjectDisposedException) { }
+            }
+        });
+        var configuration = factory.Services.GetRequiredService<Microsoft.Extensions.Configuration.IConfiguration>();
+        configuration["Slack:WebhookUrl"] = url;
+        try
+        {
+            await RunJob(job, () => texts.Any(t => t.Contains(expected)));
+        }
+        finally
+        {
+            configuration["Slack:WebhookUrl"] = null;
+        }
+
+        return texts.ToList();
+    }
+
+    private static ApplicationForRecruitment Application(Employee recruiter, string post) =>
+        new() { Responsible = recruiter, VacantHoldingPost = new HoldingPost { Name = post }, CreatedOn = DateTime.UtcNow };
+
+    [Fact]
+    public async Task RecruitmentFunnelJob_TellsTheRecruiterYesterdaysNewCandidatesAndStatusMoves()
+    {
+        var yesterday = DateTime.UtcNow.Date.AddDays(-1).AddHours(12);
+        var recruiter = new Employee { Login = "funnel", SlackLogin = "UFUNNEL", IsActive = true };
+        var application = Application(recruiter, "Логист");
+        var interview = new PipelineStatus { Name = "Собеседование" };
+        var fresh = new Candidate { Name = "Новый", ApplicationForRecruitment = application, CreatedOn = yesterday };
+        var earlier = new Candidate { Name = "Давний", ApplicationForRecruitment = application, CreatedOn = yesterday.AddDays(-5) };
+        await factory.Seed(recruiter, application.VacantHoldingPost, application, interview, fresh, earlier);
+        await factory.Seed(new PipelineTrace { EntityType = EntityType.Candidate, EntityId = earlier.Id, ChangedOn = yesterday, ToStatus = interview },
+            new PipelineTrace { EntityType = EntityType.Candidate, EntityId = fresh.Id, ChangedOn = yesterday.AddDays(-3), ToStatus = interview });
+
+        var texts = await SlackTexts(w => w.SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken.None), "@UFUNNEL");
+
+        Assert.Equal($"@UFUNNEL Воронка найма за {yesterday:dd.MM.yyyy}\nНовых кандидатов: 1\nСобеседование: 1", Assert.Single(texts, t => t.StartsWith("@UFUNNEL")));
+    }
+
+    [Fact]
+    public async Task HirePlanFactJob_TellsTheRecruiterTheOpenPlansOfTodayWithWhatIsLeft_NotAFulfilledOne()
+    {
+        var today = DateOnly.FromDateTime(DateTime.UtcNow);
+        var recruiter = new Employee { Login = "planfact", SlackLogin = "UPLANFACT", IsActive = true };
+        var open = Application(recruiter, "Водитель");
+        var done = Application(recruiter, "Диспетчер");
+        await factory.Seed(recruiter, open.VacantHoldingPost, open, done.VacantHoldingPost, done,
+            new HirePlanHoldingPost { ApplicationForRecruitment = open, DateFrom = today.AddDays(-1), DateTo = today.AddDays(5), NumberOfRecruitment = 4, NumberOfRecruitmentHired = 1 },
+            new HirePlanHoldingPost { ApplicationForRecruitment = done, DateFrom = today.AddDays(-1), DateTo = today.AddDays(5), NumberOfRecruitment = 2, NumberOfRecruitmentHired = 2 });
+
+        var texts = await SlackTexts(w => w.SendHireTalriVelNotifications(CancellationToken.None), "@UPLANFACT");
+
+        Assert.Equal($"@UPLANFACT План-факт найма на {today:dd.MM.yyyy}\nВодитель: план 4, факт 1 (25%), осталось 3", Assert.Single(texts, t => t.StartsWith("@UPLANFACT")));
+    }
 }

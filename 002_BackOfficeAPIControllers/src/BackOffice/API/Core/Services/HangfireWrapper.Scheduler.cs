@@ -239,8 +239,6 @@ public partial class HangfireWrapper
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
-    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "no file names the recruitment funnel's metrics (its stages, their counts or conversions) nor whom they go to");
-    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "the hire plans' plan and hired counts already go to each recruiter every morning (SendHirePlanPlanNotifications); no file says what this afternoon plan-fact notice adds, or whom it goes to");
     public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page (DescriptionPage, DescriptionPageDto) holds no status of its own, only its document's pipeline status, which its document's card sets; no file says what a page's status would follow");
     /// <summary>
     /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
@@ -751,6 +749,60 @@ public partial class HangfireWrapper
         {
             var lines = recruiter.Select(p => $"{p.Post} ({p.DateFrom:dd.MM.yyyy} – {p.DateTo:dd.MM.yyyy}): план {p.NumberOfRecruitment}, нанято {p.NumberOfRecruitmentHired}");
             await slack.SendMessageAsync($"@{recruiter.Key} План найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// Tells in Slack each recruiter (the responsible of an application for recruitment) yesterday's funnel of their
+    /// applications' candidates: how many candidates came, and how many moved into each status (the candidates' pipeline
+    /// traces of the day).
+    /// </summary>
+    public async Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var yesterday = today.AddDays(-1);
+        var candidates = services.GetRequiredService<IRepository<Candidate>>().Query();
+        var created = await candidates
+            .Where(c => c.CreatedOn >= yesterday && c.CreatedOn < today && c.ApplicationForRecruitment.Responsible != null)
+            .Select(c => c.ApplicationForRecruitment.Responsible.SlackLogin)
+            .ToListAsync(cancellationToken);
+        var moves = await services.GetRequiredService<IRepository<PipelineTrace>>().Query()
+            .Where(t => t.EntityType == EntityType.Candidate && t.ChangedOn >= yesterday && t.ChangedOn < today && t.ToStatus != null)
+            .Join(candidates.Where(c => c.ApplicationForRecruitment.Responsible != null), t => t.EntityId, c => (int?)c.Id,
+                (t, c) => new { c.ApplicationForRecruitment.Responsible.SlackLogin, Status = t.ToStatus.Name })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var recruiter in created.Concat(moves.Select(m => m.SlackLogin)).Distinct())
+        {
+            var lines = moves.Where(m => m.SlackLogin == recruiter).GroupBy(m => m.Status).OrderBy(g => g.Key).Select(g => $"{g.Key}: {g.Count()}");
+            await slack.SendMessageAsync(
+                $"@{recruiter} Воронка найма за {yesterday:dd.MM.yyyy}\nНовых кандидатов: {created.Count(c => c == recruiter)}\n{string.Join("\n", lines)}".TrimEnd(),
+                cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// The afternoon plan-fact of the hire plans open today (their period covers today and fewer are hired than
+    /// planned): each recruiter responsible for their applications is told, per post, the plan, the hired count, the
+    /// share of the plan done and how many are still to be hired.
+    /// </summary>
+    public async Task SendHireTalriVelNotifications(CancellationToken cancellationToken)
+    {
+        var today = DateOnly.FromDateTime(DateTime.UtcNow);
+        var plans = await services.GetRequiredService<IRepository<HirePlanHoldingPost>>().Query()
+            .Where(p => (p.DateFrom == null || p.DateFrom <= today) && (p.DateTo == null || p.DateTo >= today)
+                        && p.NumberOfRecruitmentHired < p.NumberOfRecruitment && p.ApplicationForRecruitment.Responsible != null)
+            .Select(p => new
+            {
+                p.ApplicationForRecruitment.Responsible.SlackLogin, Post = p.ApplicationForRecruitment.VacantHoldingPost.Name,
+                Plan = p.NumberOfRecruitment, Hired = p.NumberOfRecruitmentHired
+            })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var recruiter in plans.GroupBy(p => p.SlackLogin))
+        {
+            var lines = recruiter.Select(p => $"{p.Post}: план {p.Plan}, факт {p.Hired} ({100 * p.Hired / p.Plan}%), осталось {p.Plan - p.Hired}");
+            await slack.SendMessageAsync($"@{recruiter.Key} План-факт найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
         }
     }
 
