@@ -811,4 +811,27 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal($"@UPLANFACT План-факт найма на {today:dd.MM.yyyy}\nВодитель: план 4, факт 1 (25%), осталось 3", Assert.Single(texts, t => t.StartsWith("@UPLANFACT")));
     }
+
+    [Fact]
+    public async Task GenerateCrmIncidentsJob_RaisesTheKindsThatHaveAnIncidentRow_NotOnAClosedTask()
+    {
+        const int withoutDriver = (int)IncidentTypeEnum.WithoutDriver, overTime = (int)IncidentTypeEnum.OverTimeTicket;
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery($"INSERT INTO incident (id, name) VALUES ({withoutDriver}, 'Не установлен водитель'), ({overTime}, 'Просроченные задачи'), ({(int)IncidentTypeEnum.NoProcessedLead}, 'Необработанный лид'), ({(int)IncidentTypeEnum.TargetLeadWithoutDeal}, 'Целевые лиды без сделки') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.Commit();
+        var manager = new Employee { Login = "incidents", LastName = "Громов", IsActive = true };
+        var order = new Order { OrderType = OrderType.Single, ServiceManager = manager, CreatedOn = DateTime.UtcNow };
+        var now = DateTime.UtcNow;
+        var driverless = new Ride { Order = order, DtRide = now.Date.AddHours(12), DtStart = now.Date.AddHours(12) };
+        var past = new Ride { Order = order, DtRide = now.AddDays(-3), DtStart = now.AddDays(-3) };
+        var late = new Ticket { Name = "Позвонить клиенту", Responsible = manager, DtEnd = now.AddDays(-1) };
+        var closed = new Ticket { Name = "Закрытая", Responsible = manager, DtEnd = now.AddDays(-1), Status = TicketStatus.Closed };
+        await factory.Seed(manager, order, driverless, past, late, closed);
+
+        List<(int, int?, int?)> Raised() => Read(s => s.Query<CrmIncident>().Select(i => new { i.IncidentType.Id, i.EntityId, ResponsibleId = (int?)i.Responsible.Id }).ToList()
+            .Select(i => (i.Id, i.EntityId, i.ResponsibleId)).Where(i => i.Id is withoutDriver or overTime && new int?[] { driverless.Id, past.Id, late.Id, closed.Id }.Contains(i.EntityId)).ToList());
+        await RunJob(w => w.GenerateCrmIncidents(CancellationToken.None), () => Raised().Count >= 2);
+
+        Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id)], Raised().Order());
+    }
 }

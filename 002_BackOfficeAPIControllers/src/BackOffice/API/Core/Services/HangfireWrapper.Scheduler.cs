@@ -210,7 +210,66 @@ public partial class HangfireWrapper
     }
 
     public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "nothing names what it clears: no entity, setting or comment marks records as temporary or gives a retention period, and Hangfire expires its own jobs");
-    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "an incident kind (BaseIncident: its source, priority and type) names no condition on a record that raises it, and CrmIncident rows are only entered by hand");
+    /// <summary>
+    /// Raises the CRM incidents that IncidentTypeEnum names (each kind the incident row of that id), once a record:
+    /// today's rides with no driver (to the order's service manager), rides gone by that are not route-controlled,
+    /// tasks past their end that are not done or closed (to their responsible), leads made before today still in their
+    /// pipeline's first status, and target leads taken past their first status with no deal made of them (to the
+    /// lead's responsible). A kind with no incident row is not raised.
+    /// </summary>
+    public async Task GenerateCrmIncidents(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var today = now.Date;
+        var kindIds = Enum.GetValues<IncidentTypeEnum>().Select(k => (int)k).ToList();
+        var kinds = await services.GetRequiredService<IRepository<BaseIncident>>().Query()
+            .Where(i => kindIds.Contains(i.Id))
+            .ToListAsync(cancellationToken);
+        var incidents = services.GetRequiredService<IRepository<CrmIncident>>();
+        var raised = (await incidents.Query().Where(i => i.IncidentType != null && i.EntityId != null)
+                .Select(i => new { TypeId = i.IncidentType.Id, i.EntityId })
+                .ToListAsync(cancellationToken))
+            .Select(i => (i.TypeId, i.EntityId!.Value))
+            .ToHashSet();
+        var rides = services.GetRequiredService<IRepository<Ride>>().Query();
+        var leads = services.GetRequiredService<IRepository<Lead>>().Query();
+        var deals = services.GetRequiredService<IRepository<BaseDeal>>().Query();
+        var conditions = new Dictionary<IncidentTypeEnum, (EntityType Kind, IQueryable<BoundRecord> Records)>
+        {
+            [IncidentTypeEnum.WithoutDriver] = (EntityType.Ride, rides.Where(r => r.DtRide >= today && r.DtRide < today.AddDays(1) && r.Driver == null)
+                .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
+            [IncidentTypeEnum.NoControlledRide] = (EntityType.Ride, rides.Where(r => r.DtRide < today && !r.RouteControlled)
+                .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
+            [IncidentTypeEnum.OverTimeTicket] = (EntityType.Ticket, services.GetRequiredService<IRepository<Ticket>>().Query()
+                .Where(t => t.DtEnd < now && t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed)
+                .Select(t => new BoundRecord(t.Id, t.Responsible.Id))),
+            [IncidentTypeEnum.NoProcessedLead] = (EntityType.Lead, leads.Where(l => l.CreatedOn < today && l.PipelineStatus.IsStart)
+                .Select(l => new BoundRecord(l.Id, l.ResponsibleId))),
+            [IncidentTypeEnum.TargetLeadWithoutDeal] = (EntityType.Lead, leads
+                .Where(l => l.NonTargetedLeadType == null && !l.PipelineStatus.IsStart && !deals.Any(d => d.LeadId == l.Id))
+                .Select(l => new BoundRecord(l.Id, l.ResponsibleId)))
+        };
+        var session = services.GetRequiredService<ISession>();
+        foreach (var kind in kinds)
+        {
+            if (!conditions.TryGetValue((IncidentTypeEnum)kind.Id, out var condition))
+            {
+                continue;
+            }
+
+            foreach (var record in (await condition.Records.ToListAsync(cancellationToken)).Where(r => raised.Add((kind.Id, r.Id))))
+            {
+                await incidents.AddAsync(new CrmIncident
+                {
+                    EntityId = record.Id, CrmIncidentEntityType = condition.Kind, IncidenDate = now, IncidentType = kind,
+                    Responsible = record.ResponsibleId == null ? null : session.Load<Employee>(record.ResponsibleId.Value)
+                }, cancellationToken);
+            }
+        }
+
+        await session.Commit();
+    }
+
     public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no entity holds a pipeline rule (its trigger, condition and action): PipelineAutomationLog only keeps what one did");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
