@@ -270,7 +270,7 @@ public partial class HangfireWrapper
         await session.Commit();
     }
 
-    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no entity holds a pipeline rule (its trigger, condition and action): PipelineAutomationLog only keeps what one did");
+    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "the pipeline rules dictionary (PipelineBussinessRuleDto, 001's PipelineBussinessRule screen, 003's builder with its Properties and Conditions routes) has no entity, mapping or route in 002 yet, so no rule is stored to apply; PipelineAutomationLog only keeps what one did");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
