@@ -813,11 +813,11 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
-    public async Task GenerateCrmIncidentsJob_RaisesTheKindsThatHaveAnIncidentRow_NotOnAClosedTask()
+    public async Task GenerateCrmIncidentsJob_RaisesTheKindsThatHaveAnIncidentRow_NotOnAClosedTaskOrADealWithAnOpenTask()
     {
         const int withoutDriver = (int)IncidentTypeEnum.WithoutDriver, overTime = (int)IncidentTypeEnum.OverTimeTicket;
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        await session.CreateSQLQuery($"INSERT INTO incident (id, name) VALUES ({withoutDriver}, 'Не установлен водитель'), ({overTime}, 'Просроченные задачи'), ({(int)IncidentTypeEnum.NoProcessedLead}, 'Необработанный лид'), ({(int)IncidentTypeEnum.TargetLeadWithoutDeal}, 'Целевые лиды без сделки') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.CreateSQLQuery($"INSERT INTO incident (id, name) VALUES ({withoutDriver}, 'Не установлен водитель'), ({overTime}, 'Просроченные задачи'), ({(int)IncidentTypeEnum.NoProcessedLead}, 'Необработанный лид'), ({(int)IncidentTypeEnum.DealWithoutTicket}, 'Сделки без задач'), ({(int)IncidentTypeEnum.TargetLeadWithoutDeal}, 'Целевые лиды без сделки') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
         await session.Commit();
         var manager = new Employee { Login = "incidents", LastName = "Громов", IsActive = true };
         var order = new Order { OrderType = OrderType.Single, ServiceManager = manager, CreatedOn = DateTime.UtcNow };
@@ -826,12 +826,18 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var past = new Ride { Order = order, DtRide = now.AddDays(-3), DtStart = now.AddDays(-3) };
         var late = new Ticket { Name = "Позвонить клиенту", Responsible = manager, DtEnd = now.AddDays(-1) };
         var closed = new Ticket { Name = "Закрытая", Responsible = manager, DtEnd = now.AddDays(-1), Status = TicketStatus.Closed };
-        await factory.Seed(manager, order, driverless, past, late, closed);
+        var open = new PipelineStatus { Name = "В работе" };
+        var idle = new DeliveryDeal { PipelineStatus = open, Responsible = manager, CreatedOn = now };
+        var busy = new DeliveryDeal { PipelineStatus = open, Responsible = manager, CreatedOn = now };
+        await factory.Seed(manager, order, driverless, past, late, closed, open, idle, busy);
+        await factory.Seed(new QuickTicket(manager) { Name = "Отправить КП", Responsible = manager, DtEnd = now.AddDays(2), BoundEntityId = busy.Id, BoundEntityType = EntityType.DeliveryDeal });
 
         List<(int, int?, int?)> Raised() => Read(s => s.Query<CrmIncident>().Select(i => new { i.IncidentType.Id, i.EntityId, ResponsibleId = (int?)i.Responsible.Id }).ToList()
-            .Select(i => (i.Id, i.EntityId, i.ResponsibleId)).Where(i => i.Id is withoutDriver or overTime && new int?[] { driverless.Id, past.Id, late.Id, closed.Id }.Contains(i.EntityId)).ToList());
-        await RunJob(w => w.GenerateCrmIncidents(CancellationToken.None), () => Raised().Count >= 2);
+            .Select(i => (i.Id, i.EntityId, i.ResponsibleId)).Where(i => (i.Id is withoutDriver or overTime && new int?[] { driverless.Id, past.Id, late.Id, closed.Id }.Contains(i.EntityId))
+                || (i.Id == (int)IncidentTypeEnum.DealWithoutTicket && new int?[] { idle.Id, busy.Id }.Contains(i.EntityId))).ToList());
+        await RunJob(w => w.GenerateCrmIncidents(CancellationToken.None), () => Raised().Count >= 3);
 
-        Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id)], Raised().Order());
+        Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
+            Raised().Order());
     }
 }

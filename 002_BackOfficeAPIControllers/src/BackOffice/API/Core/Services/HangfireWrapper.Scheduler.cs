@@ -213,7 +213,8 @@ public partial class HangfireWrapper
     /// <summary>
     /// Raises the CRM incidents that IncidentTypeEnum names (each kind the incident row of that id), once a record:
     /// today's rides with no driver (to the order's service manager), rides gone by that are not route-controlled,
-    /// tasks past their end that are not done or closed (to their responsible), leads made before today still in their
+    /// tasks past their end that are not done or closed (to their responsible), open deals with no open quick ticket bound to them
+    /// (to the deal's responsible), leads made before today still in their
     /// pipeline's first status, and target leads taken past their first status with no deal made of them (to the
     /// lead's responsible). A kind with no incident row is not raised.
     /// </summary>
@@ -234,15 +235,18 @@ public partial class HangfireWrapper
         var rides = services.GetRequiredService<IRepository<Ride>>().Query();
         var leads = services.GetRequiredService<IRepository<Lead>>().Query();
         var deals = services.GetRequiredService<IRepository<BaseDeal>>().Query();
+        var tickets = services.GetRequiredService<IRepository<Ticket>>().Query();
         var conditions = new Dictionary<IncidentTypeEnum, (EntityType Kind, IQueryable<BoundRecord> Records)>
         {
             [IncidentTypeEnum.WithoutDriver] = (EntityType.Ride, rides.Where(r => r.DtRide >= today && r.DtRide < today.AddDays(1) && r.Driver == null)
                 .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
             [IncidentTypeEnum.NoControlledRide] = (EntityType.Ride, rides.Where(r => r.DtRide < today && !r.RouteControlled)
                 .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
-            [IncidentTypeEnum.OverTimeTicket] = (EntityType.Ticket, services.GetRequiredService<IRepository<Ticket>>().Query()
-                .Where(t => t.DtEnd < now && t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed)
+            [IncidentTypeEnum.OverTimeTicket] = (EntityType.Ticket, tickets.Where(t => t.DtEnd < now && t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed)
                 .Select(t => new BoundRecord(t.Id, t.Responsible.Id))),
+            [IncidentTypeEnum.DealWithoutTicket] = (EntityType.Deal, deals
+                .Where(d => !d.PipelineStatus.IsEnd && !d.Tickets.Any(t => t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed))
+                .Select(d => new BoundRecord(d.Id, d.ResponsibleId))),
             [IncidentTypeEnum.NoProcessedLead] = (EntityType.Lead, leads.Where(l => l.CreatedOn < today && l.PipelineStatus.IsStart)
                 .Select(l => new BoundRecord(l.Id, l.ResponsibleId))),
             [IncidentTypeEnum.TargetLeadWithoutDeal] = (EntityType.Lead, leads
