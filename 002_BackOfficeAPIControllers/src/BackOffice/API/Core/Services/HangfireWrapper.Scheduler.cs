@@ -210,8 +210,71 @@ public partial class HangfireWrapper
     }
 
     public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "nothing names what it clears: no entity, setting or comment marks records as temporary or gives a retention period, and Hangfire expires its own jobs");
-    public Task GenerateCrmIncidents(CancellationToken cancellationToken) => NotYetBuilt(nameof(GenerateCrmIncidents), "an incident kind (BaseIncident: its source, priority and type) names no condition on a record that raises it, and CrmIncident rows are only entered by hand");
-    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "no entity holds a pipeline rule (its trigger, condition and action): PipelineAutomationLog only keeps what one did");
+    /// <summary>
+    /// Raises the CRM incidents that IncidentTypeEnum names (each kind the incident row of that id), once a record:
+    /// today's rides with no driver (to the order's service manager), rides gone by that are not route-controlled,
+    /// tasks past their end that are not done or closed (to their responsible), open deals with no open quick ticket bound to them
+    /// (to the deal's responsible), leads made before today still in their
+    /// pipeline's first status, and target leads taken past their first status with no deal made of them (to the
+    /// lead's responsible). A kind with no incident row is not raised.
+    /// </summary>
+    public async Task GenerateCrmIncidents(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var today = now.Date;
+        var kindIds = Enum.GetValues<IncidentTypeEnum>().Select(k => (int)k).ToList();
+        var kinds = await services.GetRequiredService<IRepository<BaseIncident>>().Query()
+            .Where(i => kindIds.Contains(i.Id))
+            .ToListAsync(cancellationToken);
+        var incidents = services.GetRequiredService<IRepository<CrmIncident>>();
+        var raised = (await incidents.Query().Where(i => i.IncidentType != null && i.EntityId != null)
+                .Select(i => new { TypeId = i.IncidentType.Id, i.EntityId })
+                .ToListAsync(cancellationToken))
+            .Select(i => (i.TypeId, i.EntityId!.Value))
+            .ToHashSet();
+        var rides = services.GetRequiredService<IRepository<Ride>>().Query();
+        var leads = services.GetRequiredService<IRepository<Lead>>().Query();
+        var deals = services.GetRequiredService<IRepository<BaseDeal>>().Query();
+        var tickets = services.GetRequiredService<IRepository<Ticket>>().Query();
+        var conditions = new Dictionary<IncidentTypeEnum, (EntityType Kind, IQueryable<BoundRecord> Records)>
+        {
+            [IncidentTypeEnum.WithoutDriver] = (EntityType.Ride, rides.Where(r => r.DtRide >= today && r.DtRide < today.AddDays(1) && r.Driver == null)
+                .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
+            [IncidentTypeEnum.NoControlledRide] = (EntityType.Ride, rides.Where(r => r.DtRide < today && !r.RouteControlled)
+                .Select(r => new BoundRecord(r.Id, r.Order.ServiceManagerId))),
+            [IncidentTypeEnum.OverTimeTicket] = (EntityType.Ticket, tickets.Where(t => t.DtEnd < now && t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed)
+                .Select(t => new BoundRecord(t.Id, t.Responsible.Id))),
+            [IncidentTypeEnum.DealWithoutTicket] = (EntityType.Deal, deals
+                .Where(d => !d.PipelineStatus.IsEnd && !d.Tickets.Any(t => t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed))
+                .Select(d => new BoundRecord(d.Id, d.ResponsibleId))),
+            [IncidentTypeEnum.NoProcessedLead] = (EntityType.Lead, leads.Where(l => l.CreatedOn < today && l.PipelineStatus.IsStart)
+                .Select(l => new BoundRecord(l.Id, l.ResponsibleId))),
+            [IncidentTypeEnum.TargetLeadWithoutDeal] = (EntityType.Lead, leads
+                .Where(l => l.NonTargetedLeadType == null && !l.PipelineStatus.IsStart && !deals.Any(d => d.LeadId == l.Id))
+                .Select(l => new BoundRecord(l.Id, l.ResponsibleId)))
+        };
+        var session = services.GetRequiredService<ISession>();
+        foreach (var kind in kinds)
+        {
+            if (!conditions.TryGetValue((IncidentTypeEnum)kind.Id, out var condition))
+            {
+                continue;
+            }
+
+            foreach (var record in (await condition.Records.ToListAsync(cancellationToken)).Where(r => raised.Add((kind.Id, r.Id))))
+            {
+                await incidents.AddAsync(new CrmIncident
+                {
+                    EntityId = record.Id, CrmIncidentEntityType = condition.Kind, IncidenDate = now, IncidentType = kind,
+                    Responsible = record.ResponsibleId == null ? null : session.Load<Employee>(record.ResponsibleId.Value)
+                }, cancellationToken);
+            }
+        }
+
+        await session.Commit();
+    }
+
+    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "the pipeline rules dictionary (PipelineBussinessRuleDto, 001's PipelineBussinessRule screen, 003's builder with its Properties and Conditions routes) has no entity, mapping or route in 002 yet, so no rule is stored to apply; PipelineAutomationLog only keeps what one did");
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
@@ -239,8 +302,6 @@ public partial class HangfireWrapper
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
-    public Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendMessageRecruitmentFunnelMetricsNotifications), "no file names the recruitment funnel's metrics (its stages, their counts or conversions) nor whom they go to");
-    public Task SendHireTalriVelNotifications(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendHireTalriVelNotifications), "the hire plans' plan and hired counts already go to each recruiter every morning (SendHirePlanPlanNotifications); no file says what this afternoon plan-fact notice adds, or whom it goes to");
     public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page (DescriptionPage, DescriptionPageDto) holds no status of its own, only its document's pipeline status, which its document's card sets; no file says what a page's status would follow");
     /// <summary>
     /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
@@ -751,6 +812,60 @@ public partial class HangfireWrapper
         {
             var lines = recruiter.Select(p => $"{p.Post} ({p.DateFrom:dd.MM.yyyy} – {p.DateTo:dd.MM.yyyy}): план {p.NumberOfRecruitment}, нанято {p.NumberOfRecruitmentHired}");
             await slack.SendMessageAsync($"@{recruiter.Key} План найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// Tells in Slack each recruiter (the responsible of an application for recruitment) yesterday's funnel of their
+    /// applications' candidates: how many candidates came, and how many moved into each status (the candidates' pipeline
+    /// traces of the day).
+    /// </summary>
+    public async Task SendMessageRecruitmentFunnelMetricsNotifications(CancellationToken cancellationToken)
+    {
+        var today = DateTime.UtcNow.Date;
+        var yesterday = today.AddDays(-1);
+        var candidates = services.GetRequiredService<IRepository<Candidate>>().Query();
+        var created = await candidates
+            .Where(c => c.CreatedOn >= yesterday && c.CreatedOn < today && c.ApplicationForRecruitment.Responsible != null)
+            .Select(c => c.ApplicationForRecruitment.Responsible.SlackLogin)
+            .ToListAsync(cancellationToken);
+        var moves = await services.GetRequiredService<IRepository<PipelineTrace>>().Query()
+            .Where(t => t.EntityType == EntityType.Candidate && t.ChangedOn >= yesterday && t.ChangedOn < today && t.ToStatus != null)
+            .Join(candidates.Where(c => c.ApplicationForRecruitment.Responsible != null), t => t.EntityId, c => (int?)c.Id,
+                (t, c) => new { c.ApplicationForRecruitment.Responsible.SlackLogin, Status = t.ToStatus.Name })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var recruiter in created.Concat(moves.Select(m => m.SlackLogin)).Distinct())
+        {
+            var lines = moves.Where(m => m.SlackLogin == recruiter).GroupBy(m => m.Status).OrderBy(g => g.Key).Select(g => $"{g.Key}: {g.Count()}");
+            await slack.SendMessageAsync(
+                $"@{recruiter} Воронка найма за {yesterday:dd.MM.yyyy}\nНовых кандидатов: {created.Count(c => c == recruiter)}\n{string.Join("\n", lines)}".TrimEnd(),
+                cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// The afternoon plan-fact of the hire plans open today (their period covers today and fewer are hired than
+    /// planned): each recruiter responsible for their applications is told, per post, the plan, the hired count, the
+    /// share of the plan done and how many are still to be hired.
+    /// </summary>
+    public async Task SendHireTalriVelNotifications(CancellationToken cancellationToken)
+    {
+        var today = DateOnly.FromDateTime(DateTime.UtcNow);
+        var plans = await services.GetRequiredService<IRepository<HirePlanHoldingPost>>().Query()
+            .Where(p => (p.DateFrom == null || p.DateFrom <= today) && (p.DateTo == null || p.DateTo >= today)
+                        && p.NumberOfRecruitmentHired < p.NumberOfRecruitment && p.ApplicationForRecruitment.Responsible != null)
+            .Select(p => new
+            {
+                p.ApplicationForRecruitment.Responsible.SlackLogin, Post = p.ApplicationForRecruitment.VacantHoldingPost.Name,
+                Plan = p.NumberOfRecruitment, Hired = p.NumberOfRecruitmentHired
+            })
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var recruiter in plans.GroupBy(p => p.SlackLogin))
+        {
+            var lines = recruiter.Select(p => $"{p.Post}: план {p.Plan}, факт {p.Hired} ({100 * p.Hired / p.Plan}%), осталось {p.Plan - p.Hired}");
+            await slack.SendMessageAsync($"@{recruiter.Key} План-факт найма на {today:dd.MM.yyyy}\n{string.Join("\n", lines)}", cancellationToken);
         }
     }
 
