@@ -144,4 +144,15 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((int?)areas[TransportRouteType.DowntimeWithoutFault], Assert.Single(await session.Query<DriverSalary>()
             .Where(s => s.Employee.Id == driver.Id).Select(s => s.RepairAreaId).ToListAsync()));
     }
+    [Fact]
+    public async Task HeadHunterService_DictionariesAnswerAsListsTheClientReads()
+    {
+        var client = await factory.SignedInClient();
+        foreach (var route in new[] { "GetResumeSearchFields", "GetDriverLicenseType", "GetArea", "GetMetroByCity/1" })
+        {
+            var response = await client.GetAsync($"api/HeadHunterService/{route}");
+            Assert.True(response.IsSuccessStatusCode, route);
+            Assert.IsAssignableFrom<JsonArray>(await ApiFactory.Data(response));
+        }
+    }
 }
