@@ -11,5 +11,8 @@ public enum CityEnum
     Ekaterinburg = 1,
 
     [Description("Москва")]
-    Moscow = 9
+    Moscow = 9,
+
+    [Description("Пермь")]
+    Перм = 10
 }

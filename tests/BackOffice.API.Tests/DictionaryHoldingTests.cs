@@ -155,4 +155,30 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             Assert.IsAssignableFrom<JsonArray>(await ApiFactory.Data(response));
         }
     }
+    [Fact]
+    public async Task HeadHunterFilter_AddedWithDefaultsListedWithItsCandidatesCopiedAndDeleted()
+    {
+        var client = await factory.SignedInClient();
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Now };
+        await factory.Seed(application);
+
+        var added = await ApiFactory.Data(await client.PutAsJsonAsync("api/HeadHunterFilter/AddHeadHunterFilter", new { applicationForRecruitmentId = application.Id }));
+        var id = added["id"]!.GetValue<int>();
+        Assert.Equal(("living", 3), (added["relocation"]!.GetValue<string>(), added["areas"]![0]!["id"]!.GetValue<int>()));
+        var link = added["linkToFilteredGridHH"]!.GetValue<string>();
+        Assert.Contains("relocation=living", link);
+        Assert.Contains("area=3", link);
+        Assert.Contains("logic=normal&pos=full_text", link);
+
+        await factory.Seed(new Candidate { Name = "С hh", HeadHunterFilter = new HeadHunterFilter { Id = id }, ApplicationForRecruitment = application });
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/HeadHunterFilter/Filtered",
+            new { id = application.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal((1, id), (grid["candidsCount"]!.GetValue<int>(), grid["items"]![0]!["id"]!.GetValue<int>()));
+
+        var copyId = (await ApiFactory.Data(await client.PutAsync($"api/HeadHunterFilter/copy/{id}", null))).GetValue<int>();
+        var copy = await ApiFactory.Data(await client.GetAsync($"api/HeadHunterFilter/{copyId}"));
+        Assert.Equal(("living", application.Id), (copy["relocation"]!.GetValue<string>(), copy["applicationForRecruitmentId"]!.GetValue<int>()));
+        Assert.True((await client.DeleteAsync($"api/HeadHunterFilter/delete/{copyId}")).IsSuccessStatusCode);
+        Assert.False((await client.GetAsync($"api/HeadHunterFilter/{copyId}")).IsSuccessStatusCode);
+    }
 }

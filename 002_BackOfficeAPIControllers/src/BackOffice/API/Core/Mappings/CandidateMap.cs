@@ -40,6 +40,7 @@ public class CandidateMap : BaseMap<Candidate>
         ManyToOne(x => x.Estimation);
         ManyToOne(x => x.RecruitmentChannel);
         ManyToOne(x => x.HeadHunterFilter);
+        ReadOnlyProperty(x => x.HeadHunterFilterId);
         ManyToOne(x => x.Vacancy);
         Property(x => x.IsWork);
         Property(x => x.CandidateCreationType);

@@ -94,6 +94,8 @@ public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntit
 
     public virtual HeadHunterFilter HeadHunterFilter { get; set; }
 
+    public virtual int? HeadHunterFilterId { get; set; }
+
     public virtual Vacancy Vacancy { get; set; }
 
     public virtual YesNo? IsWork { get; set; }

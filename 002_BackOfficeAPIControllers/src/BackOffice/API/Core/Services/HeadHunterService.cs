@@ -1,6 +1,8 @@
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using System.Reflection;
 using Common.DTO;
+using Common.DTO.Attributes;
 
 namespace BackOffice.API.Core.Services;
 
@@ -54,4 +56,29 @@ public class HeadHunterService : IHeadHunterService
     public Task<HeadHunterVacancyResult> PublishVacancy(int id) => throw new InvalidOperationException(NotConnected);
     public Task<List<HeadHunterAddress>> GetAddresses() => Task.FromResult(new List<HeadHunterAddress>());
     public Task<HeadHunterLimitsDto> GetLimits() => Task.FromResult(new HeadHunterLimitsDto());
+    /// <summary>
+    /// The search as hh.ru's resume search query: each search term of the filter (its own members, less those marked
+    /// HHNotSerializedField) as "name=value" under its lower-cased name, a list as one pair per item; empty terms are left out.
+    /// </summary>
+    public static string ToQueryStringHH(HeadHunterFilterDto dto)
+    {
+        var pairs = new List<string>();
+        foreach (var property in typeof(HeadHunterFilterDto).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        {
+            if (property.GetCustomAttribute<HHNotSerializedFieldAttribute>() != null || property.GetIndexParameters().Length > 0)
+                continue;
+            var value = property.GetValue(dto);
+            var values = value switch
+            {
+                null => [],
+                string text => [text],
+                System.Collections.IEnumerable items => items.Cast<object>().Where(v => v is string or ValueType).Select(v => v.ToString()),
+                _ => new[] { value.ToString() }
+            };
+            var name = property.Name.ToLowerInvariant();
+            pairs.AddRange(values.Where(v => !string.IsNullOrEmpty(v)).Select(v => $"{name}={Uri.EscapeDataString(v)}"));
+        }
+
+        return string.Join("&", pairs);
+    }
 }
