@@ -40,6 +40,8 @@ public class FileEntityMap : BaseMap<FileEntity>
         ReadOnlyProperty(x => x.WayBillId);
         ManyToOne(x => x.TransportDocument);
         ReadOnlyProperty(x => x.TransportDocumentId);
+        ManyToOne(x => x.FuelCardIssueRequest);
+        ReadOnlyProperty(x => x.FuelCardIssueRequestId);
         Property(x => x.MimeType);
         Property(x => x.FileSize);
         Property(x => x.MD5String, m => m.Column("md5_string"));

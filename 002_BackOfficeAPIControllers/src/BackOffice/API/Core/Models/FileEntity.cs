@@ -104,6 +104,13 @@ public class FileEntity : BaseModel
 
     public virtual int? TransportDocumentId { get; set; }
 
+    /// <summary>
+    /// The fuel card issue request the file is attached to.
+    /// </summary>
+    public virtual FuelCardIssueRequest FuelCardIssueRequest { get; set; }
+
+    public virtual int? FuelCardIssueRequestId { get; set; }
+
     /// <summary> The file's content type, from its extension when its data is saved. </summary>
     public virtual string MimeType { get; set; }
 
