@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using AutoMapper;
-using BackOffice.API.Controllers.Core;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -196,7 +196,7 @@ public class CarDepotAdvertismentController : BaseDictionaryController<CarDepotA
         .Where(i => i.PipelineStatus != null)
         .Select(i => i.PipelineStatus!)
         .OrderBy(i => i.SortIndex)
-        .Distinct()
+        .DistinctBy(i => i.Id)
         .ToList();
         
         var resultDto = new KanbanResultDto

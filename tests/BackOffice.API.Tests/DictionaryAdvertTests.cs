@@ -66,4 +66,46 @@ public class DictionaryAdvertTests(ApiFactory factory) : IClassFixture<ApiFactor
         Assert.Contains("FuelCardForRequest", (await Body(refused)).ToJsonString());
         Assert.Equal(id, (await Body(await client.GetAsync($"api/FuelCardIssueRequest/{id}")))["data"]!["id"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task CarDepotAdvertisment_StartsInThePipelineAndTheRecommendationPicksItsListings()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var pipeline = new Pipeline { Name = "Объявления депо", Type = EntityType.CarDepotAdvertisment };
+        session.Save(pipeline);
+        var start = (int)session.Save(new PipelineStatus { Name = "Новое", Pipeline = pipeline, IsStart = true });
+        var seen = (int)session.Save(new PipelineStatus { Name = "Просмотрено", Pipeline = pipeline, SortIndex = 1 });
+        var city = (int)session.Save(new City { Name = "Тверь" });
+        var other = (int)session.Save(new City { Name = "Клин" });
+        var recommendation = new RecommendedLandAndRealEstate { Name = "Тверь до 100 м2", AreaTo = 100, RealEstateBuyType = RealEstateBuyType.Sale };
+        recommendation.Cities.Add(session.Get<City>(city));
+        session.Save(recommendation);
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        async Task<JsonNode> Put(string name, int area, int cityId, RealEstateBuyType buyType) => (await Body(await client.PutAsJsonAsync("api/CarDepotAdvertisment",
+            new { isNew = true, name, area, price = 1000, link = "site.ru/" + name + "/", buyType, city = new { id = cityId } })))["data"]!;
+        var match = await Put("подходит", 80, city, RealEstateBuyType.Sale);
+        Assert.Equal(start, match["pipelineStatus"]!["id"]!.GetValue<int>());
+        Assert.Equal("https://site.ru/подходит", match["link"]!.GetValue<string>());
+        await Put("велика", 150, city, RealEstateBuyType.Sale);
+        await Put("аренда", 80, city, RealEstateBuyType.Rent);
+        await Put("другой город", 80, other, RealEstateBuyType.Sale);
+
+        var grid = await Body(await client.PostAsJsonAsync("api/CarDepotAdvertisment/Filtered",
+            new { recommendedLandAndRealEstate = new[] { recommendation.Id }, request = Page }));
+        Assert.Equal("подходит", Assert.Single(grid["data"]!.AsArray())!["name"]!.GetValue<string>());
+        var all = await Body(await client.PostAsJsonAsync("api/CarDepotAdvertisment/Filtered", new { recommendedLandAndRealEstate = new[] { -2 }, request = Page }));
+        Assert.Equal(4, all["data"]!.AsArray().Count);
+
+        var id = match["id"]!.GetValue<int>();
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsJsonAsync("api/CarDepotAdvertisment/MassChangeStatus", new { carDepotAdvertisments = new[] { id } })).StatusCode);
+        Assert.True((await Body(await client.PostAsJsonAsync("api/CarDepotAdvertisment/MassChangeStatus", new { carDepotAdvertisments = new[] { id }, status = seen })))["data"]!.GetValue<bool>());
+
+        var kanban = (await Body(await client.PostAsJsonAsync("api/CarDepotAdvertisment/PostForKanban", new { request = Page })))["data"]!;
+        var statuses = kanban["statuses"]!.AsArray();
+        Assert.Equal(3, statuses.First(x => x!["id"]!.GetValue<int>() == start)!["entityCount"]!.GetValue<int>());
+        Assert.Equal(1, statuses.First(x => x!["id"]!.GetValue<int>() == seen)!["entityCount"]!.GetValue<int>());
+        Assert.Equal(4, kanban["items"]!.AsArray().Count);
+    }
 }
