@@ -1,5 +1,4 @@
 using AutoMapper;
-using BackOffice.API.Controllers.Base;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -233,7 +232,7 @@ public class BusAdvertismentController(
 
         if (sortField == "PipelineStatusGroups")
         {
-            query = filter.Request.Sorts[0].SortDirection == Kendo.Mvc.ListSortDirection.Ascending
+            query = filter.Request.Sorts[0].SortDirection == System.ComponentModel.ListSortDirection.Ascending
                         ? query.OrderBy(orderBy)
                         : query.OrderByDescending(orderBy);
 
