@@ -108,4 +108,34 @@ public class DictionaryAdvertTests(ApiFactory factory) : IClassFixture<ApiFactor
         Assert.Equal(1, statuses.First(x => x!["id"]!.GetValue<int>() == seen)!["entityCount"]!.GetValue<int>());
         Assert.Equal(4, kanban["items"]!.AsArray().Count);
     }
+
+    [Fact]
+    public async Task BusAdvertisment_IsRecommendedWhenARecommendationMatchesIt()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var pipeline = new Pipeline { Name = "Объявления ТС", Type = EntityType.BusAdvertisment };
+        session.Save(pipeline);
+        var start = (int)session.Save(new PipelineStatus { Name = "Новое", Pipeline = pipeline, IsStart = true });
+        var maker = (int)session.Save(new TransportManufacturer { Name = "Ютонг" });
+        var other = (int)session.Save(new TransportManufacturer { Name = "Хайгер" });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+        async Task<JsonNode> Put(string name, int year, int makerId) => (await Body(await client.PutAsJsonAsync("api/BusAdvertisment",
+            new { isNew = true, name, year, price = 5000000, transportManufacturer = new { id = makerId } })))["data"]!;
+
+        var before = await Put("Ютонг 2018", 2018, maker);
+        Assert.Equal(start, before["pipelineStatus"]!["id"]!.GetValue<int>());
+        Assert.False(before["recommended"]!.GetValue<bool>());
+        await Put("Хайгер 2018", 2018, other);
+        await Put("Ютонг 2010", 2010, maker);
+
+        var recommendation = (await Body(await client.PutAsJsonAsync("api/BusAdvertismentRecommendation",
+            new { name = "Ютонг от 2015", yearFrom = 2015, transportManufacturers = new[] { new { id = maker } } })))["data"]!["id"]!.GetValue<int>();
+        Assert.True((await Body(await client.GetAsync($"api/BusAdvertisment/{before["id"]}")))["data"]!["recommended"]!.GetValue<bool>());
+        Assert.True((await Put("Ютонг 2020", 2020, maker))["recommended"]!.GetValue<bool>());
+        Assert.False((await Put("Ютонг 2012", 2012, maker))["recommended"]!.GetValue<bool>());
+
+        var grid = await Body(await client.PostAsJsonAsync("api/BusAdvertisment/Filtered", new { busAdvertismentRecommendation = new[] { recommendation }, request = Page }));
+        Assert.Equal(["Ютонг 2018", "Ютонг 2020"], grid["data"]!.AsArray().Select(a => a!["name"]!.GetValue<string>()).Order());
+    }
 }
