@@ -5,6 +5,7 @@ using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Mappings;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.QueryableExtension;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.DTO;
@@ -458,7 +459,8 @@ public partial class ConstOrderController : BaseController
         return Ok(result);
     }
 
-#if false // not yet built: the kanban reads another version's KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders and the orders' calendars
+#if false // another version (i23c, session 15): its KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders,
+        // PredecessorId, RejectReasonType, CancelReason and the orders' calendars; the built kanban stands for it in #else below
     [HttpPost]
     [Route("PostForKanban")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<KanbanResultDto>), 200)]
@@ -624,6 +626,18 @@ public partial class ConstOrderController : BaseController
         var kanbanData = new KanbanResultDto() { Data = allOrdersForKanban, KanbanOrdersQuantity = kanbanOrdersQuantity };
 
         return Ok(kanbanData);
+    }
+#else
+    /// <summary>
+    ///     Регулярные заказы для канбан-доски: the cards of the filtered orders, with a column per pipeline status they stand in.
+    /// </summary>
+    [HttpPost]
+    [Route("PostForKanban")]
+    [ProducesResponseType(typeof(Common.Code.ApiResponse<KanbanResultDto>), 200)]
+    public async Task<IActionResult> PostForKanban(OrderFilterDto filter)
+    {
+        var query = _permissionService.ApplyPermissionsToQuery(_constOrderHelper.GetConstOrdersByFilter(_constOrderRepository.Query(), filter));
+        return Ok(new KanbanResultDto(await query.GetForKanbanAsync()));
     }
 #endif
     

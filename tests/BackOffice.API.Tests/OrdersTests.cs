@@ -282,4 +282,21 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.OK, (await http.DeleteAsync($"api/ConstOrderRideTemplate/delete/{templateId}")).StatusCode);
         Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrderRideTemplate/Filtered", new { id = orderId, request = Page })))["templates"]!.AsArray());
     }
+
+    [Fact]
+    public async Task ConstOrder_Kanban_AColumnPerPipelineStatusInItsOrder()
+    {
+        var client = new Client { Name = "Канбан" };
+        var pipeline = new Pipeline { Name = "Регулярные заказы", Type = EntityType.ConstOrder };
+        var later = new BackOffice.API.Core.Models.PipelineStatus { Name = "Выдан", Pipeline = pipeline, SortIndex = 2 };
+        var first = new BackOffice.API.Core.Models.PipelineStatus { Name = "Черновик", Pipeline = pipeline, SortIndex = 1 };
+        var ids = await Seed([PermissionObjectType.ConstOrder], client, pipeline, later, first, new ConstOrder { Client = client, PipelineStatus = later },
+            new ConstOrder { Client = client, PipelineStatus = first }, new ConstOrder { Client = client, PipelineStatus = later });
+        var http = await factory.SignedInClient();
+
+        var kanban = await ApiFactory.Data(await http.PostAsJsonAsync("api/ConstOrder/PostForKanban", new { clients = new[] { ids[0] } }));
+
+        Assert.Equal(new[] { (ids[3], 1), (ids[2], 2) }, kanban["statuses"]!.AsArray().Select(c => (c!["id"]!.GetValue<int>(), c["entityCount"]!.GetValue<int>())));
+        Assert.Equal("Канбан", kanban["items"]!.AsArray().Single(i => i!["id"]!.GetValue<int>() == ids[5])!["name"]!.GetValue<string>());
+    }
 }
