@@ -830,7 +830,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var idle = new DeliveryDeal { PipelineStatus = open, Responsible = manager, CreatedOn = now };
         var busy = new DeliveryDeal { PipelineStatus = open, Responsible = manager, CreatedOn = now };
         await factory.Seed(manager, order, driverless, past, late, closed, open, idle, busy);
-        await factory.Seed(new QuickTicket(manager) { Name = "Отправить КП", Responsible = manager, DtEnd = now.AddDays(2), BoundEntityId = busy.Id, BoundEntityType = EntityType.DeliveryDeal });
+        await factory.Seed(new QuickTicket(manager) { Name = "Отправить КП", Responsible = manager, PipelineStatus = open, DtEnd = now.AddDays(2), BoundEntityId = busy.Id, BoundEntityType = EntityType.DeliveryDeal });
 
         List<(int, int?, int?)> Raised() => Read(s => s.Query<CrmIncident>().Select(i => new { i.IncidentType.Id, i.EntityId, ResponsibleId = (int?)i.Responsible.Id }).ToList()
             .Select(i => (i.Id, i.EntityId, i.ResponsibleId)).Where(i => (i.Id is withoutDriver or overTime && new int?[] { driverless.Id, past.Id, late.Id, closed.Id }.Contains(i.EntityId))

@@ -34,10 +34,10 @@ public class PersonalTicketMap : JoinedSubclassMapping<PersonalTicket>
             c.Table("personal_ticket_ticket_project");
             c.Key(k => k.Column("personal_ticket_id"));
         }, r => r.ManyToMany(m => m.Column("ticket_project_id")));
-        // The tasks whose bound record is this personal ticket.
+        // The tasks whose bound record is this personal ticket (a task names its bound record by kind and id: no foreign key).
         Bag(x => x.Tickets, c =>
         {
-            c.Key(k => k.Column("bound_entity_id"));
+            c.Key(k => { k.Column("bound_entity_id"); k.ForeignKey("none"); });
             c.Where($"bound_entity_type = {(int)EntityType.PersonalTicket}");
             c.Inverse(true);
         }, r => r.OneToMany(o => o.Class(typeof(Ticket))));
