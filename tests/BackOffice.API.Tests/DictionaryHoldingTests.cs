@@ -159,8 +159,8 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
     public async Task HeadHunterFilter_AddedWithDefaultsListedWithItsCandidatesCopiedAndDeleted()
     {
         var client = await factory.SignedInClient();
-        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Now };
-        await factory.Seed(application);
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Now, VacantHoldingPost = new HoldingPost { Code = "7.1", Name = "Рекрутер hh" } };
+        await factory.Seed(application.VacantHoldingPost, application);
 
         var added = await ApiFactory.Data(await client.PutAsJsonAsync("api/HeadHunterFilter/AddHeadHunterFilter", new { applicationForRecruitmentId = application.Id }));
         var id = added["id"]!.GetValue<int>();
@@ -174,6 +174,10 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/HeadHunterFilter/Filtered",
             new { id = application.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
         Assert.Equal((1, id), (grid["candidsCount"]!.GetValue<int>(), grid["items"]![0]!["id"]!.GetValue<int>()));
+        var list = await ApiFactory.Data(await client.GetAsync("api/HeadHunterFilter/ForList"));
+        Assert.Contains(list.AsArray(), i => i!["id"]!.GetValue<int>() == id && i["name"]!.GetValue<string>() == "7.1. Рекрутер hh");
+        var found = await client.PostAsJsonAsync("api/HeadHunterFilter/GetCandidatesByFilters", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } });
+        Assert.Empty((await ApiFactory.Data(found)).AsArray());
 
         var copyId = (await ApiFactory.Data(await client.PutAsync($"api/HeadHunterFilter/copy/{id}", null))).GetValue<int>();
         var copy = await ApiFactory.Data(await client.GetAsync($"api/HeadHunterFilter/{copyId}"));
