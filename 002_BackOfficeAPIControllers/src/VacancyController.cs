@@ -302,8 +302,6 @@ public class VacancyController : BaseController
         return this.Ok<VacancyDto>(model, 0);
     }
 
-#if false // left out (another version): VacancyInfoDto has no Archived; the republish also needs
-          // IHeadHunterService.PublishVacancy and IVacancyHelper.GetVacancy (see GetVacancy)
     /// <summary>
     /// Возобновление вакансии
     /// </summary>
@@ -346,7 +344,6 @@ public class VacancyController : BaseController
         
         return this.Ok<int>(newVacancy.Id);
     }
-#endif
 
     /// <summary>
     /// Удаление объекта
@@ -410,8 +407,6 @@ public class VacancyController : BaseController
         return this.Ok<bool>(true);
     }
     
-#if false // left out (another version): IVacancyHelper.GetVacancy reads the published vacancy back from hh.ru in a shape no file
-          // describes (VacancyInfoDto, the hh.ru answer the 006 part holds, has no member)
     /// <summary>
     /// Получение вакансии
     /// </summary>
@@ -427,7 +422,6 @@ public class VacancyController : BaseController
         vacancy = await _vacancyHelper.GetVacancy(vacancy, isUpdate);
         return this.Ok<VacancyDto>(vacancy, 0);
     }
-#endif
     
     /// <summary>
     /// Получение информации по вакансии

@@ -8,6 +8,11 @@ namespace Common.DTO;
 /// </summary>
 public class VacancyInfoDto : IContextSerializable
 {
+    /// <summary>
+    /// Whether the job site holds the vacancy in its archive (a closed publication).
+    /// </summary>
+    public bool? Archived { get; set; }
+
     public static JsonSerializerContext GetContext()
     {
         return VacancyInfoContext.Default;

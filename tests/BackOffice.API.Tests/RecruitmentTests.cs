@@ -389,4 +389,23 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(new[] { ids[5], ids[4] }, rows.Select(r => r!["fileId"]!.GetValue<int>()).Where(id => id >= ids[4]));
     }
+    [Fact]
+    public async Task VacancyRepublished_SavesACopyWithTheContentButNotThePublication_GetVacancyReadsIt()
+    {
+        var source = new Vacancy { Name = "Логист", VacancyText = "Текст", Link = "hh.ru/vacancy/1", CreatedOn = DateTime.Now.AddDays(-30),
+            Skill = { new BackOffice.API.Core.Models.NotMapped.HeadHunterFilterSimple { Id = 7, Name = "Excel" } } };
+        var ids = await factory.Seed(source);
+        var client = await factory.SignedInClient();
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("api/Vacancy/VacancyRepublished/999999", null)).StatusCode);
+        var copyId = (await Body(await client.PostAsync($"api/Vacancy/VacancyRepublished/{ids[0]}", null)))["data"]!.GetValue<int>();
+
+        Assert.NotEqual(ids[0], copyId);
+        var copy = (await Body(await client.GetAsync($"api/Vacancy/GetVacancy/{copyId}/true")))["data"]!;
+        Assert.Equal(("Логист", "Текст"), (copy["name"]!.GetValue<string>(), copy["vacancyText"]!.GetValue<string>()));
+        Assert.True(string.IsNullOrEmpty(copy["link"]?.GetValue<string>()));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var saved = await session.GetAsync<Vacancy>(copyId);
+        Assert.Equal("Excel", Assert.Single(saved.Skill).Name);
+    }
 }

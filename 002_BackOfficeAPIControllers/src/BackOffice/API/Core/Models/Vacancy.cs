@@ -65,4 +65,14 @@ public class Vacancy : BaseReferenceModel
     public virtual ICollection<VacancyStats> Stats { get; set; } = new List<VacancyStats>();
 
     public override string EntityUrl => $"/Vacancy/Card/{Id}";
+
+    /// <summary>
+    /// A new vacancy with this one's content: no id, and none of its hh.ru publication (id, link, dates), replies or stats.
+    /// </summary>
+    public virtual Vacancy Clone() => new()
+    {
+        Name = Name, ApplicationForRecruitment = ApplicationForRecruitment, SearchChannel = SearchChannel, VacancyName = VacancyName,
+        VacancyText = VacancyText, ProfessionalRole = ProfessionalRole, Area = Area, Experience = Experience, Skill = new List<HeadHunterFilterSimple>(Skill),
+        IncomeLevelFrom = IncomeLevelFrom, IncomeLevelTo = IncomeLevelTo, AddressId = AddressId, NeedAddress = NeedAddress, TextForReplay = TextForReplay
+    };
 }

@@ -18,11 +18,16 @@ public class HeadHunterService : IHeadHunterService
         string commentary = null, Employee createdBy = null, bool requestFull = false, bool isGetIntoLeadMarshroute = true) =>
         Task.FromResult<(Candidate, string, List<ContactInfo>)>((null, NotConnected, []));
 
-    public Task<VacancyInfoDto> GetVacancyInfo(string vacancyId) => throw new InvalidOperationException(NotConnected);
+    // A vacancy never published has no hh.ru id and so no record there: no answer, which is not a failure.
+    public Task<VacancyInfoDto> GetVacancyInfo(string vacancyId) =>
+        string.IsNullOrEmpty(vacancyId) ? Task.FromResult<VacancyInfoDto>(null) : throw new InvalidOperationException(NotConnected);
 
     public Task<List<Candidate>> GetReplaysByVacancy(int vacancyId) => throw new InvalidOperationException(NotConnected);
 
     public Task SendMessageByReply(VacancyMassMessageDto dto) => throw new InvalidOperationException(NotConnected);
 
     public Task<(bool, string)> VacancyProlongate(string vacancyId) => Task.FromResult((false, NotConnected));
+
+    // Nothing is posted anywhere: the vacancy stays saved without an hh.ru id; the result has no member to fill.
+    public Task<HeadHunterVacancyResult> PublishVacancy(int id) => Task.FromResult(new HeadHunterVacancyResult());
 }

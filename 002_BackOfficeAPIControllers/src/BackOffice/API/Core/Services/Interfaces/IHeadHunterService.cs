@@ -35,4 +35,9 @@ public interface IHeadHunterService
     /// Extends the vacancy's publication: whether it was extended, and hh.ru's answer.
     /// </summary>
     Task<(bool, string)> VacancyProlongate(string vacancyId);
+
+    /// <summary>
+    /// Publishes the saved vacancy with the given id on hh.ru.
+    /// </summary>
+    Task<HeadHunterVacancyResult> PublishVacancy(int id);
 }
