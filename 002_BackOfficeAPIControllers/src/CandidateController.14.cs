@@ -45,7 +45,6 @@ namespace BackOffice.API.Controllers
                     }
                 }
                 
-#if false // left out (another version): CandidateDto (the copy the 003 client and 001 views use) has no Phone
                 if (!string.IsNullOrEmpty(dto.Phone))
                 {
 
@@ -89,7 +88,6 @@ namespace BackOffice.API.Controllers
                         model.Contact = contact;
                     }
                 }
-#endif
 
                 await _candidateHelper.SaveNewCandidate(
                     model, 

@@ -120,6 +120,12 @@ public class CandidateDto : PipelineEntityDto, IHasId, IHasEventDto, IHasTickets
     [DisplayName("Ссылка на резюме")]
     public string LinkToResume { get; set; }
 
+    /// <summary>
+    /// A new candidate's phone: the candidate is bound to the contact that has it, or to a new contact made with it.
+    /// </summary>
+    [DisplayName("Телефон")]
+    public string Phone { get; set; }
+
     [DisplayName("Поисковый запрос")]
     public SimpleDto HeadHunterFilter { get; set; }
 

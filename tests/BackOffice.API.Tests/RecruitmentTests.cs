@@ -408,4 +408,22 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var saved = await session.GetAsync<Vacancy>(copyId);
         Assert.Equal("Excel", Assert.Single(saved.Skill).Name);
     }
+
+    [Fact]
+    public async Task CandidatePut_BindsANewCandidateToTheContactWithItsPhone_OrMakesOne()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("insert into employee (id, login, is_active, utc) values (261, 'robot', true, 0) on conflict do nothing").ExecuteUpdateAsync();
+        await session.CreateSQLQuery("insert into contact_info_type (id) values (1) on conflict do nothing").ExecuteUpdateAsync();
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var first = (await Body(await client.PutAsJsonAsync("api/Candidate", new { id = 0, surname = "Орлов", personName = "Иван", phone = "+7 (900) 555-11-22" })))["data"]!;
+        var second = (await Body(await client.PutAsJsonAsync("api/Candidate", new { id = 0, surname = "Орлова", personName = "Анна", phone = "8 900 555 11 22" })))["data"]!;
+
+        var ids = new[] { first["id"]!.GetValue<int>(), second["id"]!.GetValue<int>() };
+        var contacts = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Candidate>()
+            .Where(c => ids.Contains(c.Id)).Select(c => c.Contact.Name).Distinct().ToListAsync();
+        Assert.NotNull(Assert.Single(contacts));
+    }
 }
