@@ -758,8 +758,9 @@ public partial class CandidateController : BaseController
         return Ok(true);
     }
 
-#if false // left out (another version): CandidateReportFilterDto has no DateFrom/DateTo and CandidateReportDto none of the
-          // DateTimeCreated/DateResponseFirstClient* columns this report fills
+#if false // another version: CandidateReportFilterDto has no DateFrom/DateTo and CandidateReportDto none of the
+          // DateTimeCreated/DateResponseFirstClient* columns this report fills; the built body (#else) fills the built
+          // CandidateReportDto's quick-task columns, the ones 001's Report grid shows
     [HttpPost("QuickTicketReportData")]
     [ProducesResponseType(typeof(ApiResponse<List<CandidateReportDto>>), 200)]
     public async Task<IActionResult> GetQuickTicketReportData(CandidateReportFilterDto filters, CancellationToken cancellationToken)
@@ -787,6 +788,44 @@ public partial class CandidateController : BaseController
         }
 
         return Ok(data);
+    }
+#else
+    /// <summary>
+    /// The open quick tasks on candidates per responsible: overdue now, due later today and due tomorrow.
+    /// </summary>
+    [HttpPost("QuickTicketReportData")]
+    [ProducesResponseType(typeof(ApiResponse<List<CandidateReportDto>>), 200)]
+    public async Task<IActionResult> GetQuickTicketReportData(CandidateReportFilterDto filters, CancellationToken cancellationToken)
+    {
+        var now = DateTime.Now;
+        var tomorrow = now.Date.AddDays(1);
+        var dayAfter = tomorrow.AddDays(1);
+        // Open is neither done nor closed, as the ticket reminders and the employee's handover count them.
+        var query = _quickTicketRepository.Query()
+            .Where(t => t.BoundEntityType == EntityType.Candidate && t.Responsible != null && t.DtEnd < dayAfter
+                        && t.Status != TicketStatus.Done && t.Status != TicketStatus.Closed);
+        if (filters.Employees.Any())
+            query = query.Where(t => filters.Employees.Contains(t.Responsible.Id));
+        if (filters.Boards.Any())
+            query = query.Where(t => filters.Boards.Contains(t.Responsible.Post.Board.Id));
+
+        var tickets = await query
+            .Select(t => new { t.Responsible.Id, Name = t.Responsible.ClientId != null ? t.Responsible.Client.Name : null, t.DtEnd })
+            .ToListAsync(cancellationToken);
+        const string format = "dd.MM.yyyy HH:mm";
+        return Ok(tickets.GroupBy(t => t.Id).Select(g => new CandidateReportDto
+        {
+            Id = g.Key,
+            ManagerName = g.First().Name ?? string.Empty,
+            CountYesterday = g.Count(t => t.DtEnd < now),
+            DateToYesterday = now.ToString(format),
+            CountToday = g.Count(t => t.DtEnd >= now && t.DtEnd < tomorrow),
+            DateFromToday = now.ToString(format),
+            DateToToday = tomorrow.ToString(format),
+            CountTomorrow = g.Count(t => t.DtEnd >= tomorrow),
+            DateFromTomorrow = tomorrow.ToString(format),
+            DateToTomorrow = dayAfter.ToString(format)
+        }).OrderBy(r => r.ManagerName).ToList());
     }
 #endif
     #endregion

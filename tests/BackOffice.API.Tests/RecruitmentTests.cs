@@ -426,4 +426,20 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
             .Where(c => ids.Contains(c.Id)).Select(c => c.Contact.Name).Distinct().ToListAsync();
         Assert.NotNull(Assert.Single(contacts));
     }
+    [Fact]
+    public async Task QuickTicketReport_CountsEachResponsiblesOpenCandidateTasks_OverdueTodayAndTomorrow()
+    {
+        var recruiter = new Employee { Login = "quick", IsActive = true, Client = new Client { Name = "Рекрутер Быстрых" } };
+        var now = DateTime.Now;
+        QuickTicket Quick(DateTime end, TicketStatus status = TicketStatus.New) =>
+            new() { Name = "Позвонить", BoundEntityType = EntityType.Candidate, Responsible = recruiter, DtEnd = end, Status = status };
+        await factory.Seed(recruiter.Client, recruiter, Quick(now.AddHours(-5)), Quick(now.AddHours(-5), TicketStatus.Done),
+            Quick(now.Date.AddDays(1).AddHours(10)), Quick(now.Date.AddDays(5)));
+        var client = await factory.SignedInClient();
+
+        var row = Assert.Single((await Body(await client.PostAsJsonAsync("api/Candidate/QuickTicketReportData", new { employees = new[] { recruiter.Id } })))["data"]!.AsArray())!;
+
+        Assert.Equal("Рекрутер Быстрых", row["managerName"]!.GetValue<string>());
+        Assert.Equal((1, 1), (row["countYesterday"]!.GetValue<int>(), row["countTomorrow"]!.GetValue<int>()));
+    }
 }
