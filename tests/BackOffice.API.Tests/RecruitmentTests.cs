@@ -389,4 +389,57 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(new[] { ids[5], ids[4] }, rows.Select(r => r!["fileId"]!.GetValue<int>()).Where(id => id >= ids[4]));
     }
+    [Fact]
+    public async Task VacancyRepublished_SavesACopyWithTheContentButNotThePublication_GetVacancyReadsIt()
+    {
+        var source = new Vacancy { Name = "Логист", VacancyText = "Текст", Link = "hh.ru/vacancy/1", CreatedOn = DateTime.Now.AddDays(-30),
+            Skill = { new BackOffice.API.Core.Models.NotMapped.HeadHunterFilterSimple { Id = 7, Name = "Excel" } } };
+        var ids = await factory.Seed(source);
+        var client = await factory.SignedInClient();
+
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("api/Vacancy/VacancyRepublished/999999", null)).StatusCode);
+        var copyId = (await Body(await client.PostAsync($"api/Vacancy/VacancyRepublished/{ids[0]}", null)))["data"]!.GetValue<int>();
+
+        Assert.NotEqual(ids[0], copyId);
+        var copy = (await Body(await client.GetAsync($"api/Vacancy/GetVacancy/{copyId}/true")))["data"]!;
+        Assert.Equal(("Логист", "Текст"), (copy["name"]!.GetValue<string>(), copy["vacancyText"]!.GetValue<string>()));
+        Assert.True(string.IsNullOrEmpty(copy["link"]?.GetValue<string>()));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var saved = await session.GetAsync<Vacancy>(copyId);
+        Assert.Equal("Excel", Assert.Single(saved.Skill).Name);
+    }
+
+    [Fact]
+    public async Task CandidatePut_BindsANewCandidateToTheContactWithItsPhone_OrMakesOne()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("insert into employee (id, login, is_active, utc) values (261, 'robot', true, 0) on conflict do nothing").ExecuteUpdateAsync();
+        await session.CreateSQLQuery("insert into contact_info_type (id) values (1) on conflict do nothing").ExecuteUpdateAsync();
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var first = (await Body(await client.PutAsJsonAsync("api/Candidate", new { id = 0, surname = "Орлов", personName = "Иван", phone = "+7 (900) 555-11-22" })))["data"]!;
+        var second = (await Body(await client.PutAsJsonAsync("api/Candidate", new { id = 0, surname = "Орлова", personName = "Анна", phone = "8 900 555 11 22" })))["data"]!;
+
+        var ids = new[] { first["id"]!.GetValue<int>(), second["id"]!.GetValue<int>() };
+        var contacts = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Candidate>()
+            .Where(c => ids.Contains(c.Id)).Select(c => c.Contact.Name).Distinct().ToListAsync();
+        Assert.NotNull(Assert.Single(contacts));
+    }
+    [Fact]
+    public async Task QuickTicketReport_CountsEachResponsiblesOpenCandidateTasks_OverdueTodayAndTomorrow()
+    {
+        var recruiter = new Employee { Login = "quick", IsActive = true, Client = new Client { Name = "Рекрутер Быстрых" } };
+        var now = DateTime.Now;
+        QuickTicket Quick(DateTime end, TicketStatus status = TicketStatus.New) =>
+            new() { Name = "Позвонить", BoundEntityType = EntityType.Candidate, Responsible = recruiter, DtEnd = end, Status = status };
+        await factory.Seed(recruiter.Client, recruiter, Quick(now.AddHours(-5)), Quick(now.AddHours(-5), TicketStatus.Done),
+            Quick(now.Date.AddDays(1).AddHours(10)), Quick(now.Date.AddDays(5)));
+        var client = await factory.SignedInClient();
+
+        var row = Assert.Single((await Body(await client.PostAsJsonAsync("api/Candidate/QuickTicketReportData", new { employees = new[] { recruiter.Id } })))["data"]!.AsArray())!;
+
+        Assert.Equal("Рекрутер Быстрых", row["managerName"]!.GetValue<string>());
+        Assert.Equal((1, 1), (row["countYesterday"]!.GetValue<int>(), row["countTomorrow"]!.GetValue<int>()));
+    }
 }

@@ -21,7 +21,9 @@ public class HeadHunterService : IHeadHunterService
         string commentary = null, Employee createdBy = null, bool requestFull = false, bool isGetIntoLeadMarshroute = true) =>
         Task.FromResult<(Candidate, string, List<ContactInfo>)>((null, NotConnected, []));
 
-    public Task<VacancyInfoDto> GetVacancyInfo(string vacancyId) => throw new InvalidOperationException(NotConnected);
+    // A vacancy never published has no hh.ru id and so no record there: no answer, which is not a failure.
+    public Task<VacancyInfoDto> GetVacancyInfo(string vacancyId) =>
+        string.IsNullOrEmpty(vacancyId) ? Task.FromResult<VacancyInfoDto>(null) : throw new InvalidOperationException(NotConnected);
 
     public Task<List<Candidate>> GetReplaysByVacancy(int vacancyId) => throw new InvalidOperationException(NotConnected);
 
@@ -53,7 +55,6 @@ public class HeadHunterService : IHeadHunterService
     public Task<List<HeadHunterMetro>> GetMetro() => Task.FromResult(new List<HeadHunterMetro>());
     public Task<List<HeadHunterLine>> GetMetroByCity(int id) => Task.FromResult(new List<HeadHunterLine>());
     public Task<List<HeadHunterSuggestsModel>> GetSkills(List<string> skills) => Task.FromResult(new List<HeadHunterSuggestsModel>());
-    public Task<HeadHunterVacancyResult> PublishVacancy(int id) => throw new InvalidOperationException(NotConnected);
     public Task<List<HeadHunterAddress>> GetAddresses() => Task.FromResult(new List<HeadHunterAddress>());
     public Task<HeadHunterLimitsDto> GetLimits() => Task.FromResult(new HeadHunterLimitsDto());
     /// <summary>
@@ -81,4 +82,7 @@ public class HeadHunterService : IHeadHunterService
 
         return string.Join("&", pairs);
     }
+
+    // Nothing is posted anywhere: the vacancy stays saved without an hh.ru id; the result has no member to fill.
+    public Task<HeadHunterVacancyResult> PublishVacancy(int id) => Task.FromResult(new HeadHunterVacancyResult());
 }
