@@ -1,7 +1,9 @@
 using System.Linq.Expressions;
 using BackOffice.API.Core.Models;
+using Common;
 using Common.DTO;
 using Common.Enums;
+using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers;
@@ -11,6 +13,31 @@ namespace BackOffice.API.Controllers;
 /// </summary>
 public partial class BankPaymentController
 {
+    /// <summary>
+    /// The cash centres' combo that 003's GetCashCenterData reads (no piece of this version gives this path a method):
+    /// the cash centres of the listed legal entities (comma-separated ids) and of those under the listed parents, as
+    /// .4's GetForLegalEntities finds them, ordered by ComboName as .6's extended combo does; "-1", the combo's "all",
+    /// filters nothing.
+    /// </summary>
+    [HttpGet(ApiPath.BankPayment.GetCashCenter)]
+    public async Task<IActionResult> GetCashCenters([FromQuery] string ourLegalEntities, [FromQuery] string parents)
+    {
+        static int[] Ids(string ids) => ids?.Split(',').Select(int.Parse).ToArray() is { } list && !list.Contains(-1) ? list : null;
+
+        var cashCenters = (await GetForLegalEntities(Ids(ourLegalEntities), Ids(parents)))
+            .OrderBy(e => e.ComboName, StringComparer.InvariantCulture)
+            .Select(e => new CashCenterDto
+            {
+                Id = e.Id,
+                LegalEntityToString = e.LegalEntityToString,
+                LegalEntityId = e.LegalEntityId,
+                ComboName = e.ComboName,
+                Type = e.Type
+            })
+            .ToList();
+        return Ok(cashCenters);
+    }
+
     /// <summary>
     /// The links grid loads the columns it shows, as the invoice card's bank payment links do.
     /// </summary>

@@ -865,6 +865,31 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         }))).AsArray();
         Assert.Equal(late.Id, list.Single()!["id"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task BankPayment_CashCentresComboListsTheLegalEntitiesCentresAndMinusOneFiltersNothing()
+    {
+        var client = await factory.SignedInClient();
+        var parent = new LegalEntity { Name = "ООО Холдинг 301" };
+        await factory.Seed(parent);
+        var first = new LegalEntity { Name = "ООО Первое 301", Parent = parent };
+        var second = new LegalEntity { Name = "ООО Второе 301", Parent = parent };
+        await factory.Seed(first, second);
+        var desk = new CashCenter { Name = "Главная", Type = CashCenterType.Cash, LegalEntity = first };
+        var account = new CashCenter { Name = "Р/с 301", Type = CashCenterType.BankAccount, LegalEntity = second };
+        await factory.Seed(desk, account);
+
+        async Task<JsonArray> Combo(string legals, string parents) =>
+            (await ApiFactory.Data(await client.GetAsync($"api/BankPayment/cashCenters?ourLegalEntities={legals}&parents={parents}"))).AsArray();
+
+        // As 003 sends it: the listed entities, parents "-1"; ordered by the combo's name.
+        var both = await Combo($"{second.Id},{first.Id}", "-1");
+        Assert.Equal(new[] { (desk.Id, "Касса Главная", "ООО Первое 301", first.Id), (account.Id, "Р/с 301", "ООО Второе 301", second.Id) },
+            both.Select(c => (c!["id"]!.GetValue<int>(), c["comboName"]!.GetValue<string>(), c["legalEntityToString"]!.GetValue<string>(), c["legalEntityId"]!.GetValue<int>())));
+        Assert.Equal(desk.Id, (await Combo($"{first.Id}", "-1")).Single()!["id"]!.GetValue<int>());
+        // "-1" for the entities lists every centre under the parent.
+        Assert.Equal(2, (await Combo("-1", $"{parent.Id}")).Count);
+    }
 }
 
 /// <summary>
