@@ -184,7 +184,7 @@ public class BusAdvertismentController(
 
         KanbanResultDto result = new KanbanResultDto()
         {
-            Statuses = billings.Where(i => i.PipelineStatus != null).Select(i => i.PipelineStatus!).OrderBy(i => i.SortIndex).Distinct().ToList().MapToListOf<PipelineStatusSimpleDto>(Mapper),
+            Statuses = billings.Where(i => i.PipelineStatus != null).Select(i => i.PipelineStatus!).OrderBy(i => i.SortIndex).DistinctBy(i => i.Id).ToList().MapToListOf<PipelineStatusSimpleDto>(Mapper),
         };
 
         List<BusAdvertisment> items = [];
