@@ -226,29 +226,8 @@ public class DeliveryRouteUnitController : BaseController {
             })
             .ToListAsync(cancellationToken);
 
-        var queryTimeIntervalsOfRoutes = await _timeIntervalsOfRoutesRepository.Query()
-            .Select(c => new TimeIntervalsOfRoutes {
-                Id = c.Id,
-                Name = c.Name,
-                Priority = c.Priority,
-                StartFrom = c.StartFrom,
-                StartTo = c.StartTo
-            })
-            .ToListAsync(cancellationToken);
-
-        // The tariff list is loaded whole and cached through NHibernate. Matching by microregion
-        // and cluster happens in memory per route.
-        var queryTariffs = await _tariffRepository.Query().WithOptions(i => i.SetCacheable(true)).Select(c => new Tariff {
-            ClusterId = c.ClusterId,
-            MicroregionId = c.MicroregionId,
-            HasMicroregionTransport = c.HasMicroregionTransport,
-            Approved = c.Approved,
-            PricePerHour = c.PricePerHour,
-            PricePerKm = c.PricePerKm,
-            TimeOfSupply = c.TimeOfSupply,
-            MinOrderHour = c.MinOrderHour,
-            ChildrenAgreement = c.ChildrenAgreement
-        }).ToListAsync(cancellationToken);
+        var queryTimeIntervalsOfRoutes = await LoadTimeIntervals(_timeIntervalsOfRoutesRepository, cancellationToken);
+        var queryTariffs = await LoadTariffs(_tariffRepository, cancellationToken);
 
         // Only cities used as a route start are loaded, to look up Square.
         var cityIds = queryResult.Select(i => i.CityStartId).ToHashSet();
@@ -265,29 +244,7 @@ public class DeliveryRouteUnitController : BaseController {
             })
             .ToListAsync(cancellationToken);
 
-        var queryShippingCalculatorOdds = await _shippingCalculatorOddsRepository.Query()
-            .Select(c => new ShippingCalculatorOdds {
-                Id = c.Id,
-                ValueFrom = c.ValueFrom,
-                ValueTo = c.ValueTo
-            })
-            .ToListAsync(cancellationToken);
-
-        // Odds rows are looked up by fixed ids. A missing row yields 0.
-        var producerVehicleCostN3 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 3)
-            ?.ValueFrom ?? 0;
-
-        var producerCountwithinNightTariffN5 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 5)
-            ?.ValueFrom ?? 0;
-
-        var producerCountintervalY3 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 4)
-            ?.ValueFrom ?? 0;
-
-        // The addition binds tighter than ??, so this reads as (1 + ValueFrom) ?? 0. With odds row
-        // 11 present and ValueFrom 0.2, the multiplier is 1.2. With the row missing, it is 0, not
-        // 1, and both delivery price bounds below come out as 0.
-        var producerCountIntervalY1 = 1 + queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 11)
-            ?.ValueFrom ?? 0;
+        var queryShippingCalculatorOdds = await LoadShippingCalculatorOdds(_shippingCalculatorOddsRepository, cancellationToken);
 
         foreach (var item in queryResult) {
             // Lookup is a linear scan per route. If several deals share a pack, the first one
@@ -297,20 +254,11 @@ public class DeliveryRouteUnitController : BaseController {
                 continue;
             }
 
-            if (item.DtStart != null) {
-                var time = item.DtStart.Value.TimeOfDay;
-                // Picks the first interval containing the start time. Normal intervals are
-                // inclusive at both ends, e.g. 08:00–12:00 matches 08:00 and 12:00. Intervals
-                // where StartFrom is later than StartTo wrap past midnight, e.g. 22:00–06:00
-                // matches 23:30 and 05:00. An interval with equal ends never matches.
-                var interval = queryTimeIntervalsOfRoutes.FirstOrDefault(c =>
-                    (c.StartTo > c.StartFrom && time >= c.StartFrom && time <= c.StartTo)
-                    || (c.StartFrom > c.StartTo && (time <= c.StartTo || time >= c.StartFrom)));
-                if (interval != null) {
-                    item.TimeIntervalsOfRoutesName = interval.Name;
-                    item.TimeIntervalsOfRoutesPriority = interval.Priority;
-                    item.TimeIntervalsOfRoutesId = interval.Id;
-                }
+            var interval = FindTimeInterval(queryTimeIntervalsOfRoutes, item.DtStart);
+            if (interval != null) {
+                item.TimeIntervalsOfRoutesName = interval.Name;
+                item.TimeIntervalsOfRoutesPriority = interval.Priority;
+                item.TimeIntervalsOfRoutesId = interval.Id;
             }
 
             item.DealEntityLink = deal.EntityLink;
@@ -329,11 +277,7 @@ public class DeliveryRouteUnitController : BaseController {
                 item.ProducerClusterTransportName = minCalc?.TransportModel?.ClusterTransport?.Name ?? string.Empty;
             }
 
-            // The tariff must match both the start city's microregion and the cluster. With no
-            // match, TransportInRegion and TariffApproved stay null.
-            var tariff = queryTariffs
-                .FirstOrDefault(c => c.MicroregionId == item.CityStartMicroregionId && c.ClusterId == item.ClusterId);
-
+            var tariff = FindTariff(queryTariffs, item.CityStartMicroregionId, item.ClusterId);
             item.TransportInRegion = tariff?.HasMicroregionTransport;
             item.TariffApproved = tariff?.Approved;
 
@@ -342,36 +286,8 @@ public class DeliveryRouteUnitController : BaseController {
             if (item is {TotalDistance: not null, ClusterId: not null}) {
                 var square = queryCountries.FirstOrDefault(i => i.Id == item.CityStartId)
                     ?.Square ?? 0;
-
-                // Square is divided by odds row 3 when that row is non-zero, otherwise square is
-                // used as is. Example: square 150 and ValueFrom 50 give 3.00. This value is then
-                // added to both ride length and ride time.
-                var routeFuelConsumption = producerVehicleCostN3 != 0 ? Math.Round((decimal) square / producerVehicleCostN3, 2) : square;
-                // Rounded to a whole number with the default banker's rounding. Example: 3.00 * 2
-                // + 1 gives 7.
-                var producerTotalWorkinghoursN3 = Math.Round(routeFuelConsumption * producerCountwithinNightTariffN5 + producerCountintervalY3);
-
-                var filterDeliveryCalculatorPrice = new DeliveryCalculatorSelfPricingFilterDto {
-                    ClusterId = item.ClusterId.GetValueOrDefault(),
-                    CityId = item.CityStartId,
-                    FullRideLength = (double) Math.Round(routeFuelConsumption + (decimal) item.TotalDistance.Value, 2, MidpointRounding.ToEven),
-                    FullRideTime = (double) Math.Round(item.TotalHours.GetValueOrDefault() + producerTotalWorkinghoursN3, 2, MidpointRounding.ToEven)
-                };
-                // This awaits once per route inside the loop, so the report time grows with the
-                // number of routes.
-                var priceData = await _deliveryCalculatorHelper.GetTkSelfPriceFiltered(filterDeliveryCalculatorPrice);
-                // Rows whose trimmed category equals the literal are left out of the sum.
-                // Cathegory must be non-null or Trim throws. Without TotalHours both bounds are 0
-                // rather than null, so the ProducerCalculatorNull filter does not catch them.
-                item.DeliveryCalculatorPriceMin = item.TotalHours.HasValue
-                    ? (int) Math.Round(priceData.Item1.Where(i => i.Cathegory.Trim() != "Прочие")
-                        .Sum(i => i.OneRideFrom) * producerCountIntervalY1, MidpointRounding.ToEven)
-                    : 0;
-
-                item.DeliveryCalculatorPriceMax = item.TotalHours.HasValue
-                    ? (int) Math.Round(priceData.Item1.Where(i => i.Cathegory.Trim() != "Прочие")
-                        .Sum(i => i.OneRideTo) * producerCountIntervalY1, MidpointRounding.ToEven)
-                    : 0;
+                (item.DeliveryCalculatorPriceMin, item.DeliveryCalculatorPriceMax) = await DeliveryCalculatorRange(_deliveryCalculatorHelper,
+                    queryShippingCalculatorOdds, square, item.ClusterId.Value, item.CityStartId, item.TotalDistance.Value, item.TotalHours);
             }
 
             // The retail estimate needs a cluster, so routes without one keep a null retail price.
@@ -379,22 +295,8 @@ public class DeliveryRouteUnitController : BaseController {
                 continue;
             }
 
-            // The retail estimate uses fixed inputs: geography 1, no children, one hour, a round
-            // trip from the start city, and a date 15 days from today. Results therefore shift
-            // with the current date.
-            var filterRetailCalculator = new RetailCalculatorDataDto {
-                ClusterId = item.ClusterId.Value,
-                CityStartId = item.CityStartId,
-                RideGeographyId = 1,
-                IsPassengerTypeChildren = false,
-                StartDate = DateTime.Today.AddDays(15),
-                TotalTime = 1,
-                MicroregionId = item.CityStartMicroregionId,
-                CityEndId = item.CityStartId
-            };
-
-            var retailCalculatorData = await _retailCalculatorHelper.Calculate(filterRetailCalculator, cancellationToken);
-            item.RetailCalculatorPriceMin = retailCalculatorData.Item1.TransportCompanyPrice;
+            item.RetailCalculatorPriceMin = await RetailCalculatorPrice(_retailCalculatorHelper, item.ClusterId.Value, item.CityStartId,
+                item.CityStartMicroregionId, cancellationToken);
         }
 
         // Routes that never received a deal have an empty link and are removed here. Client
@@ -405,11 +307,7 @@ public class DeliveryRouteUnitController : BaseController {
         }
 
         if (filter.TransportInRegion.NeedFiltering()) {
-            // TransportInRegion maps true to 1 and false to 0. -2 also admits routes whose tariff
-            // was not found (null). Without -2, null rows are dropped even if 0 is listed.
-            queryResult = filter.TransportInRegion.Contains(-2)
-                ? queryResult.Where(e => filter.TransportInRegion.Contains(e.TransportInRegion == true ? 1 : 0) || e.TransportInRegion == null).ToList()
-                : queryResult.Where(e => filter.TransportInRegion.Contains(e.TransportInRegion == true ? 1 : 0) && e.TransportInRegion != null).ToList();
+            queryResult = queryResult.Where(e => MatchesTransportInRegion(filter.TransportInRegion, e.TransportInRegion)).ToList();
         }
 
         if (filter.TariffApproved != null) {
@@ -426,18 +324,8 @@ public class DeliveryRouteUnitController : BaseController {
         }
 
         if (filter.CalculatorPriceFilter.NeedFiltering<CalculatorPriceFilter>()) {
-            // The selected price-comparison cases are ORed together. Comparisons involving a null
-            // value are false, so routes with missing prices only pass through
-            // ProducerCalculatorNull.
-            queryResult = queryResult.Where(i =>
-                (filter.CalculatorPriceFilter.Contains(CalculatorPriceFilter.ProducerCalculatorLowerRetail) &&
-                 i.RetailCalculatorPriceMin < i.DeliveryCalculatorPriceMin) ||
-                (filter.CalculatorPriceFilter.Contains(CalculatorPriceFilter.ProducerCalculatorBetweenMinMaxRetail) &&
-                 i.DeliveryCalculatorPriceMin <= i.RetailCalculatorPriceMin && i.RetailCalculatorPriceMin <= i.DeliveryCalculatorPriceMax) ||
-                (filter.CalculatorPriceFilter.Contains(CalculatorPriceFilter.ProducerCalculatorBiggerRetail) &&
-                 i.RetailCalculatorPriceMin > i.DeliveryCalculatorPriceMax) ||
-                (filter.CalculatorPriceFilter.Contains(CalculatorPriceFilter.ProducerCalculatorNull) &&
-                 (i.DeliveryCalculatorPriceMin == null || i.DeliveryCalculatorPriceMax == null || i.RetailCalculatorPriceMin == null))).ToList();
+            queryResult = queryResult.Where(i => MatchesCalculatorPriceFilter(filter.CalculatorPriceFilter, i.RetailCalculatorPriceMin,
+                i.DeliveryCalculatorPriceMin, i.DeliveryCalculatorPriceMax)).ToList();
         }
 
         // The client's own paging, sorting and filtering are applied only to the in-memory list.
@@ -456,4 +344,159 @@ public class DeliveryRouteUnitController : BaseController {
         // The total from the second pass is the count after all filters, before paging.
         return Ok<DeliveryRouteUnitReportTransportDto>(model, queryResult1.Total);
     }
+
+    // The report's lookups, shared with the rides report (RideController.2.cs).
+
+    public static Task<List<TimeIntervalsOfRoutes>> LoadTimeIntervals(IRepository<TimeIntervalsOfRoutes> repository, CancellationToken cancellationToken) =>
+        repository.Query()
+            .Select(c => new TimeIntervalsOfRoutes {
+                Id = c.Id,
+                Name = c.Name,
+                Priority = c.Priority,
+                StartFrom = c.StartFrom,
+                StartTo = c.StartTo
+            })
+            .ToListAsync(cancellationToken);
+
+    /// <summary>
+    /// The tariff list is loaded whole and cached through NHibernate. Matching by microregion
+    /// and cluster happens in memory per route.
+    /// </summary>
+    public static Task<List<Tariff>> LoadTariffs(IRepository<Tariff> repository, CancellationToken cancellationToken) =>
+        repository.Query().WithOptions(i => i.SetCacheable(true)).Select(c => new Tariff {
+            ClusterId = c.ClusterId,
+            MicroregionId = c.MicroregionId,
+            HasMicroregionTransport = c.HasMicroregionTransport,
+            Approved = c.Approved,
+            PricePerHour = c.PricePerHour,
+            PricePerKm = c.PricePerKm,
+            TimeOfSupply = c.TimeOfSupply,
+            MinOrderHour = c.MinOrderHour,
+            ChildrenAgreement = c.ChildrenAgreement
+        }).ToListAsync(cancellationToken);
+
+    /// <summary>
+    /// The tariff must match both the start city's microregion and the cluster. With no
+    /// match, TransportInRegion and TariffApproved stay null.
+    /// </summary>
+    public static Tariff? FindTariff(IEnumerable<Tariff> tariffs, int? microregionId, int? clusterId) =>
+        tariffs.FirstOrDefault(c => c.MicroregionId == microregionId && c.ClusterId == clusterId);
+
+    public static Task<List<ShippingCalculatorOdds>> LoadShippingCalculatorOdds(IRepository<ShippingCalculatorOdds> repository, CancellationToken cancellationToken) =>
+        repository.Query()
+            .Select(c => new ShippingCalculatorOdds {
+                Id = c.Id,
+                ValueFrom = c.ValueFrom,
+                ValueTo = c.ValueTo
+            })
+            .ToListAsync(cancellationToken);
+
+    /// <summary>
+    /// Picks the first interval containing the start time. Normal intervals are
+    /// inclusive at both ends, e.g. 08:00–12:00 matches 08:00 and 12:00. Intervals
+    /// where StartFrom is later than StartTo wrap past midnight, e.g. 22:00–06:00
+    /// matches 23:30 and 05:00. An interval with equal ends never matches.
+    /// </summary>
+    public static TimeIntervalsOfRoutes? FindTimeInterval(IEnumerable<TimeIntervalsOfRoutes> intervals, DateTime? start) {
+        if (start == null) {
+            return null;
+        }
+
+        var time = start.Value.TimeOfDay;
+        return intervals.FirstOrDefault(c =>
+            (c.StartTo > c.StartFrom && time >= c.StartFrom && time <= c.StartTo)
+            || (c.StartFrom > c.StartTo && (time <= c.StartTo || time >= c.StartFrom)));
+    }
+
+    /// <summary> The delivery calculator's price range for a route of this distance and these hours from the start city. </summary>
+    public static async Task<(decimal? Min, decimal? Max)> DeliveryCalculatorRange(IDeliveryCalculatorHelper deliveryCalculatorHelper,
+        List<ShippingCalculatorOdds> queryShippingCalculatorOdds, int square, int clusterId, int cityStartId, double totalDistance, int? totalHours) {
+        // Odds rows are looked up by fixed ids. A missing row yields 0.
+        var producerVehicleCostN3 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 3)
+            ?.ValueFrom ?? 0;
+
+        var producerCountwithinNightTariffN5 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 5)
+            ?.ValueFrom ?? 0;
+
+        var producerCountintervalY3 = queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 4)
+            ?.ValueFrom ?? 0;
+
+        // The addition binds tighter than ??, so this reads as (1 + ValueFrom) ?? 0. With odds row
+        // 11 present and ValueFrom 0.2, the multiplier is 1.2. With the row missing, it is 0, not
+        // 1, and both delivery price bounds below come out as 0.
+        var producerCountIntervalY1 = 1 + queryShippingCalculatorOdds.FirstOrDefault(i => i.Id == 11)
+            ?.ValueFrom ?? 0;
+        // Square is divided by odds row 3 when that row is non-zero, otherwise square is
+        // used as is. Example: square 150 and ValueFrom 50 give 3.00. This value is then
+        // added to both ride length and ride time.
+        var routeFuelConsumption = producerVehicleCostN3 != 0 ? Math.Round((decimal) square / producerVehicleCostN3, 2) : square;
+        // Rounded to a whole number with the default banker's rounding. Example: 3.00 * 2
+        // + 1 gives 7.
+        var producerTotalWorkinghoursN3 = Math.Round(routeFuelConsumption * producerCountwithinNightTariffN5 + producerCountintervalY3);
+
+        var filterDeliveryCalculatorPrice = new DeliveryCalculatorSelfPricingFilterDto {
+            ClusterId = clusterId,
+            CityId = cityStartId,
+            FullRideLength = (double) Math.Round(routeFuelConsumption + (decimal) totalDistance, 2, MidpointRounding.ToEven),
+            FullRideTime = (double) Math.Round(totalHours.GetValueOrDefault() + producerTotalWorkinghoursN3, 2, MidpointRounding.ToEven)
+        };
+        // This awaits once per route inside the loop, so the report time grows with the
+        // number of routes.
+        var priceData = await deliveryCalculatorHelper.GetTkSelfPriceFiltered(filterDeliveryCalculatorPrice);
+        // Rows whose trimmed category equals the literal are left out of the sum.
+        // Cathegory must be non-null or Trim throws. Without TotalHours both bounds are 0
+        // rather than null, so the ProducerCalculatorNull filter does not catch them.
+        var min = totalHours.HasValue
+            ? (int) Math.Round(priceData.Item1.Where(i => i.Cathegory.Trim() != "Прочие")
+                .Sum(i => i.OneRideFrom) * producerCountIntervalY1, MidpointRounding.ToEven)
+            : 0;
+
+        var max = totalHours.HasValue
+            ? (int) Math.Round(priceData.Item1.Where(i => i.Cathegory.Trim() != "Прочие")
+                .Sum(i => i.OneRideTo) * producerCountIntervalY1, MidpointRounding.ToEven)
+            : 0;
+        return (min, max);
+    }
+
+    /// <summary>
+    /// The retail estimate uses fixed inputs: geography 1, no children, one hour, a round
+    /// trip from the start city, and a date 15 days from today. Results therefore shift
+    /// with the current date.
+    /// </summary>
+    public static async Task<decimal?> RetailCalculatorPrice(IRetailCalculatorHelper retailCalculatorHelper, int clusterId, int cityStartId,
+        int microregionId, CancellationToken cancellationToken) {
+        var filterRetailCalculator = new RetailCalculatorDataDto {
+            ClusterId = clusterId,
+            CityStartId = cityStartId,
+            RideGeographyId = 1,
+            IsPassengerTypeChildren = false,
+            StartDate = DateTime.Today.AddDays(15),
+            TotalTime = 1,
+            MicroregionId = microregionId,
+            CityEndId = cityStartId
+        };
+
+        var retailCalculatorData = await retailCalculatorHelper.Calculate(filterRetailCalculator, cancellationToken);
+        return retailCalculatorData.Item1.TransportCompanyPrice;
+    }
+
+    /// <summary>
+    /// The selected price-comparison cases are ORed together. Comparisons involving a null
+    /// value are false, so routes with missing prices only pass through
+    /// ProducerCalculatorNull.
+    /// </summary>
+    public static bool MatchesCalculatorPriceFilter(ICollection<CalculatorPriceFilter> filter, decimal? retail, decimal? min, decimal? max) =>
+        (filter.Contains(CalculatorPriceFilter.ProducerCalculatorLowerRetail) && retail < min) ||
+        (filter.Contains(CalculatorPriceFilter.ProducerCalculatorBetweenMinMaxRetail) && min <= retail && retail <= max) ||
+        (filter.Contains(CalculatorPriceFilter.ProducerCalculatorBiggerRetail) && retail > max) ||
+        (filter.Contains(CalculatorPriceFilter.ProducerCalculatorNull) && (min == null || max == null || retail == null));
+
+    /// <summary>
+    /// TransportInRegion maps true to 1 and false to 0. -2 also admits routes whose tariff
+    /// was not found (null). Without -2, null rows are dropped even if 0 is listed.
+    /// </summary>
+    public static bool MatchesTransportInRegion(ICollection<int> filter, bool? transportInRegion) =>
+        filter.Contains(-2)
+            ? filter.Contains(transportInRegion == true ? 1 : 0) || transportInRegion == null
+            : filter.Contains(transportInRegion == true ? 1 : 0) && transportInRegion != null;
 }

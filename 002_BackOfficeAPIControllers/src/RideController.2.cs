@@ -161,7 +161,8 @@ public partial class RideController : BaseController
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<RideReportTransportDto>), StatusCodes.Status200OK)]
     [Route(ApiPath.Ride.GetReportRoute)]
-    public async Task<IActionResult> PostReport(RideReportFilterDto filter)
+    public async Task<IActionResult> PostReport(RideReportFilterDto filter, [FromServices] IDeliveryCalculatorHelper deliveryCalculatorHelper,
+        [FromServices] Core.Interfaces.IRepository<ShippingCalculatorOdds> shippingCalculatorOddsRepository, CancellationToken cancellationToken)
     {
         var query = _rideRepository.Query();
         if (filter.Client != null) query = query.Where(r => r.Order.Client.Id == filter.Client);
@@ -241,17 +242,93 @@ public partial class RideController : BaseController
         }
 
         query = await FilterReportByTimes(query, filter);
+        var calculated = await CalculateReport(query, filter, deliveryCalculatorHelper, shippingCalculatorOddsRepository, cancellationToken);
+        if (NeedsCalculatedFilters(filter))
+        {
+            var ids = calculated.Keys.ToList();
+            query = query.Where(r => ids.Contains(r.Id));
+        }
+
         var result = await _kendoHelper.ToDataSourceResultAsync<Ride, RideReportDto>(query, filter.Request);
+        var items = result.GetData<RideReportDto>();
+        foreach (var item in items)
+        {
+            if (!calculated.TryGetValue(item.Id, out var row)) continue;
+            item.RetailCalculatorPrice = row.RetailCalculatorPrice;
+            item.Difference = row.Difference;
+            item.TariffApproved = row.TariffApproved;
+            item.TransportInRegion = row.TransportInRegion;
+            item.TimeIntervalsOfRoutesId = row.Interval?.Id;
+            item.TimeIntervalsOfRoutesName = row.Interval?.Name;
+            item.TimeIntervalsOfRoutesPriority = row.Interval?.Priority;
+        }
+
         var sums = await query.Select(r => new { r.ProducerPrice, r.ProducerPriceClean, Start = r.RouteUnit.DtStart, End = r.RouteUnit.DtEnd }).ToListAsync();
+        var differences = calculated.Values.Where(r => r.Difference != null).Select(r => r.Difference!.Value).ToList();
         return Ok(new RideReportTransportDto
         {
-            Items = result.GetData<RideReportDto>(),
+            Items = items,
+            RetailCalculatorPrice = calculated.Values.Sum(r => r.RetailCalculatorPrice ?? 0),
+            Difference = differences.Count > 0 ? differences.Average() : 0,
             ProducerPrice = sums.Sum(r => r.ProducerPrice),
             ProducerPriceClean = sums.Sum(r => r.ProducerPriceClean),
             ProducerProfit = sums.Sum(r => r.ProducerPrice - r.ProducerPriceClean),
             RidesCount = sums.Count,
             RouteUnitTotalHoursSeconds = sums.Sum(r => (decimal)(RouteSeconds(r.Start, r.End) ?? 0))
         }, result.Total);
+    }
+
+    private sealed record RideReportCalculation(decimal? RetailCalculatorPrice, decimal? Difference, bool? TariffApproved, bool? TransportInRegion,
+        TimeIntervalsOfRoutes? Interval);
+
+    private static bool NeedsCalculatedFilters(RideReportFilterDto filter) => filter.CalculatorTypes.NeedFiltering() || filter.DifferenceFrom != null
+        || filter.DifferenceTo != null || filter.TransportInRegion.NeedFiltering() || filter.TariffApproved != null || filter.TimeIntervals.NeedFiltering();
+
+    /// <summary>
+    /// The report's calculated columns, for each ride the other filters keep, worked out as the delivery routes' report does
+    /// (DeliveryRouteUnitController's helpers): the tariff of the route's cluster in its start city's microregion (approved,
+    /// transport in the region), the time interval of the route's start (else the ride's), the retail calculator's price, and the
+    /// delivery calculator's range for the calculator types filter. Difference is the retail price against the ride's price in
+    /// percent, as the delivery report's DifferenceMin sets the calculator's price against the carrier's. Then the filters on
+    /// them: a ride they drop is left out of the answer.
+    /// </summary>
+    private async Task<Dictionary<int, RideReportCalculation>> CalculateReport(IQueryable<Ride> query, RideReportFilterDto filter,
+        IDeliveryCalculatorHelper deliveryCalculatorHelper, Core.Interfaces.IRepository<ShippingCalculatorOdds> shippingCalculatorOddsRepository,
+        CancellationToken cancellationToken)
+    {
+        var rides = await query.ToListAsync(cancellationToken);
+        var intervals = await DeliveryRouteUnitController.LoadTimeIntervals(_timeIntervalsOfRoutesRepository, cancellationToken);
+        var tariffs = await DeliveryRouteUnitController.LoadTariffs(_tariffRepository, cancellationToken);
+        var odds = await DeliveryRouteUnitController.LoadShippingCalculatorOdds(shippingCalculatorOddsRepository, cancellationToken);
+        var calculatorTypes = (filter.CalculatorTypes ?? []).Select(t => (CalculatorPriceFilter)t).ToList();
+        var result = new Dictionary<int, RideReportCalculation>();
+        foreach (var ride in rides)
+        {
+            var unit = ride.RouteUnit;
+            var (clusterId, city) = (unit?.Cluster?.Id, unit?.CityStart);
+            var tariff = DeliveryRouteUnitController.FindTariff(tariffs, city?.Microregion?.Id, clusterId);
+            var interval = DeliveryRouteUnitController.FindTimeInterval(intervals, unit?.DtStart ?? ride.DtStart ?? ride.DtRide);
+            decimal? retail = null, min = null, max = null;
+            if (clusterId != null && city != null)
+            {
+                (min, max) = await DeliveryRouteUnitController.DeliveryCalculatorRange(deliveryCalculatorHelper, odds, city.Square ?? 0,
+                    clusterId.Value, city.Id, unit.TotalDistance, unit.TotalHours);
+                retail = await DeliveryRouteUnitController.RetailCalculatorPrice(_retailCalculatorHelper, clusterId.Value, city.Id,
+                    city.Microregion?.Id ?? 0, cancellationToken);
+            }
+
+            decimal? difference = retail == null || ride.ProducerPrice == 0 ? null : retail / ride.ProducerPrice * 100 - 100;
+            if (calculatorTypes.Count > 0 && !DeliveryRouteUnitController.MatchesCalculatorPriceFilter(calculatorTypes, retail, min, max)) continue;
+            if (filter.DifferenceFrom != null && !(difference >= filter.DifferenceFrom)) continue;
+            if (filter.DifferenceTo != null && !(difference <= filter.DifferenceTo)) continue;
+            if (filter.TransportInRegion.NeedFiltering()
+                && !DeliveryRouteUnitController.MatchesTransportInRegion(filter.TransportInRegion, tariff?.HasMicroregionTransport)) continue;
+            if (filter.TariffApproved != null && tariff?.Approved != filter.TariffApproved) continue;
+            if (filter.TimeIntervals.NeedFiltering() && (interval == null || !filter.TimeIntervals.Contains(interval.Id))) continue;
+            result[ride.Id] = new RideReportCalculation(retail, difference, tariff?.Approved, tariff?.HasMicroregionTransport, interval);
+        }
+
+        return result;
     }
 
     /// <summary> The seconds from a route's start to its end; none when either is missing or the end is not after the start. </summary>

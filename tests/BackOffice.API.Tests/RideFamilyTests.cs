@@ -611,21 +611,30 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             BackOffice.API.Controllers.RideController.ControlStatus(false, DateTime.UtcNow.AddHours(1), null, null, DateTime.UtcNow));
     }
 
-    /// <summary> Two rides of one vehicle that overlap (8:00-10:00 and 8:30-9:30), and one of another at 15:00 at no price. </summary>
+    /// <summary>
+    /// Two rides of one vehicle that overlap (8:00-10:00 and 8:30-9:30), and one of another at 15:00 at no price; the first one's
+    /// route starts in a city whose microregion has an approved tariff for its cluster, and 15:00 falls in a time interval.
+    /// </summary>
     private async Task<(Client Customer, Ride[] Rides)> SeedRideReport(DateTime day)
     {
         var (customer, producer) = (new Client { Name = "Заказчик отчёта" }, new Client { Name = "Перевозчик отчёта" });
         var order = new Order { Client = customer };
         var (vehicle, other) = (new TransportVehicle { Number = "О100ОО" }, new TransportVehicle { Number = "О200ОО" });
+        var microregion = new Microregion { Name = "Рейсовый" };
+        var city = new City { Name = "Рейсовый", Microregion = microregion, SalaryDriverFrom = 500, SalaryDriverTo = 600 };
+        var cluster = new ClusterTransportVehicle();
         Ride Ride(double start, double end, decimal price, TransportVehicle car, out BaseRouteUnit unit)
         {
-            unit = new BaseRouteUnit { Name = $"Маршрут {start}", DtStart = day.AddHours(start), DtEnd = day.AddHours(end) };
+            unit = new BaseRouteUnit { Name = $"Маршрут {start}", DtStart = day.AddHours(start), DtEnd = day.AddHours(end),
+                CityStart = start == 8 ? city : null, Cluster = start == 8 ? cluster : null };
             return new Ride { Order = order, Producer = price > 0 ? producer : null, Vehicle = car, RouteUnit = unit, ProducerPrice = price,
                 ProducerPriceClean = price * 0.75M, DtStart = day.AddHours(start), DtEnd = day.AddHours(end) };
         }
         var rides = new[] { Ride(8, 10, 1000, vehicle, out var u1), Ride(8.5, 9.5, 2000, vehicle, out var u2), Ride(15, 16.5, 0, other, out var u3) };
         var otherOrder = new Order { Client = producer };
-        await factory.Seed([customer, producer, order, otherOrder, vehicle, other, u1, u2, u3, .. rides,
+        await factory.Seed([customer, producer, order, otherOrder, vehicle, other, microregion, city, cluster,
+            new Tariff { Cluster = cluster, Microregion = microregion, PricePerHour = 1000, MinOrderHour = 2, Approved = true, HasMicroregionTransport = false },
+            new TimeIntervalsOfRoutes { Name = "День", StartFrom = TimeSpan.FromHours(14), StartTo = TimeSpan.FromHours(17) }, u1, u2, u3, .. rides,
             new Ride { Order = otherOrder, DtStart = day.AddHours(9), ProducerPrice = 500 }]);
         await factory.Seed(new Ride { Order = order, DtStart = day.AddDays(-1), ProducerPrice = 700 });
         return (customer, rides);
@@ -654,6 +663,17 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(750m, report["producerProfit"]!.GetValue<decimal>());
         Assert.Equal(3, report["ridesCount"]!.GetValue<int>());
         Assert.Equal(16200m, report["routeUnitTotalHoursSeconds"]!.GetValue<decimal>());
+        // The calculated columns: the first route's tariff (approved, no transport in the region), its retail price (the tariff's
+        // two hours at least, at 1000 an hour) and that price against the ride's 1000 in percent; the 15:00 ride's time interval.
+        Assert.True(first["tariffApproved"]!.GetValue<bool>());
+        Assert.False(first["transportInRegion"]!.GetValue<bool>());
+        Assert.Equal(2000m, first["retailCalculatorPrice"]!.GetValue<decimal>());
+        Assert.Equal(100m, first["difference"]!.GetValue<decimal>());
+        Assert.Equal("День", report["items"]!.AsArray().Single(r => r!["id"]!.GetValue<int>() == rides[2].Id)!["timeIntervalsOfRoutesName"]!.GetValue<string>());
+        Assert.Equal(2000m, report["retailCalculatorPrice"]!.GetValue<decimal>());
+        var approved = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetReport",
+            new { client = customer.Id, dtStart = day, dtEnd = day.AddDays(1), tariffApproved = true, request = Page }));
+        Assert.Equal(rides[0].Id, Assert.Single(approved["items"]!.AsArray())!["id"]!.GetValue<int>());
 
         var priced = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetReport",
             new { client = customer.Id, dtStart = day, dtEnd = day.AddDays(1), excludeZeroProducerPrice = RideReportNullRidePriceEnum.WithoutNull, request = Page }));
