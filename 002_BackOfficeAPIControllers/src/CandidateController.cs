@@ -172,6 +172,21 @@ public partial class CandidateController : BaseController
         return Ok<CandidateForGridDto>(result.Data, result.Total);
     }
 
+#else
+    /// <summary>
+    /// The candidates' journal: a page of the filtered candidates, with the estimation seconds of all of them.
+    /// </summary>
+    [HttpPost("Filtered")]
+    [ProducesResponseType(typeof(ApiResponse<CandidateTransportDto>), 200)]
+    public async Task<IActionResult> PostAllFiltered(CandidateFilterDto filter)
+    {
+        var candidates = _candidateHelper.GetFilteredQuery(_candidateRepository.Query(), filter);
+        // The sum covers every filtered candidate, not the page alone (001 shows it as the grid's total); unestimated ones add nothing.
+        var estimationSeconds = await candidates.Where(c => c.Estimation != null).SumAsync(c => (int?)c.Estimation.Seconds) ?? 0;
+        var result = await _kendoHelper.ToDataSourceResultAsync<Candidate, CandidateForGridDto>(candidates, filter.Request);
+        var dto = new CandidateTransportDto { Candidates = result.GetData<CandidateForGridDto>(), EstimationSeconds = estimationSeconds };
+        return Ok<CandidateTransportDto>(dto, result.Total);
+    }
 #endif
     /// <summary>
     /// Kanban data by pipeline status: per-status statistics for the filtered candidates, paged
@@ -656,6 +671,35 @@ public partial class CandidateController : BaseController
         return Ok<GroupedKanbanResultDto>(kanbanResult, dsResult.Total);
     }
 
+#else
+    /// <summary>
+    /// The kanban by status groups: the groups that hold a filtered candidate's status, in board order, each with a page of
+    /// its candidates and the count of them all.
+    /// </summary>
+    [HttpPost("PostGroupedKanban")]
+    [ProducesResponseType(typeof(ApiResponse<GroupedKanbanResultDto>), 200)]
+    public async Task<IActionResult> PostForGroupedKanban(CandidateFilterDto filter)
+    {
+        var candidates = _candidateHelper.GetFilteredQuery(_candidateRepository.Query(), filter);
+        var statusIds = await candidates.Where(c => c.PipelineStatus != null).Select(c => c.PipelineStatus.Id).Distinct().ToListAsync();
+        var groups = await _pipelineStatusGroupRepository.Query().Where(g => g.PipelineStatuses.Any(s => statusIds.Contains(s.Id)))
+            .OrderBy(g => g.SortIndex).ToListAsync();
+        var result = new GroupedKanbanResultDto { Groups = groups.MapToListOf<PipelineStatusGroupForKanbanDto>(Mapper) };
+        foreach (var group in result.Groups)
+        {
+            var page = await _kendoHelper.ToDataSourceResultAsync<Candidate, CandidatePipelineEntityDto>(
+                candidates.Where(c => c.PipelineStatus.Groups.Any(g => g.Id == group.Id)), filter.Request);
+            foreach (var item in page.GetData<CandidatePipelineEntityDto>())
+            {
+                item.PipelineStatusGroupId = group.Id;
+                result.Items.Add(item);
+            }
+
+            group.EntityCount = page.Total;
+        }
+
+        return Ok<GroupedKanbanResultDto>(result);
+    }
 #endif
 #if false // left out (another version; the route is answered by .6, over the built DTO's Candidates): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
           // PipelineStatusId or Commentary, and CandidateFromHhRequestDto exists in no part

@@ -442,4 +442,48 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Рекрутер Быстрых", row["managerName"]!.GetValue<string>());
         Assert.Equal((1, 1), (row["countYesterday"]!.GetValue<int>(), row["countTomorrow"]!.GetValue<int>()));
     }
+
+    [Fact]
+    public async Task CandidateJournal_PagesTheFilteredCandidatesAndSumsTheEstimationSecondsOfThemAll()
+    {
+        var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
+        var fresh = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var other = new PipelineStatus { Name = "Отказ", Pipeline = pipeline };
+        Candidate Estimated(string name, PipelineStatus status, int seconds) =>
+            new() { Name = name, Surname = name, PipelineStatus = status, Estimation = new Estimation { Seconds = seconds, CreatedOn = DateTime.Now } };
+        var a = Estimated("А", fresh, 30); var b = Estimated("Б", fresh, 90); var c = Estimated("В", other, 1000);
+        var ids = await factory.Seed(pipeline, fresh, other, a.Estimation, b.Estimation, c.Estimation, a, b, c,
+            new Candidate { Name = "Г", PipelineStatus = fresh });
+        var client = await factory.SignedInClient();
+
+        var body = await Body(await client.PostAsJsonAsync("api/Candidate/Filtered",
+            new { request = new { page = 1, pageSize = 2, sorts = Array.Empty<object>() }, pipelineStatus = new[] { ids[1] } }));
+
+        Assert.Equal(3, body["dataCount"]!.GetValue<int>());
+        Assert.Equal(120, body["data"]!["estimationSeconds"]!.GetValue<int>());
+        Assert.Equal(2, body["data"]!["candidates"]!.AsArray().Count);
+    }
+
+    [Fact]
+    public async Task CandidateGroupedKanban_ShowsTheGroupsOfTheCandidatesStatusesInBoardOrderWithTheirCandidates()
+    {
+        var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
+        var fresh = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var screening = new PipelineStatus { Name = "Скрининг", Pipeline = pipeline };
+        var unused = new PipelineStatus { Name = "Оффер", Pipeline = pipeline };
+        var working = new PipelineStatusGroup { Name = "В работе", SortIndex = 2, PipelineStatuses = { screening } };
+        var received = new PipelineStatusGroup { Name = "Получены резюме", SortIndex = 1, PipelineStatuses = { fresh } };
+        var empty = new PipelineStatusGroup { Name = "Офферы", SortIndex = 0, PipelineStatuses = { unused } };
+        var ids = await factory.Seed(pipeline, fresh, screening, unused, working, received, empty, new Candidate { Name = "А", PipelineStatus = fresh },
+            new Candidate { Name = "Б", PipelineStatus = fresh }, new Candidate { Name = "В", PipelineStatus = screening });
+        var client = await factory.SignedInClient();
+
+        var data = (await Body(await client.PostAsJsonAsync("api/Candidate/PostGroupedKanban",
+            new { request = Page, pipelineStatus = new[] { ids[1], ids[2], ids[3] } })))["data"]!;
+
+        var groups = data["groups"]!.AsArray();
+        Assert.Equal(new[] { (ids[5], 2), (ids[4], 1) }, groups.Select(g => (g!["id"]!.GetValue<int>(), g["entityCount"]!.GetValue<int>())));
+        Assert.Equal(new[] { ids[7], ids[8] }, data["items"]!.AsArray().Where(i => i!["pipelineStatusGroupId"]!.GetValue<int>() == ids[5])
+            .Select(i => i!["id"]!.GetValue<int>()).Order());
+    }
 }

@@ -2,6 +2,7 @@ using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Enums;
 using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Core.AutoMapper.Profiles;
@@ -21,6 +22,17 @@ public class CandidateProfile : Profile
             .ForMember(d => d.SalaryInCALVIREL, o => o.MapFrom(s => s.SalaryInCALVIREL ?? 0))
             .ForMember(d => d.WabaResult, o => o.MapFrom(s => s.WabaResult.HasValue ? s.WabaResult.Value.ToString() : string.Empty))
             .ForMember(d => d.TraineeEntityUrl, o => o.MapFrom(s => s.Trainee == null ? string.Empty : s.Trainee.EntityUrl));
+        // The journal's row (api/Candidate/Filtered): the card's names, the rest flattened by AutoMapper's conventions.
+        CreateMap<Candidate, CandidateForGridDto>()
+            .ForMember(d => d.CreatedByInitials, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.Initials))
+            .ForMember(d => d.SalaryInCALVIREL, o => o.MapFrom(s => (int?)s.SalaryInCALVIREL))
+            .ForMember(d => d.WabaResult, o => o.MapFrom(s => s.WabaResult.HasValue ? s.WabaResult.Value.ToString() : string.Empty));
+        // The grouped kanban's card (api/Candidate/PostGroupedKanban).
+        CreateMap<Candidate, CandidatePipelineEntityDto>()
+            .ForMember(d => d.EntityType, o => o.MapFrom(s => EntityType.Candidate))
+            .ForMember(d => d.ApplicationForRecruitmentVacantHoldingPostEntityLinkName, o => o.MapFrom(s =>
+                s.ApplicationForRecruitment == null || s.ApplicationForRecruitment.VacantHoldingPost == null ? string.Empty : s.ApplicationForRecruitment.VacantHoldingPost.Name))
+            .ForMember(d => d.ShortCardView, o => o.Ignore());
         // References come as ids; the creator and the creation time stay as the stored candidate has them (the PUT sets them).
         CreateMap<CandidateDto, Candidate>()
             .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus.ToModel<PipelineStatus>()))
