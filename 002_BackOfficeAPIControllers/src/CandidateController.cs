@@ -230,6 +230,29 @@ public partial class CandidateController : BaseController
         return Ok<KanbanResultDto>(kanbanResult, dsResult.Total);
     }
 
+#else
+    /// <summary>
+    /// The kanban by status: the candidate pipeline's statuses (the filter's, where it names some) in board order, each with
+    /// a page of the filtered candidates in it and the count of them all.
+    /// </summary>
+    [HttpPost("PostForKanban")]
+    [ProducesResponseType(typeof(ApiResponse<KanbanResultDto>), 200)]
+    public async Task<IActionResult> PostForKanban(CandidateFilterDto filter)
+    {
+        var candidates = _candidateHelper.GetFilteredQuery(_candidateRepository.Query(), filter);
+        var statusesFilter = new PipelineStatusFilterDto { PipelineEntity = new List<EntityType> { EntityType.Candidate }, Ids = filter.PipelineStatus };
+        var statuses = await _pipelineStatusHelper.GetFilteredQuery(_pipelineStatusRepository.Query(), statusesFilter).OrderBy(s => s.SortIndex).ToListAsync();
+        var result = new KanbanResultDto { Statuses = statuses.MapToListOf<PipelineStatusSimpleDto>(Mapper) };
+        foreach (var status in result.Statuses)
+        {
+            var page = await _kendoHelper.ToDataSourceResultAsync<Candidate, CandidatePipelineEntityDto>(
+                candidates.Where(c => c.PipelineStatus.Id == status.Id), filter.Request);
+            result.Items.AddRange(page.GetData<CandidatePipelineEntityDto>());
+            status.EntityCount = page.Total;
+        }
+
+        return Ok<KanbanResultDto>(result);
+    }
 #endif
     /// <summary>
     ///     Получить список (для комбобоксов)

@@ -486,4 +486,21 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new[] { ids[7], ids[8] }, data["items"]!.AsArray().Where(i => i!["pipelineStatusGroupId"]!.GetValue<int>() == ids[5])
             .Select(i => i!["id"]!.GetValue<int>()).Order());
     }
+
+    [Fact]
+    public async Task CandidateKanban_ShowsTheCandidatePipelinesStatusesInBoardOrderWithAPageOfTheirCandidatesAndTheirCount()
+    {
+        var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
+        var screening = new PipelineStatus { Name = "Скрининг", Pipeline = pipeline, SortIndex = 2 };
+        var fresh = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true, SortIndex = 1 };
+        var ids = await factory.Seed(pipeline, screening, fresh, new Candidate { Name = "А", PipelineStatus = fresh },
+            new Candidate { Name = "Б", PipelineStatus = fresh }, new Candidate { Name = "В", PipelineStatus = screening });
+        var client = await factory.SignedInClient();
+
+        var data = (await Body(await client.PostAsJsonAsync("api/Candidate/PostForKanban",
+            new { request = new { page = 1, pageSize = 1, sorts = Array.Empty<object>() }, pipelineStatus = new[] { ids[1], ids[2] } })))["data"]!;
+
+        Assert.Equal(new[] { (ids[2], 2), (ids[1], 1) }, data["statuses"]!.AsArray().Select(s => (s!["id"]!.GetValue<int>(), s["entityCount"]!.GetValue<int>())));
+        Assert.Equal(2, data["items"]!.AsArray().Count);
+    }
 }
