@@ -272,6 +272,39 @@ namespace BackOffice.API.Controllers
             return Ok(result);
         }
 
+#else
+        /// <summary>
+        /// Получение данных для печати акта в xml: the act's number, date, name and lines with their sums into the document 003 reads.
+        /// </summary>
+        [HttpGet]
+        [Route("ForXmlFile/{id}")]
+        [ProducesResponseType(typeof(ApiResponse<ActBaseFileXmlDto>), 200)]
+        public async Task<IActionResult> GetDataForXmlFile(int id, CancellationToken cancellationToken)
+        {
+            var act = await _baseActRepository.Query().FetchMany(a => a.NomenclatureItems)
+                .FirstOrDefaultAsync(a => a.Id == id, cancellationToken);
+            if (act is null)
+            {
+                return NoContent();
+            }
+
+            static string Money(decimal value) => value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            var result = new ActBaseFileXmlDto();
+            result.Document.NameFirstDocument = act.ActFullName;
+            result.Document.Object.Number = act.Number;
+            result.Document.Object.Date = act.DocDate.ToString("dd.MM.yyyy");
+            result.Document.InvoiceTableDetail.InformationAboutGoods = act.NomenclatureItems.OrderBy(i => i.Num)
+                .Select(i => new InformationAboutGoodXmlDto
+                {
+                    Number = i.Num.ToString(), Name = i.Name, Count = i.Number.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                    Price = Money(i.Price), PriceWithoutNds = Money(i.Sum), PriceWithTax = Money(i.TotalSum),
+                    Sum = new SumXmlDto { Sum = Money(i.NDSSum) },
+                }).ToArray();
+            result.Document.InvoiceTableDetail.TotalPaid.WithoutNds = Money(act.NomenclatureItems.Sum(i => i.Sum));
+            result.Document.InvoiceTableDetail.TotalPaid.WithTax = Money(act.NomenclatureItems.Sum(i => i.TotalSum));
+            result.Document.InvoiceTableDetail.TotalPaid.Sum = new SumXmlDto { Sum = Money(act.NomenclatureItems.Sum(i => i.NDSSum)) };
+            return Ok(result);
+        }
 #endif
         /// <summary>
         /// Проставление ИТ Услуг

@@ -452,6 +452,24 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     [Fact]
+    public async Task Act_XmlDataCarriesItsNumberDateLinesAndSums()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("105");
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
+        var actId = (await ApiFactory.Data(await client.GetAsync($"api/Act/actFromInvoice/{invoice.Id}")))["actId"]!.GetValue<int>();
+
+        var xml = System.Text.Json.JsonSerializer.Deserialize<Common.DTO.ActBaseFileXmlDto>(
+            await ApiFactory.Data(await client.GetAsync($"api/Act/ForXmlFile/{actId}")), new System.Text.Json.JsonSerializerOptions(System.Text.Json.JsonSerializerDefaults.Web))!;
+        var line = xml.Document.InvoiceTableDetail.InformationAboutGoods.Single();
+        Assert.Equal(("Перевозка", "200.00"), (line.Name, line.PriceWithTax));
+        var total = xml.Document.InvoiceTableDetail.TotalPaid;
+        Assert.Equal(("200.00", "166.67", "33.33"), (total.WithTax, total.WithoutNds, total.Sum.Sum));
+        Assert.NotEmpty(xml.Document.Object.Number);
+        Assert.Equal(HttpStatusCode.NoContent, (await client.GetAsync("api/Act/ForXmlFile/999999")).StatusCode);
+    }
+
+    [Fact]
     public async Task PaymentOrder_MadeForAControlPaymentTakesItsSidesAndUnpaidSumWithItsVatInThePurposeAndABadPriorityIsRefused()
     {
         var client = await factory.SignedInClient();
