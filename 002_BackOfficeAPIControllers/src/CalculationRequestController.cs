@@ -91,20 +91,64 @@ public partial class CalculationRequestController : BaseController
     /// <param name="filterDto"></param>
     /// <param name="cancellationToken"></param>
     [HttpPost]
+#if false
+    [ProducesResponseType(typeof(ApiResponse<CalculationRequestTransportDto>), 200)]
+#else
     [ProducesResponseType(typeof(ApiResponse<List<CalculationRequestForGridDto>>), 200)]
+#endif
     [Route("Filtered")]
     public async Task<IActionResult> PostAllFiltered(CalculationRequestFilterDto filterDto,
         CancellationToken cancellationToken)
     {
         (var request, filterDto) = await _calculationRequestHelper.GetFilteredCalculationRequestsQuery(filterDto);
+#if false
+        // Totals are computed over the whole filtered query, not just the returned page. The
+        // aggregates listed below are read from this same result.
+        var resultData = await _kendoHelper.ToDataSourceResultAsync(request.GetForCalculationRequestListTransport(), filterDto.Request, cancellationToken);
+        var data = resultData.GetData<CalculationRequestTransportDto>();
+#else
         // The grid's columns filter, sort and page the journal's rows (CalculationRequestForGridDto, as 003 and 001 read
         // them); their totals come from LoadAutosums.
         var rows = await request.GetForCalculationRequestListTransportAsync(cancellationToken);
         var resultData = await _kendoHelper.ToDataSourceResultAsync<CalculationRequestForGridDto>(rows, filterDto.Request, cancellationToken);
         var data = resultData.GetData<CalculationRequestForGridDto>();
         await FillCalculatorPrices(data, cancellationToken);
+#endif
 
+#if false
+        // The profit total depends on the side being viewed. Producer lists sum producer profit,
+        // and all other lists, including a null IsProducer, sum dealer profit.
+        List<AutosumsCalculationRequestDto> autosums = [];
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.ProfitTotal,
+            Value = filterDto.IsProducer == true ? resultData.GetDecimal(nameof(CalculationRequestTransportDto.LogisticsProducerDesiredProfit)) : resultData.GetDecimal(nameof(CalculationRequestTransportDto.LogisticsDesiredDealerProfit))
+        });
+        // Delivery expense is summed separately for each currency, so amounts in different
+        // currencies are never added together.
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.DeliveryCurrency,
+            Value = [.. resultData.GetPairGroupSumsCurrency(
+                nameof(CalculationRequestTransportDto.RouteDeliveryCurrency),
+                nameof(CalculationRequestTransportDto.RouteDeliveryExpense))]
+        });
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.DeliveryRate,
+            Value = resultData.GetCurrency()
+        });
+        // The ruble column is nullable, so the sum is taken as decimal?.
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.DeliveryRuble,
+            Value = resultData.GetSum<decimal?>(nameof(CalculationRequestTransportDto.RouteDeliveryExpenseRuble))
+        });
+
+        return Ok(data, resultData.Total, autosums);
+#else
         return Ok<List<CalculationRequestForGridDto>>(data, resultData.Total);
+#endif
     }
 
     /// <summary>
@@ -120,10 +164,36 @@ public partial class CalculationRequestController : BaseController
     {
         (var request, filterDto) = await _calculationRequestHelper.GetFilteredCalculationRequestsQuery(filterDto);
 
+#if false
+        // Only the aggregates are computed here. No page of rows is built.
+        var resultData = (await _kendoHelper.ToAutosumsDataSourceResultAsync(request.GetForCalculationRequestListTransport(), filterDto.Request, cancellationToken)).AggregateResults;
+#else
         // Only the totals are computed here (CalculationRequestTransportDto, as 003 reads them), over every filtered row.
         var rows = await request.GetForCalculationRequestListTransportAsync(cancellationToken);
+#endif
 
+#if false
+        List<AutosumsCalculationRequestDto> autosums = [];
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.ProfitTotal,
+            Value = resultData.GetSum(nameof(CalculationRequestTransportDto.LogisticsProducerDesiredProfit))
+        });
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.DeliveryRate,
+            Value = resultData.GetCurrency()
+        });
+        autosums.Add(new AutosumsCalculationRequestDto
+        {
+            Id = Autosums.DeliveryRuble,
+            Value = resultData.GetSum(nameof(CalculationRequestTransportDto.RouteDeliveryExpenseRuble))
+        });
+
+        return Ok(autosums);
+#else
         return Ok(rows.ToTotals());
+#endif
     }
 
     /// <summary>
@@ -201,7 +271,11 @@ public partial class CalculationRequestController : BaseController
             .Where(x => x.CalculationRequest != null)
             .Select(x => x.CalculationRequest)
             .ToListAsync();
+#if false
+        return Ok(calculation);
+#else
         return Ok<List<CalculationRequestShortDto>>(calculation);
+#endif
     }
 
     /// <summary>
@@ -299,9 +373,19 @@ public partial class CalculationRequestController : BaseController
             query = query.Where(i => i.Deal.Id == filter.Id);
         }
 
+#if false
+        var (selector, kendoSelectorData) = GetDealSelector(filter.Columns);
+
+#else
         // The page's requests are mapped whole onto the deal's rows (CalculationRequestProfile).
+#endif
         var resultData =
+#if false
+            await _kendoHelper.ToDataSourceResultAsync<BaseCalculationRequest, DealCalculationRequestDto>(query, filter.Request, selector,
+                kendoSelectorData);
+#else
             await _kendoHelper.ToDataSourceResultAsync<BaseCalculationRequest, DealCalculationRequestDto>(query, filter.Request);
+#endif
 
         var data = resultData.GetData<DealCalculationRequestDto>();
 
@@ -406,6 +490,30 @@ public partial class CalculationRequestController : BaseController
         var (query, _) = await _calculationRequestHelper.GetFilteredCalculationRequestsQuery(filter);
         var calculationRequests = await query.GetForKanbanAsync();
 
+#if false
+        List<KanbanDto> groupedData = [];
+        // Every status gets a column, including statuses with no cards. The columns follow the
+        // order in which the enum values are declared.
+        foreach (var stage in (CalculationRequestStatus[])Enum.GetValues(typeof(CalculationRequestStatus)))
+        {
+            groupedData.Add(new KanbanDto
+            {
+                Stage = new SimpleDto
+                {
+                    Id = (int)stage,
+                    Name = stage.GetDescription()
+                },
+                Cards = calculationRequests.Where(c => c.Status == stage)
+            });
+        }
+
+        // Total counts all the loaded requests. It is not a per-column count.
+        KanbanResultDto result = new()
+        {
+            GroupedData = groupedData,
+            Total = calculationRequests.Count,
+        };
+#else
         // The cards, with a column per status they stand in; the calculation requests' own statuses come first, in the
         // order of CalculationRequestStatus.
         KanbanResultDto result = new(calculationRequests);
@@ -413,6 +521,7 @@ public partial class CalculationRequestController : BaseController
         result.Statuses = result.Statuses
             .OrderBy(i => order.Contains(i.Id) ? order.IndexOf(i.Id) : order.Count)
             .ToList();
+#endif
 
         return Ok(result);
     }
