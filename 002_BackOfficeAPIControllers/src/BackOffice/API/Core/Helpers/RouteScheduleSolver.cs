@@ -130,17 +130,25 @@ public class RouteScheduleSolver : IRouteScheduleSolver
     private static RouteUnitPoint LastPoint(BaseRouteUnit routeUnit) => routeUnit?.Points.OrderBy(p => p.Number).LastOrDefault();
 
     /// <summary>
-    /// The great-circle distance in km; 0 where a coordinate is missing.
+    /// The great-circle distance in km, to two decimals; 0 where a coordinate is missing.
     /// </summary>
     private static double Distance(double? lat1, double? lon1, double? lat2, double? lon2)
     {
         if (lat1 is null || lon1 is null || lat2 is null || lon2 is null)
             return 0;
+        return Math.Round(GreatCircleKm(lat1.Value, lon1.Value, lat2.Value, lon2.Value), 2);
+    }
+
+    /// <summary>
+    /// The great-circle distance in km between two points given in degrees.
+    /// </summary>
+    internal static double GreatCircleKm(double lat1, double lon1, double lat2, double lon2)
+    {
         static double Rad(double degrees) => degrees * Math.PI / 180;
-        var dLat = Rad(lat2.Value - lat1.Value);
-        var dLon = Rad(lon2.Value - lon1.Value);
+        var dLat = Rad(lat2 - lat1);
+        var dLon = Rad(lon2 - lon1);
         var a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2)
-                + Math.Cos(Rad(lat1.Value)) * Math.Cos(Rad(lat2.Value)) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
-        return Math.Round(EarthRadiusKm * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a)), 2);
+                + Math.Cos(Rad(lat1)) * Math.Cos(Rad(lat2)) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
+        return EarthRadiusKm * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
     }
 }

@@ -102,7 +102,7 @@ public class SmsCalculationHelper(
             double? distance = start == null
                 ? null
                 : parkings.Where(p => p.ClientId == client.Id)
-                    .Select(p => (double?)DistanceKm(start.Latitude.Value, start.Longitude.Value, p.Latitude, p.Longitude))
+                    .Select(p => (double?)RouteScheduleSolver.GreatCircleKm(start.Latitude.Value, start.Longitude.Value, p.Latitude, p.Longitude))
                     .Min();
             if (filter.SearchRadius.HasValue && (distance == null || distance > filter.SearchRadius))
                 continue;
@@ -175,15 +175,5 @@ public class SmsCalculationHelper(
                 }, cancellationToken);
             }
         }
-    }
-
-    /// <summary> The great-circle distance in km between two points given in degrees. </summary>
-    private static double DistanceKm(double lat1, double lon1, double lat2, double lon2)
-    {
-        const double earthRadiusKm = 6371;
-        double Rad(double degrees) => degrees * Math.PI / 180;
-        var a = Math.Pow(Math.Sin(Rad(lat2 - lat1) / 2), 2)
-                + Math.Cos(Rad(lat1)) * Math.Cos(Rad(lat2)) * Math.Pow(Math.Sin(Rad(lon2 - lon1) / 2), 2);
-        return 2 * earthRadiusKm * Math.Asin(Math.Sqrt(a));
     }
 }
