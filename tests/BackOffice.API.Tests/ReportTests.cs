@@ -840,4 +840,47 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
             Raised().Order());
     }
+
+    // j2 (session 16): the metric entries (EnteringMetric) and the job that opens a month's entries.
+    [Fact]
+    public async Task EnteringMetric_SavedWithADayOfItsMonthEach_ThenValuedAndGraphed()
+    {
+        var client = await factory.SignedInClient();
+        var product = new Product { Name = "Звонков за день (j2)" };
+        var post = new HoldingPost { Name = "Оператор" };
+        var statistic = new HoldingPostStatistic { HoldingPost = post, Product = product };
+        var worker = new Employee { Login = "metric-route", LastName = "Синицына", IsActive = true, Post = post };
+        await factory.Seed(product, post, statistic, worker);
+        object Entry(int id, object[] units) => new { id, employee = new { id = worker.Id }, holdingPostStatistic = new { id = statistic.Id }, date = "2026-02-10", enteringMetricUnit = units };
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/EnteringMetric", Entry(0, [])));
+        Assert.Equal(28, saved["enteringMetricUnit"]!.AsArray().Count);
+        await client.PutAsJsonAsync("api/EnteringMetric", Entry(saved["id"]!.GetValue<int>(), [new { date = "2026-02-03", value = 7.5 }]));
+
+        var graph = JsonNode.Parse((await Post(client, "api/EnteringMetric/ForGraph", new { })).GetValue<string>())!.AsArray()
+            .Single(s => s!["name"]!.GetValue<string>() == product.Name)!;
+        var point = Assert.Single(graph["data"]!.AsArray())!;
+        Assert.Equal(("2026-02-03", 7.5), (point["date"]!.GetValue<string>(), point["value"]!.GetValue<double>()));
+    }
+
+    [Fact]
+    public async Task CreateEnteringMetricJob_OpensAnEntryWithADayUnitForEachStatisticOfAnActiveEmployeesPost_NotTwiceNorForAFiredOne()
+    {
+        var post = new HoldingPost { Name = "Логист" };
+        var calls = new HoldingPostStatistic { HoldingPost = post };
+        var orders = new HoldingPostStatistic { HoldingPost = post };
+        var worker = new Employee { Login = "metric-job", LastName = "Воронов", IsActive = true, Post = post };
+        var fired = new Employee { Login = "metric-fired", LastName = "Грачёв", IsActive = true, Post = post, FiredOn = DateTime.UtcNow.AddMonths(-1) };
+        await factory.Seed(post, calls, orders, worker, fired);
+
+        List<(int, int, int)> Entries() => Read(s => s.Query<EnteringMetric>().Where(m => m.HoldingPostStatistic.HoldingPost.Id == post.Id)
+            .Select(m => new { Employee = m.Employee.Id, Statistic = m.HoldingPostStatistic.Id, Empty = m.EnteringMetricUnit.Count(u => u.Value == null) }).ToList()
+            .Select(m => (m.Employee, m.Statistic, m.Empty)).ToList());
+        await RunJob(w => w.CreateEnteringMetric(CancellationToken.None), () => Entries().Count >= 2);
+        using (var scope = factory.Services.CreateScope())
+            await new HangfireWrapper(scope.ServiceProvider).CreateEnteringMetric(CancellationToken.None);
+
+        var days = DateTime.DaysInMonth(DateTime.UtcNow.Year, DateTime.UtcNow.Month);
+        Assert.Equal([(worker.Id, calls.Id, days), (worker.Id, orders.Id, days)], Entries().Order());
+    }
 }

@@ -287,7 +287,39 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISmsCalculationHelper>().SendCalculationSms(cancellationToken);
         await services.GetRequiredService<ISession>().Commit();
     }
-    public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "the metric entries (EnteringMetricDto, EnteringMetricUnitDto, 001's EnteringMetricController) have no entity, mapping or route in 002 yet, nor any file saying which entries a month opens");
+    /// <summary>
+    /// Opens the month's metric entries on its first day: each active employee with a post gets, for each statistic of
+    /// his post, one entry of the month with a unit a day and no values yet (they are entered on the page). An entry
+    /// the month already has is not opened again.
+    /// </summary>
+    public async Task CreateEnteringMetric(CancellationToken cancellationToken)
+    {
+        var month = new DateTime(DateTime.UtcNow.Year, DateTime.UtcNow.Month, 1);
+        var metrics = services.GetRequiredService<IRepository<EnteringMetric>>();
+        var opened = (await metrics.Query().Where(m => m.Date == month && m.Employee != null && m.HoldingPostStatistic != null)
+                .Select(m => new { EmployeeId = m.Employee.Id, StatisticId = m.HoldingPostStatistic.Id })
+                .ToListAsync(cancellationToken))
+            .Select(m => (m.EmployeeId, m.StatisticId))
+            .ToHashSet();
+        var statistics = await services.GetRequiredService<IRepository<HoldingPostStatistic>>().Query()
+            .Where(s => s.HoldingPost != null)
+            .ToListAsync(cancellationToken);
+        var employees = await services.GetRequiredService<IRepository<Employee>>().Query()
+            .Where(e => e.IsActive && e.FiredOn == null && e.Post != null)
+            .ToListAsync(cancellationToken);
+        foreach (var employee in employees)
+        {
+            foreach (var statistic in statistics.Where(s => s.HoldingPostId == employee.PostId && opened.Add((employee.Id, s.Id))))
+            {
+                var metric = new EnteringMetric { Employee = employee, HoldingPostStatistic = statistic, Date = month, CreatedOn = DateTime.UtcNow };
+                metric.OpenDays();
+                await metrics.AddAsync(metric, cancellationToken);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
     public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no file says which invoices make a ticket, of what kind or for whom (a ticket holds no invoice; unspread invoices are already reminded of by UncoveredInvoicesReminder)");
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
