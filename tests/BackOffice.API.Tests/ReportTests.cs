@@ -840,4 +840,26 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
             Raised().Order());
     }
+
+    // j4: the Slack reminder resends and the daily cleaning.
+    [Fact]
+    public async Task SendSlackMessagesJob_ResendsTodaysUnansweredReminderAfterItsInterval_NotAnAnsweredOrSpentOneOrOneNotDueYet()
+    {
+        var now = DateTime.UtcNow;
+        Employee Recipient(string login) => new() { Login = login, SlackLogin = login.ToUpperInvariant(), IsActive = true };
+        var (waiting, answered, spent, early) = (Recipient("resend"), Recipient("answered"), Recipient("spent"), Recipient("early"));
+        // An interval of 00:00 makes a send due at once, so only the counts tell the sends apart.
+        var reminder = new Reminder { Name = "Отчёт", Message = "Сдайте отчёт", NumberSended = 2, ReSending = new DateTime(1970, 1, 1), RemindTime = new DateTime(1970, 1, 1) };
+        var hourly = new Reminder { Name = "Звонки", Message = "Отметьте звонки", NumberSended = 2, ReSending = new DateTime(1970, 1, 1, 1, 0, 0), RemindTime = new DateTime(1970, 1, 1) };
+        ReminderLog Log(Reminder r, Employee e, int count, DateTime sent) => new() { Reminder = r, Employee = e, CountSended = count, LastSuccessDate = sent };
+        var logs = new[] { Log(reminder, waiting, 1, now.Date), Log(reminder, answered, 1, now.Date), Log(reminder, spent, 2, now.Date), Log(hourly, early, 1, now) };
+        await factory.Seed([waiting, answered, spent, early, reminder, hourly, .. logs,
+            new AnswerFromReminder { Reminder = reminder, AnswerBy = answered, Answer = "Сдал", CreatedOn = now }]);
+
+        int?[] Counts() => Read(s => logs.Select(l => s.Get<ReminderLog>(l.Id).CountSended).ToArray());
+        await RunJob(w => w.SendSlackMessages(CancellationToken.None), () => Counts()[0] == 2);
+
+        Assert.Equal([2, 1, 2, 1], Counts());
+        Assert.True(Read(s => s.Get<ReminderLog>(logs[0].Id).LastSuccessDate) >= now);
+    }
 }

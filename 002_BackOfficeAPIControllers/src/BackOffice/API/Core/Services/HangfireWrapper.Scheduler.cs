@@ -37,7 +37,7 @@ public partial class HangfireWrapper
 
     /// <summary>
     /// Reminds in Slack of each reminder whose time has come and that was not sent yet today: its message goes to its
-    /// employee (or its employees), and a log row keeps when it went.
+    /// employee (or its employees), and the employee's one log row keeps when it went, counted as today's first send.
     /// </summary>
     public async Task SendSlackReminders(CancellationToken cancellationToken)
     {
@@ -59,8 +59,15 @@ public partial class HangfireWrapper
             foreach (var employee in employees.Where(e => e != null))
             {
                 await slack.SendMessageAsync($"@{employee.SlackLogin} {reminder.Message}", cancellationToken);
-                await logs.AddAsync(new ReminderLog { Reminder = reminder, Employee = employee, LastSuccessDate = now, CountSended = 1 },
-                    cancellationToken);
+                var log = reminder.Logs.FirstOrDefault(l => l.Employee?.Id == employee.Id);
+                if (log == null)
+                {
+                    log = new ReminderLog { Reminder = reminder, Employee = employee };
+                    await logs.AddAsync(log, cancellationToken);
+                }
+
+                log.LastSuccessDate = now;
+                log.CountSended = 1;
             }
         }
 
@@ -293,7 +300,32 @@ public partial class HangfireWrapper
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
     public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
     public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "no entity, DTO or screen holds an employee's last success, nor says what a success is");
-    public Task SendSlackMessages(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendSlackMessages), "Slack messages are posted at once by SlackApiService: no entity keeps queued messages for this job to send");
+    /// <summary>
+    /// Sends again the Slack reminders that went out today and were not answered today by their employee: once the
+    /// reminder's interval (ReSending) has passed since the last send, until the employee's log counts NumberSended sends
+    /// today; the log keeps the new count and time.
+    /// </summary>
+    public async Task SendSlackMessages(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var today = now.Date;
+        var logs = await services.GetRequiredService<IRepository<ReminderLog>>().Query()
+            .Where(l => l.LastSuccessDate >= today && l.CountSended < l.Reminder.NumberSended
+                && !l.Reminder.Answers.Any(a => a.AnswerBy.Id == l.Employee.Id && a.CreatedOn >= today))
+            .Fetch(l => l.Reminder)
+            .Fetch(l => l.Employee)
+            .ToListAsync(cancellationToken);
+        var slack = services.GetRequiredService<ISlackApiService>();
+        foreach (var log in logs.Where(l => l.LastSuccessDate + l.Reminder.ReSending.TimeOfDay <= now))
+        {
+            await slack.SendMessageAsync($"@{log.Employee.SlackLogin} {log.Reminder.Message}", cancellationToken);
+            log.LastSuccessDate = now;
+            log.CountSended++;
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
