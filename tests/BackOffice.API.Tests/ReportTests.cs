@@ -840,4 +840,50 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
             Raised().Order());
     }
+
+    // j5: the employee's last success and the described pages' statuses.
+    [Fact]
+    public async Task UpdateEmployeeLastSuccessJob_KeepsTheDateOfTheLatestSuccessfulOrder_AndClearsAStaleOne()
+    {
+        var won = new PipelineStatus { Name = "Успешно выполнен" };
+        var lost = new PipelineStatus { Name = "Отменен" };
+        var manager = new Employee { Login = "lastsuccess", LastName = "Удачин", IsActive = true };
+        var stale = new Employee { Login = "stalesuccess", LastName = "Прежнев", IsActive = true, LastSuccess = DateTime.UtcNow.Date.AddYears(-1) };
+        var day = DateTime.UtcNow.Date;
+        Order Of(PipelineStatus status, DateTime date) => new() { OrderType = OrderType.Single, Responsible = manager, PipelineStatus = status, DtOrder = date, CreatedOn = day };
+        await factory.Seed(won, lost, manager, stale, Of(won, day.AddDays(-9)), Of(won, day.AddDays(-3)), Of(lost, day.AddDays(-1)));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery($"INSERT INTO pipeline_status_group (id, name, sort_index) VALUES ({(int)PipelineStatusGroupEnum.SuccessfulOrders}, 'Успешно завершенные заказы', 0) ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.CreateSQLQuery("INSERT INTO pipeline_status_group_status (pipeline_status_group_id, pipeline_status_id) VALUES (:group, :status)")
+            .SetParameter("group", (int)PipelineStatusGroupEnum.SuccessfulOrders).SetParameter("status", won.Id).ExecuteUpdateAsync();
+        await session.Commit();
+
+        (DateTime?, DateTime?) LastSuccess() => Read(s => (s.Get<Employee>(manager.Id).LastSuccess, s.Get<Employee>(stale.Id).LastSuccess));
+        await RunJob(w => w.UpdateEmployeeLastSuccess(CancellationToken.None), () => LastSuccess().Item2 == null);
+
+        Assert.Equal((day.AddDays(-3), (DateTime?)null), LastSuccess());
+    }
+
+    [Fact]
+    public async Task UpdatePageDescriptionStatusesJob_RestartsTheDocumentOfAPageChangedSinceItsStatus_NotOfOneDescribedSince()
+    {
+        var pipeline = new Pipeline { Name = "Описания страниц", Type = EntityType.DescriptionPage };
+        var start = new PipelineStatus { Name = "Описать страницу", Pipeline = pipeline, IsStart = true, SortIndex = 1 };
+        var described = new PipelineStatus { Name = "Описана", Pipeline = pipeline, SortIndex = 2 };
+        var now = DateTime.UtcNow;
+        var outdated = new KnowledgeBaseDocuments { Name = "Описание заказов", PipelineStatus = described, CreatedOn = now.AddDays(-60) };
+        var current = new KnowledgeBaseDocuments { Name = "Описание рейсов", PipelineStatus = described, CreatedOn = now.AddDays(-60) };
+        var orders = new DescriptionPage { Name = "Заказы", Url = "/orders", Document = outdated };
+        var rides = new DescriptionPage { Name = "Рейсы", Url = "/rides", Document = current };
+        await factory.Seed(pipeline, start, described, outdated, current, orders, rides,
+            new Changelog { DescriptionPage = orders, Description = "Новая колонка", CreatedOn = now.AddDays(-5) },
+            new Changelog { DescriptionPage = rides, Description = "Новый фильтр", CreatedOn = now.AddDays(-20) });
+        await factory.Seed(new PipelineTrace { EntityType = EntityType.KnowledgeBaseDocuments, EntityId = current.Id, ChangedOn = now.AddDays(-10), ToStatus = described });
+
+        int? Status(int id) => Read(s => s.Get<KnowledgeBaseDocuments>(id).PipelineStatusId);
+        await RunJob(w => w.UpdatePageDescriptionStatuses(CancellationToken.None), () => Status(outdated.Id) == start.Id);
+
+        Assert.Equal([start.Id, described.Id], new[] { Status(outdated.Id), Status(current.Id) });
+        Assert.Equal(1, Read(s => s.Query<PipelineTrace>().Count(t => t.EntityType == EntityType.KnowledgeBaseDocuments && t.EntityId == outdated.Id)));
+    }
 }

@@ -42,6 +42,7 @@ public class EmployeeMap : BaseMap<Employee>
         Property(x => x.HiredOn);
         Property(x => x.FiredOn);
         Property(x => x.LastActivity);
+        Property(x => x.LastSuccess);
         ManyToOne(x => x.City);
         ReadOnlyProperty(x => x.CityId);
         ManyToOne(x => x.Country);

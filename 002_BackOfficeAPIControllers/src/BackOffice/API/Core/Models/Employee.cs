@@ -109,6 +109,11 @@ public class Employee : BaseModel
     /// </summary>
     public virtual DateTime? LastActivity { get; set; }
 
+    /// <summary>
+    /// The date of the employee's latest successful order (kept by the UpdateEmployeeLastSuccess job).
+    /// </summary>
+    public virtual DateTime? LastSuccess { get; set; }
+
     public virtual City City { get; set; }
 
     public virtual int? CityId { get; set; }

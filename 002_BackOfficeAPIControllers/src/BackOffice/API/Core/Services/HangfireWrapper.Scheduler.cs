@@ -292,7 +292,6 @@ public partial class HangfireWrapper
     public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no file says which invoices make a ticket, of what kind or for whom (a ticket holds no invoice; unspread invoices are already reminded of by UncoveredInvoicesReminder)");
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
     public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
-    public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "no entity, DTO or screen holds an employee's last success, nor says what a success is");
     public Task SendSlackMessages(CancellationToken cancellationToken) => NotYetBuilt(nameof(SendSlackMessages), "Slack messages are posted at once by SlackApiService: no entity keeps queued messages for this job to send");
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
@@ -302,7 +301,6 @@ public partial class HangfireWrapper
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
-    public Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdatePageDescriptionStatuses), "a page (DescriptionPage, DescriptionPageDto) holds no status of its own, only its document's pipeline status, which its document's card sets; no file says what a page's status would follow");
     /// <summary>
     /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
     /// company's side of it) is not loaded yet.
@@ -979,6 +977,71 @@ public partial class HangfireWrapper
             var due = cycle.NumberOfDays > 0 ? since?.AddDays(cycle.NumberOfDays.Value)
                 : cycle.NumberOfMonths > 0 ? since?.AddDays((double)(cycle.NumberOfMonths.Value * 365.25m / 12)) : null;
             if (due == null || due > now)
+            {
+                continue;
+            }
+
+            await traces.AddAsync(new PipelineTrace
+            {
+                EntityType = EntityType.KnowledgeBaseDocuments, EntityId = document.Id, ChangedOn = now, FromStatus = document.PipelineStatus, ToStatus = first
+            }, cancellationToken);
+            document.PipelineStatus = first;
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Keeps each employee's last success: the date (the order's date, else when it was made) of his latest order, as its
+    /// responsible, whose status is in the «Успешно завершенные заказы» group (the orders 001's operational report shows as
+    /// his successful ones); an employee with no such order has none.
+    /// </summary>
+    public async Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken)
+    {
+        const int successful = (int)PipelineStatusGroupEnum.SuccessfulOrders;
+        var lastSuccesses = (await services.GetRequiredService<IRepository<Order>>().Query()
+                .Where(o => o.Responsible != null && o.PipelineStatus.Groups.Any(g => g.Id == successful))
+                .GroupBy(o => o.Responsible.Id)
+                .Select(g => new { EmployeeId = g.Key, Last = g.Max(o => o.DtOrder ?? o.CreatedOn) })
+                .ToListAsync(cancellationToken))
+            .ToDictionary(s => s.EmployeeId, s => (DateTime?)s.Last);
+        var ids = lastSuccesses.Keys.ToList();
+        var employees = await services.GetRequiredService<IRepository<Employee>>().Query()
+            .Where(e => e.LastSuccess != null || ids.Contains(e.Id))
+            .ToListAsync(cancellationToken);
+        foreach (var employee in employees)
+        {
+            employee.LastSuccess = lastSuccesses.GetValueOrDefault(employee.Id);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Puts back into the first status of its pipeline the document of each described page that changed since the
+    /// document's status last changed (or since it was made): a changelog entry of the page made after that means its
+    /// description is out of date. A document already in a first status stays; the change is traced as pipeline changes are.
+    /// </summary>
+    public async Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var changes = await services.GetRequiredService<IRepository<Changelog>>().Query()
+            .Where(c => c.DescriptionPage.Document != null && !c.DescriptionPage.Document.PipelineStatus.IsStart)
+            .GroupBy(c => c.DescriptionPage.Document.Id)
+            .Select(g => new { DocumentId = g.Key, Last = g.Max(c => c.CreatedOn) })
+            .ToListAsync(cancellationToken);
+        var ids = changes.Select(c => c.DocumentId).ToList();
+        var documents = await services.GetRequiredService<IRepository<KnowledgeBaseDocuments>>().Query()
+            .Where(d => ids.Contains(d.Id))
+            .Fetch(d => d.PipelineStatus)
+            .ToListAsync(cancellationToken);
+        var statuses = services.GetRequiredService<IRepository<Models.PipelineStatus>>().Query();
+        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        foreach (var document in documents)
+        {
+            var since = document.TraceHistory.Select(t => (DateTime?)t.ChangedOn).Max() ?? document.CreatedOn;
+            var first = await statuses.FirstOrDefaultAsync(s => s.Pipeline.Id == document.PipelineStatus.PipelineId && s.IsStart, cancellationToken);
+            if (first == null || since > changes.Single(c => c.DocumentId == document.Id).Last)
             {
                 continue;
             }
