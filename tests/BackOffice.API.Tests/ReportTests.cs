@@ -840,4 +840,77 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
             Raised().Order());
     }
+
+    // j1: the pipeline business rules dictionary and the ApplyPipelineBusinessRules job.
+    [Fact]
+    public async Task PipelineBussinessRule_SavesThroughTheApiAndListsWithItsStatusAndPropertyTexts_AndItsPropertiesAreLookedUp()
+    {
+        var pipeline = new Pipeline { Name = "Сделки j1", Type = EntityType.DeliveryDeal };
+        var won = new PipelineStatus { Name = "Выиграна j1", Pipeline = pipeline };
+        await factory.Seed(pipeline, won);
+        var client = await factory.SignedInClient();
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/PipelineBussinessRule", new
+        {
+            name = "Задача по сделке", pipelineStatus = new { id = won.Id }, pipelineStatusPipelineType = (int)EntityType.DeliveryDeal, pipelineStatusPipelineId = pipeline.Id,
+            actionType = (int)PipelineBussinessRuleActionType.CreateTicket, ticketName = "Позвонить", contractorProperty = "Responsible", dtEndOffset = "02:00:00"
+        }));
+        var rows = (await Post(client, "api/PipelineBussinessRule/Filtered", new { pipeline = new[] { pipeline.Id }, request = Page })).AsArray();
+        var contractors = (await Post(client, "api/PipelineBussinessRule/GetProperties",
+            new { entityType = (int)EntityType.DeliveryDeal, elementType = (int)BussinessRuleElementType.Contractor })).AsArray();
+
+        var row = Assert.Single(rows)!;
+        Assert.Equal(saved["id"]!.GetValue<int>(), row["id"]!.GetValue<int>());
+        Assert.Equal(["Выиграна j1", "Сделки j1", "2:00"], new[] { "pipelineStatusName", "pipelineStatusPipelineName", "dtEndOffsetString" }.Select(n => row[n]!.GetValue<string>()));
+        Assert.Equal(factory.AdminId, Read(s => s.Get<PipelineBussinessRule>(row["id"]!.GetValue<int>()).CreatedBy.Id));
+        Assert.Contains(contractors, p => p!["value"]!.GetValue<string>() == "Responsible");
+        Assert.DoesNotContain(contractors, p => p!["value"]!.GetValue<string>() == "CreatedOn");
+    }
+
+    [Fact]
+    public async Task ApplyPipelineBusinessRulesJob_SetsTheTaskOnceForADealInTheStatus_NotForOneInAnother()
+    {
+        var manager = new Employee { Login = "rulej1", LastName = "Правилова", IsActive = true };
+        var pipeline = new Pipeline { Name = "Сделки правил", Type = EntityType.DeliveryDeal };
+        var (won, open) = (new PipelineStatus { Name = "Выиграна", Pipeline = pipeline }, new PipelineStatus { Name = "В работе", Pipeline = pipeline });
+        var (deal, other) = (new DeliveryDeal { PipelineStatus = won, Responsible = manager }, new DeliveryDeal { PipelineStatus = open, Responsible = manager });
+        var rule = new PipelineBussinessRule
+        {
+            Name = "Закрывающие документы", PipelineStatus = won, ActionType = PipelineBussinessRuleActionType.CreateTicket, TicketName = "Отправить акты j1",
+            ContractorProperty = "Responsible", DtEndOffset = TimeSpan.FromHours(2), CreatedOn = DateTime.UtcNow
+        };
+        await factory.Seed(manager, pipeline, won, open, deal, other, rule);
+
+        List<(int? Responsible, DateTime DtEnd)> Tickets() => Read(s => s.Query<Ticket>().Where(t => t.Name == "Отправить акты j1")
+            .Select(t => new { t.ResponsibleId, t.DtEnd }).ToList().Select(t => (t.ResponsibleId, t.DtEnd)).ToList());
+        await RunJob(w => w.ApplyPipelineBusinessRules(CancellationToken.None), () => Tickets().Count > 0);
+        using (var scope = factory.Services.CreateScope())
+            await new HangfireWrapper(scope.ServiceProvider).ApplyPipelineBusinessRules(CancellationToken.None);
+
+        var ticket = Assert.Single(Tickets());
+        Assert.Equal(manager.Id, ticket.Responsible);
+        Assert.InRange(ticket.DtEnd, DateTime.UtcNow.AddHours(1.9), DateTime.UtcNow.AddHours(2));
+        Assert.Equal([deal.Id.ToString()], Read(s => s.Query<PipelineAutomationLog>().Where(l => l.Rule == $"{rule.Id}. Закрывающие документы").Select(l => l.Entity).ToList()));
+    }
+
+    [Fact]
+    public async Task ApplyPipelineBusinessRulesJob_MovesTheBoundLeadOfAWonDealToTheRulesStatus()
+    {
+        var (deals, leads) = (new Pipeline { Name = "Сделки связей", Type = EntityType.DeliveryDeal }, new Pipeline { Name = "Лиды связей", Type = EntityType.Lead });
+        var (won, working, converted) = (new PipelineStatus { Name = "Выиграна", Pipeline = deals }, new PipelineStatus { Name = "В работе", Pipeline = leads },
+            new PipelineStatus { Name = "Сконвертирован", Pipeline = leads });
+        var lead = new Lead { PipelineStatus = working, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(deals, leads, won, working, converted, lead, new DeliveryDeal { PipelineStatus = won, Lead = lead },
+            new PipelineBussinessRule
+            {
+                Name = "Лид по сделке", PipelineStatus = won, ActionType = PipelineBussinessRuleActionType.ChangeBoundEntityStatus, BoundEntityProperty = "Lead",
+                BoundPipelineStatus = converted, CreatedOn = DateTime.UtcNow
+            });
+
+        int? Status() => Read(s => s.Get<Lead>(lead.Id).PipelineStatusId);
+        await RunJob(w => w.ApplyPipelineBusinessRules(CancellationToken.None), () => Status() == converted.Id);
+
+        Assert.Equal(converted.Id, Status());
+        Assert.True(Read(s => s.Query<PipelineTrace>().Any(t => t.EntityId == lead.Id && t.ToStatus.Id == converted.Id)));
+    }
 }

@@ -274,7 +274,37 @@ public partial class HangfireWrapper
         await session.Commit();
     }
 
-    public Task ApplyPipelineBusinessRules(CancellationToken cancellationToken) => NotYetBuilt(nameof(ApplyPipelineBusinessRules), "the pipeline rules dictionary (PipelineBussinessRuleDto, 001's PipelineBussinessRule screen, 003's builder with its Properties and Conditions routes) has no entity, mapping or route in 002 yet, so no rule is stored to apply; PipelineAutomationLog only keeps what one did");
+    /// <summary>
+    /// Applies each pipeline business rule once to each record that stands in its status (and meets its condition):
+    /// its action is done through IPipelineBussinessRuleHelper and an automation log row keeps what was done, so a
+    /// record with a log row of the rule is passed over on later runs.
+    /// </summary>
+    public async Task ApplyPipelineBusinessRules(CancellationToken cancellationToken)
+    {
+        var rules = await services.GetRequiredService<IRepository<PipelineBussinessRule>>().Query()
+            .Where(r => r.PipelineStatus != null)
+            .ToListAsync(cancellationToken);
+        var helper = services.GetRequiredService<IPipelineBussinessRuleHelper>();
+        var logs = services.GetRequiredService<IRepository<PipelineAutomationLog>>();
+        foreach (var rule in rules)
+        {
+            var key = $"{rule.Id}. ";
+            var done = await logs.Query().Where(l => l.Rule.StartsWith(key)).Select(l => l.Entity).ToListAsync(cancellationToken);
+            foreach (var entity in (await helper.GetEntities(rule, cancellationToken)).Where(e => !done.Contains(e.Id.ToString())))
+            {
+                var (destination, success, comment) = await helper.Apply(rule, entity, cancellationToken);
+                await logs.AddAsync(new PipelineAutomationLog
+                {
+                    Rule = key + rule.Name, Entity = entity.Id.ToString(), EntityType = rule.PipelineStatus.Pipeline.Type.ToString(),
+                    SourceStatus = rule.PipelineStatus.Name, SourceStatusColorHex = rule.PipelineStatus.ColorHex, DestinationStatus = destination?.Name,
+                    DestinationStatusColorHex = destination?.ColorHex, Success = success ? "Да" : "Нет", Comment = comment, ChangedOn = DateTime.UtcNow
+                }, cancellationToken);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");

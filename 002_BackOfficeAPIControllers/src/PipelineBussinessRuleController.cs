@@ -1,0 +1,59 @@
+using AutoMapper;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common;
+using Common.Code;
+using Common.DTO;
+using CALVIREL.Common.Services.Interfaces;
+using Microsoft.AspNetCore.Mvc;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// The pipeline business rules dictionary (applied by the ApplyPipelineBusinessRules job), with the lookups of the
+/// properties and conditions a rule may name.
+/// </summary>
+public class PipelineBussinessRuleController(
+    IMapper mapper,
+    IRepository<PipelineBussinessRule> repository,
+    IPipelineBussinessRuleHelper helper,
+    IEmployeeService employeeService,
+    ICacheService cacheService, IBaseDeleteValidationHelper baseDeleteValidationHelper,
+    IKendoHelper kendoHelper)
+    : BaseDictionaryController<PipelineBussinessRule, PipelineBussinessRuleDto, PipelineBussinessRuleFilterDto, PipelineBussinessRuleDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService, helper)
+{
+    /// <summary>
+    /// Saves the rule; a new one is stamped with its author and date, an edited one keeps them.
+    /// </summary>
+    public override async Task<IActionResult> Put(PipelineBussinessRuleDto dto, CancellationToken cancellationToken)
+    {
+        var model = dto.IsNew
+            ? new PipelineBussinessRule { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
+            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (model == null) return BadRequest("Сущность не найдена");
+
+        Mapper.Map(dto, model);
+        await repository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
+
+        return Ok<PipelineBussinessRuleDto>(model);
+    }
+
+    /// <summary>
+    /// The properties of the entity type's records that hold the element kind the filter names.
+    /// </summary>
+    [HttpPost]
+    [Route(ApiPath.PipelineBussinessRule.GetProperties)]
+    [ProducesResponseType(typeof(ApiResponse<List<PropertyDto>>), 200)]
+    public IActionResult GetProperties(PropertyFilterDto filter) => Ok<List<PropertyDto>>(helper.GetProperties(filter.EntityType, filter.ElementType));
+
+    /// <summary>
+    /// The yes/no properties of the entity type's records, a rule's possible conditions.
+    /// </summary>
+    [HttpPost]
+    [Route(ApiPath.PipelineBussinessRule.GetConditions)]
+    [ProducesResponseType(typeof(ApiResponse<List<PropertyDto>>), 200)]
+    public IActionResult GetConditions(PropertyFilterDto filter) => Ok<List<PropertyDto>>(helper.GetConditions(filter.EntityType));
+}
