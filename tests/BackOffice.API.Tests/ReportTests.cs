@@ -862,4 +862,16 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([2, 1, 2, 1], Counts());
         Assert.True(Read(s => s.Get<ReminderLog>(logs[0].Id).LastSuccessDate) >= now);
     }
+
+    [Fact]
+    public async Task CleaningJob_ReleasesThePhonesLeftMarkedAsWorkedOn()
+    {
+        var marks = new[] { new PhoneInProcessing { Phone = "79001112233" }, new PhoneInProcessing { Phone = "79004445566" } };
+        await factory.Seed(marks);
+
+        int Left() => Read(s => s.Query<PhoneInProcessing>().Count(p => p.Id == marks[0].Id || p.Id == marks[1].Id));
+        await RunJob(w => w.Cleaning(CancellationToken.None), () => Left() == 0);
+
+        Assert.Equal(0, Left());
+    }
 }

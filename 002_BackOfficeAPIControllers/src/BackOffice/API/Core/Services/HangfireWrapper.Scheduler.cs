@@ -216,7 +216,17 @@ public partial class HangfireWrapper
         Log().LogInformation("GetDataFromSeldonFilters: {Code} {Message}", filters.Status?.Code, filters.Status?.Descr);
     }
 
-    public Task Cleaning(CancellationToken cancellationToken) => NotYetBuilt(nameof(Cleaning), "nothing names what it clears: no entity, setting or comment marks records as temporary or gives a retention period, and Hangfire expires its own jobs");
+    /// <summary>
+    /// Releases the phones still marked as being worked on (as PhoneInProcessing's ReleasePhone does): a mark means someone
+    /// is on the number now, so one still there at the nightly cleaning was never released and would keep the number from
+    /// everyone else.
+    /// </summary>
+    public async Task Cleaning(CancellationToken cancellationToken)
+    {
+        await services.GetRequiredService<IRepository<PhoneInProcessing>>().Query().DeleteAsync(cancellationToken);
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     /// <summary>
     /// Raises the CRM incidents that IncidentTypeEnum names (each kind the incident row of that id), once a record:
     /// today's rides with no driver (to the order's service manager), rides gone by that are not route-controlled,
