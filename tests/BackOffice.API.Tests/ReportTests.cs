@@ -1024,4 +1024,16 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(converted.Id, Status());
         Assert.True(Read(s => s.Query<PipelineTrace>().Any(t => t.EntityId == lead.Id && t.ToStatus.Id == converted.Id)));
     }
+
+    [Fact]
+    public async Task CleaningJob_ReleasesThePhonesLeftMarkedAsWorkedOn()
+    {
+        var marks = new[] { new PhoneInProcessing { Phone = "79001112233" }, new PhoneInProcessing { Phone = "79004445566" } };
+        await factory.Seed(marks);
+
+        int Left() => Read(s => s.Query<PhoneInProcessing>().Count(p => p.Id == marks[0].Id || p.Id == marks[1].Id));
+        await RunJob(w => w.Cleaning(CancellationToken.None), () => Left() == 0);
+
+        Assert.Equal(0, Left());
+    }
 }
