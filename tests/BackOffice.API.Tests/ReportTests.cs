@@ -1036,4 +1036,21 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(0, Left());
     }
+
+    // SendSlackReminders: the first send of the day goes once the reminder's time of day has come in its recipient's time.
+    [Fact]
+    public async Task SendSlackRemindersJob_SendsAnActiveReminderWhoseTimeHasCome_NotOneLaterInItsRecipientsDayNorADisabledOne()
+    {
+        Employee Recipient(string login, double utc = 0) => new() { Login = login, SlackLogin = login, IsActive = true, Utc = utc };
+        // The late recipient's clock stands at 23:00 of the day before, before the reminder's 23:30.
+        var (due, late, off) = (Recipient("remind-due"), Recipient("remind-late", -DateTime.UtcNow.TimeOfDay.TotalHours - 1), Recipient("remind-off"));
+        Reminder Of(Employee e, int activity, TimeSpan time) => new() { Name = "Планёрка", Message = "Заполните план", Enabled = new ActivityModel { Id = activity }, RemindTime = new DateTime(1970, 1, 1).Add(time), Employees = { e } };
+        var reminders = new[] { Of(due, 1, TimeSpan.Zero), Of(late, 1, new TimeSpan(23, 30, 0)), Of(off, 3, TimeSpan.Zero) };
+        await factory.Seed([due, late, off, .. reminders]);
+
+        bool[] Sent() => Read(s => reminders.Select(r => s.Query<ReminderLog>().Any(l => l.Reminder.Id == r.Id)).ToArray());
+        await RunJob(w => w.SendSlackReminders(CancellationToken.None), () => Sent()[0]);
+
+        Assert.Equal([true, false, false], Sent());
+    }
 }

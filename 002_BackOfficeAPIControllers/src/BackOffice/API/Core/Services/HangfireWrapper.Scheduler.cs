@@ -36,15 +36,15 @@ public partial class HangfireWrapper
     }
 
     /// <summary>
-    /// Reminds in Slack of each reminder whose time has come and that was not sent yet today: its message goes to its
-    /// employee (or its employees), and the employee's one log row keeps when it went, counted as today's first send.
+    /// Reminds in Slack of each active reminder due today by its schedule whose time of day has come in its recipient's
+    /// local time and that was not sent to him yet that day: its message goes to its employee (or its employees), and the
+    /// employee's one log row keeps when it went, counted as today's first send.
     /// </summary>
     public async Task SendSlackReminders(CancellationToken cancellationToken)
     {
         var now = DateTime.UtcNow;
-        var today = now.Date;
         var reminders = await services.GetRequiredService<IRepository<Reminder>>().Query()
-            .Where(r => r.RemindTime <= now && !r.Logs.Any(l => l.LastSuccessDate >= today))
+            .Where(r => r.Active)
             .ToListAsync(cancellationToken);
         if (reminders.Count == 0)
         {
@@ -58,8 +58,15 @@ public partial class HangfireWrapper
             var employees = reminder.Employees.Count > 0 ? reminder.Employees.ToList() : [reminder.Employee];
             foreach (var employee in employees.Where(e => e != null))
             {
-                await slack.SendMessageAsync($"@{employee.SlackLogin} {reminder.Message}", cancellationToken);
+                var local = now.AddHours(employee.Utc);
                 var log = reminder.Logs.FirstOrDefault(l => l.Employee?.Id == employee.Id);
+                if (local.TimeOfDay < reminder.RemindTime.TimeOfDay || log != null && log.LastSuccessDate.AddHours(employee.Utc).Date == local.Date
+                    || reminder.Schedule != null && !IsDue(reminder.Schedule, reminder.Date.Date, local.Date))
+                {
+                    continue;
+                }
+
+                await slack.SendMessageAsync($"@{employee.SlackLogin} {reminder.Message}", cancellationToken);
                 if (log == null)
                 {
                     log = new ReminderLog { Reminder = reminder, Employee = employee };
