@@ -23,6 +23,9 @@ public enum OrderOperation
     /// <summary> КАМ: the client's office (key account) manager's share of a DS order. </summary>
     [Description("КАМ")] CAMManager = 5,
 
+    /// <summary> Водитель: the driver's bonus on the rides of an order (HangfireWrapper.CreateDriverBonusesForRides). </summary>
+    [Description("Водитель")] Driver = 6,
+
     /// <summary> The names the order bonuses use for Sale, Management and Maintenence. </summary>
     Sales = Sale,
     Manager = Management,

@@ -840,4 +840,69 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(withoutDriver, driverless.Id, manager.Id), (overTime, late.Id, manager.Id), ((int)IncidentTypeEnum.DealWithoutTicket, idle.Id, manager.Id)],
             Raised().Order());
     }
+
+    // j3 (session 16): the driver bonus and invoice ticket jobs.
+    private async Task RunAgain(Func<HangfireWrapper, Task> job)
+    {
+        using var scope = factory.Services.CreateScope();
+        await job(new HangfireWrapper(scope.ServiceProvider));
+    }
+
+    [Fact]
+    public async Task CreateDriverBonusesForRidesJob_BooksTheDriversConfirmedBonusesOfAnOrdersMonthOnce_AndFollowsALaterConfirmation()
+    {
+        var month = new DateTime(DateTime.UtcNow.Year, DateTime.UtcNow.Month, 1).AddMonths(-1);
+        var contact = new Contact { Name = "Водитель Бонусов", CreatedOn = DateTime.UtcNow };
+        var card = new Client { Name = "Водитель Бонусов" };
+        var driver = new Employee { Login = "bonus-driver", LastName = "Бонусов", IsActive = true, Client = card };
+        var order = new Order { OrderType = OrderType.Single, CreatedOn = DateTime.UtcNow };
+        Ride NewRide(int day, decimal bonus, bool confirmed) => new()
+        {
+            Order = order, Driver = contact, DtRide = month.AddDays(day), DtStart = month.AddDays(day), DriverBonusManual = bonus, DriverBonusConfirmed = confirmed
+        };
+        var later = NewRide(9, 100, false);
+        await factory.Seed(contact, card, driver, order, new ClientPostRelation { Client = card, Contact = contact },
+            NewRide(2, 300, true), NewRide(5, 200, true), NewRide(7, 1000, false), later);
+
+        List<(int?, DateTime, OrderOperation, decimal?)> Booked() => Read(s => s.Query<OrderBonus>().Where(b => b.Order.Id == order.Id)
+            .Select(b => new { b.ResponsibleId, b.Month, b.OrderOperation, b.BonusManual }).ToList()
+            .Select(b => (b.ResponsibleId, b.Month, b.OrderOperation, b.BonusManual)).ToList());
+        await RunJob(w => w.CreateDriverBonusesForRides(CancellationToken.None), () => Booked().Count > 0);
+        Assert.Equal([(driver.Id, month, OrderOperation.Driver, 500m)], Booked());
+
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            session.Get<Ride>(later.Id).DriverBonusConfirmed = true;
+            await session.Commit();
+        }
+        await RunAgain(w => w.CreateDriverBonusesForRides(default));
+
+        Assert.Equal([(driver.Id, month, OrderOperation.Driver, 600m)], Booked());
+    }
+
+    [Fact]
+    public async Task CreateTicketsForInvoicesJob_GivesTheResponsibleOfAnUnpaidIssuedInvoiceOneTask_NotOfAPaidOne()
+    {
+        var ours = new Client { Name = "Мы-задачи", IsOur = true };
+        var customer = new Client { Name = "Должник-задачи" };
+        var manager = new Employee { Login = "invoice-tasks", LastName = "Счетова", IsActive = true };
+        Invoice NewInvoice(string number) => new()
+        {
+            Number = number, Name = number, InvoiceDate = DateTime.UtcNow.Date.AddDays(-3), ClientSource = ours, ClientRecipient = customer,
+            Responsible = manager, CreatedOn = DateTime.UtcNow
+        };
+        var (unpaid, paid) = (NewInvoice("Т-1"), NewInvoice("Т-2"));
+        var payment = new BankPayment { DateOperation = DateTime.UtcNow.Date, RublesSurface = 800, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(ours, customer, manager, unpaid, paid, payment,
+            new InvoiceItem { Invoice = unpaid, Name = "Перевозка", Number = 1, Price = 900, TotalSum = 900 },
+            new InvoiceItem { Invoice = paid, Name = "Перевозка", Number = 1, Price = 500, TotalSum = 500 },
+            new BankPaymentLink { BankPayment = payment, Invoice = unpaid, Sum = 300 }, new BankPaymentLink { BankPayment = payment, Invoice = paid, Sum = 500 });
+
+        List<(int?, int?)> Made() => Read(s => s.Query<Ticket>().Where(t => t.BoundEntityType == EntityType.Invoice && (t.BoundEntityId == unpaid.Id || t.BoundEntityId == paid.Id))
+            .Select(t => new { t.BoundEntityId, t.ResponsibleId }).ToList().Select(t => (t.BoundEntityId, t.ResponsibleId)).ToList());
+        await RunJob(w => w.CreateTicketsForInvoices(CancellationToken.None), () => Made().Count > 0);
+        await RunAgain(w => w.CreateTicketsForInvoices(default));
+
+        Assert.Equal([((int?)unpaid.Id, (int?)manager.Id)], Made());
+    }
 }

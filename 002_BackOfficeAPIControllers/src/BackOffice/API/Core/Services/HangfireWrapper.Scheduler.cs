@@ -289,7 +289,34 @@ public partial class HangfireWrapper
     }
     public Task CreateEnteringMetric(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateEnteringMetric), "the metric entries (EnteringMetricDto, EnteringMetricUnitDto, 001's EnteringMetricController) have no entity, mapping or route in 002 yet, nor any file saying which entries a month opens");
     public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
-    public Task CreateTicketsForInvoices(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateTicketsForInvoices), "no file says which invoices make a ticket, of what kind or for whom (a ticket holds no invoice; unspread invoices are already reminded of by UncoveredInvoicesReminder)");
+    /// <summary>
+    /// Gives the responsible of each invoice we issued whose date has passed and that its payments do not cover in full
+    /// a task to get it paid, bound to the invoice (as a task made from a record is): what is still unpaid, due by the
+    /// end of the day. An invoice gets one such task, however often the job runs.
+    /// </summary>
+    public async Task CreateTicketsForInvoices(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var tickets = services.GetRequiredService<IRepository<Ticket>>();
+        var bound = tickets.Query().Where(t => t.BoundEntityType == EntityType.Invoice);
+        var invoices = await services.GetRequiredService<IRepository<Invoice>>().Query()
+            .Where(i => !i.IsDeleted && i.Responsible != null && i.ClientSource.IsOur && i.InvoiceDate < now.Date && !bound.Any(t => t.BoundEntityId == i.Id))
+            .ToListAsync(cancellationToken);
+        var status = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.Ticket);
+        foreach (var invoice in invoices.Where(i => i.UnpaidSum > 0m))
+        {
+            await tickets.AddAsync(new Ticket(invoice.CreatedBy ?? invoice.Responsible)
+            {
+                Name = $"Получить оплату по счету №{invoice.Name} от {invoice.InvoiceDate:dd.MM.yyyy}",
+                Description = $"Не оплачено {invoice.UnpaidSum:n2} из {invoice.Sum:n2}", Responsible = invoice.Responsible,
+                BoundEntityId = invoice.Id, BoundEntityType = EntityType.Invoice, DtStart = now, DtEnd = now.Date.AddDays(1).AddSeconds(-1),
+                PipelineStatus = status, CreatedOn = now
+            }, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
     public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
     public Task UpdateEmployeeLastSuccess(CancellationToken cancellationToken) => NotYetBuilt(nameof(UpdateEmployeeLastSuccess), "no entity, DTO or screen holds an employee's last success, nor says what a success is");
@@ -297,7 +324,48 @@ public partial class HangfireWrapper
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
-    public Task CreateDriverBonusesForRides(CancellationToken cancellationToken) => NotYetBuilt(nameof(CreateDriverBonusesForRides), "a ride holds only the bonus set by hand and its confirmation (RideController UpdateDriverBonus); no file gives the bonus a ride earns by itself, nor where a confirmed one is booked (driver salaries are IDriverSalaryHelper's)");
+    /// <summary>
+    /// Books in the bonus journal the confirmed driver bonuses of the rides gone by: the bonus set by hand on a ride goes
+    /// to its driver (the employee whose card relates to the ride's driver contact, as a fine finds him) as an order bonus
+    /// of the driver operation, one per driver, order and month (the journal's key), summing his confirmed bonuses of the
+    /// order's rides of that month. A bonus not paid yet follows the rides confirmed later; a paid one stays as it is.
+    /// </summary>
+    public async Task CreateDriverBonusesForRides(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var rides = await services.GetRequiredService<IRepository<Ride>>().Query()
+            .Where(r => r.DriverBonusConfirmed && r.DriverBonusManual > 0 && r.DriverId != null && r.OrderId != null && r.DtRide < now)
+            .Select(r => new { r.Id, DriverId = r.DriverId.Value, OrderId = r.OrderId.Value, Date = r.DtRide.Value, Bonus = r.DriverBonusManual.Value })
+            .ToListAsync(cancellationToken);
+        var bonuses = services.GetRequiredService<IRepository<OrderBonus>>();
+        var booked = await bonuses.Query().Where(b => b.OrderOperation == OrderOperation.Driver).ToListAsync(cancellationToken);
+        var employees = services.GetRequiredService<IRepository<Employee>>().Query();
+        var status = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.OrderBonus);
+        var session = services.GetRequiredService<ISession>();
+        foreach (var driver in rides.GroupBy(r => r.DriverId))
+        {
+            var employeeId = await employees.Where(e => e.Client.ClientPostRelations.Any(c => c.ContactId == driver.Key))
+                .Select(e => (int?)e.Id).FirstOrDefaultAsync(cancellationToken);
+            foreach (var month in employeeId == null ? [] : driver.GroupBy(r => (r.OrderId, Month: new DateTime(r.Date.Year, r.Date.Month, 1))))
+            {
+                var bonus = booked.FirstOrDefault(b => b.ResponsibleId == employeeId && b.OrderId == month.Key.OrderId && b.Month == month.Key.Month)
+                            ?? new OrderBonus
+                            {
+                                Order = session.Load<BaseOrder>(month.Key.OrderId), Responsible = session.Load<Employee>(employeeId!.Value),
+                                Month = month.Key.Month, OrderOperation = OrderOperation.Driver, PipelineStatus = status, CreatedOn = now
+                            };
+                if (bonus.PaymentDate == null)
+                {
+                    bonus.BonusManual = month.Sum(r => r.Bonus);
+                    bonus.Comment = $"Бонус водителя за поездки №{string.Join(", №", month.Select(r => r.Id).Order())}";
+                    await bonuses.SaveOrUpdateAsync(bonus, cancellationToken);
+                }
+            }
+        }
+
+        await session.Commit();
+    }
+
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
