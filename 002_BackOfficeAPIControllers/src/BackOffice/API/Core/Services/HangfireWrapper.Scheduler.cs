@@ -326,9 +326,10 @@ public partial class HangfireWrapper
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
     /// <summary>
     /// Books in the bonus journal the confirmed driver bonuses of the rides gone by: the bonus set by hand on a ride goes
-    /// to its driver (the employee whose card relates to the ride's driver contact, as a fine finds him) as an order bonus
-    /// of the driver operation, one per driver, order and month (the journal's key), summing his confirmed bonuses of the
-    /// order's rides of that month. A bonus not paid yet follows the rides confirmed later; a paid one stays as it is.
+    /// to its driver (the employee whose own contact, or one his card relates to, is the ride's driver, as the driver
+    /// pay report and a fine find him) as an order bonus of the driver operation, one per driver, order and month (the
+    /// journal's key), summing his confirmed bonuses of the order's rides of that month. A bonus not paid yet follows
+    /// the rides confirmed later; a paid one stays as it is.
     /// </summary>
     public async Task CreateDriverBonusesForRides(CancellationToken cancellationToken)
     {
@@ -344,8 +345,8 @@ public partial class HangfireWrapper
         var session = services.GetRequiredService<ISession>();
         foreach (var driver in rides.GroupBy(r => r.DriverId))
         {
-            var employeeId = await employees.Where(e => e.Client.ClientPostRelations.Any(c => c.ContactId == driver.Key))
-                .Select(e => (int?)e.Id).FirstOrDefaultAsync(cancellationToken);
+            var employeeId = await employees.Where(e => e.Contact.Id == driver.Key || e.Client.ClientPostRelations.Any(c => c.ContactId == driver.Key))
+                .OrderBy(e => e.Id).Select(e => (int?)e.Id).FirstOrDefaultAsync(cancellationToken);
             foreach (var month in employeeId == null ? [] : driver.GroupBy(r => (r.OrderId, Month: new DateTime(r.Date.Year, r.Date.Month, 1))))
             {
                 var bonus = booked.FirstOrDefault(b => b.ResponsibleId == employeeId && b.OrderId == month.Key.OrderId && b.Month == month.Key.Month)
