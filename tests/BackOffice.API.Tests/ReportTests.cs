@@ -1041,6 +1041,9 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task SendSlackRemindersJob_SendsAnActiveReminderWhoseTimeHasCome_NotOneLaterInItsRecipientsDayNorADisabledOne()
     {
+        var sql = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await sql.CreateSQLQuery("insert into activity (id, name) values (1, 'Да'), (3, 'Отключено') on conflict do nothing").ExecuteUpdateAsync();
+        await sql.Commit();
         Employee Recipient(string login, double utc = 0) => new() { Login = login, SlackLogin = login, IsActive = true, Utc = utc };
         // The late recipient's clock stands at 23:00 of the day before, before the reminder's 23:30.
         var (due, late, off) = (Recipient("remind-due"), Recipient("remind-late", -DateTime.UtcNow.TimeOfDay.TotalHours - 1), Recipient("remind-off"));
