@@ -55,6 +55,22 @@ public class EnteringMetricController(
     }
 
     /// <summary>
+    /// Deletes an entry with its days (they belong to it), unless other records name it.
+    /// </summary>
+    public override async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
+    {
+        var (isValid, message) = await DeleteValidation<EnteringMetric>(id, [typeof(EnteringMetricUnit)]);
+        if (!isValid)
+        {
+            return BadRequest(message);
+        }
+
+        await enteringMetricRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
+        return Ok(true);
+    }
+
+    /// <summary>
     /// The graph of the values entered: a series a statistic's product, its points the days with the sum entered that
     /// day, as JSON text.
     /// </summary>

@@ -843,7 +843,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
     // j2 (session 16): the metric entries (EnteringMetric) and the job that opens a month's entries.
     [Fact]
-    public async Task EnteringMetric_SavedWithADayOfItsMonthEach_ThenValuedAndGraphed()
+    public async Task EnteringMetric_SavedWithADayOfItsMonthEach_ThenValuedGraphedAndDeletedWithItsDays()
     {
         var client = await factory.SignedInClient();
         var product = new Product { Name = "Звонков за день (j2)" };
@@ -861,6 +861,9 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
             .Single(s => s!["name"]!.GetValue<string>() == product.Name)!;
         var point = Assert.Single(graph["data"]!.AsArray())!;
         Assert.Equal(("2026-02-03", 7.5), (point["date"]!.GetValue<string>(), point["value"]!.GetValue<double>()));
+
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/EnteringMetric/delete/{saved["id"]}"))).GetValue<bool>());
+        Assert.Equal(0, Read(s => s.Query<EnteringMetricUnit>().Count(u => u.EnteringMetric.Employee.Id == worker.Id)));
     }
 
     [Fact]
