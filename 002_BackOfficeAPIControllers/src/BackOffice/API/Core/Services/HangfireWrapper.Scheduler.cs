@@ -14,7 +14,7 @@ namespace BackOffice.API.Core.Services;
 
 /// <summary>
 /// The recurring jobs HangfireScheduler registers. A job whose work is done through an outside service goes through its
-/// stand-in; a job whose records or rules the API does not hold yet says so in the log each time it runs.
+/// stand-in.
 /// </summary>
 public partial class HangfireWrapper
 {
@@ -1363,12 +1363,6 @@ public partial class HangfireWrapper
     private Task OutsideService(string job, string service)
     {
         Log().LogInformation("{Job}: {Service} is not connected", job, service);
-        return Task.CompletedTask;
-    }
-
-    private Task NotYetBuilt(string job, string waitsOn)
-    {
-        Log().LogWarning("{Job} is not yet built: it waits on {WaitsOn}", job, waitsOn);
         return Task.CompletedTask;
     }
 }
