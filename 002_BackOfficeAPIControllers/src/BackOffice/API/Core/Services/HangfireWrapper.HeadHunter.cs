@@ -5,6 +5,7 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
 using Microsoft.Extensions.DependencyInjection;
+using NHibernate.Linq;
 using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Services;
@@ -13,7 +14,7 @@ public partial class HangfireWrapper
 {
     /// <summary>
     /// Loads the candidates that a saved hh.ru search finds (through the hh.ru service), page by page, as candidates of
-    /// the search and of its application.
+    /// the search and of its application; a resume already saved as a candidate is not taken again.
     /// </summary>
     public async Task CreateCandidatesFromHHForFilters(int id, CancellationToken cancellationToken)
     {
@@ -28,7 +29,9 @@ public partial class HangfireWrapper
         for (dto.Page = 0; ; dto.Page++)
         {
             var (items, total) = await headHunter.GetCandidatesByFilters(dto);
-            foreach (var candidate in items)
+            var links = items.Select(c => c.LinkToResume).Where(l => l != null).ToList();
+            var saved = await candidates.Query().Where(c => links.Contains(c.LinkToResume)).Select(c => c.LinkToResume).ToListAsync(cancellationToken);
+            foreach (var candidate in items.Where(c => c.LinkToResume == null || !saved.Contains(c.LinkToResume)))
             {
                 candidate.HeadHunterFilter = filter;
                 candidate.ApplicationForRecruitment ??= filter.ApplicationForRecruitment;

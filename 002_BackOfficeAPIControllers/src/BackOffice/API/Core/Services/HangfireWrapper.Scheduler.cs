@@ -331,7 +331,41 @@ public partial class HangfireWrapper
 
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
-    public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
+    /// <summary>
+    /// Keeps the bank dictionary up to the register of banks (through its service), once a day: a bank the register lists
+    /// takes its name, correspondent account, city, address and phones from it, found by its BIC (Code); a BIC the
+    /// dictionary lacks becomes a new bank. The day of the last update is kept (LastUpdateBanks); when the register gives
+    /// nothing, nothing changes.
+    /// </summary>
+    public async Task UpdateBanks(CancellationToken cancellationToken)
+    {
+        var registered = await services.GetRequiredService<IBankRegistryService>().GetBanksAsync(cancellationToken);
+        if (registered.Count == 0)
+        {
+            Log().LogInformation("UpdateBanks: the bank registry gave no bank");
+            return;
+        }
+
+        var repository = services.GetRequiredService<IRepository<Bank>>();
+        var banks = (await repository.Query().Where(b => !b.IsGroup && b.Code != null).ToListAsync(cancellationToken)).ToLookup(b => b.Code);
+        foreach (var bank in registered.Where(b => !string.IsNullOrEmpty(b.Code)))
+        {
+            if (!banks.Contains(bank.Code))
+            {
+                await repository.AddAsync(bank, cancellationToken);
+            }
+
+            foreach (var saved in banks[bank.Code])
+            {
+                (saved.Name, saved.CorrespondentAccount, saved.City, saved.Address, saved.Phones) =
+                    (bank.Name, bank.CorrespondentAccount, bank.City, bank.Address, bank.Phones);
+            }
+        }
+
+        await services.GetRequiredService<IVariableService>().SetVariable(VariableName.LastUpdateBanks, $"{DateTime.UtcNow:O}", cancellationToken);
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
     public Task UpdateMdsClientService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsClientService), "MDS");
     public Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken) => OutsideService(nameof(UpdateStatusNotificationTrafficPolice), "the traffic police portal");
@@ -374,7 +408,28 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISession>().Commit();
     }
 
-    public Task ActualizeLegalEntities(CancellationToken cancellationToken) => OutsideService(nameof(ActualizeLegalEntities), "the company registry");
+    /// <summary>
+    /// Brings each legal entity with an INN (not a private person) up to what the register of companies knows of it
+    /// (through its service), twice a year; why one could not be read is logged.
+    /// </summary>
+    public async Task ActualizeLegalEntities(CancellationToken cancellationToken)
+    {
+        var legalEntities = await services.GetRequiredService<IRepository<LegalEntity>>().Query()
+            .Where(l => !l.IsPhis && l.INN != null && l.INN != "")
+            .ToListAsync(cancellationToken);
+        var registry = services.GetRequiredService<ICompanyRegistryService>();
+        foreach (var legalEntity in legalEntities)
+        {
+            var message = await registry.ActualizeAsync(legalEntity, cancellationToken);
+            if (message != null)
+            {
+                Log().LogWarning("ActualizeLegalEntities: legal entity {Id}: {Message}", legalEntity.Id, message);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     /// <summary>
     /// Gives the responsible of each invoice we issued whose date has passed and that its payments do not cover in full
     /// a task to get it paid, bound to the invoice (as a task made from a record is): what is still unpaid, due by the
@@ -403,8 +458,45 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISession>().Commit();
     }
 
-    public Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken) => OutsideService(nameof(CreateCandidatesFromHHFilters), "hh.ru");
-    public Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken) => OutsideService(nameof(ChangeEmptyResumeCandidatesFromHH), "hh.ru");
+    /// <summary>
+    /// Loads, each evening, the candidates of every saved hh.ru search set to load resumes (IsResumeDownload, which the
+    /// end of its application switches off), as the search's own load does.
+    /// </summary>
+    public async Task CreateCandidatesFromHHFilters(CancellationToken cancellationToken)
+    {
+        var filters = await services.GetRequiredService<IRepository<HeadHunterFilter>>().Query()
+            .Where(f => f.IsResumeDownload)
+            .Select(f => f.Id)
+            .ToListAsync(cancellationToken);
+        foreach (var id in filters)
+        {
+            await CreateCandidatesFromHHForFilters(id, cancellationToken);
+        }
+    }
+
+    /// <summary>
+    /// Reads again in full, at night, the resume of each candidate from hh.ru whose resume came empty (a link to it, no
+    /// resume text), through the hh.ru service, which fills that candidate; what it says instead is logged.
+    /// </summary>
+    public async Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken)
+    {
+        var candidates = await services.GetRequiredService<IRepository<Candidate>>().Query()
+            .Where(c => c.LinkToResume != null && c.LinkToResume != "" && (c.CommentHH == null || c.CommentHH == ""))
+            .Select(c => new { c.Id, c.LinkToResume })
+            .ToListAsync(cancellationToken);
+        var headHunter = services.GetRequiredService<IHeadHunterService>();
+        foreach (var candidate in candidates)
+        {
+            var (_, text, _) = await headHunter.CreateCandidate(candidate.LinkToResume, candidate.Id, requestFull: true);
+            if (!string.IsNullOrEmpty(text))
+            {
+                Log().LogWarning("ChangeEmptyResumeCandidatesFromHH: candidate {Id}: {Message}", candidate.Id, text);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     /// <summary>
     /// Sends again the Slack reminders that went out today and were not answered today by their employee: once the
     /// reminder's interval (ReSending) has passed since the last send, until the employee's log counts NumberSended sends

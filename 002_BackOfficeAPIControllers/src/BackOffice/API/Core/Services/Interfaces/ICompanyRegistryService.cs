@@ -12,4 +12,10 @@ public interface ICompanyRegistryService
     /// last 12 months, arbitration cases) onto the request; returns null, or why nothing could be read.
     /// </summary>
     Task<string> FillFromRegistryAsync(ContractCheckRequest request, LegalEntity legalEntity, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Brings the legal entity up to what the register knows of it by its INN (its name, its names for payment documents,
+    /// KPP, who signs for it); returns null, or why nothing could be read.
+    /// </summary>
+    Task<string> ActualizeAsync(LegalEntity legalEntity, CancellationToken cancellationToken = default);
 }
