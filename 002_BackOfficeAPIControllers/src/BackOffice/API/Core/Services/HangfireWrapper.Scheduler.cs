@@ -475,8 +475,9 @@ public partial class HangfireWrapper
     }
 
     /// <summary>
-    /// Reads again in full, at night, the resume of each candidate from hh.ru whose resume came empty (a link to it, no
+    /// Reads again, at night, the resume of each candidate from hh.ru whose resume came empty (a link to it, no
     /// resume text), through the hh.ru service, which fills that candidate; what it says instead is logged.
+    /// Its contacts are not bought: that stays with the screens that check the post allows it.
     /// </summary>
     public async Task ChangeEmptyResumeCandidatesFromHH(CancellationToken cancellationToken)
     {
@@ -487,7 +488,7 @@ public partial class HangfireWrapper
         var headHunter = services.GetRequiredService<IHeadHunterService>();
         foreach (var candidate in candidates)
         {
-            var (_, text, _) = await headHunter.CreateCandidate(candidate.LinkToResume, candidate.Id, requestFull: true);
+            var (_, text, _) = await headHunter.CreateCandidate(candidate.LinkToResume, candidate.Id);
             if (!string.IsNullOrEmpty(text))
             {
                 Log().LogWarning("ChangeEmptyResumeCandidatesFromHH: candidate {Id}: {Message}", candidate.Id, text);
