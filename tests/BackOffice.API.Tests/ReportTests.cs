@@ -1124,4 +1124,58 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal([((int?)unpaid.Id, (int?)manager.Id)], Made());
     }
+
+    // k4: the card payment links', vehicles' and clients' minimum data set jobs
+    [Fact]
+    public async Task CheckYookassaPaymentsStateJob_CancelsAPendingLinkOnceItExpired_KeepsAValidOnePending()
+    {
+        var invoice = new Invoice { Number = "Э-1", Name = "Э-1", CreatedOn = DateTime.UtcNow };
+        await factory.Seed(invoice);
+        var client = await factory.SignedInClient();
+        async Task<string> Link() => (await Post(client, "api/InvoicePaymentAcquiring/AddPayment", new { invoiceId = invoice.Id, name = "Оплата", paymentSum = 50 }))["url"]!.GetValue<string>();
+        var (expired, valid) = (await Link(), await Link());
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+        {
+            await session.Query<InvoicePaymentAcquiring>().Where(p => p.PaymentLink == expired)
+                .UpdateAsync(p => new InvoicePaymentAcquiring { PaymentLinkEnd = DateTime.UtcNow.AddHours(-1) });
+            await session.Commit();
+        }
+
+        string Status(string link) => Read(s => s.Query<InvoicePaymentAcquiring>().Single(p => p.PaymentLink == link).Status);
+        await RunJob(w => w.CheckYookassaPaymentsState(CancellationToken.None), () => Status(expired) != YookassaService.Pending);
+
+        Assert.Equal([YookassaService.Canceled, YookassaService.Pending], new[] { Status(expired), Status(valid) });
+    }
+
+    [Fact]
+    public async Task UpdateMdsServiceJob_MarksTheVehiclesWithPricesAndAWellFormedPlate()
+    {
+        bool?[] expected = [true, true, false, false, false];
+        TransportVehicle Vehicle(string number, string region, int minHours) =>
+            new() { Number = number, NumberCity = region, PriceForHour = 1500, MinOrderHours = minHours };
+        var vehicles = new[] { Vehicle("а111аа", "77", 4), Vehicle("ab1234", null, 2), Vehicle("аа111", "", 4), Vehicle("а1", "77", 4), Vehicle("в222вв", "50", 0) };
+        foreach (var (vehicle, mark) in vehicles.Zip(expected))
+            vehicle.Mds = !mark;
+        await factory.Seed(vehicles);
+
+        bool?[] Marks() => vehicles.Select(v => Read(s => s.Get<TransportVehicle>(v.Id).Mds)).ToArray();
+        await RunJob(w => w.UpdateMdsService(CancellationToken.None), () => Marks()[0] == true);
+
+        Assert.Equal(expected, Marks());
+    }
+
+    [Fact]
+    public async Task UpdateMdsClientServiceJob_MarksAClientWithCityLegalEntityAndContact_UnmarksOneLackingThem()
+    {
+        var city = new City { Name = "Рязань" };
+        var (filled, lacking) = (new Client { Name = "Полный", City = city }, new Client { Name = "Неполный", City = city, MinimumDataSet = true });
+        var contact = new Contact { Name = "Пётр" };
+        await factory.Seed(city, filled, lacking, contact, new LegalEntity { Client = filled, INN = "7701234567" },
+            new ClientPostRelation { Client = filled, Contact = contact }, new ClientPostRelation { Client = lacking, Contact = contact });
+
+        bool[] Marks() => [Read(s => s.Get<Client>(filled.Id).MinimumDataSet), Read(s => s.Get<Client>(lacking.Id).MinimumDataSet)];
+        await RunJob(w => w.UpdateMdsClientService(CancellationToken.None), () => Marks()[0]);
+
+        Assert.Equal([true, false], Marks());
+    }
 }

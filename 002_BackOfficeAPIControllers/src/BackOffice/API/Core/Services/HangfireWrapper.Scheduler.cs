@@ -330,11 +330,95 @@ public partial class HangfireWrapper
     }
 
     public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
-    public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
+    /// <summary>
+    /// Asks the payment service (IYookassaService) the state of each card payment link still pending and keeps what it
+    /// answers; a paid one marks its invoice as paid by card (IsAcquiring), so the acquiring bank payment is matched to it.
+    /// </summary>
+    public async Task CheckYookassaPaymentsState(CancellationToken cancellationToken)
+    {
+        var payments = await services.GetRequiredService<IRepository<InvoicePaymentAcquiring>>().Query()
+            .Where(p => p.Status == YookassaService.Pending)
+            .ToListAsync(cancellationToken);
+        var yookassa = services.GetRequiredService<IYookassaService>();
+        foreach (var payment in payments)
+        {
+            payment.Status = await yookassa.GetPaymentState(payment.PaymentLink, cancellationToken) ?? payment.Status;
+            if (payment.Status == YookassaService.Succeeded && payment.Invoice != null)
+            {
+                payment.Invoice.IsAcquiring = true;
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
-    public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
-    public Task UpdateMdsClientService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsClientService), "MDS");
-    public Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken) => OutsideService(nameof(UpdateStatusNotificationTrafficPolice), "the traffic police portal");
+    /// <summary>
+    /// Marks each vehicle whose minimum data set (МНД) is filled, by the vehicles screen's «Справка о МНД»: a price per
+    /// hour and a minimum order time above zero, and a plate of 5 or 6 characters whose region holds a digit for a Russian
+    /// plate (Cyrillic letters and digits, as аа111 or а111аа), of at least 3 characters for another.
+    /// </summary>
+    public async Task UpdateMdsService(CancellationToken cancellationToken)
+    {
+        var vehicles = await services.GetRequiredService<IRepository<TransportVehicle>>().Query().ToListAsync(cancellationToken);
+        foreach (var vehicle in vehicles)
+        {
+            var number = vehicle.Number?.Replace(" ", string.Empty) ?? string.Empty;
+            var russian = System.Text.RegularExpressions.Regex.IsMatch(number, "^[0-9а-яё]*[а-яё][0-9а-яё]*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            vehicle.Mds = vehicle.PriceForHour > 0 && vehicle.MinOrderHours > 0
+                          && (russian ? number.Length is 5 or 6 && vehicle.NumberCity?.Any(char.IsDigit) == true : number.Length >= 3);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Marks each client whose card holds its minimum data set (МНД): its city, a legal entity with an INN and a contact
+    /// bound to it; a client that has lost one of them is unmarked.
+    /// </summary>
+    public async Task UpdateMdsClientService(CancellationToken cancellationToken)
+    {
+        var clients = services.GetRequiredService<IRepository<Client>>().Query();
+        var filled = clients.Where(c => c.City != null && c.LegalEntities.Any(l => l.INN != null && l.INN != "") && c.ClientPostRelations.Any(r => r.Contact != null))
+            .Select(c => c.Id);
+        foreach (var client in await clients.Where(c => (c.MinimumDataSet && !filled.Contains(c.Id)) || (!c.MinimumDataSet && filled.Contains(c.Id)))
+                     .ToListAsync(cancellationToken))
+        {
+            client.MinimumDataSet = !client.MinimumDataSet;
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
+    /// <summary>
+    /// Reads again the status the traffic police portal shows for each notification not in an end status (through
+    /// ITrafficPoliceHelper, as the notification check does) and keeps it: the traffic police pipeline's status of that
+    /// name, added as an end status of it when it has none by that name. A notification given no status keeps its own.
+    /// </summary>
+    public async Task UpdateStatusNotificationTrafficPolice(CancellationToken cancellationToken)
+    {
+        var notifications = await services.GetRequiredService<IRepository<TrafficPolice>>().Query()
+            .Where(t => t.Link != null && (t.PipelineStatus == null || !t.PipelineStatus.IsEnd))
+            .ToListAsync(cancellationToken);
+        var trafficPolice = services.GetRequiredService<ITrafficPoliceHelper>();
+        var statuses = services.GetRequiredService<IRepository<Models.PipelineStatus>>();
+        var session = services.GetRequiredService<ISession>();
+        foreach (var notification in notifications)
+        {
+            var name = await trafficPolice.GetStatus(notification.Link);
+            if (!string.IsNullOrEmpty(name) && name != notification.PipelineStatus?.Name)
+            {
+                notification.PipelineStatus = await statuses.Query().FirstOrDefaultAsync(s => s.PipelineId == 69 && s.Name == name, cancellationToken)
+                    ?? await statuses.AddAsync(new Models.PipelineStatus
+                    {
+                        Name = name, Pipeline = session.Load<Pipeline>(69), Color = session.Load<HtmlColor>(1), IsEnd = true
+                    }, cancellationToken);
+            }
+        }
+
+        await session.Commit();
+    }
+
     /// <summary> Sends the next SMS of each calculation request's carrier search (ISmsCalculationHelper.SendCalculationSms). </summary>
     public async Task SendCalculationSms(CancellationToken cancellationToken)
     {

@@ -8,6 +8,8 @@ namespace BackOffice.API.Core.Services;
 /// <summary>
 /// Stand-in for the YooKassa payment service (billing is not rebuilt): a payment link is issued under the
 /// "Yookassa:PaymentUrl" setting and recorded on the invoice as a pending payment; without the setting no link is issued.
+/// Asked for a payment's state it answers from that record: no bank pays here, so a payment stays pending while its
+/// link is valid and is canceled once the link has expired, as the service cancels an unpaid payment.
 /// </summary>
 public class YookassaService(ISession session, IConfiguration configuration, IEmployeeService employeeService) : IYookassaService
 {
@@ -15,6 +17,10 @@ public class YookassaService(ISession session, IConfiguration configuration, IEm
     /// How long an issued link stays valid.
     /// </summary>
     private static readonly TimeSpan LinkLifetime = TimeSpan.FromDays(1);
+
+    public const string Pending = "pending";
+    public const string Succeeded = "succeeded";
+    public const string Canceled = "canceled";
 
     public async Task<(string, bool)> RefreshPaymentLinkForInvoice(int invoiceId, string name, decimal paymentSum)
     {
@@ -34,7 +40,7 @@ public class YookassaService(ISession session, IConfiguration configuration, IEm
             PaymentSum = paymentSum,
             PaymentLink = $"{paymentUrl.TrimEnd('/')}/{Guid.NewGuid():N}",
             PaymentLinkEnd = now + LinkLifetime,
-            Status = "pending",
+            Status = Pending,
             CreatedOn = now,
             CreatedBy = await employeeService.GetCurrentAsync()
         };
@@ -56,5 +62,12 @@ public class YookassaService(ISession session, IConfiguration configuration, IEm
             return ("У заказа нет неоплаченного счета.", false);
 
         return await RefreshPaymentLinkForInvoice(invoice.Id, invoice.Name, invoice.UnpaidSum);
+    }
+
+    public async Task<string> GetPaymentState(string paymentLink, CancellationToken cancellationToken = default)
+    {
+        var payment = await NHibernate.Linq.LinqExtensionMethods.FirstOrDefaultAsync(session.Query<InvoicePaymentAcquiring>()
+            .Where(p => p.PaymentLink == paymentLink), cancellationToken);
+        return payment == null ? null : payment.Status == Pending && payment.PaymentLinkEnd < DateTime.UtcNow ? Canceled : payment.Status;
     }
 }
