@@ -365,7 +365,6 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISession>().Commit();
     }
 
-
     /// <summary>
     /// Asks the payment service (IYookassaService) the state of each card payment link still pending and keeps what it
     /// answers; a paid one marks its invoice as paid by card (IsAcquiring), so the acquiring bank payment is matched to it.
