@@ -431,8 +431,99 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISession>().Commit();
     }
 
-    public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
-    public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
+    /// <summary>
+    /// Loads the traffic fines PetrolPlus finds for our own vehicles' registration certificates (СТС): a ruling not kept
+    /// yet becomes a fine of its vehicle (its number, dates and reason) in the fine pipeline's first status, as a fine
+    /// made on the page starts; each ruling answered, new or kept (by its number), takes the sum, discount date and pay
+    /// status answered and the date of this update. An unpaid ruling is overdue once its paying term (60 days from the
+    /// ruling, the grid's last paying date) has passed; a fine marked replaced by another ruling stays so.
+    /// </summary>
+    public async Task GetFinesFromPetrolPlus(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var vehicles = (await services.GetRequiredService<IRepository<TransportVehicle>>().Query()
+                .Where(v => v.IsOwnTransport && v.VehicleCertificate != null && v.VehicleCertificate != "")
+                .Select(v => new { v.Id, v.VehicleCertificate })
+                .ToListAsync(cancellationToken))
+            .DistinctBy(v => v.VehicleCertificate)
+            .ToDictionary(v => v.VehicleCertificate, v => v.Id);
+        var answered = (await services.GetRequiredService<IPetrolPlusService>().GetFines(vehicles.Keys.ToList(), cancellationToken))
+            .Where(f => !string.IsNullOrEmpty(f.Uin) && f.VehicleCertificate != null && vehicles.ContainsKey(f.VehicleCertificate))
+            .DistinctBy(f => f.Uin)
+            .ToList();
+        var uins = answered.Select(f => f.Uin).ToList();
+        var fines = services.GetRequiredService<IRepository<Fine>>();
+        var kept = (await fines.Query().Where(f => uins.Contains(f.UinFromYgibdd)).ToListAsync(cancellationToken))
+            .DistinctBy(f => f.UinFromYgibdd)
+            .ToDictionary(f => f.UinFromYgibdd);
+        var status = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.Fine);
+        var session = services.GetRequiredService<ISession>();
+        foreach (var answer in answered)
+        {
+            if (!kept.TryGetValue(answer.Uin, out var fine))
+            {
+                fine = new Fine
+                {
+                    Vehicle = session.Load<TransportVehicle>(vehicles[answer.VehicleCertificate]), UinFromYgibdd = answer.Uin, Date = answer.Date,
+                    DecisionDate = answer.DecisionDate, FineFor = answer.FineFor, FinePaymentByType = FinePaymentByType.Empty, PipelineStatus = status,
+                    CreatedOn = now
+                };
+                await fines.AddAsync(fine, cancellationToken);
+            }
+
+            fine.Sum = answer.Sum;
+            fine.DiscountDate = answer.DiscountDate;
+            fine.LastUpdateFineInfo = now;
+            if (fine.FinePayStatus != FinePayStatusEnum.Replaced)
+            {
+                fine.FinePayStatus = answer.Paid ? FinePayStatusEnum.Paid
+                    : answer.DecisionDate?.AddDays(60) < now ? FinePayStatusEnum.Expired : FinePayStatusEnum.Unpaid;
+            }
+        }
+
+        await session.Commit();
+    }
+
+    /// <summary>
+    /// The file type of a fine's violation photo (the fines grid's «Фото» column).
+    /// </summary>
+    private const int FinePhotoFileType = 158;
+
+    /// <summary>
+    /// Saves the violation photo PetrolPlus has for each fine with a ruling number that has none yet, as a file of the
+    /// violation photo type bound to the fine (through the file store, as an uploaded file is saved).
+    /// </summary>
+    public async Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken)
+    {
+        var fileType = await services.GetRequiredService<IRepository<FileType>>().GetByIdAsync(FinePhotoFileType, cancellationToken);
+        if (fileType == null)
+        {
+            return;
+        }
+
+        var files = services.GetRequiredService<IRepository<FileEntity>>().Query();
+        var fines = await services.GetRequiredService<IRepository<Fine>>().Query()
+            .Where(f => f.UinFromYgibdd != null && f.UinFromYgibdd != "" && !files.Any(p => p.FineId == f.Id && p.FileTypeId == FinePhotoFileType))
+            .Select(f => new { f.Id, f.UinFromYgibdd })
+            .ToListAsync(cancellationToken);
+        var petrolPlus = services.GetRequiredService<IPetrolPlusService>();
+        var fileHelper = services.GetRequiredService<IFileEntityHelper>();
+        foreach (var fine in fines)
+        {
+            var photo = await petrolPlus.GetFinePhoto(fine.UinFromYgibdd, cancellationToken);
+            if (photo is { Length: > 0 })
+            {
+                await fileHelper.Save(new FileEntity
+                {
+                    FileType = fileType, Src = $"{fine.UinFromYgibdd}.jpg", Name = $"{fine.UinFromYgibdd}.jpg",
+                    MD5String = global::Common.Helpers.CommonHelper.CalculateHashMD5(photo), CreatedOn = DateTime.UtcNow
+                }, photo, fine.Id);
+            }
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
     /// <summary>
     /// Books in the bonus journal the confirmed driver bonuses of the rides gone by: the bonus set by hand on a ride goes
@@ -477,9 +568,113 @@ public partial class HangfireWrapper
         await session.Commit();
     }
 
-    public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
-    public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
-    public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
+    /// <summary>
+    /// The vehicles tracked by GLONASS: tracker id → vehicle id (a tracker named on two cards counts for the first).
+    /// </summary>
+    private async Task<Dictionary<long, int>> GlonassVehicles(CancellationToken cancellationToken) =>
+        (await services.GetRequiredService<IRepository<TransportVehicle>>().Query()
+            .Where(v => v.GlonassId != null)
+            .OrderBy(v => v.Id)
+            .Select(v => new { v.Id, GlonassId = v.GlonassId.Value })
+            .ToListAsync(cancellationToken))
+        .DistinctBy(v => v.GlonassId)
+        .ToDictionary(v => v.GlonassId, v => v.Id);
+
+    /// <summary>
+    /// Keeps each tracked vehicle's odometer as GLONASS gives it at its latest message, as a mileage reading (the mileage
+    /// grid takes a day's mileage as the difference of a vehicle's readings in turn); a message already kept is not kept again.
+    /// </summary>
+    public async Task UploadGlonassMileage(CancellationToken cancellationToken)
+    {
+        var vehicles = await GlonassVehicles(cancellationToken);
+        var readings = services.GetRequiredService<IRepository<GlonassVehicleMileage>>();
+        var session = services.GetRequiredService<ISession>();
+        foreach (var mileage in await services.GetRequiredService<IGlonassService>().GetMileage(vehicles.Keys.ToList(), cancellationToken))
+        {
+            if (vehicles.TryGetValue(mileage.GlonassId, out var vehicleId)
+                && !await readings.Query().AnyAsync(m => m.TransportVehicle.Id == vehicleId && m.MileageActualCreatedOn == mileage.Date, cancellationToken))
+            {
+                await readings.AddAsync(new GlonassVehicleMileage
+                {
+                    TransportVehicle = session.Load<TransportVehicle>(vehicleId), Mileage = mileage.Mileage, MileageActualCreatedOn = mileage.Date,
+                    CreatedOn = DateTime.UtcNow
+                }, cancellationToken);
+            }
+        }
+
+        await session.Commit();
+    }
+
+    /// <summary>
+    /// Records the tracked vehicles' stays in the repair areas over the day before the run as GLONASS gives them: a stay in
+    /// the geozones named as repair areas becomes a visit (its day, entry, exit, vehicle and the areas it stood in at once)
+    /// in the visits pipeline's first status; a stay already recorded (the vehicle's, with the same entry) is not again.
+    /// </summary>
+    public async Task CreateRepairAreaVisits(CancellationToken cancellationToken)
+    {
+        var now = DateTime.UtcNow;
+        var vehicles = await GlonassVehicles(cancellationToken);
+        var areas = (await services.GetRequiredService<IRepository<RepairArea>>().Query().Where(a => a.Name != null).ToListAsync(cancellationToken))
+            .DistinctBy(a => a.Name)
+            .ToDictionary(a => a.Name);
+        var stays = (await services.GetRequiredService<IGlonassService>().GetGeozoneVisits(vehicles.Keys.ToList(), now.AddDays(-1), now, cancellationToken))
+            .Where(v => vehicles.ContainsKey(v.GlonassId) && v.Geozone != null && areas.ContainsKey(v.Geozone))
+            .GroupBy(v => (VehicleId: vehicles[v.GlonassId], v.DateFrom, v.DateTo));
+        var visits = services.GetRequiredService<IRepository<RepairAreaVisit>>();
+        var status = await services.GetRequiredService<IPipelineStatusHelper>().GetInitialStatusForPipelineType(EntityType.RepairAreaVisit);
+        var session = services.GetRequiredService<ISession>();
+        foreach (var stay in stays)
+        {
+            var (vehicleId, from, to) = stay.Key;
+            if (!await visits.Query().AnyAsync(v => v.TransportVehicle.Id == vehicleId && v.DateFrom == from, cancellationToken))
+            {
+                await visits.AddAsync(new RepairAreaVisit
+                {
+                    Date = from.Date, DateFrom = from, DateTo = to, TransportVehicle = session.Load<TransportVehicle>(vehicleId),
+                    RepairAreas = stay.Select(v => areas[v.Geozone]).Distinct().ToList(), PipelineStatus = status
+                }, cancellationToken);
+            }
+        }
+
+        await session.Commit();
+    }
+
+    /// <summary>
+    /// Records today's operational indicators of each tracked vehicle from its GLONASS readings since the day's start:
+    /// mileage, engine hours and fuel at the start and end, fuel filled and drained, and the day's mileage, consumption
+    /// and consumption per 100 km worked out as the indicators' form works them out. A vehicle keeps one day record a
+    /// date (as the form's check has it), so one already there is left as it is.
+    /// </summary>
+    public async Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken)
+    {
+        var today = DateTime.Today;
+        var vehicles = await GlonassVehicles(cancellationToken);
+        var indicators = services.GetRequiredService<IRepository<TransportOperationalIndicators>>();
+        var recorded = (await indicators.Query()
+                .Where(i => i.Type == TransportOperationalIndicatorsType.Day && i.OperationDate >= today && i.OperationDate < today.AddDays(1))
+                .Select(i => i.TransportVehicle.Id)
+                .ToListAsync(cancellationToken))
+            .ToHashSet();
+        var readings = await services.GetRequiredService<IGlonassService>().GetOperationalIndicators(vehicles.Keys.ToList(), today, DateTime.Now, cancellationToken);
+        var session = services.GetRequiredService<ISession>();
+        foreach (var reading in readings.Where(r => vehicles.ContainsKey(r.GlonassId) && recorded.Add(vehicles[r.GlonassId])))
+        {
+            var day = new TransportOperationalIndicators
+            {
+                OperationDate = today, TransportVehicle = session.Load<TransportVehicle>(vehicles[reading.GlonassId]), Type = TransportOperationalIndicatorsType.Day,
+                StartMileage = reading.StartMileage, EndMileage = reading.EndMileage, StartMotohours = reading.StartMotohours,
+                EndMotohours = reading.EndMotohours, StartFuel = reading.StartFuel, EndFuel = reading.EndFuel, FuelIn = reading.FuelIn,
+                FuelOut = reading.FuelOut, CreatedOn = today
+            };
+            day.DateMileage = day.EndMileage - day.StartMileage;
+            day.DateConsumption = day.StartFuel + day.FuelIn - day.EndFuel - day.FuelOut;
+            day.AverageConsumption = day.DateMileage > 0 ? day.DateConsumption / day.DateMileage * 100 : 0;
+            await indicators.AddAsync(day, cancellationToken);
+        }
+
+        await session.Commit();
+    }
+
     public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
     /// <summary>
     /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
