@@ -25,6 +25,14 @@ public partial class SlackTaskClient
         lock (Channels) return Task.FromResult(Channels.FirstOrDefault(c => c.name == name));
     }
 
+    /// <summary>
+    /// The workspace's channels (conversations.list), as they stand now.
+    /// </summary>
+    public Task<List<Channel>> GetChannelListAsync()
+    {
+        lock (Channels) return Task.FromResult(Channels.ToList());
+    }
+
     public Task<(Channel? channel, string? error)> GetChannelInfoAsync(string channelId)
     {
         lock (Channels)

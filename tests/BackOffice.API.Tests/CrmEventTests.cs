@@ -110,7 +110,11 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
             (true, (await Service().Spreadsheets.Values.Get(spreadSheetId, "Sheet1").ExecuteAsync()).ToStringEnumerable());
         public Task<bool> AppendTableEndTheList(string spreadSheetId, int sheetId, List<IList<object>> values, string range) => throw new NotSupportedException();
         public Task<SheetsService> GetSheetService() => Task.FromResult(Service());
-        public Task<bool> UpdateRange(string spreadSheetId, int sheetId, List<IList<object>> values, string range) => throw new NotSupportedException();
+        public async Task<bool> UpdateRange(string spreadSheetId, int sheetId, List<IList<object>> values, string range)
+        {
+            await Service().Spreadsheets.Values.Update(new ValueRange { Values = values }, spreadSheetId, $"Sheet1!{range}").ExecuteAsync();
+            return true;
+        }
     }
 
     [Fact]

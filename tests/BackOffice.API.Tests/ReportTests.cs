@@ -7,6 +7,7 @@ using BackOffice.API.Core.Services;
 using Common.Enums;
 using Hangfire;
 using Hangfire.Storage;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
@@ -1123,5 +1124,54 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await RunAgain(w => w.CreateTicketsForInvoices(default));
 
         Assert.Equal([((int?)unpaid.Id, (int?)manager.Id)], Made());
+    }
+    // k1 (session 16): the Slack channel and review spreadsheet jobs. SyncLeadsWithoutChannelWithRoistat has no test: the
+    // Roistat stand-in knows no visit, so the job leaves every lead as it is.
+    [Fact]
+    public async Task SyncSlackChannelsJob_RecordsANewChannelWithItsPurposeAndMembers_AndRenamesTheRecordOfAKnownOne()
+    {
+        var tag = Guid.NewGuid().ToString("N")[..8];
+        string fresh, known;
+        using (var scope = factory.Services.CreateScope())
+        {
+            var slack = scope.ServiceProvider.GetRequiredService<BackOffice.API.Core.Services.Interfaces.ISlackApiService>();
+            await slack.CreateChannel($"new-{tag}");
+            await slack.CreateChannel($"old-{tag}");
+            (fresh, known) = ((await slack.GetChannelByName($"new-{tag}")).ChannelId, (await slack.GetChannelByName($"old-{tag}")).ChannelId);
+            await slack.SetChannelPurpose(fresh, "Маршруты");
+            await slack.InviteUserToChannel(fresh, $"member-{tag}");
+            await slack.RenameChannel(known, $"renamed-{tag}");
+        }
+        await factory.Seed(new Employee { Login = $"member-{tag}", SlackLogin = $"member-{tag}", IsActive = true },
+            new SlackChannel { Name = $"old-{tag}", ChannelId = known, CreatedOn = DateTime.UtcNow });
+
+        List<(string, string, string, int)> Records() => Read(s => s.Query<SlackChannel>().Where(c => c.ChannelId == fresh || c.ChannelId == known)
+            .OrderBy(c => c.Name).ToList().Select(c => (c.ChannelId, c.Name, c.Purpose, c.ChannelEmployees.Count)).ToList());
+        await RunJob(w => w.SyncSlackChannels(CancellationToken.None), () => Records().Count > 1);
+
+        Assert.Equal([(fresh, $"new-{tag}", "Маршруты", 1), (known, $"renamed-{tag}", "", 0)], Records());
+    }
+
+    [Fact]
+    public async Task ReviewSpreadsheetUpdateJob_WritesTheReviewsOldestFirstUnderTheHeader_AndBlanksALineLeftBelowThem()
+    {
+        var sheet = $"reviews-{Guid.NewGuid():N}";
+        var producer = new Client { Name = "ИП Перевозчиков", CreatedOn = DateTime.UtcNow };
+        var (older, newer) = (new ProducerReview { Client = producer, Mark = 5, Comment = "Вовремя", CreatedOn = DateTime.UtcNow.AddDays(-1) },
+            new ProducerReview { Client = producer, Mark = 2, Comment = "Опоздал", CreatedOn = DateTime.UtcNow });
+        await factory.Seed(producer, newer, older);
+        var sheets = new CrmEventTests.UnsignedSheets();
+        await sheets.UpdateRange(sheet, 0, [new List<object> { "удалённый отзыв" }], "A5");
+
+        var host = factory.WithWebHostBuilder(b => b.UseSetting("GoogleSheets:ReviewSpreadsheetId", sheet)
+            .ConfigureTestServices(s => s.AddScoped<Utils.Tables.Interfaces.IGoogleExcelService, CrmEventTests.UnsignedSheets>()));
+        using (var scope = host.Services.CreateScope())
+            await new HangfireWrapper(scope.ServiceProvider).ReviewSpreadsheetUpdate(default);
+
+        var rows = await sheets.GetValues(sheet, 0);
+        Assert.Equal(["№", "Заказ", "Клиент", "Оценка", "Отзыв о поставщике", "Дата создания", "Создал"], rows[0]);
+        Assert.Equal([$"{older.Id}", "", "ИП Перевозчиков", "5", "Вовремя"], rows[1].Take(5));
+        Assert.Equal([$"{newer.Id}", "Опоздал"], [rows[2][0], rows[2][4]]);
+        Assert.True(rows.Count == 5 && rows[4].All(c => c == ""));
     }
 }

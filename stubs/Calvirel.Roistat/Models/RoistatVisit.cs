@@ -8,4 +8,14 @@ public class RoistatVisit
     public string? Host { get; set; }
 
     public RoistatGeo? Geo { get; set; }
+
+    /// <summary>
+    /// The visit's utm_source tag, when its link had one.
+    /// </summary>
+    public string? UtmSource { get; set; }
+
+    /// <summary>
+    /// The page the visitor came from.
+    /// </summary>
+    public string? Referrer { get; set; }
 }

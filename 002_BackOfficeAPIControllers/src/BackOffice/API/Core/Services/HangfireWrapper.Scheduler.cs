@@ -3,11 +3,15 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using Calvirel.Roistat.Interfaces;
+using Calvirel.Roistat.Models;
 using Common.Enums;
 using Hangfire;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using NHibernate.Linq;
+using Utils.Tables.Interfaces;
 using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Services;
@@ -329,7 +333,37 @@ public partial class HangfireWrapper
         await services.GetRequiredService<ISession>().Commit();
     }
 
-    public Task SyncSlackChannels(CancellationToken cancellationToken) => OutsideService(nameof(SyncSlackChannels), "Slack channels");
+    /// <summary>
+    /// Brings the Slack channel records in line with the workspace: a channel without a record gets one (its Slack id,
+    /// name, purpose and creation date), a record takes its channel's name and purpose, and its members are the employees
+    /// whose Slack login is among the channel's members. A record whose channel is gone stays (deleting one is the user's).
+    /// </summary>
+    public async Task SyncSlackChannels(CancellationToken cancellationToken)
+    {
+        var channels = await services.GetRequiredService<ISlackApiService>().GetChannels();
+        if (channels.Count == 0)
+        {
+            return;
+        }
+
+        var records = services.GetRequiredService<IRepository<SlackChannel>>();
+        var ids = channels.Select(c => c.id).ToList();
+        var saved = await records.Query().Where(r => ids.Contains(r.ChannelId)).ToListAsync(cancellationToken);
+        var logins = channels.SelectMany(c => c.members).Distinct().ToList();
+        var employees = logins.Count == 0 ? [] : await services.GetRequiredService<IRepository<Employee>>().Query()
+            .Where(e => logins.Contains(e.SlackLogin)).ToListAsync(cancellationToken);
+        foreach (var channel in channels)
+        {
+            var record = saved.FirstOrDefault(r => r.ChannelId == channel.id) ?? new SlackChannel { ChannelId = channel.id, CreatedOn = channel.created };
+            record.Name = channel.name;
+            record.Purpose = channel.purpose;
+            record.ChannelEmployees = employees.Where(e => channel.members.Contains(e.SlackLogin)).ToList();
+            await records.SaveOrUpdateAsync(record, cancellationToken);
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     public Task CheckYookassaPaymentsState(CancellationToken cancellationToken) => OutsideService(nameof(CheckYookassaPaymentsState), "YooKassa");
     public Task UpdateBanks(CancellationToken cancellationToken) => OutsideService(nameof(UpdateBanks), "the bank registry");
     public Task UpdateMdsService(CancellationToken cancellationToken) => OutsideService(nameof(UpdateMdsService), "MDS");
@@ -433,7 +467,31 @@ public partial class HangfireWrapper
 
     public Task GetFinesFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(GetFinesFromPetrolPlus), "PetrolPlus fines");
     public Task SavePhotoFromPetrolPlus(CancellationToken cancellationToken) => OutsideService(nameof(SavePhotoFromPetrolPlus), "PetrolPlus photos");
-    public Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken) => OutsideService(nameof(SyncLeadsWithoutChannelWithRoistat), "Roistat");
+    /// <summary>
+    /// Gives each lead that came from a site visit (its Roistat visit id) and has no acquisition channel the channel its
+    /// visit points at, as Roistat tells it: the channel whose utm tags hold the visit's utm_source, else the one whose
+    /// referrers hold the bare domain the visit came from (as a visit registered here is matched). A lead whose visit
+    /// Roistat does not know, or that points at no channel, is asked about again on the next run.
+    /// </summary>
+    public async Task SyncLeadsWithoutChannelWithRoistat(CancellationToken cancellationToken)
+    {
+        var leads = await services.GetRequiredService<IRepository<Lead>>().Query()
+            .Where(l => l.LeadAcquisitionChannel == null && l.ObvirexVisit > 0)
+            .ToListAsync(cancellationToken);
+        var roistat = services.GetRequiredService<IRoistatService>();
+        var channels = services.GetRequiredService<IRepository<LeadAcquisitionChannel>>().Query();
+        foreach (var lead in leads)
+        {
+            var visit = (await roistat.GetVisit(new RoistatVisitRequest { Filters = [["id", "=", $"{lead.ObvirexVisit}"]], Limit = 1 })).FirstOrDefault();
+            var referrer = visit?.Referrer?.Replace("http://", string.Empty).Replace("https://", string.Empty).Replace("www.", string.Empty).Split('/')[0];
+            lead.LeadAcquisitionChannel = (string.IsNullOrEmpty(visit?.UtmSource) ? null
+                    : await channels.FirstOrDefaultAsync(c => c.Utms.Contains(visit.UtmSource), cancellationToken))
+                ?? (string.IsNullOrEmpty(referrer) ? null : await channels.FirstOrDefaultAsync(c => c.Referrers.Contains(referrer), cancellationToken));
+        }
+
+        await services.GetRequiredService<ISession>().Commit();
+    }
+
     /// <summary>
     /// Books in the bonus journal the confirmed driver bonuses of the rides gone by: the bonus set by hand on a ride goes
     /// to its driver (the employee whose own contact, or one his card relates to, is the ride's driver, as the driver
@@ -480,7 +538,36 @@ public partial class HangfireWrapper
     public Task UploadGlonassMileage(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassMileage), "GLONASS");
     public Task CreateRepairAreaVisits(CancellationToken cancellationToken) => OutsideService(nameof(CreateRepairAreaVisits), "GLONASS");
     public Task UploadGlonassOperationalIndicators(CancellationToken cancellationToken) => OutsideService(nameof(UploadGlonassOperationalIndicators), "GLONASS");
-    public Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken) => OutsideService(nameof(ReviewSpreadsheetUpdate), "Google Sheets");
+    /// <summary>
+    /// Writes the producer reviews to the review spreadsheet ("GoogleSheets:ReviewSpreadsheetId", its first sheet, from
+    /// A1): a header of the review grid's columns, then a line per review, oldest first; lines the sheet had below them
+    /// are blanked, so a deleted review leaves it. Without the setting nothing is written.
+    /// </summary>
+    public async Task ReviewSpreadsheetUpdate(CancellationToken cancellationToken)
+    {
+        var spreadsheetId = services.GetRequiredService<IConfiguration>()["GoogleSheets:ReviewSpreadsheetId"];
+        if (string.IsNullOrEmpty(spreadsheetId))
+        {
+            Log().LogInformation("{Job}: GoogleSheets:ReviewSpreadsheetId is not set", nameof(ReviewSpreadsheetUpdate));
+            return;
+        }
+
+        var reviews = await services.GetRequiredService<IRepository<ProducerReview>>().Query()
+            .OrderBy(r => r.CreatedOn).ThenBy(r => r.Id)
+            .Fetch(r => r.Client)
+            .Fetch(r => r.CreatedBy)
+            .ToListAsync(cancellationToken);
+        var values = new List<IList<object>> { new List<object> { "№", "Заказ", "Клиент", "Оценка", "Отзыв о поставщике", "Дата создания", "Создал" } };
+        values.AddRange(reviews.Select(r => new List<object>
+        {
+            r.Id, r.OrderId?.ToString() ?? "", r.Client?.Name ?? "", r.Mark, r.Comment ?? "", r.CreatedOn.ToString("dd.MM.yyyy HH:mm"), r.CreatedBy?.Name ?? ""
+        }));
+        var sheets = services.GetRequiredService<IGoogleExcelService>();
+        var before = (await sheets.GetValues(spreadsheetId, 0)).Count;
+        values.AddRange(Enumerable.Range(0, Math.Max(0, before - values.Count)).Select(_ => Enumerable.Repeat<object>("", 7).ToList()));
+        await sheets.UpdateRange(spreadsheetId, 0, values, "A1");
+    }
+
     /// <summary>
     /// Tells in Slack of each payment between our legal entities since yesterday whose mirror payment (the other
     /// company's side of it) is not loaded yet.

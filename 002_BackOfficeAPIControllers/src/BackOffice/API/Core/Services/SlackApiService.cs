@@ -108,6 +108,8 @@ public class SlackApiService(IConfiguration configuration, ILogger<SlackApiServi
         return (channel, error);
     }
 
+    public Task<List<SlackAPI.Channel>> GetChannels() => Workspace.GetChannelListAsync();
+
     public void InvalidateChannelCache() => ChannelCache.Clear();
 
     public string LocalizeValidationForSlackChannelName(string error) => error switch

@@ -33,6 +33,9 @@ public interface ISlackApiService
     /// <summary> The channel of that id, from the cache when asked, else its error code. </summary>
     Task<(SlackAPI.Channel, string)> GetChannelInfo(string channelId, bool fromCache);
 
+    /// <summary> The workspace's channels, with their purpose and members. </summary>
+    Task<List<SlackAPI.Channel>> GetChannels();
+
     /// <summary> Forgets the channels read so far. </summary>
     void InvalidateChannelCache();
 
