@@ -15,6 +15,7 @@ using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 using System.Linq.Expressions;
 using Utils.Kendo;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {

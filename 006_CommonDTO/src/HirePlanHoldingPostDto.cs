@@ -241,6 +241,31 @@ public class HirePlanHoldingPostDto : PipelineEntityDto, IContextSerializable
     public int PercentCompletionHr { get; set; }
 
     /// <summary>
+    /// The funnel planned per working day, and the recruiters its daily work needs (the grid's day columns, whose totals
+    /// HirePlanHoldingPostTransportDto carries).
+    /// </summary>
+    [DisplayName("Сделано офферов в день")]
+    public int OffersMadeDay { get; set; }
+
+    [DisplayName("Состоялось собеседований в день")]
+    public int ResultConferenceDay { get; set; }
+
+    [DisplayName("Назначено собеседований в день")]
+    public int PlanConferenceDay { get; set; }
+
+    [DisplayName("Совершено звонков в день")]
+    public int MadeCallsDay { get; set; }
+
+    [DisplayName("Отправлено SMS в день")]
+    public int SendedSMSDay { get; set; }
+
+    [DisplayName("Отправлено WABA в день")]
+    public int SendedWabaDay { get; set; }
+
+    [DisplayName("Нужно рекрутеров")]
+    public int? RecruitersNeeded { get; set; }
+
+    /// <summary>
     /// Returns the source-generated System.Text.Json context. Property types added to this class
     /// have to be reachable from that context, or serializing through it will not cover them.
     /// </summary>

@@ -9,7 +9,7 @@ namespace Common.Enums;
 public static class MassOperationHirePlanExtensions
 {
     /// <summary>Returns the number of items in the <see cref="MassOperationHirePlan"/> enum</summary>
-    public const int Length = 2;
+    public const int Length = 3;
 
     /// <summary>
     /// Returns the display name of the <see cref="MassOperationHirePlan"/> value. If the
@@ -20,6 +20,7 @@ public static class MassOperationHirePlanExtensions
         {
             MassOperationHirePlan.ChangeStatusHirePlan => "Изменить статус плана",
             MassOperationHirePlan.ChangeStatusApplicationForRecruitment => "Изменить статус заявки",
+            MassOperationHirePlan.CalculateConversion => "Рассчитать конверсию по предыдущему",
             _ => value.ToString(),
         };
 
@@ -36,6 +37,7 @@ public static class MassOperationHirePlanExtensions
         {
             MassOperationHirePlan.ChangeStatusHirePlan => true,
             MassOperationHirePlan.ChangeStatusApplicationForRecruitment => true,
+            MassOperationHirePlan.CalculateConversion => true,
             _ => false,
         };
 
@@ -145,6 +147,7 @@ public static class MassOperationHirePlanExtensions
         {
             MassOperationHirePlan.ChangeStatusHirePlan,
             MassOperationHirePlan.ChangeStatusApplicationForRecruitment,
+            MassOperationHirePlan.CalculateConversion,
         };
 
     /// <summary>Retrieves an array of the names of the constants in a specified enum.</summary>
@@ -153,6 +156,7 @@ public static class MassOperationHirePlanExtensions
         {
             "ChangeStatusHirePlan",
             "ChangeStatusApplicationForRecruitment",
+            "CalculateConversion",
         };
 
     /// <summary>

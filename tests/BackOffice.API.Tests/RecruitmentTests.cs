@@ -503,4 +503,107 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new[] { (ids[2], 2), (ids[1], 1) }, data["statuses"]!.AsArray().Select(s => (s!["id"]!.GetValue<int>(), s["entityCount"]!.GetValue<int>())));
         Assert.Equal(2, data["items"]!.AsArray().Count);
     }
+
+    // k7: the hire plans of the applications (journal, save, mass operations).
+    [Fact]
+    public async Task HirePlanJournal_CountsTheHiresOnThePostPlacedInADepartmentAndTheTraineesOverThePeriod_WithPayrollsAndTotals()
+    {
+        var from = new DateOnly(2020, 3, 2);
+        DateTime Day(int d) => from.AddDays(d).ToDateTime(new TimeOnly(15, 0));
+        var rate = new Currency { Name = "USD", NBRCourse = 2m };
+        var post = new HoldingPost { Name = "Диспетчер" };
+        var department = new Department { Name = "Диспетчерская" };
+        var application = new ApplicationForRecruitment { CreatedOn = Day(0), VacantHoldingPost = post, SalaryFrom = 1000, SalaryTo = 1500, Currency = rate };
+        var candidate = new Candidate { Name = "Стажёр", ApplicationForRecruitment = application };
+        var trainee = new Trainee { Candidate = candidate, CreatedOn = Day(3) };
+        var plan = new HirePlanHoldingPost { ApplicationForRecruitment = application, DateFrom = from, DateTo = from.AddDays(9), EmployeeTrial = 4, CreatedOn = Day(0) };
+        Employee Hired(int day, Department? dept) => new() { Login = $"hp{day}{dept?.Name.Length}", IsActive = true, Post = post, Dept = dept, HiredOn = Day(day) };
+        await factory.Seed(rate, post, department, application, candidate, trainee, plan,
+            Hired(1, department), Hired(9, department), Hired(10, department), Hired(2, null));
+        await factory.Seed(new PipelineTrace { EntityType = EntityType.Trainee, EntityId = trainee.Id, ChangedOn = Day(3) },
+            new PipelineTrace { EntityType = EntityType.Trainee, EntityId = trainee.Id, ChangedOn = Day(12) });
+        var client = await factory.SignedInClient();
+
+        var data = (await Body(await client.PostAsJsonAsync("api/HirePlanHoldingPost/Filtered", new { id = plan.Id, request = Page, columns = Array.Empty<string>() })))["data"]!;
+
+        // Hires on the post placed in a department, the last day whole; the trainee by its first move.
+        var row = data["items"]!.AsArray().Single()!;
+        Assert.Equal((2, 1), (row["hiredCount"]!.GetValue<int>(), row["hiredByHrCount"]!.GetValue<int>()));
+        Assert.Equal((8000m, 4000m, 2000m), (row["planFot"]!.GetValue<decimal>(), row["factFot"]!.GetValue<decimal>(), row["factFotHr"]!.GetValue<decimal>()));
+        Assert.Equal((50, 50, 25, 25), (row["percentCompletion"]!.GetValue<int>(), row["percentCompletionDigit"]!.GetValue<int>(),
+            row["percentCompletionHr"]!.GetValue<int>(), row["percentCompletionDigitHr"]!.GetValue<int>()));
+        Assert.Equal((4, 2, 1, 8000m, 4000m, 50m), (data["employeeTrial"]!.GetValue<int>(), data["hiredTotal"]!.GetValue<int>(),
+            data["hiredByHrTotal"]!.GetValue<int>(), data["planFot"]!.GetValue<decimal>(), data["factFot"]!.GetValue<decimal>(), data["percentCompletion"]!.GetValue<decimal>()));
+    }
+
+    [Fact]
+    public async Task HirePlanPut_PlansTheFunnelBackFromTheCountByItsConversionsOverTheWorkingDaysLeft_AndRefusesAnOverlappingPeriod()
+    {
+        var pipeline = new Pipeline { Name = "Планы найма", Type = EntityType.HirePlanHoldingPost };
+        var application = new ApplicationForRecruitment { CreatedOn = DateTime.Today };
+        await factory.Seed(pipeline, new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true }, application,
+            new TimeStandart { EntityType = EntityType.CrmCallEvent, LaborCosts = 1800, Other = 200 },
+            new TimeStandart { EntityType = EntityType.CrmMessageEvent, LaborCosts = 60 }, new TimeStandart { EntityType = EntityType.Conference, LaborCosts = 3600 });
+        var client = await factory.SignedInClient();
+        object Plan(string dateFrom, string dateTo) => new { id = 0, applicationForRecruitment = new { id = application.Id }, dateFrom, dateTo, employeeTrial = 2,
+            offerAdaptationConversion = 50, interviewOfferConversion = 50, conversionScheduledCompletedInterview = 80, conversionCallScheduledInterview = 20,
+            conversionWabaCallsMade = 50, conversionSmsCallsMade = 25, employmentTimeDays = 5 };
+
+        var saved = (await Body(await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-01", "2021-03-10"))))["data"]!;
+
+        Assert.Equal("Новый", saved["pipelineStatus"]!["name"]!.GetValue<string>());
+        Assert.NotEmpty(saved["createdByCardUrlLink"]!.GetValue<string>());
+        int[] Values(JsonNode n, params string[] names) => names.Select(f => n[f]!.GetValue<int>()).ToArray();
+        Assert.Equal(new[] { 4, 8, 10, 50, 100, 200 }, Values(saved, "offersMade", "resultConference", "planConference", "madeCalls", "sendedWaba", "sendedSMS"));
+        // Ten working days less five of employment: the counts over five days; 10 calls of 2000 s, 60 messages of 60 s and 2 interviews of an hour need two recruiters.
+        Assert.Equal(new[] { 1, 2, 2, 10, 20, 40, 2 }, Values(saved, "offersMadeDay", "resultConferenceDay", "planConferenceDay", "madeCallsDay", "sendedWabaDay", "sendedSMSDay", "recruitersNeeded"));
+
+        var overlapping = await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-05", "2021-03-15"));
+        Assert.Equal(HttpStatusCode.BadRequest, overlapping.StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-10", "2021-03-20"))).StatusCode);
+    }
+
+    [Fact]
+    public async Task HirePlanMassOperation_TakesTheConversionsFromTheApplicationsFunnelOverThePreviousPeriod_AndSetsTheStatus()
+    {
+        var from = new DateOnly(2022, 5, 11);
+        DateTime Before(int days) => from.AddDays(-days).ToDateTime(new TimeOnly(12, 0));
+        var admin = new Employee { Id = factory.AdminId };
+        var application = new ApplicationForRecruitment { CreatedOn = Before(30) };
+        var contact = new Contact { Surname = "Кандидат", CreatedOn = Before(30) };
+        var phone = new ContactInfo { ContactEntity = contact, ContactData = "79005556677", CreatedOn = Before(30) };
+        var candidate = new Candidate { Name = "Кандидат", ApplicationForRecruitment = application, Contact = contact };
+        var trainee = new Trainee { Candidate = candidate, CreatedOn = Before(2) };
+        var plan = new HirePlanHoldingPost { ApplicationForRecruitment = application, DateFrom = from, DateTo = from.AddDays(9), EmployeeTrial = 2, CreatedOn = Before(30) };
+        var pipeline = new Pipeline { Name = "Планы", Type = EntityType.HirePlanHoldingPost };
+        var approved = new PipelineStatus { Name = "Утверждён", Pipeline = pipeline };
+        await factory.Seed(application, contact, phone, candidate, trainee, plan, pipeline, approved,
+            new CandidateOffer { Candidate = candidate, Date = Before(3) }, new CandidateOffer { Candidate = candidate, Date = Before(4) },
+            new CandidateOffer { Candidate = candidate, Date = Before(-1) },
+            new Conference { Theme = "Собеседование", Candidate = candidate, CreatedOn = Before(6), Start = Before(5) },
+            new Conference { Theme = "Собеседование", Candidate = candidate, CreatedOn = Before(6), Start = Before(5) },
+            new MessageSentViaWaba { Candidate = candidate, CreatedOn = Before(9) }, new MessageSentViaWaba { Candidate = candidate, CreatedOn = Before(9) });
+        await factory.Seed(new PipelineTrace { EntityType = EntityType.Trainee, EntityId = trainee.Id, ChangedOn = Before(2) });
+        for (var i = 0; i < 4; i++)
+        {
+            var call = new CrmCallEvent { EventType = CrmEventType.Call, InitiatorEmployee = admin, CreatedOn = Before(8) };
+            call.ContactData.Add(new CrmBaseEventContactData { CrmBaseEvent = call, EntityType = EntityType.ContactInfo, EntityId = phone.Id });
+            await factory.Seed(call);
+        }
+        var client = await factory.SignedInClient();
+
+        var message = (await Body(await client.PostAsJsonAsync("api/HirePlanHoldingPost/MassOperationRoute",
+            new { itemsIds = new[] { plan.Id }, massOperation = MassOperationHirePlan.CalculateConversion })))["data"]!.GetValue<string>();
+        Assert.StartsWith("Для выбранных записей рассчитана конверсия", message);
+        await client.PostAsJsonAsync("api/HirePlanHoldingPost/MassOperationRoute",
+            new { itemsIds = new[] { plan.Id }, hirePlanPipelineStatusId = approved.Id, massOperation = MassOperationHirePlan.UpdatePipelineStatus });
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var saved = await session.Query<HirePlanHoldingPost>().SingleAsync(p => p.Id == plan.Id);
+        // 1 trainee of 2 offers, 2 held of 2 set up, 2 set up of 4 calls, 4 calls of 2 WABA; the offer in the plan's own period is not counted.
+        Assert.Equal((50, 100, 100, 50, 200), (saved.OfferAdaptationConversion, saved.InterviewOfferConversion, saved.ConversionScheduledCompletedInterview,
+            saved.ConversionCallScheduledInterview, saved.ConversionWabaCallsMade));
+        Assert.Equal((4, 4, 4, 8, 4, 1), (saved.OffersMade, saved.ResultConference, saved.PlanConference, saved.MadeCalls, saved.SendedWaba, saved.MadeCallsDay));
+        Assert.Equal(approved.Id, saved.PipelineStatusId);
+    }
 }

@@ -20,5 +20,7 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         ReadOnlyProperty(x => x.BoardId);
         Property(x => x.PostIsActive);
         ManyToOne(x => x.FinancialResponsibilityCenter);
+        // k7
+        Property(x => x.HiringCompleted);
     }
 }

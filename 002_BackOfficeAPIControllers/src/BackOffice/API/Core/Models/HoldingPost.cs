@@ -56,4 +56,10 @@ public class HoldingPost : BaseReferenceModel
     /// The ЦФО the post's contracts are booked to.
     /// </summary>
     public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter { get; set; }
+
+    // k7
+    /// <summary>
+    /// The post's hiring is over (its hire plans' totals read it).
+    /// </summary>
+    public virtual bool HiringCompleted { get; set; }
 }
