@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -6,14 +7,16 @@ public class HirePlanHoldingPostMap : BaseMap<HirePlanHoldingPost>
 {
     public HirePlanHoldingPostMap() : base("hire_plan_holding_post")
     {
+        // The plan's own columns came after its first ones: the rows saved before read them as 0 (false, their creation day).
+        Action<IPropertyMapper> zero = m => m.Column(c => { c.Default(0); c.NotNullable(true); });
         ManyToOne(x => x.ApplicationForRecruitment);
         ReadOnlyProperty(x => x.ApplicationForRecruitmentId);
         Property(x => x.DateFrom);
         Property(x => x.DateTo);
         // The daily plans' name of the plan's count reads EmployeeTrial's column.
-        Property(x => x.NumberOfRecruitment, m => { m.Column("employee_trial"); m.Insert(false); m.Update(false); });
+        Property(x => x.NumberOfRecruitment, m => { m.Column(c => { c.Name("employee_trial"); c.Default(0); c.NotNullable(true); }); m.Insert(false); m.Update(false); });
         Property(x => x.NumberOfRecruitmentHired);
-        Property(x => x.CreatedOn);
+        Property(x => x.CreatedOn, m => m.Column(c => { c.Default("now()"); c.NotNullable(true); }));
         ManyToOne(x => x.CreatedBy);
         ReadOnlyProperty(x => x.CreatedById);
         ManyToOne(x => x.PipelineStatus);
@@ -24,29 +27,29 @@ public class HirePlanHoldingPostMap : BaseMap<HirePlanHoldingPost>
             c.Where($"entity_type = {(int)Common.Enums.EntityType.HirePlanHoldingPost}");
             c.Inverse(true);
         }, r => r.OneToMany());
-        Property(x => x.EmployeeTrial, m => m.Column("employee_trial"));
-        Property(x => x.OffersMade);
-        Property(x => x.ResultConference);
-        Property(x => x.PlanConference);
-        Property(x => x.MadeCalls);
-        Property(x => x.SendedWaba);
-        Property(x => x.SendedSMS);
-        Property(x => x.OffersMadeDay);
-        Property(x => x.ResultConferenceDay);
-        Property(x => x.PlanConferenceDay);
-        Property(x => x.MadeCallsDay);
-        Property(x => x.SendedSMSDay);
-        Property(x => x.SendedWabaDay);
-        Property(x => x.OfferAdaptationConversion);
-        Property(x => x.InterviewOfferConversion);
-        Property(x => x.ConversionScheduledCompletedInterview);
-        Property(x => x.ConversionCallScheduledInterview);
-        Property(x => x.ConversionWabaCallsMade);
-        Property(x => x.ConversionSmsCallsMade);
-        Property(x => x.EmploymentTimeDays);
-        Property(x => x.PlanAfterFact);
+        Property(x => x.EmployeeTrial, m => m.Column(c => { c.Name("employee_trial"); c.Default(0); c.NotNullable(true); }));
+        Property(x => x.OffersMade, zero);
+        Property(x => x.ResultConference, zero);
+        Property(x => x.PlanConference, zero);
+        Property(x => x.MadeCalls, zero);
+        Property(x => x.SendedWaba, zero);
+        Property(x => x.SendedSMS, zero);
+        Property(x => x.OffersMadeDay, zero);
+        Property(x => x.ResultConferenceDay, zero);
+        Property(x => x.PlanConferenceDay, zero);
+        Property(x => x.MadeCallsDay, zero);
+        Property(x => x.SendedSMSDay, zero);
+        Property(x => x.SendedWabaDay, zero);
+        Property(x => x.OfferAdaptationConversion, zero);
+        Property(x => x.InterviewOfferConversion, zero);
+        Property(x => x.ConversionScheduledCompletedInterview, zero);
+        Property(x => x.ConversionCallScheduledInterview, zero);
+        Property(x => x.ConversionWabaCallsMade, zero);
+        Property(x => x.ConversionSmsCallsMade, zero);
+        Property(x => x.EmploymentTimeDays, zero);
+        Property(x => x.PlanAfterFact, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
         Property(x => x.RecruitersNeeded);
-        Property(x => x.SendPlanNotifications);
-        Property(x => x.SendFactNotifications);
+        Property(x => x.SendPlanNotifications, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
+        Property(x => x.SendFactNotifications, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
     }
 }

@@ -21,6 +21,6 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         Property(x => x.PostIsActive);
         ManyToOne(x => x.FinancialResponsibilityCenter);
         // k7
-        Property(x => x.HiringCompleted);
+        Property(x => x.HiringCompleted, m => m.Column(c => { c.Default(false); c.NotNullable(true); }));
     }
 }
