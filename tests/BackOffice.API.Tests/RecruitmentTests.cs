@@ -545,7 +545,7 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new TimeStandart { EntityType = EntityType.CrmCallEvent, LaborCosts = 1800, Other = 200 },
             new TimeStandart { EntityType = EntityType.CrmMessageEvent, LaborCosts = 60 }, new TimeStandart { EntityType = EntityType.Conference, LaborCosts = 3600 });
         var client = await factory.SignedInClient();
-        object Plan(string dateFrom, string dateTo) => new { id = 0, applicationForRecruitment = new { id = application.Id }, dateFrom, dateTo, employeeTrial = 2,
+        object Plan(string dateFrom, string dateTo, int id = 0) => new { id, applicationForRecruitment = new { id = application.Id }, dateFrom, dateTo, employeeTrial = 2,
             offerAdaptationConversion = 50, interviewOfferConversion = 50, conversionScheduledCompletedInterview = 80, conversionCallScheduledInterview = 20,
             conversionWabaCallsMade = 50, conversionSmsCallsMade = 25, employmentTimeDays = 5 };
 
@@ -561,6 +561,10 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var overlapping = await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-05", "2021-03-15"));
         Assert.Equal(HttpStatusCode.BadRequest, overlapping.StatusCode);
         Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-10", "2021-03-20"))).StatusCode);
+        // A later save of the card keeps the plan's creator.
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/HirePlanHoldingPost", Plan("2021-03-01", "2021-03-10", saved["id"]!.GetValue<int>()))).StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(factory.AdminId, (await session.GetAsync<HirePlanHoldingPost>(saved["id"]!.GetValue<int>())).CreatedById);
     }
 
     [Fact]

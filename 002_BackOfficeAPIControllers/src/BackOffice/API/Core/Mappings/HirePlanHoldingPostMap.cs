@@ -17,7 +17,8 @@ public class HirePlanHoldingPostMap : BaseMap<HirePlanHoldingPost>
         Property(x => x.NumberOfRecruitment, m => { m.Column(c => { c.Name("employee_trial"); c.Default(0); c.NotNullable(true); }); m.Insert(false); m.Update(false); });
         Property(x => x.NumberOfRecruitmentHired);
         Property(x => x.CreatedOn, m => m.Column(c => { c.Default("now()"); c.NotNullable(true); }));
-        ManyToOne(x => x.CreatedBy);
+        // Set when the plan is made: the card sends no creator back (HirePlanHoldingPostDto has only its link).
+        ManyToOne(x => x.CreatedBy, m => m.Update(false));
         ReadOnlyProperty(x => x.CreatedById);
         ManyToOne(x => x.PipelineStatus);
         ReadOnlyProperty(x => x.PipelineStatusId);
