@@ -70,7 +70,7 @@ public class HirePlanHoldingPostHelper(NHibernate.ISession session, IRepository<
     {
         var employees = await employeeRepository.Query()
             .Where(e => e.HiredOn != null && e.PostId != null)
-            .Select(e => new Employee { Id = e.Id, Name = e.Name, HiredOn = e.HiredOn, PostId = e.PostId, DepartmentId = e.DepartmentId })
+            .Select(e => new Employee { Id = e.Id, Name = e.Name, Login = e.Login, HiredOn = e.HiredOn, PostId = e.PostId, DepartmentId = e.DepartmentId })
             .ToListAsync(cancellationToken);
         var employeeIdsWithDepartment = employees.Where(e => e.DepartmentId != null).Select(e => e.Id).ToHashSet();
         var traces = await pipelineTraceRepository.Query()
@@ -98,7 +98,7 @@ public class HirePlanHoldingPostHelper(NHibernate.ISession session, IRepository<
         var applicationId = dto.ApplicationForRecruitmentId ?? dto.ApplicationForRecruitment?.Id;
         var trainees = applicationId == null ? []
             : traceHistoryTrainee.Where(t => t.ApplicationForRecruitmentId == applicationId && t.ChangedOn >= from && t.ChangedOn < to).ToList();
-        return (hired.Count, string.Join(", ", hired.Select(e => $"<a href='{e.EntityUrl}' target='_blank'>{e.Name}</a>")),
+        return (hired.Count, string.Join(", ", hired.Select(e => $"<a href='{e.EntityUrl}' target='_blank'>{e.Name ?? e.Login}</a>")),
             trainees.Count, string.Join(", ", trainees.Select(t => $"<a href='/Trainee/Card/{t.TraineeId}' target='_blank'>{t.TraineeId}</a>")));
     }
 
