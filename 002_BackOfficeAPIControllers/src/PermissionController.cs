@@ -1,7 +1,5 @@
 using AutoMapper;
 using BackOffice.API.Core.Comparers;
-using BackOffice.API.Core.Common.Attributes;
-using BackOffice.API.Core.Common.Exceptions;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -134,7 +132,7 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
         // inside the service, not from the request. An empty list returns empty.
         foreach (var item in list)
         {
-            item.HasPermission = await _permissionService.EmployeeHasPermission(objectType: item.ObjectType, permission: item.Type);
+            item.HasPermission = await _permissionService.EmployeeHasPermission(null, objectType: item.ObjectType, type: item.Type);
         }
         
         return Ok(list);
@@ -156,13 +154,13 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
         }
         
         var query = _permissionRepository.Query()
-            .Where(p => p.PostId == dto.FromId);
+            .Where(p => p.Post.Id == dto.FromId);
         // The source set can be narrowed by the same filter used for listing, so only part of a
         // post's rights may be copied.
         query = _permissionHelper.GetFilteredQuery(query, dto);
         var fromPermissions = await query.ToListAsync();
         var toPermissions = await _permissionRepository.Query()
-            .Where(p => p.PostId == dto.ToId)
+            .Where(p => p.Post.Id == dto.ToId)
             .ToListAsync();
         
         // Drops source rights the comparer treats as already present on the target, so repeating a
@@ -171,19 +169,18 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
         var currentEmployee = await _employeeService.GetCurrentAsync();
         foreach (var perm in permissionsToCopy)
         {
-            // A target right matching on these four fields but not excluded above differs in its
-            // flags; the flags are merged with OR rather than replaced, so target flags are never
-            // removed. Example: target Read, source Write gives Read|Write.
+            // A target right matching on these three fields but not excluded above differs in its
+            // actions; they are merged rather than replaced, so target actions are never
+            // removed. Example: target Read, source Edit gives Read and Edit.
             var existing = toPermissions
                 .FirstOrDefault(e =>
-                    e.UnreferencedType == perm.UnreferencedType &&
                     e.ActionOption == perm.ActionOption &&
-                    e.ObjectType == perm.ObjectType &&
-                    e.Object == perm.Object);
+                    e.ReferencedType == perm.ReferencedType &&
+                    e.ObjectId == perm.ObjectId);
 
             if (existing != null)
             {
-                existing.Type |= perm.Type;
+                existing.Types.UnionWith(perm.Types);
                 existing.ChangedBy = currentEmployee;
                 existing.ChangedOn = DateTime.UtcNow;
                 await _permissionRepository.UpdateAsync(existing);
@@ -193,11 +190,10 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
                 // The post is attached by id only, without loading it.
                 var copy = new Permission {
                     Post = new HoldingPost { Id = dto.ToId.Value },
-                    Object = perm.Object,
+                    ObjectId = perm.ObjectId,
                     ActionOption = perm.ActionOption,
                     ReferencedType = perm.ReferencedType,
-                    UnreferencedType = perm.UnreferencedType,
-                    Type = perm.Type,
+                    Types = new HashSet<PermissionTypes>(perm.Types),
                     ChangedOn = DateTime.UtcNow,
                     ChangedBy = currentEmployee
                 };
@@ -219,9 +215,13 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
     public async Task<IActionResult> DeleteByPost(int postId)
     {
         // Bulk delete issued as a query, so entities are not loaded and per-entity save logic does
-        // not run.
+        // not run; the rights' actions go first, as a bulk delete leaves a set's rows.
+        await _permissionRepository.Session
+            .CreateSQLQuery("delete from permission_type where permission_id in (select id from permission where post_id = :postId)")
+            .SetParameter("postId", postId)
+            .ExecuteUpdateAsync();
         await _permissionRepository.Query()
-            .Where(p => p.PostId == postId)
+            .Where(p => p.Post.Id == postId)
             .DeleteAsync();
         
         _permissionService.InvalidateCache();
@@ -260,6 +260,10 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
         // Expects comma-separated integers such as "3,7,7", which become {3,7}; a non-numeric part
         // throws FormatException before anything is deleted.
         var ids = idsString.Split(',').Select(int.Parse).ToHashSet();
+        await _permissionRepository.Session
+            .CreateSQLQuery("delete from permission_type where permission_id in (:ids)")
+            .SetParameterList("ids", ids)
+            .ExecuteUpdateAsync(cancellationToken);
         await _permissionRepository.Query()
             .Where(i => ids.Contains(i.Id))
             .DeleteAsync(cancellationToken);
@@ -279,6 +283,7 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
         var post = await _holdingPostRepository.GetByIdAsync(dto.PostId, cancellationToken);
         var permissions = await _permissionRepository.Query()
             .Where(i => dto.Ids.Contains(i.Id))
+            .FetchMany(i => i.Types)
             .ToListAsync(cancellationToken);
         // Detached from the session so that rights rejected by the validator below are not flushed
         // with their in-memory changes.
@@ -301,11 +306,12 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
                 permission.ActionOption = dto.ActionOption.Value;
             }
 
-            // Zero means no types were given, so existing flags are kept; otherwise they are
+            // Zero means no types were given, so existing actions are kept; otherwise they are
             // replaced, not merged.
             if (flags > 0)
             {
-                permission.Type = flags;
+                permission.Types.Clear();
+                permission.Types.UnionWith(dto.Types);
             }
             
             var (isValid, errorMessage) = await _permissionValidator.ValidateAsync(permission);

@@ -5,6 +5,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Validation;
 using BackOffice.API.Core.Validation.Interfaces;
+using Common.Enums;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
@@ -90,5 +91,104 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var clerk = rows.Single(r => r!["id"]!.GetValue<int>() == clerkId)!;
         Assert.Equal(factory.AdminId, clerk["headSalaryId"]!.GetValue<int>());
         Assert.Equal("Петров", clerk["employeeName"]!.GetValue<string>());
+    }
+
+    // k5: the posts' rights (PermissionController), as 003's PermissionBuilder calls them.
+    private static readonly object Grid = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() };
+
+    private async Task<(int post, int[] rights)> SeedPostWithRights(params (PermissionObjectType type, PermissionTypes[] types)[] rights)
+    {
+        var post = new HoldingPost { Name = "Должность" };
+        var ids = await factory.Seed([post, .. rights.Select(r => new Permission { Post = post, ReferencedType = r.type, Types = r.types.ToHashSet() })]);
+        return (ids[0], ids[1..]);
+    }
+
+    private static async Task<List<JsonNode>> RightsOf(HttpClient client, int post, params PermissionTypes[] types) =>
+        (await ApiFactory.Data(await client.PostAsJsonAsync("api/Permission/Filtered", new { post, types, request = Grid }))).AsArray()
+        .Select(r => r!).OrderBy(r => r["objectType"]!.GetValue<int>()).ToList();
+
+    private static int[] TypesOf(JsonNode right) => right["types"]!.AsArray().Select(t => t!.GetValue<int>()).ToArray();
+
+    [Fact]
+    public async Task Permission_PutSavesARightThatNamesItsActions_AndFilteredListsThePostsRights()
+    {
+        var (post, _) = await SeedPostWithRights((PermissionObjectType.Order, [PermissionTypes.Read]));
+        var client = await factory.SignedInClient();
+
+        var none = await client.PutAsJsonAsync("api/Permission", new { post = new { id = post }, objectType = 5, actionOption = 2, types = Array.Empty<int>() });
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, none.StatusCode);
+        Assert.Contains("Выберите действия", await none.Content.ReadAsStringAsync());
+        (await client.PutAsJsonAsync("api/Permission", new { post = new { id = post }, objectType = 5, actionOption = 2, types = new[] { 4, 1 } })).EnsureSuccessStatusCode();
+
+        var lead = Assert.Single(await RightsOf(client, post, PermissionTypes.Edit));
+        Assert.Equal([5, 2], new[] { lead["objectType"], lead["actionOption"] }.Select(n => n!.GetValue<int>()));
+        Assert.Equal([1, 4], TypesOf(lead));
+        Assert.Equal(2, (await RightsOf(client, post)).Count);
+    }
+
+    [Fact]
+    public async Task Permission_UpdateMassMovesTheRightsToThePost_AndReplacesTheirActions()
+    {
+        var (from, ids) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Read, PermissionTypes.Edit]), (PermissionObjectType.Order, [PermissionTypes.Read]));
+        var (to, _) = await SeedPostWithRights();
+        var client = await factory.SignedInClient();
+
+        var response = await client.PostAsJsonAsync("api/Permission/UpdateMass", new { ids, postId = to, actionOption = 1, types = new[] { 8 } });
+        Assert.True((await ApiFactory.Data(response)).GetValue<bool>());
+
+        Assert.Empty(await RightsOf(client, from));
+        var moved = await RightsOf(client, to);
+        Assert.Equal(2, moved.Count);
+        Assert.All(moved, r => Assert.Equal([8], TypesOf(r)));
+        Assert.All(moved, r => Assert.Equal(1, r["actionOption"]!.GetValue<int>()));
+    }
+
+    [Fact]
+    public async Task Permission_CopyMergesTheRightsIntoTheOtherPost_AndRepeatingItAddsNothing()
+    {
+        var (from, _) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Read]), (PermissionObjectType.Order, [PermissionTypes.Edit]));
+        var (to, _) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Create]));
+        var client = await factory.SignedInClient();
+
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, (await client.PostAsJsonAsync("api/Permission/Copy/{fromId}/{toId}", new { fromId = from })).StatusCode);
+        for (var i = 0; i < 2; i++)
+            (await client.PostAsJsonAsync("api/Permission/Copy/{fromId}/{toId}", new { fromId = from, toId = to })).EnsureSuccessStatusCode();
+
+        var rights = await RightsOf(client, to);
+        Assert.Equal([[1, 2], [4]], rights.Select(TypesOf));
+        Assert.Equal(2, (await RightsOf(client, from)).Count);
+    }
+
+    [Fact]
+    public async Task Permission_DeleteByPostAndDeleteMultiRemoveOnlyTheirRights()
+    {
+        var (a, _) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Read]), (PermissionObjectType.Order, [PermissionTypes.Read]));
+        var (b, ids) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Read]), (PermissionObjectType.Order, [PermissionTypes.Read]));
+        var client = await factory.SignedInClient();
+
+        Assert.True((await ApiFactory.Data(await client.GetAsync($"api/Permission/DeleteByPost/{a}"))).GetValue<bool>());
+        Assert.Empty(await RightsOf(client, a));
+        Assert.True((await ApiFactory.Data(await client.DeleteAsync($"api/Permission/deletemulti/{ids[0]},{ids[0]}"))).GetValue<bool>());
+        Assert.Equal(ids[1], Assert.Single(await RightsOf(client, b))["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Permission_EmployeeHasPermissionAndForEmployeeAnswerByTheEmployeesPost()
+    {
+        var (post, _) = await SeedPostWithRights((PermissionObjectType.Lead, [PermissionTypes.Read]));
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var holdingPost = await session.GetAsync<HoldingPost>(post);
+        (await session.GetAsync<Employee>(factory.AdminId)).Post = holdingPost;
+        var firedId = (int)await session.SaveAsync(new Employee { Name = "Уволен", IsActive = false, Post = holdingPost });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var checks = await ApiFactory.Data(await client.PostAsJsonAsync("api/Permission/EmployeeHasPermission",
+            new[] { new { objectType = 5, type = 1 }, new { objectType = 5, type = 8 }, new { objectType = 9, type = 1 } }));
+        Assert.Equal([true, false, false], checks.AsArray().Select(c => c!["hasPermission"]!.GetValue<bool>()));
+
+        var own = (await client.GetFromJsonAsync<JsonNode>($"api/Permission/ForEmployee/{factory.AdminId}"))!["data"]!.AsArray();
+        Assert.Equal(5, Assert.Single(own)!["objectType"]!.GetValue<int>());
+        Assert.Empty((await client.GetFromJsonAsync<JsonNode>($"api/Permission/ForEmployee/{firedId}"))!["data"]!.AsArray());
     }
 }

@@ -10,6 +10,9 @@ public class PermissionMap : BaseMap<Permission>
         ManyToOne(x => x.Post);
         Property(x => x.ReferencedType);
         Property(x => x.ObjectId);
+        Property(x => x.ActionOption);
+        ManyToOne(x => x.ChangedBy);
+        Property(x => x.ChangedOn);
         Set(x => x.Types, c =>
         {
             c.Table("permission_type");

@@ -14,6 +14,16 @@ public class Permission : BaseModel
     public virtual int? ObjectId { get; set; }
 
     public virtual ISet<PermissionTypes> Types { get; set; } = new HashSet<PermissionTypes>();
+
+    /// <summary>
+    /// Which objects of the kind the post sees (its own, its department's, all), as the permission screens set it.
+    /// </summary>
+    public virtual PermissionActionOption ActionOption { get; set; }
+
+    public virtual Employee ChangedBy { get; set; }
+
+    public virtual DateTime? ChangedOn { get; set; }
+
     /// <summary>
     /// What the screens over permissions name.
     /// </summary>

@@ -65,6 +65,12 @@ public class PermissionService(IRepository<Permission> permissionRepository, IEm
                                                              && p.ObjectId == (int)function);
     }
 
+    public List<Permission> GetEmployeePermission(Employee employee)
+    {
+        var postId = employee?.Post?.Id;
+        return postId == null ? [] : permissionRepository.Query().Where(p => p.Post.Id == postId).ToList();
+    }
+
     /// <summary>
     /// Every check reads the permissions from the database, so nothing is kept to drop.
     /// </summary>

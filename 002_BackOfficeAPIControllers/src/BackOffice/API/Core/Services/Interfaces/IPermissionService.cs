@@ -35,6 +35,11 @@ public interface IPermissionService
     IQueryable<T> ApplyPermissionsToQuery<T>(IQueryable<T> query) where T : BaseModel;
 
     /// <summary>
+    /// The permissions the employee holds: those of its post (none without a post).
+    /// </summary>
+    List<Permission> GetEmployeePermission(Employee employee);
+
+    /// <summary>
     /// Drops what the service keeps of posts and departments, after they changed.
     /// </summary>
     void InvalidateCache();

@@ -1,0 +1,16 @@
+using BackOffice.API.Core.Models;
+using Common.DTO;
+using Common.DTO.Code;
+
+namespace BackOffice.API.Core.Helpers.Interfaces;
+
+/// <summary>
+/// The posts' rights grid: its filter and its order.
+/// </summary>
+public interface IPermissionHelper : IFilterHelper<Permission, PermissionFilterDto>
+{
+    /// <summary>
+    /// The grid's sorts in their order; without any, by id.
+    /// </summary>
+    IQueryable<Permission> GetSortedQuery(IQueryable<Permission> query, FiltersRequest request);
+}
