@@ -123,7 +123,10 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var lead = Assert.Single(await RightsOf(client, post, PermissionTypes.Edit));
         Assert.Equal([5, 2], new[] { lead["objectType"], lead["actionOption"] }.Select(n => n!.GetValue<int>()));
         Assert.Equal([1, 4], TypesOf(lead));
-        Assert.Equal(2, (await RightsOf(client, post)).Count);
+        // The grid's sorts name the DTO's columns (ObjectType is the entity's ReferencedType).
+        var sorted = await ApiFactory.Data(await client.PostAsJsonAsync("api/Permission/Filtered",
+            new { post, request = new { page = 1, pageSize = 20, sorts = new[] { new { member = "ObjectType", sortDirection = 1 } } } }));
+        Assert.Equal([9, 5], sorted.AsArray().Select(r => r!["objectType"]!.GetValue<int>()));
     }
 
     [Fact]

@@ -35,10 +35,21 @@ public class PermissionHelper : IPermissionHelper
         return query;
     }
 
+    /// <summary>
+    /// The grid's sorts name its DTO's columns and are applied where the page is taken: the two columns named otherwise
+    /// on the entity are pointed at its members. Without any sort, by id.
+    /// </summary>
     public IQueryable<Permission> GetSortedQuery(IQueryable<Permission> query, FiltersRequest request)
     {
         if (request?.Sorts.AnySafe() != true) return query.OrderBy(p => p.Id);
 
-        return KendoHelper.Sort(query, request);
+        foreach (var sort in request.Sorts)
+            sort.Member = sort.Member switch
+            {
+                nameof(PermissionDto.ObjectType) => nameof(Permission.ReferencedType),
+                nameof(PermissionDto.Object) => nameof(Permission.ObjectId),
+                _ => sort.Member
+            };
+        return query;
     }
 }

@@ -10,7 +10,8 @@ public class PermissionMap : BaseMap<Permission>
         ManyToOne(x => x.Post);
         Property(x => x.ReferencedType);
         Property(x => x.ObjectId);
-        Property(x => x.ActionOption);
+        // Rows written before visibility was kept (or by hand) see their own objects.
+        Property(x => x.ActionOption, m => m.Column(c => { c.Default(0); c.NotNullable(true); }));
         ManyToOne(x => x.ChangedBy);
         Property(x => x.ChangedOn);
         Set(x => x.Types, c =>

@@ -10,7 +10,7 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 public interface IPermissionHelper : IFilterHelper<Permission, PermissionFilterDto>
 {
     /// <summary>
-    /// The grid's sorts in their order; without any, by id.
+    /// The grid's order: by id unless the grid names its own sorts.
     /// </summary>
     IQueryable<Permission> GetSortedQuery(IQueryable<Permission> query, FiltersRequest request);
 }
