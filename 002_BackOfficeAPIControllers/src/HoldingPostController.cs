@@ -1,7 +1,11 @@
 using AutoMapper;
+#if false // no part holds this namespace, and nothing here uses it
 using BackOffice.API.Core.Authorization.Filters;
+#endif
 using BackOffice.API.Core.Code;
+#if false // no part holds this namespace, and nothing here uses it
 using BackOffice.API.Core.Enums;
+#endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -12,7 +16,9 @@ using BackOffice.API.Resources.i18n;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
+#if false // no part holds this namespace, and nothing here uses it
 using Common.Resources.i18n;
+#endif
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc.Extensions;
 using Microsoft.AspNetCore.Http;
@@ -194,9 +200,11 @@ namespace BackOffice.API.Controllers
 		public override async Task<IActionResult> GetForList(CancellationToken cancellationToken)
 		{
 			int? currentEmployeeId = await _employeeService.GetCurrentEmployeeIdAsync(cancellationToken);
-			// Only positions that have a Permission row for the current employee are returned. The
-			// inner join drops every other position. If the employee Id is null, nothing matches.
-			object obj = await _holdingPostRepository.Query().Join(_permissionService.Query().Where(i => i.Employee.Id == currentEmployeeId), l => l.Id, r => r.Post.Id, (h, _) => h).Select(i => new
+			// A semi-join on the employee's permission rows (NHibernate's LINQ joins to no filtered query).
+			IQueryable<EmployeePermission> permissions = _permissionService.Query();
+			// Only positions that have a Permission row for the current employee are returned; every
+			// other position is dropped. If the employee Id is null, nothing matches.
+			object obj = await _holdingPostRepository.Query().Where(h => permissions.Any(p => p.Employee.Id == currentEmployeeId && p.Post.Id == h.Id)).Select(i => new
 			{
 				Id = i.Id,
 				Name = i.Name
@@ -221,13 +229,15 @@ namespace BackOffice.API.Controllers
 				return Ok(new List<HoldingPostShortDto>());
 			}
 			int? currentEmployeeId = await _employeeService.GetCurrentEmployeeIdAsync(cancellationToken);
-			// Distinct removes the duplicate rows the join produces when one position has several
-			// Permission rows for the same employee.
-			return Ok(holdingPosts.Join(_permissionService.Query().Where(i => i.Employee.Id == currentEmployeeId), l => l.Id, r => r.Post.Id, (h, _) => h).Distinct()
+			// A semi-join on the employee's permission rows (NHibernate's LINQ joins to no filtered query).
+			IQueryable<EmployeePermission> permissions = _permissionService.Query();
+			// The Any gives each position once, however many Permission rows it has for the employee;
+			// NHibernate takes Distinct only after the projection.
+			return Ok(holdingPosts.Where(h => permissions.Any(p => p.Employee.Id == currentEmployeeId && p.Post.Id == h.Id))
 				.Select(i => new {
 					Id = i.Id,
 					Name = i.Name
-				}).ToList().MapToList<HoldingPostShortDto>(Mapper)
+				}).Distinct().ToList().MapToList<HoldingPostShortDto>(Mapper)
 				.OfType<object>()
 				.ToList());
 		}

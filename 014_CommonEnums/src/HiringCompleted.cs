@@ -12,5 +12,7 @@ public enum HiringCompleted
     [Description("Весь цикл адаптации пройден")]
     AdaptationCycleHasBeenCompleted = 2,
     [Description("Без адаптации")]
-    WithoutAdaptation = 3
+    WithoutAdaptation = 3,
+    [Description("Найм не завершён")]
+    NotCompleted = 4
 }

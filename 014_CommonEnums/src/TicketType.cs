@@ -137,6 +137,8 @@ public enum TicketType
     /// </summary>
     [Description("Ошибка")]
     Bug = 21,
+    [Description("Сотрудник")]
+    Employee = 22,
 
     /// <summary> The combined ticket grid's name for a plain task: the same kind as Ticket. </summary>
     [Description("Простая задача")]

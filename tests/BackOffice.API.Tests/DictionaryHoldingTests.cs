@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
@@ -184,5 +185,68 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal(("living", application.Id), (copy["relocation"]!.GetValue<string>(), copy["applicationForRecruitmentId"]!.GetValue<int>()));
         Assert.True((await client.DeleteAsync($"api/HeadHunterFilter/delete/{copyId}")).IsSuccessStatusCode);
         Assert.False((await client.GetAsync($"api/HeadHunterFilter/{copyId}")).IsSuccessStatusCode);
+    }
+
+    // k6: the holding posts (HoldingPostController.cs): save, read, card, copy, and the list filtered by department and board.
+    [Fact]
+    public async Task HoldingPost_SavedReadOnItsCardAndCopiedWithItsApplication()
+    {
+        var client = await factory.SignedInClient();
+        var department = new Department { Name = "Отдел найма" };
+        var office = new CompanyOffice { Name = "Офис k6" };
+        var recruiter = new Employee { Login = "k6-recruiter", Name = "Рекрутер Должности" };
+        await factory.Seed(department, office, recruiter);
+
+        var saved = await ApiFactory.Data(await client.PutAsJsonAsync("api/HoldingPost",
+            new { name = " Диспетчер k6 ", code = "K6-1", department = new { id = department.Id }, companyOffice = new[] { new { id = office.Id } }, educationTypes = new[] { 1 } }));
+        var id = saved["id"]!.GetValue<int>();
+        // A new post is trimmed and gets the save's defaults: hiring not completed, a female candidate, the employee task type.
+        Assert.Equal(("Диспетчер k6", (int)HiringCompleted.NotCompleted, (int)TicketType.Employee, true),
+            (saved["name"]!.GetValue<string>(), saved["hiringCompleted"]!.GetValue<int>(), saved["ticketType"]!.GetValue<int>(), saved["fillWorkTime"]!.GetValue<bool>()));
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.PutAsJsonAsync("api/HoldingPost", new { name = "Без кода" })).StatusCode);
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = await session.GetAsync<HoldingPost>(id);
+        await factory.Seed(new ApplicationForRecruitment { VacantHoldingPost = post, Responsible = recruiter, VacancyLanding = "landing", CreatedOn = DateTime.UtcNow });
+
+        Assert.Equal("K6-1", (await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/{id}")))["code"]!.GetValue<string>());
+        var card = await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/Card/{id}"));
+        Assert.Equal((1, department.Id), (card["countVacantHoldingPosts"]!.GetValue<int>(), card["information"]!["includedInTheDepartment"]!["id"]!.GetValue<int>()));
+        Assert.Equal(recruiter.Id, Assert.Single(card["information"]!["responsibleForHiring"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync("api/HoldingPost/Card/999999")).StatusCode);
+
+        var copyId = (await ApiFactory.Data(await client.PutAsync($"api/HoldingPost/copy/{id}", null))).GetValue<int>();
+        Assert.NotEqual(id, copyId);
+        var copy = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<HoldingPost>()
+            .Where(p => p.Id == copyId).FetchMany(p => p.CompanyOffice).SingleAsync();
+        Assert.Equal(("K6-1", office.Id), (copy.Code, Assert.Single(copy.CompanyOffice).Id));
+        var copied = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<ApplicationForRecruitment>()
+            .Where(a => a.VacantHoldingPost.Id == copyId).Select(a => new { a.VacancyLanding, ResponsibleId = a.Responsible.Id }).SingleAsync();
+        Assert.Equal(("landing", recruiter.Id), (copied.VacancyLanding, copied.ResponsibleId));
+        // Both posts share the code, so the card counts two vacant posts.
+        Assert.Equal(2, (await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/Card/{id}")))["countVacantHoldingPosts"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task HoldingPost_ForListFilteredGivesThePostsOfTheDepartmentAndBoardTheEmployeeHoldsPermissionsOn()
+    {
+        var client = await factory.SignedInClient();
+        var department = new Department { Name = "Отдел k6" };
+        var board = new Board { Name = "Департамент k6" };
+        await factory.Seed(department, board, new HoldingPost { Name = "Чужая должность", Department = department, Board = board });
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var adminPostId = await session.Query<Employee>().Where(e => e.Id == factory.AdminId).Select(e => e.Post.Id).SingleAsync();
+        await Insert($"update holding_post set department_id = {department.Id}, board_id = {board.Id} where id = {adminPostId}");
+
+        async Task<JsonArray> List(int departmentId, int boardId)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, "api/HoldingPost/ForListFiltered");
+            request.Headers.Add("departmentId", departmentId.ToString());
+            request.Headers.Add("boardId", boardId.ToString());
+            return (await ApiFactory.Data(await client.SendAsync(request))).AsArray();
+        }
+
+        Assert.Equal(adminPostId, Assert.Single(await List(department.Id, board.Id))!["id"]!.GetValue<int>());
+        Assert.Empty(await List(department.Id, 0));
     }
 }

@@ -20,5 +20,28 @@ public class ApplicationForRecruitmentMap : BaseMap<ApplicationForRecruitment>
         ManyToOne(x => x.Responsible);
         ReadOnlyProperty(x => x.ResponsibleId);
         Property(x => x.RecruitmentId);
+        // k6
+        ManyToOne(x => x.Priority);
+        Bag(x => x.InterviewFormats, c =>
+        {
+            c.Table("application_for_recruitment_interview_format");
+            c.Key(k => k.Column("application_for_recruitment_id"));
+        }, r => r.ManyToMany(m => m.Column("type_of_interview_id")));
+        Bag(x => x.Interviewers, c =>
+        {
+            c.Table("application_for_recruitment_interviewer");
+            c.Key(k => k.Column("application_for_recruitment_id"));
+        }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Property(x => x.VacancyLanding);
+        Bag(x => x.Observers, c =>
+        {
+            c.Table("application_for_recruitment_observer");
+            c.Key(k => k.Column("application_for_recruitment_id"));
+        }, r => r.ManyToMany(m => m.Column("employee_id")));
+        Bag(x => x.Candidates, c =>
+        {
+            c.Key(k => k.Column("application_for_recruitment_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
     }
 }

@@ -66,4 +66,20 @@ public class ApplicationForRecruitment : BaseModel
     }.Where(p => !string.IsNullOrEmpty(p)));
 
     public override string EntityUrl => $"/ApplicationForRecruitment/Card/{Id}";
+
+    // k6: what a holding post's copy carries over to its application (HoldingPostController.PutCopy)
+    public virtual TicketPriority Priority { get; set; }
+
+    /// <summary>
+    /// Форматы собеседования.
+    /// </summary>
+    public virtual IList<TypeOfInterview> InterviewFormats { get; set; } = new List<TypeOfInterview>();
+
+    public virtual IList<Employee> Interviewers { get; set; } = new List<Employee>();
+
+    public virtual string VacancyLanding { get; set; }
+
+    public virtual IList<Employee> Observers { get; set; } = new List<Employee>();
+
+    public virtual IList<Candidate> Candidates { get; set; } = new List<Candidate>();
 }

@@ -1,3 +1,5 @@
+using Common.Enums;
+
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
@@ -56,4 +58,118 @@ public class HoldingPost : BaseReferenceModel
     /// The ЦФО the post's contracts are booked to.
     /// </summary>
     public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter { get; set; }
+
+    // k6: the members the holding post's card, save and copy read (HoldingPostController.cs)
+    public virtual HiringCompleted? HiringCompleted { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    /// <summary>
+    /// Стоимость собеседования с должностью.
+    /// </summary>
+    public virtual int CostConference { get; set; }
+
+    /// <summary>
+    /// Обязательное заполнение трудозатрат в задачах.
+    /// </summary>
+    public virtual bool FillWorkTime { get; set; }
+
+    public virtual GenderEnum Gender { get; set; }
+
+    /// <summary>
+    /// Основной тип задачи.
+    /// </summary>
+    public virtual TicketType? TicketType { get; set; }
+
+    /// <summary>
+    /// Приоритет "стройки".
+    /// </summary>
+    public virtual TicketPriority Priority { get; set; }
+
+    public virtual Employee ResponsibleForAdaptation { get; set; }
+
+    public virtual RoleEmployeeModel RoleEmployee { get; set; }
+
+    public virtual IsReadyEnum? ValuableReady { get; set; }
+
+    public virtual IsReadyEnum? ProcessReady { get; set; }
+
+    public virtual IsReadyEnum? AdaptationReady { get; set; }
+
+    public virtual int? AgeFrom { get; set; }
+
+    public virtual int? AgeTo { get; set; }
+
+    /// <summary>
+    /// Наименование вакансии.
+    /// </summary>
+    public virtual string JobTitle { get; set; }
+
+    /// <summary>
+    /// Slack канал для рекрутеров.
+    /// </summary>
+    public virtual SlackChannel SlackChannel { get; set; }
+
+    public virtual SlackChannel SlackChannelForCommunication { get; set; }
+
+    public virtual IList<HoldingPostEducationType> EducationTypes { get; set; } = new List<HoldingPostEducationType>();
+
+    /// <summary>
+    /// Опыт от (лет).
+    /// </summary>
+    public virtual int? Experience { get; set; }
+
+    /// <summary>
+    /// Испытательный срок (дней).
+    /// </summary>
+    public virtual int? TrialPeriod { get; set; }
+
+    public virtual DateTime? MainScheduleStart { get; set; }
+
+    public virtual DateTime? MainScheduleEnd { get; set; }
+
+    public virtual bool CanSaleDelivery { get; set; }
+
+    /// <summary>
+    /// Бюджет на рекрутинг.
+    /// </summary>
+    public virtual int CostEmployeeOnPost { get; set; }
+
+    public virtual string RecruitingPhoneNumber { get; set; }
+
+    public virtual RemunerationSystem? RemunerationSystem { get; set; }
+
+    public virtual bool RequestReviewInMobile { get; set; }
+
+    public virtual bool PlanNotifications { get; set; }
+
+    public virtual bool FactNotifications { get; set; }
+
+    /// <summary>
+    /// Место работы.
+    /// </summary>
+    public virtual IList<CompanyOffice> CompanyOffice { get; set; } = new List<CompanyOffice>();
+
+    /// <summary>
+    /// The applications for recruitment whose vacant post this is.
+    /// </summary>
+    public virtual IList<ApplicationForRecruitment> ApplicationsForRecruitment { get; set; } = new List<ApplicationForRecruitment>();
+
+    /// <summary>
+    /// A new, unsaved post with this one's fields: no id, no education types, offices or applications (the caller fills them).
+    /// </summary>
+    public virtual HoldingPost Clone()
+    {
+        var clone = (HoldingPost)MemberwiseClone();
+        clone.Id = 0;
+        clone.CreatedOn = DateTime.UtcNow;
+        clone.EducationTypes = new List<HoldingPostEducationType>();
+        clone.CompanyOffice = new List<CompanyOffice>();
+        clone.ApplicationsForRecruitment = new List<ApplicationForRecruitment>();
+        return clone;
+    }
 }

@@ -86,4 +86,12 @@ public class EmployeeService(IHttpContextAccessor httpContextAccessor, IReposito
         employee.LastActivity = DateTime.UtcNow;
         await employeeRepository.UpdateAsync(employee, cancellationToken);
     }
+
+    public async Task<List<EmployeeShortDto>> EmployeeRolesData(List<EmployeeShortDto> employees)
+    {
+        if (employees == null || employees.Count == 0) return employees ?? new List<EmployeeShortDto>();
+        var ids = employees.Select(e => e.Id).ToList();
+        var found = (await employeeRepository.Query().Where(e => ids.Contains(e.Id)).ToListAsync()).ToDictionary(e => e.Id);
+        return ids.Where(found.ContainsKey).Select(id => mapper.Map<EmployeeShortDto>(found[id])).ToList();
+    }
 }

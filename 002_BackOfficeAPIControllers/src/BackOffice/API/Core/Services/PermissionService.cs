@@ -71,4 +71,6 @@ public class PermissionService(IRepository<Permission> permissionRepository, IEm
     public void InvalidateCache()
     {
     }
+
+    public IQueryable<EmployeePermission> Query() => permissionRepository.Session.Query<EmployeePermission>();
 }

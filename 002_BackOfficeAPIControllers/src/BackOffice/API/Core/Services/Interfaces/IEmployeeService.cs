@@ -45,4 +45,12 @@ public interface IEmployeeService
     /// Notes that the employee's card was just saved.
     /// </summary>
     Task UpdateLastActivityAsync(int id, CancellationToken cancellationToken = default);
+
+    Task<int?> GetCurrentEmployeeIdAsync(CancellationToken cancellationToken = default) => Task.FromResult(GetCurrentId());
+
+    /// <summary>
+    /// The given employees with their data as the employees' table holds it (name, login, initials, card link, post's department),
+    /// in the given order; ids no employee has are left out.
+    /// </summary>
+    Task<List<EmployeeShortDto>> EmployeeRolesData(List<EmployeeShortDto> employees);
 }

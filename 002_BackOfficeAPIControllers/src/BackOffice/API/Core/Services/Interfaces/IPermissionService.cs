@@ -38,4 +38,9 @@ public interface IPermissionService
     /// Drops what the service keeps of posts and departments, after they changed.
     /// </summary>
     void InvalidateCache();
+
+    /// <summary>
+    /// The permission rows with the employees who hold them through their posts.
+    /// </summary>
+    IQueryable<EmployeePermission> Query();
 }

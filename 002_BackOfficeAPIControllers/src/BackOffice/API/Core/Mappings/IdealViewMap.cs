@@ -1,0 +1,10 @@
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Core.Mappings;
+
+public class IdealViewMap : BaseMap<IdealView>
+{
+    public IdealViewMap() : base("ideal_view")
+    {
+    }
+}
