@@ -249,4 +249,17 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal(adminPostId, Assert.Single(await List(department.Id, board.Id))!["id"]!.GetValue<int>());
         Assert.Empty(await List(department.Id, 0));
     }
+
+    [Fact]
+    public async Task HoldingPost_DeletedWithItsCompetencesAndMotivationSystems()
+    {
+        var client = await factory.SignedInClient();
+        var post = new HoldingPost { Name = "Удаляемая k6", Code = "K6-D" };
+        await factory.Seed(post, new Competence { HoldingPost = post }, new MotivationSystem { HoldingPost = post });
+
+        Assert.True((await client.DeleteAsync($"api/HoldingPost/delete/{post.Id}")).IsSuccessStatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal((0, 0, 0), (await session.Query<HoldingPost>().CountAsync(p => p.Id == post.Id),
+            await session.Query<Competence>().CountAsync(c => c.HoldingPost.Id == post.Id), await session.Query<MotivationSystem>().CountAsync(m => m.HoldingPost.Id == post.Id)));
+    }
 }
