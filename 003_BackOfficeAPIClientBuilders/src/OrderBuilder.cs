@@ -332,11 +332,11 @@ namespace BackOffice.API.Client.Builders
         }
 
         /// <summary>
-        /// Uses the same filter DTO as the order lists but returns a single decimal.
+        /// Uses the same filter DTO as the order lists and returns the API's two cabinet totals, read by position.
         /// </summary>
-        public Task<ApiResponse<decimal>> GetInfoForCabinet(OrderFilterDto filter, CancellationToken cancellationToken = default)
+        public Task<ApiResponse<List<decimal>>> GetInfoForCabinet(OrderFilterDto filter, CancellationToken cancellationToken = default)
         {
-            return ApiQuery.ExecuteAsync<decimal, PrimitiveContextContainer, OrderFilterDto>(
+            return ApiQuery.ExecuteAsync<List<decimal>, PrimitiveContextContainer, OrderFilterDto>(
                 ApiPath.Order.InfoForCabinet(),
                 HttpMethod.Post,
                 filter,

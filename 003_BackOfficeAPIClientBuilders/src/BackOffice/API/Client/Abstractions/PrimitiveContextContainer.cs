@@ -20,6 +20,7 @@ public class PrimitiveContextContainer : IContextSerializable
 [JsonSerializable(typeof(string))]
 [JsonSerializable(typeof(byte[]))]
 [JsonSerializable(typeof(List<int>))]
+[JsonSerializable(typeof(List<decimal>))]
 [JsonSerializable(typeof(List<string>))]
 [JsonSerializable(typeof(Dictionary<string, string>))]
 internal partial class PrimitiveContext : JsonSerializerContext;
