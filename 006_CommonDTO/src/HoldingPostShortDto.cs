@@ -9,4 +9,9 @@ public class HoldingPostShortDto : SimpleDto
     /// Left out of the JSON when null, under default-ignoring contexts.
     /// </summary>
     public DepartmentShortDto? Department { get; set; }
+
+    /// <summary>
+    /// The post's board (отдел), by which HoldingPostController's combo filters (k8, session 16).
+    /// </summary>
+    public SimpleDto? Board { get; set; }
 }

@@ -262,4 +262,40 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((0, 0, 0), (await session.Query<HoldingPost>().CountAsync(p => p.Id == post.Id),
             await session.Query<Competence>().CountAsync(c => c.HoldingPost.Id == post.Id), await session.Query<MotivationSystem>().CountAsync(m => m.HoldingPost.Id == post.Id)));
     }
+
+    // k8: HoldingPostController.3: the posts of an accounting direction and the main report's counts per post.
+    [Fact]
+    public async Task HoldingPost_ForAccountingDirectionGivesItsPostsAndThoseOfNoDirectionByCode()
+    {
+        var client = await factory.SignedInClient();
+        var own = new HoldingPost { Name = "Бухгалтер k8", Code = "K8A-2" };
+        var free = new HoldingPost { Name = "Кассир k8", Code = "K8A-1" };
+        var other = new HoldingPost { Name = "Логист k8", Code = "K8A-3" };
+        var direction = new AccountingDirection { Name = "Направление k8", CreatedOn = DateTime.UtcNow, HoldingPosts = [own] };
+        await factory.Seed(own, free, other, direction,
+            new AccountingDirection { Name = "Другое направление k8", CreatedOn = DateTime.UtcNow, HoldingPosts = [other] });
+
+        var list = (await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/GetForAccountingDirection/{direction.Id}"))).AsArray();
+        // A post of no direction is offered for every direction; one of another direction is not. The text is "code. name", by code.
+        var k8 = list.Where(i => i!["name"]!.GetValue<string>().StartsWith("K8A-")).Select(i => (i!["id"]!.GetValue<int>(), i["name"]!.GetValue<string>()));
+        Assert.Equal(new[] { (free.Id, "K8A-1. Кассир k8"), (own.Id, "K8A-2. Бухгалтер k8") }, k8);
+    }
+
+    [Fact]
+    public async Task HoldingPost_MainReportCountsEachPostsIdealViewsStatisticsProductsAndCompetences()
+    {
+        var client = await factory.SignedInClient();
+        var post = new HoldingPost { Name = "Отчётная k8", Code = "K8-R" };
+        var bare = new HoldingPost { Name = "Пустая k8", Code = "K8-E" };
+        await factory.Seed(post, bare, new IdealView { HoldingPost = post }, new HoldingPostStatistic { HoldingPost = post },
+            new HoldingPostStatistic { HoldingPost = post }, new Competence { HoldingPost = post }, new Competence { HoldingPost = post },
+            new Competence { HoldingPost = post }, new Competence { HoldingPost = bare });
+
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/HoldingPost/GetDataForMainHoldingPostReportRoute",
+            new { request = new { page = 1, pageSize = 1000, sorts = Array.Empty<object>() } }))).AsArray();
+        (int, int, int, int) Counts(int id) => rows.Where(r => r!["id"]!.GetValue<int>() == id).Select(r => (r!["idealViewsCount"]!.GetValue<int>(),
+            r["holdingPostStatisticsCount"]!.GetValue<int>(), r["valuableFinalProductsCount"]!.GetValue<int>(), r["competenciesCount"]!.GetValue<int>())).Single();
+        Assert.Equal((1, 2, 0, 3), Counts(post.Id));
+        Assert.Equal((0, 0, 0, 1), Counts(bare.Id));
+    }
 }

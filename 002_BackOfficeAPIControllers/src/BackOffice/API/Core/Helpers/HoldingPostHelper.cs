@@ -3,6 +3,9 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.DTO.Code;
+using System.Linq.Expressions;
+using Utils.Kendo;
 using Common.Enums;
 using NHibernate.Linq;
 
@@ -53,4 +56,32 @@ public class HoldingPostHelper(IRepository<HoldingPost> repository, IRepository<
     }
 
     private static SimpleDto Simple(BaseReferenceModel model) => model == null ? null : new SimpleDto { Id = model.Id, Name = model.Name };
+
+    // k8 (session 16)
+    public IQueryable<HoldingPost> GetSortedQuery(IQueryable<HoldingPost> query, FiltersRequest request) =>
+        request?.Sorts?.Any() == true ? query : query.OrderBy(p => p.Code).ThenBy(p => p.Id);
+
+    /// <summary>
+    /// Each column of the report counts one kind of the post's records, loaded as ids only.
+    /// </summary>
+    public KendoSelectorData[] GetSelectorsForMainHoldingPostReport() =>
+    [
+        new(nameof(HoldingPost.IdealViews), (Expression<Func<HoldingPost, HoldingPost>>)(p => new HoldingPost
+        {
+            Id = p.Id, IdealViews = p.IdealViews.Select(v => new IdealView { Id = v.Id }).ToList()
+        })),
+        new(nameof(HoldingPost.HoldingPostStatistics), (Expression<Func<HoldingPost, HoldingPost>>)(p => new HoldingPost
+        {
+            Id = p.Id, HoldingPostStatistics = p.HoldingPostStatistics.Select(v => new HoldingPostStatistic { Id = v.Id }).ToList()
+        })),
+        new(nameof(HoldingPost.ValuableFinalProducts), (Expression<Func<HoldingPost, HoldingPost>>)(p => new HoldingPost
+        {
+            Id = p.Id, ValuableFinalProducts = p.ValuableFinalProducts.Select(v => new ValuableFinalProduct { Id = v.Id }).ToList()
+        })),
+        new(nameof(HoldingPost.Competencies), (Expression<Func<HoldingPost, HoldingPost>>)(p => new HoldingPost
+        {
+            Id = p.Id, Competencies = p.Competencies.Select(v => new Competence { Id = v.Id }).ToList()
+        }))
+    ];
+    // end k8
 }

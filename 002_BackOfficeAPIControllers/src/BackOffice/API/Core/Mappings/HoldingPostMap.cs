@@ -66,5 +66,17 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
             c.Key(k => k.Column("vacant_holding_post_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        // k8 (session 16)
+        Bag(x => x.AccountingDirections, c =>
+        {
+            c.Table("accounting_direction_holding_post");
+            c.Key(k => k.Column("holding_post_id"));
+            c.Inverse(true);
+        }, r => r.ManyToMany(m => m.Column("accounting_direction_id")));
+        Bag(x => x.IdealViews, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.HoldingPostStatistics, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.ValuableFinalProducts, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
+        Bag(x => x.Competencies, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
+        // end k8
     }
 }

@@ -6,5 +6,6 @@ public class IdealViewMap : BaseMap<IdealView>
 {
     public IdealViewMap() : base("ideal_view")
     {
+        ManyToOne(x => x.HoldingPost); // k8
     }
 }

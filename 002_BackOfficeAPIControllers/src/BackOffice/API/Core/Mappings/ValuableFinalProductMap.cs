@@ -6,5 +6,6 @@ public class ValuableFinalProductMap : BaseMap<ValuableFinalProduct>
 {
     public ValuableFinalProductMap() : base("valuable_final_product")
     {
+        ManyToOne(x => x.HoldingPost); // k8
     }
 }

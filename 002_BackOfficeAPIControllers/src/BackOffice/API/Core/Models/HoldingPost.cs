@@ -170,6 +170,30 @@ public class HoldingPost : BaseReferenceModel
         clone.EducationTypes = new List<HoldingPostEducationType>();
         clone.CompanyOffice = new List<CompanyOffice>();
         clone.ApplicationsForRecruitment = new List<ApplicationForRecruitment>();
+        // k8: the copy shares no collection with its source (NHibernate refuses a shared one); the directions keep their own links.
+        clone.AccountingDirections = new List<AccountingDirection>();
+        clone.IdealViews = new List<IdealView>();
+        clone.HoldingPostStatistics = new List<HoldingPostStatistic>();
+        clone.ValuableFinalProducts = new List<ValuableFinalProduct>();
+        clone.Competencies = new List<Competence>();
         return clone;
     }
+
+    // k8 (session 16): the accounting directions' posts and the main report (HoldingPostController.3)
+    /// <summary>
+    /// Направления учёта the post works in (AccountingDirection.HoldingPosts keeps the link).
+    /// </summary>
+    public virtual IList<AccountingDirection> AccountingDirections { get; set; } = new List<AccountingDirection>();
+
+    /// <summary>
+    /// The post's ideal views, statistics, valuable final products and competences, counted by the main report.
+    /// </summary>
+    public virtual IList<IdealView> IdealViews { get; set; } = new List<IdealView>();
+
+    public virtual IList<HoldingPostStatistic> HoldingPostStatistics { get; set; } = new List<HoldingPostStatistic>();
+
+    public virtual IList<ValuableFinalProduct> ValuableFinalProducts { get; set; } = new List<ValuableFinalProduct>();
+
+    public virtual IList<Competence> Competencies { get; set; } = new List<Competence>();
+    // end k8
 }

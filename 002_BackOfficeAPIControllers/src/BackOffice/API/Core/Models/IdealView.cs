@@ -5,4 +5,6 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class IdealView : BaseModel
 {
+    // k8 (session 16): the post it belongs to (IdealViewDto.HoldingPost), counted by the main holding post report
+    public virtual HoldingPost HoldingPost { get; set; }
 }

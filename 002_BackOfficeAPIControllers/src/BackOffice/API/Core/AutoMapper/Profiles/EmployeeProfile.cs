@@ -21,6 +21,12 @@ public class EmployeeProfile : Profile
         CreateMap<Employee, EmployeeCardDto>();
         CreateMap<Employee, EmployeeForGridDto>();
         CreateMap<HoldingPost, HoldingPostShortDto>();
+        // k8: the main report's counts per post (HoldingPostController.3)
+        CreateMap<HoldingPost, MainHoldingPostDto>()
+            .ForMember(d => d.IdealViewsCount, o => o.MapFrom(s => s.IdealViews.Count))
+            .ForMember(d => d.HoldingPostStatisticsCount, o => o.MapFrom(s => s.HoldingPostStatistics.Count))
+            .ForMember(d => d.ValuableFinalProductsCount, o => o.MapFrom(s => s.ValuableFinalProducts.Count))
+            .ForMember(d => d.CompetenciesCount, o => o.MapFrom(s => s.Competencies.Count));
         CreateMap<ContactDto, Contact>();
         CreateMap<Contact, ContactDto>();
         CreateMap<Employee, EmployeeDto>()
