@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// ДТО для должности компании в кратком варианте
 /// </summary>
-public class HoldingPostShortDto : SimpleDto
+public class HoldingPostShortDto : SimpleDto, Common.Interfaces.IHasName // k8: its Text (BaseDto) is its name, as HoldingPostController.3's combo reads it
 {
     /// <summary>
     /// Left out of the JSON when null, under default-ignoring contexts.
