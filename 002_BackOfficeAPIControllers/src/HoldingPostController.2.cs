@@ -1,27 +1,36 @@
 using System.Net;
 using AutoMapper;
+#if false // k9: no part holds these namespaces, and nothing here uses them
 using BackOffice.API.Core.BackgroundServices;
 using BackOffice.API.Core.BackgroundServices.Messages;
+#endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+#if false // k9: no part holds this namespace, and nothing here uses it
 using BackOffice.API.Extension;
+#endif
 using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Extensions;
+#if false // k9: no part holds this namespace (BackofficeRoles, below)
 using Common.PermissionBase;
+#endif
 using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate;
 using NHibernate.Criterion;
 using NHibernate.Linq;
+using Utils.Kendo;
 
 namespace BackOffice.API.Controllers;
+#if false // k9: these would move every route of the controller off api/HoldingPost, where 003 calls them (BaseController's route)
 [Authorize(Roles = BackofficeRoles.Admin)]
 [ApiController]
 [Route("[controller]")]
+#endif
 public partial class HoldingPostController : BaseDictionaryController<HoldingPost, HoldingPostDto, HoldingPostFilterDto,
     HoldingPostDto>
 {
@@ -33,6 +42,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
         _permissionService.InvalidateCache();
     }
 
+#if false // k9: another version's (Employee.Posts, the legal-form documents and appeals, IsCurrentAppointment); no client calls it
     [HttpGet]
     [Route("GetPostInfoByEmployee/{employeeId}")]
     [ProducesResponseType(typeof(HoldingPostDto), (int)HttpStatusCode.OK)]
@@ -61,7 +71,11 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
             return NotFound();
         }
     }
-    
+#endif
+
+#if false // k9: another version's print register (the DIK posts from a fixed id up their superiors, as a list with Ordinal);
+          // 003 and 016's print read one post's profile (HoldingPostForPrintDto): GetForPrintData/{id} is answered by .4's GetPrintData
+
     [HttpGet]
     [Route("GetForPrintData/{id}")]
     [ProducesResponseType(typeof(HoldingPostForPrintDto), (int)HttpStatusCode.OK)]
@@ -110,7 +124,10 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
 
         return Ok(res);
     }
+#endif
 
+#if false // k9: another version's main report (a Subject entity of eight SubjectTypes that no part holds, filling eight MainHoldingPostDto
+          // members the built DTO lacks); the route's DTO and 001's screen are .3's counts per post (GetMainHoldingPosts)
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<MainHoldingPostDto>>), (int)HttpStatusCode.OK)]
     [Route("GetDataForMainHoldingPostReportRoute")]
@@ -158,12 +175,67 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
 
         return Ok(new ApiResponse<List<MainHoldingPostDto>>(res));
     }
+#endif
     
     [HttpPost]
     [Route("GetStafingTable")]
     [ProducesResponseType(typeof(ApiResponse<StaffingTableTransportDto>), (int)HttpStatusCode.OK)]
     public async Task<IActionResult> GetStafingTable(StaffingTableFilterDto filters, CancellationToken cancellationToken)
     {
+        // k9 (session 16): each post's row counts the employees who hold it (not fired) and its applications for recruitment;
+        // its fill level is employees per staff unit in percent and "Итого нужно сотрудников" the units less the employees.
+        // The footer sums them over every row the filter keeps; the payroll (FOT) is the post's salary (its latest application's
+        // SalaryFrom in CALVIREL) times its staff units (planned) and times its employees (actual).
+        var postsQuery = _holdingPostRepository.Query();
+        if (!string.IsNullOrWhiteSpace(filters.Post))
+            postsQuery = postsQuery.Where(x => x.Name.Contains(filters.Post));
+        var posts = await postsQuery.Fetch(x => x.Department).Fetch(x => x.TypeEmployee).ToListAsync(cancellationToken);
+        var postIds = posts.ConvertAll(x => x.Id);
+        var employeePostIds = await _employeeRepository.Query()
+            .Where(x => x.PostId != null && postIds.Contains(x.PostId.Value) && x.FiredOn == null)
+            .Select(x => x.PostId.Value).ToListAsync(cancellationToken);
+        var applications = await _applicationForRecruitmentRepository.Query()
+            .Where(x => x.VacantHoldingPostId != null && postIds.Contains(x.VacantHoldingPostId.Value))
+            .Fetch(x => x.Currency).ToListAsync(cancellationToken);
+        var employeesByPost = employeePostIds.ToLookup(x => x);
+        var applicationsByPost = applications.ToLookup(x => x.VacantHoldingPostId.Value);
+
+        var result = new StaffingTableTransportDto();
+        var rows = new List<StaffingTableDto>();
+        foreach (var post in posts)
+        {
+            var countEmployees = employeesByPost[post.Id].Count();
+            var postApplications = applicationsByPost[post.Id].ToList();
+            var salary = postApplications.OrderByDescending(x => x.CreatedOn).Select(x => x.SalaryFromCalvirel).FirstOrDefault();
+            rows.Add(new StaffingTableDto
+            {
+                Id = post.Id,
+                PostId = post.Id,
+                Post = post.Name ?? string.Empty,
+                DepartmentId = post.Department?.Id ?? 0,
+                Department = post.Department?.Name ?? string.Empty,
+                TypeEmployeeId = post.TypeEmployee?.Id ?? 0,
+                TypeEmployee = post.TypeEmployee?.Name ?? string.Empty,
+                CountEmployees = countEmployees,
+                CountEmployeesString = countEmployees.ToString(),
+                CountApplicationForRecruitments = postApplications.Count,
+                StaffingLevels = post.StaffUnits > 0 ? 100 * countEmployees / post.StaffUnits : 0,
+                ResultCountEmployees = post.StaffUnits - countEmployees
+            });
+            result.StaffUnits += post.StaffUnits;
+            result.CountEmployees += countEmployees;
+            result.CountApplicationForRecruitments += postApplications.Count;
+            result.FotPlannedCalvirel += salary * post.StaffUnits;
+            result.FotActualCalvirel += salary * countEmployees;
+        }
+        result.StaffingLevels = result.StaffUnits > 0 ? 100 * result.CountEmployees / result.StaffUnits : 0;
+        result.ResultCountEmployees = result.StaffUnits - result.CountEmployees;
+
+        var page = await KendoHelper.ToDataSourceResultAsync<StaffingTableDto>(rows, filters.Request, cancellationToken);
+        result.StaffingTableDtos = page.GetData<StaffingTableDto>();
+        return Ok<StaffingTableTransportDto>(result, page.Total);
+
+#if false // k9: the named query StaffingTableQueryName (QueryNames) is in no part; the table is computed above
         var result = await Session.GetNamedQuery(QueryNames.StaffingTableQueryName).SetBoolean("actualVersion", filters.ActualVersion).
             SetDateTime("approveDate", filters.ApproveDate).
             SetDateTime("initDate", filters.InitDate).
@@ -190,6 +262,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
         // to StaffingTableTransportDto, so an empty result throws here.
         var resultRecord = (StaffingTableTransportDto)result[0];
         return Ok(new ApiResponse<StaffingTableTransportDto>(resultRecord));
+#endif
     }
 
 

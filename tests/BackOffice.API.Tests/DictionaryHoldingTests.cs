@@ -262,4 +262,30 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((0, 0, 0), (await session.Query<HoldingPost>().CountAsync(p => p.Id == post.Id),
             await session.Query<Competence>().CountAsync(c => c.HoldingPost.Id == post.Id), await session.Query<MotivationSystem>().CountAsync(m => m.HoldingPost.Id == post.Id)));
     }
+
+    // k9: HoldingPostController.2: the staffing table (GetStafingTable).
+    [Fact]
+    public async Task HoldingPost_StaffingTableCountsEmployeesAndApplicationsPerPostWithTheFootersTotals()
+    {
+        var client = await factory.SignedInClient();
+        var department = new Department { Name = "Отдел k9" };
+        var staffed = new HoldingPost { Name = "Штатная k9 А", Code = "K9-1", Department = department, StaffUnits = 4 };
+        var empty = new HoldingPost { Name = "Штатная k9 Б", Code = "K9-2", StaffUnits = 2 };
+        await factory.Seed(department, staffed, empty,
+            new Employee { Login = "k9-1", Name = "Первый k9", Post = staffed }, new Employee { Login = "k9-2", Name = "Второй k9", Post = staffed },
+            new Employee { Login = "k9-3", Name = "Уволенный k9", Post = staffed, FiredOn = DateTime.UtcNow.AddDays(-1) },
+            new ApplicationForRecruitment { VacantHoldingPost = staffed, SalaryFrom = 500, CreatedOn = DateTime.UtcNow.AddDays(-2) },
+            new ApplicationForRecruitment { VacantHoldingPost = staffed, SalaryFrom = 1000, CreatedOn = DateTime.UtcNow });
+
+        var page = await (await client.PostAsJsonAsync("api/HoldingPost/GetStafingTable",
+            new { post = "Штатная k9", request = new { page = 1, pageSize = 1, sorts = new[] { new { member = "post", sortDirection = 0 } } } })).Content.ReadFromJsonAsync<JsonNode>();
+        var table = page!["data"]!;
+        // A fired employee is not counted; the level is employees per staff unit in percent, the need the units less the employees.
+        var row = Assert.Single(table["staffingTableDtos"]!.AsArray())!;
+        Assert.Equal((2, "Штатная k9 А", department.Id, 2, 2, 50, 2), (page["dataCount"]!.GetValue<int>(), row["post"]!.GetValue<string>(), row["departmentId"]!.GetValue<int>(),
+            row["countEmployees"]!.GetValue<int>(), row["countApplicationForRecruitments"]!.GetValue<int>(), row["staffingLevels"]!.GetValue<int>(), row["resultCountEmployees"]!.GetValue<int>()));
+        // The footer covers both posts; the payroll takes the post's latest application's salary.
+        Assert.Equal((6, 2, 33, 4, 4000m, 2000m), (table["staffUnits"]!.GetValue<int>(), table["countEmployees"]!.GetValue<int>(), table["staffingLevels"]!.GetValue<int>(),
+            table["resultCountEmployees"]!.GetValue<int>(), table["fotPlannedCalvirel"]!.GetValue<decimal>(), table["fotActualCalvirel"]!.GetValue<decimal>()));
+    }
 }

@@ -66,5 +66,8 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
             c.Key(k => k.Column("vacant_holding_post_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        // k9 (session 16)
+        Property(x => x.StaffUnits);
+        // end k9
     }
 }

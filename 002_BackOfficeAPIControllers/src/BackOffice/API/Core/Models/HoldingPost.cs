@@ -172,4 +172,11 @@ public class HoldingPost : BaseReferenceModel
         clone.ApplicationsForRecruitment = new List<ApplicationForRecruitment>();
         return clone;
     }
+
+    // k9 (session 16): the staffing table (HoldingPostController.2's GetStafingTable)
+    /// <summary>
+    /// Штатные единицы: the staff units planned on the post (HoldingPostDto.StaffUnits).
+    /// </summary>
+    public virtual int StaffUnits { get; set; }
+    // end k9
 }
