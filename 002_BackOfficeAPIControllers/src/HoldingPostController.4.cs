@@ -1,10 +1,18 @@
+#if false // k9: no part holds these namespaces, and GetPrintData uses none of them
 using BackOffice.API.Converter.DtoModel.Settings;
 using BackOffice.API.Converter.Kendo;
 using BackOffice.API.Converter.Kendo.Filters;
 using BackOffice.API.Converter.ModelDto.Settings;
+#endif
 using BackOffice.API.Core.Models;
+using CALVIREL.Common.Extensions;
 using Common.DTO;
+using Common.DTO.AdditionalDto;
+// k9: the print DTO's competence lines are AdditionalDto's (Common.DTO holds another CompetenceForPrintDto)
+using CompetenceForPrintDto = Common.DTO.AdditionalDto.CompetenceForPrintDto;
+#if false // k9: no part holds this namespace
 using Calvirel.Print;
+#endif
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
@@ -23,7 +31,10 @@ public partial class HoldingPostController
     /// Builds the printable profile of one position; each section is loaded by its own query keyed
     /// on the position id.
     /// </summary>
+#if false // k9: no part holds Calvirel.Authorization; the action answers the route 003 calls (ApiPath.HoldingPost.GetForPrintDataRoute)
     [Calvirel.Authorization.AllowSwaggerGeneration]
+#endif
+    [HttpGet("GetForPrintData/{id}")]
     public async Task<IActionResult> GetPrintData(int id, CancellationToken cancellationToken)
     {
         // Loads only the fields the printout uses. Department, supervisor and supervisor's post
@@ -119,6 +130,8 @@ public partial class HoldingPostController
         return Ok(dto);
     }
 
+#if false // k9: other versions' actions that no client calls (HoldingPost.Employees, TypePost, Area, Level, GeneralPost, Actual, ResponseCurrentDto)
+
     [Calvirel.Authorization.AllowSwaggerGeneration]
 
     public async Task<IActionResult> GetJobDescriptionPost(int employeeId, CancellationToken cancellationToken)
@@ -201,4 +214,5 @@ public partial class HoldingPostController
 
         return Ok(heldingPostId);
     }
+#endif
 }

@@ -288,4 +288,37 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((6, 2, 33, 4, 4000m, 2000m), (table["staffUnits"]!.GetValue<int>(), table["countEmployees"]!.GetValue<int>(), table["staffingLevels"]!.GetValue<int>(),
             table["resultCountEmployees"]!.GetValue<int>(), table["fotPlannedCalvirel"]!.GetValue<decimal>(), table["fotActualCalvirel"]!.GetValue<decimal>()));
     }
+
+    // k9: HoldingPostController.4: one post's print (GET api/HoldingPost/GetForPrintData/{id}).
+    [Fact]
+    public async Task HoldingPost_PrintGivesThePostsProfileWithItsGfdCompetencesByType()
+    {
+        var client = await factory.SignedInClient();
+        var department = new Department { Name = "Отдел печати k9" };
+        var office = new CompanyOffice { Name = "Офис k9" };
+        var chiefPost = new HoldingPost { Name = "Начальник k9", Code = "K9-C" };
+        var chief = new Employee { Login = "k9-chief", Name = "Начальник", Post = chiefPost };
+        var post = new HoldingPost { Name = "Печатная k9", Code = "K9-P", Department = department, Responsible = chief, TrialPeriod = 3,
+            MainScheduleStart = new DateTime(2026, 1, 1, 9, 0, 0), MainScheduleEnd = new DateTime(2026, 1, 1, 18, 0, 0) };
+        post.CompanyOffice.Add(office);
+        var gfd = new CompetenceType { Name = "Знания", ForGfd = true };
+        var other = new CompetenceType { Name = "Не для печати" };
+        var ids = await factory.Seed(department, office, chiefPost, chief, post, gfd, other, new ValuableFinalProduct { Description = "ЦКП k9" },
+            new IdealView { Description = "Картина k9" }, new Product { Name = "Продукт k9" },
+            new Competence { HoldingPost = post, CompetenceType = gfd, Description = "<p>Знает&nbsp;дело</p>" },
+            new Competence { HoldingPost = post, CompetenceType = other, Description = "Скрытая" });
+        await Insert($"update valuable_final_product set holding_post_id = {post.Id} where id = {ids[7]}", $"update ideal_view set holding_post_id = {post.Id} where id = {ids[8]}");
+        await factory.Seed(new HoldingPostStatistic { HoldingPost = post, Product = new Product { Id = ids[9] } }, new HoldingPostStatistic { HoldingPost = post });
+
+        var print = await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/GetForPrintData/{post.Id}"));
+        Assert.Equal(("Печатная k9", "Отдел печати k9", "Начальник k9", "Офис k9", "09:00–18:00", "3"), (print["name"]!.GetValue<string>(), print["departmentName"]!.GetValue<string>(),
+            print["responsiblePostName"]!.GetValue<string>(), print["companyOffice"]!.GetValue<string>(), print["schedule"]!.GetValue<string>(), print["trialPeriod"]!.GetValue<string>()));
+        // A statistic without a product is left out; only the competence types flagged ForGfd print, their lines numbered from 1 and stripped of tags.
+        Assert.Equal(("ЦКП k9", "Продукт k9", "Картина k9"), (Assert.Single(print["valuableFinalProduct"]!.AsArray())!["name"]!.GetValue<string>(),
+            Assert.Single(print["holdingPostStatistic"]!.AsArray())!["name"]!.GetValue<string>(), Assert.Single(print["idealView"]!.AsArray())!["name"]!.GetValue<string>()));
+        var type = Assert.Single(print["competence"]!.AsArray())!;
+        var line = Assert.Single(type["descriptions"]!.AsArray())!;
+        Assert.Equal(("Знания", 1, "Знает дело"), (type["competenceTypeName"]!.GetValue<string>(), line["id"]!.GetValue<int>(), line["name"]!.GetValue<string>().Trim()));
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync("api/HoldingPost/GetForPrintData/999999")).StatusCode);
+    }
 }

@@ -7,5 +7,11 @@ public class CompetenceMap : BaseMap<Competence>
     public CompetenceMap() : base("competence")
     {
         ManyToOne(x => x.HoldingPost);
+        // k9 (session 16)
+        ReadOnlyProperty(x => x.HoldingPostId);
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        ManyToOne(x => x.CompetenceType);
+        ReadOnlyProperty(x => x.CompetenceTypeId);
+        // end k9
     }
 }

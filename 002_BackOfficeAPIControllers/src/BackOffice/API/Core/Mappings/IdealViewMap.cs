@@ -6,5 +6,9 @@ public class IdealViewMap : BaseMap<IdealView>
 {
     public IdealViewMap() : base("ideal_view")
     {
+        // k9 (session 16)
+        ReadOnlyProperty(x => x.HoldingPostId);
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        // end k9
     }
 }

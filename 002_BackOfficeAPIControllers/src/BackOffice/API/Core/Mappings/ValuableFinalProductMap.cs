@@ -6,5 +6,9 @@ public class ValuableFinalProductMap : BaseMap<ValuableFinalProduct>
 {
     public ValuableFinalProductMap() : base("valuable_final_product")
     {
+        // k9 (session 16)
+        ReadOnlyProperty(x => x.HoldingPostId);
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        // end k9
     }
 }

@@ -178,5 +178,11 @@ public class HoldingPost : BaseReferenceModel
     /// Штатные единицы: the staff units planned on the post (HoldingPostDto.StaffUnits).
     /// </summary>
     public virtual int StaffUnits { get; set; }
+
+    /// <summary>
+    /// The main schedule as printed: its start and end times ("09:00–18:00"), empty when neither is set.
+    /// </summary>
+    public virtual string MainSchedule => MainScheduleStart == null && MainScheduleEnd == null ? string.Empty
+        : $"{MainScheduleStart:HH:mm}–{MainScheduleEnd:HH:mm}";
     // end k9
 }

@@ -5,4 +5,12 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class IdealView : BaseModel
 {
+    // k9 (session 16): the post's print (HoldingPostController.4's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
+    public virtual int? HoldingPostId { get; set; }
+
+    /// <summary>
+    /// The text of the идеальная картина, printed one a line.
+    /// </summary>
+    public virtual string Description { get; set; }
+    // end k9
 }
