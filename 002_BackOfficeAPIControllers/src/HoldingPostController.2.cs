@@ -127,7 +127,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
 #endif
 
 #if false // k9: another version's main report (a Subject entity of eight SubjectTypes that no part holds, filling eight MainHoldingPostDto
-          // members the built DTO lacks); the route's DTO and 001's screen are .3's counts per post (GetMainHoldingPosts)
+          // members the built DTO lacks); the route's DTO is the counts per post of .3's GetMainHoldingPosts, which answers this route (k8)
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<MainHoldingPostDto>>), (int)HttpStatusCode.OK)]
     [Route("GetDataForMainHoldingPostReportRoute")]
