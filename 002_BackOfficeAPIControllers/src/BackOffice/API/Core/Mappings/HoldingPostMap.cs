@@ -78,5 +78,8 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         Bag(x => x.ValuableFinalProducts, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.Competencies, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
         // end k8
+        // k9 (session 16)
+        Property(x => x.StaffUnits);
+        // end k9
     }
 }

@@ -7,4 +7,12 @@ public class ValuableFinalProduct : BaseModel
 {
     // k8 (session 16): the post it belongs to (ValuableFinalProductDto.HoldingPost), counted by the main holding post report
     public virtual HoldingPost HoldingPost { get; set; }
+    // k9 (session 16): the post's print (HoldingPostController.4's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
+    public virtual int? HoldingPostId { get; set; }
+
+    /// <summary>
+    /// The text of the ЦКП, printed one a line.
+    /// </summary>
+    public virtual string Description { get; set; }
+    // end k9
 }
