@@ -1576,15 +1576,12 @@ public partial class HangfireWrapper
 
         var statuses = services.GetRequiredService<IRepository<Models.PipelineStatus>>();
         var (activeStatus, toRenewStatus) = (await statuses.LoadAsync(active, cancellationToken), await statuses.LoadAsync(toRenew, cancellationToken));
-        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        var workflow = services.GetRequiredService<IPipelineWorkflowHelper>();
         foreach (var domain in domains)
         {
             var from = domain.PipelineStatus;
             domain.PipelineStatus = domain.PipelineStatusId == active ? toRenewStatus : activeStatus;
-            await traces.AddAsync(new PipelineTrace
-            {
-                EntityType = EntityType.Domain, EntityId = domain.Id, ChangedOn = DateTime.UtcNow, FromStatus = from, ToStatus = domain.PipelineStatus
-            }, cancellationToken);
+            await workflow.LogChange(EntityType.Domain, domain.Id, from, domain.PipelineStatus);
         }
 
         await services.GetRequiredService<ISession>().Commit();
@@ -1608,7 +1605,7 @@ public partial class HangfireWrapper
             .Where(d => d.IsUpdateActive && !d.IsFolder && d.UpdateCycle != null && (d.PipelineStatusId == null || d.PipelineStatusId != first.Id))
             .Fetch(d => d.UpdateCycle)
             .ToListAsync(cancellationToken);
-        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        var workflow = services.GetRequiredService<IPipelineWorkflowHelper>();
         foreach (var document in documents)
         {
             var since = document.TraceHistory.Select(t => (DateTime?)t.ChangedOn).Max() ?? document.CreatedOn;
@@ -1620,10 +1617,7 @@ public partial class HangfireWrapper
                 continue;
             }
 
-            await traces.AddAsync(new PipelineTrace
-            {
-                EntityType = EntityType.KnowledgeBaseDocuments, EntityId = document.Id, ChangedOn = now, FromStatus = document.PipelineStatus, ToStatus = first
-            }, cancellationToken);
+            await workflow.LogChange(EntityType.KnowledgeBaseDocuments, document.Id, document.PipelineStatus, first);
             document.PipelineStatus = first;
         }
 
@@ -1663,32 +1657,29 @@ public partial class HangfireWrapper
     /// </summary>
     public async Task UpdatePageDescriptionStatuses(CancellationToken cancellationToken)
     {
-        var now = DateTime.UtcNow;
-        var changes = await services.GetRequiredService<IRepository<Changelog>>().Query()
-            .Where(c => c.DescriptionPage.Document != null && !c.DescriptionPage.Document.PipelineStatus.IsStart)
-            .GroupBy(c => c.DescriptionPage.Document.Id)
-            .Select(g => new { DocumentId = g.Key, Last = g.Max(c => c.CreatedOn) })
-            .ToListAsync(cancellationToken);
-        var ids = changes.Select(c => c.DocumentId).ToList();
+        var lastChanges = (await services.GetRequiredService<IRepository<Changelog>>().Query()
+                .Where(c => c.DescriptionPage.Document != null && !c.DescriptionPage.Document.PipelineStatus.IsStart)
+                .GroupBy(c => c.DescriptionPage.Document.Id)
+                .Select(g => new { DocumentId = g.Key, Last = g.Max(c => c.CreatedOn) })
+                .ToListAsync(cancellationToken))
+            .ToDictionary(c => c.DocumentId, c => c.Last);
+        var ids = lastChanges.Keys.ToList();
         var documents = await services.GetRequiredService<IRepository<KnowledgeBaseDocuments>>().Query()
             .Where(d => ids.Contains(d.Id))
             .Fetch(d => d.PipelineStatus)
             .ToListAsync(cancellationToken);
         var statuses = services.GetRequiredService<IRepository<Models.PipelineStatus>>().Query();
-        var traces = services.GetRequiredService<IRepository<PipelineTrace>>();
+        var workflow = services.GetRequiredService<IPipelineWorkflowHelper>();
         foreach (var document in documents)
         {
             var since = document.TraceHistory.Select(t => (DateTime?)t.ChangedOn).Max() ?? document.CreatedOn;
             var first = await statuses.FirstOrDefaultAsync(s => s.Pipeline.Id == document.PipelineStatus.PipelineId && s.IsStart, cancellationToken);
-            if (first == null || since > changes.Single(c => c.DocumentId == document.Id).Last)
+            if (first == null || since > lastChanges[document.Id])
             {
                 continue;
             }
 
-            await traces.AddAsync(new PipelineTrace
-            {
-                EntityType = EntityType.KnowledgeBaseDocuments, EntityId = document.Id, ChangedOn = now, FromStatus = document.PipelineStatus, ToStatus = first
-            }, cancellationToken);
+            await workflow.LogChange(EntityType.KnowledgeBaseDocuments, document.Id, document.PipelineStatus, first);
             document.PipelineStatus = first;
         }
 
