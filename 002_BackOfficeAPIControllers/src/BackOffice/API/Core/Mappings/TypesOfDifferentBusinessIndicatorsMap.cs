@@ -7,5 +7,9 @@ public class TypesOfDifferentBusinessIndicatorsMap : BaseReferenceMap<TypesOfDif
     public TypesOfDifferentBusinessIndicatorsMap() : base("types_of_different_business_indicators")
     {
         Property(x => x.Indicator);
+        Property(x => x.Description);
+        ManyToOne(x => x.Board);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -6,4 +6,12 @@ namespace BackOffice.API.Core.Models;
 public class TypesOfDifferentBusinessIndicators : BaseReferenceModel
 {
     public virtual float Indicator { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual Board Board { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }
