@@ -12,6 +12,7 @@ public class PartsAndMaterialsMap : BaseMap<PartsAndMaterials>
         ManyToOne(x => x.WorkOrder);
         ReadOnlyProperty(x => x.WorkOrderId);
         ManyToOne(x => x.TransportFailure);
+        ManyToOne(x => x.GoodsModel);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
     }

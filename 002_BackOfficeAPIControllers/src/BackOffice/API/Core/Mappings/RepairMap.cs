@@ -10,6 +10,10 @@ public class RepairMap : BaseMap<Repair>
         ReadOnlyProperty(x => x.TransportVehicleId);
         ManyToOne(x => x.RepairArea);
         ReadOnlyProperty(x => x.RepairAreaId);
+        ManyToOne(x => x.FirstDriver);
+        ManyToOne(x => x.SecondDriver);
+        Property(x => x.DriverWaitRepair);
+        Property(x => x.VehicleReturnedToWork);
         Property(x => x.DateFrom);
         Property(x => x.DateTo);
         Property(x => x.CreatedOn);

@@ -11,5 +11,23 @@ public class TransportFailureMap : BaseMap<TransportFailure>
         Property(x => x.Description);
         ManyToOne(x => x.SlackRequestAcceptedBy);
         ReadOnlyProperty(x => x.SlackRequestAcceptedById);
+        ManyToOne(x => x.PipelineStatus);
+        // The same column as PipelineStatus.
+        ReadOnlyProperty(x => x.PipelineStatusId);
+        ManyToOne(x => x.FaultCategory);
+        ManyToOne(x => x.FaultType);
+        ManyToOne(x => x.FixedProblemBy);
+        Property(x => x.FixedProblemOn);
+        Property(x => x.PlannedFixedProblemOn);
+        ManyToOne(x => x.PlannedFixedProblemBy);
+        ManyToOne(x => x.RepairPriority);
+        ManyToOne(x => x.RepairComplexity);
+        ManyToOne(x => x.PartStatus);
+        Property(x => x.StarredFieldsReady);
+        Property(x => x.FailureSource);
+        Property(x => x.ComplexityValue);
+        Property(x => x.EstimatedPartsCost);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -8,5 +8,10 @@ public class TypeWorkMap : BaseReferenceMap<TypeWork>
     {
         Property(x => x.Code);
         Property(x => x.BaseCost);
+        Property(x => x.BaseTimeCost);
+        ManyToOne(x => x.TypeWorkFirst);
+        ManyToOne(x => x.Color);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -17,6 +17,8 @@ public class PartsAndMaterials : BaseModel
 
     public virtual TransportFailure TransportFailure { get; set; }
 
+    public virtual GoodsModels GoodsModel { get; set; }
+
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }

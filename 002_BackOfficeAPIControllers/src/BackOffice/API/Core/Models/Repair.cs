@@ -1,8 +1,8 @@
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// Ремонт ТС: a vehicle on a repair area from DateFrom to DateTo (its own controllers are not built yet: the members the
-/// repair areas' schedule reads).
+/// Ремонт ТС: a vehicle on a repair area from DateFrom to DateTo with its drivers; its work orders hold
+/// the works, parts and station time.
 /// </summary>
 public class Repair : BaseModel
 {
@@ -13,6 +13,14 @@ public class Repair : BaseModel
     public virtual RepairArea RepairArea { get; set; }
 
     public virtual int? RepairAreaId { get; set; }
+
+    public virtual Employee FirstDriver { get; set; }
+
+    public virtual Employee SecondDriver { get; set; }
+
+    public virtual bool DriverWaitRepair { get; set; }
+
+    public virtual bool? VehicleReturnedToWork { get; set; }
 
     public virtual DateTime? DateFrom { get; set; }
 

@@ -1,0 +1,50 @@
+using AutoMapper;
+using BackOffice.API.Core.Extensions;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common;
+using Common.DTO;
+using CALVIREL.Common.Services.Interfaces;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// The kinds of work (level 2), each under its first-level kind, with its base cost per hour and standard time.
+/// </summary>
+public class TypeWorkController(IRepository<TypeWork> repository, IKendoHelper kendoHelper,
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    : BaseDictionaryController<TypeWork, TypeWorkDto, TypeWorkFilterDto, TypeWorkDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
+{
+    /// <summary>
+    /// The kinds of work under the first-level kinds the filter names (all where it names none).
+    /// </summary>
+    [HttpPost]
+    [Route(ApiPath.TypeWork.GetForListFilteredRoute)]
+    public async Task<IActionResult> GetForListFiltered([FromBody] TypeWorkFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = repository.Query();
+        if (filter.TypeWorksFirst?.Count > 0) query = query.Where(t => filter.TypeWorksFirst.Contains(t.TypeWorkFirst.Id));
+        var list = await query.OrderBy(t => t.Name).Select(t => new SimpleDto { Id = t.Id, Name = t.Name }).ToListAsync(cancellationToken);
+        return Ok<List<SimpleDto>>(list);
+    }
+
+    /// <summary>
+    /// A new record is stamped with its author and creation time; an edit keeps them.
+    /// </summary>
+    public override async Task<IActionResult> Put(TypeWorkDto dto, CancellationToken cancellationToken)
+    {
+        var model = dto.IsNew
+            ? new TypeWork { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
+            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (model == null) return BadRequest("Сущность не найдена");
+
+        Mapper.Map(dto, model);
+        await repository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
+        return Ok<TypeWorkDto>(model);
+    }
+}
