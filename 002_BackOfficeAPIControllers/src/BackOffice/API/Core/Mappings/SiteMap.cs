@@ -16,6 +16,10 @@ public class SiteMap : BaseReferenceMap<Site>
         ManyToOne(x => x.City);
         // The same column as City.
         ReadOnlyProperty(x => x.CityId);
+        Property(x => x.Email);
+        Property(x => x.IsManuallyAvailable);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
         Bag(x => x.PhoneNumbers, c =>
         {
             c.Key(k => k.Column("site_id"));

@@ -24,6 +24,17 @@ public class Site : BaseReferenceModel
     /// </summary>
     public virtual IList<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
 
+    public virtual string Email { get; set; }
+
+    /// <summary>
+    /// Whether the site may be chosen by hand (the forms' site lists with isManually).
+    /// </summary>
+    public virtual bool IsManuallyAvailable { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
+
     /// <summary>
     /// The site's name with its city (the reports load only these two).
     /// </summary>
