@@ -10,5 +10,6 @@ public class AssistantLogMap : BaseMap<AssistantLog>
         ManyToOne(x => x.CreatedBy);
         Property(x => x.CreatedOn);
         Property(x => x.UserQuestion);
+        Property(x => x.IsUseful);
     }
 }

@@ -8,5 +8,7 @@ public class CentralBankKeyRateMap : BaseMap<CentralBankKeyRate>
     {
         Property(x => x.StartDate);
         Property(x => x.Percent);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -10,5 +10,10 @@ public class ChatBotMap : BaseReferenceMap<ChatBot>
         ReadOnlyProperty(x => x.HoldingPostId);
         Property(x => x.IsDefault);
         ManyToOne(x => x.InitStatus);
+        Property(x => x.Description, m => m.Length(1000));
+        ManyToOne(x => x.FailStatus);
+        ManyToOne(x => x.ReasonsForFefusal);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -10,5 +10,8 @@ public class PhoneNumberMap : BaseMap<PhoneNumber>
         Property(x => x.Alias);
         Property(x => x.IsCallTrackingNumber);
         ManyToOne(x => x.LeadAcquisitionChannel);
+        Property(x => x.IsActive);
+        Property(x => x.Description);
+        ManyToOne(x => x.City);
     }
 }

@@ -12,4 +12,9 @@ public class AssistantLog : BaseModel
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual string UserQuestion { get; set; }
+
+    /// <summary>
+    /// Whether the asker found the answer useful (unset until asked).
+    /// </summary>
+    public virtual bool? IsUseful { get; set; }
 }

@@ -13,4 +13,14 @@ public class ChatBot : BaseReferenceModel
     public virtual bool IsDefault { get; set; }
 
     public virtual PipelineStatus InitStatus { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual PipelineStatus FailStatus { get; set; }
+
+    public virtual ReasonsForFefusal ReasonsForFefusal { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

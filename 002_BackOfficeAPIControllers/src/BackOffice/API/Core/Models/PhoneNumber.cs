@@ -18,4 +18,10 @@ public class PhoneNumber : BaseModel
     /// The channel a call to this number comes through.
     /// </summary>
     public virtual LeadAcquisitionChannel LeadAcquisitionChannel { get; set; }
+
+    public virtual bool IsActive { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual City City { get; set; }
 }

@@ -5,4 +5,9 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class ProcessGroup : BaseReferenceModel
 {
+    public virtual ProcessArea ProcessArea { get; set; }
+
+    public virtual Employee Employee { get; set; }
+
+    public virtual Employee Responsible { get; set; }
 }

@@ -1,0 +1,50 @@
+using AutoMapper;
+using BackOffice.API.Core.Extensions;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common;
+using Common.DTO;
+using CALVIREL.Common.Services.Interfaces;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// The road accidents of the vehicles and their drivers, with their sums.
+/// </summary>
+public class RoadAccidentController(IRepository<RoadAccident> repository, IKendoHelper kendoHelper,
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    : BaseDictionaryController<RoadAccident, RoadAccidentDto, RoadAccidentFilterDto, RoadAccidentDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
+{
+    public override async Task<IActionResult> PostAllFiltered(RoadAccidentFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = repository.Query();
+        if (filter.Drivers?.Count > 0) query = query.Where(a => filter.Drivers.Contains(a.Driver.Id));
+        if (filter.Vehicles?.Count > 0) query = query.Where(a => filter.Vehicles.Contains(a.Vehicle.Id));
+        if (filter.Registered?.Count > 0) query = query.Where(a => filter.Registered.Contains(a.Registered));
+        if (filter.IsOtherSideFault != null) query = query.Where(a => a.IsOtherSideFault == filter.IsOtherSideFault);
+        if (filter.DateFrom != null) query = query.Where(a => a.RoadAccidentDate >= filter.DateFrom);
+        if (filter.DateTo != null) query = query.Where(a => a.RoadAccidentDate <= filter.DateTo);
+        var result = await KendoHelper.ToDataSourceResultAsync<RoadAccident, RoadAccidentDto>(query, filter.Request, cancellationToken);
+        return Ok<List<RoadAccidentDto>>(result.Data, result.Total);
+    }
+
+    /// <summary>
+    /// A new record is stamped with its author and creation time; an edit keeps them.
+    /// </summary>
+    public override async Task<IActionResult> Put(RoadAccidentDto dto, CancellationToken cancellationToken)
+    {
+        var model = dto.IsNew
+            ? new RoadAccident { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
+            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (model == null) return BadRequest("Сущность не найдена");
+
+        Mapper.Map(dto, model);
+        await repository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
+        return Ok<RoadAccidentDto>(model);
+    }
+}
