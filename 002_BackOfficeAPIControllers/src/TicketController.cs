@@ -700,6 +700,33 @@ namespace BackOffice.API.Controllers
         }
 
         /// <summary>
+        /// The comment report: the filter's tasks with a comment by someone else that the signed-in employee has not
+        /// read (ReadComments marks them read), latest comment first, each with its last comment's date.
+        /// </summary>
+        [HttpPost]
+        [Route(Common.ApiPath.Ticket.GetCommentReportRoute)]
+        [ProducesResponseType(typeof(ApiResponse<List<TicketAllForGridDto>>), 200)]
+        public async Task<IActionResult> GetCommentReport(TicketFilterDto filter, System.Threading.CancellationToken cancellationToken)
+        {
+            var employee = await EmployeeService.GetCurrentAsync(cancellationToken);
+            var me = employee?.Id ?? 0;
+            var query = TicketHelper.GetFilteredQuery(_ticketRepository.Query(), filter)
+                .Where(t => t.Comments.Any(c => c.CreatedBy.Id != me && !c.ReadBy.Any(r => r.Id == me)));
+            var tickets = await query.ToListAsync(cancellationToken);
+            var rows = tickets
+                .Select(t => (Ticket: t, Last: t.Comments.Max(c => c.CreatedOn)))
+                .OrderByDescending(t => t.Last)
+                .Select(t =>
+                {
+                    var row = Mapper.Map<TicketAllForGridDto>(t.Ticket);
+                    row.LastCommentDate = t.Last;
+                    return row;
+                }).ToList();
+            var page = await KendoHelper.ToDataSourceResultAsync(rows, filter.Request, cancellationToken);
+            return Ok<List<TicketAllForGridDto>>(page.Data.Cast<TicketAllForGridDto>().ToList(), page.Total);
+        }
+
+        /// <summary>
         /// Прочитать комментарии задачи
         /// </summary>
         [HttpPost]

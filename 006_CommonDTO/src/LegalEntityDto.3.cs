@@ -368,6 +368,18 @@ namespace Common.DTO
         public bool? HasNds { get; set; }
 
         /// <summary>
+        /// Численность персонала (the journal sums it)
+        /// </summary>
+        [Description("Численность персонала")]
+        public int? EmployeeCount { get; set; }
+
+        /// <summary>
+        /// Выручка (the journal sums it)
+        /// </summary>
+        [Description("Выручка")]
+        public decimal? FinancialIndicatorIncome { get; set; }
+
+        /// <summary>
         /// Получает строку для вывода адреса.
         /// </summary>
         /// <param name="neeDate">Даты для сравнения.</param>

@@ -35,5 +35,14 @@ public class LegalEntityMap : BaseReferenceMap<LegalEntity>
             c.Key(k => k.Column("legal_entity_id"));
             c.Inverse(true);
         }, r => r.ManyToMany(m => m.Column("legal_entity_bank_account_id")));
+        Property(x => x.FullName);
+        Property(x => x.OGRN);
+        Property(x => x.LegalAddress);
+        Property(x => x.Commentary);
+        ManyToOne(x => x.Country);
+        Property(x => x.EmployeeCount);
+        Property(x => x.FinancialIndicatorIncome);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
     }
 }

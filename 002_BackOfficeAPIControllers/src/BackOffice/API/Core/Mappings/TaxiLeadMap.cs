@@ -9,5 +9,11 @@ public class TaxiLeadMap : JoinedSubclassMapping<TaxiLead>
     {
         Table("taxi_lead");
         Key(k => k.Column("id"));
+        Property(x => x.CheckedByInquisitor);
+        Property(x => x.CheckedByYandex);
+        Property(x => x.HasChatFeedback);
+        Property(x => x.FederalBailiffService);
+        Property(x => x.BonusMalusCoefficient);
+        Property(x => x.LastTouch);
     }
 }

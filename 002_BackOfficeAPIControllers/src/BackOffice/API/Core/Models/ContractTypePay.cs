@@ -12,4 +12,10 @@ public class ContractTypePay : BaseModel
     public virtual TypePayModel TypePay { get; set; }
 
     public virtual Contract Contract { get; set; }
+
+    /// <summary> Способ оплаты (the card's choice). </summary>
+    public virtual PayMethodType PayMethodType { get; set; }
+
+    /// <summary> Как считается срок оплаты. </summary>
+    public virtual HowPaymentTermCalculated HowPaymentTermCalculated { get; set; }
 }

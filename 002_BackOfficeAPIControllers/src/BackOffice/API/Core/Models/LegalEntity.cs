@@ -93,4 +93,36 @@ public class LegalEntity : BaseReferenceModel
     /// The name as documents show it (the legal form is part of the name here).
     /// </summary>
     public virtual string NameWithOrgType => Name;
+    /// <summary>
+    /// Полное название (the card's FullName).
+    /// </summary>
+    public virtual string FullName { get; set; }
+
+    public virtual string OGRN { get; set; }
+
+    /// <summary>
+    /// Юридический адрес.
+    /// </summary>
+    public virtual string LegalAddress { get; set; }
+
+    /// <summary>
+    /// Описание (the card's Commentary).
+    /// </summary>
+    public virtual string Commentary { get; set; }
+
+    public virtual Country Country { get; set; }
+
+    /// <summary>
+    /// Численность персонала, summed in the journal's footer.
+    /// </summary>
+    public virtual int? EmployeeCount { get; set; }
+
+    /// <summary>
+    /// Выручка, summed in the journal's footer.
+    /// </summary>
+    public virtual decimal? FinancialIndicatorIncome { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime? CreatedOn { get; set; }
 }

@@ -75,8 +75,27 @@ public class LeadProfile : Profile
             .IncludeBase<LeadDto, Lead>()
             .ForMember(e => e.Vehicle, o => o.MapFrom(d => d.Vehicle == null ? null : new TransportVehicle { Id = d.Vehicle.Id }))
             .ForMember(e => e.FailureReason, o => o.MapFrom(d => d.FailureReason == null ? null : new FailureReason { Id = d.FailureReason.Id }));
+        CreateMap<TaxiLead, TaxiLeadForGridDto>().IncludeBase<Lead, LeadForGridDto>()
+            .ForMember(d => d.LastTouch, o => o.MapFrom(e => e.LastTouch == null ? (DateOnly?)null : DateOnly.FromDateTime(e.LastTouch.Value)))
+            .ForMember(d => d.CheckedByInquisitor, o => o.MapFrom(e => YesNo(e.CheckedByInquisitor)))
+            .ForMember(d => d.CheckedByYandex, o => o.MapFrom(e => YesNo(e.CheckedByYandex)))
+            .ForMember(d => d.HasChatFeedback, o => o.MapFrom(e => YesNo(e.HasChatFeedback)))
+            .ForMember(d => d.FederalBailiffService, o => o.MapFrom(e => YesNo(e.FederalBailiffService)))
+            // The office is the responsible's; the calendar spans the lead's event from its start for its duration in days.
+            .ForMember(d => d.CompanyOfficeName, o => o.MapFrom(e => e.Responsible == null || e.Responsible.CompanyOffice == null ? string.Empty : e.Responsible.CompanyOffice.Name))
+            .ForMember(d => d.CompanyOfficeEntityLink, o => o.MapFrom(e => e.Responsible == null || e.Responsible.CompanyOffice == null ? string.Empty : e.Responsible.CompanyOffice.EntityLink))
+            .ForMember(d => d.StartDate, o => o.MapFrom(e => e.EventStartDate))
+            .ForMember(d => d.FinishDate, o => o.MapFrom(e => e.EventDuration == null ? null : e.EventStartDate.HasValue ? e.EventStartDate.Value.AddDays(e.EventDuration.Value) : (DateTime?)null))
+            .ForMember(d => d.Comments, o => o.Ignore())
+            .ForMember(d => d.FileId, o => o.Ignore());
+        CreateMap<TaxiLead, TaxiLeadDto>().IncludeBase<Lead, LeadDto>()
+            .ForMember(d => d.LastTouch, o => o.MapFrom(e => e.LastTouch == null ? (DateOnly?)null : DateOnly.FromDateTime(e.LastTouch.Value)));
+        CreateMap<TaxiLeadDto, TaxiLead>().IncludeBase<LeadDto, Lead>()
+            .ForMember(e => e.LastTouch, o => o.MapFrom(d => d.LastTouch == null ? (DateTime?)null : d.LastTouch.Value.ToDateTime(TimeOnly.MinValue)));
         CreateMap<Lead, LeadPipelineEntityDto>()
             .ForMember(d => d.ResponsibleEntityLink, o => o.MapFrom(e => e.Responsible == null ? string.Empty : e.Responsible.EntityLink))
             .ForMember(d => d.ClientEntityLink, o => o.MapFrom(e => e.Client == null ? string.Empty : e.Client.EntityLink));
     }
+
+    private static string YesNo(bool? value) => value == null ? string.Empty : value.Value ? "Да" : "Нет";
 }

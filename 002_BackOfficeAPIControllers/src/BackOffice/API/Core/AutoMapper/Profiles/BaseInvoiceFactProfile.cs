@@ -1,0 +1,29 @@
+using AutoMapper;
+using BackOffice.API.Core.Models;
+using Common.DTO;
+
+namespace BackOffice.API.Core.AutoMapper.Profiles;
+
+/// <summary>
+/// The invoice-fact's card (issued or received) and its row in an invoice's list.
+/// </summary>
+public class BaseInvoiceFactProfile : Profile
+{
+    public BaseInvoiceFactProfile()
+    {
+        CreateMap<BaseInvoiceFact, BaseInvoiceFactDto>()
+            .ForMember(d => d.Name, o => o.MapFrom(s => s.Name))
+            .ForMember(d => d.ResponsibleManager, o => o.MapFrom(s => s.ResponsibleManager == null ? null : new SimpleDto { Id = s.ResponsibleManager.Id, Name = s.ResponsibleManager.Initials }))
+            .ForMember(d => d.Contract, o => o.MapFrom(s => s.Act == null ? null : s.Act.Contract))
+            .ForMember(d => d.SpecialInvoice, o => o.MapFrom(s => s.SpecialInvoice == null ? null : new SimpleDto { Id = s.SpecialInvoice.Id, Name = s.SpecialInvoice.Name }))
+            .ForMember(d => d.DocumentType, o => o.MapFrom(s => s.DocumentType ?? default))
+            .ForMember(d => d.EntityType, o => o.MapFrom(s => s.Type == Common.Enums.InvoiceFactType.InvoiceReceived ? Common.Enums.EntityType.InvoiceReceived : Common.Enums.EntityType.InvoiceFact))
+            .ForMember(d => d.InvoiceFactOriginalReceivedCheckedBy, o => o.Ignore())
+            .ForMember(d => d.Invoice, o => o.Ignore())
+            .ForMember(d => d.PrintForms, o => o.Ignore())
+            .ForMember(d => d.SendingDocument, o => o.Ignore());
+        CreateMap<BaseInvoiceFact, InvoiceFactInInvoiceForGridDto>()
+            .ForMember(d => d.Act, o => o.MapFrom(s => s.Act))
+            .ForMember(d => d.PackingAct, o => o.MapFrom(s => s.PackingAct));
+    }
+}

@@ -1,0 +1,174 @@
+using AutoMapper;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common;
+using Common.DTO;
+using Common.Enums;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// The movements of act items' goods between warehouses: an item's movements (saved, listed, deleted), the journal of
+/// movements and the remainings on the warehouses, each with the quantity and sum of the items it lists.
+/// </summary>
+public class WarehouseMovementController(
+    IMapper mapper,
+    IRepository<WarehouseMovement> repository,
+    IKendoHelper kendoHelper,
+    IEmployeeService employeeService) : BaseController(mapper)
+{
+    /// <summary>
+    /// The movements of the act item the filter's Id names, in date order.
+    /// </summary>
+    [HttpPost(ApiPath.WarehouseMovement.GetMovementsForActItemRoute)]
+    [ProducesResponseType(typeof(ApiResponse<List<WarehouseMovementDto>>), 200)]
+    public async Task<IActionResult> GetMovementsForActItem(BaseFilterDto filter, CancellationToken cancellationToken) =>
+        Ok<List<WarehouseMovementDto>>(await ForItem(filter.Id, cancellationToken));
+
+    /// <summary>
+    /// Saves an act item's movements (new ones stamped with their author and date) and answers the item's movements.
+    /// </summary>
+    [HttpPut(ApiPath.WarehouseMovement.UpdateMovementRoute)]
+    [ProducesResponseType(typeof(ApiResponse<List<WarehouseMovementDto>>), 200)]
+    public async Task<IActionResult> UpdateMovement(string actItemId, [FromBody] List<WarehouseMovementDto> movements, CancellationToken cancellationToken)
+    {
+        if (movements.Any(m => m.ActItemId is null or 0 || m.WarehouseTo is null or { Id: 0 } || m.MovementDate == null))
+            return BadRequest("Укажите позицию акта, склад и дату перемещения");
+        var employee = await employeeService.GetCurrentAsync(cancellationToken);
+        foreach (var dto in movements)
+        {
+            var entity = dto.Id == 0 ? new WarehouseMovement { CreatedBy = employee, CreatedOn = DateTime.UtcNow } : await repository.GetByIdAsync(dto.Id, cancellationToken);
+            if (entity == null) return BadRequest("Сущность не найдена");
+            entity.ActItem = new ActItem { Id = dto.ActItemId!.Value };
+            entity.MovementDate = dto.MovementDate!.Value;
+            entity.WarehouseFrom = dto.WarehouseFrom is { Id: > 0 } ? new Warehouse { Id = dto.WarehouseFrom.Id } : null;
+            entity.WarehouseTo = new Warehouse { Id = dto.WarehouseTo!.Id };
+            entity.FinalMovement = dto.FinalMovement;
+            entity.ConsiderInCapitalization = dto.ConsiderInCapitalization;
+            entity.InspectionRequired = dto.InspectionRequired;
+            await repository.SaveOrUpdateAsync(entity, cancellationToken);
+        }
+        return Ok<List<WarehouseMovementDto>>(await ForItem(movements.Select(m => m.ActItemId!.Value).FirstOrDefault(), cancellationToken));
+    }
+
+    [HttpGet(ApiPath.WarehouseMovement.DeleteMovementRoute)]
+    [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
+    public async Task<IActionResult> DeleteMovement(int id, int actItemId, CancellationToken cancellationToken)
+    {
+        await repository.Query().Where(m => m.Id == id && m.ActItem.Id == actItemId).DeleteAsync(cancellationToken);
+        return Ok(true);
+    }
+
+    [HttpGet(ApiPath.WarehouseMovement.DeleteAllMovementsRoute)]
+    [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
+    public async Task<IActionResult> DeleteAllMovements(int actItemId, CancellationToken cancellationToken)
+    {
+        await repository.Query().Where(m => m.ActItem.Id == actItemId).DeleteAsync(cancellationToken);
+        return Ok(true);
+    }
+
+    /// <summary>
+    /// The journal of movements over the filter's period (by movement, act or creation date); the sums are the
+    /// quantities and sums of the moved items.
+    /// </summary>
+    [HttpPost(ApiPath.WarehouseMovement.GetMovementsRoute)]
+    [ProducesResponseType(typeof(ApiResponse<WarehouseMovementTransportDto>), 200)]
+    public async Task<IActionResult> GetMovements(WarehouseMovementFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = repository.Query();
+        var from = filter.DateStart?.Date ?? DateTime.MinValue;
+        var to = filter.DateEnd?.Date.AddDays(1) ?? DateTime.MaxValue;
+        query = filter.PeriodType switch
+        {
+            WarehouseDateType.ActDate => query.Where(m => m.ActItem.Act.DocDate >= from && m.ActItem.Act.DocDate < to),
+            WarehouseDateType.CreatedOn => query.Where(m => m.CreatedOn >= from && m.CreatedOn < to),
+            _ => query.Where(m => m.MovementDate >= from && m.MovementDate < to)
+        };
+        if (filter.WarehouseFrom is { Count: > 0 }) query = query.Where(m => filter.WarehouseFrom.Contains(m.WarehouseFrom.Id));
+        if (filter.WarehouseTo is { Count: > 0 }) query = query.Where(m => filter.WarehouseTo.Contains(m.WarehouseTo.Id));
+        if (filter.Act.HasValue) query = query.Where(m => m.ActItem.Act.Id == filter.Act);
+        if (filter.FinalMovement.HasValue) query = query.Where(m => (m.FinalMovement == YesNo.Yes) == filter.FinalMovement);
+        if (filter.ConsiderInCapitalization.HasValue) query = query.Where(m => (m.ConsiderInCapitalization == YesNo.Yes) == filter.ConsiderInCapitalization);
+        if (filter.InspectionRequired.HasValue) query = query.Where(m => (m.InspectionRequired == YesNo.Yes) == filter.InspectionRequired);
+
+        var rows = (await query.ToListAsync(cancellationToken)).Select(m =>
+        {
+            var item = m.ActItem;
+            var act = item?.Act;
+            var (ourClient, ourEntity, client, entity) = Sides(act);
+            return new WarehouseMovementForGridDto
+            {
+                Id = m.Id, Name = item?.Name, MovementDate = m.MovementDate, CreatedOn = m.CreatedOn, CreatedByCardUrlLink = m.CreatedBy?.CardUrlLink,
+                OurClientEntityLink = ourClient?.EntityLink, OurLegalEntityEntityLink = ourEntity?.EntityLink, ClientEntityLink = client?.EntityLink, LegalEntityEntityLink = entity?.EntityLink,
+                WarehouseFromName = m.WarehouseFrom?.Name ?? string.Empty, WarehouseToName = m.WarehouseTo?.Name ?? string.Empty,
+                ActItemName = item?.Name, ActItemGoodsModelName = item?.GoodsModel?.Name, ActItemActId = act?.Id, ActItemActDocDate = act?.DocDate,
+                ActItemActProducerNumber = act?.ProducerNumber, ActItemNumberInWarehouse = item?.Number, ActItemMeasurementUnitShortName = item?.MeasurementUnit?.ShortName,
+                ActItemPrice = item?.Price, ActItemTotalSum = item?.TotalSum, ActItemActResponsibleManagerCardUrlLink = act?.ResponsibleManager?.CardUrlLink,
+                ActItemActContractEntityLink = act?.Contract?.EntityLink, ActItemActContractIncomeAndExpenseItemName = act?.Contract?.IncomeAndExpenseItem?.Name,
+                FinalMovement = m.FinalMovement, ConsiderInCapitalization = m.ConsiderInCapitalization, InspectionRequired = m.InspectionRequired
+            };
+        }).ToList();
+        var page = await kendoHelper.ToDataSourceResultAsync(rows, filter.Request, cancellationToken);
+        return Ok<WarehouseMovementTransportDto>(new WarehouseMovementTransportDto
+        {
+            Items = page.Data.Cast<WarehouseMovementForGridDto>().ToList(),
+            TotalSum = rows.Sum(r => r.ActItemTotalSum ?? 0m),
+            NumberSum = rows.Sum(r => r.ActItemNumberInWarehouse ?? 0m)
+        }, page.Total);
+    }
+
+    /// <summary>
+    /// The remainings: each act item whose last movement is not its final one stays on that movement's warehouse; the
+    /// sums are the quantities and sums of those items.
+    /// </summary>
+    [HttpPost(ApiPath.WarehouseMovement.GetRemainingsRoute)]
+    [ProducesResponseType(typeof(ApiResponse<WarehouseRemainingTransportDto>), 200)]
+    public async Task<IActionResult> GetRemainings(WarehouseRemainingFilterDto filter, CancellationToken cancellationToken)
+    {
+        var movements = await repository.Query().ToListAsync(cancellationToken);
+        var rows = movements.GroupBy(m => m.ActItem.Id)
+            .Select(g => g.OrderBy(m => m.MovementDate).ThenBy(m => m.Id).Last())
+            .Where(m => m.FinalMovement != YesNo.Yes)
+            .Select(m =>
+            {
+                var item = m.ActItem;
+                var model = item.GoodsModel;
+                var (ourClient, ourEntity, client, entity) = Sides(item.Act);
+                return new WarehouseRemainingForGridDto
+                {
+                    Id = m.Id, Name = item.Name, ActItemId = item.Id, ActItemName = item.Name, ActItemNomenclatureName = item.Nomenclature?.Name,
+                    ActItemNumber = item.Number, ActItemNumberInWarehouse = item.Number, ActItemPrice = item.Price, ActItemTotalSum = item.TotalSum,
+                    ActItemMeasurementUnitShortName = item.MeasurementUnit?.ShortName, ActItemActDocDate = item.Act?.DocDate,
+                    ActItemGoodsModelName = model?.Name, ActItemGoodsModel = model == null ? null : new SimpleDto { Id = model.Id, Name = model.Name },
+                    ActItemGoodsModelGoodsSubtypeName = model?.GoodsSubtype?.Name ?? string.Empty,
+                    ActItemGoodsModelGoodsSubtypeGoodsTypeName = model?.GoodsSubtype?.GoodsType?.Name ?? string.Empty,
+                    OurClientEntityLink = ourClient?.EntityLink, OurLegalEntityEntityLink = ourEntity?.EntityLink, ClientEntityLink = client?.EntityLink, LegalEntityEntityLink = entity?.EntityLink,
+                    WarehouseToName = m.WarehouseTo?.Name ?? string.Empty, MovementDate = m.MovementDate,
+                    FinalMovement = m.FinalMovement, ConsiderInCapitalization = m.ConsiderInCapitalization, InspectionRequired = m.InspectionRequired
+                };
+            }).ToList();
+        var page = await kendoHelper.ToDataSourceResultAsync(rows, filter.Request, cancellationToken);
+        return Ok<WarehouseRemainingTransportDto>(new WarehouseRemainingTransportDto
+        {
+            Items = page.Data.Cast<WarehouseRemainingForGridDto>().ToList(),
+            TotalSum = rows.Sum(r => r.ActItemTotalSum ?? 0m),
+            NumberSum = rows.Sum(r => r.ActItemNumber ?? 0m)
+        }, page.Total);
+    }
+
+    /// <summary>
+    /// An act's sides: ours (the side whose client is ours) and the other.
+    /// </summary>
+    internal static (Client OurClient, LegalEntity OurEntity, Client Client, LegalEntity Entity) Sides(BaseAct act) =>
+        act?.ClientSource?.IsOur == true
+            ? (act.ClientSource, act.SourceLegalEntity, act.ClientRecipient, act.RecipientLegalEntity)
+            : (act?.ClientRecipient, act?.RecipientLegalEntity, act?.ClientSource, act?.SourceLegalEntity);
+
+    private async Task<List<WarehouseMovementDto>> ForItem(int actItemId, CancellationToken cancellationToken) =>
+        (await repository.Query().Where(m => m.ActItem.Id == actItemId).OrderBy(m => m.MovementDate).ToListAsync(cancellationToken))
+        .Select(m => Mapper.Map<WarehouseMovementDto>(m)).ToList();
+}

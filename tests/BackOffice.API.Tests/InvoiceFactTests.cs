@@ -1,0 +1,58 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Tests;
+
+public class InvoiceFactTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
+
+    [Fact]
+    public async Task InvoiceFact_MadeBlankFromTheJournalIsSavedOnlyWithItsSidesAndListedByKind()
+    {
+        var our = new LegalEntity { Name = "ООО Наше", Client = new Client { Name = "Наше", IsOur = true } };
+        var buyer = new LegalEntity { Name = "ООО Покупатель", Client = new Client { Name = "Покупатель" } };
+        await factory.Seed(our.Client, our, buyer.Client, buyer);
+        var client = await factory.SignedInClient();
+
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 0 })))["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 1 });
+        var refused = await client.PutAsJsonAsync("api/InvoiceFact/", new { id, docDate = new DateTime(2026, 3, 1) });
+        Assert.Equal("Выберите источник счета-фактуры", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        var saved = await client.PutAsJsonAsync("api/InvoiceFact/", new
+        {
+            id, docDate = new DateTime(2026, 3, 1), clientSource = new { id = our.Client.Id }, sourceLegalEntity = new { id = our.Id },
+            clientRecipient = new { id = buyer.Client.Id }, recipientLegalEntity = new { id = buyer.Id }
+        });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+        var issued = await ApiFactory.Data(await client.PostAsJsonAsync("api/InvoiceFact/Filtered", new { type = 0, dateFrom = new DateTime(2026, 3, 1), dateTo = new DateTime(2026, 3, 1), request = Page }));
+        Assert.Equal("Покупатель", Assert.Single(issued["items"]!.AsArray())!["clientRecipient"]!.GetValue<string>());
+        var received = await ApiFactory.Data(await client.PostAsJsonAsync("api/InvoiceFact/Filtered", new { type = 1, request = Page }));
+        Assert.Equal("Счет-фактура № 1 от " + DateTime.Today.ToString("dd.MM.yyyy"), Assert.Single(received["items"]!.AsArray())!["name"]!.GetValue<string>());
+
+        await client.GetAsync($"api/InvoiceFact/originalInvoiceFactReceived/{id}/true");
+        var card = await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/{id}"));
+        Assert.True(card["invoiceFactReceived"]!.GetValue<bool>());
+        Assert.True(card["documentIsBlocked"]!.GetValue<bool>());
+    }
+
+    [Fact]
+    public async Task InvoiceFact_AnActGetsOneInvoiceFactWhoseSumsTheJournalTotals()
+    {
+        var act = new ServiceAcceptanceAct { Number = "A-1", DocDate = new DateTime(2026, 3, 2), TotalSum = 1200m };
+        await factory.Seed(act);
+        var client = await factory.SignedInClient();
+
+        var made = await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/fromAct/{act.Id}"));
+        var again = await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/fromAct/{act.Id}"));
+        Assert.Equal(made.GetValue<int>(), again.GetValue<int>());
+
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/InvoiceFact/Filtered",
+            new { dateFrom = new DateTime(2026, 3, 2), dateTo = new DateTime(2026, 3, 2), dateType = 2, request = Page }));
+        Assert.Equal(1200m, journal["totalSum"]!.GetValue<decimal>());
+        Assert.Equal(new DateTime(2026, 3, 2), Assert.Single(journal["items"]!.AsArray())!["docDate"]!.GetValue<DateTime>());
+    }
+}

@@ -1,0 +1,64 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using BackOffice.API.Core.Models;
+
+namespace BackOffice.API.Tests;
+
+public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
+{
+    private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
+
+    [Fact]
+    public async Task LegalEntity_SavedFromItsCardIsListedWithTheJournalsSums()
+    {
+        var ids = await factory.Seed(new Client { Name = "Ромашка" }, new Country { Name = "Россия" });
+        var client = await factory.SignedInClient();
+
+        // 001's New names the default country by id; one the dictionary lacks is not kept.
+        var blank = await client.PutAsJsonAsync("api/LegalEntity/", new { client = new { id = ids[0] }, country = new { id = 185 } });
+        Assert.Equal(HttpStatusCode.OK, blank.StatusCode);
+        var id = (await ApiFactory.Data(blank))["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/LegalEntity/", new { id, name = "ООО Ромашка", inn = "7701", client = new { id = ids[0] }, country = new { id = ids[1] }, employeeCount = 10, financialIndicatorIncome = 1000m });
+        await client.PutAsJsonAsync("api/LegalEntity/", new { name = "ИП Лютиков", inn = "5502", employeeCount = 5, financialIndicatorIncome = 500m });
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/LegalEntity/{id}"));
+        Assert.Equal("7701", card["inn"]!.GetValue<string>());
+        Assert.Equal("Ромашка", card["clientName"]!.GetValue<string>());
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/Filtered", new { isInn = true, request = Page }));
+        Assert.Equal(2, journal["items"]!.AsArray().Count);
+        Assert.Equal(15, journal["employeeCountSum"]!.GetValue<int>());
+        Assert.Equal(1500m, journal["financialIndicatorsIncomeSum"]!.GetValue<decimal>());
+        var byClient = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/Filtered", new { client = ids[0], request = Page }));
+        Assert.Equal("Россия", Assert.Single(byClient["items"]!.AsArray())!["countryName"]!.GetValue<string>());
+        Assert.Equal(10, byClient["employeeCountSum"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task OtherProdReport_CountsEachSuppliersUnfilledContractsAndPaymentsWithoutAContract()
+    {
+        var supplier = new LegalEntity { Name = "ООО Поставщик", Client = new Client { Name = "Поставщик", IsProducer = true } };
+        var other = new LegalEntity { Name = "ООО Покупатель", Client = new Client { Name = "Покупатель" } };
+        var contract = new Contract { Number = "Д-1", DateFrom = new DateTime(2026, 1, 1), SourceLegalEntity = supplier };
+        await factory.Seed(supplier.Client, supplier, other.Client, other, contract,
+            new Contract { SourceLegalEntity = supplier },
+            new BankPayment { SourceLegalEntity = supplier, DateOperation = new DateTime(2026, 3, 1), CreatedOn = DateTime.Now },
+            new BankPayment { SourceLegalEntity = supplier, DateOperation = new DateTime(2026, 3, 5), CreatedOn = DateTime.Now, Contract = contract });
+        var client = await factory.SignedInClient();
+
+        var report = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/OtherProdReport", new { request = Page }));
+        var row = Assert.Single(report["items"]!.AsArray())!;
+        Assert.Equal("ООО Поставщик", row["name"]!.GetValue<string>());
+        Assert.Equal(1, row["anyEmptyContracts"]!.GetValue<int>());
+        Assert.Equal(1, row["anyPaymentWithoutContract"]!.GetValue<int>());
+        Assert.Equal(new DateTime(2026, 3, 5), row["lastPayment"]!.GetValue<DateTime>());
+        Assert.Equal(1, report["anyPaymentWithoutContract"]!.GetValue<int>());
+
+        // 1 keeps the rows where the count is there, 2 those where it isn't; a period reads the chosen last date.
+        var withoutEmpty = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/OtherProdReport", new { anyEmptyContracts = 2, request = Page }));
+        Assert.Empty(withoutEmpty["items"]!.AsArray());
+        var april = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/OtherProdReport",
+            new { dateFrom = new DateTime(2026, 4, 1), dateType = 1, request = Page }));
+        Assert.Empty(april["items"]!.AsArray());
+    }
+}
