@@ -163,7 +163,7 @@ public partial class OrderExpendMoneyController : BaseController
         // Runs after the save, so the new order already exists in the repository.
         if (invoice is not null) await invoice.UpdateOemsPaidCALVIREL(_orderExpendMoneyRepository);
 
-        return Ok(newOem.Id);
+        return Ok(newOem.MapTo<OrderExpendMoneyDto>(Mapper));
     }
 
     private async Task<OrderExpendMoney> GetNewOem()
