@@ -173,8 +173,8 @@ public partial class BankPaymentController : BaseController
             }
 
             // When the expense order changes, the payment leaves the old order's collection and
-            // joins the new one. Both orders are then recalculated. A null new order is skipped by
-            // the null-conditional operator.
+            // joins the new one, loaded (the request's order carries only its id). Both orders are
+            // then recalculated; a null new order is skipped by the helper.
             if (newData.OrderExpendMoney?.Id != oldOem?.Id)
             {
                 if (oldOem != null)
@@ -183,8 +183,9 @@ public partial class BankPaymentController : BaseController
                     _finHelper.UpdateOrderExpendMoney(oldOem);
                 }
 
-                newData.OrderExpendMoney?.BankPayments.Add(bankPayment);
-                _finHelper.UpdateOrderExpendMoney(newData.OrderExpendMoney);
+                var newOem = await _orderExpendMoneyRepository.GetByIdAsync(newData.OrderExpendMoney?.Id);
+                newOem?.BankPayments.Add(bankPayment);
+                _finHelper.UpdateOrderExpendMoney(newOem);
             }
 
 
