@@ -408,9 +408,7 @@ namespace BackOffice.API.Controllers
             if (efaDto.Limit < 0)
                 return BadRequest("Переданы некорректные данные.");
 
-            var frcId = efaDto.FinancialResponsibilityCenter?.Id;
-
-            var efa = await _expenseFrcApproveRepository.Query().FirstOrDefaultAsync(i => i.Date == efaDto.Date && i.FinancialResponsibilityCenter.Id == frcId);
+            var efa = await GetForDay(efaDto);
 
             if (efa == null) //Если не нашли в базе по ЦФО и дате то сообщаем об этом 
                 return BadRequest("Переданы некорректные данные.");
@@ -437,6 +435,16 @@ namespace BackOffice.API.Controllers
 
             return Ok(efaDto);
 
+        }
+
+        /// <summary>
+        /// The centre's document for the day, as the page names it (centre and date, no id).
+        /// </summary>
+        private Task<ExpenseFrcApprove> GetForDay(ExpenseFrcApproveDto efaDto)
+        {
+            var frcId = efaDto.FinancialResponsibilityCenter?.Id;
+
+            return _expenseFrcApproveRepository.Query().FirstOrDefaultAsync(i => i.Date == efaDto.Date && i.FinancialResponsibilityCenter.Id == frcId);
         }
 
         private async Task<List<ExpenseFrcApprove>> LoadExpenseApprove(List<ExpenseFrcApproveDto> efaDtoList, bool shouldFillTablepart = true)
@@ -544,7 +552,7 @@ namespace BackOffice.API.Controllers
         [Route("Lock")]
         public async Task<IActionResult> PutSetLocked(ExpenseFrcApproveDto efaStr)
         {
-            var efa = await _expenseFrcApproveRepository.GetByIdAsync(efaStr.Id);
+            var efa = await GetForDay(efaStr);
             if (efa == null) 
                 return BadRequest("Переданы некорректные данные.");
 
@@ -626,7 +634,7 @@ namespace BackOffice.API.Controllers
         [Route("Approve")]
         public async Task<IActionResult> PutApproveTodays(ExpenseFrcApproveDto efaStr)
         {
-            var efa = await _expenseFrcApproveRepository.GetByIdAsync(efaStr.Id);
+            var efa = await GetForDay(efaStr);
             if (efa == null)
                 return BadRequest("Переданы некорректные данные.");
             var currentEmployee = await _employeeService.GetCurrentAsync();

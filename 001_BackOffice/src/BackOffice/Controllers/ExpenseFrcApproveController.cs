@@ -96,6 +96,8 @@ public class ExpenseFrcApproveController(IApiService apiService) : BaseControlle
     
     public async Task<IActionResult> ApproveDocument([FromBody] ExpenseFrcApproveDto item)
     {
+        // The page's approve button sends the day's document without its flag: it approves.
+        item.Approved = true;
         var res = (await ApiService.ExpenseFrcApprove().ApproveDocument(item)).Data;
 
         return Json(res);
