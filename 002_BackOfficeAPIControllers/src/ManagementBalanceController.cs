@@ -8,7 +8,9 @@ using BackOffice.API.Core.Interfaces;
 namespace BackOffice.API.Controllers
 {
     /// <summary>
-    /// Lists management balance rows for a grid together with the sum over all matching rows.
+    /// Lists management balance rows for a grid together with their total: folders carry their
+    /// children's sums, so only the rows no listed folder holds are added (all rows, where folders
+    /// carry none).
     /// </summary>
     public class ManagementBalanceController : BaseController
     {
@@ -36,7 +38,7 @@ namespace BackOffice.API.Controllers
             var result = new ManagementBalanceTransportDto()
             {
                 Items = dataSource.GetData<ManagementBalanceDto>(),
-                Sum = managementBalances.Sum(i => i.Sum),
+                Sum = managementBalances.Where(i => !filter.IncludeGroupSums || managementBalances.All(p => p.Id != i.ParentId)).Sum(i => i.Sum),
             };
             // The grid total goes with the response so the client can page.
             return Ok<ManagementBalanceTransportDto>(result, dataSource.Total);
