@@ -23,6 +23,8 @@ using Microsoft.IdentityModel.Tokens;
 
 // Payment order files are written in windows-1251 (StringExtensions.ConvertToAnsiBytes).
 System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+// The API runs in the culture 001 runs in (ru-RU, its Startup), so dates and numbers it writes into texts read as 001's.
+System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = new("ru-RU");
 var builder = WebApplication.CreateBuilder(args);
 var services = builder.Services;
 var connectionString = builder.Configuration.GetConnectionString("BackOffice");
