@@ -233,17 +233,20 @@ public partial class ContractController : BaseController
         }
 
 
-        // Both counts run against the same filtered file set, so a file is counted once in
-        // whichever bucket its type id falls into; files of other types count in neither.
-        return Ok(new ContractFooterDto
+        // The page's contracts, each with its counts over the same filtered file set, so a file
+        // is counted once in whichever bucket its type id falls into; files of other types count
+        // in neither (the journal's footer takes both totals from LoadAutosums).
+        var result = await _kendoHelper.ToDataSourceResultAsync<Contract, ContractForGridDto>(jQuery, filter.Request);
+        var rows = result.Data.Cast<ContractForGridDto>().ToList();
+        var ids = rows.ConvertAll(r => r.Id);
+        var files = await fileQuery.Where(f => ids.Contains(f.Contract.Id)).Select(f => new { ContractId = f.Contract.Id, f.FileTypeId }).ToListAsync();
+        foreach (var row in rows)
         {
-            CountAdditionalAgreements = await fileQuery
-                .CountAsync(s => s.FileTypeId == 100 || s.FileTypeId == 62),
-            CountContracts = await fileQuery
-                .CountAsync(s => s.FileType.Id == 29 ||
-                                 s.FileType.Id == 134 ||
-                                 s.FileType.Id == 135),
-        });
+            row.CountAdditionalAgreements = files.Count(f => f.ContractId == row.Id && f.FileTypeId is 100 or 62);
+            row.CountContracts = files.Count(f => f.ContractId == row.Id && f.FileTypeId is 29 or 134 or 135);
+        }
+
+        return Ok(rows, result.Total);
     }
 
     [HttpPost]

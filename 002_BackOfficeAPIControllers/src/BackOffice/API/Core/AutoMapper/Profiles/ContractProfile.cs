@@ -46,6 +46,18 @@ public class ContractProfile : Profile
             .ForMember(d => d.Types, o => o.Ignore())
             .ForMember(d => d.Files, o => o.Ignore())
             .ForMember(d => d.UnitOfBusinessPart, o => o.Ignore());
+        // A row of the contracts' journal (api/Contract/Filtered): the rest follows the names (ClientName, StatusName ...).
+        CreateMap<Contract, ContractForGridDto>()
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? null : new SimpleDto { Id = s.PipelineStatus.Id, Name = s.PipelineStatus.Name }))
+            .ForMember(d => d.ClientLegalEntityNameForComboWithoutCity, o => o.MapFrom(s => s.ClientLegalEntity.Name))
+            .ForMember(d => d.SourceLegalEntityNameForComboWithoutCity, o => o.MapFrom(s => s.SourceLegalEntity.Name))
+            .ForMember(d => d.IncomeAndExpenseItemWithCode, o => o.MapFrom(s => s.IncomeAndExpenseItem.Text))
+            .ForMember(d => d.Currency, o => o.MapFrom(s => s.Currency.Name))
+            .ForMember(d => d.IsMain, o => o.MapFrom(s => s.IsMain ? "Да" : "Нет"))
+            .ForMember(d => d.ScanReceived, o => o.MapFrom(s => s.ScanReceived ? "Да" : "Нет"))
+            .ForMember(d => d.ActOriginalReceived, o => o.MapFrom(s => s.ActOriginalReceived ? "Да" : "Нет"))
+            .ForMember(d => d.CountContracts, o => o.Ignore())
+            .ForMember(d => d.CountAdditionalAgreements, o => o.Ignore());
         // A contract as it is printed: its number, date, type, manager and attorney, and the two sides (client and
         // source, each with its legal entity), from which Utils.Docs' contract export fills the print's fields.
         CreateMap<Contract, ContractForPrintDto>().ConvertUsing((s, _, context) => new ContractForPrintDto
