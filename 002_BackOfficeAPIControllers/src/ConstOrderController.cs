@@ -259,11 +259,12 @@ public partial class ConstOrderController : BaseController
             return BadRequest("Некорректные данные");
         
         ConstOrder constOrder = await _constOrderRepository.GetByIdAsync(dto.Id);
-        // A card without an id is a new order (001's ConstOrder/New): made by the current employee in the first status of
-        // the pipeline asked for, else of the regular orders' pipeline, then written as every card is.
+        // A card without an id is a new order (001's ConstOrder/New): a regular order made by the current employee in the
+        // first status of the pipeline asked for, else of the regular orders' pipeline, then written as every card is.
         if (dto.Id == 0)
             constOrder = new ConstOrder
             {
+                OrderType = OrderType.Const,
                 CreatedBy = await _employeeService.GetCurrentAsync(),
                 PipelineStatus = dto.PipelineId is int pipelineId
                     ? await _pipelineStatusHelper.GetInitialStatusForPipeline(pipelineId)
