@@ -336,6 +336,9 @@ namespace BackOffice.API.Controllers
             if (result?.Item2 != null && result.Item2.Length > 0 && !string.IsNullOrWhiteSpace(result.Item2[0]))
                 return BadRequest(result.Item2[0]);
 
+            // The saved order has its debt (made on the first save, its client and manager kept up to date).
+            await _debtHelper.SaveForOrder(await _orderRepository.GetByIdAsync(result.Item1));
+
             return await Get(Convert.ToInt32(result.Item1));
         }
 
