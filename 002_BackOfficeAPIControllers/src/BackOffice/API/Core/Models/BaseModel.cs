@@ -19,5 +19,8 @@ public class BaseModel : IHasId
     /// </summary>
     public virtual string EntityText => Id.ToString();
 
-    public virtual string EntityLink => $"<a href='{EntityUrl}' target='_blank'>{Id}</a>";
+    /// <summary>
+    /// The link to the entity's card, named as texts name the record.
+    /// </summary>
+    public virtual string EntityLink => $"<a href='{EntityUrl}' target='_blank'>{System.Net.WebUtility.HtmlEncode(EntityText)}</a>";
 }

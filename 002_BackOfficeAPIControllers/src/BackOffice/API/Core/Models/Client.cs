@@ -7,6 +7,10 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
 {
     public virtual string Name { get; set; }
 
+    public override string EntityUrl => $"/Client/EditClient/{Id}";
+
+    public override string EntityText => Name;
+
     /// <summary> The client's username tag (its source's prefix and the name it came under). </summary>
     public virtual string Username { get; set; }
 
