@@ -133,8 +133,8 @@ namespace BackOffice.API.Controllers
         }
 
         /// <summary>
-        /// New records are created empty from the current employee and only get their initial
-        /// pipeline status; field values in the DTO are applied on later saves of an existing id.
+        /// New records are created from the current employee with the DTO's name and description and
+        /// their initial pipeline status; the other field values are applied on later saves of an existing id.
         /// </summary>
         protected async Task<IActionResult> Save(TDto templateDto, CancellationToken cancellationToken)
         {
@@ -146,6 +146,8 @@ namespace BackOffice.API.Controllers
                 // fails at runtime.
                 var newTemplate = (TModel) Activator.CreateInstance(typeof(TModel), employee);
                 if (newTemplate == null) return BadRequest("Переданы некорректные данные.");
+                newTemplate.Name = templateDto.Name?.Trim();
+                newTemplate.Description = templateDto.Description;
                 // Cycles and templates start in different pipelines, chosen by whether the DTO is
                 // a TicketCycleDto.
                 newTemplate.PipelineStatus =

@@ -81,10 +81,10 @@ namespace BackOffice.API.Controllers
                         };
                         // The phone entry is added to the contact and also linked back through
                         // ContactEntity. Both sides of the relation are set before either one is
-                        // saved.
+                        // saved, the contact first.
                         contact.ContactInfos.Add(telephoneNumber);
-                        await _contactInfoRepository.SaveAsync(telephoneNumber);
                         await _contactRepository.SaveAsync(contact);
+                        await _contactInfoRepository.SaveAsync(telephoneNumber);
                         model.Contact = contact;
                     }
                 }

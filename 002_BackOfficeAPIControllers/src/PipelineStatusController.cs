@@ -149,20 +149,20 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
     public async Task<IActionResult> PostEntityPipelineStatusUpdate(PipelineStatusChangeDto dto)
     {
         // The controller type name is built from the model name, e.g. Model = Tender gives
-        // "BackOffice.API.Controllers.TenderController". If no such type exists, Type.GetType
-        // returns null and the dictionary lookup below throws.
-        var controllerType = Type.GetType($"{typeof(PipelineStatusController).Namespace}.{dto.Model}Controller");
+        // "BackOffice.API.Controllers.TenderController" (a generic one, BaseDealController`2, by its arity).
+        var controllerType = Common.Const.Assembly.ControllerEntityMap.Keys.FirstOrDefault(t => t.Name.Split('`')[0] == $"{dto.Model}Controller");
 
-        // The entity type comes from the controller-to-entity map, so only models whose controller
-        // is registered there can reach the switch.
-        var entityType = Common.Const.Assembly.ControllerEntityMap[controllerType];
+        // The entity type comes from the controller-to-entity map; a kanban move names no model, only
+        // the record's EntityType, whose model has that name.
+        var entityType = dto.Model == null ? Common.Helpers.CommonHelper.GetModelByName(dto.EntityType.ToString()) : Common.Const.Assembly.ControllerEntityMap[controllerType];
 
         // The entity is loaded through the non-generic repository because its type is known only
         // at run time. It must implement IGeneralPipelineEntity, or the cast throws.
         IGeneralPipelineEntity entity = (IGeneralPipelineEntity)await _nonGenericRepository.GetByIdAsync(entityType, dto.Id, HttpContext.RequestAborted);
-        // The status is looked up only within the pipeline given in the request, so a status id
-        // from another pipeline does not resolve.
-        var status = await _pipelineStatusRepository.Query().Where(d => d.Pipeline.Id == dto.PipelineId).SingleOrDefaultAsync(d => d.Id == dto.StatusId, HttpContext.RequestAborted);
+        // The status is looked up only within the pipeline given in the request (the kanban gives
+        // none: the record's own), so a status id from another pipeline does not resolve.
+        var pipelineId = dto.PipelineId != 0 ? dto.PipelineId : entity.PipelineStatus?.Pipeline?.Id ?? 0;
+        var status = await _pipelineStatusRepository.Query().Where(d => pipelineId == 0 || d.Pipeline.Id == pipelineId).SingleOrDefaultAsync(d => d.Id == dto.StatusId, HttpContext.RequestAborted);
 
         // The move must be one the pipeline's workflow allows from the record's current status.
         var fromStatus = entity.PipelineStatus;
@@ -208,16 +208,18 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
             case UpdateModel.BaseDeal:
                 var deal = (BaseDeal)entity;
                 deal.PipelineStatus = status;
+                // A deal of any kind, loaded in this request's session, is written with it.
                 await _baseDealValidator.ValidateAndThrowAsync(deal);
-                // The deal is saved through the delivery deal repository, so the entity must be a
-                // DeliveryDeal or the cast throws.
-                await _deliveryDealRepository.UpdateAsync((DeliveryDeal)deal, HttpContext.RequestAborted);
                 break;
             case UpdateModel.Tender:
                 var tender = (Tender)entity;
                 tender.PipelineStatus = status;
                 await _tenderValidator.ValidateAndThrowAsync(tender);
                 await _tenderRepository.UpdateAsync(tender, HttpContext.RequestAborted);
+                break;
+            case null:
+                // A kanban card moves to its column's status; the record is written with the request's session.
+                entity.PipelineStatus = status;
                 break;
             default:
                 // Any model not listed above is rejected as having no pipeline.

@@ -11,9 +11,9 @@ public class PipelineStatusChangeDto : BaseDto, IContextSerializable
 {
     public EntityType EntityType { get; set; }
     /// <summary>
-    /// the kind of entity; its controller is named after it.
+    /// the kind of entity; its controller is named after it. A kanban move gives none, only EntityType.
     /// </summary>
-    public UpdateModel Model { get; set; }
+    public UpdateModel? Model { get; set; }
     public int PipelineId { get; set; }
     public int StatusId { get; set; }
     /// <summary>

@@ -42,7 +42,8 @@ public class IncidentTicketHelper(IRepository<IncidentTicket> incidentTicketRepo
         var newTicket = mapper.Map<IncidentTicket>(dto);
         var ticket = newTicket.Id > 0 ? await incidentTicketRepository.GetByIdAsync(newTicket.Id) : new IncidentTicket();
         if (ticket == null) return (new List<IncidentTicket>(), "Переданы некорректные данные.");
-        var error = Check(newTicket, ticket.CreatedOn, quick);
+        // A new incident (the card's New) is made as its draft; the card's save is checked.
+        var error = newTicket.Id > 0 ? Check(newTicket, ticket.CreatedOn, quick) : null;
         if (error != null) return (new List<IncidentTicket>(), error);
 
         var old = (IncidentTicket)ticket.Clone();

@@ -20,6 +20,7 @@ public class EmployeeProfile : Profile
         CreateMap<DateTime, DateOnly>().ConvertUsing(d => DateOnly.FromDateTime(d));
         CreateMap<Employee, EmployeeCardDto>();
         CreateMap<Employee, EmployeeForGridDto>();
+        CreateMap<Employee, EmployeeAsteriskInfoDto>();
         CreateMap<HoldingPost, HoldingPostShortDto>();
         // k8: the main report's counts per post (HoldingPostController.3)
         CreateMap<HoldingPost, MainHoldingPostDto>()
