@@ -78,7 +78,7 @@ namespace BackOffice.API.Controllers
         /// <param name="model">База прозвона с идентификаторами таблицы и листа</param>
         /// <returns></returns>
         [HttpPost]
-        [Route("CallBaseImport")]
+        [Route("Import")]
         [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
         public async Task<IActionResult> Import(CallBaseDto model)
         {

@@ -501,6 +501,8 @@ public partial class RideController : BaseController
             model.DtStart = dto.DtStart.Value.AddTime(dto.TimeStart);
         }
 
+        // A ride of a regular order is const (as the rides made by date are), so the control screen finds it by its date.
+        model.IsConst = model.Order != null && await _constOrderRepository.Query().AnyAsync(o => o.Id == model.Order.Id);
         await _rideRepository.SaveAsync(model);
         return Ok(model.ToSimpleDto());
     }

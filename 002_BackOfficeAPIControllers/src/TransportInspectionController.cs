@@ -255,6 +255,8 @@ public partial class TransportInspectionController : BaseController
                 State = inspection.State,
                 RideReleased = inspection.RideReleased,
                 TransportVehicle = Mapper.Map<TransportVehicleDto>(inspection.TransportVehicle),
+                TransportVehicleFullName = inspection.TransportVehicle?.FullName ?? string.Empty,
+                TransportVehicleEntityLinkWithFullName = inspection.TransportVehicle?.EntityLinkWithFullName ?? string.Empty,
                 Driver = inspection.Driver == null ? null : new EmployeeDto
                 {
                     Id = inspection.Driver.Id,

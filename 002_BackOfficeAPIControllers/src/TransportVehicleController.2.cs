@@ -171,6 +171,20 @@ namespace BackOffice.API.Controllers
 			if (!ModelState.IsValid)
 				return BadRequest(ModelState);
 
+			// A new vehicle (id 0, the vehicles screen's "New") is saved at once with its client and its pipeline's first
+			// status, so its card opens on a real id; the plate and the other required fields are checked on the card's save.
+			if (transportDto.IsNew)
+			{
+				var created = await _transportVehicleRepository.SaveAsync(new TransportVehicle
+				{
+					ClientId = transportDto.ClientId?.ToString(),
+					CreatedBy = await _employeeService.GetCurrentAsync(),
+					CreatedOn = DateTime.UtcNow,
+					PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(Common.Enums.EntityType.TransportVehicle)
+				});
+				return Ok<TransportVehicleDto>(created);
+			}
+
 			var transport = await _transportVehicleRepository.GetByIdAsync(transportDto.Id);
 
 			if (transport == null)

@@ -141,5 +141,12 @@ namespace Common.DTO
 
         [DisplayName("Контакт")]
         public string RouteUnitContactEntityLink { get; set; } = string.Empty;
+
+        /// <summary>The day of the ride's start and its start and end times on that day (the save sets DtStart and DtEnd from them).</summary>
+        public DateTime? DtStart { get; set; }
+
+        public TimeSpan? TimeStart { get; set; }
+
+        public TimeSpan? TimeEnd { get; set; }
     }
 }

@@ -29,12 +29,5 @@ namespace Common.DTO
         /// <summary>Цена поставщика</summary>
         [DisplayName("Цена поставщика итоговая(рез)")]
         public decimal ReserveProducerPriceClean { get; set; }
-
-        /// <summary>The day of the ride's start and its start and end times on that day (the save sets DtStart and DtEnd from them).</summary>
-        public DateTime? DtStart { get; set; }
-
-        public TimeSpan? TimeStart { get; set; }
-
-        public TimeSpan? TimeEnd { get; set; }
     }
 }

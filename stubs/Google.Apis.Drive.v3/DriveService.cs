@@ -1,5 +1,6 @@
 // Stand-in for the Google.Apis.Drive.v3 package (not served by NuGet) and the Google Drive server it calls:
-// only the members Utils.Tables calls; files and their permissions are kept in this process's memory.
+// only the members Utils.Tables calls; files and their permissions are kept in this process's memory, a made
+// file also in the folder that the initializer's BaseUri names as a file: URI (see FilesResource).
 using Google.Apis.Services;
 
 namespace Google.Apis.Drive.v3;
@@ -8,7 +9,7 @@ public class DriveService : BaseClientService
 {
     public DriveService(Initializer initializer) : base(initializer)
     {
-        Files = new FilesResource();
+        Files = new FilesResource(BaseUriOverride?.StartsWith("file:") == true ? new Uri(BaseUriOverride).LocalPath : null);
         Permissions = new PermissionsResource();
     }
 

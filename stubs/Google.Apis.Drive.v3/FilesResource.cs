@@ -1,18 +1,19 @@
 // Stand-in for the Google.Apis.Drive.v3 package's file requests: a created file gets a new id and is
-// kept in memory (an upload's content is read, not kept).
+// kept in memory; with a folder, a made spreadsheet is also the empty sheet "<id>.csv" there (the Sheets
+// stand-in's form) and an upload's content is kept there as "<id><name's extension>" (without one, it is read, not kept).
 using System.Collections.Concurrent;
 using Google.Apis.Upload;
 using File = Google.Apis.Drive.v3.Data.File;
 
 namespace Google.Apis.Drive.v3;
 
-public class FilesResource
+public class FilesResource(string folder = null)
 {
     internal static readonly ConcurrentDictionary<string, File> Stored = new();
 
-    public virtual CreateRequest Create(File body) => new(body);
+    public virtual CreateRequest Create(File body) => new(folder, body);
 
-    public virtual CreateMediaUpload Create(File body, Stream stream, string contentType) => new(body, stream);
+    public virtual CreateMediaUpload Create(File body, Stream stream, string contentType) => new(folder, body, stream);
 
     private static File Store(File body)
     {
@@ -21,15 +22,20 @@ public class FilesResource
         return file;
     }
 
-    public class CreateRequest(File body)
+    public class CreateRequest(string folder, File body)
     {
         public virtual string Fields { get; set; }
 
-        public Task<File> ExecuteAsync(CancellationToken cancellationToken = default) =>
-            Task.FromResult(Store(body));
+        public Task<File> ExecuteAsync(CancellationToken cancellationToken = default)
+        {
+            var file = Store(body);
+            if (folder != null && file.MimeType == "application/vnd.google-apps.spreadsheet")
+                System.IO.File.WriteAllText(Path.Combine(folder, file.Id + ".csv"), "");
+            return Task.FromResult(file);
+        }
     }
 
-    public class CreateMediaUpload(File body, Stream stream)
+    public class CreateMediaUpload(string folder, File body, Stream stream)
     {
         public virtual string Fields { get; set; }
 
@@ -40,6 +46,8 @@ public class FilesResource
             using var content = new MemoryStream();
             await stream.CopyToAsync(content, cancellationToken);
             ResponseBody = Store(body);
+            if (folder != null)
+                await System.IO.File.WriteAllBytesAsync(Path.Combine(folder, ResponseBody.Id + Path.GetExtension(body.Name)), content.ToArray(), cancellationToken);
             return new Progress(UploadStatus.Completed, content.Length, null);
         }
     }

@@ -1,33 +1,34 @@
-// Stand-in for the Google.Apis.Sheets.v4 package's spreadsheet requests, answered from SheetStore.
+// Stand-in for the Google.Apis.Sheets.v4 package's spreadsheet requests, answered from SheetStore (from the
+// service's folder, when it has one).
 using Google.Apis.Sheets.v4.Data;
 
 namespace Google.Apis.Sheets.v4;
 
-public class SpreadsheetsResource
+public class SpreadsheetsResource(string folder = null)
 {
-    public virtual ValuesResource Values { get; } = new();
+    public virtual ValuesResource Values { get; } = new(folder);
 
-    public virtual GetRequest Get(string spreadsheetId) => new(spreadsheetId);
+    public virtual GetRequest Get(string spreadsheetId) => new(folder, spreadsheetId);
 
-    public class GetRequest(string spreadsheetId)
+    public class GetRequest(string folder, string spreadsheetId)
     {
         public Task<Spreadsheet> ExecuteAsync(CancellationToken cancellationToken = default) =>
-            Task.FromResult(SheetStore.Spreadsheet(spreadsheetId));
+            Task.FromResult(SheetStore.Spreadsheet(folder, spreadsheetId));
     }
 
-    public class ValuesResource
+    public class ValuesResource(string folder = null)
     {
-        public virtual GetRequest Get(string spreadsheetId, string range) => new(spreadsheetId, range);
-        public virtual AppendRequest Append(ValueRange body, string spreadsheetId, string range) => new(body, spreadsheetId, range);
-        public virtual UpdateRequest Update(ValueRange body, string spreadsheetId, string range) => new(body, spreadsheetId, range);
+        public virtual GetRequest Get(string spreadsheetId, string range) => new(folder, spreadsheetId, range);
+        public virtual AppendRequest Append(ValueRange body, string spreadsheetId, string range) => new(folder, body, spreadsheetId, range);
+        public virtual UpdateRequest Update(ValueRange body, string spreadsheetId, string range) => new(folder, body, spreadsheetId, range);
 
-        public class GetRequest(string spreadsheetId, string range)
+        public class GetRequest(string folder, string spreadsheetId, string range)
         {
             public Task<ValueRange> ExecuteAsync(CancellationToken cancellationToken = default) =>
-                Task.FromResult(new ValueRange { Range = range, Values = SheetStore.Read(spreadsheetId, range) });
+                Task.FromResult(new ValueRange { Range = range, Values = SheetStore.Read(folder, spreadsheetId, range) });
         }
 
-        public class AppendRequest(ValueRange body, string spreadsheetId, string range)
+        public class AppendRequest(string folder, ValueRange body, string spreadsheetId, string range)
         {
             public enum ValueInputOptionEnum { RAW, USERENTERED }
 
@@ -35,12 +36,12 @@ public class SpreadsheetsResource
 
             public Task<AppendValuesResponse> ExecuteAsync(CancellationToken cancellationToken = default)
             {
-                SheetStore.Append(spreadsheetId, range, body.Values);
+                SheetStore.Append(folder, spreadsheetId, range, body.Values);
                 return Task.FromResult(new AppendValuesResponse());
             }
         }
 
-        public class UpdateRequest(ValueRange body, string spreadsheetId, string range)
+        public class UpdateRequest(string folder, ValueRange body, string spreadsheetId, string range)
         {
             public enum ValueInputOptionEnum { RAW, USERENTERED }
 
@@ -48,7 +49,7 @@ public class SpreadsheetsResource
 
             public Task<UpdateValuesResponse> ExecuteAsync(CancellationToken cancellationToken = default)
             {
-                SheetStore.Update(spreadsheetId, range, body.Values);
+                SheetStore.Update(folder, spreadsheetId, range, body.Values);
                 return Task.FromResult(new UpdateValuesResponse());
             }
         }

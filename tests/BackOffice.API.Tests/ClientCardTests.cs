@@ -5,6 +5,7 @@ using BackOffice.API.Core.Models;
 using SmsType = Common.Enums.SmsType;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 
@@ -116,6 +117,44 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var search = new HttpRequestMessage(HttpMethod.Get, "api/Contact/LoadDynamic");
         search.Headers.Add("f-text", "сидор");
         Assert.Equal(ids[1], (await ApiFactory.Data(await api.SendAsync(search)))[0]!["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Contact_MadeFromTheClientWidget_IsListedForItsClientAndFoundByItsPhone()
+    {
+        var api = await factory.SignedInClient();
+        var firm = new Client { Name = "ООО Виджет" };
+        await factory.Seed(firm);
+        // The widget's phone is the contact info type 1 (ContactInfoTypeId.Phone).
+        if (await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<ContactInfoType>(1) == null)
+            await factory.Seed(new ContactInfoType { Header = "Телефон" });
+
+        var made = await api.PutAsJsonAsync("api/Contact/CreateFromWidget", new { name = "Орлов Олег", phone = "+7 (903) 555-44-33", clientId = firm.Id });
+        Assert.Equal(HttpStatusCode.OK, made.StatusCode);
+
+        var list = await ApiFactory.Data(await api.PostAsJsonAsync("api/Contact/ForClient",
+            new { id = firm.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal("Орлов Олег", list["items"]!.AsArray().Single()!["name"]!.GetValue<string>());
+        var check = new HttpRequestMessage(HttpMethod.Get, "api/Contact/CheckIfContactExist") { Content = JsonContent.Create(new { phone = "79035554433" }) };
+        Assert.Equal(firm.Id, (await ApiFactory.Data(await api.SendAsync(check)))["clientId"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task Sms_Queued_IsSentThroughTheMessengerWithTheApisCredentials()
+    {
+        await using var messenger = MessengerServer.Program.Build(["--urls", "http://127.0.0.1:0"]);
+        await messenger.StartAsync();
+        using var host = factory.WithWebHostBuilder(b => b.UseSetting("Messenger:MessengerUrl", messenger.Urls.First()));
+        var api = host.CreateClient();
+        api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
+        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        Assert.Equal(HttpStatusCode.OK, (await api.PutAsJsonAsync("api/Sms", new { text = "Машина подана", type = SmsType.FromSendSms, phones = new[] { "79007778899" } })).StatusCode);
+
+        using (var scope = host.Services.CreateScope())
+            await ActivatorUtilities.CreateInstance<BackOffice.API.Core.Hangfire.Sms.SmsServiceRunner>(scope.ServiceProvider).SendSms(default);
+
+        var sms = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Sms>().SingleAsync(s => s.Phone == "79007778899");
+        Assert.Equal(Common.Enums.SmsStatus.SentSuccess, sms.Status);
     }
 
     [Fact]

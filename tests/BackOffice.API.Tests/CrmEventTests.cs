@@ -6,6 +6,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Models;
 using Google.Apis.Sheets.v4;
 using Google.Apis.Sheets.v4.Data;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using Utils.Tables;
@@ -115,6 +116,25 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
             await Service().Spreadsheets.Values.Update(new ValueRange { Values = values }, spreadSheetId, $"Sheet1!{range}").ExecuteAsync();
             return true;
         }
+    }
+
+    [Fact]
+    public async Task CallBaseRecord_Import_ReadsASheetPutInTheSheetsFolder()
+    {
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        await File.WriteAllTextAsync(Path.Combine(folder, "folder-sheet.csv"), "Наименование компании,Город,Номер телефона\n\"Автобаза, ООО\",Тверь,79001112233\n");
+        var ids = await factory.Seed(new CallBase { Name = "Из папки", CreatedOn = DateTime.UtcNow });
+        // The Google sign-in and sheets are the stand-ins' own once the folder is set.
+        var api = factory.WithWebHostBuilder(b => b.UseSetting("GoogleSheets:Folder", folder)).CreateClient();
+        api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
+        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+
+        var imported = await api.PostAsJsonAsync("api/CallBaseRecord/Import", new { id = ids[0], googleSpreadSheetId = "folder-sheet", sheetId = "0" });
+
+        Assert.True((await ApiFactory.Data(imported)).GetValue<bool>());
+        var records = await ApiFactory.Data(await api.PostAsJsonAsync("api/CallBaseRecord/Filtered",
+            new { id = ids[0], request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal("Автобаза, ООО", records.AsArray().Single()!["name"]!.GetValue<string>());
     }
 
     [Fact]

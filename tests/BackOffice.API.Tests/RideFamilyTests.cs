@@ -194,6 +194,30 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task Ride_OfARegularOrder_SavedAgainWithoutItsCarrier_KeepsIt_AndIsOnTheControlScreen()
+    {
+        var producer = new Client { Name = "Перевозчик регулярного" };
+        var order = new ConstOrder { Client = producer, DtOrder = new DateTime(2026, 8, 1) };
+        await factory.Seed(producer, order);
+        var client = await factory.SignedInClient();
+        var day = new DateTime(2026, 8, 3);
+
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/Ride/", new
+        {
+            id = 0, dtRide = day, order = new { id = order.Id }, producer = new { id = producer.Id }, dtStart = day, timeStart = "07:00:00", timeEnd = "09:00:00"
+        })))["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Ride/", new { id, dtRide = day, producerPrice = 5000, order = new { id = order.Id } });
+
+        var row = Assert.Single((await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetForControlFiltered", new
+        {
+            clientId = producer.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }))).AsArray())!;
+        Assert.Equal(id, row["id"]!.GetValue<int>());
+        Assert.Equal(day.AddHours(7), row["dtStart"]!.GetValue<DateTime>());
+        Assert.Equal(day.AddHours(9), row["dtEnd"]!.GetValue<DateTime>());
+    }
+
+    [Fact]
     public async Task RideJournal_OfAnOrder_NumbersAndSumsItsRidesInThePeriod_AndTheControlGridListsTheCarriersRides()
     {
         var producer = new Client { Name = "Перевозчик журнала" };

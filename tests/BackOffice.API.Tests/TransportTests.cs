@@ -155,6 +155,22 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task TransportVehicle_New_IsMadeForItsClientAndItsCardOpens()
+    {
+        var client = await LogIn();
+        var owner = new Client { Name = "Автопарк" };
+        await factory.Seed(owner);
+
+        var made = await ApiFactory.Data(await client.PutAsJsonAsync("api/TransportVehicle", new { id = 0, clientId = owner.Id }));
+        var id = made["id"]!.GetValue<int>();
+
+        Assert.True(id > 0);
+        Assert.Equal(HttpStatusCode.OK, (await client.GetAsync($"api/TransportVehicle/{id}")).StatusCode);
+        var stored = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<TransportVehicle>(id);
+        Assert.Equal(owner.Id.ToString(), stored.ClientId);
+    }
+
+    [Fact]
     public async Task TransportVehicle_MassOperationSetsOnlyTheGivenFieldsOfTheChosenVehicles()
     {
         var client = await LogIn();
@@ -283,6 +299,34 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // The vehicle's day was released, and its good-to-go inspection is the grid's row.
         Assert.Equal(saved["id"]!.GetValue<int>(), Assert.Single(grid["items"]!.AsArray())!["id"]!.GetValue<int>());
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+    }
+
+    [Fact]
+    public async Task TransportInspection_ProblemSetOnTheCard_IsItsFailure_AndTheGridNamesTheVehicle()
+    {
+        var vehicle = new TransportVehicle { Number = "А123ВС", NumberCity = "69" };
+        await factory.Seed(vehicle);
+        var http = await factory.SignedInClient();
+        object Card(int id, string problem) => new
+        {
+            id, transportVehicle = new { id = vehicle.Id }, inspectionDate = new DateTime(2026, 4, 2, 7, 0, 0), creator = new { id = factory.AdminId },
+            state = TransportInspectionState.GoodToGo, transportFailureDescription = problem
+        };
+
+        var id = (await ApiFactory.Data(await http.PutAsJsonAsync("api/TransportInspection", Card(0, "Не горит фара"))))["id"]!.GetValue<int>();
+        await http.PutAsJsonAsync("api/TransportInspection", Card(id, "Не горит левая фара"));
+
+        var card = await ApiFactory.Data(await http.GetAsync($"api/TransportInspection/{id}"));
+        Assert.Equal("Не горит левая фара", card["transportFailureDescription"]!.GetValue<string>());
+        var failures = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<TransportFailure>()
+            .Where(f => f.TransportVehicle.Id == vehicle.Id).Select(f => f.Description).ToListAsync();
+        Assert.Equal("Не горит левая фара", Assert.Single(failures));
+        var row = Assert.Single((await ApiFactory.Data(await http.PostAsJsonAsync("api/TransportInspection/Filtered", new
+        {
+            transports = new[] { vehicle.Id }, dateFrom = new DateTime(2026, 4, 2), dateTo = new DateTime(2026, 4, 2), request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }))).AsArray())!;
+        Assert.Equal(vehicle.FullName, row["transportVehicleFullName"]!.GetValue<string>());
+        Assert.Contains(vehicle.EntityUrl, row["transportVehicleEntityLinkWithFullName"]!.GetValue<string>());
     }
 
     [Fact]

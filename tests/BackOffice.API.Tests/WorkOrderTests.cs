@@ -215,7 +215,8 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var refused = await http.PutAsJsonAsync("api/TrafficPolice/SubmitNotification", notification);
         var unknownSession = await http.GetAsync("api/TrafficPolice/SetCaptcha/nosuchsession/1234/none");
 
-        Assert.StartsWith("https://гибдд.рф/transportation/", link);
+        // The watch link the notification parser reads, its host as a request header carries it.
+        Assert.StartsWith("https://xn--90adear.xn--p1ai/transportation/watch?token=", link);
         Assert.Contains(kept, r => r!["link"]!.GetValue<string>() == link);
         Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
         Assert.Equal(HttpStatusCode.BadRequest, unknownSession.StatusCode);

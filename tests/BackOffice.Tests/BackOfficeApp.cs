@@ -66,6 +66,9 @@ public sealed class FakeApi : IDisposable
 
     public List<string> Paths { get; } = [];
 
+    /// <summary>The bodies sent, in the order asked.</summary>
+    public List<string> Bodies { get; } = [];
+
     /// <summary>The headers of the last sign-in check (Authentication/Login) asked.</summary>
     public System.Collections.Specialized.NameValueCollection LoginHeaders { get; private set; }
 
@@ -92,6 +95,8 @@ public sealed class FakeApi : IDisposable
             catch (Exception) { return; }
             var path = context.Request.Url!.AbsolutePath;
             lock (Paths) Paths.Add(path);
+            var sent = await new StreamReader(context.Request.InputStream).ReadToEndAsync();
+            lock (Bodies) Bodies.Add(sent);
             if (path.EndsWith("Authentication/Login")) LoginHeaders = context.Request.Headers;
             var answer = Answers.FirstOrDefault(a => path.Contains(a.Key, StringComparison.OrdinalIgnoreCase)).Value;
             context.Response.StatusCode = answer is null ? 404 : 200;

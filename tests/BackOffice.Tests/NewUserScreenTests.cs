@@ -56,6 +56,23 @@ public class NewUserScreenTests(BackOfficeApp app) : IClassFixture<BackOfficeApp
         lock (app.Api.Paths) Assert.Contains(app.Api.Paths, p => p.Contains("Order"));
     }
 
+    [Fact]
+    public async Task RideSavedFromTheOrderCard_SendsItsStartDayAndTimes()
+    {
+        var client = await SignedIn();
+        app.Api.Answers["api/Ride"] = """{"Code":200,"Data":{"Id":31,"Name":"31"}}""";
+
+        using var saved = await client.PostAsync("/Ride/Update?orderId=5", new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["Id"] = "31", ["DtStart"] = "2026-06-01", ["TimeStart"] = "08:30", ["TimeEnd"] = "17:00",
+        }));
+
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        // The API's save reads the day and the times (RideDto.DtStart, TimeStart, TimeEnd).
+        lock (app.Api.Bodies)
+            Assert.Contains(app.Api.Bodies, b => b.Contains("\"2026-06-01T00:00:00\"") && b.Contains("\"08:30:00\"") && b.Contains("\"17:00:00\""));
+    }
+
     private async Task<HttpClient> SignedIn()
     {
         app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";

@@ -3,6 +3,7 @@ using Google.Apis.Drive.v3;
 using Google.Apis.Requests;
 using Google.Apis.Upload;
 using CALVIREL.Common.Services.Interfaces;
+using Microsoft.Extensions.Configuration;
 using Utils.Tables.Interfaces;
 using File = System.IO.File;
 
@@ -13,12 +14,12 @@ public class GoogleDriveService : GoogleService, IGoogleDriveService
     /// <summary>
     /// These scopes are requested for every Drive call made through this service.
     /// </summary>
-    public GoogleDriveService(IPathService pathService) : base(pathService, new[]
+    public GoogleDriveService(IPathService pathService, IConfiguration configuration = null) : base(pathService, new[]
     {
         DriveService.Scope.DriveFile,
         DriveService.Scope.Drive,
         DriveService.Scope.DriveMetadataReadonly
-    })
+    }, configuration)
     {
     }
 

@@ -1,4 +1,5 @@
 using CALVIREL.Common.Services.Interfaces;
+using Microsoft.Extensions.Configuration;
 using Google.Apis.Sheets.v4;
 using Google.Apis.Sheets.v4.Data;
 using Utils.Tables.Interfaces;
@@ -7,7 +8,7 @@ namespace Utils.Tables.Services;
 
 public class GoogleExcelService : GoogleService, IGoogleExcelService
 {
-    public GoogleExcelService(IPathService pathService) : base(pathService, new[] { SheetsService.Scope.Spreadsheets })
+    public GoogleExcelService(IPathService pathService, IConfiguration configuration = null) : base(pathService, new[] { SheetsService.Scope.Spreadsheets }, configuration)
     {
     }
 

@@ -2,6 +2,7 @@ using System.Security.Cryptography.X509Certificates;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Services;
 using CALVIREL.Common.Services.Interfaces;
+using Microsoft.Extensions.Configuration;
 
 namespace Utils.Tables.Services;
 
@@ -13,13 +14,15 @@ public abstract class GoogleService
 {
     private readonly IPathService _pathService;
     private readonly string[] _scopes;
+    private readonly IConfiguration _configuration;
 
     protected ServiceAccountCredential ServiceAccountCredential { get; private set; }
 
-    protected GoogleService(IPathService pathService, string[] scopes)
+    protected GoogleService(IPathService pathService, string[] scopes, IConfiguration configuration = null)
     {
         _pathService = pathService;
         _scopes = scopes;
+        _configuration = configuration;
     }
 
     protected async Task<ServiceAccountCredential> Authorize(string keyPath, string serviceAccountEmail,
@@ -63,6 +66,18 @@ public abstract class GoogleService
 
     protected async Task<BaseClientService.Initializer> GetServiceInitializer()
     {
+        // "GoogleSheets:Folder" points the Sheets and Drive stand-ins at a local folder of spreadsheets; the
+        // sign-in is then the stand-ins' own: no key file is read and no token is asked of Google.
+        var folder = _configuration?["GoogleSheets:Folder"];
+        if (!string.IsNullOrEmpty(folder))
+        {
+            return new BaseClientService.Initializer
+            {
+                BaseUri = new Uri(Path.GetFullPath(_pathService.MapPath(folder)) + "/").AbsoluteUri,
+                ApplicationName = "CALVIREL"
+            };
+        }
+
         // The key file location is resolved through the path service relative to a Keys folder.
         var path = _pathService.MapPath(Path.Combine("Keys", "service-account-key.p12"));
 

@@ -107,7 +107,8 @@ public partial class MainController(IApiService apiService) : BaseController(api
         ViewData["newObvirexVersion"] = "Последняя";
 
         var doc = new XmlDocument();
-        doc.Load("https://obvirex.vendor.example/New/AppCast.xml");
+        // The update feed's address (a URL or a file's path) is the setting "Obvirex:AppCastUrl", by default the vendor's.
+        doc.Load(HttpContext.RequestServices.GetRequiredService<IConfiguration>()["Obvirex:AppCastUrl"] ?? "https://obvirex.vendor.example/New/AppCast.xml");
 
         var items = doc.DocumentElement?.GetElementsByTagName("item");
         

@@ -14,8 +14,8 @@ namespace BackOffice.API.Core.Helpers;
 /// host) and the status it holds; a link nothing was kept for has no status (empty), as when the page gives none.
 /// The notification's form pages are kept in memory per session as they are sent (each field under the notification's
 /// own name for it); a page with an empty required field answers an error. No captcha is drawn (the portal's is not
-/// there: its image is empty); confirming a session whose route page was sent gives the notification's link on the
-/// portal's host, and a session that is unknown or not filled to the route gives none.
+/// there: its image is empty); confirming a session whose route page was sent gives the notification's watch link on the
+/// portal's host (in punycode), and a session that is unknown or not filled to the route gives none.
 /// </summary>
 public class TrafficPoliceHelper(IRepository<TrafficPolice> trafficPoliceRepository) : ITrafficPoliceHelper
 {
@@ -177,7 +177,8 @@ public class TrafficPoliceHelper(IRepository<TrafficPolice> trafficPoliceReposit
         if (sessionId is null || !Sessions.TryGetValue(sessionId, out var session) || !session.ContainsKey(RoutePage))
             return Task.FromResult<string>(null);
 
-        return Task.FromResult($"https://гибдд.рф/transportation/notification/{sessionId}");
+        // The watch link the parser reads, its host in the ASCII (punycode) form a request header carries.
+        return Task.FromResult($"https://xn--90adear.xn--p1ai/transportation/watch?token={sessionId}");
     }
 
     private static List<KeyValuePair<string, string>> Fields(params (string key, string value)[] fields) =>

@@ -15,7 +15,6 @@ public class ContactMap : BaseReferenceMap<Contact>
         Bag(x => x.ClientPostRelations, c =>
         {
             c.Key(k => k.Column("contact_id"));
-            c.Inverse(true);
         }, r => r.OneToMany());
         Property(x => x.CreatedOn);
         Property(x => x.PhotoLicense);

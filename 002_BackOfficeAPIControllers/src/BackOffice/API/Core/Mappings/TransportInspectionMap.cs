@@ -1,4 +1,5 @@
 using BackOffice.API.Core.Models;
+using NHibernate.Mapping.ByCode;
 
 namespace BackOffice.API.Core.Mappings;
 
@@ -21,7 +22,7 @@ public class TransportInspectionMap : BaseMap<TransportInspection>
         Property(x => x.State);
         Property(x => x.RideReleased);
         Property(x => x.Comment);
-        ManyToOne(x => x.TransportFailure);
+        ManyToOne(x => x.TransportFailure, m => m.Cascade(Cascade.Persist));
         ReadOnlyProperty(x => x.TransportFailureId);
         ManyToOne(x => x.RequestAcceptedBy);
         ReadOnlyProperty(x => x.RequestAcceptedById);

@@ -177,7 +177,7 @@ public class RideProfile : Profile
         CreateMap<Ride, RacesForPurchaseDto>()
             .ForMember(d => d.RouteUnitDtStart, o => o.MapFrom(s => (s.RouteUnit != null ? s.RouteUnit.DtStart : null) ?? s.DtStart ?? s.DtRide ?? default));
 
-        // The save reads the ride's own fields and its references by id (a reference not given is cleared).
+        // The save reads the ride's own fields and its references by id (a reference not given is kept).
         CreateMap<RideDto, Ride>().ConvertUsing((s, d) =>
         {
             d ??= new Ride();
@@ -186,9 +186,9 @@ public class RideProfile : Profile
             d.ProducerPriceClean = s.ProducerPriceClean;
             d.Comment = s.Comment;
             d.IsCompleted = s.IsCompleted;
-            d.Producer = Reference<Client>(s.Producer?.Id ?? s.ProducerId);
-            d.Vehicle = Reference<TransportVehicle>(s.Vehicle?.Id);
-            d.Driver = Reference<Contact>(s.Driver?.Id ?? s.DriverId);
+            d.Producer = Reference<Client>(s.Producer?.Id ?? s.ProducerId) ?? d.Producer;
+            d.Vehicle = Reference<TransportVehicle>(s.Vehicle?.Id) ?? d.Vehicle;
+            d.Driver = Reference<Contact>(s.Driver?.Id ?? s.DriverId) ?? d.Driver;
             d.Order = Reference<BaseOrder>(s.Order?.Id) ?? d.Order;
             d.RouteUnit = Reference<BaseRouteUnit>(s.RouteUnit?.Id) ?? d.RouteUnit;
             return d;

@@ -24,8 +24,8 @@ public class TransportInspectionProfile : Profile
             .ForMember(d => d.CreatedOn, o => o.MapFrom(s => s.DateCreate))
             .ForMember(d => d.PhotoIds, o => o.Ignore())
             .ForMember(d => d.IsMatchingWithRide, o => o.Ignore());
-        // The card sends its references as SimpleDto (the driver also by id); the failure is set by the inspection's
-        // diagnostics, not by the card.
+        // The card sends its references as SimpleDto (the driver also by id); its problem text is the inspection's failure:
+        // written on the failure the inspection has, else on a new failure of its vehicle (saved with it); no text keeps it.
         CreateMap<TransportInspectionDto, TransportInspection>()
             .ForMember(e => e.TransportVehicle, o => o.MapFrom(d => d.TransportVehicle.ToModel<TransportVehicle>()))
             .ForMember(e => e.Driver, o => o.MapFrom(d => d.Driver != null ? d.Driver.ToModel<Employee>() : d.DriverId > 0 ? new Employee { Id = d.DriverId.Value } : null))
@@ -37,7 +37,14 @@ public class TransportInspectionProfile : Profile
             .ForMember(e => e.CreatorId, o => o.Ignore())
             .ForMember(e => e.EditorId, o => o.Ignore())
             .ForMember(e => e.PipelineStatusId, o => o.Ignore())
-            .ForMember(e => e.TransportFailure, o => o.Ignore())
+            .ForMember(e => e.TransportFailure, o => o.MapFrom((d, e) => string.IsNullOrEmpty(d.TransportFailureDescription) ? e.TransportFailure : Failure(e.TransportFailure, d)))
             .ForMember(e => e.TransportFailureId, o => o.Ignore());
+    }
+
+    private static TransportFailure Failure(TransportFailure failure, TransportInspectionDto dto)
+    {
+        failure ??= new TransportFailure { TransportVehicle = dto.TransportVehicle.ToModel<TransportVehicle>() };
+        failure.Description = dto.TransportFailureDescription;
+        return failure;
     }
 }
