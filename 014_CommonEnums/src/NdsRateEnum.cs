@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace Common.Enums;
 
 /// <summary>
@@ -5,7 +7,10 @@ namespace Common.Enums;
 /// </summary>
 public enum NdsRateEnum
 {
+    [Description("Без НДС")]
     RateNone = Common.Constants.NDSRate.WithoutNDS,
+    [Description("В том числе 18%")]
     _18 = Common.Constants.NDSRate.Include18,
+    [Description("В том числе 20%")]
     _20 = Common.Constants.NDSRate.Include20
 }

@@ -28,7 +28,7 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task ClientRegistration_RegistersAPhoneOnceThenSetsItsBalance()
     {
         await Insert("insert into employee (id, login, is_active, utc) values (261, 'registrar', false, 0)",
-            "insert into contact_info_type (id) values (1) on conflict do nothing", "insert into quality_department_status (id) values (1)");
+            "insert into contact_info_type (id) values (1) on conflict do nothing");
         var client = await factory.SignedInClient();
 
         await client.PostAsJsonAsync("api/ClientRegistration/discount-for-authorization", new { phone = "+7 (900) 555-01-02" });

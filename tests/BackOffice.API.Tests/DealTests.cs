@@ -25,9 +25,8 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task DeliveryCalculationRequest_GoesToTheLogistsInTurn()
     {
-        // The fixed ids the controller gives a new request (source, initiator client, quality status) and two logists (post 29).
-        await Insert("insert into type_source (id, name) values (1, 'Сайт')", "insert into quality_department_status (id, name) values (1, 'Новый')",
-            "insert into client (id, name) values (1462, 'Мы'), (8001, 'Клиент')", "insert into microregion (id, name) values (8001, 'Центр')",
+        // The initiator client the controller gives a new request (its source and quality status come with the schema) and two logists (post 29).
+        await Insert("insert into client (id, name) values (1462, 'Мы'), (8001, 'Клиент')", "insert into microregion (id, name) values (8001, 'Центр')",
             "insert into city (id, name) values (8001, 'Тверь')", "insert into cluster (id, name) values (8001, 'Автобусы')",
             "insert into holding_post (id, name) values (29, 'Логист')", "insert into pipeline (id, name, type) values (8001, 'Запросы', 4)",
             "insert into pipeline_status (id, name, pipeline_id, is_start, is_end) values (8001, 'Новый', 8001, true, false)",

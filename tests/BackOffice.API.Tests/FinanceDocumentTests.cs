@@ -23,7 +23,8 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
     public async Task NdsRate_ListsTheSingledOutRatesAndReadsALegalEntitysRateOnTheDocumentsDate()
     {
         var client = await factory.SignedInClient();
-        await Insert("insert into nds_rate (id, name, rate, is_include) values (2, 'Без НДС', null, false), (3, '18%', 18, true), (8, '20%', 20, true), (9, '25%', 25, true), (10, '22%', 22, true)");
+        // 2, 3 and 8 come with the schema (NdsRateEnum)
+        await Insert("insert into nds_rate (id, name, rate, is_include) values (9, '25%', 25, true), (10, '22%', 22, true)");
         var only18 = new HttpRequestMessage(HttpMethod.Get, "api/NdsRate/GetForComboBox");
         only18.Headers.Add("only18", "true");
         var rates = (await Body(await client.SendAsync(only18)))["data"]!.AsArray().Select(r => r!["id"]!.GetValue<int>()).Order();
@@ -33,7 +34,7 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         await factory.Seed(recipient);
         await factory.Seed(
             new ChangingRequisiteLegalEntity { LegalEntity = recipient, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "Без НДС", BeginningDate = new DateTime(2024, 1, 1) },
-            new ChangingRequisiteLegalEntity { LegalEntity = recipient, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "20%", BeginningDate = new DateTime(2025, 1, 1) });
+            new ChangingRequisiteLegalEntity { LegalEntity = recipient, RequisiteType = LegalEntityRequisiteType.NdsRate, Value = "В том числе 20%", BeginningDate = new DateTime(2025, 1, 1) });
         var before = new ServiceAcceptanceAct { Number = "A-1", DocDate = new DateTime(2024, 6, 1), RecipientLegalEntity = recipient };
         var after = new ServiceAcceptanceAct { Number = "A-2", DocDate = new DateTime(2025, 3, 1), RecipientLegalEntity = recipient };
         var early = new ServiceAcceptanceAct { Number = "A-3", DocDate = new DateTime(2023, 3, 1), RecipientLegalEntity = recipient };

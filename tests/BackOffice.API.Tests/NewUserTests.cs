@@ -7,7 +7,7 @@ namespace BackOffice.API.Tests;
 
 /// <summary>
 /// What a new user meets first in the BackOffice web app, on rows made through the API: the city lookups, empty
-/// journals, the mileage screen's first load and a printed contract.
+/// journals, the mileage screen's first load, a printed contract and a new invoice, over the rows the schema brings.
 /// </summary>
 public class NewUserTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
@@ -95,5 +95,36 @@ public class NewUserTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("7701000001", print["clientLegalEntity"]!["inn"]!.GetValue<string>());
         Assert.True(print["sourceLegalEntity"]!["isOur"]!.GetValue<bool>());
         Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync($"api/Contract/ForPrint/{contract.Id + 100}")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Invoice_NewOneIsMadeOnANewDatabase()
+    {
+        var client = await factory.SignedInClient();
+
+        var made = await client.PutAsJsonAsync("api/Invoice", new { isNew = true });
+
+        Assert.Equal(HttpStatusCode.OK, made.StatusCode);
+        var invoice = await ApiFactory.Data(made);
+        Assert.True(invoice["id"]!.GetValue<int>() > 0);
+        Assert.Equal(1, invoice["debtStatus"]!["id"]!.GetValue<int>());
+    }
+
+    [Fact]
+    public async Task FixedRows_ComeWithTheSchemaAndRowsAScreenMakesTakeTheNextIds()
+    {
+        var client = await factory.SignedInClient();
+
+        // the contract card's types are the three LegalEntityContractTypeEnum names, in their groups
+        var types = (await ApiFactory.Data(await client.GetAsync("api/Contract/GetTypes"))).AsArray();
+        Assert.Equal(new[] { (1, "С поставщиком"), (2, "С покупателем"), (3, "Внутренние взаиморасчеты") },
+            types.Select(t => (t!["id"]!.GetValue<int>(), t["name"]!.GetValue<string>())).OrderBy(t => t.Item1));
+
+        // a debt status made on its screen goes above the fixed row 1, which stays
+        var saved = await client.PutAsJsonAsync("api/InvoiceDebtStatus", new { name = "Просрочен" });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var statuses = (await ApiFactory.Data(await client.GetAsync("api/InvoiceDebtStatus/ForList"))).AsArray();
+        Assert.Contains(statuses, s => s!["id"]!.GetValue<int>() == 1 && s["name"]!.GetValue<string>() == "Current");
+        Assert.Contains(statuses, s => s!["id"]!.GetValue<int>() > 1 && s["name"]!.GetValue<string>() == "Просрочен");
     }
 }

@@ -52,9 +52,12 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
 
             config.AppendListeners(NHibernate.Event.ListenerType.PostUpdate, new NHibernate.Event.IPostUpdateEventListener[] { new AuditEventListener(httpContextAccessor) });
 
-            EnsureDbCreated(config);
+            var schemaBuilt = EnsureDbCreated(config);
 
             Factory = config.BuildSessionFactory();
+            // The start that builds the schema writes the rows the code names by id (FixedRows) where they are missing.
+            if (schemaBuilt)
+                FixedRows.Write(Factory);
         }
     }
 
@@ -77,11 +80,12 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
     private static string ToSnakeCase(string name) =>
         string.Concat(name.Select((c, i) => i > 0 && char.IsUpper(c) && !char.IsUpper(name[i - 1]) ? "_" + char.ToLowerInvariant(c) : char.ToLowerInvariant(c).ToString()));
 
-    private void EnsureDbCreated(Configuration config)
+    private bool EnsureDbCreated(Configuration config)
     {
         try
         {
             new SchemaValidator(config).Validate();
+            return false;
         }
         catch (SchemaValidationException ex)
         {
@@ -92,6 +96,7 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
 
             foreach (var error in schemaUpdate.Exceptions)
                 logger.LogCritical("Failed to apply schema migration: {Errors}", error.Message);
+            return true;
         }
     }
 }

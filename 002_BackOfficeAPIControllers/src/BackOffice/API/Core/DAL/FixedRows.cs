@@ -1,0 +1,76 @@
+using BackOffice.API.Core.Models;
+using Common.Enums;
+using Common.Extensions;
+using NHibernate;
+using NHibernate.Persister.Entity;
+
+namespace BackOffice.API.Core.DAL;
+
+/// <summary>
+/// The dictionary rows the code names by a fixed id through an enum member or a constant. They come with the schema:
+/// each is written when its id is missing, with the member's value and display name (its description, else its name),
+/// and its table's identity goes on above it. Rows already there, and those the screens make, are left as they are.
+/// </summary>
+public static class FixedRows
+{
+    private static IEnumerable<BaseModel> Rows() =>
+    [
+        Named(InvoiceDebtStatuses.Current, new InvoiceDebtStatus()),
+        Named(NdsRateEnum.RateNone, new NdsRate()),
+        Named(NdsRateEnum._18, new NdsRate { Rate = 18, IsInclude = true }),
+        Named(NdsRateEnum._20, new NdsRate { Rate = 20, IsInclude = true }),
+        Named(LegalEntityContractTypeEnum.WithSupplier, new LegalEntityContractType { Group = TypeGroup.ToProducer }),
+        Named(LegalEntityContractTypeEnum.WithClient, new LegalEntityContractType { Group = TypeGroup.ToClient }),
+        Named(LegalEntityContractTypeEnum.InternalSettlements, new LegalEntityContractType { Group = TypeGroup.Other }),
+        .. Enum.GetValues<ContractStatusEnum>().Select(s => Named(s, new ContractStatus())),
+        Named(ContractTypePayStatusEnum.CreatedInPlan, new ContractTypePayStatus()),
+        .. Enum.GetValues<ContactInfoTypeId>().Select(t => new ContactInfoType { Id = (int)t, Header = EnumExtensions.GetDescription(t) }),
+        Named(LeadProductionMethodEnum.CreatedByHand, new LeadProductionMethod()),
+        Named(LeadProductionMethodEnum.CanNotTransfer, new LeadProductionMethod()),
+        Named(LeadProductionMethodEnum.Manufacturing, new LeadProductionMethod()),
+        new TypeSource { Id = Common.Constants.DefaultTypeSourceId, Name = "По звонку" },
+        new QualityDepartmentStatus { Id = Common.Constants.QualityDepartmentStatus.New, Name = nameof(Common.Constants.QualityDepartmentStatus.New) },
+        new Currency { Id = Common.Constants.DefaultCurrencyId, Name = Common.Constants.DefaultCurrencyName },
+        new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" }
+    ];
+
+    private static BaseModel Named<TEnum>(TEnum member, BaseReferenceModel row) where TEnum : Enum
+    {
+        row.Id = Convert.ToInt32(member);
+        row.Name = EnumExtensions.GetDescription(member);
+        return row;
+    }
+
+    /// <summary>
+    /// Inserts each missing row with its mapped columns (ids kept), then moves each table's identity past its highest id.
+    /// </summary>
+    public static void Write(ISessionFactory factory)
+    {
+        using var session = factory.OpenStatelessSession();
+        using var transaction = session.BeginTransaction();
+        foreach (var table in Rows().GroupBy(r => (AbstractEntityPersister)factory.GetClassMetadata(r.GetType())))
+        {
+            var persister = table.Key;
+            foreach (var row in table)
+            {
+                var values = persister.GetPropertyValues(row);
+                var columns = new List<(string Name, object Value, NHibernate.Type.IType Type)> { (persister.IdentifierColumnNames[0], row.Id, NHibernateUtil.Int32) };
+                for (var i = 0; i < values.Length; i++)
+                    if (values[i] != null && !persister.PropertyTypes[i].IsAssociationType && persister.PropertyInsertability[i]
+                        && persister.GetPropertyColumnNames(i) is [var column])
+                        columns.Add((column, values[i], persister.PropertyTypes[i]));
+
+                var insert = session.CreateSQLQuery($"insert into {persister.TableName} ({string.Join(", ", columns.Select(c => c.Name))}) " +
+                    $"values ({string.Join(", ", columns.Select((_, i) => ":p" + i))}) on conflict do nothing");
+                for (var i = 0; i < columns.Count; i++)
+                    insert.SetParameter("p" + i, columns[i].Value, columns[i].Type);
+                insert.ExecuteUpdate();
+            }
+
+            session.CreateSQLQuery($"select setval(pg_get_serial_sequence('{persister.TableName}', '{persister.IdentifierColumnNames[0]}'), " +
+                $"(select max({persister.IdentifierColumnNames[0]}) from {persister.TableName}))").UniqueResult();
+        }
+
+        transaction.Commit();
+    }
+}
