@@ -24,6 +24,21 @@ public class NewUserScreenTests(BackOfficeApp app) : IClassFixture<BackOfficeApp
     }
 
     [Fact]
+    public async Task DictionaryPageWithNoGridOfItsOwn_ListsARecordInItsFieldsGrid()
+    {
+        var client = await SignedIn();
+        app.Api.Answers["Country"] = """{"Code":200,"Data":[{"Id":3,"Name":"Армения","FullName":"Республика Армения"}],"DataCount":1}""";
+
+        var page = await client.GetStringAsync("/Dict/Country");
+        Assert.Contains("id=\"grDictionary\"", page);
+        Assert.Contains("data-field=\"FullName\"", page);
+
+        using var rows = JsonDocument.Parse(await client.GetStringAsync("/Country/GetFiltered"));
+        var row = Assert.Single(rows.RootElement.GetProperty("Data").EnumerateArray());
+        Assert.Equal("Республика Армения", row.GetProperty("FullName").GetString());
+    }
+
+    [Fact]
     public async Task ScreensThatEndedInViewNotFound_Open()
     {
         var client = await SignedIn();

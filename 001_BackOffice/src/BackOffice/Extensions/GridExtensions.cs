@@ -5,8 +5,12 @@ using Kendo.Mvc;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Kendo.Mvc.UI.Fluent;
+using Microsoft.AspNetCore.Html;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Rendering;
 using System.Linq.Expressions;
+using System.Reflection;
+using System.Text.Json.Serialization;
 
 namespace BackOffice.Extensions
 {
@@ -110,6 +114,31 @@ namespace BackOffice.Extensions
                         .Aggregates(agg => aggregates?.Invoke(agg))
                         ;
                     });
+        }
+
+        /// <summary>
+        /// The plainest grid of a dictionary that holds no grid partial of its own: <see cref="DictsGrid{T}"/> over the
+        /// dictionary's controller, with a column for each field of its DTO that the API sends (Id first).
+        /// </summary>
+        public static IHtmlContent DictsGrid(this IHtmlHelper html, Type dtoType, string controller) =>
+            (IHtmlContent)typeof(GridExtensions).GetMethod(nameof(FieldsGrid), BindingFlags.NonPublic | BindingFlags.Static)!
+                .MakeGenericMethod(dtoType).Invoke(null, [html, controller])!;
+
+        private static GridBuilder<T> FieldsGrid<T>(IHtmlHelper html, string controller) where T : BaseDto =>
+            html.Kendo().Grid<T>().DictsGrid(controller).Columns(columns =>
+            {
+                foreach (var property in typeof(T).GetProperties().Where(IsSentField).OrderBy(p => p.Name != nameof(BaseDto.Id)))
+                    columns.Bound(property.PropertyType, property.Name);
+            });
+
+        /// <summary>A readable value of a plain type (text, number, date, flag, enum) that JSON does not leave out.</summary>
+        private static bool IsSentField(PropertyInfo property)
+        {
+            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            return property.GetMethod?.IsPublic == true && property.GetIndexParameters().Length == 0
+                && property.GetCustomAttribute<JsonIgnoreAttribute>() == null
+                && (type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
+                    || type == typeof(DateTimeOffset) || type == typeof(DateOnly) || type == typeof(TimeOnly) || type == typeof(TimeSpan));
         }
 
         /// <summary>

@@ -114,3 +114,4 @@ using Microsoft.AspNetCore.Razor.Hosting;
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Shared__AuditHistory), "mvc.1.0.view", "/Views/Shared/_AuditHistory.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_CompanyOffice_EditCompanyOffice), "mvc.1.0.view", "/Views/CompanyOffice/EditCompanyOffice.cshtml")]
 [assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Shared__DocumentDates), "mvc.1.0.view", "/Views/Shared/_DocumentDates.cshtml")]
+[assembly: RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.Views_Dictionary_Dicts__EmployeeFeedback), "mvc.1.0.view", "/Views/Dictionary/Dicts/_EmployeeFeedback.cshtml")]
