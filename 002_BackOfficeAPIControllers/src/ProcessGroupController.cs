@@ -19,4 +19,14 @@ public class ProcessGroupController(IRepository<ProcessGroup> repository, IKendo
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ProcessGroup, ProcessGroupDto, ProcessGroupFilterDto, ProcessGroupDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
+    /// <summary>
+    /// The grid's footer: the count of the process groups' activities.
+    /// </summary>
+    [HttpPost]
+    [Route("LoadAutosums")]
+    public async Task<IActionResult> LoadAutosums([FromBody] ProcessGroupFilterDto filter, CancellationToken cancellationToken)
+    {
+        var count = await repository.QueryFrom<ProcessGroupActivity>().CountAsync(a => a.ProcessGroup != null, cancellationToken);
+        return Ok<ProcessGroupAutosumsDto>(new ProcessGroupAutosumsDto { ProcessGroupActivitiesCount = count });
+    }
 }

@@ -21,6 +21,12 @@ public class RoadAccidentController(IRepository<RoadAccident> repository, IKendo
 {
     public override async Task<IActionResult> PostAllFiltered(RoadAccidentFilterDto filter, CancellationToken cancellationToken)
     {
+        var result = await KendoHelper.ToDataSourceResultAsync<RoadAccident, RoadAccidentDto>(Filtered(filter), filter.Request, cancellationToken);
+        return Ok<List<RoadAccidentDto>>(result.Data, result.Total);
+    }
+
+    private IQueryable<RoadAccident> Filtered(RoadAccidentFilterDto filter)
+    {
         var query = repository.Query();
         if (filter.Drivers?.Count > 0) query = query.Where(a => filter.Drivers.Contains(a.Driver.Id));
         if (filter.Vehicles?.Count > 0) query = query.Where(a => filter.Vehicles.Contains(a.Vehicle.Id));
@@ -28,8 +34,23 @@ public class RoadAccidentController(IRepository<RoadAccident> repository, IKendo
         if (filter.IsOtherSideFault != null) query = query.Where(a => a.IsOtherSideFault == filter.IsOtherSideFault);
         if (filter.DateFrom != null) query = query.Where(a => a.RoadAccidentDate >= filter.DateFrom);
         if (filter.DateTo != null) query = query.Where(a => a.RoadAccidentDate <= filter.DateTo);
-        var result = await KendoHelper.ToDataSourceResultAsync<RoadAccident, RoadAccidentDto>(query, filter.Request, cancellationToken);
-        return Ok<List<RoadAccidentDto>>(result.Data, result.Total);
+        return query;
+    }
+
+    /// <summary>
+    /// The grid's footer: the filtered accidents' sums, the drivers' collected and the insurance received, summed.
+    /// </summary>
+    [HttpPost]
+    [Route("LoadAutosums")]
+    public async Task<IActionResult> LoadAutosums([FromBody] RoadAccidentFilterDto filter, CancellationToken cancellationToken)
+    {
+        var rows = await Filtered(filter).Select(a => new { a.Sum, a.DriverCollected, a.InsuranceReceived }).ToListAsync(cancellationToken);
+        return Ok<RoadAccidentFooterDto>(new RoadAccidentFooterDto
+        {
+            Sum = rows.Sum(r => r.Sum ?? 0),
+            DriverCollected = rows.Sum(r => r.DriverCollected ?? 0),
+            InsuranceReceived = rows.Sum(r => r.InsuranceReceived ?? 0)
+        });
     }
 
     /// <summary>
