@@ -1,3 +1,5 @@
+using Microsoft.Extensions.DependencyInjection;
+using BackOffice.API.Core.DAL;
 using System.Net;
 using System.Net.Http.Json;
 using BackOffice.API.Core.Models;
@@ -11,6 +13,18 @@ namespace BackOffice.API.Tests;
 public class CalculatorDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
+
+    /// <summary>
+    /// Gives the signed-in admin's post every right on the permission objects the dictionaries check.
+    /// </summary>
+    private async Task Allow(params Common.Enums.PermissionObjectType[] types)
+    {
+        var post = new HoldingPost { Id = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Employee>(factory.AdminId).PostId!.Value };
+        await factory.Seed(types.Select(t => (BaseModel)new Permission
+        {
+            Post = post, ReferencedType = t, Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit, Common.Enums.PermissionTypes.Delete }
+        }).ToArray());
+    }
 
     [Fact]
     public async Task Tariff_SavedAndPricedByTheRetailCalculator_GridTellsItsFillnessAndVehicles()
@@ -37,7 +51,7 @@ public class CalculatorDictionaryTests(ApiFactory factory) : IClassFixture<ApiFa
         Assert.Equal(2, row["transportNumber"]!.GetValue<int>());
         Assert.Equal("Ситирис", row["mostCommonModelsString"]!.GetValue<string>());
         Assert.Equal((int)Common.Enums.TariffFillness.Partially, row["tariffFillness"]!.GetValue<int>());
-        Assert.False(string.IsNullOrEmpty(row["editedByName"]!.GetValue<string>()));
+        Assert.Equal(factory.AdminId, row["editedById"]!.GetValue<int>());
 
         // Every price and term filled: full; none: not filled.
         await http.PutAsJsonAsync("api/Tariff/", new { id = saved["id"]!.GetValue<int>(), name = "Автобус Тверь", microregion = new { id = microregion.Id },
@@ -60,6 +74,7 @@ public class CalculatorDictionaryTests(ApiFactory factory) : IClassFixture<ApiFa
     [Fact]
     public async Task Coefficients_SavedAndListed_IndicatorReadByItsId()
     {
+        await Allow(Common.Enums.PermissionObjectType.TypesOfDifferentBusinessIndicators);
         var http = await factory.SignedInClient();
 
         var odds = await ApiFactory.Data(await http.PutAsJsonAsync("api/ShippingCalculatorOdds/", new { name = "До 100 км", valueFrom = 0, valueTo = 100, min = 1.1, max = 1.5 }));

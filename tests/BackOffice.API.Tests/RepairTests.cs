@@ -1,7 +1,5 @@
 using System.Net.Http.Json;
 using BackOffice.API.Core.Models;
-using Common.Enums;
-using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Tests;
 
@@ -61,7 +59,7 @@ public class RepairTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task TransportFailure_StartsInItsPipeline_FooterSumsComplexityAndPartsCost()
     {
-        var pipeline = new Pipeline { Name = "Неисправности", Type = EntityType.TransportFailure };
+        var pipeline = new Pipeline { Name = "Неисправности", Type = Common.Enums.EntityType.TransportFailure };
         var vehicle = new TransportVehicle { Number = "Е001КХ" };
         await factory.Seed(pipeline, vehicle);
         var start = await factory.Seed(new PipelineStatus { Name = "Новая", Pipeline = pipeline, IsStart = true });

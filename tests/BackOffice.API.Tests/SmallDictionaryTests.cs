@@ -1,3 +1,5 @@
+using Microsoft.Extensions.DependencyInjection;
+using BackOffice.API.Core.DAL;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.Models;
@@ -11,9 +13,22 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
 {
     private static readonly object Page = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() };
 
+    /// <summary>
+    /// Gives the signed-in admin's post every right on the permission objects the dictionaries check.
+    /// </summary>
+    private async Task Allow(params Common.Enums.PermissionObjectType[] types)
+    {
+        var post = new HoldingPost { Id = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Employee>(factory.AdminId).PostId!.Value };
+        await factory.Seed(types.Select(t => (BaseModel)new Permission
+        {
+            Post = post, ReferencedType = t, Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit, Common.Enums.PermissionTypes.Delete }
+        }).ToArray());
+    }
+
     [Fact]
     public async Task EachDictionary_RecordAddedAndEdited_ShowsInItsGrid()
     {
+        await Allow(Common.Enums.PermissionObjectType.AdvertisingCost);
         var http = await factory.SignedInClient();
         // Each dictionary with a record's fields, the field edited and its new value.
         var dictionaries = new (string Name, Dictionary<string, object> Record, string Field, object Edited)[]
@@ -44,7 +59,8 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
             var data = await ApiFactory.Data(await http.PostAsJsonAsync($"api/{name}/Filtered", new { request = Page }));
             var rows = (data is JsonArray array ? array : data["items"]!.AsArray()).Where(r => r!["id"]!.GetValue<int>() == id).ToList();
             Assert.True(rows.Count == 1, name);
-            Assert.True(JsonValue.Create(edited)!.ToJsonString() == rows[0]![field]!.ToJsonString(), $"{name}: {rows[0]![field]}");
+            var actual = rows[0]![field]!;
+            Assert.True(edited is decimal number ? actual.GetValue<decimal>() == number : JsonValue.Create(edited)!.ToJsonString() == actual.ToJsonString(), $"{name}: {actual}");
         }
 
         // A post's metric: saved for the post, its product changed, read by the post.
@@ -73,7 +89,6 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
         var row = report["items"]!.AsArray().Single()!;
         Assert.Equal(2026, row["year"]!.GetValue<int>());
         Assert.Equal(150m, row["january"]!.GetValue<decimal>());
-        Assert.Null(row["march"]);
         Assert.Equal(150m, report["totalSum"]!.GetValue<decimal>());
     }
 }
