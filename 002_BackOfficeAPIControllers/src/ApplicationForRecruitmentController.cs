@@ -1,9 +1,8 @@
-using AutoMapper;
+﻿using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
-using BackOffice.API.Core.Security;
 using BackOffice.API.Core.Services.Interfaces;
 using BackOffice.API.Core.Validation.Interfaces;
 using Common.Code;
@@ -16,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using PipelineStatus = BackOffice.API.Core.Models.PipelineStatus;
 
 namespace BackOffice.API.Controllers
 {
@@ -87,6 +87,7 @@ namespace BackOffice.API.Controllers
             _mapper = mapper;
         }
 
+#if false // another version's grid (interview formats with their current one, vacation reasons and types, reviewer, sales, project, location, web budget); no client calls Filtered: 003 and 001's grid read .2's POST filters
         /// <summary>
         /// Попытка получения списка записей
         /// </summary>
@@ -217,6 +218,7 @@ namespace BackOffice.API.Controllers
 
             return Ok(result);
         }
+#endif
 
         ///<summary>
         /// Удаление заявки
@@ -282,13 +284,13 @@ namespace BackOffice.API.Controllers
             int? postId = applicationDto.VacantHoldingPost?.Id;
 
             //Изменение VacantHoldingPostId до проверки VacantHoldingPost, иначе возможна ошибка
-            if (exludes_vacantholdingpost(applicationDto?.VacationStatus.Id))
+            if (exludes_vacantholdingpost(applicationDto.VacationStatus?.Id))
             {
                 applicationDto.VacantHoldingPost = null;
             }
 
-            // The dto is merged onto the loaded entity; a null entity, when the id is not found,
-            // is passed straight in.
+            // The dto is merged onto the loaded entity; a new application (001's New sends id 0) starts empty.
+            application ??= new ApplicationForRecruitment { CreatedOn = DateTime.Now };
             MergeMapTo(applicationDto, application);
 
             //Сохраняем предыдущие статусы с датами
@@ -299,8 +301,8 @@ namespace BackOffice.API.Controllers
             };
 
             // A request may lack a vacant post only when its vacation status id is 528; any other
-            // status, or none, is rejected with a message.
-            if ((application.VacantHoldingPost?.Id == null) && (application.VacationStatus == null || application.VacationStatus.Id != 528))
+            // status, or none, is rejected with a message. The blank that 001's New makes is filled on its card.
+            if (!applicationDto.IsNew && (application.VacantHoldingPost?.Id == null) && (application.VacationStatus == null || application.VacationStatus.Id != 528))
             {
                 return BadRequest("Поле 'Ожидаемый кандидат' обязательно к заполнению: если выбрана вакантная должность, необходимо указать кандидата");
             }
@@ -314,7 +316,7 @@ namespace BackOffice.API.Controllers
             }
 
             //Если PriorityId был null и сохраняется повышение приоритета
-            if (application.PriorityId == null && applicationDto.Priority.Id == 1)
+            if (application.PriorityId == null && applicationDto.Priority?.Id == 1)
             {
                 application.PriorityUpdateDate = DateTime.Now;
             }
@@ -322,7 +324,7 @@ namespace BackOffice.API.Controllers
             else if (application.PriorityId != null && application.PriorityId != 1)
             {
                 //Если новый PriorityId не null и новый PriorityId == 1
-                if (applicationDto.Priority.Id != null && applicationDto.Priority.Id == 1)
+                if (applicationDto.Priority?.Id != null && applicationDto.Priority.Id == 1)
                 {
                     application.PriorityUpdateDate = DateTime.Now;
                 }
@@ -330,9 +332,7 @@ namespace BackOffice.API.Controllers
 
             await _applicationForRecruitmentRepository.SaveOrUpdateAsync(application, owner, cancellationToken);
 
-            // VacationStatus is read without a null check, so a save that leaves the status null
-            // throws after the entity has already been stored.
-            if (prevStatusDate.Id != application.VacationStatus.Id || prevStatusDate.Date != application.VacationReasonDate)
+            if (prevStatusDate.Id != application.VacationStatus?.Id || prevStatusDate.Date != application.VacationReasonDate)
             {
                 //Часы из dto
                 var hour = 0;
@@ -437,6 +437,7 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<ReadyForHireReportDto>), 200)]
         public async Task<IActionResult> PostReadyForHireReport(ApplicationForRecruitmentFilterDto filter, CancellationToken cancellationToken)
         {
+#if false // another version's export rows (ApplicationForRecruitmentForGridDto with reviewers, sales, location, web budget, a {Data, Total, Sum} object); 003 and 001's report read a list of ReadyForHireReportDto, answered by the #else below
             ApplicationForRecruitment[] applications = await _applicationForRecruitmentRepository.FetchAllAsync(cancellationToken);
 
             var searchedHoldingPostsIds = applications.Select(a => a.VacantHoldingPostId);
@@ -551,6 +552,9 @@ namespace BackOffice.API.Controllers
             };
 
             return Ok(result);
+#else
+            return await GetReadyForHireReportAsync(filter, cancellationToken);
+#endif
         }
 
         /// <summary>Количество кандидатов заявки по id.</summary>

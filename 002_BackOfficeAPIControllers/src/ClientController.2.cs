@@ -423,7 +423,7 @@ public partial class ClientController : BaseController
         return Ok<List<ContactInfoDto>>(list, 0);
     }
 
-#if false // not yet built: the export (ClientForExportDto, PossibleVehicleClient.PossibleClient/Vehicle/PropertyType, ClientPostRelation.Post), the abandoned clients report (orders of the last 14 days) and the manager desktop lists need ClientHelper rules over orders and rides not written yet
+#if false // not yet built: the export (ClientForExportDto, PossibleVehicleClient.PossibleClient/Vehicle/PropertyType, ClientPostRelation.Post)
     /// <summary>
     /// Получение Клиента по идентификатору для экспорта
     /// </summary>
@@ -473,6 +473,7 @@ public partial class ClientController : BaseController
 
         return Ok(dto);
     }
+#endif
 
     /// <summary>
     /// Метод получения списка данных для отчета "Клиенты, от которых давно нет заявок" (для кого не было заявок за последние 14 дней)
@@ -504,7 +505,7 @@ public partial class ClientController : BaseController
     public async Task<IActionResult> GetForManager(ClientForManagerFilterDto filter, CancellationToken cancellationToken)
     {
         List<ClientForManagerDesktopDto> dto;
-        if (filter.DesktopType == ClientDesktopType.Manager)
+        if (filter.DesktopType == ClientDesktorType.ManagerClients)
         {
             dto = await _clientHelper.GetManagerClients(filter, cancellationToken);
         }
@@ -520,7 +521,6 @@ public partial class ClientController : BaseController
 
         return Ok<List<ClientForManagerDesktopDto>>(result.Data, result.Total);
     }
-#endif
 
     /// <summary>
     /// Установка статуса "Отказано" для Клиента
@@ -538,7 +538,6 @@ public partial class ClientController : BaseController
         return Ok(true);
     }
 
-#if false // not yet built: the segment report and the consolidated debt reports need debts over acts, invoices and bank payments (finance family), and ImportRecords the Google sheet import of clients
     /// <summary>
     /// Отчет по списку сегментов клиентов
     /// </summary>
@@ -598,6 +597,7 @@ public partial class ClientController : BaseController
         return Ok<ConsolidatedClientDebtReportTransportDto>(result.Data.Cast<ConsolidatedClientDebtReportTransportDto>().FirstOrDefault(), result.Total);
     }
 
+#if false // not yet built: ImportRecords, the Google sheet import of clients (IClientHelper.Import)
     /// <summary>
     /// Метод для импорта клиентов из гугл-таблицы
     /// </summary>
@@ -608,6 +608,7 @@ public partial class ClientController : BaseController
     {
         await _clientHelper.Import(dto.SheetNumber);
     }
+#endif
 
     /// <summary>
     /// Получить месячный консолидированный долг клиентов
@@ -620,7 +621,6 @@ public partial class ClientController : BaseController
     {
         return Ok(await _clientHelper.GetConsolidatedClientMonthDebtReportList(filter));
     }
-#endif
 
     #endregion
 }

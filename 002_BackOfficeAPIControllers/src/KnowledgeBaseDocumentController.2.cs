@@ -304,7 +304,7 @@ namespace BackOffice.API.Controllers
       var responseText = string.Empty;
       switch (dto.MassOperationKnowledgeBaseDocuments)
       {
-        case MassOperationKnowledgeBaseDocuments.ChangePipelineStatus:
+        case MassOperationKnowledgeBaseDocuments.ChangeStatus:
           // Without a value nothing changes and the response text stays empty. The same holds for
           // each change case below.
           if (dto.PipelineStatus.HasValue)

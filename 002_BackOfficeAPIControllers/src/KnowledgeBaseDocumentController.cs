@@ -347,6 +347,7 @@ public partial class KnowledgeBaseDocumentController : BaseController
 
             entity.CreatedOn = DateTime.UtcNow;
             entity.CreatedBy = me;
+            entity.LastChangedBy = me;
             entity.Responsible = me;
 
             // New documents always start at the initial status of pipeline 29. Any status in the
@@ -408,6 +409,7 @@ public partial class KnowledgeBaseDocumentController : BaseController
         newDocument.IsFolder = entity.IsFolder;
         newDocument.IsEmployeeCourse = entity.IsEmployeeCourse;
         newDocument.DocumentForDriver = entity.DocumentForDriver;
+        newDocument.LastChangedBy = await _employeeService.GetCurrentAsync();
 
         entity = await _knowledgeBaseDocumentsRepository.SaveOrUpdateAsync(newDocument);
 

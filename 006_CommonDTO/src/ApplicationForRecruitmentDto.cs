@@ -84,6 +84,17 @@ namespace Common.DTO
 
         public int CandidatesCount { get; set; } = 0;
 
+        /// <summary>
+        /// The application's status as the API's save names it: its pipeline status.
+        /// </summary>
+        [JsonIgnore]
+        public SimpleDto VacationStatus { get => PipelineStatus; set => PipelineStatus = value; }
+
+        /// <summary>
+        /// The date of the vacancy's reason (when its status was set).
+        /// </summary>
+        public DateTime? VacationReasonDate { get; set; }
+
         [DisplayName("Ответственный")]
         public override EmployeeShortDto Responsible { get; set; } = null!;
 

@@ -31,5 +31,10 @@ namespace Common.DTO {
     /// </summary>
     public FiltersRequest Request { get; set; } = new FiltersRequest();
     public string[] Columns { get; set; } = [];
+
+    /// <summary>
+    /// Conditions on the records' fields (a field, a value and how they compare), all of which a record meets.
+    /// </summary>
+    public List<Condition> Where { get; set; } = [];
   }
 }

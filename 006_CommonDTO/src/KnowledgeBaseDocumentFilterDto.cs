@@ -218,4 +218,11 @@ public class KnowledgeBaseDocumentFilterDto : BaseFilterDto
     /// </summary>
     [DefaultValue(null)]
     public int? ParentDocument { get; set; }
+
+    /// <summary>
+    /// Set by the hierarchy for a parent: the filter applies to the folders (parents), not to their children.
+    /// </summary>
+    public bool IsSetFilter { get; set; }
+
+    public bool IsSetChild { get; set; }
 }

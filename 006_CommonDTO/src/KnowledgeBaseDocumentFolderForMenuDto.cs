@@ -39,6 +39,11 @@ public class KnowledgeBaseDocumentFolderForMenuDto : BaseDto, IContextSerializab
 
 	public int NestingLevel { get; set; }
 
+	/// <summary>How many documents stand under the node's categories, and their total time to study.</summary>
+	public int DocsCount { get; set; }
+
+	public int? CommonTimeToStudy { get; set; }
+
 	public bool HasChildren { get; set; }
 
 	public bool IsEmpty { get; set; }

@@ -48,12 +48,20 @@ public class KnowledgeBaseDocumentForTreeListDto : BaseDto, IHasName, IContextSe
     public int TimeToTask { get; set; }
     
     /// <summary>
-    /// Computed on every read and has no setter, so System.Text.Json writes it out but ignores it
-    /// when reading. Example: 30 + 15 + 10 + 5 gives 65. The sum is unchecked, so very large parts
-    /// wrap around instead of throwing.
+    /// The sum of the four times unless the API gives the document's own total (the courses' list, PostForLms).
+    /// Example: 30 + 15 + 10 + 5 gives 65. The sum is unchecked, so very large parts wrap around instead of throwing.
     /// </summary>
     [DisplayName("Общее время на изучение (ЧЧ:ММ)")]
-    public int CommonTimeToStudy => TimeToRead + TimeToAudio + TimeToVideo + TimeToTask;
+    public int? CommonTimeToStudy { get => _commonTimeToStudy ?? TimeToRead + TimeToAudio + TimeToVideo + TimeToTask; set => _commonTimeToStudy = value; }
+
+    private int? _commonTimeToStudy;
+
+    // i43b: the courses' list (PostForLms) gives these as text
+    public string PipelineStatus { get; set; } = string.Empty;
+    public string CreatedBy { get; set; } = string.Empty;
+    public string CreatedDate { get; set; } = string.Empty;
+    public string LastChangedByInitials { get; set; } = string.Empty;
+    public string Responsible { get; set; } = string.Empty;
 
     [DisplayName("Время специалиста (ЧЧ:MM)")]
     public int TimeSpecialist { get; set; }

@@ -301,4 +301,279 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
             Expression.LessThanOrEqual(count.Body, Expression.Constant(to ?? int.MaxValue)));
         return query.Where(Expression.Lambda<Func<Client, bool>>(between, count.Parameters));
     }
+
+    // i43b: the reports of ClientController.2 (segments, consolidated debts by invoices or acts and by month, the manager desktop)
+
+    public async Task<List<ClientSegmentReportDto>> GetClientSegmentList(ClientSegmentReportFiltertDto filter)
+    {
+        var query = session.Query<Client>().Where(c => c.Segment != null);
+        if (filter.Segment is { Count: > 0 }) query = query.Where(c => filter.Segment.Contains(c.Segment.Id));
+        if (filter.OrderType.HasValue) query = query.Where(c => c.Segment.OrderType == filter.OrderType.Value);
+        var clients = await query.ToListAsync();
+
+        if (filter.IsAbandoned is BinaryEnum.Yes or BinaryEnum.No)
+        {
+            var ordering = await ClientsWithOrdersSince(DateTime.Today.AddDays(-14));
+            clients = clients.Where(c => ordering.Contains(c.Id) != (filter.IsAbandoned == BinaryEnum.Yes)).ToList();
+        }
+
+        var events = await ClientEvents(clients.Select(c => c.Id).ToList());
+        var monthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+
+        return clients.Select(c =>
+        {
+            var own = events.Where(e => e.ClientId == c.Id).ToList();
+            return new ClientSegmentReportDto
+            {
+                Id = c.Id,
+                Name = c.Name,
+                LastEventDate = own.Count == 0 ? null : own.Max(e => e.Date),
+                Segment = c.Segment.Name,
+                CallCount = own.Count(e => e.IsCall && e.Date >= monthStart),
+                MeetingCount = own.Count(e => e.IsMeeting && e.Date >= monthStart),
+                SegmentClientCallsPerMonth = (int)c.Segment.ClientCallsPerMonth,
+                SegmentClientMeetingsPerMonth = (int)c.Segment.ClientMeetingsPerMonth,
+            };
+        }).ToList();
+    }
+
+    /// <summary>
+    /// The consolidated debt: one row per client and contract of the unpaid sums of its live invoices (by the invoice's date, or
+    /// by its first act's date for the acts' report, invoices without an act left out), aged from that date (less than 7, 7 to 14,
+    /// 14 to 21, more than 21 days; without a payment type apart); what a client owes us (our invoices to it) counts as its debt,
+    /// what we owe it (its invoices to us) as ours, negative; a debt in work is one of a client that stands as a debtor.
+    /// The one transport holds the rows and their totals.
+    /// </summary>
+    public async Task<List<ConsolidatedClientDebtReportTransportDto>> GetConsolidatedClientDebtReportList(List<int> regionIdList, bool onlyActiveClients,
+        bool forInvoices, int? managerId)
+    {
+        var debts = await UnpaidInvoices(regionIdList, onlyActiveClients, managerId);
+        var debtorClients = (await session.Query<Debtor>().Where(d => d.Client != null).Select(d => d.Client.Id).ToListAsync()).ToHashSet();
+        var today = DateTime.Today;
+
+        var rows = debts
+            .Select(d => (d.Invoice, d.Client, d.Sign, Date: forInvoices ? d.Invoice.InvoiceDate : d.Invoice.FinActs.Select(a => (DateTime?)a.DocDate).Min()))
+            .Where(d => d.Date.HasValue)
+            .GroupBy(d => (ClientId: d.Client.Id, ContractId: d.Invoice.Contract?.Id))
+            .Select(g =>
+            {
+                var client = g.First().Client;
+                decimal? Aged(int from, int to) => g.Where(d => d.Invoice.PayType != default && (today - d.Date.Value.Date).Days >= from && (today - d.Date.Value.Date).Days < to)
+                    .Sum(d => d.Sign * d.Invoice.UnpaidSum);
+                var sum = g.Sum(d => d.Sign * d.Invoice.UnpaidSum);
+                return new ConsolidatedClientDebtReportDto
+                {
+                    Id = client.Id,
+                    ClientId = client.Id,
+                    ClientEntityLink = client.EntityLink,
+                    Contract = g.First().Invoice.Contract?.Name ?? string.Empty,
+                    ResponsibleManager = client.SalesManagerId.HasValue ? session.Get<Employee>(client.SalesManagerId.Value)?.Initials ?? string.Empty : string.Empty,
+                    InvoiceDate = g.Min(d => d.Date.Value),
+                    DebtDate = g.Min(d => d.Date.Value),
+                    DebtSum = sum,
+                    DebtLessThan7Days = Aged(0, 7),
+                    DebtFrom7To14Days = Aged(7, 14),
+                    DebtFrom14To21Days = Aged(14, 21),
+                    DebtMoreThan21Days = Aged(21, int.MaxValue),
+                    DebtWithoutPaymentType = g.Where(d => d.Invoice.PayType == default).Sum(d => d.Sign * d.Invoice.UnpaidSum),
+                    ClientDebt = g.Where(d => d.Sign > 0).Sum(d => d.Invoice.UnpaidSum),
+                    OurDebt = -g.Where(d => d.Sign < 0).Sum(d => d.Invoice.UnpaidSum),
+                    DebtInWork = debtorClients.Contains(client.Id) ? sum : 0,
+                    CityCountryName = client.City?.Country?.Name ?? string.Empty,
+                    CityMacroregionNameRus = client.City?.Macroregion?.NameRus ?? string.Empty,
+                    CityMicroregionName = client.City?.Microregion?.Name ?? string.Empty,
+                    CityName = client.City?.Name ?? string.Empty,
+                };
+            })
+            .Where(r => r.DebtSum != 0)
+            .ToList();
+
+        return
+        [
+            new ConsolidatedClientDebtReportTransportDto
+            {
+                Items = rows,
+                DebtLessThan7Days = rows.Sum(r => r.DebtLessThan7Days ?? 0),
+                DebtFrom7To14Days = rows.Sum(r => r.DebtFrom7To14Days ?? 0),
+                DebtFrom14To21Days = rows.Sum(r => r.DebtFrom14To21Days ?? 0),
+                DebtMoreThan21Days = rows.Sum(r => r.DebtMoreThan21Days ?? 0),
+                DebtWithoutPaymentType = rows.Sum(r => r.DebtWithoutPaymentType ?? 0),
+                ClientDebt = rows.Sum(r => r.ClientDebt ?? 0),
+                OurDebt = rows.Sum(r => r.OurDebt ?? 0),
+                TotalDebt = rows.Sum(r => r.TotalDebt),
+                ClientCount = rows.Select(r => r.ClientId).Distinct().Count(),
+                ContractCount = rows.Where(r => r.Contract != string.Empty).Select(r => (r.ClientId, r.Contract)).Distinct().Count(),
+                DebtSum = rows.Sum(r => r.DebtSum ?? 0),
+                DebtInWorkSum = rows.Sum(r => r.DebtInWork ?? 0),
+            }
+        ];
+    }
+
+    /// <summary>
+    /// The consolidated debt by month: per client, the unpaid sums of its live invoices of each month ("MM.yyyy") of the filter's
+    /// period (what it owes us plus, negative, what we owe it), with each month's total.
+    /// </summary>
+    public async Task<ConsolidatedClientMonthDebtTransportDto> GetConsolidatedClientMonthDebtReportList(ConsolidatedClientDebtReportFilterDto filter)
+    {
+        var debts = (await UnpaidInvoices(filter.RegionIdList, filter.OnlyActiveClients, filter.ManagerId))
+            .Where(d => d.Invoice.InvoiceDate.HasValue
+                && (!filter.StartAt.HasValue || d.Invoice.InvoiceDate >= filter.StartAt)
+                && (!filter.EndAt.HasValue || d.Invoice.InvoiceDate <= filter.EndAt))
+            .ToList();
+
+        static string Month(DateTime date) => date.ToString("MM.yyyy");
+
+        var items = debts.GroupBy(d => d.Client.Id).Select(g =>
+        {
+            var client = g.First().Client;
+            return new ConsolidatedClientMonthDebtReportDto
+            {
+                Id = client.Id,
+                ClientId = client.Id,
+                ClientEntityLink = client.EntityLink,
+                CityCountryName = client.City?.Country?.Name ?? string.Empty,
+                CityMacroregionNameRus = client.City?.Macroregion?.NameRus ?? string.Empty,
+                CityMicroregionName = client.City?.Microregion?.Name ?? string.Empty,
+                CityName = client.City?.Name ?? string.Empty,
+                Debts = g.GroupBy(d => Month(d.Invoice.InvoiceDate.Value)).ToDictionary(m => m.Key, m => m.Sum(d => d.Sign * d.Invoice.UnpaidSum)),
+            };
+        }).ToList();
+
+        return new ConsolidatedClientMonthDebtTransportDto
+        {
+            Items = items,
+            Sums = debts.GroupBy(d => Month(d.Invoice.InvoiceDate.Value)).ToDictionary(m => m.Key, m => m.Sum(d => d.Sign * d.Invoice.UnpaidSum)),
+        };
+    }
+
+    /// <summary>
+    /// The clients "from whom no orders for long": those with orders but none made in the last 14 days, each with the month of
+    /// its last order and its office manager as the responsible.
+    /// </summary>
+    public async Task<List<ClientForReportDto>> CreateReportAbandonedClients(ClientReportFilterDto filters)
+    {
+        var lastOrders = (await session.Query<BaseOrder>().Where(o => o.Client != null)
+                .Select(o => new { ClientId = o.Client.Id, Date = o.DtOrder ?? o.CreatedOn }).ToListAsync())
+            .GroupBy(o => o.ClientId).ToDictionary(g => g.Key, g => g.Max(o => o.Date));
+        var since = DateTime.Today.AddDays(-14);
+        var abandoned = lastOrders.Where(o => o.Value < since).Select(o => o.Key).ToList();
+        var clients = await session.Query<Client>().Where(c => abandoned.Contains(c.Id)).ToListAsync();
+
+        return clients.Select(c => new ClientForReportDto
+        {
+            Id = c.Id,
+            ClientId = c.Id,
+            ClientName = c.Name,
+            Month = new DateTime(lastOrders[c.Id].Year, lastOrders[c.Id].Month, 1),
+            IsAbandoned = true,
+            ResponsibleId = c.OfficeManager?.Id ?? 0,
+            ResponsibleInitials = c.OfficeManager?.Initials ?? string.Empty,
+            ResponsibleCardUrlLink = c.OfficeManager?.CardUrlLink ?? string.Empty,
+            CityCountryName = c.City?.Country?.Name ?? string.Empty,
+            CityMacroregionNameRus = c.City?.Macroregion?.NameRus ?? string.Empty,
+            CityMicroregionName = c.City?.Microregion?.Name ?? string.Empty,
+            CityName = c.City?.Name ?? string.Empty,
+            MacroregionId = c.City?.Macroregion?.Id ?? 0,
+            MicroregionId = c.City?.Microregion?.Id ?? 0,
+            Department = string.Empty,
+            SubordinationInitials = string.Empty,
+        }).ToList();
+    }
+
+    /// <summary>The farmer's desktop: the clients whose sales manager is the filter's lead manager.</summary>
+    public Task<List<ClientForManagerDesktopDto>> GetManagerClients(ClientForManagerFilterDto filter, CancellationToken cancellationToken) =>
+        ManagerDesktop(session.Query<Client>().Where(c => c.SalesManagerId == filter.LeadManagerId), filter, cancellationToken);
+
+    /// <summary>The desktop's clients in work: those with no sales manager.</summary>
+    public Task<List<ClientForManagerDesktopDto>> GetClientWithoutSpecifiedManager(ClientForManagerFilterDto filter, CancellationToken cancellationToken) =>
+        ManagerDesktop(session.Query<Client>().Where(c => c.SalesManagerId == null), filter, cancellationToken);
+
+    /// <summary>
+    /// A desktop row per client of the filter's place: its decision maker and phone, its orders (count, last, revenue and profit
+    /// as planned), its last call and its nearest open quick tasks (bound to the client, or to its deals).
+    /// </summary>
+    private async Task<List<ClientForManagerDesktopDto>> ManagerDesktop(IQueryable<Client> query, ClientForManagerFilterDto filter,
+        CancellationToken cancellationToken)
+    {
+        query = query.Where(c => !c.IsOur);
+        if (filter.Country.HasValue) query = query.Where(c => c.City.Country.Id == filter.Country.Value);
+        if (filter.Macroregion is { Count: > 0 }) query = query.Where(c => filter.Macroregion.Contains(c.City.Macroregion.Id));
+        if (filter.Microregion is { Count: > 0 }) query = query.Where(c => filter.Microregion.Contains(c.City.Microregion.Id));
+        if (filter.City is { Count: > 0 }) query = query.Where(c => filter.City.Contains(c.City.Id));
+        var clients = await query.ToListAsync(cancellationToken);
+        var ids = clients.Select(c => c.Id).ToList();
+
+        var orders = await session.Query<BaseOrder>().Where(o => o.Client != null && ids.Contains(o.Client.Id)).ToListAsync(cancellationToken);
+        if (filter.DateFrom.HasValue) orders = orders.Where(o => (o.DtOrder ?? o.CreatedOn) >= filter.DateFrom).ToList();
+        if (filter.DateTo.HasValue) orders = orders.Where(o => (o.DtOrder ?? o.CreatedOn) <= filter.DateTo).ToList();
+        var events = await ClientEvents(ids);
+        var deals = await session.Query<BaseDeal>().Where(d => d.Client != null && ids.Contains(d.Client.Id))
+            .Select(d => new { d.Id, ClientId = d.Client.Id }).ToListAsync(cancellationToken);
+        var dealIds = deals.Select(d => d.Id).ToList();
+        var tickets = await session.Query<QuickTicket>()
+            .Where(t => (t.BoundEntityType == EntityType.Client && ids.Contains(t.BoundEntityId)) || (t.BoundEntityType != EntityType.Client && dealIds.Contains(t.BoundEntityId)))
+            .ToListAsync(cancellationToken);
+
+        var rows = clients.Select(c =>
+        {
+            var own = orders.Where(o => o.Client.Id == c.Id).OrderBy(o => o.DtOrder ?? o.CreatedOn).ToList();
+            var last = own.LastOrDefault();
+            var clientTicket = tickets.Where(t => t.BoundEntityType == EntityType.Client && t.BoundEntityId == c.Id).OrderBy(t => t.DtEnd).FirstOrDefault();
+            var ownDeals = deals.Where(d => d.ClientId == c.Id).Select(d => d.Id).ToHashSet();
+            var dealTicket = tickets.Where(t => t.BoundEntityType != EntityType.Client && ownDeals.Contains(t.BoundEntityId)).OrderBy(t => t.DtEnd).FirstOrDefault();
+            var contact = c.DecisionMaker;
+            return new ClientForManagerDesktopDto
+            {
+                Id = c.Id,
+                Name = c.Name,
+                ContactName = contact?.Name ?? string.Empty,
+                ContactPhone = contact?.ContactInfos.FirstOrDefault(i => i.ContactInfoType?.Id == (int)ContactType.Telephone)?.ContactData ?? string.Empty,
+                LastOrder = last == null ? string.Empty : $"№ {last.Id} от {last.DtOrder ?? last.CreatedOn:dd.MM.yyyy}",
+                OrderCount = own.Count,
+                Revenue = own.Sum(o => o.PlanRevenue),
+                Profit = own.Sum(o => o.PlanProfit),
+                LastCallDate = events.Where(e => e.ClientId == c.Id && e.IsCall).Select(e => (DateTime?)e.Date).Max(),
+                ManagerQuickTicketDateByClient = clientTicket?.DtEnd,
+                ManagerQuickTicketDateByDeal = dealTicket?.DtEnd,
+                ManagerQuickTicketByDealId = dealTicket?.Id,
+                CityCountryName = c.City?.Country?.Name ?? string.Empty,
+                CityMacroregionNameRus = c.City?.Macroregion?.NameRus ?? string.Empty,
+                CityMicroregionName = c.City?.Microregion?.Name ?? string.Empty,
+                CityName = c.City?.Name ?? string.Empty,
+            };
+        });
+
+        if (filter.OrderCount > 0) rows = rows.Where(r => r.OrderCount >= filter.OrderCount);
+        if (filter.HaveQuickTicketByClient.HasValue) rows = rows.Where(r => r.ManagerQuickTicketDateByClient.HasValue == filter.HaveQuickTicketByClient.Value);
+        if (filter.HaveQuickTicketByDeal.HasValue) rows = rows.Where(r => r.ManagerQuickTicketByDealId.HasValue == filter.HaveQuickTicketByDeal.Value);
+        return rows.ToList();
+    }
+
+    /// <summary>The clients with an order made since the date.</summary>
+    private async Task<HashSet<int>> ClientsWithOrdersSince(DateTime since) =>
+        (await session.Query<BaseOrder>().Where(o => o.Client != null && (o.DtOrder ?? o.CreatedOn) >= since).Select(o => o.Client.Id).ToListAsync()).ToHashSet();
+
+    /// <summary>The CRM events bound to the clients: each client's calls and meetings with their dates.</summary>
+    private async Task<List<(int ClientId, DateTime Date, bool IsCall, bool IsMeeting)>> ClientEvents(List<int> clientIds)
+    {
+        var events = await session.Query<CrmBaseEvent>().Where(e => e.BoundClients.Any(c => clientIds.Contains(c.Id))).ToListAsync();
+        return events.SelectMany(e => e.BoundClients.Where(c => clientIds.Contains(c.Id)).Select(c =>
+            (c.Id, e is CrmMeetingEvent meeting ? meeting.MeetingDate ?? e.CreatedOn : e.CreatedOn, e is CrmCallEvent, e is CrmMeetingEvent))).ToList();
+    }
+
+    /// <summary>
+    /// The live invoices with something unpaid between a client and us: our invoices to it (sign 1) and its to us (sign -1),
+    /// of the clients of the regions (macroregions), the active ones (not refused) and the sales manager, where given.
+    /// </summary>
+    private async Task<List<(Invoice Invoice, Client Client, int Sign)>> UnpaidInvoices(List<int> regionIdList, bool onlyActiveClients, int? managerId)
+    {
+        var invoices = await session.Query<Invoice>().Where(i => !i.IsDeleted && i.ClientSource != null && i.ClientRecipient != null).ToListAsync();
+        return invoices
+            .Where(i => i.ClientSource.IsOur != i.ClientRecipient.IsOur && i.UnpaidSum != 0)
+            .Select(i => (Invoice: i, Client: i.ClientSource.IsOur ? i.ClientRecipient : i.ClientSource, Sign: i.ClientSource.IsOur ? 1 : -1))
+            .Where(d => regionIdList is not { Count: > 0 } || (d.Client.City?.Macroregion != null && regionIdList.Contains(d.Client.City.Macroregion.Id)))
+            .Where(d => !onlyActiveClients || !d.Client.Refused)
+            .Where(d => !managerId.HasValue || d.Client.SalesManagerId == managerId)
+            .ToList();
+    }
 }

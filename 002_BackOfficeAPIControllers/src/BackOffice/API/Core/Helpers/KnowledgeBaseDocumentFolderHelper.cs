@@ -143,4 +143,35 @@ public class KnowledgeBaseDocumentFolderHelper(ISession session) : IKnowledgeBas
         // The course's own documents are the rows whose folder is no document of the list.
         return Task.FromResult(Build(list.Where(r => !childIds.Contains(r.ParentId)), 0, null));
     }
+
+    public List<KnowledgeBaseDocumentFolderForMenuDto> MakeHierarchy(KnowledgeBaseDocumentFilterDto filter, List<KnowledgeBaseDocumentFolder> relations)
+    {
+        var childIds = relations.Select(r => r.ChildId).ToHashSet();
+        var byParent = relations.ToLookup(r => r.ParentId);
+        var foldersOnly = filter.IsSetFilter && !filter.IsSetChild;
+
+        List<KnowledgeBaseDocumentFolderForMenuDto> Build(IEnumerable<KnowledgeBaseDocuments> level, int? parentId, int nesting, string path) =>
+            level.Where(d => d != null && (!foldersOnly || d.IsFolder)).Select((d, i) =>
+            {
+                var hierarchyId = path == null ? $"{i + 1}" : $"{path}.{i + 1}";
+                var childs = Build(byParent[d.Id].OrderBy(r => r.LearningSequence).Select(r => r.Child), d.Id, nesting + 1, hierarchyId);
+                return new KnowledgeBaseDocumentFolderForMenuDto
+                {
+                    Id = d.Id,
+                    ChildId = d.Id,
+                    ChildName = d.Name,
+                    ParentId = parentId,
+                    TimeToStudy = CommonHelper.FormatTimeToString(TimeSpan.FromMinutes(d.CommonTimeToStudy ?? 0)),
+                    IsCategory = d.IsFolder,
+                    CourseHierarchyId = hierarchyId,
+                    NestingLevel = nesting,
+                    Childs = childs,
+                    HasChildren = childs.Count > 0,
+                    IsEmpty = d.IsFolder && childs.Count == 0
+                };
+            }).ToList();
+
+        var roots = relations.Where(r => !childIds.Contains(r.ParentId)).Select(r => r.Parent).Where(d => d != null).DistinctBy(d => d.Id);
+        return Build(roots, null, 0, null);
+    }
 }

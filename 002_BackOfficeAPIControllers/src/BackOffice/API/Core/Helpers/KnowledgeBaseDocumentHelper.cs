@@ -1,3 +1,4 @@
+using BackOffice.API.Modules.Filters;
 using System.Linq.Expressions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
@@ -34,40 +35,7 @@ public class KnowledgeBaseDocumentHelper(
     /// </summary>
     public IQueryable<KnowledgeBaseDocuments> GetFilteredQuery(IQueryable<KnowledgeBaseDocuments> query, KnowledgeBaseDocumentFilterDto filter)
     {
-        static bool Any(List<int> ids) => ids is { Count: > 0 };
-
-        if (!string.IsNullOrWhiteSpace(filter.Name)) query = query.Where(d => d.Name.ToLower().Contains(filter.Name.ToLower()));
-        if (!string.IsNullOrWhiteSpace(filter.Description)) query = query.Where(d => d.Description.ToLower().Contains(filter.Description.ToLower()));
-        if (Any(filter.Ids)) query = query.Where(d => filter.Ids.Contains(d.Id));
-        if (Any(filter.CategoryDocument)) query = query.Where(d => filter.CategoryDocument.Contains(d.CategoryDocument.Id));
-        if (Any(filter.FormatDocument)) query = query.Where(d => filter.FormatDocument.Contains(d.FormatDocument.Id));
-        if (Any(filter.TypeDocument)) query = query.Where(d => filter.TypeDocument.Contains(d.TypeDocument.Id));
-        if (Any(filter.Create)) query = query.Where(d => filter.Create.Contains(d.CreatedBy.Id));
-        if (Any(filter.Responsible)) query = query.Where(d => filter.Responsible.Contains(d.Responsible.Id));
-        if (Any(filter.Authors)) query = query.Where(d => filter.Authors.Contains(d.Author.Id));
-        if (Any(filter.UpdateCycle)) query = query.Where(d => filter.UpdateCycle.Contains(d.UpdateCycle.Id));
-        if (Any(filter.Status)) query = query.Where(d => filter.Status.Contains(d.PipelineStatus.Id));
-        if (Any(filter.BusinessLine)) query = query.Where(d => filter.BusinessLine.Contains(d.BusinessLine.Id));
-        if (filter.DateCreateFrom.HasValue) query = query.Where(d => d.CreatedOn >= filter.DateCreateFrom.Value);
-        if (filter.DateCreateTo.HasValue) query = query.Where(d => d.CreatedOn <= filter.DateCreateTo.Value);
-
-        var owners = Any(filter.KnowledgeBaseDocumentsOwners) ? filter.KnowledgeBaseDocumentsOwners.Select(o => (KnowledgeBaseDocumentsOwner?)o).ToList()
-            : filter.KnowledgeBaseDocumentsOwner.HasValue ? [(KnowledgeBaseDocumentsOwner?)filter.KnowledgeBaseDocumentsOwner.Value] : null;
-        if (owners != null) query = query.Where(d => owners.Contains(d.KnowledgeBaseDocumentsOwner));
-
-        if (filter.IsFolder == BinaryEnum.Yes) query = query.Where(d => d.IsFolder);
-        if (filter.IsEmployeeCourse == BinaryEnum.Yes) query = query.Where(d => d.IsEmployeeCourse);
-        if (filter.DescriptionExists == BinaryEnum.Yes) query = query.Where(d => d.Description != null && d.Description != "");
-        if (filter.LinkExists == BinaryEnum.Yes) query = query.Where(d => d.Link != null && d.Link != "");
-        if (filter.DocumentForDriver.HasValue) query = query.Where(d => d.DocumentForDriver == filter.DocumentForDriver.Value);
-        if (filter.IsUpdateActive.HasValue) query = query.Where(d => d.IsUpdateActive == filter.IsUpdateActive.Value);
-
-        if (filter.CommonTimeToStudyFrom.HasValue)
-            query = query.Where(d => (d.TimeToAudio ?? 0) + (d.TimeToRead ?? 0) + (d.TimeToVideo ?? 0) + (d.TimeToTask ?? 0) >= filter.CommonTimeToStudyFrom.Value);
-        if (filter.CommonTimeToStudyTo.HasValue)
-            query = query.Where(d => (d.TimeToAudio ?? 0) + (d.TimeToRead ?? 0) + (d.TimeToVideo ?? 0) + (d.TimeToTask ?? 0) <= filter.CommonTimeToStudyTo.Value);
-        if (filter.TimeSpecialistFrom.HasValue) query = query.Where(d => d.TimeSpecialist >= filter.TimeSpecialistFrom.Value);
-        if (filter.TimeSpecialistTo.HasValue) query = query.Where(d => d.TimeSpecialist <= filter.TimeSpecialistTo.Value);
+        query = query.Where(filter.GetExpression());
 
         // The documents filed in the chosen folder.
         if (filter.ParentDocument.HasValue)

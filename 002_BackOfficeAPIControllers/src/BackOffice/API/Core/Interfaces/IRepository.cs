@@ -102,6 +102,11 @@ public interface IRepository<T> where T : BaseModel
     /// </summary>
     Task<bool> ExistsAsync(int id, CancellationToken cancellationToken = default);
     Task<T> SaveOrUpdateAsync(T entity, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Saves the record for its owner (the signed-in employee who saves); the record keeps no owner column of its own.
+    /// </summary>
+    Task<T> SaveOrUpdateAsync(T entity, long owner, CancellationToken cancellationToken = default) => SaveOrUpdateAsync(entity, cancellationToken);
     /// <summary>
     /// Saves a new entity or the changes of a loaded one.
     /// </summary>

@@ -22,6 +22,15 @@ public class ApplicationForRecruitmentMap : BaseMap<ApplicationForRecruitment>
         Property(x => x.RecruitmentId);
         // k6
         ManyToOne(x => x.Priority);
+        ReadOnlyProperty(x => x.PriorityId);
+        Property(x => x.PriorityUpdateDate);
+        Property(x => x.VacationReasonDate);
+        Property(x => x.RequiredCount);
+        Bag(x => x.ApplicationForRecruitmentInfos, c =>
+        {
+            c.Key(k => k.Column("application_for_recruitment_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
         Bag(x => x.InterviewFormats, c =>
         {
             c.Table("application_for_recruitment_interview_format");

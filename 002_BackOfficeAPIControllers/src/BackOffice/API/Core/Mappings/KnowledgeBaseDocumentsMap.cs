@@ -47,5 +47,13 @@ public class KnowledgeBaseDocumentsMap : BaseReferenceMap<KnowledgeBaseDocuments
             c.Key(k => k.Column("parent_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
+        Bag(x => x.Parents, c =>
+        {
+            c.Key(k => k.Column("child_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Property(x => x.IsShowFilter);
+        ManyToOne(x => x.LastChangedBy);
+        Property(x => x.IsDeleted, m => m.Column(c => { c.Name("is_deleted"); c.Default(false); c.NotNullable(true); }));
     }
 }

@@ -7,6 +7,7 @@ public class SearchTerritoryMap : BaseMap<SearchTerritory>
     public SearchTerritoryMap() : base("search_territory")
     {
         ManyToOne(x => x.ApplicationForRecruitment);
+        ReadOnlyProperty(x => x.ApplicationForRecruitmentId);
         ManyToOne(x => x.Country);
         ManyToOne(x => x.Microregion);
         ManyToOne(x => x.City);

@@ -82,4 +82,33 @@ public class ApplicationForRecruitment : BaseModel
     public virtual IList<Employee> Observers { get; set; } = new List<Employee>();
 
     public virtual IList<Candidate> Candidates { get; set; } = new List<Candidate>();
+
+    // i43b: what the card's save, copy and delete (ApplicationForRecruitmentController.cs) read
+    public virtual int? PriorityId { get; set; }
+
+    /// <summary>When the priority was last raised to the first.</summary>
+    public virtual DateTime? PriorityUpdateDate { get; set; }
+
+    /// <summary>The date of the vacancy's reason (when its status was set).</summary>
+    public virtual DateTime? VacationReasonDate { get; set; }
+
+    /// <summary>How many people the application asks for.</summary>
+    public virtual int RequiredCount { get; set; }
+
+    /// <summary>The application's status as the card's save names it: its pipeline status.</summary>
+    public virtual PipelineStatus VacationStatus { get => PipelineStatus; set => PipelineStatus = value; }
+
+    public virtual IList<ApplicationForRecruitmentInfo> ApplicationForRecruitmentInfos { get; set; } = new List<ApplicationForRecruitmentInfo>();
+
+    /// <summary>A copy with its own lists of the same interview formats, interviewers and observers.</summary>
+    public virtual object Clone()
+    {
+        var copy = (ApplicationForRecruitment)MemberwiseClone();
+        copy.InterviewFormats = new List<TypeOfInterview>(InterviewFormats);
+        copy.Interviewers = new List<Employee>(Interviewers);
+        copy.Observers = new List<Employee>(Observers);
+        copy.ApplicationForRecruitmentInfos = new List<ApplicationForRecruitmentInfo>();
+        copy.Candidates = new List<Candidate>();
+        return copy;
+    }
 }

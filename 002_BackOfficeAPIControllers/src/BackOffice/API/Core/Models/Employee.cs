@@ -198,6 +198,9 @@ public class Employee : BaseModel
     /// </summary>
     public virtual string LastNameWithInitials() => Initials;
 
+    /// <summary>The full name from the employee's card.</summary>
+    public virtual string FullName => Client?.Name ?? Name;
+
     public override string EntityUrl => $"/Employee/Card/{Id}";
 
     /// <summary>

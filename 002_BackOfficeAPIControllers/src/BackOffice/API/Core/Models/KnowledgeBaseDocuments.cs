@@ -83,4 +83,23 @@ public class KnowledgeBaseDocuments : BaseReferenceModel
     public override string EntityUrl => $"/EditKnowledgeBaseDocuments/{Id}";
 
     public virtual int? CommonTimeToStudy => (TimeToAudio ?? 0) + (TimeToRead ?? 0) + (TimeToVideo ?? 0) + (TimeToTask ?? 0);
+
+    // i43b: what KnowledgeBaseDocumentController.2 (courses, hierarchies, delete, mass operation) reads
+    /// <summary>The folder links in which this document is the child.</summary>
+    public virtual ICollection<KnowledgeBaseDocumentFolder> Parents { get; set; } = new List<KnowledgeBaseDocumentFolder>();
+
+    /// <summary>The next and the previous course of its folder, as a course card shows them (not stored).</summary>
+    public virtual KnowledgeBaseDocuments Next { get; set; }
+
+    public virtual KnowledgeBaseDocuments Previous { get; set; }
+
+    /// <summary>Whether the document is shown in the knowledge base's filter tree.</summary>
+    public virtual bool? IsShowFilter { get; set; }
+
+    /// <summary>The creation date, as the courses' list names it.</summary>
+    public virtual DateTime? CreatedDate { get => CreatedOn; set => CreatedOn = value; }
+
+    public virtual Employee LastChangedBy { get; set; }
+
+    public virtual bool IsDeleted { get; set; }
 }

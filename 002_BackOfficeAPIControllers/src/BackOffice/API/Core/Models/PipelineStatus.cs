@@ -42,4 +42,9 @@ public class PipelineStatus : BaseReferenceModel
     /// The groups the status is in: the other side of PipelineStatusGroup.PipelineStatuses.
     /// </summary>
     public virtual ICollection<PipelineStatusGroup> Groups { get; set; } = new List<PipelineStatusGroup>();
+
+    /// <summary>
+    /// The status's name in the learning courses' list (PostForLms): its name.
+    /// </summary>
+    public virtual string NameForLms => Name;
 }

@@ -7,6 +7,8 @@ public class SearchTerritory : BaseModel
 {
     public virtual ApplicationForRecruitment ApplicationForRecruitment { get; set; }
 
+    public virtual int? ApplicationForRecruitmentId { get; set; }
+
     public virtual Country Country { get; set; }
 
     public virtual Microregion Microregion { get; set; }

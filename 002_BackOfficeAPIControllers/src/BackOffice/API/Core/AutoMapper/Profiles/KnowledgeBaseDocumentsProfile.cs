@@ -66,7 +66,12 @@ public class KnowledgeBaseDocumentsProfile : Profile
             .ForMember(d => d.FakeId, o => o.Ignore())
             .ForMember(d => d.ParentId, o => o.Ignore())
             .ForMember(d => d.FakeParentId, o => o.Ignore())
-            .ForMember(d => d.DocsCount, o => o.Ignore());
+            .ForMember(d => d.DocsCount, o => o.Ignore())
+            // the courses' list (PostForLms) fills these names itself
+            .ForMember(d => d.PipelineStatus, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore())
+            .ForMember(d => d.CreatedDate, o => o.Ignore())
+            .ForMember(d => d.Responsible, o => o.Ignore());
     }
 
     /// <summary>

@@ -70,6 +70,24 @@ public interface IClientHelper
     /// </summary>
     Task<(bool isValid, string errorMessage)> ClientDeleteValidation(int id, List<Type> deleteImpossibilityList);
 
+    /// <summary>The segment report: per client with a segment, its calls and meetings of this month against its segment's norms.</summary>
+    Task<List<ClientSegmentReportDto>> GetClientSegmentList(ClientSegmentReportFiltertDto filter);
+
+    /// <summary>The consolidated client debt, aged by the invoices' dates (forInvoices) or their acts' dates.</summary>
+    Task<List<ConsolidatedClientDebtReportTransportDto>> GetConsolidatedClientDebtReportList(List<int> regionIdList, bool onlyActiveClients, bool forInvoices, int? managerId);
+
+    /// <summary>The consolidated client debt by month of the filter's period.</summary>
+    Task<ConsolidatedClientMonthDebtTransportDto> GetConsolidatedClientMonthDebtReportList(ConsolidatedClientDebtReportFilterDto filter);
+
+    /// <summary>The clients that ordered before but made no order in the last 14 days.</summary>
+    Task<List<ClientForReportDto>> CreateReportAbandonedClients(ClientReportFilterDto filters);
+
+    /// <summary>The farmer's desktop: the lead manager's clients.</summary>
+    Task<List<ClientForManagerDesktopDto>> GetManagerClients(ClientForManagerFilterDto filter, CancellationToken cancellationToken);
+
+    /// <summary>The desktop's clients without a sales manager.</summary>
+    Task<List<ClientForManagerDesktopDto>> GetClientWithoutSpecifiedManager(ClientForManagerFilterDto filter, CancellationToken cancellationToken);
+
     /// <summary>
     /// Deletes the client.
     /// </summary>

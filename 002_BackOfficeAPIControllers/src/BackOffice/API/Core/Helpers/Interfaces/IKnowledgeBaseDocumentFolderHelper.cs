@@ -30,4 +30,10 @@ public interface IKnowledgeBaseDocumentFolderHelper
     /// The course's documents (GetFilteredQuery's rows) as a tree.
     /// </summary>
     Task<List<KnowledgeBaseDocumentFolderForMenuDto>> BuildTreeMenu(IQueryable<KnowledgeBaseDocumentFolderForGridDto> rows);
+
+    /// <summary>
+    /// The tree of the documents the folder links join: the parents that are nobody's child at the top, each with its
+    /// children in their learning sequence; a filter set for the parents (IsSetFilter without IsSetChild) keeps folders only.
+    /// </summary>
+    List<KnowledgeBaseDocumentFolderForMenuDto> MakeHierarchy(KnowledgeBaseDocumentFilterDto filter, List<KnowledgeBaseDocumentFolder> relations);
 }

@@ -35,6 +35,15 @@ public interface IValidator<T> where T : BaseModel
     /// Checks what a card sends to update a record: the record itself when it is one; a validator with rules of its own for the
     /// card's data declares them.
     /// </summary>
+    /// <summary>
+    /// The messages of the record's failed checks; empty when it may be saved.
+    /// </summary>
+    List<string> Validate(T model)
+    {
+        var (isValid, message) = ValidateAsync(model).GetAwaiter().GetResult();
+        return isValid ? new List<string>() : message.Split("<br>").ToList();
+    }
+
     Task<(bool isValid, string message)> ValidateOnUpdateAsync(object dto) =>
         dto is T model ? ValidateAsync(model) : Task.FromResult((true, (string)null));
 }
