@@ -434,14 +434,14 @@ namespace BackOffice.API.Controllers
             ticketDto = TicketHelper.AddCuratorsToObservers(ticketDto);
 
             var newTicket = ticketDto.MapTo<Ticket>(Mapper);
-            // The first new contractor becomes the main ticket's responsible; NewContractors must
-            // hold at least one entry or First throws.
+            // The first new contractor becomes the main ticket's responsible; New's draft names none.
             newTicket.Responsible = await EmployeeRepository.GetByIdAsync(
-                ticketDto.NewContractors.First().Id
+                ticketDto.NewContractors.FirstOrDefault()?.Id
             );
 
-            // Validation runs before Update, so an invalid request changes nothing.
-            var (isValid, message) = await _ticketValidator.ValidateAsync(newTicket);
+            // Validation runs before Update, so an invalid request changes nothing; New's draft (a
+            // new ticket with no contractor) is made unchecked, its card's save is checked.
+            var (isValid, message) = ticketDto.IsNew && newTicket.Responsible == null ? (true, null) : await _ticketValidator.ValidateAsync(newTicket);
             if (!isValid)
             {
                 return BadRequest(message);

@@ -455,6 +455,50 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task PipelineStatus_AKanbanCardMovesByItsEntityTypeAlong_ItsRecordsPipeline()
+    {
+        var (_, start, next, done) = await SeedPipelineWithWorkflow(Common.Enums.EntityType.SingleCalculationRequest);
+        var request = new SingleCalculationRequest { PipelineStatus = start, CreatedOn = DateTime.UtcNow };
+        await factory.Seed(request);
+        var http = await factory.SignedInClient();
+
+        // What the kanban posts on a drop: the card's id, its column's status and the card's EntityType.
+        JsonObject Drop(PipelineStatus to) => new() { ["id"] = request.Id, ["statusId"] = to.Id, ["entityType"] = (int)request.EntityType };
+        var refused = await http.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Drop(done));
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("не предусмотрен воронкой", await refused.Content.ReadAsStringAsync());
+
+        var moved = await http.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Drop(next));
+        Assert.True(moved.IsSuccessStatusCode, await moved.Content.ReadAsStringAsync());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(next.Id, session.Get<BaseCalculationRequest>(request.Id).PipelineStatus.Id);
+    }
+
+    [Fact]
+    public async Task PipelineStatus_ADealOfEachKindMovesAsABaseDeal()
+    {
+        var (pipeline, start, next, _) = await SeedPipelineWithWorkflow(Common.Enums.EntityType.Deal);
+        var dealClient = new Client { Name = "ООО Сделки" };
+        await factory.Seed(dealClient);
+        BaseDeal[] deals = [new BaseDeal(), new RetailDeal(), new DeliveryDeal(), new TelemarketingDeliveryDeal()];
+        foreach (var deal in deals) (deal.Client, deal.PipelineStatus) = (dealClient, start);
+        await factory.Seed(deals);
+        var http = await factory.SignedInClient();
+
+        foreach (var deal in deals)
+        {
+            var moved = await http.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", new JsonObject
+            {
+                ["id"] = deal.Id, ["model"] = (int)Common.Enums.UpdateModel.BaseDeal, ["entityType"] = (int)deal.EntityType,
+                ["pipelineId"] = pipeline.Id, ["statusId"] = next.Id
+            });
+            Assert.True(moved.IsSuccessStatusCode, await moved.Content.ReadAsStringAsync());
+        }
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.All(deals, d => Assert.Equal(next.Id, session.Get<BaseDeal>(d.Id).PipelineStatus.Id));
+    }
+
+    [Fact]
     public async Task PipelineStatus_SavedListedByPipeline_AndDeletedWithItsTransitions()
     {
         var (pipeline, start, next, done) = await SeedPipelineWithWorkflow(Common.Enums.EntityType.DeliveryDeal);
