@@ -144,11 +144,11 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
     {
         await using var messenger = MessengerServer.Program.Build(["--urls", "http://127.0.0.1:0"]);
         await messenger.StartAsync();
-        using var host = factory.WithWebHostBuilder(b => b.UseSetting("Messenger:MessengerUrl", messenger.Urls.First()));
+        var host = factory.WithWebHostBuilder(b => b.UseSetting("Messenger:MessengerUrl", messenger.Urls.First()));
         var api = host.CreateClient();
         api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
         api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-        Assert.Equal(HttpStatusCode.OK, (await api.PutAsJsonAsync("api/Sms", new { text = "Машина подана", type = SmsType.FromSendSms, phones = new[] { "79007778899" } })).StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await api.PutAsJsonAsync("api/Sms", new { text = "Машина подана", type = SmsType.FromOrderForClientAboutOrderNumber, phones = new[] { "79007778899" } })).StatusCode);
 
         using (var scope = host.Services.CreateScope())
             await ActivatorUtilities.CreateInstance<BackOffice.API.Core.Hangfire.Sms.SmsServiceRunner>(scope.ServiceProvider).SendSms(default);
