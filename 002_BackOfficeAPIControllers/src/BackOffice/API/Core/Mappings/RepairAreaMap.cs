@@ -8,5 +8,14 @@ public class RepairAreaMap : BaseReferenceMap<RepairArea>
     {
         ManyToOne(x => x.TypeRepairArea);
         ReadOnlyProperty(x => x.TypeRepairAreaId);
+        ManyToOne(x => x.Client);
+        Property(x => x.Address);
+        Property(x => x.Latitude);
+        Property(x => x.Longitude);
+        Property(x => x.CommentRequired);
+        Property(x => x.ForOrders);
+        Property(x => x.TrackVisits);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -17,6 +17,17 @@ public class RepairProfile : Profile
         CreateMap<WorkOrder, SimpleDto>().ForMember(d => d.Name, o => o.MapFrom(s => s.EntityText));
         CreateMap<Repair, SimpleDto>().ForMember(d => d.Name, o => o.MapFrom(s => s.EntityText));
 
+        CreateMap<RepairArea, RepairAreaDto>()
+            .ForMember(d => d.Name, o => o.MapFrom(s => s.Name))
+            .ForMember(d => d.ClientEntityLinkWithCityAndRegion, o => o.MapFrom(s => s.Client == null ? string.Empty : s.Client.EntityLink));
+        CreateMap<RepairAreaDto, RepairArea>()
+            .ForMember(d => d.Client, o => o.MapFrom(s => s.Client.ToModel<Client>()))
+            .ForMember(d => d.TypeRepairArea, o => o.MapFrom(s => s.TypeRepairArea.ToModel<TypeRepairArea>()))
+            .ForMember(d => d.TypeRepairAreaId, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore())
+            .ForMember(d => d.CreatedOn, o => o.Ignore());
+        CreateMap<RepairArea, ComboboxDto>();
+
         CreateMap<Repair, RepairDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => s.EntityText))
             .ForMember(d => d.TransportVehicle, o => o.MapFrom(s => s.TransportVehicle == null ? null : new SimpleDto { Id = s.TransportVehicle.Id, Name = s.TransportVehicle.FullName }))
