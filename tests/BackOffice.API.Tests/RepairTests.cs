@@ -19,9 +19,10 @@ public class RepairTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await factory.Seed(vehicle, first, station);
         var http = await factory.SignedInClient();
 
+        var area = await ApiFactory.Data(await http.PutAsJsonAsync("api/RepairArea/", new { name = "СТО Север", address = "Тверь, ул. Сервисная, 2" }));
         var repair = await ApiFactory.Data(await http.PutAsJsonAsync("api/Repair/", new
         {
-            name = "Ремонт", transportVehicle = new { id = vehicle.Id }, dateFrom = new DateTime(2026, 3, 2, 9, 0, 0), dateTo = new DateTime(2026, 3, 2, 15, 30, 0), driverWaitRepair = true
+            name = "Ремонт", transportVehicle = new { id = vehicle.Id }, repairArea = new { id = area["id"]!.GetValue<int>() }, dateFrom = new DateTime(2026, 3, 2, 9, 0, 0), dateTo = new DateTime(2026, 3, 2, 15, 30, 0), driverWaitRepair = true
         }));
         var order = await factory.Seed(new WorkOrder { Repair = new Repair { Id = repair["id"]!.GetValue<int>() }, Series = "ЗН", Number = 1, CreatedOn = DateTime.UtcNow });
         var typeWork = await ApiFactory.Data(await http.PutAsJsonAsync("api/TypeWork/", new { name = "Замена амортизатора", baseCost = 3000, typeWorkFirst = new { id = first.Id } }));
@@ -36,6 +37,7 @@ public class RepairTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(repair["id"]!.GetValue<int>(), repairs["items"]![0]!["id"]!.GetValue<int>());
         Assert.Equal(TimeSpan.FromHours(6.5), TimeSpan.Parse(repairs["duration"]!.GetValue<string>()));
         Assert.Equal(1, repairs["workOrdersCount"]!.GetValue<int>());
+        Assert.Equal("Тверь, ул. Сервисная, 2", repairs["items"]![0]!["repairAreaAddress"]!.GetValue<string>());
 
         // A work's price is its time in hours at its kind's base cost.
         var works = await ApiFactory.Data(await http.PostAsJsonAsync("api/RepairWork/Filtered", new { request = Page }));
