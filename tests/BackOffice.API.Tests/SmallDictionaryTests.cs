@@ -84,7 +84,7 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
             new AdvertisingCost { Site = site, DateFrom = new DateTime(2026, 3, 1), DateTo = new DateTime(2026, 3, 31), Sum = 70 });
         var http = await factory.SignedInClient();
 
-        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/AdvertisingCost/Report", new { request = Page, dateTo = new DateTime(2026, 2, 28) }));
+        var report = await ApiFactory.Data(await http.PostAsJsonAsync("api/AdvertisingCost/Report", new { request = Page, dateTo = new DateTime(2026, 1, 31) }));
 
         var row = report["items"]!.AsArray().Single()!;
         Assert.Equal(2026, row["year"]!.GetValue<int>());
