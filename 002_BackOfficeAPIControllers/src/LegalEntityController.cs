@@ -5,6 +5,7 @@ using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
 using Common;
 using Common.DTO;
+using Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 
@@ -85,6 +86,102 @@ public class LegalEntityController(
         await repository.DeleteByIdAsync(id, cancellationToken);
         return Ok(true);
     }
+
+    /// <summary>
+    /// The legal entities whose name holds the text, for a combo.
+    /// </summary>
+    [HttpGet("LoadDynamic")]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityWithResposibleAccountantDto>>), 200)]
+    public async Task<IActionResult> LoadDynamic([FromQuery(Name = "f-text")] string text, CancellationToken cancellationToken)
+    {
+        var query = repository.Query();
+        if (!string.IsNullOrEmpty(text)) query = query.Where(l => l.Name.Contains(text));
+        return Ok<List<LegalEntityWithResposibleAccountantDto>>(await query.OrderBy(l => l.Name).Take(50).ToListAsync(cancellationToken));
+    }
+
+    /// <summary>
+    /// The legal entities of the clients (ids joined by commas) whose name holds the text; with osnOnly those on the
+    /// general tax system only.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.GetForClient)]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityWithResposibleAccountantDto>>), 200)]
+    public async Task<IActionResult> GetForClient(string clientIds, string text, bool osnOnly, CancellationToken cancellationToken)
+    {
+        var ids = clientIds.Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+        var query = repository.Query().Where(l => ids.Contains(l.Client.Id));
+        if (!string.IsNullOrEmpty(text)) query = query.Where(l => l.Name.Contains(text));
+        if (osnOnly) query = query.Where(l => l.IsOsn);
+        return Ok<List<LegalEntityWithResposibleAccountantDto>>(await query.OrderBy(l => l.Name).ToListAsync(cancellationToken));
+    }
+
+    /// <summary>
+    /// Our legal entities (of our clients), for a combo.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.GetOur)]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityWithResposibleAccountantDto>>), 200)]
+    public async Task<IActionResult> GetOur(CancellationToken cancellationToken) =>
+        Ok<List<LegalEntityWithResposibleAccountantDto>>(await repository.Query().Where(l => l.Client.IsOur).OrderBy(l => l.Name).ToListAsync(cancellationToken));
+
+    /// <summary>
+    /// Our legal entities with their clients' names, for a combo.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.GetOurWithClient)]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityWithResposibleAccountantAndClientDto>>), 200)]
+    public async Task<IActionResult> GetOurWithClient(CancellationToken cancellationToken)
+    {
+        return Ok<List<LegalEntityWithResposibleAccountantAndClientDto>>(await repository.Query().Where(l => l.Client.IsOur).OrderBy(l => l.Name).ToListAsync(cancellationToken));
+    }
+
+    /// <summary>
+    /// The bank accounts of the legal entity the filter's Id names: of the kinds it names, active (not ended) or not.
+    /// </summary>
+    [HttpPost(ApiPath.LegalEntity.GetBankAccounts)]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityBankAccountDto>>), 200)]
+    public async Task<IActionResult> GetBankAccounts(OurLegalEntityBankAccountFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = repository.QueryFrom<LegalEntityBankAccount>().Where(a => a.LegalEntities.Any(l => l.Id == filter.Id));
+        if (filter.Type is { Count: > 0 }) query = query.Where(a => filter.Type.Contains(a.TypeBankAccount.Id));
+        var today = DateTime.Today;
+        if (filter.IsActive == Common.Enums.BinaryEnum.Yes) query = query.Where(a => a.DtEndUsing == null || a.DtEndUsing >= today);
+        if (filter.IsActive == Common.Enums.BinaryEnum.No) query = query.Where(a => a.DtEndUsing < today);
+        return Ok<List<LegalEntityBankAccountDto>>(await query.OrderByDescending(a => a.IsMain).ToListAsync(cancellationToken));
+    }
+
+    /// <summary>
+    /// What a payment order takes from the legal entity: its codes, its name for payment documents and its main (else
+    /// first) bank account.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.GetForPaymentOrder)]
+    [ProducesResponseType(typeof(ApiResponse<LegalEntityForPaymentOrderDto>), 200)]
+    public async Task<IActionResult> GetForPaymentOrder(int id, CancellationToken cancellationToken)
+    {
+        var entity = await repository.GetByIdAsync(id, cancellationToken);
+        if (entity == null) return BadRequest("Сущность не найдена");
+        var account = entity.BankAccounts.OrderByDescending(a => a.IsMain).FirstOrDefault();
+        return Ok<LegalEntityForPaymentOrderDto>(new LegalEntityForPaymentOrderDto
+        {
+            Id = entity.Id, INN = entity.INN, KPP = entity.KPP, NameForPaymentOrder = entity.NameForPaymentDocs ?? entity.Name,
+            MainBankAccountId = account?.Id ?? 0, MainBankAccountNumber = account?.Number ?? string.Empty, MainBankAccountBankId = account?.Bank?.Id ?? 0
+        });
+    }
+
+    /// <summary>
+    /// A client's legal entities for the mobile app: name, INN, who signs and the tax system.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.GetLegalEntityList)]
+    [ProducesResponseType(typeof(ApiResponse<List<LegalEntityForMobileDto>>), 200)]
+    public async Task<IActionResult> GetLegalEntityList(int clientId, CancellationToken cancellationToken) =>
+        Ok<List<LegalEntityForMobileDto>>((await repository.Query().Where(l => l.Client.Id == clientId).ToListAsync(cancellationToken))
+            .Select(l => new LegalEntityForMobileDto { Id = l.Id, Name = l.Name, INN = l.INN, FioHeader = l.ContactPerson, TaxationSystem = l.AccountType.GetDescription() }).ToList());
+
+    /// <summary>
+    /// A client's legal entities for its cabinet.
+    /// </summary>
+    [HttpGet(ApiPath.LegalEntity.LegalEntitiesForCabinet)]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), 200)]
+    public async Task<IActionResult> GetForCabinet(int id, CancellationToken cancellationToken) =>
+        Ok<List<SimpleDto>>(await repository.Query().Where(l => l.Client.Id == id).OrderBy(l => l.Name)
+            .Select(l => new SimpleDto { Id = l.Id, Name = l.Name }).ToListAsync(cancellationToken));
 
     /// <summary>
     /// The other producers' report: each legal entity of a supplier client (not ours) with its last payment, invoice

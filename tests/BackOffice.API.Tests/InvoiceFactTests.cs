@@ -17,7 +17,9 @@ public class InvoiceFactTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await factory.Seed(our.Client, our, buyer.Client, buyer);
         var client = await factory.SignedInClient();
 
-        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 0 })))["id"]!.GetValue<int>();
+        var blank = await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 0 });
+        Assert.True(blank.IsSuccessStatusCode, await blank.Content.ReadAsStringAsync());
+        var id = (await ApiFactory.Data(blank))["id"]!.GetValue<int>();
         await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 1 });
         var refused = await client.PutAsJsonAsync("api/InvoiceFact/", new { id, docDate = new DateTime(2026, 3, 1) });
         Assert.Equal("Выберите источник счета-фактуры", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());

@@ -22,6 +22,7 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await client.PutAsJsonAsync("api/LegalEntity/", new { id, name = "ООО Ромашка", inn = "7701", client = new { id = ids[0] }, country = new { id = ids[1] }, employeeCount = 10, financialIndicatorIncome = 1000m });
         await client.PutAsJsonAsync("api/LegalEntity/", new { name = "ИП Лютиков", inn = "5502", employeeCount = 5, financialIndicatorIncome = 500m });
 
+        Assert.Equal("ООО Ромашка", Assert.Single((await ApiFactory.Data(await client.GetAsync($"api/LegalEntity/forClient/{ids[0]}"))).AsArray())!["name"]!.GetValue<string>());
         var card = await ApiFactory.Data(await client.GetAsync($"api/LegalEntity/{id}"));
         Assert.Equal("7701", card["inn"]!.GetValue<string>());
         Assert.Equal("Ромашка", card["clientName"]!.GetValue<string>());

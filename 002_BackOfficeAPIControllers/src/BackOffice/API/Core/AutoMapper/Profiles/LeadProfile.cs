@@ -90,7 +90,9 @@ public class LeadProfile : Profile
             .ForMember(d => d.FileId, o => o.Ignore());
         CreateMap<TaxiLead, TaxiLeadDto>().IncludeBase<Lead, LeadDto>()
             .ForMember(d => d.LastTouch, o => o.MapFrom(e => e.LastTouch == null ? (DateOnly?)null : DateOnly.FromDateTime(e.LastTouch.Value)));
+        // A taxi lead is of its own kind whatever the card sends (001's New sends none), so it starts in the taxi leads' pipeline.
         CreateMap<TaxiLeadDto, TaxiLead>().IncludeBase<LeadDto, Lead>()
+            .ForMember(e => e.EntityType, o => o.MapFrom(_ => Common.Enums.EntityType.TaxiLead))
             .ForMember(e => e.LastTouch, o => o.MapFrom(d => d.LastTouch == null ? (DateTime?)null : d.LastTouch.Value.ToDateTime(TimeOnly.MinValue)));
         CreateMap<Lead, LeadPipelineEntityDto>()
             .ForMember(d => d.ResponsibleEntityLink, o => o.MapFrom(e => e.Responsible == null ? string.Empty : e.Responsible.EntityLink))

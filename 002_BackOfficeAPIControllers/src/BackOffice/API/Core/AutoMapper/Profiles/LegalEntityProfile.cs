@@ -37,6 +37,8 @@ public class LegalEntityProfile : Profile
             .ForMember(d => d.HasNds, o => o.MapFrom(s => s.NdsRate == null ? (bool?)null : s.NdsRate.Rate > 0))
             .ForMember(d => d.CreatedOn, o => o.MapFrom(s => s.CreatedOn ?? default))
             .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null ? null : s.CreatedBy.Initials));
+        CreateMap<LegalEntity, LegalEntityWithResposibleAccountantAndClientDto>().IncludeBase<LegalEntity, LegalEntityWithResposibleAccountantDto>()
+            .ForMember(d => d.ClientName, o => o.MapFrom(s => s.Client == null ? string.Empty : s.Client.Name));
         // The card's save: its own fields and the records it names; its author, date and bank accounts stay as stored.
         CreateMap<LegalEntityDto, LegalEntity>()
             .ForMember(d => d.IsPhis, o => o.MapFrom(s => s.IsIpOrPhys))
