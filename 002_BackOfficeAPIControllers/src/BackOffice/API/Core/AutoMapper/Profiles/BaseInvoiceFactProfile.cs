@@ -14,7 +14,10 @@ public class BaseInvoiceFactProfile : Profile
         CreateMap<BaseInvoiceFact, BaseInvoiceFactDto>()
             .ForMember(d => d.Name, o => o.MapFrom(s => s.Name))
             .ForMember(d => d.ResponsibleManager, o => o.MapFrom(s => s.ResponsibleManager == null ? null : new SimpleDto { Id = s.ResponsibleManager.Id, Name = s.ResponsibleManager.Initials }))
+            .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? null : new SimpleDto { Id = s.PipelineStatus.Id, Name = s.PipelineStatus.Name }))
             .ForMember(d => d.Contract, o => o.MapFrom(s => s.Act == null ? null : s.Act.Contract))
+            .ForMember(d => d.Act, o => { o.PreCondition(s => s.Act != null); o.MapFrom(s => s.Act); })
+            .ForMember(d => d.PackingAct, o => { o.PreCondition(s => s.PackingAct != null); o.MapFrom(s => s.PackingAct); })
             .ForMember(d => d.SpecialInvoice, o => o.MapFrom(s => s.SpecialInvoice == null ? null : new SimpleDto { Id = s.SpecialInvoice.Id, Name = s.SpecialInvoice.Name }))
             .ForMember(d => d.DocumentType, o => o.MapFrom(s => s.DocumentType ?? default))
             .ForMember(d => d.EntityType, o => o.MapFrom(s => s.Type == Common.Enums.InvoiceFactType.InvoiceReceived ? Common.Enums.EntityType.InvoiceReceived : Common.Enums.EntityType.InvoiceFact))
@@ -23,7 +26,7 @@ public class BaseInvoiceFactProfile : Profile
             .ForMember(d => d.PrintForms, o => o.Ignore())
             .ForMember(d => d.SendingDocument, o => o.Ignore());
         CreateMap<BaseInvoiceFact, InvoiceFactInInvoiceForGridDto>()
-            .ForMember(d => d.Act, o => o.MapFrom(s => s.Act))
-            .ForMember(d => d.PackingAct, o => o.MapFrom(s => s.PackingAct));
+            .ForMember(d => d.Act, o => { o.PreCondition(s => s.Act != null); o.MapFrom(s => s.Act); })
+            .ForMember(d => d.PackingAct, o => { o.PreCondition(s => s.PackingAct != null); o.MapFrom(s => s.PackingAct); });
     }
 }
