@@ -99,6 +99,8 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(700m, rows[cash.Id]!["sum"]!.GetValue<decimal>());
         Assert.Equal(0m, rows[acts.Id]!["sum"]!.GetValue<decimal>());
         Assert.Equal(700m, rows[folder.Id]!["sum"]!.GetValue<decimal>());
+        // The folder carries its children's sums: the footer adds the top rows only.
+        Assert.Equal(700m, data["sum"]!.GetValue<decimal>());
         Assert.Equal(100m, rows[cash.Id]!["percent"]!.GetValue<decimal>());
         Assert.Equal("Активы", rows[cash.Id]!["managementBalanceArticleRootText"]!.GetValue<string>());
         Assert.Equal("Деньги", rows[cash.Id]!["managementBalanceArticleLevel2Text"]!.GetValue<string>());
@@ -734,6 +736,37 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var transfer = await client.PutAsJsonAsync("api/BankPayment/", new { rublesSurface = 10, paymentType = new { id = 8 } });
         Assert.Equal(HttpStatusCode.BadRequest, transfer.StatusCode);
         Assert.Contains("Перевод между кассами", (await Body(transfer))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task BankPayment_SavedUnderAControlPaymentPaysItPartlyThenFullyAndMovedToAnotherRecountsBoth()
+    {
+        var client = await factory.SignedInClient();
+        await SeedPaymentTypes();
+        var (invoice, _) = await SeedInvoice("203");
+        var oem = new OrderExpendMoney { AmountMoney = 100 };
+        var other = new OrderExpendMoney { AmountMoney = 30 };
+        await factory.Seed(oem, other);
+        async Task<int> Save(decimal sum, int oemId, int id = 0) => (await ApiFactory.Data(await client.PutAsJsonAsync("api/BankPayment/", new
+        {
+            id, dateOperation = new DateTime(2025, 3, 12), rublesSurface = sum, paymentType = new { id = 5 }, orderExpendMoney = new { id = oemId },
+            sourceLegalEntity = new { id = invoice.RecipientLegalEntity.Id }, recipientLegalEntity = new { id = invoice.SourceLegalEntity.Id }
+        })))["id"]!.GetValue<int>();
+        (decimal, StatusProviderAccountToPay) State(int id)
+        {
+            var found = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<OrderExpendMoney>(id);
+            return (found.Paid ?? 0, found.Status);
+        }
+
+        var first = await Save(40, oem.Id);
+        Assert.Equal((40m, StatusProviderAccountToPay.PartiallyPaid), State(oem.Id));
+        await Save(60, oem.Id);
+        Assert.Equal((100m, StatusProviderAccountToPay.Paid), State(oem.Id));
+
+        // Moved to another control payment, the payment leaves the first partly paid and covers the other.
+        await Save(40, other.Id, first);
+        Assert.Equal((60m, StatusProviderAccountToPay.PartiallyPaid), State(oem.Id));
+        Assert.Equal((40m, StatusProviderAccountToPay.Paid), State(other.Id));
     }
 
     [Fact]

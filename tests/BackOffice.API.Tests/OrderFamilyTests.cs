@@ -195,6 +195,9 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
         var saved = await ApiFactory.Data(put);
         var orderId = saved["id"]!.GetValue<int>();
+        // The saved order has its debt in the debts' journal.
+        var debt = (await ApiFactory.Data(await http.PostAsJsonAsync("api/Debt/Filtered", new { client = new[] { ids[1] }, request = Page })))["items"]!.AsArray().Single()!;
+        Assert.Equal("Заказчик", debt["client"]!.GetValue<string>());
         var order = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Order>(orderId);
         await factory.Seed(new Ride { Order = order, Producer = carrier, ProducerPrice = 300, ProducerPriceClean = 200, DtStart = DateTime.UtcNow },
             new OrderInvoice { Order = order, Invoice = issued, Sum = 300 }, new OrderInvoice { Order = order, Invoice = fromCarrier, Sum = 120 },
@@ -327,8 +330,9 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var create = new HttpRequestMessage(HttpMethod.Put, "api/OrderExpendMoney/") { Content = JsonContent.Create(new { id = 0 }) };
         create.Headers.Add("invoiceId", invoice.Id.ToString());
 
-        // A new control payment takes the invoice's sides (we pay the supplier) and what is left of its sum.
-        var oemId = (await ApiFactory.Data(await http.SendAsync(create))).GetValue<int>();
+        // A new control payment takes the invoice's sides (we pay the supplier) and what is left of its sum; it answers
+        // itself, as the card's save reads it.
+        var oemId = (await ApiFactory.Data(await http.SendAsync(create)))["id"]!.GetValue<int>();
         var created = await ApiFactory.Data(await http.GetAsync($"api/OrderExpendMoney/{oemId}"));
         Assert.Equal(ourEntity.Id, created["ourPayerLegalEntity"]!["id"]!.GetValue<int>());
         Assert.Equal(supplierEntity.Id, created["recipientLegalEntity"]!["id"]!.GetValue<int>());
@@ -585,8 +589,7 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         object Filter() => new { financialResponsibilityCenters = new[] { frc.Id }, date = today, request = Page };
 
         // The day's document is made for the centre with a line for each of its control payments not paid in full.
-        var header = await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/DocHeader", Filter()));
-        var docId = header["id"]!.GetValue<int>();
+        await http.PostAsJsonAsync("api/ExpenseFrcApprove/DocHeader", Filter());
         var limit = await http.PutAsJsonAsync("api/ExpenseFrcApprove/Limit", new { financialResponsibilityCenter = new { id = frc.Id }, date = today, limit = 500 });
         Assert.Equal(500m, (await ApiFactory.Data(limit))["limit"]!.GetValue<decimal>());
         var part = await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/TablePart", Filter()));
@@ -606,7 +609,8 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // The limit less what is asked for today.
         Assert.Equal(200m, (await ApiFactory.Data(await http.PostAsJsonAsync("api/ExpenseFrcApprove/LimitRest", Filter()))).GetValue<decimal>());
 
-        object Doc(bool approved) => new { id = docId, approved, tablePart = new[] { new { id = itemId, forToday = 300m, approvedSum = 400m } } };
+        // The page names the day's document by its centre and date (no id).
+        object Doc(bool approved) => new { financialResponsibilityCenter = new { id = frc.Id }, date = today, limit = 500m, approved, tablePart = new[] { new { id = itemId, forToday = 300m, approvedSum = 400m } } };
         Assert.True((await http.PutAsJsonAsync("api/ExpenseFrcApprove/Lock", Doc(false))).IsSuccessStatusCode);
         Assert.True((await http.PutAsJsonAsync("api/ExpenseFrcApprove/Approve", Doc(true))).IsSuccessStatusCode);
 

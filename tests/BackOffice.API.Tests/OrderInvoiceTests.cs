@@ -208,6 +208,14 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var check = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         Assert.Equal(OrderType.Income, Assert.Single((await check.GetAsync<Contract>(id)).Types).OrderType);
 
+        // The journal lists the contract with its client and the count of its contract scans.
+        await check.CreateSQLQuery("insert into file_type (id, name) values (29, 'Договор') on conflict (id) do nothing").ExecuteUpdateAsync();
+        check.Save(new FileEntity { Name = "договор.pdf", Contract = new Contract { Id = id }, FileType = new FileType { Id = 29 } });
+        await check.Commit();
+        var journal = await (await client.PostAsJsonAsync("api/Contract/Filtered", new { client = theirs.Client.Id, request = Page })).Content.ReadFromJsonAsync<JsonNode>();
+        var row = journal!["data"]!.AsArray().Single()!;
+        Assert.Equal(("Д-1", "Клиент Д", 1), (row["number"]!.GetValue<string>(), row["clientName"]!.GetValue<string>(), row["countContracts"]!.GetValue<int>()));
+
         var second = await (await client.PostAsJsonAsync("api/Contract/CheckIsMain", card)).Content.ReadFromJsonAsync<JsonNode>();
         Assert.Equal((int)ContractCheckIsMain.TrySetNewMain, second!["data"]!["contractCheckIsMain"]!.GetValue<int>());
         Assert.Equal(id, second["data"]!["currentMainContract"]!.GetValue<int>());

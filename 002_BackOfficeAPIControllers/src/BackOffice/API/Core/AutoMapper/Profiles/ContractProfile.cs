@@ -48,6 +48,7 @@ public class ContractProfile : Profile
             .ForMember(d => d.UnitOfBusinessPart, o => o.Ignore());
         // A row of the contracts' journal (api/Contract/Filtered): the rest follows the names (ClientName, StatusName ...).
         CreateMap<Contract, ContractForGridDto>()
+            .ForMember(d => d.Type, o => o.Ignore())
             .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? null : new SimpleDto { Id = s.PipelineStatus.Id, Name = s.PipelineStatus.Name }))
             .ForMember(d => d.ClientLegalEntityNameForComboWithoutCity, o => o.MapFrom(s => s.ClientLegalEntity.Name))
             .ForMember(d => d.SourceLegalEntityNameForComboWithoutCity, o => o.MapFrom(s => s.SourceLegalEntity.Name))
