@@ -298,7 +298,7 @@ namespace BackOffice.Controllers
             var aggregateResult = new List<Kendo.Mvc.Infrastructure.AggregateResult>
             {
                 AggregateHelper.Sum("InputCallsCount", result.Data?.InputCallsCountSum),
-                AggregateHelper.Sum("OutputCallsCount", result.Data?.OutputCallsDuration),
+                AggregateHelper.Sum("OutputCallsCount", result.Data?.OutputCallsCountSum),
                 AggregateHelper.Sum("InputCallsDuration", result.Data?.InputCallsDuration),
                 AggregateHelper.Sum("OutputCallsDuration", result.Data?.OutputCallsDuration),
                 AggregateHelper.Sum("LeadsCount", result.Data?.LeadsCountSum),
