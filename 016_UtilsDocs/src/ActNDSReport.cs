@@ -12,10 +12,11 @@ public class ActNDSReport : XtraReport
     {
         Layout(this,
             Picture("Aztec"),
-            Title("Акт № [Name] от [DtAct]"),
+            Title("Акт № [Name] от [ShortDate2]"),
             Label("Исполнитель: [ClientSource.NameForPaymentDocs], ИНН [ClientSource.INN]"),
             Label("Заказчик: [ClientRecipient.NameForPaymentDocs], ИНН [ClientRecipient.INN]"),
             Subreport("xrSubreport1", new InvoiceSubNDSReport()),
+            Label("[SumStr]"),
             Label("Исполнитель _______________            Заказчик _______________"),
             Picture("Stamp"),
             Picture("Sign"));
