@@ -52,12 +52,11 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
 
             config.AppendListeners(NHibernate.Event.ListenerType.PostUpdate, new NHibernate.Event.IPostUpdateEventListener[] { new AuditEventListener(httpContextAccessor) });
 
-            var schemaBuilt = EnsureDbCreated(config);
+            var tablesMade = EnsureDbCreated(config);
 
             Factory = config.BuildSessionFactory();
-            // The start that builds the schema writes the rows the code names by id (FixedRows) where they are missing.
-            if (schemaBuilt)
-                FixedRows.Write(Factory);
+            // The start that makes a table writes the rows the code names by id in it (FixedRows).
+            FixedRows.Write(Factory, tablesMade);
         }
     }
 
@@ -80,12 +79,15 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
     private static string ToSnakeCase(string name) =>
         string.Concat(name.Select((c, i) => i > 0 && char.IsUpper(c) && !char.IsUpper(name[i - 1]) ? "_" + char.ToLowerInvariant(c) : char.ToLowerInvariant(c).ToString()));
 
-    private bool EnsureDbCreated(Configuration config)
+    /// <summary>
+    /// Brings the schema in line with the mappings and answers the tables it made.
+    /// </summary>
+    private HashSet<string> EnsureDbCreated(Configuration config)
     {
         try
         {
             new SchemaValidator(config).Validate();
-            return false;
+            return [];
         }
         catch (SchemaValidationException ex)
         {
@@ -96,7 +98,7 @@ public class AppSessionFactory(IConfiguration configuration, ILogger<AppSessionF
 
             foreach (var error in schemaUpdate.Exceptions)
                 logger.LogCritical("Failed to apply schema migration: {Errors}", error.Message);
-            return true;
+            return ex.ValidationErrors.Where(e => e.StartsWith("Missing table: ")).Select(e => e["Missing table: ".Length..]).ToHashSet();
         }
     }
 }

@@ -8,8 +8,8 @@ namespace BackOffice.API.Core.DAL;
 
 /// <summary>
 /// The dictionary rows the code names by a fixed id through an enum member or a constant. They come with the schema:
-/// each is written when its id is missing, with the member's value and display name (its description, else its name),
-/// and its table's identity goes on above it. Rows already there, and those the screens make, are left as they are.
+/// the start that makes a table writes its rows, each with the member's value and display name (its description, else
+/// its name), and the table's identity goes on above them. Rows the screens make are left as they are.
 /// </summary>
 public static class FixedRows
 {
@@ -42,13 +42,15 @@ public static class FixedRows
     }
 
     /// <summary>
-    /// Inserts each missing row with its mapped columns (ids kept), then moves each table's identity past its highest id.
+    /// Inserts the rows of the tables just made, each with its mapped columns (ids kept) unless its id is there, then
+    /// moves each table's identity past its highest id.
     /// </summary>
-    public static void Write(ISessionFactory factory)
+    public static void Write(ISessionFactory factory, ISet<string> tablesMade)
     {
         using var session = factory.OpenStatelessSession();
         using var transaction = session.BeginTransaction();
-        foreach (var table in Rows().GroupBy(r => (AbstractEntityPersister)factory.GetClassMetadata(r.GetType())))
+        foreach (var table in Rows().GroupBy(r => (AbstractEntityPersister)factory.GetClassMetadata(r.GetType()))
+                     .Where(t => tablesMade.Contains(t.Key.TableName)))
         {
             var persister = table.Key;
             foreach (var row in table)
