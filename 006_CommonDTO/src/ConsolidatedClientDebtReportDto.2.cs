@@ -144,9 +144,9 @@ public class ConsolidatedClientDebtReportDto : BaseDto
 	public decimal? OurDebt { get; set; }
 
 	/// <summary>
-	/// Общая сумма долга.
+	/// Общая сумма долга: the client's debt and ours (as the other copy, ConsolidatedClientDebtReportDto.cs, sums it).
 	/// </summary>
-	public decimal TotalDebt { get; private set; }
+	public decimal TotalDebt => (ClientDebt ?? 0) + (OurDebt ?? 0);
 
 	/// <summary>
 	/// Дата акта сверки.

@@ -58,7 +58,7 @@ public class ApplicationForRecruitmentTests(ApiFactory factory) : IClassFixture<
         var client = await factory.SignedInClient();
 
         var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/ApplicationForRecruitment/PostReadyForHireReport",
-            new { request = new { page = 1, pageSize = 50 } }))).AsArray().ToDictionary(r => r!["id"]!.GetValue<int>());
+            new { request = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() } }))).AsArray().ToDictionary(r => r!["id"]!.GetValue<int>());
 
         var row = rows[ids[1]]!;
         Assert.Equal((true, 2, 1, 1, 1, 1, 1), (row["recruitmentPlan"]!.GetValue<bool>(), row["requests"]!.GetValue<int>(), row["checklists"]!.GetValue<int>(),

@@ -6,7 +6,7 @@ namespace BackOffice.API.Tests;
 
 public class ClientReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
-    private static readonly object Page = new { page = 1, pageSize = 50 };
+    private static readonly object Page = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() };
 
     [Fact]
     public async Task SegmentReport_CountsThisMonthsCallsAndMeetingsAgainstTheSegmentsNorms()
@@ -51,7 +51,7 @@ public class ClientReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task ManagerDesktop_ListsTheManagersClientsOrThoseWithoutAManagerWithTheirLastCall()
     {
-        var mine = new Client { Name = "Мой клиент", SalesManagerId = factory.AdminId };
+        var mine = new Client { Name = "Мой клиент", DeliveryManager = new Employee { Id = factory.AdminId } };
         var ids = await factory.Seed(mine, new Client { Name = "Ничей" }, new CrmCallEvent { CreatedOn = new DateTime(2026, 1, 5), BoundClients = { mine } });
         var api = await factory.SignedInClient();
 
