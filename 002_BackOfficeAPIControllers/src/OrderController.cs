@@ -349,6 +349,9 @@ namespace BackOffice.API.Controllers
         public async Task<IActionResult> Get(int id)
         {
             var order = await _orderRepository.GetByIdAsync(id);
+            // A regular order is no Order: its type sends 001's card to the regular order's own card.
+            if (order == null && await HttpContext.RequestServices.GetRequiredService<IRepository<ConstOrder>>().GetByIdAsync(id) != null)
+                return Ok(new OrderForEditDto { Id = id, OrderType = OrderType.Const });
             if (order == null)
                 return BadRequest("Переданы некорректные данные.");
             var profits = await _profitRepository.Query().WithOptions(o => o.SetCacheable(true)).ToListAsync();

@@ -131,6 +131,11 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var created = await http.PutAsJsonAsync("api/ConstOrder", new { id = 0, client = new { id = ids[1] }, commentary = "Новый", orderResponsibles = Array.Empty<int>() });
         Assert.True(created.IsSuccessStatusCode, await created.Content.ReadAsStringAsync());
         var createdId = (await ApiFactory.Data(created))["id"]!.GetValue<int>();
+        // Asked for as an order (001's EditOrder), a regular order answers its type, which sends it to its own card.
+        await Seed([PermissionObjectType.Order]);
+        var asOrder = await http.GetAsync($"api/Order/{createdId}");
+        Assert.True(asOrder.IsSuccessStatusCode, await asOrder.Content.ReadAsStringAsync());
+        Assert.Equal((int)OrderType.Const, (await ApiFactory.Data(asOrder))["orderType"]!.GetValue<int>());
         var put = await http.PutAsJsonAsync("api/ConstOrder",
             new { id = orderId, client = new { id = ids[1] }, commentary = "Развозка", lastIndication = 5, orderVerified = true, orderResponsibles = new[] { factory.AdminId } });
         Assert.True(put.IsSuccessStatusCode, await put.Content.ReadAsStringAsync());
