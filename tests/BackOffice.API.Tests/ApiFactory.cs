@@ -85,6 +85,22 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
         return ids;
     }
 
+    /// <summary>
+    /// Gives the admin's post every right on the given kinds of records it does not hold yet.
+    /// </summary>
+    public async Task Allow(params PermissionObjectType[] types)
+    {
+        var session = Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = session.Get<Employee>(AdminId).Post;
+        foreach (var type in types.Where(t => !session.Query<Permission>().Any(p => p.Post == post && p.ReferencedType == t)))
+            session.Save(new Permission
+            {
+                Post = post, ReferencedType = type,
+                Types = { PermissionTypes.Read, PermissionTypes.Create, PermissionTypes.Edit, PermissionTypes.Delete }
+            });
+        await session.Commit();
+    }
+
     public static async Task<JsonNode> Data(HttpResponseMessage response) =>
         (await response.Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
 

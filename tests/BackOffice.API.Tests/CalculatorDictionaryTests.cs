@@ -14,18 +14,6 @@ public class CalculatorDictionaryTests(ApiFactory factory) : IClassFixture<ApiFa
 {
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
 
-    /// <summary>
-    /// Gives the signed-in admin's post every right on the permission objects the dictionaries check.
-    /// </summary>
-    private async Task Allow(params Common.Enums.PermissionObjectType[] types)
-    {
-        var post = new HoldingPost { Id = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Employee>(factory.AdminId).PostId!.Value };
-        await factory.Seed(types.Select(t => (BaseModel)new Permission
-        {
-            Post = post, ReferencedType = t, Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit, Common.Enums.PermissionTypes.Delete }
-        }).ToArray());
-    }
-
     [Fact]
     public async Task Tariff_SavedAndPricedByTheRetailCalculator_GridTellsItsFillnessAndVehicles()
     {
@@ -74,7 +62,7 @@ public class CalculatorDictionaryTests(ApiFactory factory) : IClassFixture<ApiFa
     [Fact]
     public async Task Coefficients_SavedAndListed_IndicatorReadByItsId()
     {
-        await Allow(Common.Enums.PermissionObjectType.TypesOfDifferentBusinessIndicators);
+        await factory.Allow(Common.Enums.PermissionObjectType.TypesOfDifferentBusinessIndicators);
         var http = await factory.SignedInClient();
 
         var odds = await ApiFactory.Data(await http.PutAsJsonAsync("api/ShippingCalculatorOdds/", new { name = "До 100 км", valueFrom = 0, valueTo = 100, min = 1.1, max = 1.5 }));

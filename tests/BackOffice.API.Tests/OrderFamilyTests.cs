@@ -445,22 +445,10 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await factory.Seed(noPayer);
         Assert.Equal(HttpStatusCode.BadRequest, (await http.PostAsync($"api/OrderExpendMoney/forPaymentOrder/{noPayer.Id}", null)).StatusCode);
     }
-    private async Task AllowOrderBonuses()
-    {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        if (session.Query<Permission>().Any(p => p.ReferencedType == PermissionObjectType.OrderBonus)) return;
-        session.Save(new Permission
-        {
-            Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = PermissionObjectType.OrderBonus,
-            Types = { PermissionTypes.Read, PermissionTypes.Create, PermissionTypes.Edit, PermissionTypes.Delete }
-        });
-        await session.Commit();
-    }
-
     [Fact]
     public async Task OrderBonus_SaveCardJournal_BonusIsItsPercentOfTheOrdersProfit_OnePerOperationAndMonth_PayApproveDelete()
     {
-        await AllowOrderBonuses();
+        await factory.Allow(PermissionObjectType.OrderBonus);
         var our = new Client { Name = "Мы", IsOur = true };
         var client = new Client { Name = "Заказчик (бонус)" };
         var carrier = new Client { Name = "Перевозчик (бонус)" };
@@ -517,7 +505,7 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task OrderBonus_CreatedFromOrders_EachShareGoesToWhomItsOrderKindNames_OncePerMonth()
     {
-        await AllowOrderBonuses();
+        await factory.Allow(PermissionObjectType.OrderBonus);
         var head = new Employee { Login = "bonus-head", Name = "Руководитель" };
         var post = new HoldingPost { Name = "Продавец", Responsible = head };
         var seller = new Employee { Login = "bonus-seller", Name = "Продавец", Post = post };

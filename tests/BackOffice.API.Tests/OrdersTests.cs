@@ -22,16 +22,8 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
     /// </summary>
     private async Task<int[]> Seed(PermissionObjectType[] rights, params BaseModel[] entities)
     {
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        foreach (var right in rights)
-            session.Save(new Permission
-            {
-                Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = right,
-                Types = { PermissionTypes.Read, PermissionTypes.Create, PermissionTypes.Edit, PermissionTypes.Delete }
-            });
-        var ids = entities.Select(e => (int)session.Save(e)).ToArray();
-        await session.Commit();
-        return ids;
+        await factory.Allow(rights);
+        return await factory.Seed(entities);
     }
 
     [Fact]

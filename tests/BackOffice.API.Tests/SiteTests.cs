@@ -12,22 +12,10 @@ public class SiteTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
 
-    /// <summary>
-    /// Gives the signed-in admin's post every right on the permission objects the dictionaries check.
-    /// </summary>
-    private async Task Allow(params Common.Enums.PermissionObjectType[] types)
-    {
-        var post = new HoldingPost { Id = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Employee>(factory.AdminId).PostId!.Value };
-        await factory.Seed(types.Select(t => (BaseModel)new Permission
-        {
-            Post = post, ReferencedType = t, Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit, Common.Enums.PermissionTypes.Delete }
-        }).ToArray());
-    }
-
     [Fact]
     public async Task Site_SavedAndListed_TheHandPickedListKeepsOnlyItsSites()
     {
-        await Allow(Common.Enums.PermissionObjectType.Site);
+        await factory.Allow(Common.Enums.PermissionObjectType.Site);
         var city = new City { Name = "Клин" };
         var network = new SiteNetwork { Name = "Автобусы" };
         await factory.Seed(city, network);

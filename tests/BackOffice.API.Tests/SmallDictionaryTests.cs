@@ -13,22 +13,10 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
 {
     private static readonly object Page = new { page = 1, pageSize = 50, sorts = Array.Empty<object>() };
 
-    /// <summary>
-    /// Gives the signed-in admin's post every right on the permission objects the dictionaries check.
-    /// </summary>
-    private async Task Allow(params Common.Enums.PermissionObjectType[] types)
-    {
-        var post = new HoldingPost { Id = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<Employee>(factory.AdminId).PostId!.Value };
-        await factory.Seed(types.Select(t => (BaseModel)new Permission
-        {
-            Post = post, ReferencedType = t, Types = { Common.Enums.PermissionTypes.Read, Common.Enums.PermissionTypes.Create, Common.Enums.PermissionTypes.Edit, Common.Enums.PermissionTypes.Delete }
-        }).ToArray());
-    }
-
     [Fact]
     public async Task EachDictionary_RecordAddedAndEdited_ShowsInItsGrid()
     {
-        await Allow(Common.Enums.PermissionObjectType.AdvertisingCost);
+        await factory.Allow(Common.Enums.PermissionObjectType.AdvertisingCost);
         var http = await factory.SignedInClient();
         // Each dictionary with a record's fields, the field edited and its new value.
         var dictionaries = new (string Name, Dictionary<string, object> Record, string Field, object Edited)[]
