@@ -21,7 +21,7 @@ namespace BackOffice.API.Controllers;
 /// </summary>
 public partial class ClientController : BaseController
 {
-#if false // GetFake filters by what makes a client "fake" (GetFilteredFakeClientsQuery: cash only, "most"), a rule no file describes
+#if false // stays out: no file says what makes a client "fake" or "cash only" for GetFilteredFakeClientsQuery (no client field, DTO, view or comment names either; "most" is only GetOur's client 16294), and no 001 screen reads GetFakeClients
     #region Получение списка
 
     /// <summary>
@@ -339,7 +339,7 @@ public partial class ClientController : BaseController
 
     #endregion
 
-#if false // not yet built: the cabinet counters (order volume a month, reviews, acts awaiting USRE, downtime issues, invoice debt) need orders, acts, invoices and reviews of other families
+#if false // stays out: no program calls it (003's GetCounters is called by no 001, 004, 011 or 012 code; the client cabinet that shows these counters is not in the repo)
     #region Получение Counters для Кабинета
     /// <summary>
     /// Получение Counters для кабинета по Клиенту
@@ -423,7 +423,6 @@ public partial class ClientController : BaseController
         return Ok<List<ContactInfoDto>>(list, 0);
     }
 
-#if false // not yet built: the export (ClientForExportDto, PossibleVehicleClient.PossibleClient/Vehicle/PropertyType, ClientPostRelation.Post)
     /// <summary>
     /// Получение Клиента по идентификатору для экспорта
     /// </summary>
@@ -473,7 +472,6 @@ public partial class ClientController : BaseController
 
         return Ok(dto);
     }
-#endif
 
     /// <summary>
     /// Метод получения списка данных для отчета "Клиенты, от которых давно нет заявок" (для кого не было заявок за последние 14 дней)
@@ -597,7 +595,6 @@ public partial class ClientController : BaseController
         return Ok<ConsolidatedClientDebtReportTransportDto>(result.Data.Cast<ConsolidatedClientDebtReportTransportDto>().FirstOrDefault(), result.Total);
     }
 
-#if false // not yet built: ImportRecords, the Google sheet import of clients (IClientHelper.Import)
     /// <summary>
     /// Метод для импорта клиентов из гугл-таблицы
     /// </summary>
@@ -606,9 +603,18 @@ public partial class ClientController : BaseController
     [Route("ImportRecords")]
     public async Task ImportRecords(ClientImportGoogleTableDto dto)
     {
-        await _clientHelper.Import(dto.SheetNumber);
+        var clients = await _clientHelper.Import(dto, await _employeeService.GetCurrentAsync());
+
+        // Asked for, each imported client gets a lead in the chosen pipeline, as the clients grid's mass lead creation makes them.
+        if (dto.CreateLead)
+        {
+            await ClientService.MassCreateLeads(new MassCreateLeadFromClientDto
+            {
+                Ids = clients.Select(c => c.Id).ToArray(),
+                Fields = new NewLeadFieldsDto { PipelineId = dto.LeadPipelineId }
+            }, CancellationToken.None);
+        }
     }
-#endif
 
     /// <summary>
     /// Получить месячный консолидированный долг клиентов

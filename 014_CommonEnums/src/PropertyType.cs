@@ -25,5 +25,11 @@ public enum PropertyType
     Sold = 4,
 
     [Description("Не использует")] [ColorCode("000000")]
-    NotUse = 5
+    NotUse = 5,
+
+    /// <summary>
+    /// The client only services the vehicle (its mechanic); the client's export leaves such vehicles out.
+    /// </summary>
+    [Description("Механик")]
+    Mechanic = 6
 }

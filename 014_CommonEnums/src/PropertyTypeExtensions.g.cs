@@ -9,7 +9,7 @@ using System.CodeDom.Compiler;
 public static class PropertyTypeExtensions
 {
     
-    public const int Length = 5;
+    public const int Length = 6;
     public static string ToStringFast(this global::Common.Enums.PropertyType value)
     {
         return value switch
@@ -19,6 +19,7 @@ public static class PropertyTypeExtensions
             global::Common.Enums.PropertyType.Unknown => "Неизвестно",
             global::Common.Enums.PropertyType.Sold => "Продал",
             global::Common.Enums.PropertyType.NotUse => "Не использует",
+            global::Common.Enums.PropertyType.Mechanic => "Механик",
             
             _ => value.ToString()
         };
@@ -37,6 +38,7 @@ public static class PropertyTypeExtensions
         global::Common.Enums.PropertyType.Unknown => true,
         global::Common.Enums.PropertyType.Sold => true,
         global::Common.Enums.PropertyType.NotUse => true,
+        global::Common.Enums.PropertyType.Mechanic => true,
         
         _ => false,
     };
@@ -67,6 +69,7 @@ public static class PropertyTypeExtensions
                 "Неизвестно" => true,
                 "Продал" => true,
                 "Не использует" => true,
+                "Механик" => true,
                 
                 _ => false,
             };
@@ -83,6 +86,7 @@ public static class PropertyTypeExtensions
             "Unknown" => true,
             "Sold" => true,
             "NotUse" => true,
+            "Mechanic" => true,
             
             _ => false,
         };
@@ -114,6 +118,7 @@ public static class PropertyTypeExtensions
                 var _ when name.Equals("Неизвестно", StringComparison.Ordinal) => true,
                 var _ when name.Equals("Продал", StringComparison.Ordinal) => true,
                 var _ when name.Equals("Не использует", StringComparison.Ordinal) => true,
+                var _ when name.Equals("Механик", StringComparison.Ordinal) => true,
                 
                 _ => false,
             };
@@ -130,6 +135,7 @@ public static class PropertyTypeExtensions
             var _ when name.Equals("Unknown", StringComparison.Ordinal) => true,
             var _ when name.Equals("Sold", StringComparison.Ordinal) => true,
             var _ when name.Equals("NotUse", StringComparison.Ordinal) => true,
+            var _ when name.Equals("Mechanic", StringComparison.Ordinal) => true,
             
             _ => false,
         };
@@ -283,6 +289,9 @@ public static class PropertyTypeExtensions
                 case string s when s.Equals("Не использует", StringComparison.OrdinalIgnoreCase):
                     value = global::Common.Enums.PropertyType.NotUse;
                     return true;
+                case string s when s.Equals("Механик", StringComparison.OrdinalIgnoreCase):
+                    value = global::Common.Enums.PropertyType.Mechanic;
+                    return true;
             }
         }
 
@@ -302,6 +311,9 @@ public static class PropertyTypeExtensions
                 return true;
             case string s when s.Equals("NotUse", StringComparison.OrdinalIgnoreCase):
                 value = global::Common.Enums.PropertyType.NotUse;
+                return true;
+            case string s when s.Equals("Mechanic", StringComparison.OrdinalIgnoreCase):
+                value = global::Common.Enums.PropertyType.Mechanic;
                 return true;
             case string s when int.TryParse(name, out var result):
                 value = (global::Common.Enums.PropertyType)result;
@@ -336,6 +348,9 @@ public static class PropertyTypeExtensions
                 case "Не использует":
                     value = global::Common.Enums.PropertyType.NotUse;
                     return true;
+                case "Механик":
+                    value = global::Common.Enums.PropertyType.Mechanic;
+                    return true;
             }
         }
 
@@ -355,6 +370,9 @@ public static class PropertyTypeExtensions
                 return true;
             case "NotUse":
                 value = global::Common.Enums.PropertyType.NotUse;
+                return true;
+            case "Mechanic":
+                value = global::Common.Enums.PropertyType.Mechanic;
                 return true;
             case string s when int.TryParse(name, out var result):
                 value = (global::Common.Enums.PropertyType)result;
@@ -509,6 +527,9 @@ public static class PropertyTypeExtensions
                 case var _ when name.Equals("Не использует", StringComparison.OrdinalIgnoreCase):
                     result = global::Common.Enums.PropertyType.NotUse;
                     return true;
+                case var _ when name.Equals("Механик", StringComparison.OrdinalIgnoreCase):
+                    result = global::Common.Enums.PropertyType.Mechanic;
+                    return true;
             }
         }
 
@@ -528,6 +549,9 @@ public static class PropertyTypeExtensions
                 return true;
             case var _ when name.Equals("NotUse", StringComparison.OrdinalIgnoreCase):
                 result = global::Common.Enums.PropertyType.NotUse;
+                return true;
+            case var _ when name.Equals("Mechanic", StringComparison.OrdinalIgnoreCase):
+                result = global::Common.Enums.PropertyType.Mechanic;
                 return true;
             case var _ when int.TryParse(name, out var combined):
                 result = (global::Common.Enums.PropertyType)combined;
@@ -562,6 +586,9 @@ public static class PropertyTypeExtensions
                 case var _ when name.Equals("Не использует", StringComparison.Ordinal):
                     result = global::Common.Enums.PropertyType.NotUse;
                     return true;
+                case var _ when name.Equals("Механик", StringComparison.Ordinal):
+                    result = global::Common.Enums.PropertyType.Mechanic;
+                    return true;
             }
         }
 
@@ -582,6 +609,9 @@ public static class PropertyTypeExtensions
             case var _ when name.Equals("NotUse", StringComparison.Ordinal):
                 result = global::Common.Enums.PropertyType.NotUse;
                 return true;
+            case var _ when name.Equals("Mechanic", StringComparison.Ordinal):
+                result = global::Common.Enums.PropertyType.Mechanic;
+                return true;
             case var _ when int.TryParse(name, out var combined):
                 result = (global::Common.Enums.PropertyType)combined;
                 return true;
@@ -593,11 +623,11 @@ public static class PropertyTypeExtensions
     
     public static global::Common.Enums.PropertyType[] GetValues() => new global::Common.Enums.PropertyType[]
     {
-        global::Common.Enums.PropertyType.Private, global::Common.Enums.PropertyType.NonPrivate, global::Common.Enums.PropertyType.Unknown, global::Common.Enums.PropertyType.Sold, global::Common.Enums.PropertyType.NotUse,
+        global::Common.Enums.PropertyType.Private, global::Common.Enums.PropertyType.NonPrivate, global::Common.Enums.PropertyType.Unknown, global::Common.Enums.PropertyType.Sold, global::Common.Enums.PropertyType.NotUse, global::Common.Enums.PropertyType.Mechanic,
     };
 
     public static string[] GetNames() => new[]
     {
-        "Private", "NonPrivate", "Unknown", "Sold", "NotUse",
+        "Private", "NonPrivate", "Unknown", "Sold", "NotUse", "Mechanic",
     };
 }

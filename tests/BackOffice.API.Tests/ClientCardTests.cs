@@ -293,4 +293,57 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var infos = await ApiFactory.Data(await api.GetAsync($"api/Client/GetAllMainContactContactInfos/{ids[3]}"));
         Assert.Equal("79005554433", infos[0]!["contactData"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Client_Export_GivesItsContactsAndTheVehiclesItHolds_NotThoseItOnlyServices()
+    {
+        var api = await factory.SignedInClient();
+        var city = new City { Name = "Тверь" };
+        var client = new Client { Name = "Автобаза", City = city, CreatedOn = DateTime.UtcNow };
+        var contact = new Contact { Name = "Иванов Иван", CreatedOn = DateTime.UtcNow };
+        var phone = new ContactInfoType { Header = "Телефон" };
+        var info = new ContactInfo { ContactEntity = contact, ContactInfoType = phone, ContactData = "79001112233" };
+        var post = new Post { Name = "Директор" };
+        var own = new TransportVehicle { Number = "А111АА" };
+        var serviced = new TransportVehicle { Number = "В222ВВ" };
+        var ids = await factory.Seed(city, client, contact, phone, info, post, own, serviced,
+            new ClientPostRelation { Client = client, Contact = contact, Post = post, IsWorking = true },
+            new PossibleVehicleClient { PossibleClient = client, Vehicle = own, PropertyType = Common.Enums.PropertyType.Private },
+            new PossibleVehicleClient { PossibleClient = client, Vehicle = serviced, PropertyType = Common.Enums.PropertyType.Mechanic });
+
+        var export = await ApiFactory.Data(await api.GetAsync($"api/Client/GetForExport/{ids[1]}"));
+
+        Assert.Equal(("Автобаза", "Тверь"), (export["name"]!.GetValue<string>(), export["cityName"]!.GetValue<string>()));
+        var row = export["contacts"]!.AsArray().Single()!;
+        Assert.Equal(("Иванов Иван", "Директор", "79001112233\r\n"),
+            (row["name"]!.GetValue<string>(), row["postName"]!.GetValue<string>(), row["contactInfosToString"]!.GetValue<string>()));
+        Assert.Equal("А111АА", export["vehicles"]!.AsArray().Single()!["vehicle"]!["number"]!.GetValue<string>());
+        Assert.Equal(HttpStatusCode.BadRequest, (await api.GetAsync("api/Client/GetForExport/999999")).StatusCode);
+    }
+
+    [Fact]
+    public async Task Client_ImportRecords_MakesAClientARowWithItsCity_AndLeadsInThePipelineAskedFor()
+    {
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        await File.WriteAllTextAsync(Path.Combine(folder, "clients-sheet.csv"),
+            "Название,Город контрагента,Сайт контрагента\nИмпорт Транс,Торжок,import-trans.ru\n,Торжок,no-name.ru\n");
+        var pipeline = new Pipeline { Name = "Лиды", Type = Common.Enums.EntityType.Lead };
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var ids = await factory.Seed(new City { Name = "Торжок" }, pipeline, start);
+        var api = factory.WithWebHostBuilder(b => b.UseSetting("GoogleSheets:Folder", folder)).CreateClient();
+        api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
+        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+
+        var imported = await api.PostAsJsonAsync("api/Client/ImportRecords",
+            new { googleSpreadSheetId = "clients-sheet", sheetId = "0", createLead = true, leadPipelineId = ids[1] });
+
+        Assert.Equal(HttpStatusCode.OK, imported.StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        // The row without a name makes no client.
+        Assert.False(await session.Query<Client>().AnyAsync(c => c.Site == "no-name.ru"));
+        var client = await session.Query<Client>().Where(c => c.Site == "import-trans.ru").SingleAsync();
+        Assert.Equal(("Импорт Транс", ids[0], factory.AdminId), (client.Name, client.City.Id, client.CreatedBy.Id));
+        var lead = await session.Query<Lead>().Where(l => l.Client.Id == client.Id).SingleAsync();
+        Assert.Equal(ids[2], lead.PipelineStatus.Id);
+    }
 }

@@ -8,12 +8,25 @@ using Common.Enums;
 using Common.Helpers;
 using NHibernate.Linq;
 using Utils.Kendo;
+using Utils.Tables.Interfaces;
 using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper mapper, IBaseDeleteValidationHelper deleteValidationHelper) : IClientHelper
+public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper mapper, IBaseDeleteValidationHelper deleteValidationHelper,
+    IGoogleExcelService googleExcelService) : IClientHelper
 {
+    /// <summary>
+    /// The client import's columns, found by their header (case and spaces aside) as the client card names the fields.
+    /// </summary>
+    private static readonly Dictionary<string, Action<ClientDto, string>> ImportColumns = new(StringComparer.OrdinalIgnoreCase)
+    {
+        ["Название"] = (c, v) => c.Name = v,
+        ["Сайт контрагента"] = (c, v) => c.Site = v
+    };
+
+    private const string ImportCityColumn = "Город контрагента";
+
     public async Task<(bool isValid, string errorMessage)> ClientDeleteValidation(int id, List<Type> deleteImpossibilityList)
     {
         // Only the links from the listed types count: every other mapped type is skipped.
@@ -85,6 +98,41 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
         };
         await session.SaveAsync(client);
         return (client, null);
+    }
+
+    public async Task<List<Client>> Import(ClientImportGoogleTableDto dto, Employee importedBy)
+    {
+        var clients = new List<Client>();
+        var values = await googleExcelService.GetValues(dto.GoogleSpreadSheetId, int.TryParse(dto.SheetId, out var sheetId) ? sheetId : 0);
+        if (values == null || values.Count < 2)
+            return clients;
+
+        var header = values[0].Select(h => h?.Trim()).ToList();
+        var cityIndex = header.FindIndex(h => string.Equals(h, ImportCityColumn, StringComparison.OrdinalIgnoreCase));
+        var cityNames = cityIndex < 0 ? [] : values.Skip(1).Select(r => r.ElementAtOrDefault(cityIndex)?.Trim())
+            .Where(n => !string.IsNullOrEmpty(n)).Distinct().ToList();
+        var cities = (await session.Query<City>().Where(c => cityNames.Contains(c.Name)).ToListAsync())
+            .GroupBy(c => c.Name).ToDictionary(g => g.Key, g => g.First());
+
+        foreach (var row in values.Skip(1))
+        {
+            var client = new ClientDto();
+            for (var i = 0; i < header.Count && i < row.Count; i++)
+            {
+                var value = row[i]?.Trim();
+                if (!string.IsNullOrEmpty(value) && header[i] != null && ImportColumns.TryGetValue(header[i], out var set))
+                    set(client, value);
+            }
+
+            if (cityIndex >= 0 && cities.TryGetValue(row.ElementAtOrDefault(cityIndex)?.Trim() ?? string.Empty, out var city))
+                client.City = new CityShortDto { Id = city.Id };
+            // A row without a name makes no client.
+            var (created, _) = await CreateClient(client, importedBy);
+            if (created != null)
+                clients.Add(created);
+        }
+
+        return clients;
     }
 
     public async Task<(ClientTransportDto Page, int Total)> GetClientsByClientFilter(ClientFilterDto filter, CancellationToken cancellationToken)

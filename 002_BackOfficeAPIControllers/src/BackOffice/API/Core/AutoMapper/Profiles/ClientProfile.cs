@@ -53,6 +53,10 @@ public class ClientProfile : Profile
             d.UsersHiredTransportForDeliveries = s.UsersHiredTransportForDeliveries;
             return d;
         });
+        // The client's print form: its own fields, its city, manager and legal entities; the controller adds the contacts and vehicles.
+        CreateMap<Client, ClientForExportDto>()
+            .ForMember(d => d.Contacts, o => o.Ignore())
+            .ForMember(d => d.Vehicles, o => o.Ignore());
         CreateMap<Client, ClientForGridDto>()
             .ForMember(d => d.CreatedOn, o => o.MapFrom(s => s.CreatedOn.ToString("dd.MM.yyyy")))
             .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.CardUrlLink))

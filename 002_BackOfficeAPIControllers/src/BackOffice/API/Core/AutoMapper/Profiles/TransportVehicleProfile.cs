@@ -47,6 +47,8 @@ public class TransportVehicleProfile : Profile
             .ForMember(d => d.VehiclePhotoId, o => o.Ignore())
             .ForMember(d => d.DefaultDriverPhotoId, o => o.Ignore())
             .ForMember(d => d.BackupDriverPhotoId, o => o.Ignore());
+        // A vehicle in the client's export.
+        CreateMap<PossibleVehicleClient, PossibleVehicleClientForExportDto>();
         CreateMap<PossibleVehicleClient, VehicleOwnerDto>()
             .ForMember(d => d.VehicleId, o => o.MapFrom(s => s.Vehicle.Id))
             .ForMember(d => d.VehiclePipelineStatusColorHex, o => o.MapFrom(s => s.Vehicle.PipelineStatus.ColorHex))

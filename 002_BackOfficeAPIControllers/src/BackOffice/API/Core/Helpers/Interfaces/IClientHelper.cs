@@ -92,4 +92,10 @@ public interface IClientHelper
     /// Deletes the client.
     /// </summary>
     Task Delete(Client client);
+
+    /// <summary>
+    /// Imports the Google sheet's rows as new clients (their name, city and site, under the headers the client card gives
+    /// them), made by the employee; gives the clients made.
+    /// </summary>
+    Task<List<Client>> Import(ClientImportGoogleTableDto dto, Employee importedBy);
 }
