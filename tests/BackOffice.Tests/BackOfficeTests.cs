@@ -36,6 +36,18 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task ClientExport_PrintsTheCardWithEachOfItsVehicles()
+    {
+        app.Api.Answers["Client/GetForExport"] = """{"code":200,"data":{"id":5,"name":"Автобаза","vehicles":[{"propertyType":1,"vehicle":{"number":"А111АА"}}]}}""";
+
+        var response = await app.Client.GetAsync("/Print/ExportClient/5?type=DOCX");
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        using var docx = new System.IO.Compression.ZipArchive(await response.Content.ReadAsStreamAsync());
+        Assert.Contains("А111АА", await new StreamReader(docx.GetEntry("word/document.xml")!.Open()).ReadToEndAsync());
+    }
+
+    [Fact]
     public async Task ScreenBehindLogin_RedirectsToLogin()
     {
         using var anonymous = NewClient();

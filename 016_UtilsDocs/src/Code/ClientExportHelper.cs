@@ -76,8 +76,8 @@ namespace Utils.Docs.Code
                                     break;
 
                                 case "Vehicles":
-                                    // 10 rows are passed while nine lines are built per vehicle.
-                                    FillVehicles(tableControl, client, 10, 3);
+                                    // 9 rows match the nine lines built per vehicle.
+                                    FillVehicles(tableControl, client, 9, 3);
                                     break;
                             }
                         }
