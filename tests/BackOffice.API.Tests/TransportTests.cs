@@ -386,4 +386,32 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Уведомление принято", manually.GetValue<string>());
         Assert.Equal(HttpStatusCode.BadRequest, foreignHost.StatusCode);
     }
+
+    [Fact]
+    public async Task TransportVehicleOwnerAndEncumbrance_SavedFromTheVehicleCardAreListedForThatVehicleOnly()
+    {
+        var bus = new TransportVehicle { Number = "О001ОО" };
+        var van = new TransportVehicle { Number = "О002ОО" };
+        var owner = new LegalEntity { Name = "ООО Перевозчик", INN = "7701234567", OrganisationType = new OrganisationType { Name = "ООО" } };
+        var bank = new Client { Name = "Лизинг-Банк" };
+        var pledge = new LoanType { Name = "Залог" };
+        await factory.Seed(bus, van, owner.OrganisationType, owner, bank, pledge);
+        var http = await factory.SignedInClient();
+
+        await http.PutAsJsonAsync("api/TransportVehicleOwner/", new { vehicle = new { id = bus.Id }, owner = new { id = owner.Id }, dateOfOwn = new DateTime(2026, 1, 15) });
+        await http.PutAsJsonAsync("api/TransportVehicleEncumbrance/", new
+        {
+            vehicle = new { id = bus.Id }, encumbranceClient = new { id = bank.Id }, loanType = new { id = pledge.Id }, startDate = new DateTime(2026, 2, 1)
+        });
+        async Task<JsonArray> Rows(string route, int vehicleId) => (await ApiFactory.Data(await http.PostAsJsonAsync(route,
+            new { id = vehicleId, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+
+        var owners = await Rows("api/TransportVehicleOwner/GetTransportVehicleOwners", bus.Id);
+        Assert.Equal(("7701234567", "ООО"), (owners.Single()!["ownerINN"]!.GetValue<string>(), owners.Single()!["ownerOrganisationTypeName"]!.GetValue<string>()));
+        Assert.Empty(await Rows("api/TransportVehicleOwner/GetTransportVehicleOwners", van.Id));
+        var encumbrances = await Rows("api/TransportVehicleEncumbrance/GetTransportVehicleEncumbrances", bus.Id);
+        Assert.Equal("Залог", encumbrances.Single()!["loanTypeName"]!.GetValue<string>());
+        Assert.Contains("Лизинг-Банк", encumbrances.Single()!["encumbranceClientEntityLink"]!.GetValue<string>());
+        Assert.Empty(await Rows("api/TransportVehicleEncumbrance/GetTransportVehicleEncumbrances", van.Id));
+    }
 }

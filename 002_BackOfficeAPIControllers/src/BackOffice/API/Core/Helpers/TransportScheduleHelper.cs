@@ -103,7 +103,10 @@ public class TransportScheduleHelper(
         return repairs;
     }
 
-    private static RideScheduleItemDto ToItem(Ride ride)
+    /// <summary>
+    /// The ride as a schedule event (the drivers' schedule shows it too).
+    /// </summary>
+    public static RideScheduleItemDto ToItem(Ride ride)
     {
         var start = ride.DtStart ?? ride.DtRide.Value;
         var type = ride.Vehicle == null ? BusynessType.RideWithoutVehicle
