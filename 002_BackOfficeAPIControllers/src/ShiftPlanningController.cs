@@ -42,7 +42,10 @@ public class ShiftPlanningController(
         foreach (var unit in dto.ShiftPlanningUnit)
             model.Units.Add(new ShiftPlanningUnit { ShiftPlanning = model, Day = unit.Day, Shift = unit.Shift.ToModel<Shift>() });
         await repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<ShiftPlanningDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
+        // Read back as stored, so the answer names what the saved references point at.
+        await repository.FlushAsync(cancellationToken);
+        await repository.Session.RefreshAsync(model, cancellationToken);
+        return Ok<ShiftPlanningDto>(model);
     }
 
     /// <summary>

@@ -44,6 +44,9 @@ public abstract class VehicleCardRecordController<T, TDto>(
 
         Mapper.Map(dto, model);
         await repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<TDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
+        // Read back as stored, so the answer names what the saved references point at.
+        await repository.FlushAsync(cancellationToken);
+        await repository.Session.RefreshAsync(model, cancellationToken);
+        return Ok<TDto>(model);
     }
 }
