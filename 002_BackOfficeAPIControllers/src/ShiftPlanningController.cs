@@ -49,6 +49,18 @@ public class ShiftPlanningController(
     }
 
     /// <summary>
+    /// Deletes the plan with its days (they are its own, and do not block it).
+    /// </summary>
+    public override async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
+    {
+        var (success, message) = await DeleteValidation<ShiftPlanning>(id, typeof(ShiftPlanningUnit));
+        if (!success) return BadRequest(message);
+
+        await repository.DeleteByIdAsync(id, cancellationToken);
+        return Ok(true);
+    }
+
+    /// <summary>
     /// Fills the plan's month from the labor calendar (of the employee's country, where he has one): each day the
     /// calendar holds gets the shift of that day's type, the employee's own shift where it is of that type. Days the
     /// calendar does not give keep what the plan had. The plan is returned, not saved.

@@ -6,7 +6,7 @@ namespace BackOffice.API.Tests;
 public class ShiftPlanningTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     [Fact]
-    public async Task ShiftPlanning_SavedWithItsDaysOpensByIdAndAnEditDeletesTheDaysLeftOut()
+    public async Task ShiftPlanning_SavedWithItsDaysOpensByIdAnEditDeletesTheDaysLeftOutAndTheDaysGoWithThePlan()
     {
         var day = new Shift { Name = "Дневная" };
         var worker = new Employee { Login = "planned", Name = "Планов" };
@@ -32,6 +32,8 @@ public class ShiftPlanningTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var row = Assert.Single(rows.AsArray())!;
         Assert.Equal(2, Assert.Single(row["shiftPlanningUnit"]!.AsArray())!["day"]!.GetValue<int>());
         Assert.NotNull(row["updatedBy"]);
+        // Its own days do not keep the plan from being deleted.
+        Assert.True((await client.DeleteAsync($"api/ShiftPlanning/delete/{id}")).IsSuccessStatusCode);
     }
 
     [Fact]
