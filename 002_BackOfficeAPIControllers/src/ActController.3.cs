@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
@@ -288,21 +289,11 @@ namespace BackOffice.API.Controllers
                 return NoContent();
             }
 
-            static string Money(decimal value) => value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             var result = new ActBaseFileXmlDto();
             result.Document.NameFirstDocument = act.ActFullName;
             result.Document.Object.Number = act.Number;
             result.Document.Object.Date = act.DocDate.ToString("dd.MM.yyyy");
-            result.Document.InvoiceTableDetail.InformationAboutGoods = act.NomenclatureItems.OrderBy(i => i.Num)
-                .Select(i => new InformationAboutGoodXmlDto
-                {
-                    Number = i.Num.ToString(), Name = i.Name, Count = i.Number.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                    Price = Money(i.Price), PriceWithoutNds = Money(i.Sum), PriceWithTax = Money(i.TotalSum),
-                    Sum = new SumXmlDto { Sum = Money(i.NDSSum) },
-                }).ToArray();
-            result.Document.InvoiceTableDetail.TotalPaid.WithoutNds = Money(act.NomenclatureItems.Sum(i => i.Sum));
-            result.Document.InvoiceTableDetail.TotalPaid.WithTax = Money(act.NomenclatureItems.Sum(i => i.TotalSum));
-            result.Document.InvoiceTableDetail.TotalPaid.Sum = new SumXmlDto { Sum = Money(act.NomenclatureItems.Sum(i => i.NDSSum)) };
+            result.Document.InvoiceTableDetail = act.NomenclatureItems.ToXmlTable();
             return Ok(result);
         }
 #endif

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 
 /// <summary>
 /// Счета-фактуры, issued and received: the journal with its sums, the card and its save, delete, the combos, an
-/// invoice's invoice-facts, one made from an invoice or found or made for an act, and the original's mark.
+/// invoice's invoice-facts, one made from an invoice or found or made for an act, the original's mark, and its print and XML data.
 /// </summary>
 public class InvoiceFactController(
     IMapper mapper,
@@ -271,6 +271,61 @@ public class InvoiceFactController(
         if (ourLegalEntity.HasValue) query = query.Where(f => f.SourceLegalEntity.Id == ourLegalEntity || f.RecipientLegalEntity.Id == ourLegalEntity);
         if (type.HasValue) query = query.Where(f => f.DocumentType == type);
         return Ok<List<SimpleDto>>(await query.OrderByDescending(f => f.DocDate).Take(50).ToListAsync(cancellationToken));
+    }
+
+    /// <summary>
+    /// The invoice-fact as Utils.Docs prints it: its sides, its act's and packing act's print data with their lines, and
+    /// the invoice it stands on.
+    /// </summary>
+    [HttpGet(ApiPath.InvoiceFact.GetForPrint)]
+    [ProducesResponseType(typeof(ApiResponse<BaseInvoiceFactForPrintDto>), 200)]
+    public async Task<IActionResult> GetForPrint(int id, CancellationToken cancellationToken)
+    {
+        var entity = id == 0 ? null : await repository.GetByIdAsync(id, cancellationToken);
+        if (entity == null) return BadRequest("Счет-фактура не найдена");
+        return Ok<BaseInvoiceFactForPrintDto>(entity);
+    }
+
+    /// <summary>
+    /// The invoice-fact's e-document XML data: its name, number and date, the sides' names, INN, KPP and city, the act
+    /// (else packing act) it stands on, the lines of both with their totals, and its responsible as the signatory.
+    /// </summary>
+    [HttpGet(ApiPath.InvoiceFact.GetForXmlFile)]
+    [ProducesResponseType(typeof(ApiResponse<InvoiceFactBaseFileXmlDto>), 200)]
+    public async Task<IActionResult> GetDataForXmlFile(int id, CancellationToken cancellationToken)
+    {
+        var entity = id == 0 ? null : await repository.GetByIdAsync(id, cancellationToken);
+        if (entity == null) return NoContent();
+
+        var result = new InvoiceFactBaseFileXmlDto();
+        var document = result.Document;
+        document.NameFirstDocument = entity.Name;
+        document.Object.Number = entity.Number;
+        document.Object.Date = entity.DocDate.ToString("dd.MM.yyyy");
+        XmlSide(document.Object.SellerInformation, entity.SourceLegalEntity);
+        XmlSide(document.Object.BuyerInformation, entity.RecipientLegalEntity);
+        var act = entity.Act ?? entity.PackingAct;
+        if (act != null)
+            document.Object.DocumentDetails = new DocumentDetailXmlDto { Name = act.ActFullName, Number = act.Number, Date = act.DocDate.ToString("dd.MM.yyyy") };
+        document.InvoiceTableDetail = (entity.Act?.NomenclatureItems ?? []).Concat(entity.PackingAct?.NomenclatureItems ?? []).ToXmlTable();
+        var signatory = entity.ResponsibleManager;
+        if (signatory != null)
+            document.Signatory = new InvoiceFactSignatoryXmlDto
+            {
+                Post = signatory.Post?.Name,
+                FullName = new FullNameXmlDto { Surname = signatory.LastName, Name = signatory.FirstName, Patronymic = signatory.MiddleName }
+            };
+        return Ok(result);
+    }
+
+    private static void XmlSide(InformationXmlDto side, LegalEntity legalEntity)
+    {
+        if (legalEntity == null) return;
+        var info = side.IdentificationInformation.InformationAboutLegalEntities;
+        info.Name = legalEntity.FullName ?? legalEntity.Name;
+        info.Inn = legalEntity.INN ?? string.Empty;
+        info.Kpp = legalEntity.KPP ?? string.Empty;
+        side.Address.Address.City = legalEntity.City?.Name ?? string.Empty;
     }
 
     private async Task<IActionResult> Combo(InvoiceFactType type, InvoiceFactFilterDto filter, CancellationToken cancellationToken)

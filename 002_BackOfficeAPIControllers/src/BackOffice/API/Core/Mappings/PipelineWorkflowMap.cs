@@ -9,5 +9,7 @@ public class PipelineWorkflowMap : BaseMap<PipelineWorkflow>
         ManyToOne(x => x.PipelineStatusFrom);
         ManyToOne(x => x.PipelineStatusTo);
         Property(x => x.LaborCostOnChange);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.CreatedOn);
     }
 }

@@ -10,4 +10,8 @@ public class PipelineWorkflow : BaseModel
     public virtual PipelineStatus PipelineStatusTo { get; set; }
 
     public virtual TimeSpan LaborCostOnChange { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
 }

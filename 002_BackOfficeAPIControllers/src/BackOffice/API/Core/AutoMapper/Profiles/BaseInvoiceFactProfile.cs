@@ -25,6 +25,23 @@ public class BaseInvoiceFactProfile : Profile
             .ForMember(d => d.Invoice, o => o.Ignore())
             .ForMember(d => d.PrintForms, o => o.Ignore())
             .ForMember(d => d.SendingDocument, o => o.Ignore());
+        // As printed (Utils.Docs' invoice-fact): its sides, its act's and packing act's print data (their lines among
+        // them), VAT when a line of either carries it, and its special invoice, else its act's first.
+        CreateMap<BaseInvoiceFact, BaseInvoiceFactForPrintDto>().ConvertUsing((s, _, context) => new BaseInvoiceFactForPrintDto
+        {
+            Id = s.Id,
+            Number = s.Number,
+            DocDate = s.DocDate,
+            InvoiceFactFileName = s.ShortInvoiceFactFileName,
+            Nds = (s.Act?.NomenclatureItems ?? []).Concat(s.PackingAct?.NomenclatureItems ?? []).Any(i => i.NDSSum != 0),
+            SourceLegalEntity = ContractProfile.ForPrint(s.SourceLegalEntity, context),
+            RecipientLegalEntity = ContractProfile.ForPrint(s.RecipientLegalEntity, context),
+            ClientSource = ContractProfile.ForPrint(s.ClientSource, context),
+            ClientRecipient = ContractProfile.ForPrint(s.ClientRecipient, context),
+            Act = s.Act == null ? null : context.Mapper.Map<BaseActForPrintDto>(s.Act),
+            PackingAct = s.PackingAct == null ? null : context.Mapper.Map<BaseActForPrintDto>(s.PackingAct),
+            Invoice = (s.SpecialInvoice ?? s.Invoices.FirstOrDefault()) is { } invoice ? context.Mapper.Map<InvoiceForPrintDto>(invoice) : null
+        });
         CreateMap<BaseInvoiceFact, InvoiceFactInInvoiceForGridDto>()
             .ForMember(d => d.Act, o => { o.PreCondition(s => s.Act != null); o.MapFrom(s => s.Act); })
             .ForMember(d => d.PackingAct, o => { o.PreCondition(s => s.PackingAct != null); o.MapFrom(s => s.PackingAct); });

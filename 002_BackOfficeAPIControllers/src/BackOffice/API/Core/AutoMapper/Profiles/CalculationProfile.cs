@@ -11,7 +11,7 @@ public class CalculationProfile : Profile
         CreateMap<BaseCalculationRequest, SimpleDto>();
         CreateMap<BaseRouteUnit, BaseRouteUnitForComboboxDto>();
         CreateMap<Contact, SimpleDto>();
-        CreateMap<Calculation, CalculationDto>()
+        CreateMap<BaseCalculation, CalculationDto>()
             .ForMember(d => d.Price, o => o.MapFrom(e => e.Price ?? 0))
             .ForMember(d => d.TransportModel, o => o.MapFrom(e => e.TransportModel == null ? null : new SimpleDto { Id = e.TransportModel.Id, Name = e.TransportModel.Name }))
             .ForMember(d => d.TransportVehicle, o => o.MapFrom(e => e.TransportVehicle == null ? null : new SimpleDto { Id = e.TransportVehicle.Id }))

@@ -83,7 +83,7 @@ public class ContractProfile : Profile
             .ForMember(d => d.File, o => o.Ignore());
     }
 
-    private static ClientDto ForPrint(Client client, ResolutionContext context) => client == null ? null : new ClientDto
+    internal static ClientDto ForPrint(Client client, ResolutionContext context) => client == null ? null : new ClientDto
     {
         Id = client.Id,
         Name = client.Name,

@@ -1,0 +1,71 @@
+using AutoMapper;
+using BackOffice.API.Core.Helpers.Interfaces;
+using BackOffice.API.Core.Interfaces;
+using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
+using Common;
+using Common.DTO;
+using CALVIREL.Common.Services.Interfaces;
+using Microsoft.AspNetCore.Mvc;
+using NHibernate.Linq;
+
+namespace BackOffice.API.Controllers;
+
+/// <summary>
+/// The pipelines' moves from status to status with their labour cost (/Dict/PipelineWorkflow), and the labour cost a
+/// move takes.
+/// </summary>
+public class PipelineWorkflowController(IRepository<PipelineWorkflow> repository, IRepository<PipelineStatus> statusRepository,
+    IKendoHelper kendoHelper, IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    : BaseDictionaryController<PipelineWorkflow, PipelineWorkflowDto, PipelineWorkflowFilterDto, PipelineWorkflowDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
+{
+    /// <summary>
+    /// The moves of the pipelines the filter names (all without one).
+    /// </summary>
+    public override async Task<IActionResult> PostAllFiltered(PipelineWorkflowFilterDto filter, CancellationToken cancellationToken)
+    {
+        var query = repository.Query();
+        if (filter.Pipeline is { Count: > 0 })
+            query = query.Where(w => filter.Pipeline.Contains(w.PipelineStatusTo.Pipeline.Id) || filter.Pipeline.Contains(w.PipelineStatusFrom.Pipeline.Id));
+        var result = await KendoHelper.ToDataSourceResultAsync<PipelineWorkflow, PipelineWorkflowDto>(query, filter.Request, cancellationToken);
+        return Ok<List<PipelineWorkflowDto>>(result.Data, result.Total);
+    }
+
+    /// <summary>
+    /// A new move is stamped with its author and creation time; an edit keeps them. The statuses are read by the ids sent.
+    /// </summary>
+    public override async Task<IActionResult> Put(PipelineWorkflowDto dto, CancellationToken cancellationToken)
+    {
+        var model = dto.IsNew
+            ? new PipelineWorkflow { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
+            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (model == null) return BadRequest("Сущность не найдена");
+
+        Mapper.Map(dto, model);
+        model.PipelineStatusFrom = dto.PipelineStatusFrom is { Id: > 0 } from ? await statusRepository.GetByIdAsync(from.Id, cancellationToken) : null;
+        model.PipelineStatusTo = dto.PipelineStatusTo is { Id: > 0 } to ? await statusRepository.GetByIdAsync(to.Id, cancellationToken) : null;
+        await repository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
+        return Ok<PipelineWorkflowDto>(model);
+    }
+
+    /// <summary>
+    /// The minutes a move takes, as the status log's labour cost counts them: a first status (no old one) its pipeline's
+    /// cost on creation, a move the cost of the workflow row from the old status to the new, none where no row leads so.
+    /// </summary>
+    [HttpGet(ApiPath.PipelineWorkflow.GetLaborCostOnChange)]
+    [ProducesResponseType(typeof(ApiResponse<int>), 200)]
+    public async Task<IActionResult> GetLaborCostOnChange(string oldStatusId, int newStatusId, CancellationToken cancellationToken)
+    {
+        if (!int.TryParse(oldStatusId, out var fromId) || fromId == 0)
+        {
+            var status = await statusRepository.GetByIdAsync(newStatusId, cancellationToken);
+            return Ok<int>((int)(status?.Pipeline?.LaborCostOnCreate.TotalMinutes ?? 0));
+        }
+
+        var cost = await repository.Query()
+            .Where(w => w.PipelineStatusFrom.Id == fromId && w.PipelineStatusTo.Id == newStatusId)
+            .Select(w => (TimeSpan?)w.LaborCostOnChange).FirstOrDefaultAsync(cancellationToken);
+        return Ok<int>((int)(cost?.TotalMinutes ?? 0));
+    }
+}
