@@ -757,4 +757,48 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             Assert.False(session.Get<BaseCalculationRequest>(request.Id).SearchProducerBySms);
         }
     }
+
+    [Fact]
+    public async Task BaseCalculation_ForRequestListsItsCalculationsAndMarksThoseOfTheAskedCluster()
+    {
+        var bus = new ClusterTransportVehicle();
+        var van = new ClusterTransportVehicle();
+        var producer = new Client { Name = "Перевозчик расчёта" };
+        await factory.Seed(bus, van, producer);
+        var busModel = new TransportModel { Name = "ПАЗ", ClusterTransport = bus };
+        var vanModel = new TransportModel { Name = "Газель", ClusterTransport = van };
+        var request = new SingleCalculationRequest { CreatedOn = DateTime.UtcNow };
+        var other = new SingleCalculationRequest { CreatedOn = DateTime.UtcNow };
+        await factory.Seed(busModel, vanModel, request, other);
+        var http = await factory.SignedInClient();
+        foreach (var (target, model, price) in new[] { (request, busModel, 5000), (request, vanModel, 7000), (other, busModel, 9000) })
+            Assert.Equal(HttpStatusCode.OK, (await http.PutAsJsonAsync("api/Calculation", new
+            {
+                calculationRequest = new { id = target.Id }, producer = new { id = producer.Id }, transportModel = new { id = model.Id }, price
+            })).StatusCode);
+
+        var rows = (await ApiFactory.Data(await http.GetAsync($"api/BaseCalculation/GetForRequest?orderId={request.Id}&clusterId={van.Id}"))).AsArray();
+        Assert.Equal([(5000m, false), (7000m, true)], rows.Select(r => (r!["price"]!.GetValue<decimal>(), r["isTransportSameWithCluster"]!.GetValue<bool>())));
+    }
+
+    [Fact]
+    public async Task PipelineWorkflow_SavedMoveIsListedByItsPipelineAndItsLaborCostCountsAFirstStatusAMoveOrNone()
+    {
+        var pipeline = new Pipeline { Name = "Воронка трудозатрат", Type = Common.Enums.EntityType.Tender, LaborCostOnCreate = TimeSpan.FromMinutes(30) };
+        await factory.Seed(pipeline);
+        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
+        var work = new PipelineStatus { Name = "В работе", Pipeline = pipeline, SortIndex = 1 };
+        await factory.Seed(start, work);
+        var http = await factory.SignedInClient();
+
+        var saved = await http.PutAsJsonAsync("api/PipelineWorkflow/", new { pipelineStatusFrom = new { id = start.Id }, pipelineStatusTo = new { id = work.Id }, laborCostOnChange = "00:15:00" });
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/PipelineWorkflow/Filtered",
+            new { pipeline = new[] { pipeline.Id }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+        Assert.Equal(("Воронка трудозатрат", "Новый", "В работе"), (Assert.Single(rows)!["pipelineName"]!.GetValue<string>(),
+            rows[0]!["pipelineStatusFromName"]!.GetValue<string>(), rows[0]!["pipelineStatusToName"]!.GetValue<string>()));
+
+        async Task<int> Cost(string from, int to) => (await ApiFactory.Data(await http.GetAsync($"api/PipelineWorkflow/GetLaborCostOnChange/{from}/{to}"))).GetValue<int>();
+        Assert.Equal((30, 15, 0), (await Cost("0", start.Id), await Cost(start.Id.ToString(), work.Id), await Cost(work.Id.ToString(), start.Id)));
+    }
 }

@@ -57,4 +57,44 @@ public class InvoiceFactTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(1200m, journal["totalSum"]!.GetValue<decimal>());
         Assert.Equal(new DateTime(2026, 3, 2), Assert.Single(journal["items"]!.AsArray())!["docDate"]!.GetValue<DateTime>());
     }
+
+    [Fact]
+    public async Task InvoiceFact_PrintAndXmlCarryItsSidesItsActAndPackingActLinesAndTheirTotals()
+    {
+        var seller = new LegalEntity { Name = "ООО Продавец", FullName = "ООО «Продавец»", INN = "7701000001", KPP = "770101001", Client = new Client { Name = "Продавец", IsOur = true } };
+        var buyer = new LegalEntity { Name = "ООО Клиент", INN = "7702000002", Client = new Client { Name = "Клиент" } };
+        await factory.Seed(seller.Client, seller, buyer.Client, buyer);
+        var act = new ServiceAcceptanceAct { Number = "П-1", DocDate = new DateTime(2026, 4, 1) };
+        var packing = new PackingAct { Number = "Н-1", DocDate = new DateTime(2026, 4, 1) };
+        var fact = new InvoiceFact { Number = "СФ-1", DocDate = new DateTime(2026, 4, 2), SourceLegalEntity = seller, RecipientLegalEntity = buyer, Act = act, PackingAct = packing };
+        await factory.Seed(act, packing, fact);
+        await factory.Seed(new ActItem { Act = act, Num = 2, Name = "Перевозка", Number = 1, Price = 120, Sum = 100, NDSSum = 20, TotalSum = 120 },
+            new ActItem { Act = packing, Num = 1, Name = "Коробка", Number = 2, Price = 30, Sum = 60, TotalSum = 60 });
+        var client = await factory.SignedInClient();
+
+        var print = await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/forPrint/{fact.Id}"));
+        Assert.Equal(("СФ-1", true, "7701000001"), (print["number"]!.GetValue<string>(), print["nds"]!.GetValue<bool>(), print["sourceLegalEntity"]!["inn"]!.GetValue<string>()));
+        Assert.Equal("Коробка", Assert.Single(print["packingAct"]!["nomenclatureItems"]!.AsArray())!["name"]!.GetValue<string>());
+
+        var xml = (await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/ForXmlFile/{fact.Id}")))["document"]!;
+        Assert.Equal(("СФ-1", "02.04.2026"), (xml["object"]!["number"]!.GetValue<string>(), xml["object"]!["date"]!.GetValue<string>()));
+        Assert.Equal("ООО «Продавец»", xml["object"]!["sellerInformation"]!["identificationInformation"]!["informationAboutLegalEntities"]!["name"]!.GetValue<string>());
+        Assert.Equal("Акт № П-1 от 01.04.2026", xml["object"]!["documentDetails"]!["name"]!.GetValue<string>());
+        var table = xml["invoiceTableDetail"]!;
+        // Both acts' lines, in their numbers' order; the totals sum them.
+        Assert.Equal(["Коробка", "Перевозка"], table["informationAboutGoods"]!.AsArray().Select(l => l!["name"]!.GetValue<string>()));
+        Assert.Equal(("180.00", "160.00", "20.00"), (table["totalPaid"]!["withTax"]!.GetValue<string>(), table["totalPaid"]!["withoutNds"]!.GetValue<string>(), table["totalPaid"]!["sum"]!["sum"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task InvoiceReceived_ComboListsTheReceivedInvoiceFactsOnly()
+    {
+        var client = await factory.SignedInClient();
+        var received = (await ApiFactory.Data(await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 1 })))["id"]!.GetValue<int>();
+        var issued = (await ApiFactory.Data(await client.PutAsJsonAsync("api/InvoiceFact/", new { type = 0 })))["id"]!.GetValue<int>();
+
+        var combo = (await ApiFactory.Data(await client.GetAsync("api/InvoiceReceived/ForList"))).AsArray();
+        Assert.Contains(combo, f => f!["id"]!.GetValue<int>() == received);
+        Assert.DoesNotContain(combo, f => f!["id"]!.GetValue<int>() == issued);
+    }
 }

@@ -610,4 +610,29 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((4, 4, 4, 8, 4, 1), (saved.OffersMade, saved.ResultConference, saved.PlanConference, saved.MadeCalls, saved.SendedWaba, saved.MadeCallsDay));
         Assert.Equal(approved.Id, saved.PipelineStatusId);
     }
+
+    [Fact]
+    public async Task CandidateOffer_SaveIsListedAndItsHistoryLogsTheCreationAndEachChangedField()
+    {
+        var candidate = new Candidate { Name = "Оффер Кандидат" };
+        var office = new CompanyOffice { Name = "Офис" };
+        var store = new CompanyOffice { Name = "Склад" };
+        await factory.Seed(candidate, office, store);
+        var http = await factory.SignedInClient();
+        var offer = new JsonObject
+        {
+            ["candidateId"] = candidate.Id, ["date"] = new DateTime(2026, 3, 1), ["probation"] = 3, ["salaryAfterProbation"] = 100000,
+            ["companyOffice"] = new JsonObject { ["id"] = office.Id }
+        };
+        var id = (await ApiFactory.Data(await http.PutAsJsonAsync("api/CandidateOffer/", offer)))["id"]!.GetValue<int>();
+        offer["id"] = id;
+        offer["companyOffice"] = new JsonObject { ["id"] = store.Id };
+        Assert.Equal(HttpStatusCode.OK, (await http.PutAsJsonAsync("api/CandidateOffer/", offer)).StatusCode);
+
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CandidateOffer/Filtered", new { request = Page }))).AsArray();
+        Assert.Equal("Склад", rows.Single(r => r!["id"]!.GetValue<int>() == id)!["companyOffice"]!["name"]!.GetValue<string>());
+        var history = (await ApiFactory.Data(await http.PostAsJsonAsync("api/CandidateOffer/GetHistory", new { id, request = Page }))).AsArray();
+        Assert.Equal([("Изменение", "Место работы", "Офис", "Склад"), ("Создание", "", "", "")], history.Select(h =>
+            (h!["actionName"]!.GetValue<string>(), h["field"]!.GetValue<string>(), h["value"]!.GetValue<string>(), h["newValue"]!.GetValue<string>())));
+    }
 }

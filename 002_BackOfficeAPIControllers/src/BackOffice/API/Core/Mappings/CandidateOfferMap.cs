@@ -11,5 +11,10 @@ public class CandidateOfferMap : BaseMap<CandidateOffer>
         Property(x => x.SalaryOnProbation);
         Property(x => x.SalaryAfterProbation);
         ManyToOne(x => x.Currency);
+        Property(x => x.Probation);
+        ManyToOne(x => x.CompanyOffice);
+        ManyToOne(x => x.Shift);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }
