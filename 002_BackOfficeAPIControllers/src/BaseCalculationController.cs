@@ -22,7 +22,7 @@ public class BaseCalculationController(IMapper mapper, IRepository<BaseCalculati
     /// </summary>
     [HttpGet(ApiPath.BaseCalculation.GetForRequest)]
     [ProducesResponseType(typeof(ApiResponse<List<CalculationDto>>), 200)]
-    public async Task<IActionResult> GetForRequest(int orderId, int clusterId, CancellationToken cancellationToken)
+    public async Task<IActionResult> GetForRequest([FromHeader] int orderId, [FromHeader] int clusterId, CancellationToken cancellationToken)
     {
         var calculations = await repository.Query().Where(c => c.CalculationRequest.Id == orderId)
             .OrderBy(c => c.DateCalculation).ThenBy(c => c.Id).ToListAsync(cancellationToken);

@@ -54,17 +54,20 @@ public class PipelineWorkflowController(IRepository<PipelineWorkflow> repository
     /// cost on creation, a move the cost of the workflow row from the old status to the new, none where no row leads so.
     /// </summary>
     [HttpGet(ApiPath.PipelineWorkflow.GetLaborCostOnChange)]
+    [HttpGet("GetLaborCostOnChange/{**newStatusId}")]
     [ProducesResponseType(typeof(ApiResponse<int>), 200)]
-    public async Task<IActionResult> GetLaborCostOnChange(string oldStatusId, int newStatusId, CancellationToken cancellationToken)
+    public async Task<IActionResult> GetLaborCostOnChange(string oldStatusId, string newStatusId, CancellationToken cancellationToken)
     {
+        // A first status comes with the old id's segment empty (".../GetLaborCostOnChange//5"): the second route.
+        if (!int.TryParse(newStatusId?.Trim('/'), out var toId)) return BadRequest("Статус не найден");
         if (!int.TryParse(oldStatusId, out var fromId) || fromId == 0)
         {
-            var status = await statusRepository.GetByIdAsync(newStatusId, cancellationToken);
+            var status = await statusRepository.GetByIdAsync(toId, cancellationToken);
             return Ok<int>((int)(status?.Pipeline?.LaborCostOnCreate.TotalMinutes ?? 0));
         }
 
         var cost = await repository.Query()
-            .Where(w => w.PipelineStatusFrom.Id == fromId && w.PipelineStatusTo.Id == newStatusId)
+            .Where(w => w.PipelineStatusFrom.Id == fromId && w.PipelineStatusTo.Id == toId)
             .Select(w => (TimeSpan?)w.LaborCostOnChange).FirstOrDefaultAsync(cancellationToken);
         return Ok<int>((int)(cost?.TotalMinutes ?? 0));
     }

@@ -777,7 +777,9 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
                 calculationRequest = new { id = target.Id }, producer = new { id = producer.Id }, transportModel = new { id = model.Id }, price
             })).StatusCode);
 
-        var rows = (await ApiFactory.Data(await http.GetAsync($"api/BaseCalculation/GetForRequest?orderId={request.Id}&clusterId={van.Id}"))).AsArray();
+        // The client sends the request and the cluster as headers.
+        var asked = new HttpRequestMessage(HttpMethod.Get, "api/BaseCalculation/GetForRequest") { Headers = { { "orderId", request.Id.ToString() }, { "clusterId", van.Id.ToString() } } };
+        var rows = (await ApiFactory.Data(await http.SendAsync(asked))).AsArray();
         Assert.Equal([(5000m, false), (7000m, true)], rows.Select(r => (r!["price"]!.GetValue<decimal>(), r["isTransportSameWithCluster"]!.GetValue<bool>())));
     }
 
@@ -799,6 +801,7 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             rows[0]!["pipelineStatusFromName"]!.GetValue<string>(), rows[0]!["pipelineStatusToName"]!.GetValue<string>()));
 
         async Task<int> Cost(string from, int to) => (await ApiFactory.Data(await http.GetAsync($"api/PipelineWorkflow/GetLaborCostOnChange/{from}/{to}"))).GetValue<int>();
-        Assert.Equal((30, 15, 0), (await Cost("0", start.Id), await Cost(start.Id.ToString(), work.Id), await Cost(work.Id.ToString(), start.Id)));
+        // A first status comes with the old status's segment empty.
+        Assert.Equal((30, 15, 0), (await Cost("", start.Id), await Cost(start.Id.ToString(), work.Id), await Cost(work.Id.ToString(), start.Id)));
     }
 }

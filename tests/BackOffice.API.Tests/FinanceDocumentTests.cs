@@ -469,6 +469,8 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         var total = xml.Document.InvoiceTableDetail.TotalPaid;
         Assert.Equal(("200.00", "166.67", "33.33"), (total.WithTax, total.WithoutNds, total.Sum.Sum));
         Assert.NotEmpty(xml.Document.Object.Number);
+        // 001 writes it as the XML file (Utils.Docs' GetXmlFile).
+        new System.Xml.Serialization.XmlSerializer(typeof(Common.DTO.ActBaseFileXmlDto)).Serialize(TextWriter.Null, xml);
         Assert.Equal(HttpStatusCode.NoContent, (await client.GetAsync("api/Act/ForXmlFile/999999")).StatusCode);
     }
 

@@ -76,14 +76,20 @@ public class InvoiceFactTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(("СФ-1", true, "7701000001"), (print["number"]!.GetValue<string>(), print["nds"]!.GetValue<bool>(), print["sourceLegalEntity"]!["inn"]!.GetValue<string>()));
         Assert.Equal("Коробка", Assert.Single(print["packingAct"]!["nomenclatureItems"]!.AsArray())!["name"]!.GetValue<string>());
 
-        var xml = (await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/ForXmlFile/{fact.Id}")))["document"]!;
-        Assert.Equal(("СФ-1", "02.04.2026"), (xml["object"]!["number"]!.GetValue<string>(), xml["object"]!["date"]!.GetValue<string>()));
-        Assert.Equal("ООО «Продавец»", xml["object"]!["sellerInformation"]!["identificationInformation"]!["informationAboutLegalEntities"]!["name"]!.GetValue<string>());
-        Assert.Equal("Акт № П-1 от 01.04.2026", xml["object"]!["documentDetails"]!["name"]!.GetValue<string>());
-        var table = xml["invoiceTableDetail"]!;
+        var file = System.Text.Json.JsonSerializer.Deserialize<Common.DTO.InvoiceFactBaseFileXmlDto>(
+            await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/ForXmlFile/{fact.Id}")), new System.Text.Json.JsonSerializerOptions(System.Text.Json.JsonSerializerDefaults.Web))!;
+        var xml = file.Document;
+        Assert.Equal(("СФ-1", "02.04.2026"), (xml.Object.Number, xml.Object.Date));
+        Assert.Equal("ООО «Продавец»", xml.Object.SellerInformation.IdentificationInformation.InformationAboutLegalEntities.Name);
+        Assert.Equal("Акт № П-1 от 01.04.2026", xml.Object.DocumentDetails.Name);
         // Both acts' lines, in their numbers' order; the totals sum them.
-        Assert.Equal(["Коробка", "Перевозка"], table["informationAboutGoods"]!.AsArray().Select(l => l!["name"]!.GetValue<string>()));
-        Assert.Equal(("180.00", "160.00", "20.00"), (table["totalPaid"]!["withTax"]!.GetValue<string>(), table["totalPaid"]!["withoutNds"]!.GetValue<string>(), table["totalPaid"]!["sum"]!["sum"]!.GetValue<string>()));
+        Assert.Equal(["Коробка", "Перевозка"], xml.InvoiceTableDetail.InformationAboutGoods.Select(l => l.Name));
+        var total = xml.InvoiceTableDetail.TotalPaid;
+        Assert.Equal(("180.00", "160.00", "20.00"), (total.WithTax, total.WithoutNds, total.Sum.Sum));
+        // 001 writes it as the XML file (Utils.Docs' GetXmlFile).
+        var written = new StringWriter();
+        new System.Xml.Serialization.XmlSerializer(typeof(Common.DTO.InvoiceFactBaseFileXmlDto)).Serialize(written, file);
+        Assert.Contains("НомерСчФ=\"СФ-1\"", written.ToString());
     }
 
     [Fact]
