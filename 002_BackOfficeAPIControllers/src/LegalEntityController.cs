@@ -19,7 +19,8 @@ public class LegalEntityController(
     IRepository<LegalEntity> repository,
     IKendoHelper kendoHelper,
     IEmployeeService employeeService,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper) : BaseController(mapper, baseDeleteValidationHelper)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper,
+    IFilterHelper<LegalEntityBankAccount, OurLegalEntityBankAccountFilterDto> bankAccountFilter) : BaseController(mapper, baseDeleteValidationHelper)
 {
     /// <summary>
     /// The card.
@@ -139,11 +140,7 @@ public class LegalEntityController(
     [ProducesResponseType(typeof(ApiResponse<List<LegalEntityBankAccountDto>>), 200)]
     public async Task<IActionResult> GetBankAccounts(OurLegalEntityBankAccountFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = repository.QueryFrom<LegalEntityBankAccount>().Where(a => a.LegalEntities.Any(l => l.Id == filter.Id));
-        if (filter.Type is { Count: > 0 }) query = query.Where(a => filter.Type.Contains(a.TypeBankAccount.Id));
-        var today = DateTime.Today;
-        if (filter.IsActive == Common.Enums.BinaryEnum.Yes) query = query.Where(a => a.DtEndUsing == null || a.DtEndUsing >= today);
-        if (filter.IsActive == Common.Enums.BinaryEnum.No) query = query.Where(a => a.DtEndUsing < today);
+        var query = bankAccountFilter.GetFilteredQuery(repository.QueryFrom<LegalEntityBankAccount>().Where(a => a.LegalEntities.Any(l => l.Id == filter.Id)), filter);
         return Ok<List<LegalEntityBankAccountDto>>(await query.OrderByDescending(a => a.IsMain).ToListAsync(cancellationToken));
     }
 

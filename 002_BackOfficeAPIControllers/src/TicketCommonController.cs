@@ -11,6 +11,7 @@ using Common.DTO;
 using Common.Enums;
 using Common.Extensions;
 using Common.Helpers;
+using CALVIREL.Common.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using NHibernate.Linq;
 
@@ -331,5 +332,121 @@ public abstract class TicketCommonController : BaseController
         var isload = model.Initiator != null && model.Responsible != null && !string.IsNullOrWhiteSpace(model.Name);
         model.ForEdit = !isload;
         return Ok(model);
+    }
+
+    /// <summary>
+    /// Сохраняет задачу в БД: a new one is made by create (of the controller's kind), an existing one is read by id;
+    /// each further contractor gets a copy of the same kind.
+    /// </summary>
+    protected async Task<IActionResult> SaveTicket<TTicket, TDto>(TDto ticketDto, Func<Employee, TTicket> create)
+        where TTicket : Ticket where TDto : TicketDto
+    {
+        var employee = await EmployeeService.GetCurrentAsync();
+        if (employee == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        var result = new List<TTicket>();
+
+        var ticket = ticketDto.IsNew
+            ? create(employee)
+            : await TicketRepository.GetByIdAsync(ticketDto.Id) as TTicket;
+
+        if (ticket == null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
+        // An end time of exactly midnight is read as a date only and moved to the end of that
+        // day, so the last day is counted in full.
+        if (ticketDto.DtEnd.Hour == 0 && ticketDto.DtEnd.Minute == 0)
+        {
+            ticketDto.DtEnd = ticketDto.DtEnd.EndOfTheDay();
+        }
+
+        // The snapshot keeps the pre-edit state, including Id and start date, so Update can
+        // compare old and new values.
+        var tmp = (Ticket)ticket.Clone();
+        tmp.Id = ticket.Id;
+        tmp.DtStart = ticket.DtStart;
+
+        // Curators must join the observers before mapping so the mapped ticket and every
+        // sub-ticket carry them.
+        ticketDto = TicketHelper.AddCuratorsToObservers(ticketDto);
+
+        var newTicket = ticketDto.MapTo<TTicket>(Mapper);
+        // The first new contractor becomes the main ticket's responsible; New's draft names none.
+        newTicket.Responsible = await EmployeeRepository.GetByIdAsync(
+            ticketDto.NewContractors.FirstOrDefault()?.Id
+        );
+
+        // Validation runs before Update, so an invalid request changes nothing; New's draft (a
+        // new ticket with no contractor) is made unchecked, its card's save is checked.
+        var (isValid, message) = ticketDto.IsNew && newTicket.Responsible == null ? (true, null) : await _ticketValidator.ValidateAsync(newTicket);
+        if (!isValid)
+        {
+            return BadRequest(message);
+        }
+
+        ticket = (TTicket)await TicketHelper.Update(newTicket, ticket, ticketDto, tmp, employee);
+        result.Add(ticket);
+
+        // Resetting Id and creation time makes each later mapping of this DTO produce a new
+        // ticket rather than overwrite the saved one.
+        ticketDto.Id = 0;
+        ticketDto.CreatedOn = DateTime.UtcNow;
+
+        var listNewContractorsId = ticketDto.NewContractors.Select(i => i.Id)
+            .ToList();
+
+        var listEmployees = await EmployeeRepository.Query()
+            .Where(i => listNewContractorsId.Contains(i.Id))
+            .ToListAsync();
+
+        // Every contractor is validated as responsible against a clone of the saved ticket
+        // before any sub-ticket is written, so one invalid contractor stops all sub-tickets;
+        // the main ticket has already been updated by then.
+        foreach (var employee1 in listEmployees)
+        {
+            var cloneTicket = (Ticket)ticket.Clone();
+
+            cloneTicket.Responsible = employee1;
+
+            var (isValid1, message1) = await _ticketValidator.ValidateAsync(cloneTicket);
+            if (!isValid1)
+            {
+                return BadRequest(message1);
+            }
+        }
+
+        // The first contractor owns the main ticket, so each remaining one gets its own copy
+        // with the same pipeline status.
+        foreach (var contractor in ticketDto.NewContractors.Skip(1))
+        {
+            ticketDto.Responsible = contractor;
+
+            var newSubTicket = ticketDto.MapTo<TTicket>(Mapper);
+            newSubTicket.CreatedBy = employee;
+            if (ticket.PipelineStatus is not null)
+            {
+                newSubTicket.PipelineStatus = ticket.PipelineStatus;
+            }
+
+            var employeeNewTicket = await EmployeeRepository.GetByIdAsync(contractor.Id);
+
+            if (employeeNewTicket is not null)
+            {
+                // The contractor is added as observer on the main mapped ticket, not on the
+                // new sub-ticket.
+                BaseTicketHelper.TryAddObservers(newTicket!, employeeNewTicket);
+            }
+
+            await TicketRepository.SaveAsync(newSubTicket);
+
+            result.Add(newSubTicket);
+        }
+
+        return Ok<List<TDto>>(result, default);
     }
 }

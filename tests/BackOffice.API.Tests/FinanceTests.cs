@@ -153,4 +153,27 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(200m, forDebtor["paymentSum"]!.GetValue<decimal>());
         Assert.Equal(1200, forDebtor["documentsSum"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task MirrorPayment_SavedFromItsCardIsListedAndTheMassOperationSetsTheStatusOfThoseNamed()
+    {
+        var pipeline = new Pipeline { Name = "Зеркальные платежи" };
+        var agreed = new BackOffice.API.Core.Models.PipelineStatus { Name = "Согласован", Pipeline = pipeline };
+        var ids = await factory.Seed(new Client { Name = "Клиент" }, new Client { Name = "Поставщик", IsProducer = true }, pipeline, agreed);
+        var client = await factory.SignedInClient();
+
+        var first = await ApiFactory.Data(await client.PutAsJsonAsync("api/MirrorPayment/", new { name = "Клиент - Поставщик", client = new { id = ids[0] }, producer = new { id = ids[1] }, postponementAfterSigningAct = 10 }));
+        var second = await ApiFactory.Data(await client.PutAsJsonAsync("api/MirrorPayment/", new { name = "Второй", postponementAfterSigningAct = 5 }));
+        Assert.Equal("Поставщик", first["producerName"]!.GetValue<string>());
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/MirrorPayment/Filtered", new { request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+        Assert.Equal(2, rows.Count);
+
+        var changed = await ApiFactory.Data(await client.PostAsJsonAsync("api/MirrorPayment/ChangeByMassOperation", new { ids = new[] { first["id"]!.GetValue<int>() }, pipelineStatusId = agreed.Id }));
+        Assert.True(changed.GetValue<bool>());
+        var card = await ApiFactory.Data(await client.GetAsync($"api/MirrorPayment/{first["id"]}"));
+        Assert.Equal("Согласован", card["pipelineStatus"]!["name"]!.GetValue<string>());
+        Assert.NotNull(card["statusChangedOn"]);
+        Assert.Null((await ApiFactory.Data(await client.GetAsync($"api/MirrorPayment/{second["id"]}")))["pipelineStatus"]);
+        Assert.False((await ApiFactory.Data(await client.PostAsJsonAsync("api/MirrorPayment/ChangeByMassOperation", new { ids = new[] { second["id"]!.GetValue<int>() }, pipelineStatusId = 987654 }))).GetValue<bool>());
+    }
 }

@@ -62,4 +62,32 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new { dateFrom = new DateTime(2026, 4, 1), dateType = 1, request = Page }));
         Assert.Empty(april["items"]!.AsArray());
     }
+
+    [Fact]
+    public async Task OurLegalEntityBankAccounts_ListOurEntitiesAccountsWithTheirMonthlyCostAndKeepTheirEntitiesOnSave()
+    {
+        var ours = new LegalEntity { Name = "ООО Наше", Client = new Client { Name = "Мы", IsOur = true } };
+        var other = new LegalEntity { Name = "ООО Чужое", Client = new Client { Name = "Они" } };
+        var bank = new Bank { Name = "Альфа", Code = "044525593" };
+        var inUse = new LegalEntityBankAccount { Number = "40702", Bank = bank, Sum = 1000, DtStartUsing = new DateTime(2025, 1, 1), LegalEntities = { ours } };
+        var ended = new LegalEntityBankAccount { Number = "40703", Sum = 500, DtEndUsing = new DateTime(2025, 6, 1), LegalEntities = { ours } };
+        await factory.Seed(ours.Client, ours, other.Client, other, bank, inUse, ended,
+            new LegalEntityBankAccount { Number = "40704", Sum = 700, LegalEntities = { other } });
+        var client = await factory.SignedInClient();
+
+        var all = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { isActive = -1, request = Page }));
+        Assert.Equal(2, all["items"]!.AsArray().Count);
+        Assert.Equal(1500m, all["totalSum"]!.GetValue<decimal>());
+        var active = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { isActive = 1, request = Page }));
+        var row = Assert.Single(active["items"]!.AsArray())!;
+        Assert.Equal("ООО Наше", row["legalEntityToString"]!.GetValue<string>());
+        Assert.Equal("044525593", row["bankCode"]!.GetValue<string>());
+        Assert.Equal(1000m, active["totalSum"]!.GetValue<decimal>());
+
+        await client.PutAsJsonAsync("api/OurLegalEntityBankAccount/", new { id = inUse.Id, number = "40702", description = "Основной", isMain = true, sum = 1200 });
+        var card = await ApiFactory.Data(await client.GetAsync($"api/OurLegalEntityBankAccount/{inUse.Id}"));
+        Assert.Equal("Основной", card["description"]!.GetValue<string>());
+        Assert.Equal("Альфа", card["bankName"]!.GetValue<string>());
+        Assert.Equal("ООО Наше", card["legalEntityToString"]!.GetValue<string>());
+    }
 }

@@ -7,8 +7,25 @@ using ISession = NHibernate.ISession;
 
 namespace BackOffice.API.Core.Helpers;
 
-public class LegalEntityBankAccountHelper(ISession session) : ILegalEntityBankAccountHelper
+public class LegalEntityBankAccountHelper(ISession session) : ILegalEntityBankAccountHelper,
+    IFilterHelper<LegalEntityBankAccount, OurLegalEntityBankAccountFilterDto>
 {
+    /// <summary>
+    /// The accounts of the filter's types; IsActive Yes keeps the accounts in use (no end of use, or not before
+    /// today), No those whose use has ended, anything else all.
+    /// </summary>
+    public IQueryable<LegalEntityBankAccount> GetFilteredQuery(IQueryable<LegalEntityBankAccount> query, OurLegalEntityBankAccountFilterDto filter)
+    {
+        if (filter.Type is { Count: > 0 }) query = query.Where(a => filter.Type.Contains(a.TypeBankAccount.Id));
+        var today = DateTime.Today;
+        return filter.IsActive switch
+        {
+            Common.Enums.BinaryEnum.Yes => query.Where(a => a.DtEndUsing == null || a.DtEndUsing >= today),
+            Common.Enums.BinaryEnum.No => query.Where(a => a.DtEndUsing < today),
+            _ => query
+        };
+    }
+
     public (bool, string) CheckExistingBankAccounts(LegalEntityBankAccountDto dto, List<LegalEntity> legalEntities,
         IQueryable<LegalEntityBankAccount> accounts)
     {

@@ -105,6 +105,12 @@ public class TicketProfile : Profile
             .ForMember(d => d.Employee, o => o.Ignore());
         CreateMap<TransportTicketDto, TransportTicket>()
             .IncludeBase<TicketDto, Ticket>();
+        CreateMap<TaxiTicket, TaxiTicketDto>()
+            .IncludeBase<Ticket, TicketDto>();
+        // The kind is the class's.
+        CreateMap<TaxiTicketDto, TaxiTicket>()
+            .IncludeBase<TicketDto, Ticket>()
+            .ForMember(d => d.TicketType, o => o.Ignore());
         CreateMap<Situation, SituationDto>()
             .IncludeBase<Ticket, TicketDto>();
         CreateMap<SituationDto, Situation>()
