@@ -86,5 +86,9 @@ public class PackingActMap : SubclassMapping<PackingAct>
 
 public class AdvanceMap : SubclassMapping<Advance>
 {
-    public AdvanceMap() => DiscriminatorValue((int)ActType.AdvanceAct);
+    public AdvanceMap()
+    {
+        DiscriminatorValue((int)ActType.AdvanceAct);
+        ManyToOne(x => x.LegalEntityCash);
+    }
 }
