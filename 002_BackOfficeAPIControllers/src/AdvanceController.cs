@@ -158,15 +158,15 @@ public class AdvanceController(
             IncomeAndExpenseItemLinkText = item?.Name,
             IncomeAndExpenseItemEntityUrl = item?.EntityUrl,
             CreatedById = createdBy?.Id,
-            CreatedByCardLink = createdBy?.EntityLink ?? string.Empty,
-            ResponsibleName = responsible?.Initials ?? string.Empty,
-            ResponsibleCardUrlLink = responsible?.EntityLink ?? string.Empty,
+            CreatedByCardLink = createdBy?.FullNameLink ?? string.Empty,
+            ResponsibleName = responsible?.FullName ?? string.Empty,
+            ResponsibleCardUrlLink = responsible?.FullNameLink ?? string.Empty,
             DepartmentName = responsible?.Dept?.Name ?? string.Empty,
             DepartmentEntityLink = responsible?.Dept?.EntityLink ?? string.Empty,
             PostName = responsible?.Post?.Name ?? string.Empty,
             PostEntityLink = responsible?.Post?.EntityLink ?? string.Empty,
-            SubordinationName = responsible?.Post?.Responsible?.Initials ?? string.Empty,
-            SubordinationCardUrlLink = responsible?.Post?.Responsible?.EntityLink ?? string.Empty,
+            SubordinationName = responsible?.Post?.Responsible?.FullName ?? string.Empty,
+            SubordinationCardUrlLink = responsible?.Post?.Responsible?.FullNameLink ?? string.Empty,
             CompanyOffice = responsible?.CompanyOffice?.Name ?? string.Empty
         };
     }

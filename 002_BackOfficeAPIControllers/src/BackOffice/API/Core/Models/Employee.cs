@@ -217,6 +217,11 @@ public class Employee : BaseModel
     public virtual string CardUrlLink => EntityUrl;
 
     /// <summary>
+    /// The link to the employee's card under his full name.
+    /// </summary>
+    public virtual string FullNameLink => $"<a href='{EntityUrl}' target='_blank'>{System.Net.WebUtility.HtmlEncode(FullName)}</a>";
+
+    /// <summary>
     /// The permission groups (roles) the employee is in.
     /// </summary>
     public virtual ICollection<PermissionGroup> Roles { get; set; } = new List<PermissionGroup>();

@@ -21,13 +21,13 @@ public class AdvanceProfile : Profile
         // A journal row: the desk's responsible with his department, post, its board and superior (the post's
         // responsible), and office.
         CreateMap<Advance, AdvanceForGridDto>()
-            .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.EntityLink))
+            .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.FullNameLink))
             .ForMember(d => d.LegalEntityCashComboName, o => o.MapFrom(s => s.LegalEntityCash == null ? string.Empty : s.LegalEntityCash.Name))
-            .ForMember(d => d.LegalEntityCashResponsible, o => o.MapFrom(s => Responsible(s) == null ? string.Empty : Responsible(s).EntityLink))
+            .ForMember(d => d.LegalEntityCashResponsible, o => o.MapFrom(s => Responsible(s) == null ? string.Empty : Responsible(s).FullNameLink))
             .ForMember(d => d.LegalEntityCashDepartment, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).Dept == null ? string.Empty : Responsible(s).Dept.EntityLink))
             .ForMember(d => d.LegalEntityCashPost, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).Post == null ? string.Empty : Responsible(s).Post.EntityLink))
             .ForMember(d => d.LegalEntityCashBoard, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).Post == null || Responsible(s).Post.Board == null ? string.Empty : Responsible(s).Post.Board.EntityLink))
-            .ForMember(d => d.LegalEntityCashSubordination, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).Post == null || Responsible(s).Post.Responsible == null ? string.Empty : Responsible(s).Post.Responsible.EntityLink))
+            .ForMember(d => d.LegalEntityCashSubordination, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).Post == null || Responsible(s).Post.Responsible == null ? string.Empty : Responsible(s).Post.Responsible.FullNameLink))
             .ForMember(d => d.LegalEntityCashCompanyOffice, o => o.MapFrom(s => Responsible(s) == null || Responsible(s).CompanyOffice == null ? string.Empty : Responsible(s).CompanyOffice.Name))
             .ForMember(d => d.ClientRecipientEntityLink, o => o.MapFrom(s => s.ClientRecipient == null ? string.Empty : s.ClientRecipient.EntityLink))
             .ForMember(d => d.RecipientLegalEntityEntityLink, o => o.MapFrom(s => s.RecipientLegalEntity == null ? string.Empty : s.RecipientLegalEntity.EntityLink))
