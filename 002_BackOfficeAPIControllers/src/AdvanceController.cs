@@ -54,7 +54,8 @@ public class AdvanceController(
         var advances = await Filter(repository.Query(), filter).ToListAsync(cancellationToken);
         advances = advances.Where(a => (!filter.SumFrom.HasValue || a.LinesTotalSum >= filter.SumFrom)
                                        && (!filter.SumTo.HasValue || a.LinesTotalSum <= filter.SumTo)).ToList();
-        var page = await KendoHelper.ToDataSourceResultAsync<Advance, AdvanceForGridDto>(advances, filter.Request, cancellationToken);
+        // The grid sorts and groups by its own columns, so the rows are paged as the grid's.
+        var page = await KendoHelper.ToDataSourceResultAsync(Mapper.Map<List<AdvanceForGridDto>>(advances), filter.Request, cancellationToken);
         return Ok<AdvanceTransportDto>(new AdvanceTransportDto
         {
             Data = page.Data.Cast<AdvanceForGridDto>().ToList(),

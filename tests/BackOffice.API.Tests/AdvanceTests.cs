@@ -21,7 +21,10 @@ public class AdvanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var card = await ApiFactory.Data(await client.GetAsync($"api/Advance/{id}"));
         Assert.Equal("Касса Ивана", card["legalEntityCash"]!["name"]!.GetValue<string>());
-        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/Advance/Filtered", new { legalEntityCash = new[] { desk.Id }, request = Page }));
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/Advance/Filtered", new
+        {
+            legalEntityCash = new[] { desk.Id }, request = new { page = 1, pageSize = 10, sorts = new[] { new { member = "LegalEntityCashComboName", sortDirection = 1 } } }
+        }));
         var row = Assert.Single(journal["data"]!.AsArray())!;
         Assert.Contains("Бухгалтерия", row["legalEntityCashDepartment"]!.GetValue<string>());
         Assert.Equal(120m, row["totalSum"]!.GetValue<decimal>());
