@@ -65,11 +65,12 @@ namespace BackOffice.API.Client.Builders
                 method: HttpMethod.Delete, cancellationToken: cancellationToken);
 
         /// <summary>
-        /// Sends the same filter type as GetFiltered, but to the subreporter report route.
+        /// Sends GetFiltered's filter with the report's own lists (FRC, money flow and income and expense items), to the
+        /// subreporter report route.
         /// </summary>
-        public Task<ApiResponse<SubreporterReportTransportDto>> PostFilteredSubreporterReport(AdvanceFilterDto filter,
+        public Task<ApiResponse<SubreporterReportTransportDto>> PostFilteredSubreporterReport(SubreporterReportFilterDto filter,
             CancellationToken cancellationToken = default)
-            => ApiQuery.ExecuteAsync<SubreporterReportTransportDto, AdvanceFilterDto>(ApiPath.Advance.SubreporterReport(),
+            => ApiQuery.ExecuteAsync<SubreporterReportTransportDto, SubreporterReportFilterDto>(ApiPath.Advance.SubreporterReport(),
                 method: HttpMethod.Post, data: filter, cancellationToken: cancellationToken);
     }
 }

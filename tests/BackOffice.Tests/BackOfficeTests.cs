@@ -91,6 +91,23 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Contains("/PassengerType", denied);
     }
 
+    [Fact]
+    public async Task SubreporterReport_SendsTheReportsOwnFiltersToTheApi()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["SubreporterReport"] = """{"Code":200,"Data":{"Data":[{"Id":3,"DocumentCALVIREL":1000}],"DocumentCALVIRELSum":1000},"DataCount":1}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var report = JsonDocument.Parse(await client.GetStringAsync("/Advance/GetSubreporterReport?FinancialResponsibilityCenter=5&MoneyFlowItem=6"));
+
+        Assert.Equal(1000, report.RootElement.GetProperty("AggregateResults")[0].GetProperty("Value").GetInt32());
+        string sent;
+        lock (app.Api.Bodies) sent = app.Api.Bodies.Last(b => b.Contains("moneyFlowItem"));
+        Assert.Contains("\"financialResponsibilityCenter\":[5]", sent);
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 
