@@ -9,6 +9,8 @@ public class SalesPlanMap : BaseMap<SalesPlan>
         ManyToOne(x => x.Employee);
         // The same column as Employee.
         ReadOnlyProperty(x => x.EmployeeId);
+        ManyToOne(x => x.Department);
+        ManyToOne(x => x.Type);
         Property(x => x.Year);
         Property(x => x.January);
         Property(x => x.February);

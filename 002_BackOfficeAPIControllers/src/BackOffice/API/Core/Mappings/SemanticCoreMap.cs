@@ -14,5 +14,12 @@ public class SemanticCoreMap : BaseMap<SemanticCore>
         ManyToOne(x => x.SeoSubCluster);
         ReadOnlyProperty(x => x.SeoSubClusterId);
         Property(x => x.FrequencyCategory);
+        Property(x => x.GeoDependency);
+        Property(x => x.BaseFrequency);
+        Property(x => x.AccurateFrequency);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        // The same column as CreatedBy.
+        ReadOnlyProperty(x => x.CreatedById);
     }
 }

@@ -9,6 +9,13 @@ public class SalesPlan : BaseModel
 
     public virtual int? EmployeeId { get; set; }
 
+    public virtual Department Department { get; set; }
+
+    /// <summary>
+    /// Категория заказа: the order category the plan is for.
+    /// </summary>
+    public virtual TransportWayType Type { get; set; }
+
     public virtual int Year { get; set; }
 
     public virtual decimal? January { get; set; }

@@ -24,5 +24,20 @@ public class SemanticCore : BaseModel
 
     public virtual FrequencyCategory FrequencyCategory { get; set; }
 
+    public virtual YesNoUnknown GeoDependency { get; set; }
+
+    /// <summary>
+    /// Base and exact ("!") frequencies of the phrase; null while unknown.
+    /// </summary>
+    public virtual long? BaseFrequency { get; set; }
+
+    public virtual long? AccurateFrequency { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    public virtual int? CreatedById { get; set; }
+
     public override string EntityUrl => $"/SemanticCore/EditSemanticCore/{Id}";
 }
