@@ -75,14 +75,16 @@ public class LegalEntityController(
     }
 
     /// <summary>
-    /// Deletes a legal entity no record links to.
+    /// Deletes a legal entity no record links to (but its financial indicators).
     /// </summary>
     [HttpDelete("delete/{id}")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
     {
-        var (result, error) = await DeleteValidation<LegalEntity>(id);
+        var (result, error) = await DeleteValidation<LegalEntity>(id, typeof(FinancialIndicator));
         if (!result) return BadRequest(error);
+        // The financial indicators kept from the company-data service go with it.
+        await repository.QueryFrom<FinancialIndicator>().Where(i => i.LegalEntity.Id == id).DeleteAsync(cancellationToken);
         await repository.DeleteByIdAsync(id, cancellationToken);
         return Ok(true);
     }

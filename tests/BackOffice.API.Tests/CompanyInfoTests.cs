@@ -10,7 +10,7 @@ namespace BackOffice.API.Tests;
 public class CompanyInfoTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
     [Fact]
-    public async Task CompanyInfo_ByInn_FillsTheCardAndKeepsTheLegalEntitysIndicators_AnUnknownInnIsRefused()
+    public async Task CompanyInfo_ByInn_FillsTheCardAndKeepsTheLegalEntitysIndicatorsWhichGoWithIt_AnUnknownInnIsRefused()
     {
         await using var registry = CompanyInfoServer.Program.Build(["--urls", "http://127.0.0.1:0"]);
         await registry.StartAsync();
@@ -37,6 +37,8 @@ public class CompanyInfoTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var indicators = (await ApiFactory.Data(await api.GetAsync($"api/CompanyInfo/GetFinancialIndicators/{legalEntity.Id}"))).AsArray();
         Assert.Equal([2025, 2024], indicators.Select(i => i!["year"]!.GetValue<int>()));
         Assert.Equal(1000m, factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<LegalEntity>(legalEntity.Id).FinancialIndicatorIncome);
+
+        Assert.True((await ApiFactory.Data(await api.DeleteAsync($"api/LegalEntity/delete/{legalEntity.Id}"))).GetValue<bool>());
 
         var unknown = await api.GetAsync("api/CompanyInfo/getInfoByInn/7800000000");
         Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
