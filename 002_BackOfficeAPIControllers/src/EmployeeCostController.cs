@@ -28,7 +28,7 @@ public class EmployeeCostController(
     [ProducesResponseType(typeof(ApiResponse<EmployeeCostTransportDto>), 200)]
     public override async Task<IActionResult> PostAllFiltered(EmployeeCostFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = repository.Query();
+        var query = Repository.Query();
         var page = await KendoHelper.ToDataSourceResultAsync<EmployeeCost, EmployeeCostDto>(query, filter.Request, cancellationToken: cancellationToken);
         var periods = await query.Select(e => new EmployeeCost { From = e.From, To = e.To }).ToListAsync(cancellationToken);
         return Ok<EmployeeCostTransportDto>(new EmployeeCostTransportDto
@@ -45,11 +45,11 @@ public class EmployeeCostController(
     {
         var model = dto.IsNew
             ? new EmployeeCost { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+            : await Repository.GetByIdAsync(dto.Id, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
 
         Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<EmployeeCostDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
+        await Repository.SaveOrUpdateAsync(model, cancellationToken);
+        return Ok<EmployeeCostDto>(await Repository.GetByIdAsync(model.Id, cancellationToken));
     }
 }

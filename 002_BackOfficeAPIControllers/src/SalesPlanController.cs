@@ -9,7 +9,7 @@ using Microsoft.AspNetCore.Mvc;
 namespace BackOffice.API.Controllers;
 
 /// <summary>
-/// Планы продаж: the grid (a page of plans with their months' sums), save and delete.
+/// Планы продаж: the grid (a page of plans with their months' sums); save and delete are the base's.
 /// </summary>
 public class SalesPlanController(
     IRepository<SalesPlan> repository,
@@ -26,22 +26,9 @@ public class SalesPlanController(
     [ProducesResponseType(typeof(ApiResponse<SalesPlanTransportDto>), 200)]
     public override async Task<IActionResult> PostAllFiltered(SalesPlanFilterDto filter, CancellationToken cancellationToken)
     {
-        var page = await KendoHelper.ToDataSourceResultAsync<SalesPlan, SalesPlanDto>(repository.Query(), filter.Request, cancellationToken: cancellationToken);
+        var page = await KendoHelper.ToDataSourceResultAsync<SalesPlan, SalesPlanDto>(Repository.Query(), filter.Request, cancellationToken: cancellationToken);
         var items = page.Data.Cast<SalesPlanDto>().ToList();
         items.Sort();
         return Ok<SalesPlanTransportDto>(new SalesPlanTransportDto { Items = items }, page.Total);
-    }
-
-    /// <summary>
-    /// Saves a plan; an edited one keeps what the form does not send over the stored record.
-    /// </summary>
-    public override async Task<IActionResult> Put(SalesPlanDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew ? new SalesPlan() : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<SalesPlanDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
     }
 }

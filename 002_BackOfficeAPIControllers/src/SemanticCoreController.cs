@@ -27,7 +27,7 @@ public class SemanticCoreController(
     ICacheService cacheService,
     IFilterHelper<SemanticCore, SemanticCoreFilterDto> filterHelper)
     : BaseDictionaryController<SemanticCore, SemanticCoreDto, SemanticCoreFilterDto, SemanticCoreDto>(
-        repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService, filterHelper)
+        repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService)
 {
     /// <summary>
     /// A page of the filtered keywords; the sums count the frequencies of all the filtered ones.
@@ -35,7 +35,7 @@ public class SemanticCoreController(
     [ProducesResponseType(typeof(ApiResponse<SemanticCoreTransportDto>), 200)]
     public override async Task<IActionResult> PostAllFiltered(SemanticCoreFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = filterHelper.GetFilteredQuery(repository.Query(), filter);
+        var query = filterHelper.GetFilteredQuery(Repository.Query(), filter);
         var page = await KendoHelper.ToDataSourceResultAsync<SemanticCore, SemanticCoreDto>(query, filter.Request, cancellationToken: cancellationToken);
         return Ok<SemanticCoreTransportDto>(new SemanticCoreTransportDto
         {
@@ -53,7 +53,7 @@ public class SemanticCoreController(
     public async Task<IActionResult> GetLoadDynamic([FromHeader(Name = "text")] string text, CancellationToken cancellationToken)
     {
         text = HttpUtility.UrlDecode(text ?? string.Empty).ToLower();
-        var items = await repository.Query()
+        var items = await Repository.Query()
             .Where(i => i.Keywords.ToLower().Contains(text))
             .OrderBy(i => i.Keywords)
             .Select(i => new SimpleDto { Id = i.Id, Name = i.Keywords })
@@ -68,14 +68,14 @@ public class SemanticCoreController(
     {
         var model = dto.IsNew
             ? new SemanticCore { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+            : await Repository.GetByIdAsync(dto.Id, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
 
         var status = model.PipelineStatus;
         Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
+        await Repository.SaveOrUpdateAsync(model, cancellationToken);
         await LogStatusChange(model, status);
-        return Ok<SemanticCoreDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
+        return Ok<SemanticCoreDto>(await Repository.GetByIdAsync(model.Id, cancellationToken));
     }
 
     /// <summary>
@@ -86,7 +86,7 @@ public class SemanticCoreController(
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> ChangeSemanticCoresFromMassOperation(MassOperationSemanticCoreViewModel viewModel, CancellationToken cancellationToken)
     {
-        var cores = await repository.Query().Where(i => viewModel.Elements.Contains(i.Id)).ToListAsync(cancellationToken);
+        var cores = await Repository.Query().Where(i => viewModel.Elements.Contains(i.Id)).ToListAsync(cancellationToken);
         if (viewModel.IsDelete)
         {
             foreach (var core in cores)
@@ -95,7 +95,7 @@ public class SemanticCoreController(
                 if (!isValid) return BadRequest(error);
             }
 
-            foreach (var core in cores) await repository.DeleteAsync(core, cancellationToken);
+            foreach (var core in cores) await Repository.DeleteAsync(core, cancellationToken);
             return Ok(true);
         }
 
@@ -107,7 +107,7 @@ public class SemanticCoreController(
             if (viewModel.FrequencyCategory != null) core.FrequencyCategory = viewModel.FrequencyCategory.Value;
             if (viewModel.PipelineStatus != null) core.PipelineStatus = new PipelineStatus { Id = viewModel.PipelineStatus.Value };
             if (viewModel.GeoDependency != null) core.GeoDependency = viewModel.GeoDependency == YesNo.Yes ? YesNoUnknown.Yes : YesNoUnknown.No;
-            await repository.SaveOrUpdateAsync(core, cancellationToken);
+            await Repository.SaveOrUpdateAsync(core, cancellationToken);
             await LogStatusChange(core, status);
         }
 
