@@ -10,7 +10,7 @@ public class SalesPlanTests(ApiFactory factory) : IClassFixture<ApiFactory>
     private static readonly object Page = new { page = 1, pageSize = 200, sorts = Array.Empty<object>() };
 
     [Fact]
-    public async Task SalesPlan_SavedListedByDepartmentCodeWithTheMonthsSumsAndDeleted()
+    public async Task SalesPlan_SavedListedByDepartmentCodeWithTheMonthsSums_FilteredByYearAndCategory_Deleted()
     {
         var second = new Department { Name = "Продажи", Code = "02" };
         var first = new Department { Name = "Доставка", Code = "01" };
@@ -38,6 +38,10 @@ public class SalesPlanTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(250m, items[1]!["sum"]!.GetValue<decimal>());
         Assert.Equal(210m, data["januarySum"]!.GetValue<decimal>());
         Assert.Equal(260m, data["sumSum"]!.GetValue<decimal>());
+
+        var byFilter = await ApiFactory.Data(await http.PostAsJsonAsync("api/SalesPlan/Filtered", new { date = new DateTime(2026, 5, 1), types = new[] { type.Id }, responsibleUsers = new[] { factory.AdminId }, request = Page }));
+        Assert.Equal(saved["id"]!.GetValue<int>(), Assert.Single(byFilter["items"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Empty((await ApiFactory.Data(await http.PostAsJsonAsync("api/SalesPlan/Filtered", new { date = new DateTime(2025, 5, 1), request = Page })))["items"]!.AsArray());
 
         Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/SalesPlan/delete/{saved["id"]}"))).GetValue<bool>());
         Assert.Single((await ApiFactory.Data(await http.PostAsJsonAsync("api/SalesPlan/Filtered", new { request = Page })))["items"]!.AsArray());
