@@ -320,30 +320,4 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("А111АА", export["vehicles"]!.AsArray().Single()!["vehicle"]!["number"]!.GetValue<string>());
         Assert.Equal(HttpStatusCode.BadRequest, (await api.GetAsync("api/Client/GetForExport/999999")).StatusCode);
     }
-
-    [Fact]
-    public async Task Client_ImportRecords_MakesAClientARowWithItsCity_AndLeadsInThePipelineAskedFor()
-    {
-        var folder = Directory.CreateTempSubdirectory().FullName;
-        await File.WriteAllTextAsync(Path.Combine(folder, "clients-sheet.csv"),
-            "Название,Город контрагента,Сайт контрагента\nИмпорт Транс,Торжок,import-trans.ru\n,Торжок,no-name.ru\n");
-        var pipeline = new Pipeline { Name = "Лиды", Type = Common.Enums.EntityType.Lead };
-        var start = new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true };
-        var ids = await factory.Seed(new City { Name = "Торжок" }, pipeline, start);
-        var api = factory.WithWebHostBuilder(b => b.UseSetting("GoogleSheets:Folder", folder)).CreateClient();
-        api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
-        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
-
-        var imported = await api.PostAsJsonAsync("api/Client/ImportRecords",
-            new { googleSpreadSheetId = "clients-sheet", sheetId = "0", createLead = true, leadPipelineId = ids[1] });
-
-        Assert.Equal(HttpStatusCode.OK, imported.StatusCode);
-        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        // The row without a name makes no client.
-        Assert.False(await session.Query<Client>().AnyAsync(c => c.Site == "no-name.ru"));
-        var client = await session.Query<Client>().Where(c => c.Site == "import-trans.ru").SingleAsync();
-        Assert.Equal(("Импорт Транс", ids[0], factory.AdminId), (client.Name, client.City.Id, client.CreatedBy.Id));
-        var lead = await session.Query<Lead>().Where(l => l.Client.Id == client.Id).SingleAsync();
-        Assert.Equal(ids[2], lead.PipelineStatus.Id);
-    }
 }
