@@ -2,6 +2,7 @@ using BackOffice.API.Core.DAL;
 using BackOffice.API.Core.Helpers;
 using BackOffice.API.Core.Models;
 using Common.Enums;
+using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
@@ -19,7 +20,7 @@ namespace BackOffice.API.Tests;
 /// The API from its own Program on a new, empty PostgreSQL database, with one active employee
 /// (admin / secret) in role 1, whose post may only read TypeHoldingPostProcess.
 /// </summary>
-public sealed class ApiFactory : WebApplicationFactory<Program>
+public class ApiFactory : WebApplicationFactory<Program>
 {
     private const string Server = "Host=127.0.0.1;Port=5432;Username=backoffice;Password=backoffice";
     private readonly string _database = "backoffice_test_" + Guid.NewGuid().ToString("N");
@@ -110,5 +111,33 @@ public sealed class ApiFactory : WebApplicationFactory<Program>
         connection.Open();
         using var command = new NpgsqlCommand(sql, connection);
         command.ExecuteNonQuery();
+    }
+}
+
+/// <summary>
+/// The API with the messenger stand-in (stubs/MessengerServer) at its Messenger:MessengerUrl, so a class's jobs that
+/// send through the messenger run in the class's one host.
+/// </summary>
+public sealed class MessengerApiFactory : ApiFactory
+{
+    private readonly WebApplication _messenger = StartMessenger();
+
+    private static WebApplication StartMessenger()
+    {
+        var messenger = MessengerServer.Program.Build(["--urls", "http://127.0.0.1:0"]);
+        messenger.StartAsync().GetAwaiter().GetResult();
+        return messenger;
+    }
+
+    protected override void ConfigureWebHost(IWebHostBuilder builder)
+    {
+        base.ConfigureWebHost(builder);
+        builder.UseSetting("Messenger:MessengerUrl", _messenger.Urls.First());
+    }
+
+    public override async ValueTask DisposeAsync()
+    {
+        await base.DisposeAsync();
+        await _messenger.DisposeAsync();
     }
 }

@@ -5,13 +5,12 @@ using BackOffice.API.Core.Models;
 using SmsType = Common.Enums.SmsType;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
-using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 
 namespace BackOffice.API.Tests;
 
-public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
+public class ClientCardTests(MessengerApiFactory factory) : IClassFixture<MessengerApiFactory>
 {
     private HubConnection Hub(string path) => new HubConnectionBuilder()
         .WithUrl(new Uri(factory.Server.BaseAddress, path), o =>
@@ -142,15 +141,10 @@ public class ClientCardTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task Sms_Queued_IsSentThroughTheMessengerWithTheApisCredentials()
     {
-        await using var messenger = MessengerServer.Program.Build(["--urls", "http://127.0.0.1:0"]);
-        await messenger.StartAsync();
-        var host = factory.WithWebHostBuilder(b => b.UseSetting("Messenger:MessengerUrl", messenger.Urls.First()));
-        var api = host.CreateClient();
-        api.DefaultRequestHeaders.Authorization = (await factory.SignedInClient()).DefaultRequestHeaders.Authorization;
-        api.DefaultRequestHeaders.Add("u-id", factory.AdminId.ToString());
+        var api = await factory.SignedInClient();
         Assert.Equal(HttpStatusCode.OK, (await api.PutAsJsonAsync("api/Sms", new { text = "Машина подана", type = SmsType.FromOrderForClientAboutOrderNumber, phones = new[] { "79007778899" } })).StatusCode);
 
-        using (var scope = host.Services.CreateScope())
+        using (var scope = factory.Services.CreateScope())
             await ActivatorUtilities.CreateInstance<BackOffice.API.Core.Hangfire.Sms.SmsServiceRunner>(scope.ServiceProvider).SendSms(default);
 
         var sms = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Sms>().SingleAsync(s => s.Phone == "79007778899");
