@@ -22,9 +22,11 @@ public class RepairTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var area = await ApiFactory.Data(await http.PutAsJsonAsync("api/RepairArea/", new { name = "СТО Север", address = "Тверь, ул. Сервисная, 2" }));
         var repair = await ApiFactory.Data(await http.PutAsJsonAsync("api/Repair/", new
         {
-            name = "Ремонт", transportVehicle = new { id = vehicle.Id }, repairArea = new { id = area["id"]!.GetValue<int>() }, dateFrom = new DateTime(2026, 3, 2, 9, 0, 0), dateTo = new DateTime(2026, 3, 2, 15, 30, 0), driverWaitRepair = true
+            name = "Ремонт", transportVehicle = new { id = vehicle.Id }, repairArea = new { id = area["id"]!.GetValue<int>() }, dateFrom = new DateTime(2026, 3, 2, 9, 0, 0), dateTo = new DateTime(2026, 3, 2, 15, 30, 0), driverWaitRepair = true,
+            comment = "Стук в подвеске", vehicleMileage = 154000
         }));
-        var order = await factory.Seed(new WorkOrder { Repair = new Repair { Id = repair["id"]!.GetValue<int>() }, Series = "ЗН", Number = 1, CreatedOn = DateTime.UtcNow });
+        var order = await factory.Seed(new WorkOrder { Repair = new Repair { Id = repair["id"]!.GetValue<int>() }, Series = "ЗН", Number = 1, CreatedOn = DateTime.UtcNow },
+            new WorkOrder { Repair = new Repair { Id = repair["id"]!.GetValue<int>() }, Series = "ЗН", Number = 2, CreatedOn = DateTime.UtcNow });
         var typeWork = await ApiFactory.Data(await http.PutAsJsonAsync("api/TypeWork/", new { name = "Замена амортизатора", baseCost = 3000, typeWorkFirst = new { id = first.Id } }));
         var work = await ApiFactory.Data(await http.PutAsJsonAsync("api/RepairWork/", new { workOrder = new { id = order[0] }, typeWork = new { id = typeWork["id"]!.GetValue<int>() }, time = 90 }));
         await http.PutAsJsonAsync("api/PartsAndMaterials/", new { name = "Амортизатор", number = 2, workOrder = new { id = order[0] } });
@@ -36,7 +38,10 @@ public class RepairTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var repairs = await ApiFactory.Data(await http.PostAsJsonAsync("api/Repair/Filtered", new { request = Page, transportVehicles = new[] { vehicle.Id } }));
         Assert.Equal(repair["id"]!.GetValue<int>(), repairs["items"]![0]!["id"]!.GetValue<int>());
         Assert.Equal(TimeSpan.FromHours(6.5), TimeSpan.Parse(repairs["duration"]!.GetValue<string>()));
-        Assert.Equal(1, repairs["workOrdersCount"]!.GetValue<int>());
+        Assert.Equal(2, repairs["workOrdersCount"]!.GetValue<int>());
+        Assert.Equal(2, repairs["items"]![0]!["workOrdersCount"]!.GetValue<int>());
+        var card = await ApiFactory.Data(await http.GetAsync($"api/Repair/{repair["id"]}"));
+        Assert.Equal(("Стук в подвеске", 154000, 2), (card["comment"]!.GetValue<string>(), card["vehicleMileage"]!.GetValue<int>(), card["workOrdersCount"]!.GetValue<int>()));
         Assert.Equal("Тверь, ул. Сервисная, 2", repairs["items"]![0]!["repairAreaAddress"]!.GetValue<string>());
 
         // A work's price is its time in hours at its kind's base cost.

@@ -17,5 +17,6 @@ public class RepairAreaMap : BaseReferenceMap<RepairArea>
         Property(x => x.TrackVisits);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        Property(x => x.RepairStationCount, m => m.Formula("(select count(*) from repair_station s where s.repair_area_id = id)"));
     }
 }

@@ -18,5 +18,8 @@ public class RepairMap : BaseMap<Repair>
         Property(x => x.DateTo);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        Property(x => x.Comment);
+        Property(x => x.VehicleMileage);
+        Property(x => x.WorkOrdersCount, m => m.Formula("(select count(*) from work_order w where w.repair_id = id)"));
     }
 }

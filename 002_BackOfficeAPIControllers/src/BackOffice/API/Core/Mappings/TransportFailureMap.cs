@@ -29,5 +29,6 @@ public class TransportFailureMap : BaseMap<TransportFailure>
         Property(x => x.EstimatedPartsCost);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
+        Property(x => x.HasPartsAndMaterials, m => m.Formula("(exists (select 1 from parts_and_materials p where p.transport_failure_id = id))"));
     }
 }

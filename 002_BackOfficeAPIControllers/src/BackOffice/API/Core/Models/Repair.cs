@@ -30,5 +30,15 @@ public class Repair : BaseModel
 
     public virtual Employee CreatedBy { get; set; }
 
+    /// <summary>
+    /// Описание and the vehicle's mileage, as the card sends them; how many work orders the repair holds (read from the
+    /// database).
+    /// </summary>
+    public virtual string Comment { get; set; }
+
+    public virtual int? VehicleMileage { get; set; }
+
+    public virtual int WorkOrdersCount { get; set; }
+
     public override string EntityUrl => $"/Repair/Card/{Id}";
 }

@@ -29,4 +29,9 @@ public class RepairArea : BaseReferenceModel
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
 
     public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// How many repair stations stand in the area (read from the database).
+    /// </summary>
+    public virtual int RepairStationCount { get; set; }
 }

@@ -59,4 +59,9 @@ public class TransportFailure : BaseModel
     public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
 
     public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// Whether a part or material is saved for the failure (read from the database).
+    /// </summary>
+    public virtual bool HasPartsAndMaterials { get; set; }
 }
