@@ -28,10 +28,14 @@ public static class FixedRows
         Named(LeadProductionMethodEnum.CreatedByHand, new LeadProductionMethod()),
         Named(LeadProductionMethodEnum.CanNotTransfer, new LeadProductionMethod()),
         Named(LeadProductionMethodEnum.Manufacturing, new LeadProductionMethod()),
+        Named(LeadProductionMethodEnum.Costless, new LeadProductionMethod()),
         new TypeSource { Id = Common.Constants.DefaultTypeSourceId, Name = "По звонку" },
         new QualityDepartmentStatus { Id = Common.Constants.QualityDepartmentStatus.New, Name = nameof(Common.Constants.QualityDepartmentStatus.New) },
         new Currency { Id = Common.Constants.DefaultCurrencyId, Name = Common.Constants.DefaultCurrencyName },
-        new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" }
+        new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" },
+        new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours) },
+        new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour) },
+        .. Enum.GetValues<StandardCoefficientsEnum>().Select(c => Named(c, new TypesOfDifferentBusinessIndicators()))
     ];
 
     private static BaseModel Named<TEnum>(TEnum member, BaseReferenceModel row) where TEnum : Enum
