@@ -382,20 +382,14 @@ public abstract class TicketCommonController : BaseController
         );
 
         // Validation runs before Update, so an invalid request changes nothing; New's draft (a
-        // new ticket with no contractor) is made unchecked, its card's save is checked.
+        // new ticket with no contractor) is made unchecked, its card's save is checked. The start
+        // checked is the one Update stores (now, when none is sent).
+        if (newTicket.DtStart == default) newTicket.DtStart = DateTime.UtcNow;
         var (isValid, message) = ticketDto.IsNew && newTicket.Responsible == null ? (true, null) : await _ticketValidator.ValidateAsync(newTicket);
         if (!isValid)
         {
             return BadRequest(message);
         }
-
-        ticket = (TTicket)await TicketHelper.Update(newTicket, ticket, ticketDto, tmp, employee);
-        result.Add(ticket);
-
-        // Resetting Id and creation time makes each later mapping of this DTO produce a new
-        // ticket rather than overwrite the saved one.
-        ticketDto.Id = 0;
-        ticketDto.CreatedOn = DateTime.UtcNow;
 
         var listNewContractorsId = ticketDto.NewContractors.Select(i => i.Id)
             .ToList();
@@ -404,12 +398,11 @@ public abstract class TicketCommonController : BaseController
             .Where(i => listNewContractorsId.Contains(i.Id))
             .ToListAsync();
 
-        // Every contractor is validated as responsible against a clone of the saved ticket
-        // before any sub-ticket is written, so one invalid contractor stops all sub-tickets;
-        // the main ticket has already been updated by then.
+        // Every contractor is validated as responsible against a clone of the ticket before
+        // anything is written, so one invalid contractor refuses the save and nothing is stored.
         foreach (var employee1 in listEmployees)
         {
-            var cloneTicket = (Ticket)ticket.Clone();
+            var cloneTicket = (Ticket)newTicket.Clone();
 
             cloneTicket.Responsible = employee1;
 
@@ -419,6 +412,14 @@ public abstract class TicketCommonController : BaseController
                 return BadRequest(message1);
             }
         }
+
+        ticket = (TTicket)await TicketHelper.Update(newTicket, ticket, ticketDto, tmp, employee);
+        result.Add(ticket);
+
+        // Resetting Id and creation time makes each later mapping of this DTO produce a new
+        // ticket rather than overwrite the saved one.
+        ticketDto.Id = 0;
+        ticketDto.CreatedOn = DateTime.UtcNow;
 
         // The first contractor owns the main ticket, so each remaining one gets its own copy
         // with the same pipeline status.
