@@ -801,6 +801,11 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
             rows[0]!["pipelineStatusFromName"]!.GetValue<string>(), rows[0]!["pipelineStatusToName"]!.GetValue<string>()));
 
         async Task<int> Cost(string from, int to) => (await ApiFactory.Data(await http.GetAsync($"api/PipelineWorkflow/GetLaborCostOnChange/{from}/{to}"))).GetValue<int>();
+        // A move saved with no statuses names no pipeline.
+        var bare = await http.PutAsJsonAsync("api/PipelineWorkflow/", new { laborCostOnChange = "00:05:00" });
+        Assert.Equal(HttpStatusCode.OK, bare.StatusCode);
+        Assert.Null((await ApiFactory.Data(bare))["pipeline"]);
+
         // A first status comes with the old status's segment empty.
         Assert.Equal((30, 15, 0), (await Cost("", start.Id), await Cost(start.Id.ToString(), work.Id), await Cost(work.Id.ToString(), start.Id)));
     }

@@ -15,7 +15,7 @@ public class PipelineWorkflowProfile : Profile
         CreateMap<PipelineWorkflow, PipelineWorkflowDto>().ConvertUsing((s, _) => new PipelineWorkflowDto
         {
             Id = s.Id,
-            Pipeline = (s.PipelineStatusTo ?? s.PipelineStatusFrom).Pipeline is { } pipeline ? new SimpleDto { Id = pipeline.Id, Name = pipeline.Name } : null,
+            Pipeline = (s.PipelineStatusTo ?? s.PipelineStatusFrom)?.Pipeline is { } pipeline ? new SimpleDto { Id = pipeline.Id, Name = pipeline.Name } : null,
             PipelineStatusFrom = s.PipelineStatusFrom == null ? null : new SimpleDto { Id = s.PipelineStatusFrom.Id, Name = s.PipelineStatusFrom.Name },
             PipelineStatusFromName = s.PipelineStatusFrom == null ? null : s.PipelineStatusFrom.Name,
             PipelineStatusFromColor = s.PipelineStatusFrom == null ? null : s.PipelineStatusFrom.ColorHex,
