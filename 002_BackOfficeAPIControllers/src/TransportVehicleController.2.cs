@@ -182,6 +182,12 @@ namespace BackOffice.API.Controllers
 					CreatedOn = DateTime.UtcNow,
 					PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(Common.Enums.EntityType.TransportVehicle)
 				});
+				// The client's link, which the vehicles' grid and card read; the form names no kind of link (Неизвестно).
+				if (transportDto.ClientId is > 0)
+					created.PossibleClients.Add(await _possibleVehicleClientRepository.SaveAsync(new PossibleVehicleClient
+					{
+						Vehicle = created, PossibleClient = await _clientRepository.GetByIdAsync(transportDto.ClientId), PropertyType = Common.Enums.PropertyType.Unknown
+					}));
 				return Ok<TransportVehicleDto>(created);
 			}
 

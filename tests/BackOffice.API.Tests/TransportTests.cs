@@ -168,6 +168,11 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.OK, (await client.GetAsync($"api/TransportVehicle/{id}")).StatusCode);
         var stored = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<TransportVehicle>(id);
         Assert.Equal(owner.Id.ToString(), stored.ClientId);
+        // It is listed under its client, on its card and in the vehicles' grid.
+        Assert.Equal(owner.Id, (await ApiFactory.Data(await client.GetAsync($"api/TransportVehicle/{id}")))["clientId"]!.GetValue<int>());
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportVehicle/Filtered",
+            new { client = owner.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray();
+        Assert.Equal(id, Assert.Single(rows)!["id"]!.GetValue<int>());
     }
 
     [Fact]
