@@ -72,8 +72,9 @@ public class SiteController : PopupEditableDictionaryController<SiteDto, SiteFil
 
 	#region Update
 
+	// The /Dict/Site grid posts the row as a form, as the dictionary's Create reads it.
 	[HttpPost]
-	public override async Task<IActionResult> Update([FromBody] SiteDto model, CancellationToken cancellationToken)
+	public override async Task<IActionResult> Update(SiteDto model, CancellationToken cancellationToken)
 	{
 		var result = await ProceedModel(model, cancellationToken);
 		return Json(result);
