@@ -1,12 +1,14 @@
 // Stand-in for the Google Sheets server: spreadsheets in memory, each made on first use with one sheet
 // "Sheet1" (id 0); or, when the service is given a folder (its BaseUri, a file: URI), spreadsheets kept
 // there as CSV files: "<spreadsheet id>.csv" is its sheet 0 and "<spreadsheet id>.<sheet id>.csv" another
-// sheet, each titled by its file name without ".csv". A range names its sheet before '!' (a range
-// without '!' is a sheet's title), and its first cell (A1 notation) after it.
+// sheet, each titled by its file name without ".csv"; an id with no such file is not found, as the
+// service answers it. A range names its sheet before '!' (a range without '!' is a sheet's title), and
+// its first cell (A1 notation) after it.
 using System.Globalization;
 using System.Text.RegularExpressions;
 using CsvHelper;
 using CsvHelper.Configuration;
+using Google;
 using Google.Apis.Sheets.v4.Data;
 
 namespace Google.Apis.Sheets.v4;
@@ -75,7 +77,10 @@ internal static class SheetStore
         return spreadsheet;
     }
 
-    private static Spreadsheet FolderSpreadsheet(string folder, string spreadsheetId) => new()
+    private static Spreadsheet FolderSpreadsheet(string folder, string spreadsheetId) =>
+        !File.Exists(Path.Combine(folder, spreadsheetId + ".csv")) && !Directory.EnumerateFiles(folder, spreadsheetId + ".*.csv").Any()
+            ? throw new GoogleApiException("Sheets", "Requested entity was not found.") { HttpStatusCode = System.Net.HttpStatusCode.NotFound }
+            : new()
     {
         SpreadsheetId = spreadsheetId,
         Sheets = Directory.EnumerateFiles(folder, spreadsheetId + ".*.csv")
