@@ -4,19 +4,19 @@ namespace Common.Enums;
 
 /// <summary>
 /// Ids of the standard business indicators (TypesOfDifferentBusinessIndicators) that the taxi lead screens read.
-/// Ids 33, 73 and 74 are taken by other indicators, so these follow them.
+/// Ids up to 86 are taken by the indicators Constants.TypesOfDifferentBusinessIndicators names, so these follow them.
 /// </summary>
 public enum StandardCoefficientsEnum
 {
     [Description("Лиды такси: интервал даты \"с\" в днях")]
-    TaxiLeadsDateFromDaysInterval = 75,
+    TaxiLeadsDateFromDaysInterval = 87,
 
     [Description("Лиды такси: дней до начала")]
-    TaxiLeadsDaysToStart = 76,
+    TaxiLeadsDaysToStart = 88,
 
     [Description("Лиды такси: дней до окончания")]
-    TaxiLeadsDaysToEnd = 77,
+    TaxiLeadsDaysToEnd = 89,
 
     [Description("Такси: дней на поднятие")]
-    TaxiDaysUpId = 78
+    TaxiDaysUpId = 90
 }
