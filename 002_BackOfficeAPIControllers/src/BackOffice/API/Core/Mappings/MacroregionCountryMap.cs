@@ -9,5 +9,10 @@ public class MacroregionCountryMap : BaseReferenceMap<MacroregionCountry>
         ManyToOne(x => x.Country);
         ReadOnlyProperty(x => x.CountryId);
         Property(x => x.NameRus);
+        Property(x => x.NameEng);
+        Property(x => x.NameNationalLanguage);
+        Property(x => x.WikiLink);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -11,5 +11,7 @@ public class QuestionCandidateMap : BaseMap<QuestionCandidate>
         Property(x => x.Question, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.Answer, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.CreatedOn);
+        Property(x => x.Type);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -10,5 +10,7 @@ public class RepairStageMap : BaseReferenceMap<RepairStage>
         ReadOnlyProperty(x => x.ColorId);
         ManyToOne(x => x.StageType);
         ReadOnlyProperty(x => x.StageTypeId);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -11,5 +11,14 @@ public class TypeOfPlanningMeetingMap : BaseReferenceMap<TypeOfPlanningMeeting>
         ReadOnlyProperty(x => x.ResponsibleId);
         ManyToOne(x => x.BusinessLine);
         ReadOnlyProperty(x => x.BusinessLineId);
+        Property(x => x.IsActive);
+        Property(x => x.StartDate);
+        Property(x => x.StartTimeOfDay);
+        ManyToOne(x => x.SlackChannel);
+        Property(x => x.ZoomAccountId);
+        Property(x => x.ZoomAuthHeader);
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -11,5 +11,7 @@ public class ValuableFinalProductMap : BaseMap<ValuableFinalProduct>
         ReadOnlyProperty(x => x.HoldingPostId);
         Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         // end k9
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -216,7 +216,7 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
 
     public virtual Employee WhosePortfolioClient { get; set; }
 
-    public virtual ProcessPortfolio PortfolioProcessingMethod { get; set; }
+    public virtual PortfolioProcessingMethod PortfolioProcessingMethod { get; set; }
 
     public virtual UpdateCycle PortfolioProcessingRegularity { get; set; }
 

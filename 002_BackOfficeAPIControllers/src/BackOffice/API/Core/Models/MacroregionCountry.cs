@@ -10,4 +10,14 @@ public class MacroregionCountry : BaseReferenceModel
     public virtual int? CountryId { get; set; }
 
     public virtual string NameRus { get; set; }
+
+    public virtual string NameEng { get; set; }
+
+    public virtual string NameNationalLanguage { get; set; }
+
+    public virtual string WikiLink { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

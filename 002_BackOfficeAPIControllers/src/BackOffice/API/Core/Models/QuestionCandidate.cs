@@ -15,4 +15,8 @@ public class QuestionCandidate : BaseModel
     public virtual string Answer { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Common.Enums.CommonPrivateType Type { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
 }

@@ -9,4 +9,8 @@ public class RepairStage : BaseReferenceModel
     public virtual int? ColorId { get; set; }
     public virtual RepairStageType StageType { get; set; }
     public virtual int? StageTypeId { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

@@ -19,4 +19,28 @@ public class TypeOfPlanningMeeting : BaseReferenceModel
     public virtual BusinessLine BusinessLine { get; set; }
 
     public virtual int? BusinessLineId { get; set; }
+
+    public virtual bool IsActive { get; set; }
+
+    /// <summary>
+    /// When the meeting starts (Moscow time).
+    /// </summary>
+    public virtual DateTime? StartDate { get; set; }
+
+    public virtual DateTime? StartTimeOfDay { get; set; }
+
+    /// <summary>
+    /// The Slack channel the meeting is announced in.
+    /// </summary>
+    public virtual SlackChannel SlackChannel { get; set; }
+
+    public virtual string ZoomAccountId { get; set; }
+
+    public virtual string ZoomAuthHeader { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

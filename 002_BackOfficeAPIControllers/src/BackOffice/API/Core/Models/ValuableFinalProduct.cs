@@ -15,4 +15,8 @@ public class ValuableFinalProduct : BaseModel
     /// </summary>
     public virtual string Description { get; set; }
     // end k9
+
+    public virtual DateTime CreatedOn { get; set; } = DateTime.UtcNow;
+
+    public virtual Employee CreatedBy { get; set; }
 }

@@ -3,20 +3,21 @@ using System.Globalization;
 namespace BackOffice.API.Core.Models;
 
 /// <summary>
-/// A week of the year (ISO, Monday to Sunday) as the recruiters' daily plans are shown by.
+/// A week of the year (ISO, Monday to Sunday) as the recruiters' daily plans are shown by; stored, a row of the week
+/// numbers' dictionary (its name, number and days).
 /// </summary>
-public class WeekNumber
+public class WeekNumber : BaseReferenceModel
 {
-    public int Number { get; set; }
+    public virtual int Number { get; set; }
 
-    public DateOnly Start { get; set; }
+    public virtual DateOnly Start { get; set; }
 
-    public DateOnly End { get; set; }
+    public virtual DateOnly End { get; set; }
 
     /// <summary>
     /// The week's number with its days, e.g. "7 (10.02.2025 - 16.02.2025)".
     /// </summary>
-    public string NumberFormat => $"{Number} ({Start:dd.MM.yyyy} - {End:dd.MM.yyyy})";
+    public virtual string NumberFormat => $"{Number} ({Start:dd.MM.yyyy} - {End:dd.MM.yyyy})";
 
     /// <summary>
     /// The week a day falls in.

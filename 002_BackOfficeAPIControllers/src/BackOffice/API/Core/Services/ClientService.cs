@@ -212,7 +212,7 @@ public class ClientService(
             if (dto.Segment != null) client.Segment = session.Load<ClientSegment>(dto.Segment.Value);
             if (dto.CustomerType != null) client.CustomerType = session.Load<CustomerType>(dto.CustomerType.Value);
             if (dto.WhosePortfolioClient != null) client.WhosePortfolioClient = session.Load<Employee>(dto.WhosePortfolioClient.Value);
-            if (dto.PortfolioProcessingMethod != null) client.PortfolioProcessingMethod = session.Load<ProcessPortfolio>(dto.PortfolioProcessingMethod.Value);
+            if (dto.PortfolioProcessingMethod != null) client.PortfolioProcessingMethod = session.Load<PortfolioProcessingMethod>(dto.PortfolioProcessingMethod.Value);
             if (dto.PortfolioProcessingRegularity != null) client.PortfolioProcessingRegularity = session.Load<UpdateCycle>(dto.PortfolioProcessingRegularity.Value);
             if (dto.SupplierAttention != null) client.SupplierAttention = session.Load<SupplierAttention>(dto.SupplierAttention.Value);
             await clientRepository.UpdateAsync(client, cancellationToken);

@@ -1,4 +1,5 @@
 using AutoMapper;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using Common.DTO;
 using Common.Enums;
@@ -9,7 +10,17 @@ public class ConferenceProfile : Profile
 {
     public ConferenceProfile()
     {
-        CreateMap<TypeOfPlanningMeeting, TypeOfPlanningMeetingDto>();
+        CreateMap<TypeOfPlanningMeeting, TypeOfPlanningMeetingDto>()
+            .ForMember(d => d.Day, o => o.MapFrom(s => s.Day == null ? string.Empty : s.Day.Value.ToString()));
+        // The form names the day as the enum does ("Понедельник" ...).
+        CreateMap<TypeOfPlanningMeetingDto, TypeOfPlanningMeeting>()
+            .ForMember(d => d.Day, o => o.MapFrom(s => Enum.IsDefined(typeof(DaysOfWeek), s.Day ?? string.Empty) ? (DaysOfWeek?)Enum.Parse<DaysOfWeek>(s.Day) : null))
+            .ForMember(d => d.Responsible, o => o.MapFrom(s => s.Responsible.ToModel<Employee>()))
+            .ForMember(d => d.BusinessLine, o => o.MapFrom(s => s.BusinessLine.ToModel<BusinessLine>()))
+            .ForMember(d => d.SlackChannel, o => o.MapFrom(s => (s.SlackChannel ?? new SlackChannelDto { Id = s.SlackChannelId ?? 0 }).ToModel<SlackChannel>()))
+            .ForMember(d => d.ResponsibleId, o => o.Ignore()).ForMember(d => d.BusinessLineId, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore()).ForMember(d => d.CreatedOn, o => o.Ignore());
+        CreateMap<TypeOfPlanningMeeting, ComboboxDto>();
         CreateMap<Conference, ConferenceDto>()
             .ForMember(d => d.EntityType, o => o.MapFrom(_ => EntityType.Conference))
             .ForMember(d => d.CreatedById, o => o.MapFrom(s => s.CreatedById ?? 0))

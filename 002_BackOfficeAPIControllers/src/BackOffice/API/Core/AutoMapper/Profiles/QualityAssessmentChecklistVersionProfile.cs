@@ -18,6 +18,14 @@ public class QualityAssessmentChecklistVersionProfile : Profile
             .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? null : new PipelineStatus { Id = s.PipelineStatus.Id }))
             .ForMember(d => d.PipelineStatusId, o => o.Ignore());
         CreateMap<QualityAssessmentChecklistVersion, ComboboxDto>();
-        CreateMap<QualityAssessmentChecklistVersionUnit, QualityAssessmentChecklistVersionUnitDto>();
+        CreateMap<QualityAssessmentChecklistVersionUnit, QualityAssessmentChecklistVersionUnitDto>()
+            .ForMember(d => d.QualityAssessmentChecklistVersion, o => o.MapFrom(s => s.QualityAssessmentChecklistVersion == null ? null
+                : new SimpleDto { Id = s.QualityAssessmentChecklistVersion.Id, Name = s.QualityAssessmentChecklistVersion.Name }));
+        CreateMap<QualityAssessmentChecklistVersionUnitDto, QualityAssessmentChecklistVersionUnit>()
+            .ForMember(d => d.QualityAssessmentChecklistVersion, o => o.MapFrom(s => s.QualityAssessmentChecklistVersion == null || s.QualityAssessmentChecklistVersion.Id == 0 ? null
+                : new QualityAssessmentChecklistVersion { Id = s.QualityAssessmentChecklistVersion.Id }))
+            .ForMember(d => d.QualityAssessmentChecklistVersionId, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore()).ForMember(d => d.CreatedOn, o => o.Ignore());
+        CreateMap<QualityAssessmentChecklistVersionUnit, ComboboxDto>();
     }
 }

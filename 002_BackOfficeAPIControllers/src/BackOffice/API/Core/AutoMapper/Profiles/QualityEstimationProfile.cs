@@ -1,4 +1,5 @@
 using AutoMapper;
+using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
 using Common.DTO;
@@ -24,5 +25,13 @@ public class QualityEstimationProfile : Profile
                 o => o.MapFrom(s => s.QualityAssessmentChecklistVersionUnit.QualityAssessmentChecklistVersionId ?? 0))
             .ForMember(d => d.ValueToString, o => o.MapFrom(s => s.Value.ToRusString()))
             .ForMember(d => d.CreatedByCardUrlLink, o => o.MapFrom(s => s.CreatedBy == null ? string.Empty : s.CreatedBy.CardUrlLink));
+        CreateMap<QualityEstimationUnitDto, QualityEstimationUnit>()
+            .ForMember(d => d.QualityEstimation, o => o.MapFrom(s => (s.QualityEstimation ?? new SimpleDto { Id = s.QualityEstimationId }).ToModel<QualityEstimation>()))
+            .ForMember(d => d.QualityAssessmentChecklistVersionUnit, o => o.MapFrom(s =>
+                (s.QualityAssessmentChecklistVersionUnit ?? new SimpleDto { Id = s.QualityAssessmentChecklistVersionUnitId }).ToModel<QualityAssessmentChecklistVersionUnit>()))
+            .ForMember(d => d.QualityEstimationId, o => o.Ignore())
+            .ForMember(d => d.CreatedBy, o => o.Ignore()).ForMember(d => d.CreatedOn, o => o.Ignore());
+        CreateMap<QualityEstimationUnit, ComboboxDto>()
+            .ForMember(d => d.Name, o => o.MapFrom(s => s.QualityAssessmentChecklistVersionUnit == null ? string.Empty : s.QualityAssessmentChecklistVersionUnit.Name));
     }
 }
