@@ -62,6 +62,77 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(second.Id, metrics.Single()!["product"]!["id"]!.GetValue<int>());
     }
 
+    /// <summary>
+    /// The plain dictionaries 001's /Dict pages save through their grids: each route with a record's minimal body, whose
+    /// first field the rename edits (a text gets " 2", a number 1 more, a yes/no flips).
+    /// </summary>
+    private static readonly (string Route, string Body)[] PlainDictionaries =
+    [
+        ("MacroregionCountry", """{"nameRus":"Сибирь","nameEng":"Siberia"}"""),
+        ("MailTicket", """{"header":"Заказ изменен","sender":"robot@example.com","toSend":true}"""),
+        ("MatrixCoefficientRetailCalculator", """{"coeff":10,"timeFrom":"09:00:00","timeTo":"18:00:00","periodInDays":["2026-03-02T00:00:00"]}"""),
+        ("MotivationSystem", """{"name":"Бонус за рейсы","motivation":"5% от выручки","dateFrom":"2026-03-01"}"""),
+        ("PaymentDelayType", """{"name":"30 дней"}"""),
+        ("PercentageOfFotForRecruiting", """{"name":"Водители","startDate":"2026-01-01T00:00:00","percent":2.5}"""),
+        ("PortfolioProcessingMethod", """{"name":"Обзвон","createEvent":true}"""),
+        ("QualityAssessmentChecklistVersionUnit", """{"name":"Поздоровался","weight":20}"""),
+        ("QualityEstimationUnit", """{"value":true}"""),
+        ("QuestionCandidate", """{"question":"Стаж?","answer":"5 лет"}"""),
+        ("RelationCallMainError", """{}"""),
+        ("Renter", """{"comment":"Арендует склад"}"""),
+        ("RepairStage", """{"name":"Замена масла"}"""),
+        ("SoftwareUpdate", """{"commentTitle":"Версия 2","comment":"Исправления"}"""),
+        ("StandartEntity", """{"contactData":"+79000000001","time":30,"sum":100.5}"""),
+        ("TechnicalCompetence", """{"competenceLevel":1}"""),
+        ("TouristsPickupPoint", """{"touristsCount":20,"startDate":"2026-05-01T10:00:00","endDate":"2026-05-01T12:00:00"}"""),
+        ("TransportClusterExpense", """{"costFrom":1000,"costTo":2000}"""),
+        ("TransportFailurePartType", """{}"""),
+        ("TypeOfPlanningMeeting", """{"name":"Планерка продаж","day":"Понедельник","isActive":true}"""),
+        ("UsefulCallPost", """{"description":"Хороший разговор с клиентом"}"""),
+        ("ValuableFinalProduct", """{"description":"Довольный клиент"}"""),
+        ("VehicleEquipmentType", """{"name":"Видеорегистратор","price":5000}"""),
+        ("WeekNumber", """{"name":"Неделя 7"}"""),
+    ];
+
+    [Fact]
+    public async Task PlainDictionaries_PutListRenameDelete()
+    {
+        var http = await factory.SignedInClient();
+        foreach (var (route, body) in PlainDictionaries)
+        {
+            async Task<int> Put(JsonObject record) => (await ApiFactory.Data(await http.PutAsync($"api/{route}/",
+                new StringContent(record.ToJsonString(), System.Text.Encoding.UTF8, "application/json"))))["id"]!.GetValue<int>();
+            async Task<List<JsonNode>> Grid()
+            {
+                var data = await ApiFactory.Data(await http.PostAsJsonAsync($"api/{route}/Filtered", new { request = Page }));
+                return (data is JsonArray array ? array : data["items"]!.AsArray()).Select(r => r!).ToList();
+            }
+
+            var first = JsonNode.Parse(body)!.AsObject();
+            var firstId = await Put(first);
+            var secondId = await Put(JsonNode.Parse(body)!.AsObject());
+            Assert.True((await Grid()).Count(r => r["id"]!.GetValue<int>() is var id && (id == firstId || id == secondId)) == 2, route);
+
+            if (first.FirstOrDefault() is { Key: var field, Value: { } value })
+            {
+                first[field] = value.GetValueKind() switch
+                {
+                    System.Text.Json.JsonValueKind.String => value.GetValue<string>() + " 2",
+                    System.Text.Json.JsonValueKind.Number => value.GetValue<decimal>() + 1,
+                    _ => !value.GetValue<bool>(),
+                };
+                first["id"] = firstId;
+                await Put(first);
+                var renamed = (await Grid()).Single(r => r["id"]!.GetValue<int>() == firstId)[field]!;
+                Assert.True(first[field]!.GetValueKind() == System.Text.Json.JsonValueKind.Number
+                    ? renamed.GetValue<decimal>() == first[field]!.GetValue<decimal>() : renamed.ToJsonString() == first[field]!.ToJsonString(), $"{route}: {renamed}");
+            }
+
+            Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/{route}/delete/{secondId}"))).GetValue<bool>(), route);
+            Assert.DoesNotContain(await Grid(), r => r["id"]!.GetValue<int>() == secondId);
+        }
+    }
+
     [Fact]
     public async Task AdvertisingCostReport_SpreadsTheCostsOverTheMonthsTheyStartIn()
     {
