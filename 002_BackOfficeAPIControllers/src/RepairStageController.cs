@@ -9,11 +9,11 @@ public class RepairStageController(IRepository<RepairStage> repository, IKendoHe
     : BaseDictionaryController<RepairStage, RepairStageDto, BaseFilterDto, RepairStageDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     /// <summary>
-    /// The stages of the given stage types ("1,4,7"; all of them when none is given), by name.
+    /// The stages of the given stage types (the "types" header, "1,4,7"; all of them when none is given), by name.
     /// </summary>
     [HttpGet]
     [Route(Common.ApiPath.RepairStage.GetForListRoute)]
-    public async Task<IActionResult> GetForList([FromQuery] string types, CancellationToken cancellationToken)
+    public async Task<IActionResult> GetForList([FromHeader] string types, CancellationToken cancellationToken)
     {
         var typeIds = (types ?? string.Empty).Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Select(int.Parse).ToList();
         var query = repository.Query();
