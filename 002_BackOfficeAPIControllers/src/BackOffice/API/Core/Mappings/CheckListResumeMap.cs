@@ -13,5 +13,14 @@ public class CheckListResumeMap : BaseReferenceMap<CheckListResume>
         ReadOnlyProperty(x => x.PositiveStatusId);
         ManyToOne(x => x.NegativeStatus);
         ReadOnlyProperty(x => x.NegativeStatusId);
+        ManyToOne(x => x.PipelineStatus);
+        Property(x => x.IsSaved);
+        Bag(x => x.CheckListUnits, c =>
+        {
+            c.Key(k => k.Column("check_list_resume_id"));
+            c.Inverse(true);
+        }, r => r.OneToMany());
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

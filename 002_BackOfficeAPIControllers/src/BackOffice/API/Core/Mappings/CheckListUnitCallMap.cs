@@ -10,6 +10,7 @@ public class CheckListUnitCallMap : BaseReferenceMap<CheckListUnitCall>
         // The same column as CheckListCallVersion.
         ReadOnlyProperty(x => x.CheckListCallVersionId);
         Property(x => x.Weight);
+        Property(x => x.Number);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
     }

@@ -10,5 +10,8 @@ public class CheckListUnitResumeMap : BaseReferenceMap<CheckListUnitResume>
         // The same column as CheckListResume.
         ReadOnlyProperty(x => x.CheckListResumeId);
         Property(x => x.Weight);
+        Property(x => x.Number);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -12,6 +12,9 @@ public class CompetenceMap : BaseMap<Competence>
         Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         ManyToOne(x => x.CompetenceType);
         ReadOnlyProperty(x => x.CompetenceTypeId);
+        Property(x => x.HowToTest, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
         // end k9
     }
 }

@@ -7,5 +7,6 @@ public class CompetenceTypeMap : BaseReferenceMap<CompetenceType>
     public CompetenceTypeMap() : base("competence_type")
     {
         Property(x => x.ForGfd);
+        Property(x => x.NeedTesting);
     }
 }

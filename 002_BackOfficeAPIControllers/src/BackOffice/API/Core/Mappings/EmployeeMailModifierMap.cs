@@ -8,5 +8,8 @@ public class EmployeeMailModifierMap : BaseMap<EmployeeMailModifier>
     {
         ManyToOne(x => x.LegalEntity);
         Property(x => x.MailModifier);
+        Property(x => x.Name);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -9,5 +9,9 @@ public class ExampleCallTransportWayTypeMap : BaseMap<ExampleCallTransportWayTyp
         ManyToOne(x => x.TransportWayType);
         // The same column as TransportWayType.
         ReadOnlyProperty(x => x.TransportWayTypeId);
+        ManyToOne(x => x.CallEvent);
+        Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -9,5 +9,11 @@ public class FeatureTransportWayTypeMap : BaseMap<FeatureTransportWayType>
         ManyToOne(x => x.TransportWayType);
         // The same column as TransportWayType.
         ReadOnlyProperty(x => x.TransportWayTypeId);
+        Property(x => x.Question, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.Answer, m => m.Type(NHibernate.NHibernateUtil.StringClob));
+        Property(x => x.Type);
+        ManyToOne(x => x.TypeFeatureTransportWayType);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

@@ -11,5 +11,7 @@ public class KeywordForSearchMap : BaseMap<KeywordForSearch>
         ManyToOne(x => x.HoldingPost);
         ReadOnlyProperty(x => x.HoldingPostId);
         Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
+        Property(x => x.Chapter);
     }
 }

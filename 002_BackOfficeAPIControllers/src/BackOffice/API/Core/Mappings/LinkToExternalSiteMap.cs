@@ -9,5 +9,8 @@ public class LinkToExternalSiteMap : BaseMap<LinkToExternalSite>
         ManyToOne(x => x.TransportVehicle);
         ReadOnlyProperty(x => x.TransportVehicleId);
         Property(x => x.Link);
+        ManyToOne(x => x.TransportModel);
+        Property(x => x.RennenixModelName);
+        Property(x => x.Name);
     }
 }

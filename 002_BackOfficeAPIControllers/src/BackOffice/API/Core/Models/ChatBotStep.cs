@@ -18,6 +18,19 @@ public class ChatBotStep : BaseReferenceModel
 
     public virtual bool Start { get; set; }
 
+    /// <summary>
+    /// Конечный шаг, and whether ending there is the dialogue's success.
+    /// </summary>
+    public virtual bool End { get; set; }
+
+    public virtual bool Success { get; set; }
+
+    public virtual string Description { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
     public virtual int StepOrder { get; set; }
 
     public virtual ChatBotStepParameterType? Parameter1 { get; set; }

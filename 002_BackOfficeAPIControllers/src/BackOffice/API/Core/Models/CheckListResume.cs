@@ -19,4 +19,17 @@ public class CheckListResume : BaseReferenceModel
     public virtual PipelineStatus NegativeStatus { get; set; }
 
     public virtual int? NegativeStatusId { get; set; }
+
+    /// <summary>
+    /// Its stage, set on its card; a saved checklist (IsSaved) is kept as it is and copied to make a new one.
+    /// </summary>
+    public virtual PipelineStatus PipelineStatus { get; set; }
+
+    public virtual bool IsSaved { get; set; }
+
+    public virtual IList<CheckListUnitResume> CheckListUnits { get; set; } = new List<CheckListUnitResume>();
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
 }

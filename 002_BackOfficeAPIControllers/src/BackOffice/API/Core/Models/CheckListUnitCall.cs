@@ -11,6 +11,11 @@ public class CheckListUnitCall : BaseReferenceModel
 
     public virtual int Weight { get; set; }
 
+    /// <summary>
+    /// Its place in the checklist.
+    /// </summary>
+    public virtual int Number { get; set; }
+
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }

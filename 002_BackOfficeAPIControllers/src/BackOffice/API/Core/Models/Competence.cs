@@ -15,5 +15,14 @@ public class Competence : BaseModel
     public virtual CompetenceType CompetenceType { get; set; }
 
     public virtual int? CompetenceTypeId { get; set; }
+
+    /// <summary>
+    /// Как проверить: needed when its type asks for testing.
+    /// </summary>
+    public virtual string HowToTest { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
     // end k9
 }

@@ -6,4 +6,9 @@ namespace BackOffice.API.Core.Models;
 public class CompetenceType : BaseReferenceModel
 {
     public virtual bool ForGfd { get; set; }
+
+    /// <summary>
+    /// Whether its competences are tested (the probation period): such a competence says how to test it.
+    /// </summary>
+    public virtual bool NeedTesting { get; set; }
 }

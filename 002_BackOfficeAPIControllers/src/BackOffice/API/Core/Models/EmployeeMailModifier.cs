@@ -8,4 +8,10 @@ public class EmployeeMailModifier : BaseModel
     public virtual LegalEntity LegalEntity { get; set; }
 
     public virtual string MailModifier { get; set; }
+
+    public virtual string Name { get; set; }
+
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
 }

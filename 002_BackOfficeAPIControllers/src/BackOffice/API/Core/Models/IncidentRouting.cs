@@ -20,4 +20,22 @@ public class IncidentRouting : BaseModel
     /// Признак активности: whether incidents can be raised in the area (it is offered in Slack's incident modal).
     /// </summary>
     public virtual bool Activity { get; set; }
+
+    /// <summary>
+    /// Who takes the area's incidents, with their qualification and the days and hours they take them; who follows them;
+    /// our software the area is about; the pipeline its incidents go to; the article that describes it.
+    /// </summary>
+    public virtual Employee Executor { get; set; }
+
+    public virtual int Qualification { get; set; }
+
+    public virtual IList<IncidentRoutingDay> DaysOfWeek { get; set; } = new List<IncidentRoutingDay>();
+
+    public virtual IList<Employee> Observers { get; set; } = new List<Employee>();
+
+    public virtual OwnSoftware OwnSoftware { get; set; }
+
+    public virtual Pipeline Pipeline { get; set; }
+
+    public virtual string ReferenceToRegion { get; set; }
 }

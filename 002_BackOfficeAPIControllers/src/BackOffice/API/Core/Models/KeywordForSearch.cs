@@ -14,4 +14,11 @@ public class KeywordForSearch : BaseModel
     public virtual int? HoldingPostId { get; set; }
 
     public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
+    /// <summary>
+    /// The resume's chapter the keyword is searched in.
+    /// </summary>
+    public virtual Common.Enums.KeywordsChapterType Chapter { get; set; }
 }

@@ -14,7 +14,8 @@ public class CheckListCallVersionProfile : Profile
         CreateMap<CheckListCallVersionDto, CheckListCallVersion>()
             .ForMember(d => d.CheckListUnits, o => o.Ignore());
         CreateMap<CheckListCallVersion, ComboboxDto>();
-        CreateMap<CheckListUnitCall, CheckListUnitCallDto>();
+        CreateMap<CheckListUnitCall, CheckListUnitCallDto>()
+            .ForMember(d => d.CheckListCallVersion, o => o.MapFrom(s => s.CheckListCallVersion == null ? null : new SimpleDto { Id = s.CheckListCallVersion.Id }));
         CreateMap<SimpleDto, CheckListUnitCall>();
     }
 }

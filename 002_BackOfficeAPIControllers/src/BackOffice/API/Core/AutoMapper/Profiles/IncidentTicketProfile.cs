@@ -5,15 +5,13 @@ using Common.DTO;
 namespace BackOffice.API.Core.AutoMapper.Profiles;
 
 /// <summary>
-/// Incidents: the card as a task's card with its incident area; the card's id travels as text, and its Result is the
+/// Incidents: the card as a task's card with its incident area (mapped in OperationsDictionaryProfile); the card's id travels as text, and its Result is the
 /// incident's result (the task's text result is the card's TicketDto.Result).
 /// </summary>
 public class IncidentTicketProfile : Profile
 {
     public IncidentTicketProfile()
     {
-        CreateMap<IncidentRouting, IncidentRoutingDto>();
-        CreateMap<IncidentRoutingDto, IncidentRouting>();
         CreateMap<Department, DepartmentShortDto>();
         CreateMap<IncidentTicket, IncidentTicketDto>()
             .IncludeBase<Ticket, TicketDto>()
