@@ -1,6 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using BackOffice.API.Core.DAL;
 using System.Net.Http.Json;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.Models;
 
@@ -60,6 +61,80 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
         await http.PutAsJsonAsync("api/HoldingPostStatistic/", new { id = metric["id"]!.GetValue<int>(), holdingPost = new { id = post.Id }, product = new { id = second.Id } });
         var metrics = (await ApiFactory.Data(await http.PostAsJsonAsync("api/HoldingPostStatistic/GetHoldingPostStatisticByHoldingPostId", new { id = post.Id, request = Page }))).AsArray();
         Assert.Equal(second.Id, metrics.Single()!["product"]!["id"]!.GetValue<int>());
+    }
+
+    /// <summary>
+    /// The plain dictionaries 001's screens call: each route with a minimal record; the record's first field is the one
+    /// renamed (a text gets "2" added, a number 1 added, a flag flipped).
+    /// </summary>
+    private static readonly (string Route, string Body)[] PlainDictionaries =
+    [
+        ("ActivityKind", """{"rubricLevel1":"Перевозки","rubricLevel2":"Автобусы","rubricLevel3":"Заказные"}"""),
+        ("Adaptation", """{"learningSequence":1,"required":true}"""),
+        ("ChatBotStep", """{"name":"Приветствие","stepOrder":1}"""),
+        ("CheckListResume", """{"name":"Резюме водителя","passMark":60}"""),
+        ("CheckListUnitCall", """{"name":"Поздоровался","weight":10}"""),
+        ("CheckListUnitResume", """{"name":"Стаж","weight":20}"""),
+        ("CityEvent", """{"name":"Выставка","startedOn":"2026-05-01T00:00:00"}"""),
+        ("ClientDocumentTypeLevelThree", """{"name":"Устав"}"""),
+        ("Competence", """{"description":"Знает город"}"""),
+        ("CostsReminder", """{"name":"План расходов","message":"Заполните план","numberSended":1,"type":0}"""),
+        ("DealCreationCycle", """{"name":"Ежемесячный цикл","isActive":true}"""),
+        ("Domain", """{"name":"bus.example","renewalCost":1000}"""),
+        ("DriverCompetence", """{"isAble":false}"""),
+        ("Duty", """{"dutyType":0,"startDuty":"2026-05-01T09:00:00","endDuty":"2026-05-01T18:00:00"}"""),
+        ("EmployeeMailModifier", """{"mailModifier":"+logist","name":"Логисты"}"""),
+        ("ExampleCallTransportWayType", """{"description":"Звонок с возражением по цене"}"""),
+        ("FeatureTransportWayType", """{"question":"Есть ли ремни?","answer":"Да"}"""),
+        ("GoodsSubtypesThird", """{"name":"Ноутбуки"}"""),
+        ("GoodsSubtypesFourth", """{"name":"Игровые ноутбуки"}"""),
+        ("IncidentRouting", """{"incidentArea":"Сайт","qualification":1}"""),
+        ("KeywordForSearch", """{"name":"категория D","chapter":3}"""),
+        ("LinkToExternalSite", """{"link":"https://example.com/bus","rennenixModelName":"Bus"}"""),
+    ];
+
+    [Fact]
+    public async Task PlainDictionaries_PutListRenameDelete()
+    {
+        await factory.Allow(Common.Enums.PermissionObjectType.EmployeeMailModifier);
+        var http = await factory.SignedInClient();
+        foreach (var (route, body) in PlainDictionaries)
+        {
+            async Task<List<JsonNode>> Grid() =>
+                await ApiFactory.Data(await http.PostAsJsonAsync($"api/{route}/Filtered", new { request = Page })) switch
+                {
+                    JsonArray rows => rows.ToList()!,
+                    // A grid answering a transport object (the document types' levels, the domains with their totals).
+                    var data => data.AsObject().Select(p => p.Value).OfType<JsonArray>().SelectMany(rows => rows).ToList()!
+                };
+            async Task<int> Put(JsonObject record)
+            {
+                var response = await http.PutAsync($"api/{route}/", new StringContent(record.ToJsonString(), System.Text.Encoding.UTF8, "application/json"));
+                Assert.True(response.IsSuccessStatusCode, $"{route}: {await response.Content.ReadAsStringAsync()}");
+                return (await ApiFactory.Data(response))["id"]!.GetValue<int>();
+            }
+
+            var first = await Put(JsonNode.Parse(body)!.AsObject());
+            var second = await Put(JsonNode.Parse(body)!.AsObject());
+            Assert.True((await Grid()).Count(r => r!["id"]!.GetValue<int>() is var id && (id == first || id == second)) == 2, route);
+
+            var renamed = JsonNode.Parse(body)!.AsObject();
+            var (field, value) = renamed.First();
+            renamed[field] = value!.GetValueKind() switch
+            {
+                JsonValueKind.String => value.GetValue<string>() + "2",
+                JsonValueKind.Number => value.GetValue<decimal>() + 1,
+                _ => !value.GetValue<bool>()
+            };
+            renamed["id"] = first;
+            Assert.Equal(first, await Put(renamed));
+            var row = (await Grid()).Single(r => r!["id"]!.GetValue<int>() == first)!;
+            Assert.True(JsonNode.DeepEquals(row[field], renamed[field]) || row[field]!.GetValueKind() == JsonValueKind.Number
+                && row[field]!.GetValue<decimal>() == renamed[field]!.GetValue<decimal>(), $"{route}: {row[field]}");
+
+            Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/{route}/delete/{second}"))).GetValue<bool>(), route);
+            Assert.DoesNotContain(await Grid(), r => r!["id"]!.GetValue<int>() == second);
+        }
     }
 
     [Fact]
