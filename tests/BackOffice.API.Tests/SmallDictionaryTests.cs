@@ -129,8 +129,8 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
             renamed["id"] = first;
             Assert.Equal(first, await Put(renamed));
             var row = (await Grid()).Single(r => r!["id"]!.GetValue<int>() == first)!;
-            Assert.True(JsonNode.DeepEquals(row[field], renamed[field]) || row[field]!.GetValueKind() == JsonValueKind.Number
-                && row[field]!.GetValue<decimal>() == renamed[field]!.GetValue<decimal>(), $"{route}: {row[field]}");
+            Assert.True(row[field] is { } actual && (JsonNode.DeepEquals(actual, renamed[field])
+                || actual.GetValueKind() == JsonValueKind.Number && actual.GetValue<decimal>() == renamed[field]!.GetValue<decimal>()), $"{route}: {row[field]}");
 
             Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/{route}/delete/{second}"))).GetValue<bool>(), route);
             Assert.DoesNotContain(await Grid(), r => r!["id"]!.GetValue<int>() == second);
