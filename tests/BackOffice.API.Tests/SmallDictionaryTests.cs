@@ -1,6 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using BackOffice.API.Core.DAL;
 using System.Net.Http.Json;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.Models;
 
@@ -63,11 +64,33 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     /// <summary>
-    /// The plain dictionaries 001's /Dict pages save through their grids: each route with a record's minimal body, whose
-    /// first field the rename edits (a text gets " 2", a number 1 more, a yes/no flips).
+    /// The plain dictionaries 001's screens call: each route with a minimal record; the record's first field is the one
+    /// renamed (a text gets "2" added, a number 1 added, a flag flipped).
     /// </summary>
     private static readonly (string Route, string Body)[] PlainDictionaries =
     [
+        ("ActivityKind", """{"rubricLevel1":"Перевозки","rubricLevel2":"Автобусы","rubricLevel3":"Заказные"}"""),
+        ("Adaptation", """{"learningSequence":1,"required":true}"""),
+        ("ChatBotStep", """{"name":"Приветствие","stepOrder":1}"""),
+        ("CheckListResume", """{"name":"Резюме водителя","passMark":60}"""),
+        ("CheckListUnitCall", """{"name":"Поздоровался","weight":10}"""),
+        ("CheckListUnitResume", """{"name":"Стаж","weight":20}"""),
+        ("CityEvent", """{"name":"Выставка","startedOn":"2026-05-01T00:00:00"}"""),
+        ("ClientDocumentTypeLevelThree", """{"name":"Устав"}"""),
+        ("Competence", """{"description":"Знает город"}"""),
+        ("CostsReminder", """{"name":"План расходов","message":"Заполните план","numberSended":1,"type":0}"""),
+        ("DealCreationCycle", """{"name":"Ежемесячный цикл","isActive":true}"""),
+        ("Domain", """{"name":"bus.example","renewalCost":1000}"""),
+        ("DriverCompetence", """{"isAble":false}"""),
+        ("Duty", """{"dutyType":0,"startDuty":"2026-05-01T09:00:00","endDuty":"2026-05-01T18:00:00"}"""),
+        ("EmployeeMailModifier", """{"mailModifier":"+logist","name":"Логисты"}"""),
+        ("ExampleCallTransportWayType", """{"description":"Звонок с возражением по цене"}"""),
+        ("FeatureTransportWayType", """{"question":"Есть ли ремни?","answer":"Да"}"""),
+        ("GoodsSubtypesThird", """{"name":"Ноутбуки"}"""),
+        ("GoodsSubtypesFourth", """{"name":"Игровые ноутбуки"}"""),
+        ("IncidentRouting", """{"incidentArea":"Сайт","qualification":1}"""),
+        ("KeywordForSearch", """{"name":"категория D","chapter":3}"""),
+        ("LinkToExternalSite", """{"link":"https://example.com/bus","rennenixModelName":"Bus"}"""),
         ("MacroregionCountry", """{"nameRus":"Сибирь","nameEng":"Siberia"}"""),
         ("MailTicket", """{"header":"Заказ изменен","sender":"robot@example.com","toSend":true}"""),
         ("MatrixCoefficientRetailCalculator", """{"coeff":10,"timeFrom":"09:00:00","timeTo":"18:00:00","periodInDays":["2026-03-02T00:00:00"]}"""),
@@ -97,39 +120,47 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
     [Fact]
     public async Task PlainDictionaries_PutListRenameDelete()
     {
+        await factory.Allow(Common.Enums.PermissionObjectType.EmployeeMailModifier);
         var http = await factory.SignedInClient();
         foreach (var (route, body) in PlainDictionaries)
         {
-            async Task<int> Put(JsonObject record) => (await ApiFactory.Data(await http.PutAsync($"api/{route}/",
-                new StringContent(record.ToJsonString(), System.Text.Encoding.UTF8, "application/json"))))["id"]!.GetValue<int>();
-            async Task<List<JsonNode>> Grid()
-            {
-                var data = await ApiFactory.Data(await http.PostAsJsonAsync($"api/{route}/Filtered", new { request = Page }));
-                return (data is JsonArray array ? array : data["items"]!.AsArray()).Select(r => r!).ToList();
-            }
-
-            var first = JsonNode.Parse(body)!.AsObject();
-            var firstId = await Put(first);
-            var secondId = await Put(JsonNode.Parse(body)!.AsObject());
-            Assert.True((await Grid()).Count(r => r["id"]!.GetValue<int>() is var id && (id == firstId || id == secondId)) == 2, route);
-
-            if (first.FirstOrDefault() is { Key: var field, Value: { } value })
-            {
-                first[field] = value.GetValueKind() switch
+            async Task<List<JsonNode>> Grid() =>
+                await ApiFactory.Data(await http.PostAsJsonAsync($"api/{route}/Filtered", new { request = Page })) switch
                 {
-                    System.Text.Json.JsonValueKind.String => value.GetValue<string>() + " 2",
-                    System.Text.Json.JsonValueKind.Number => value.GetValue<decimal>() + 1,
-                    _ => !value.GetValue<bool>(),
+                    JsonArray rows => rows.ToList()!,
+                    // A grid answering a transport object (the document types' levels, the domains with their totals).
+                    var data => data.AsObject().Select(p => p.Value).OfType<JsonArray>().SelectMany(rows => rows).ToList()!
                 };
-                first["id"] = firstId;
-                await Put(first);
-                var renamed = (await Grid()).Single(r => r["id"]!.GetValue<int>() == firstId)[field]!;
-                Assert.True(first[field]!.GetValueKind() == System.Text.Json.JsonValueKind.Number
-                    ? renamed.GetValue<decimal>() == first[field]!.GetValue<decimal>() : renamed.ToJsonString() == first[field]!.ToJsonString(), $"{route}: {renamed}");
+            async Task<int> Put(JsonObject record)
+            {
+                var response = await http.PutAsync($"api/{route}/", new StringContent(record.ToJsonString(), System.Text.Encoding.UTF8, "application/json"));
+                Assert.True(response.IsSuccessStatusCode, $"{route}: {await response.Content.ReadAsStringAsync()}");
+                return (await ApiFactory.Data(response))["id"]!.GetValue<int>();
             }
 
-            Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/{route}/delete/{secondId}"))).GetValue<bool>(), route);
-            Assert.DoesNotContain(await Grid(), r => r["id"]!.GetValue<int>() == secondId);
+            var first = await Put(JsonNode.Parse(body)!.AsObject());
+            var second = await Put(JsonNode.Parse(body)!.AsObject());
+            Assert.True((await Grid()).Count(r => r!["id"]!.GetValue<int>() is var id && (id == first || id == second)) == 2, route);
+
+            // A record with no field of its own (a call's error link, a failure's part type) has nothing to rename.
+            if (JsonNode.Parse(body)!.AsObject() is { Count: > 0 } renamed)
+            {
+                var (field, value) = renamed.First();
+                renamed[field] = value!.GetValueKind() switch
+                {
+                    JsonValueKind.String => value.GetValue<string>() + "2",
+                    JsonValueKind.Number => value.GetValue<decimal>() + 1,
+                    _ => !value.GetValue<bool>()
+                };
+                renamed["id"] = first;
+                Assert.Equal(first, await Put(renamed));
+                var row = (await Grid()).Single(r => r!["id"]!.GetValue<int>() == first)!;
+                Assert.True(row[field] is { } actual && (JsonNode.DeepEquals(actual, renamed[field])
+                    || actual.GetValueKind() == JsonValueKind.Number && actual.GetValue<decimal>() == renamed[field]!.GetValue<decimal>()), $"{route}: {row[field]}");
+            }
+
+            Assert.True((await ApiFactory.Data(await http.DeleteAsync($"api/{route}/delete/{second}"))).GetValue<bool>(), route);
+            Assert.DoesNotContain(await Grid(), r => r!["id"]!.GetValue<int>() == second);
         }
     }
 
