@@ -504,6 +504,28 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(2, data["items"]!.AsArray().Count);
     }
 
+    [Fact]
+    public async Task CandidateKanban_ADropMovesTheCandidateWhereItsWorkflowLeads_AndARefusedOneAnswersItsMessage()
+    {
+        var pipeline = new Pipeline { Name = "Кандидаты", Type = EntityType.Candidate };
+        var (fresh, screening, hired) = (new PipelineStatus { Name = "Новый", Pipeline = pipeline, IsStart = true },
+            new PipelineStatus { Name = "Скрининг", Pipeline = pipeline, SortIndex = 1 }, new PipelineStatus { Name = "Принят", Pipeline = pipeline, SortIndex = 2 });
+        var candidate = new Candidate { Name = "Канбанов", PipelineStatus = fresh };
+        await factory.Seed(pipeline, fresh, screening, hired, new PipelineWorkflow { PipelineStatusFrom = fresh, PipelineStatusTo = screening }, candidate);
+        var client = await factory.SignedInClient();
+        // What _Kanban.cshtml posts on a drop: the card's id, its column's status and the card's EntityType.
+        object Drop(PipelineStatus to) => new { id = candidate.Id, statusId = to.Id, entityType = (int)EntityType.Candidate };
+
+        var refused = await client.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Drop(hired));
+        var moved = await client.PostAsJsonAsync("api/PipelineStatus/UpdateEntityStatus", Drop(screening));
+
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Contains("не предусмотрен воронкой", (await Body(refused))["message"]!.GetValue<string>());
+        Assert.True(moved.IsSuccessStatusCode, await moved.Content.ReadAsStringAsync());
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(screening.Id, session.Get<Candidate>(candidate.Id).PipelineStatus.Id);
+    }
+
     // k7: the hire plans of the applications (journal, save, mass operations).
     [Fact]
     public async Task HirePlanJournal_CountsTheHiresOnThePostPlacedInADepartmentAndTheTraineesOverThePeriod_WithPayrollsAndTotals()

@@ -128,7 +128,7 @@ public class RecruiterReportHelper(
                 ApplicationForRecruitmentName = $"Заявка на подбор №{a.Id}" + (a.PostName != null ? $": {a.PostName}" : string.Empty),
                 ApplicationForRecruitmentPipelineStatusName = a.StatusName ?? string.Empty,
                 ApplicationForRecruitmentPipelineStatusColorHex = a.StatusColor ?? string.Empty,
-                ApplicationForRecruitmentEntityUrl = $"/ApplicationForRecruitment/Card/{a.Id}"
+                ApplicationForRecruitmentEntityUrl = $"/EditApplicationForRecruitment/{a.Id}"
             }));
         }
 

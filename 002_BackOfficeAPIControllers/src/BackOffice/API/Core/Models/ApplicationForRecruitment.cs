@@ -65,7 +65,7 @@ public class ApplicationForRecruitment : BaseModel
         CreatedOn == default ? null : CreatedOn.ToString("dd.MM.yyyy"), VacantHoldingPost?.Name, Initiator?.Client?.Name, PipelineStatus?.Name
     }.Where(p => !string.IsNullOrEmpty(p)));
 
-    public override string EntityUrl => $"/ApplicationForRecruitment/Card/{Id}";
+    public override string EntityUrl => $"/EditApplicationForRecruitment/{Id}";
 
     // k6: what a holding post's copy carries over to its application (HoldingPostController.PutCopy)
     public virtual TicketPriority Priority { get; set; }

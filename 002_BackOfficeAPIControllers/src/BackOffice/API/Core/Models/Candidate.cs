@@ -5,7 +5,7 @@ namespace BackOffice.API.Core.Models;
 /// <summary>
 /// Кандидат: a person recruited for a vacant post (Name is the full name).
 /// </summary>
-public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntityType
+public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntityType, Interfaces.IGeneralPipelineEntity
 {
     public virtual string PersonName { get; set; }
 
@@ -121,5 +121,5 @@ public class Candidate : BaseReferenceModel, global::Common.Interfaces.IHasEntit
     /// </summary>
     public virtual ICollection<QuickTicket> Orders { get; set; } = new List<QuickTicket>();
 
-    public override string EntityUrl => $"/Candidate/Card/{Id}";
+    public override string EntityUrl => $"/EditCandidate/{Id}";
 }
