@@ -300,9 +300,9 @@ namespace BackOffice.API.Controllers
          // Both calculation kinds share one repository, so a single block handles either of them.
          if (!filter.TicketType.NeedFiltering() || filter.TicketType.Any(i => calculationRequestTypes.Contains(i)))
          {
-            // This narrows the type list to the calculation kinds that were requested. With a
-            // filter of only BaseCalculation, ErpCalculation requests are not returned.
-            filter.TicketType = filter.TicketType.Intersect(calculationRequestTypes).ToList();
+            // This narrows the type list to the calculation kinds that were requested (none chosen: both).
+            // With a filter of only BaseCalculation, ErpCalculation requests are not returned.
+            filter.TicketType = (filter.TicketType ?? []).Intersect(calculationRequestTypes).ToList();
             var query = _baseTicketHelper.GetFilteredQuery(_baseCalculationRequestRepository.Query(), filter);
             query = _permissionService.ApplyPermissionsToQuery(query);
             var list = query.Select(baseTicketSelector.selector).ToList();

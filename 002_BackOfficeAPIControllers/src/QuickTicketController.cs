@@ -146,9 +146,11 @@ public class QuickTicketController : TicketCommonController
         var oldTicket = (QuickTicket) oldQuickTicket.Clone();
         var quickTicket = ticketDto.MapTo<QuickTicket>(Mapper);
         var currentQuickTicket = quickTicket;
-        // NewContractors must hold at least one entry: First() throws on an empty list. The first
-        // assignee goes to the main task, each further one gets its own copy below.
-        currentQuickTicket.Responsible = await EmployeeRepository.Query(ticketDto.NewContractors.First().Id)
+        // The first assignee goes to the main task, each further one gets its own copy below. New's draft
+        // names none; the card's save without one is refused as the card refuses it.
+        var contractor = ticketDto.NewContractors.FirstOrDefault();
+        if (contractor == null && !ticketDto.IsNew) return BadRequest("Не указан исполнитель");
+        currentQuickTicket.Responsible = contractor == null ? null : await EmployeeRepository.Query(contractor.Id)
             .Select(i => new Employee()
             {
                 Id = i.Id,

@@ -114,7 +114,7 @@ public class QuickTicketController : BaseController
     [TypeFilter(typeof(CheckRoles))]
     public async Task<IActionResult> New()
     {
-        var createdDto = (await ApiService.Ticket().Update(new TicketDto { Id = 0 })).Data?.FirstOrDefault();
+        var createdDto = (await ApiService.QuickTicket().Save(new QuickTicketDto { Id = 0 })).Data?.FirstOrDefault();
         return RedirectToAction("EditQuickTicket", new { id = createdDto?.Id });
     }
 
