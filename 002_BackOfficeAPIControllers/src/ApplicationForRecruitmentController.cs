@@ -274,7 +274,7 @@ namespace BackOffice.API.Controllers
 
             if (validationErrors.Count > 0)
             {
-                return BadRequest(validationErrors);
+                return BadRequest(string.Join("<br>", validationErrors));
             }
 
 
