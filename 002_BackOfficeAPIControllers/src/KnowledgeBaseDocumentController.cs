@@ -313,7 +313,7 @@ public partial class KnowledgeBaseDocumentController : BaseController
         var entity = dto.MapTo<KnowledgeBaseDocuments>(Mapper);
 
         // When no update cycle is sent, the cycle of the chosen category is used. If the category
-        // has none, the cycle with id 10 is used.
+        // has none, the cycle that means "never update" is used.
         if (entity.UpdateCycle == null)
         {
             var updateCycle =
@@ -325,7 +325,7 @@ public partial class KnowledgeBaseDocumentController : BaseController
 
             entity.UpdateCycle = updateCycle ?? new UpdateCycle
             {
-                Id = 10
+                Id = Common.Constants.UpdateCycle.Never
             };
         }
 

@@ -31,7 +31,8 @@ public static class FixedRows
         new TypeSource { Id = Common.Constants.DefaultTypeSourceId, Name = "По звонку" },
         new QualityDepartmentStatus { Id = Common.Constants.QualityDepartmentStatus.New, Name = nameof(Common.Constants.QualityDepartmentStatus.New) },
         new Currency { Id = Common.Constants.DefaultCurrencyId, Name = Common.Constants.DefaultCurrencyName },
-        new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" }
+        new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" },
+        new UpdateCycle { Id = Common.Constants.UpdateCycle.Never, Name = nameof(Common.Constants.UpdateCycle.Never) }
     ];
 
     private static BaseModel Named<TEnum>(TEnum member, BaseReferenceModel row) where TEnum : Enum
