@@ -88,13 +88,15 @@ namespace BackOffice.API.Controllers
             }
 
             BaseDeal resultDeal;
-            // A status in a pipeline of the same entity type only moves the deal. Any other type
+            // A status in a pipeline of the same entity type only moves the deal, logged in its status log. Any other type
             // goes through DealHelper, which returns a different entity, so that entity is
             // reloaded by its Id.
             if (deal.EntityType == newStatus.Pipeline?.Type)
             {
+                var fromStatus = deal.PipelineStatus;
                 deal.PipelineStatus = newStatus;
                 deal = await BaseDealRepository.UpdateAsync(deal, cancellationToken);
+                await DealHelper.LogStatusAsync(deal, fromStatus, cancellationToken);
                 resultDeal = deal;
             }
             else

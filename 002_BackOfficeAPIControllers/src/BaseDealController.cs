@@ -161,7 +161,7 @@ public partial class BaseDealController<T, TDto> : BaseController
         CancellationToken cancellationToken)
     {
         var employee = await EmployeeService.GetCurrentEmployeeAsync();
-        var datasource = DealRepository.Query();
+        var datasource = BaseDealRepository.Query();
 #if false // another version's client cabinet (the contacts' e-mails and related clients): the API's token carries no e-mail
         var contactIds = await _contactRepository.Query(i => i.Emails.Any(j => j.Value == User.Email()))
             .SelectMany(i => i.RelatedClients.Select(j => j.Client.Id)).ToListAsync(cancellationToken);
@@ -409,7 +409,7 @@ public partial class BaseDealController<T, TDto> : BaseController
     public async Task<IActionResult> PostForKanban(DealFilterDto filter, CancellationToken cancellationToken)
     {
         var employee = await EmployeeService.GetCurrentEmployeeAsync();
-        var datasource = DealRepository.Query();
+        var datasource = BaseDealRepository.Query();
 #if false // another version's client cabinet (the contacts' e-mails and related clients): the API's token carries no e-mail
         var contactIds = await _contactRepository.Query(i => i.Emails.Any(j => j.Value == User.Email()))
             .SelectMany(i => i.RelatedClients.Select(j => j.Client.Id)).ToListAsync(cancellationToken);
@@ -435,7 +435,7 @@ public partial class BaseDealController<T, TDto> : BaseController
     private async Task<List<DealForGridDto>> LoadAutosumsAsync(DealFilterDto filter, CancellationToken cancellationToken)
     {
         var employee = await EmployeeService.GetCurrentEmployeeAsync();
-        return await DealHelper.FilteredDatasource(employee, filter, DealRepository.Query(), new List<int>())
+        return await DealHelper.FilteredDatasource(employee, filter, BaseDealRepository.Query(), new List<int>())
             .Select(DealHelper.CreateDealSelector(filter.Columns, true))
             .ToListAsync(cancellationToken);
     }

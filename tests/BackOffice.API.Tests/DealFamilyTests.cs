@@ -123,6 +123,7 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var next = new PipelineStatus { Name = "Расчёт", Pipeline = retail, SortIndex = 1 };
         var deliveryStart = new PipelineStatus { Name = "Новая доставка", Pipeline = delivery, IsStart = true };
         await factory.Seed(start, next, deliveryStart);
+        await factory.Allow(Common.Enums.PermissionObjectType.BaseDeal);
         return (client, start, next, deliveryStart);
     }
 
@@ -174,6 +175,8 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(HttpStatusCode.OK, moved.StatusCode);
         var card = await ApiFactory.Data(await http.GetAsync($"api/RetailDeal/{id}"));
         Assert.Equal(next.Id, card["pipelineStatus"]!["id"]!.GetValue<int>());
+        using (var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession())
+            Assert.True(session.Query<PipelineTrace>().Any(t => t.EntityId == id && t.FromStatus.Id == start.Id && t.ToStatus.Id == next.Id));
 
         // A delivery pipeline's status turns the deal into a delivery deal in its place.
         var other = await ApiFactory.Data(await http.PostAsJsonAsync("api/RetailDeal/ChangePipeline",
@@ -189,6 +192,77 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var unknown = await http.PostAsJsonAsync("api/RetailDeal/ChangePipeline", new JsonObject { ["dealId"] = id, ["pipelineStatusId"] = 999999 });
         Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
     }
+    private static async Task<int[]> JournalIds(HttpClient http, JsonObject filter) =>
+        (await ApiFactory.Data(await http.PostAsJsonAsync("api/RetailDeal/Filtered", filter))).AsArray().Select(r => r!["id"]!.GetValue<int>()).Order().ToArray();
+
+    [Fact]
+    public async Task DealJournal_ListsTheDealsOfEveryKind_AsItsKanbanDoes()
+    {
+        var (_, start, _, _) = await SeedDealPipelines();
+        var manager = new Employee { Login = "journal", Name = "Менеджер журнала" };
+        await factory.Seed(manager);
+        BaseDeal[] deals = [new RetailDeal(), new DeliveryDeal(), new TelemarketingDeliveryDeal()];
+        foreach (var deal in deals) (deal.Responsible, deal.PipelineStatus) = (manager, start);
+        await factory.Seed(deals);
+        var http = await factory.SignedInClient();
+        var filter = Page();
+        filter["responsible"] = new JsonArray(manager.Id);
+
+        Assert.Equal(deals.Select(d => d.Id).Order(), await JournalIds(http, filter));
+        var kanban = await ApiFactory.Data(await http.PostAsJsonAsync("api/RetailDeal/PostForKanban", filter));
+        Assert.Equal(3, kanban["items"]!.AsArray().Count);
+    }
+
+    [Fact]
+    public async Task DealJournal_KeepsTheDealsEachMemberOfItsFilterNames()
+    {
+        var (department, board) = (new Department { Name = "Продажи" }, new Board { Name = "Коммерческий" });
+        await factory.Seed(department, board);
+        var post = new HoldingPost { Name = "Менеджер", Department = department, Board = board };
+        await factory.Seed(post);
+        var (manager, other) = (new Employee { Login = "filtered", Name = "Менеджер", Post = post }, new Employee { Login = "other", Name = "Другой" });
+        var (retail, delivery, tickets) = (new Pipeline { Name = "Разовые", Type = Common.Enums.EntityType.RetailDeal },
+            new Pipeline { Name = "Доставка", Type = Common.Enums.EntityType.DeliveryDeal }, new Pipeline { Name = "Задачи", Type = Common.Enums.EntityType.QuickTicket });
+        var reason = new FailureReason { Name = "Дорого" };
+        await factory.Seed(manager, other, retail, delivery, tickets, reason);
+        var (inRetail, inDelivery, open, done) = (new PipelineStatus { Name = "Новая", Pipeline = retail }, new PipelineStatus { Name = "Новая", Pipeline = delivery },
+            new PipelineStatus { Name = "К выполнению", Pipeline = tickets, IsStart = true }, new PipelineStatus { Name = "Выполнена", Pipeline = tickets, IsEnd = true });
+        await factory.Seed(inRetail, inDelivery, open, done);
+        var group = new PipelineStatusGroup { Name = "В работе", PipelineStatuses = { inRetail } };
+        var old = DateTime.UtcNow.AddDays(-10);
+        var a = new RetailDeal { Responsible = manager, PipelineStatus = inRetail, CreatedOn = old };
+        var b = new DeliveryDeal { Responsible = manager, PipelineStatus = inDelivery, FailureReason = reason };
+        var c = new TelemarketingDeliveryDeal { Responsible = other, PipelineStatus = inRetail, CreatedOn = old, CreatedBy = manager };
+        await factory.Seed(group, a, b, c);
+        await factory.Seed(new QuickTicket(manager) { Name = "Перезвонить", PipelineStatus = open, DtEnd = DateTime.UtcNow.AddDays(-1), BoundEntityId = a.Id, BoundEntityType = a.EntityType },
+            new QuickTicket(manager) { Name = "Отправить КП", PipelineStatus = done, DtEnd = DateTime.UtcNow.AddDays(-1), BoundEntityId = b.Id, BoundEntityType = b.EntityType },
+            new PipelineTrace { EntityType = c.EntityType, EntityId = c.Id, ChangedOn = DateTime.UtcNow, ToStatus = inRetail });
+        await factory.Allow(Common.Enums.PermissionObjectType.BaseDeal);
+        var http = await factory.SignedInClient();
+        Task<int[]> Ids(string member, JsonNode value)
+        {
+            var filter = Page();
+            filter["responsible"] = new JsonArray(manager.Id, other.Id);
+            filter[member] = value;
+            return JournalIds(http, filter);
+        }
+
+        Assert.Equal(new[] { a.Id, b.Id }, await Ids("responsible", new JsonArray(manager.Id)));
+        Assert.Equal(new[] { c.Id }, await Ids("created", new JsonArray(manager.Id)));
+        Assert.Equal(new[] { b.Id }, await Ids("pipeline", new JsonArray(delivery.Id)));
+        Assert.Equal(new[] { a.Id, c.Id }, await Ids("pipelineStatusGroup", new JsonArray(group.Id)));
+        Assert.Equal(new[] { b.Id }, await Ids("dealType", new JsonArray((int)Common.Enums.DealType.Delivery)));
+        Assert.Equal(new[] { b.Id }, await Ids("failureReason", new JsonArray(reason.Id)));
+        Assert.Equal(new[] { a.Id, b.Id }, await Ids("department", new JsonArray(department.Id)));
+        Assert.Equal(new[] { a.Id, b.Id }, await Ids("board", new JsonArray(board.Id)));
+        Assert.Equal(new[] { b.Id }, await Ids("dateFrom", DateTime.Today.AddDays(-1)));
+        Assert.Equal(new[] { a.Id, c.Id }, await Ids("dateTo", DateTime.Today.AddDays(-5)));
+        // Days in the status count from the last move (c moved today), else from the creation.
+        Assert.Equal(new[] { a.Id }, await Ids("daysInStatusFrom", 5));
+        Assert.Equal(new[] { a.Id }, await Ids("dealQuickTicket", (int)Common.Enums.DealQuickTicketFilterEnum.DealWithEpiredTasks));
+        Assert.Equal(new[] { b.Id, c.Id }, await Ids("dealQuickTicket", (int)Common.Enums.DealQuickTicketFilterEnum.DealWithoutQuickTicket));
+    }
+
     [Fact]
     public async Task RetailCalculator_OurPriceTakesTheMarginAndTheUrgentMarginWithinTheUrgentDays()
     {

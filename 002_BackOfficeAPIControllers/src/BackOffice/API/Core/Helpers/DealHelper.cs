@@ -4,6 +4,7 @@ using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
+using CALVIREL.Common.Extensions;
 using Common.DTO;
 using Common.Enums;
 using NHibernate.Linq;
@@ -25,8 +26,40 @@ public class DealHelper(
     IRepository<PipelineStatus> pipelineStatusRepository,
     IRepository<Client> clientRepository) : IDealHelper
 {
+    /// <summary>
+    /// The deals the employee may read that the filter keeps, each member left empty keeping all: the responsible (-2:
+    /// none), author, pipeline, status group, kind, objection, the responsible's post's department and board, the
+    /// creation period, the days in the current status (since its last move, else the creation) and the open quick tasks
+    /// (one overdue, or none; open: not in an end status).
+    /// </summary>
     public IQueryable<T> FilteredDatasource<T>(Employee employee, DealFilterDto filter, IQueryable<T> datasource, List<int> contactIds)
-        where T : BaseDeal => permissionService.ApplyPermissionsToQuery(datasource);
+        where T : BaseDeal
+    {
+        var query = permissionService.ApplyPermissionsToQuery(datasource).WhereResponsibleIn(filter.Responsible);
+        if (filter.Created.NeedFiltering()) query = query.Where(d => filter.Created.Contains(d.CreatedBy.Id));
+        if (filter.Pipeline.NeedFiltering()) query = query.Where(d => filter.Pipeline.Contains(d.PipelineStatus.Pipeline.Id));
+        if (filter.PipelineStatusGroup.NeedFiltering())
+            query = query.Where(d => d.PipelineStatus.Groups.Any(g => filter.PipelineStatusGroup.Contains(g.Id)));
+        if (filter.DealType.NeedFiltering()) query = query.Where(d => filter.DealType.Contains(d.DealType));
+        if (filter.FailureReason.NeedFiltering()) query = query.Where(d => filter.FailureReason.Contains(d.FailureReason.Id));
+        if (filter.Department.NeedFiltering()) query = query.Where(d => filter.Department.Contains(d.Responsible.Post.Department.Id));
+        if (filter.Board.NeedFiltering()) query = query.Where(d => filter.Board.Contains(d.Responsible.Post.Board.Id));
+        var (from, to, now) = (filter.DateFrom?.Date, filter.DateTo?.Date.AddDays(1), DateTime.UtcNow);
+        if (from != null) query = query.Where(d => d.CreatedOn >= from);
+        if (to != null) query = query.Where(d => d.CreatedOn < to);
+        if (filter.DaysInStatusFrom != null)
+        {
+            var movedBefore = DateTime.Today.AddDays(1 - filter.DaysInStatusFrom.Value);
+            query = query.Where(d => (d.TraceHistory.Max(t => (DateTime?)t.ChangedOn) ?? d.CreatedOn) < movedBefore);
+        }
+
+        return filter.DealQuickTicket switch
+        {
+            DealQuickTicketFilterEnum.DealWithEpiredTasks => query.Where(d => d.Tickets.Any(t => !t.PipelineStatus.IsEnd && t.DtEnd < now)),
+            DealQuickTicketFilterEnum.DealWithoutQuickTicket => query.Where(d => !d.Tickets.Any(t => !t.PipelineStatus.IsEnd)),
+            _ => query
+        };
+    }
 
     public IQueryable<T> SortDatasource<T>(IQueryable<T> datasource, string[] columns) where T : BaseDeal =>
         datasource.OrderByDescending(d => d.CreatedOn).ThenByDescending(d => d.Id);
@@ -214,7 +247,7 @@ public class DealHelper(
         return mapper.Map<DealDto>(deal);
     }
 
-    private async Task LogStatusAsync(BaseDeal deal, PipelineStatus fromStatus, CancellationToken cancellationToken = default) =>
+    public async Task LogStatusAsync(BaseDeal deal, PipelineStatus fromStatus, CancellationToken cancellationToken = default) =>
         await session.SaveAsync(new PipelineTrace
         {
             EntityType = deal.EntityType,

@@ -10,7 +10,7 @@ namespace BackOffice.API.Core.Helpers.Interfaces;
 /// </summary>
 public interface IDealHelper
 {
-    /// <summary> The deals the employee may read (by the permissions of the employee's post). </summary>
+    /// <summary> The deals the employee may read (by the permissions of the employee's post) that the journal's filter keeps. </summary>
     IQueryable<T> FilteredDatasource<T>(Employee employee, DealFilterDto filter, IQueryable<T> datasource, List<int> contactIds) where T : BaseDeal;
 
     /// <summary> The deals newest first. </summary>
@@ -24,6 +24,9 @@ public interface IDealHelper
 
     /// <summary> Moves the deal to a status of another kind's pipeline: a deal of that kind takes its place. </summary>
     Task<BaseDeal> ChangePipeline(BaseDeal deal, PipelineStatus newStatus, CancellationToken cancellationToken = default);
+
+    /// <summary> Logs the deal's move from the status to its current one in its status log, by the signed-in employee. </summary>
+    Task LogStatusAsync(BaseDeal deal, PipelineStatus fromStatus, CancellationToken cancellationToken = default);
 
     /// <summary> The status the deal card chose (a pipeline status id), or null when it chose none or no such status stands. </summary>
     Task<PipelineStatus> CalculateDealStatus(int? dealStatus, CancellationToken cancellationToken = default);
