@@ -33,6 +33,7 @@ public static class FixedRows
         new QualityDepartmentStatus { Id = Common.Constants.QualityDepartmentStatus.New, Name = nameof(Common.Constants.QualityDepartmentStatus.New) },
         new Currency { Id = Common.Constants.DefaultCurrencyId, Name = Common.Constants.DefaultCurrencyName },
         new FinNomenclature { Id = Common.Constants.FinNomenclature.Others, Name = "Прочее" },
+        new UpdateCycle { Id = Common.Constants.UpdateCycle.Never, Name = nameof(Common.Constants.UpdateCycle.Never) },
         new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours) },
         new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour) },
         .. Enum.GetValues<StandardCoefficientsEnum>().Select(c => Named(c, new TypesOfDifferentBusinessIndicators()))
