@@ -41,18 +41,60 @@ public class WarehouseMovementController(
         var employee = await employeeService.GetCurrentAsync(cancellationToken);
         foreach (var dto in movements)
         {
-            var entity = dto.Id == 0 ? new WarehouseMovement { CreatedBy = employee, CreatedOn = DateTime.UtcNow } : await repository.GetByIdAsync(dto.Id, cancellationToken);
-            if (entity == null) return BadRequest("Сущность не найдена");
-            entity.ActItem = new ActItem { Id = dto.ActItemId!.Value };
-            entity.MovementDate = dto.MovementDate!.Value;
-            entity.WarehouseFrom = dto.WarehouseFrom is { Id: > 0 } ? new Warehouse { Id = dto.WarehouseFrom.Id } : null;
-            entity.WarehouseTo = new Warehouse { Id = dto.WarehouseTo!.Id };
-            entity.FinalMovement = dto.FinalMovement;
-            entity.ConsiderInCapitalization = dto.ConsiderInCapitalization;
-            entity.InspectionRequired = dto.InspectionRequired;
-            await repository.SaveOrUpdateAsync(entity, cancellationToken);
+            if (await Save(dto, employee, cancellationToken) == null) return BadRequest("Сущность не найдена");
         }
         return Ok<List<WarehouseMovementDto>>(await ForItem(movements.Select(m => m.ActItemId!.Value).FirstOrDefault(), cancellationToken));
+    }
+
+    /// <summary>
+    /// Saves one movement, as the movements grid of the /Dict page posts it, and answers it as stored.
+    /// </summary>
+    [HttpPut("")]
+    [ProducesResponseType(typeof(ApiResponse<WarehouseMovementDto>), 200)]
+    public async Task<IActionResult> Put([FromBody] WarehouseMovementDto dto, CancellationToken cancellationToken)
+    {
+        if (dto.ActItemId is null or 0 || dto.WarehouseTo is null or { Id: 0 } || dto.MovementDate == null)
+            return BadRequest("Укажите позицию акта, склад и дату перемещения");
+        var entity = await Save(dto, await employeeService.GetCurrentAsync(cancellationToken), cancellationToken);
+        if (entity == null) return BadRequest("Сущность не найдена");
+        await repository.FlushAsync(cancellationToken);
+        await repository.Session.RefreshAsync(entity, cancellationToken);
+        return Ok<WarehouseMovementDto>(entity);
+    }
+
+    /// <summary>
+    /// The movements the filter keeps (as the journal's), as the /Dict page's grid lists them.
+    /// </summary>
+    [HttpPost("Filtered")]
+    [ProducesResponseType(typeof(ApiResponse<List<WarehouseMovementDto>>), 200)]
+    public async Task<IActionResult> PostAllFiltered(WarehouseMovementFilterDto filter, CancellationToken cancellationToken)
+    {
+        var rows = (await Filter(filter).ToListAsync(cancellationToken)).Select(m => Mapper.Map<WarehouseMovementDto>(m)).ToList();
+        var page = await kendoHelper.ToDataSourceResultAsync(rows, filter.Request, cancellationToken);
+        return Ok<List<WarehouseMovementDto>>(page.Data.Cast<WarehouseMovementDto>().ToList(), page.Total);
+    }
+
+    [HttpDelete("delete/{id}")]
+    [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
+    public async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
+    {
+        await repository.Query().Where(m => m.Id == id).DeleteAsync(cancellationToken);
+        return Ok(true);
+    }
+
+    private async Task<WarehouseMovement> Save(WarehouseMovementDto dto, Employee employee, CancellationToken cancellationToken)
+    {
+        var entity = dto.Id == 0 ? new WarehouseMovement { CreatedBy = employee, CreatedOn = DateTime.UtcNow } : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        if (entity == null) return null;
+        entity.ActItem = new ActItem { Id = dto.ActItemId!.Value };
+        entity.MovementDate = dto.MovementDate!.Value;
+        entity.WarehouseFrom = dto.WarehouseFrom is { Id: > 0 } ? new Warehouse { Id = dto.WarehouseFrom.Id } : null;
+        entity.WarehouseTo = new Warehouse { Id = dto.WarehouseTo!.Id };
+        entity.FinalMovement = dto.FinalMovement;
+        entity.ConsiderInCapitalization = dto.ConsiderInCapitalization;
+        entity.InspectionRequired = dto.InspectionRequired;
+        await repository.SaveOrUpdateAsync(entity, cancellationToken);
+        return entity;
     }
 
     [HttpGet(ApiPath.WarehouseMovement.DeleteMovementRoute)]
@@ -79,23 +121,7 @@ public class WarehouseMovementController(
     [ProducesResponseType(typeof(ApiResponse<WarehouseMovementTransportDto>), 200)]
     public async Task<IActionResult> GetMovements(WarehouseMovementFilterDto filter, CancellationToken cancellationToken)
     {
-        var query = repository.Query();
-        var from = filter.DateStart?.Date ?? DateTime.MinValue;
-        var to = filter.DateEnd?.Date.AddDays(1) ?? DateTime.MaxValue;
-        query = filter.PeriodType switch
-        {
-            WarehouseDateType.ActDate => query.Where(m => m.ActItem.Act.DocDate >= from && m.ActItem.Act.DocDate < to),
-            WarehouseDateType.CreatedOn => query.Where(m => m.CreatedOn >= from && m.CreatedOn < to),
-            _ => query.Where(m => m.MovementDate >= from && m.MovementDate < to)
-        };
-        if (filter.WarehouseFrom is { Count: > 0 }) query = query.Where(m => filter.WarehouseFrom.Contains(m.WarehouseFrom.Id));
-        if (filter.WarehouseTo is { Count: > 0 }) query = query.Where(m => filter.WarehouseTo.Contains(m.WarehouseTo.Id));
-        if (filter.Act.HasValue) query = query.Where(m => m.ActItem.Act.Id == filter.Act);
-        if (filter.FinalMovement.HasValue) query = query.Where(m => (m.FinalMovement == YesNo.Yes) == filter.FinalMovement);
-        if (filter.ConsiderInCapitalization.HasValue) query = query.Where(m => (m.ConsiderInCapitalization == YesNo.Yes) == filter.ConsiderInCapitalization);
-        if (filter.InspectionRequired.HasValue) query = query.Where(m => (m.InspectionRequired == YesNo.Yes) == filter.InspectionRequired);
-
-        var rows = (await query.ToListAsync(cancellationToken)).Select(m =>
+        var rows = (await Filter(filter).ToListAsync(cancellationToken)).Select(m =>
         {
             var item = m.ActItem;
             var act = item?.Act;
@@ -158,6 +184,30 @@ public class WarehouseMovementController(
             TotalSum = rows.Sum(r => r.ActItemTotalSum ?? 0m),
             NumberSum = rows.Sum(r => r.ActItemNumber ?? 0m)
         }, page.Total);
+    }
+
+    /// <summary>
+    /// The movements of the filter's period (by movement, act or creation date), warehouses, act and flags.
+    /// </summary>
+    private IQueryable<WarehouseMovement> Filter(WarehouseMovementFilterDto filter)
+    {
+        var query = repository.Query();
+        var from = filter.DateStart?.Date ?? DateTime.MinValue;
+        var to = filter.DateEnd?.Date.AddDays(1) ?? DateTime.MaxValue;
+        query = filter.PeriodType switch
+        {
+            WarehouseDateType.ActDate => query.Where(m => m.ActItem.Act.DocDate >= from && m.ActItem.Act.DocDate < to),
+            WarehouseDateType.CreatedOn => query.Where(m => m.CreatedOn >= from && m.CreatedOn < to),
+            _ => query.Where(m => m.MovementDate >= from && m.MovementDate < to)
+        };
+        if (filter.WarehouseFrom is { Count: > 0 }) query = query.Where(m => filter.WarehouseFrom.Contains(m.WarehouseFrom.Id));
+        if (filter.WarehouseTo is { Count: > 0 }) query = query.Where(m => filter.WarehouseTo.Contains(m.WarehouseTo.Id));
+        if (filter.Act.HasValue) query = query.Where(m => m.ActItem.Act.Id == filter.Act);
+        if (filter.FinalMovement.HasValue) query = query.Where(m => (m.FinalMovement == YesNo.Yes) == filter.FinalMovement);
+        if (filter.ConsiderInCapitalization.HasValue) query = query.Where(m => (m.ConsiderInCapitalization == YesNo.Yes) == filter.ConsiderInCapitalization);
+        if (filter.InspectionRequired.HasValue) query = query.Where(m => (m.InspectionRequired == YesNo.Yes) == filter.InspectionRequired);
+
+        return query;
     }
 
     /// <summary>

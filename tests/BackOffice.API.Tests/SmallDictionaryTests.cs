@@ -17,6 +17,10 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
     public async Task EachDictionary_RecordAddedAndEdited_ShowsInItsGrid()
     {
         await factory.Allow(Common.Enums.PermissionObjectType.AdvertisingCost);
+        var act = new PackingAct { Number = "ТН-7", DocDate = new DateTime(2026, 3, 1) };
+        var item = new ActItem { Act = act, Name = "Шины", Number = 4 };
+        var store = new Warehouse { Name = "Основной" };
+        await factory.Seed(act, item, store);
         var http = await factory.SignedInClient();
         // Each dictionary with a record's fields, the field edited and its new value.
         var dictionaries = new (string Name, Dictionary<string, object> Record, string Field, object Edited)[]
@@ -34,6 +38,13 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
             ("UsefulContactForDriver", new() { ["name"] = "Шиномонтаж", ["phone"] = "+7900" }, "name", "Эвакуатор"),
             ("ProcessGroup", new() { ["name"] = "Продажи" }, "name", "Закупки"),
             ("Training", new() { ["date"] = "2026-03-01" }, "date", "2026-03-02"),
+            ("ContractTypePayStatus", new() { ["name"] = "В плане" }, "name", "Проверен"),
+            ("EmploymentType", new() { ["name"] = "Штат" }, "name", "ГПХ"),
+            ("LeadRouting", new() { ["notificationTitle"] = "Лид с сайта", ["isActive"] = true }, "notificationTitle", "Лид по звонку"),
+            ("MapObjectType", new() { ["name"] = "Стоянка" }, "name", "Мойка"),
+            ("WarehouseType", new() { ["name"] = "Основной" }, "name", "Транзитный"),
+            ("YandexTariff", new() { ["name"] = "Комфорт" }, "name", "Бизнес"),
+            ("WarehouseMovement", new() { ["actItemId"] = item.Id, ["warehouseTo"] = new { id = store.Id }, ["movementDate"] = new DateTime(2026, 3, 2) }, "finalMovement", 1),
         };
 
         foreach (var (name, record, field, edited) in dictionaries)
@@ -50,6 +61,14 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
             var actual = rows[0]![field]!;
             Assert.True(edited is decimal number ? actual.GetValue<decimal>() == number : JsonValue.Create(edited)!.ToJsonString() == actual.ToJsonString(), $"{name}: {actual}");
         }
+
+        // A supplier's agreements are listed for the transfer request the filter names.
+        var transfers = new[] { new CustomerTransferRequest { Name = "Передача 1" }, new CustomerTransferRequest { Name = "Передача 2" } };
+        await factory.Seed(transfers);
+        foreach (var transfer in transfers)
+            await http.PutAsJsonAsync("api/AgreementsWithSupplier/", new { customerTransferRequest = new { id = transfer.Id } });
+        var agreements = await ApiFactory.Data(await http.PostAsJsonAsync("api/AgreementsWithSupplier/Filtered", new { customerTransferRequestId = transfers[1].Id, request = Page }));
+        Assert.Equal(transfers[1].Id, Assert.Single(agreements.AsArray())!["customerTransferRequest"]!["id"]!.GetValue<int>());
 
         // A post's metric: saved for the post, its product changed, read by the post.
         var post = new HoldingPost { Name = "Логист" };

@@ -8,6 +8,7 @@ public class AgreementsWithSupplierMap : BaseMap<AgreementsWithSupplier>
     {
         ManyToOne(x => x.Contract);
         ManyToOne(x => x.Client);
+        ManyToOne(x => x.CustomerTransferRequest);
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
     }

@@ -6,5 +6,6 @@ public class ContractTypePayStatusMap : BaseReferenceMap<ContractTypePayStatus>
 {
     public ContractTypePayStatusMap() : base("contract_type_pay_status")
     {
+        ManyToOne(x => x.Color);
     }
 }

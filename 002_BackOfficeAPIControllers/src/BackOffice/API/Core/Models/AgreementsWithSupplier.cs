@@ -9,5 +9,10 @@ public class AgreementsWithSupplier : BaseAuditableModel
 
     public virtual Client Client { get; set; }
 
+    /// <summary>
+    /// The customer transfer request the contract was taken up for.
+    /// </summary>
+    public virtual CustomerTransferRequest CustomerTransferRequest { get; set; }
+
     public virtual Employee CreatedBy { get; set; }
 }

@@ -5,4 +5,8 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class ContractTypePayStatus : BaseReferenceModel
 {
+    /// <summary>
+    /// The colour the status is shown in (ContractTypePayStatusDto.Color).
+    /// </summary>
+    public virtual HtmlColor Color { get; set; }
 }
