@@ -99,6 +99,25 @@ public class CrmEventTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(new int?[] { lead.Id, null }, incidents);
     }
 
+    [Fact]
+    public async Task ControlEvent_ListedWithItsStatusAndProducerAndOnTheCardOfItsClient()
+    {
+        var producer = new Client { Name = "Перевозчик", CreatedOn = DateTime.UtcNow };
+        var status = new AutocontrolStatus { Name = "Водитель на месте" };
+        var controlEvent = new CrmControlEvent { EventType = Common.Enums.CrmEventType.Control, CreatedOn = DateTime.UtcNow, Producer = producer, AutocontrolStatus = status, BoundClients = { producer } };
+        await factory.Seed(producer, status, controlEvent);
+        var client = await factory.SignedInClient();
+        var page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
+
+        var row = Assert.Single((await ApiFactory.Data(await client.PostAsJsonAsync("api/CrmControlEvent/Filtered", new { request = page }))).AsArray())!;
+        var forClient = (await ApiFactory.Data(await client.PostAsJsonAsync("api/CrmControlEvent/forEntity", new { id = producer.Id, entityType = (int)Common.Enums.EntityType.Client, request = page }))).AsArray();
+        var card = await ApiFactory.Data(await client.GetAsync($"api/CrmControlEvent/{controlEvent.Id}"));
+
+        Assert.Equal(("Водитель на месте", "Перевозчик"), ((string)row["autocontrolStatusName"]!, (string)row["producer"]!));
+        Assert.Equal(controlEvent.Id, (int)Assert.Single(forClient)!["id"]!);
+        Assert.Equal("Водитель на месте", (string)card["autocontrolStatus"]!);
+    }
+
     /// <summary>
     /// Reads the Sheets stand-in without the Google sign-in (which needs Google's token server).
     /// </summary>
