@@ -45,6 +45,23 @@ public class ClientTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task Holding_MadeByNameOpensWithItsClientsAndTheGridTotalsThem()
+    {
+        var client = await factory.SignedInClient();
+        var holding = (await ApiFactory.Data(await client.PutAsJsonAsync("api/Holding/", new { name = "Транспортная группа" })))["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Holding/", new { name = "Без клиентов", numberOfEmployees = 40 });
+        await Insert("insert into client (id, name, holding_id, is_our, created_on, is_producer, site_can_find, client_type, users_hired_transport_for_deliveries) values " +
+                     $"(631, 'Первый', {holding}, false, now(), false, false, 0, 0), (632, 'Второй', {holding}, false, now(), false, false, 0, 0)");
+
+        var card = await ApiFactory.Data(await client.GetAsync($"api/Holding/{holding}"));
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/Holding/Filtered", new { request = new { page = 1, pageSize = 1, sorts = new[] { new { member = "Id", sortDirection = 0 } } } }));
+
+        Assert.Equal(("Транспортная группа", 2), ((string)card["name"]!, (int)card["clientCount"]!));
+        Assert.Equal(2, (int)Assert.Single(grid["items"]!.AsArray())!["clientCount"]!);
+        Assert.Equal((2, 40), ((int)grid["clientCountSum"]!, (int)grid["numberOfEmployeesSum"]!));
+    }
+
+    [Fact]
     public async Task LoadDynamic_FindsANameTypedInTheOtherLayoutAndCanKeepSuppliersOnly()
     {
         await Insert("insert into microregion (id, name) values (611, 'Центр')",

@@ -1533,8 +1533,8 @@ public partial class HangfireWrapper
     }
 
     /// <summary>
-    /// Makes each holding's responsible the manager that most of its clients have (the lower id on a tie); a holding
-    /// whose clients have no manager keeps its own.
+    /// Makes each holding's responsible the manager that most of its clients have (the lower id on a tie), noting when
+    /// it changed; a holding whose clients have no manager keeps its own.
     /// </summary>
     public async Task UpdateHoldingResponsible(CancellationToken cancellationToken)
     {
@@ -1551,6 +1551,7 @@ public partial class HangfireWrapper
         foreach (var holding in holdings.Where(h => h.Responsible?.Id != chosen[h.Id]))
         {
             holding.Responsible = session.Load<Employee>(chosen[holding.Id]);
+            holding.ResponsibleUpdatedOn = DateTime.UtcNow;
         }
 
         await session.Commit();
