@@ -56,4 +56,27 @@ public class DriverScheduleTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal((120, 500m), (row["duration"]!.GetValue<int>(), row["pricePerHour"]!.GetValue<decimal>()));
         Assert.Equal((330d, 1100m, 3100m), (data["durationSum"]!.GetValue<double>(), data["pricePerHourSum"]!.GetValue<decimal>(), data["totalSum"]!.GetValue<decimal>()));
     }
+
+    [Fact]
+    public async Task ShiftAndDriverRate_SavedThroughTheirScreens_AreWhatThePlansAndTheBusynessTake()
+    {
+        var (bus, driver, _) = await SeedDriver("rated");
+        var workday = new TypeOfWorkingDay { Name = "Рабочий" };
+        var worker = new Employee { Login = "shifted", Name = "Сменный" };
+        await factory.Seed(workday, worker, new LaborCalendar { Date = new DateOnly(2026, 5, 4), TypeOfWorkingDay = workday },
+            new Ride { Vehicle = bus, Driver = driver.Contact, DtStart = new DateTime(2026, 4, 10, 10, 0, 0), DtEnd = new DateTime(2026, 4, 10, 11, 0, 0) });
+        var client = await factory.SignedInClient();
+
+        var shift = (await ApiFactory.Data(await client.PutAsJsonAsync("api/Shift/", new { name = "Дневная", typeOfWorkingDay = new { id = workday.Id } })))["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/DriverRate/", new { employee = new { id = driver.Id }, startDate = new DateTime(2026, 4, 1), busRate = 700 });
+
+        var shifts = await ApiFactory.Data(await client.PostAsJsonAsync("api/Shift/Filtered", new { typeWorkDay = new[] { workday.Id }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        var plan = await ApiFactory.Data(await client.PostAsJsonAsync("api/ShiftPlanning/FillInByCalendarRoute",
+            new { employee = new { id = worker.Id }, date = new DateTime(2026, 5, 1), shiftPlanningUnit = Array.Empty<object>() }));
+        var busyness = await ApiFactory.Data(await client.PostAsJsonAsync("api/DriverSchedule/GetBusyness",
+            new { dateFrom = new DateTime(2026, 4, 1), dateTo = new DateTime(2026, 4, 30), drivers = new[] { driver.Id }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }));
+        Assert.Equal("Рабочий", Assert.Single(shifts.AsArray())!["typeOfWorkingDayName"]!.GetValue<string>());
+        Assert.Equal(shift, Assert.Single(plan["shiftPlanningUnit"]!.AsArray())!["shift"]!["id"]!.GetValue<int>());
+        Assert.Equal(700m, Assert.Single(busyness["items"]!.AsArray())!["pricePerHour"]!.GetValue<decimal>());
+    }
 }

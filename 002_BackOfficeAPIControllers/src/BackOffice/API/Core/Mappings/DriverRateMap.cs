@@ -16,5 +16,7 @@ public class DriverRateMap : BaseMap<DriverRate>
         Property(x => x.MinivanRate);
         Property(x => x.DoubleDeckerBusRate);
         Property(x => x.SupportActivityRate);
+        Property(x => x.CreatedOn);
+        ManyToOne(x => x.CreatedBy);
     }
 }

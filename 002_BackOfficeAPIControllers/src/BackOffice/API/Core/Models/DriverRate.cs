@@ -25,6 +25,10 @@ public class DriverRate : BaseModel
 
     public virtual decimal? SupportActivityRate { get; set; }
 
+    public virtual DateTime CreatedOn { get; set; }
+
+    public virtual Employee CreatedBy { get; set; }
+
     /// <summary>
     /// The rate for a transport type (TransportTypeEnum's ids); none for another type.
     /// </summary>
