@@ -112,7 +112,34 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.False((await (await client.PutAsJsonAsync("api/VehicleEquipmentByCategoryType/", link)).Content.ReadFromJsonAsync<JsonNode>())!["success"]!.GetValue<bool>());
 
         session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
-        Assert.Equal("C1", Assert.Single(session.Query<VehicleEquipment>().Select(e => e.Vehicle.Number).ToList()));
+        Assert.Equal("C1", Assert.Single(session.Query<VehicleEquipment>().Where(e => e.VehicleEquipmentByCategoryType.VehicleEquipmentType.Id == type.Id).Select(e => e.Vehicle.Number).ToList()));
+    }
+
+    [Fact]
+    public async Task VehicleEquipment_GridListsAVehiclesEquipmentWithItsModelAndCity_ASaveIsItsCheck()
+    {
+        var client = await factory.SignedInClient();
+        var category = new TransportCategory { Name = "Микроавтобусы" };
+        var cluster = new ClusterTransportVehicle { TransportCategory = category };
+        var model = new TransportModel { Name = "Газель", ClusterTransport = cluster };
+        var city = new City { Name = "Казань" };
+        var vehicle = new TransportVehicle { Number = "E1", TransportModel = model, LocationCity = city, IsOwnTransport = true };
+        var type = new VehicleEquipmentType { Name = "Огнетушитель", Price = 900 };
+        await factory.Seed(category, cluster, model, city, vehicle, type);
+        async Task<JsonNode> Grid() => await ApiFactory.Data(await client.PostAsJsonAsync("api/VehicleEquipment/Filtered", new { request = new { page = 1, pageSize = 100, sorts = Array.Empty<object>() } }));
+        var before = (int)(await Grid())["vehicleEquipmentByCategoryTypeVehicleEquipmentTypePriceSum"]!;
+        await client.PutAsJsonAsync("api/VehicleEquipmentByCategoryType/", new { vehicleEquipmentType = new { id = type.Id }, transportCategory = new { id = category.Id }, transportCategories = Array.Empty<int>() });
+
+        var grid = await Grid();
+        var row = grid["items"]!.AsArray().Single(r => (int)r!["vehicle"]!["id"]! == vehicle.Id)!;
+        Assert.Equal(("Газель", "Казань", "Огнетушитель"), ((string)row["vehicleTransportModelName"]!, (string)row["vehicleLocationCityName"]!, (string)row["vehicleEquipmentTypeName"]!));
+        Assert.Equal(900, (int)grid["vehicleEquipmentByCategoryTypeVehicleEquipmentTypePriceSum"]! - before);
+
+        var checkedOn = (DateTime)row["checkedOn"]!;
+        await client.PutAsJsonAsync("api/VehicleEquipment/", new { id = (int)row["id"]!, available = true });
+        row = (await Grid())["items"]!.AsArray().Single(r => (int)r!["id"]! == (int)row["id"]!)!;
+        Assert.True((bool)row["available"]!);
+        Assert.True((DateTime)row["checkedOn"]! > checkedOn);
     }
 
     [Fact]
