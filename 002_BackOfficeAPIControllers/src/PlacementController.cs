@@ -31,6 +31,15 @@ public class PlacementController(IRepository<Placement> repository, IKendoHelper
     }
 
     /// <summary>
+    /// The excursions' combo (the tourists' pickup points): no field marks a premises as an excursion, so it lists the
+    /// premises by name.
+    /// </summary>
+    [HttpGet(ApiPath.Placement.ExcursionsRoute)]
+    [ProducesResponseType(typeof(Common.Code.ApiResponse<List<SimpleDto>>), 200)]
+    public async Task<IActionResult> GetExcursions(CancellationToken cancellationToken) =>
+        Ok<List<SimpleDto>>((await repository.Query().OrderBy(p => p.Name).ToListAsync(cancellationToken)).Select(p => new SimpleDto { Id = p.Id, Name = p.Name }).ToList());
+
+    /// <summary>
     /// The premises whose name or address holds every word of the text (the f-text header).
     /// </summary>
     [HttpGet]
