@@ -3,6 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO;
 
+[Description("Типы объектов на карте")]
 public class MapObjectTypeDto : BaseDto
 {
     /// <summary>
