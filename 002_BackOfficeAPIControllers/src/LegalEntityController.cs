@@ -69,8 +69,9 @@ public class LegalEntityController(
         var result = new LegalEntityForGridTransportDto
         {
             Items = page.Data.Cast<LegalEntityForGridDto>().ToList(),
-            FinancialIndicatorsIncomeSum = await query.SumAsync(l => l.FinancialIndicatorIncome ?? 0, cancellationToken),
-            EmployeeCountSum = await query.SumAsync(l => l.EmployeeCount ?? 0, cancellationToken)
+            // Summed as nullable: the sum over no rows is SQL NULL, which reads as zero.
+            FinancialIndicatorsIncomeSum = await query.SumAsync(l => l.FinancialIndicatorIncome, cancellationToken) ?? 0,
+            EmployeeCountSum = await query.SumAsync(l => l.EmployeeCount, cancellationToken) ?? 0
         };
         return Ok<LegalEntityForGridTransportDto>(result, page.Total);
     }

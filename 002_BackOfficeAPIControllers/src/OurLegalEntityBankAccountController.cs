@@ -38,7 +38,7 @@ public class OurLegalEntityBankAccountController(
         var result = new OurLegalEntityBankAccountTransportDto
         {
             Items = page.Data.Cast<OurLegalEntityBankAccountDto>().ToList(),
-            TotalSum = await query.SumAsync(a => a.Sum ?? 0, cancellationToken)
+            TotalSum = await query.SumAsync(a => a.Sum, cancellationToken) ?? 0
         };
         return Ok<OurLegalEntityBankAccountTransportDto>(result, page.Total);
     }

@@ -90,4 +90,19 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Альфа", card["bankName"]!.GetValue<string>());
         Assert.Equal("ООО Наше", card["legalEntityToString"]!.GetValue<string>());
     }
+
+    [Fact]
+    public async Task Journals_WithNoRowsToList_AnswerNoRowsAndZeroSums()
+    {
+        var client = await factory.SignedInClient();
+
+        // As a new database's first look does: the sums run over no rows (SQL gives NULL).
+        var legalEntities = await ApiFactory.Data(await client.PostAsJsonAsync("api/LegalEntity/Filtered", new { inn = "нет такого ИНН", request = Page }));
+        Assert.Empty(legalEntities["items"]!.AsArray());
+        Assert.Equal(0, legalEntities["employeeCountSum"]?.GetValue<int>() ?? 0);
+        Assert.Equal(0m, legalEntities["financialIndicatorsIncomeSum"]?.GetValue<decimal>() ?? 0m);
+        var accounts = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { isActive = -1, type = new[] { -1 }, request = Page }));
+        Assert.Empty(accounts["items"]!.AsArray());
+        Assert.Equal(0m, accounts["totalSum"]?.GetValue<decimal>() ?? 0m);
+    }
 }
