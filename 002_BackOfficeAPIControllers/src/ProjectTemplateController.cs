@@ -278,10 +278,27 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
         return Ok(true);
     }
 
+    /// <summary>
+    /// The grid: a page of templates, with their task templates counted and their contractors' forecast hours summed
+    /// over every filtered template (as each row counts its own).
+    /// </summary>
     [ProducesResponseType(typeof(ProjectTemplateTransportDto), StatusCodes.Status200OK)]
     public override async Task<IActionResult> PostAllFiltered(ProjectTemplateFilterDto filter, CancellationToken cancellationToken)
     {
-        return await base.PostAllFiltered(filter, cancellationToken);
+        var query = _projectTemplateHelper.GetFilteredQuery(_projectTemplateRepository.Query(), filter);
+        if (filter.Id != 0) await _kendoHelper.FindIdInList(query, filter, cancellationToken);
+        var page = await _kendoHelper.ToDataSourceResultAsync<ProjectTemplate, ProjectTemplateDto>(query, filter.Request, cancellationToken);
+        var ids = query.Select(t => t.Id);
+        var units = await _projectTemplateUnitRepository.Query().Where(u => ids.Contains(u.ProjectTemplate.Id))
+            .Fetch(u => u.TicketTemplate).ToListAsync(cancellationToken);
+        var result = new ProjectTemplateTransportDto
+        {
+            Items = page.Data.Cast<ProjectTemplateDto>().ToList(),
+            TicketCount = units.Count,
+            TicketCost = units.GroupBy(u => u.ProjectTemplate.Id)
+                .Sum(g => (int)g.Sum(u => u.TicketTemplate?.ContractorForecastCosts.TotalHours ?? 0))
+        };
+        return Ok<ProjectTemplateTransportDto>(result, page.Total);
     }
     
     [HttpPost]
