@@ -22,8 +22,7 @@ public class AdvanceController(
     IKendoHelper kendoHelper,
     IBaseDeleteValidationHelper baseDeleteValidationHelper,
     IMapper mapper,
-    ICacheService cache,
-    IEmployeeService employeeService)
+    ICacheService cache)
     : BaseDictionaryController<Advance, AdvanceDto, AdvanceFilterDto, AdvanceForGridDto>(
         repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
@@ -32,14 +31,13 @@ public class AdvanceController(
     /// </summary>
     public override async Task<IActionResult> Put([FromBody] AdvanceDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew
-            ? new Advance { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var model = await SaveStamped(dto, cancellationToken, advance =>
+        {
+            if (advance.DocDate == default) advance.DocDate = advance.CreatedOn;
+            return Task.CompletedTask;
+        });
         if (model == null) return BadRequest("Сущность не найдена");
 
-        Mapper.Map(dto, model);
-        if (model.DocDate == default) model.DocDate = model.CreatedOn;
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         await repository.FlushAsync(cancellationToken);
         await repository.EvictAsync(model, cancellationToken);
         return Ok<AdvanceDto>(await repository.GetByIdAsync(model.Id, cancellationToken));

@@ -17,27 +17,11 @@ namespace BackOffice.API.Controllers;
 public class BankLoanRequestController(
     IRepository<BankLoanRequest> repository,
     IMapper mapper,
-    IEmployeeService employeeService,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper,
     ICacheService cacheService)
     : BaseDictionaryController<BankLoanRequest, BankLoanRequestDto, BankLoanRequestFilterDto, BankLoanRequestForGridDto>(
         repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService)
 {
-    /// <summary>
-    /// Saves the card; a new request is stamped with its author and date, an edited one keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(BankLoanRequestDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new BankLoanRequest { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<BankLoanRequestDto>(await repository.GetByIdAsync(model.Id, cancellationToken));
-    }
-
     /// <summary>
     /// The journal; each row shows the key rate in force on its offer's date (the last one starting on or before it).
     /// </summary>

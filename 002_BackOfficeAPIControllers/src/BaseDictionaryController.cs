@@ -1,13 +1,16 @@
 using System.Linq.Expressions;
+using System.Reflection;
 using AutoMapper;
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
 using BackOffice.API.Core.Models;
+using BackOffice.API.Core.Services.Interfaces;
 using Common.DTO;
 using CALVIREL.Common.Services.Interfaces;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.DependencyInjection;
 using NHibernate.Linq;
 using Utils.Kendo;
 
@@ -126,16 +129,53 @@ public abstract class BaseDictionaryController<T, TDto, TFilter, TGridDto> : Bas
     [Route("")]
     public virtual async Task<IActionResult> Put([FromBody] TDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.MapTo<T>(Mapper);
+        var model = await SaveStamped(dto, cancellationToken);
+        if (model == null) return BadRequest("Сущность не найдена");
 
         // The cache is invalidated only after the save completes, so a failed save leaves cached
         // data untouched.
-        await _tRepository.SaveOrUpdateAsync(model, cancellationToken);
-
         await InvalidateCache();
 
         // The reply is built from the saved model, which may hold values assigned by the save.
         return Ok<TDto>(model);
+    }
+
+    private static readonly PropertyInfo CreatedOnProperty = typeof(T).GetProperties()
+        .FirstOrDefault(p => p.Name == "CreatedOn" && p.CanWrite && (p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)));
+
+    private static readonly PropertyInfo CreatedByProperty = typeof(T).GetProperties()
+        .FirstOrDefault(p => p.Name == "CreatedBy" && p.CanWrite && p.PropertyType == typeof(Employee));
+
+    /// <summary>
+    /// The dictionaries' save. A new record is mapped from the DTO and stamped with its author (the signed-in employee)
+    /// and creation time, where its entity holds CreatedBy and CreatedOn; an edit loads the stored record, maps the DTO
+    /// onto it and keeps its stamp. <paramref name="beforeSave"/> does a controller's own work on the record, which is
+    /// then saved. Null when the DTO names no stored record.
+    /// </summary>
+    protected async Task<T> SaveStamped(TDto dto, CancellationToken cancellationToken, Func<T, Task> beforeSave = null)
+    {
+        T model;
+        if (dto.IsNew)
+        {
+            model = dto.MapTo<T>(Mapper);
+            CreatedOnProperty?.SetValue(model, DateTime.UtcNow);
+            if (CreatedByProperty != null && HttpContext?.RequestServices.GetService<IEmployeeService>() is { } employees)
+                CreatedByProperty.SetValue(model, await employees.GetCurrentAsync(cancellationToken) ?? CreatedByProperty.GetValue(model));
+        }
+        else
+        {
+            model = await _tRepository.GetByIdAsync(dto.Id, cancellationToken);
+            if (model == null) return null;
+            var createdOn = CreatedOnProperty?.GetValue(model);
+            var createdBy = CreatedByProperty?.GetValue(model);
+            Mapper.Map(dto, model);
+            CreatedOnProperty?.SetValue(model, createdOn);
+            CreatedByProperty?.SetValue(model, createdBy);
+        }
+
+        if (beforeSave != null) await beforeSave(model);
+        await _tRepository.SaveOrUpdateAsync(model, cancellationToken);
+        return model;
     }
 
     /// <summary>

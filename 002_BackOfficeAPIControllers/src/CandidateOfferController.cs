@@ -28,22 +28,17 @@ public class CandidateOfferController(IRepository<CandidateOffer> repository, IR
     /// </summary>
     public override async Task<IActionResult> Put(CandidateOfferDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew ? new CandidateOffer() : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-        var before = dto.IsNew ? null : Fields(model);
-
-        Mapper.Map(dto, model);
-        var candidateId = dto.CandidateId ?? dto.Candidate?.Id;
-        if (candidateId > 0) model.Candidate = await ById<Candidate>(candidateId.Value, cancellationToken);
-        model.CompanyOffice = dto.CompanyOffice is { Id: > 0 } office ? await ById<CompanyOffice>(office.Id, cancellationToken) : null;
-        model.Shift = dto.Shift is { Id: > 0 } shift ? await ById<Shift>(shift.Id, cancellationToken) : null;
-        var employee = await employeeService.GetCurrentAsync(cancellationToken);
-        if (dto.IsNew)
+        var stored = dto.IsNew ? null : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var before = stored == null ? null : Fields(stored);
+        var model = await SaveStamped(dto, cancellationToken, async offer =>
         {
-            model.CreatedOn = DateTime.UtcNow;
-            model.CreatedBy = employee;
-        }
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
+            var candidateId = dto.CandidateId ?? dto.Candidate?.Id;
+            if (candidateId > 0) offer.Candidate = await ById<Candidate>(candidateId.Value, cancellationToken);
+            offer.CompanyOffice = dto.CompanyOffice is { Id: > 0 } office ? await ById<CompanyOffice>(office.Id, cancellationToken) : null;
+            offer.Shift = dto.Shift is { Id: > 0 } shift ? await ById<Shift>(shift.Id, cancellationToken) : null;
+        });
+        if (model == null) return BadRequest("Сущность не найдена");
+        var employee = await employeeService.GetCurrentAsync(cancellationToken);
 
         var history = before == null
             ? [new CandidateOfferHistory { Action = EntityActionType.Create }]

@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The Central Bank's key rates, each in force from its start date.
 /// </summary>
 public class CentralBankKeyRateController(IRepository<CentralBankKeyRate> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<CentralBankKeyRate, CentralBankKeyRateDto, BaseFilterDto, CentralBankKeyRateDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(CentralBankKeyRateDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new CentralBankKeyRate { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<CentralBankKeyRateDto>(model);
-    }
 }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The WABA chat bots that talk to candidates, filtered by the posts they serve.
 /// </summary>
 public class ChatBotController(IRepository<ChatBot> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ChatBot, ChatBotDto, ChatBotFilterDto, ChatBotDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(ChatBotFilterDto filter, CancellationToken cancellationToken)
@@ -25,21 +25,5 @@ public class ChatBotController(IRepository<ChatBot> repository, IKendoHelper ken
         if (filter.HoldingPosts?.Count > 0) query = query.Where(b => filter.HoldingPosts.Contains(b.HoldingPost.Id));
         var result = await KendoHelper.ToDataSourceResultAsync<ChatBot, ChatBotDto>(query, filter.Request, cancellationToken);
         return Ok<List<ChatBotDto>>(result.Data, result.Total);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(ChatBotDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ChatBot { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ChatBotDto>(model);
     }
 }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The chat bots' moves from step to step, filtered by their bots.
 /// </summary>
 public class ChatBotMoveController(IRepository<ChatBotMove> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ChatBotMove, ChatBotMoveDto, ChatBotMoveFilterDto, ChatBotMoveDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(ChatBotMoveFilterDto filter, CancellationToken cancellationToken)
@@ -25,21 +25,5 @@ public class ChatBotMoveController(IRepository<ChatBotMove> repository, IKendoHe
         if (filter.ChatBots?.Count > 0) query = query.Where(m => filter.ChatBots.Contains(m.ChatBot.Id));
         var result = await KendoHelper.ToDataSourceResultAsync<ChatBotMove, ChatBotMoveDto>(query, filter.Request, cancellationToken);
         return Ok<List<ChatBotMoveDto>>(result.Data, result.Total);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(ChatBotMoveDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ChatBotMove { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ChatBotMoveDto>(model);
     }
 }

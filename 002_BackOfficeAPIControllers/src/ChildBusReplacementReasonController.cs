@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The reasons a bus is replaced on a children's transport.
 /// </summary>
 public class ChildBusReplacementReasonController(IRepository<ChildBusReplacementReason> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ChildBusReplacementReason, ChildBusReplacementReasonDto, BaseFilterDto, ChildBusReplacementReasonDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(ChildBusReplacementReasonDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ChildBusReplacementReason { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ChildBusReplacementReasonDto>(model);
-    }
 }

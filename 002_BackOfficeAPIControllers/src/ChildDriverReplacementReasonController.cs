@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The reasons a driver is replaced on a children's transport.
 /// </summary>
 public class ChildDriverReplacementReasonController(IRepository<ChildDriverReplacementReason> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ChildDriverReplacementReason, ChildDriverReplacementReasonDto, BaseFilterDto, ChildDriverReplacementReasonDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(ChildDriverReplacementReasonDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ChildDriverReplacementReason { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ChildDriverReplacementReasonDto>(model);
-    }
 }

@@ -13,19 +13,7 @@ namespace BackOffice.API.Controllers;
 /// The retail calculator's coefficients (margin, urgent margin, urgent days ...), read by their ids. A new record is stamped with its author and creation time; an edit keeps them.
 /// </summary>
 public class CoefficientForSingleCalculatorController(IRepository<CoefficientForSingleCalculator> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<CoefficientForSingleCalculator, CoefficientForSingleCalculatorDto, BaseFilterDto, CoefficientForSingleCalculatorDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    public override async Task<IActionResult> Put(CoefficientForSingleCalculatorDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new CoefficientForSingleCalculator { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<CoefficientForSingleCalculatorDto>(model);
-    }
 }

@@ -16,7 +16,6 @@ namespace BackOffice.API.Controllers;
 public class EmployeeCostController(
     IRepository<EmployeeCost> repository,
     IMapper mapper,
-    IEmployeeService employeeService,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper,
     ICacheService cacheService)
     : BaseDictionaryController<EmployeeCost, EmployeeCostDto, EmployeeCostFilterDto, EmployeeCostDto>(
@@ -36,20 +35,5 @@ public class EmployeeCostController(
             Items = page.Data.Cast<EmployeeCostDto>().ToList(),
             Time = periods.Sum(e => e.Time)
         }, page.Total);
-    }
-
-    /// <summary>
-    /// Saves a record; a new one is stamped with its author and date, an edited one keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(EmployeeCostDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new EmployeeCost { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await Repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await Repository.SaveOrUpdateAsync(model, cancellationToken);
-        return Ok<EmployeeCostDto>(await Repository.GetByIdAsync(model.Id, cancellationToken));
     }
 }

@@ -25,25 +25,4 @@ public class EventFocusController : BaseDictionaryController<EventFocus, EventFo
         _eventFocusRepository = eventFocusRepository;
         _employeeService = employeeService;
     }
-
-    /// <summary>
-    /// Creator and creation time are set only for new entries; the cache is refreshed after every
-    /// save so readers see the change.
-    /// </summary>
-    public override async Task<IActionResult> Put(EventFocusDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.MapTo<EventFocus>(Mapper);
-
-        if (dto.IsNew)
-        {
-            model.CreatedOn = DateTime.UtcNow;
-            model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
-        }
-        
-        await _eventFocusRepository.SaveOrUpdateAsync(model, cancellationToken);
-
-        await InvalidateCache();
-        
-        return Ok(Mapper.Map<EventFocusDto>(model));
-    }
 }

@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The categories of the transport companies' expenses.
 /// </summary>
 public class ExpenseCategoryController(IRepository<ExpenseCategory> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ExpenseCategory, ExpenseCategoryDto, BaseFilterDto, ExpenseCategoryDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(ExpenseCategoryDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ExpenseCategory { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ExpenseCategoryDto>(model);
-    }
 }

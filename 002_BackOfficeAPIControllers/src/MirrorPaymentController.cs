@@ -32,17 +32,16 @@ public class MirrorPaymentController(
     public override async Task<IActionResult> Put([FromBody] MirrorPaymentDto dto, CancellationToken cancellationToken)
     {
         var employee = await employeeService.GetCurrentAsync(cancellationToken);
-        var model = dto.IsNew
-            ? new MirrorPayment { CreatedOn = DateTime.UtcNow, CreatedBy = employee }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var status = dto.IsNew ? null : (await repository.GetByIdAsync(dto.Id, cancellationToken))?.PipelineStatus;
+        var model = await SaveStamped(dto, cancellationToken, payment =>
+        {
+            var toStatus = payment.PipelineStatus;
+            payment.PipelineStatus = status;
+            SetStatus(payment, toStatus, employee);
+            return Task.CompletedTask;
+        });
         if (model == null) return BadRequest("Сущность не найдена");
 
-        var status = model.PipelineStatus;
-        Mapper.Map(dto, model);
-        var toStatus = model.PipelineStatus;
-        model.PipelineStatus = status;
-        SetStatus(model, toStatus, employee);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         await InvalidateCache();
         // Read again, so the reply names the client, producer, channel and status the card chose by id.
         await repository.FlushAsync(cancellationToken);

@@ -21,7 +21,6 @@ public class OurLegalEntityBankAccountController(
     IBaseDeleteValidationHelper baseDeleteValidationHelper,
     IMapper mapper,
     ICacheService cache,
-    IEmployeeService employeeService,
     IFilterHelper<LegalEntityBankAccount, OurLegalEntityBankAccountFilterDto> filterHelper)
     : BaseDictionaryController<LegalEntityBankAccount, OurLegalEntityBankAccountDto, OurLegalEntityBankAccountFilterDto, OurLegalEntityBankAccountDto>(
         repository, kendoHelper, baseDeleteValidationHelper, mapper, cache, filterHelper)
@@ -41,21 +40,5 @@ public class OurLegalEntityBankAccountController(
             TotalSum = await query.SumAsync(a => a.Sum, cancellationToken) ?? 0
         };
         return Ok<OurLegalEntityBankAccountTransportDto>(result, page.Total);
-    }
-
-    /// <summary>
-    /// Saves the account's own fields; a new one is stamped with its author and date.
-    /// </summary>
-    public override async Task<IActionResult> Put([FromBody] OurLegalEntityBankAccountDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new LegalEntityBankAccount { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<OurLegalEntityBankAccountDto>(model);
     }
 }

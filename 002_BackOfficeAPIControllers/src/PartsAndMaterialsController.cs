@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 /// they were bought by (none are linked here, so that sum is 0).
 /// </summary>
 public class PartsAndMaterialsController(IRepository<PartsAndMaterials> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<PartsAndMaterials, PartsAndMaterialsDto, PartsAndMaterialsFilterDto, PartsAndMaterialsDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(PartsAndMaterialsFilterDto filter, CancellationToken cancellationToken)
@@ -30,21 +30,5 @@ public class PartsAndMaterialsController(IRepository<PartsAndMaterials> reposito
             Number = numbers.Sum(n => n ?? 0)
         };
         return Ok<PartsAndMaterialsTransportDto>(data, result.Total);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(PartsAndMaterialsDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new PartsAndMaterials { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<PartsAndMaterialsDto>(model);
     }
 }

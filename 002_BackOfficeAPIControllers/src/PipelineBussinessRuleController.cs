@@ -19,28 +19,10 @@ public class PipelineBussinessRuleController(
     IMapper mapper,
     IRepository<PipelineBussinessRule> repository,
     IPipelineBussinessRuleHelper helper,
-    IEmployeeService employeeService,
     ICacheService cacheService, IBaseDeleteValidationHelper baseDeleteValidationHelper,
     IKendoHelper kendoHelper)
     : BaseDictionaryController<PipelineBussinessRule, PipelineBussinessRuleDto, PipelineBussinessRuleFilterDto, PipelineBussinessRuleDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService, helper)
 {
-    /// <summary>
-    /// Saves the rule; a new one is stamped with its author and date, an edited one keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(PipelineBussinessRuleDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new PipelineBussinessRule { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-
-        return Ok<PipelineBussinessRuleDto>(model);
-    }
-
     /// <summary>
     /// The properties of the entity type's records that hold the element kind the filter names.
     /// </summary>

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// move takes.
 /// </summary>
 public class PipelineWorkflowController(IRepository<PipelineWorkflow> repository, IRepository<PipelineStatus> statusRepository,
-    IKendoHelper kendoHelper, IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IKendoHelper kendoHelper, IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<PipelineWorkflow, PipelineWorkflowDto, PipelineWorkflowFilterDto, PipelineWorkflowDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     /// <summary>
@@ -36,15 +36,13 @@ public class PipelineWorkflowController(IRepository<PipelineWorkflow> repository
     /// </summary>
     public override async Task<IActionResult> Put(PipelineWorkflowDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew
-            ? new PipelineWorkflow { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var model = await SaveStamped(dto, cancellationToken, async workflow =>
+        {
+            workflow.PipelineStatusFrom = dto.PipelineStatusFrom is { Id: > 0 } from ? await statusRepository.GetByIdAsync(from.Id, cancellationToken) : null;
+            workflow.PipelineStatusTo = dto.PipelineStatusTo is { Id: > 0 } to ? await statusRepository.GetByIdAsync(to.Id, cancellationToken) : null;
+        });
         if (model == null) return BadRequest("Сущность не найдена");
 
-        Mapper.Map(dto, model);
-        model.PipelineStatusFrom = dto.PipelineStatusFrom is { Id: > 0 } from ? await statusRepository.GetByIdAsync(from.Id, cancellationToken) : null;
-        model.PipelineStatusTo = dto.PipelineStatusTo is { Id: > 0 } to ? await statusRepository.GetByIdAsync(to.Id, cancellationToken) : null;
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         await InvalidateCache();
         return Ok<PipelineWorkflowDto>(model);
     }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// Premises: card, grid with the filtered premises' total square, and the search by name or address.
 /// </summary>
 public class PlacementController(IRepository<Placement> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<Placement, PlacementDto, PlacementFilterDto, PlacementDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(PlacementFilterDto filter, CancellationToken cancellationToken)
@@ -42,21 +42,5 @@ public class PlacementController(IRepository<Placement> repository, IKendoHelper
             query = query.Where(p => p.Name.Contains(word) || p.Address.Contains(word));
         var placements = await query.Fetch(p => p.City).OrderBy(p => p.Name).Take(50).ToListAsync(cancellationToken);
         return Ok<List<PlacementShortDto>>(placements.MapTo<List<PlacementShortDto>>(Mapper));
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(PlacementDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Placement { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<PlacementDto>(model);
     }
 }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The repair areas (a service station or a place where vehicles are repaired), their type and address; their mass change.
 /// </summary>
 public class RepairAreaController(IRepository<RepairArea> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<RepairArea, RepairAreaDto, BaseFilterDto, RepairAreaDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     /// <summary>
@@ -37,21 +37,5 @@ public class RepairAreaController(IRepository<RepairArea> repository, IKendoHelp
             await repository.SaveOrUpdateAsync(area, cancellationToken);
         }
         return Ok<bool>(true);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(RepairAreaDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new RepairArea { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<RepairAreaDto>(model);
     }
 }

@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 /// their work orders.
 /// </summary>
 public class RepairController(IRepository<Repair> repository, IRepository<WorkOrder> workOrderRepository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<Repair, RepairDto, RepairFilterDto, RepairDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(RepairFilterDto filter, CancellationToken cancellationToken)
@@ -53,21 +53,5 @@ public class RepairController(IRepository<Repair> repository, IRepository<WorkOr
             WorkOrdersCount = await workOrderRepository.Query().CountAsync(w => ids.Contains(w.Repair.Id), cancellationToken)
         };
         return Ok<RepairTransportDto>(data, result.Total);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(RepairDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Repair { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<RepairDto>(model);
     }
 }

@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 /// durations in minutes and their price: the station's monthly maintenance cost per minute (30 days) times the minutes.
 /// </summary>
 public class RepairStationWorkController(IRepository<RepairStationWork> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<RepairStationWork, RepairStationWorkDto, RepairStationWorkFilterDto, RepairStationWorkDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(RepairStationWorkFilterDto filter, CancellationToken cancellationToken)
@@ -59,21 +59,5 @@ public class RepairStationWorkController(IRepository<RepairStationWork> reposito
             RepairStationId = w.RepairStationId
         }).ToList();
         return Ok<List<RepairStationWorkScheduleItemDto>>(items);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(RepairStationWorkDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new RepairStationWork { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<RepairStationWorkDto>(model);
     }
 }

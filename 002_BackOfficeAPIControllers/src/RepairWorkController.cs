@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 /// time and price (the time in hours at the kind of work's base cost per hour).
 /// </summary>
 public class RepairWorkController(IRepository<RepairWork> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<RepairWork, RepairWorkDto, RepairWorkFilterDto, RepairWorkDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(RepairWorkFilterDto filter, CancellationToken cancellationToken)
@@ -62,21 +62,5 @@ public class RepairWorkController(IRepository<RepairWork> repository, IKendoHelp
         foreach (var id in idsString.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Select(int.Parse))
             await repository.DeleteByIdAsync(id, cancellationToken);
         return Ok<bool>(true);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(RepairWorkDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new RepairWork { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<RepairWorkDto>(model);
     }
 }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The road accidents of the vehicles and their drivers, with their sums.
 /// </summary>
 public class RoadAccidentController(IRepository<RoadAccident> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<RoadAccident, RoadAccidentDto, RoadAccidentFilterDto, RoadAccidentDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(RoadAccidentFilterDto filter, CancellationToken cancellationToken)
@@ -51,21 +51,5 @@ public class RoadAccidentController(IRepository<RoadAccident> repository, IKendo
             DriverCollected = rows.Sum(r => r.DriverCollected ?? 0),
             InsuranceReceived = rows.Sum(r => r.InsuranceReceived ?? 0)
         });
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(RoadAccidentDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new RoadAccident { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<RoadAccidentDto>(model);
     }
 }

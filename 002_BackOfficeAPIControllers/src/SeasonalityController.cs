@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The months' seasonality coefficients.
 /// </summary>
 public class SeasonalityController(IRepository<Seasonality> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<Seasonality, SeasonalityDto, BaseFilterDto, SeasonalityDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(SeasonalityDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Seasonality { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<SeasonalityDto>(model);
-    }
 }

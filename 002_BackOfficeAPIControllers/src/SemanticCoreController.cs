@@ -21,7 +21,6 @@ namespace BackOffice.API.Controllers;
 public class SemanticCoreController(
     IRepository<SemanticCore> repository,
     IMapper mapper,
-    IEmployeeService employeeService,
     IPipelineWorkflowHelper pipelineWorkflowHelper,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper,
     ICacheService cacheService,
@@ -66,14 +65,10 @@ public class SemanticCoreController(
     /// </summary>
     public override async Task<IActionResult> Put(SemanticCoreDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew
-            ? new SemanticCore { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await Repository.GetByIdAsync(dto.Id, cancellationToken);
+        var status = dto.IsNew ? null : (await Repository.GetByIdAsync(dto.Id, cancellationToken))?.PipelineStatus;
+        var model = await SaveStamped(dto, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
 
-        var status = model.PipelineStatus;
-        Mapper.Map(dto, model);
-        await Repository.SaveOrUpdateAsync(model, cancellationToken);
         await LogStatusChange(model, status);
         return Ok<SemanticCoreDto>(await Repository.GetByIdAsync(model.Id, cancellationToken));
     }

@@ -31,17 +31,16 @@ public class ShiftPlanningController(
     public override async Task<IActionResult> Put(ShiftPlanningDto dto, CancellationToken cancellationToken)
     {
         var employee = await employeeService.GetCurrentAsync(cancellationToken);
-        var model = dto.IsNew
-            ? new ShiftPlanning { CreatedOn = DateTime.UtcNow, CreatedBy = employee }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var model = await SaveStamped(dto, cancellationToken, plan =>
+        {
+            if (!dto.IsNew) plan.UpdatedBy = employee;
+            plan.Units.Clear();
+            foreach (var unit in dto.ShiftPlanningUnit)
+                plan.Units.Add(new ShiftPlanningUnit { ShiftPlanning = plan, Day = unit.Day, Shift = unit.Shift.ToModel<Shift>() });
+            return Task.CompletedTask;
+        });
         if (model == null) return BadRequest("Сущность не найдена");
-        if (!dto.IsNew) model.UpdatedBy = employee;
 
-        Mapper.Map(dto, model);
-        model.Units.Clear();
-        foreach (var unit in dto.ShiftPlanningUnit)
-            model.Units.Add(new ShiftPlanningUnit { ShiftPlanning = model, Day = unit.Day, Shift = unit.Shift.ToModel<Shift>() });
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         // Read back as stored, so the answer names what the saved references point at.
         await repository.FlushAsync(cancellationToken);
         await repository.Session.RefreshAsync(model, cancellationToken);

@@ -13,19 +13,7 @@ namespace BackOffice.API.Controllers;
 /// The delivery calculator's coefficients (a named value range with its minimum and maximum), which its page reads whole. A new record is stamped with its author and creation time; an edit keeps them.
 /// </summary>
 public class ShippingCalculatorOddsController(IRepository<ShippingCalculatorOdds> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<ShippingCalculatorOdds, ShippingCalculatorOddsDto, BaseFilterDto, ShippingCalculatorOddsDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    public override async Task<IActionResult> Put(ShippingCalculatorOddsDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new ShippingCalculatorOdds { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<ShippingCalculatorOddsDto>(model);
-    }
 }

@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The company's sites: card, grid, the lists the forms choose from, a site per network, the sites' phone numbers.
 /// </summary>
 public class SiteController(IRepository<Site> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<Site, SiteDto, SiteFilterDto, SiteDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     /// <summary>
@@ -64,21 +64,5 @@ public class SiteController(IRepository<Site> repository, IKendoHelper kendoHelp
     {
         var phones = await repository.Query().SelectMany(s => s.PhoneNumbers).Select(p => p.NumberPhone).Distinct().ToListAsync(cancellationToken);
         return Ok<List<string>>(phones);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(SiteDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Site { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<SiteDto>(model);
     }
 }

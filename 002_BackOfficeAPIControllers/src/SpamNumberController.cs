@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The phone numbers known as spam.
 /// </summary>
 public class SpamNumberController(IRepository<SpamNumber> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<SpamNumber, SpamNumberDto, BaseFilterDto, SpamNumberDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(SpamNumberDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new SpamNumber { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<SpamNumberDto>(model);
-    }
 }

@@ -16,22 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The words that keep a tender out.
 /// </summary>
 public class TenderStopWordController(IRepository<TenderStopWord> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<TenderStopWord, TenderStopWordDto, BaseFilterDto, TenderStopWordDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(TenderStopWordDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new TenderStopWord { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<TenderStopWordDto>(model);
-    }
 }

@@ -63,20 +63,4 @@ public class TrainingController(IRepository<Training> repository, IKendoHelper k
         }
         return Ok<string>($"Изменено обучений: {trainings.Count}");
     }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(TrainingDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Training { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<TrainingDto>(model);
-    }
 }

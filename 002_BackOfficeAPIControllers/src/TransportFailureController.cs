@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 /// A vehicle's failures: card, grid with its footer, the combo, a vehicle's open failures, mass changes and print data.
 /// </summary>
 public class TransportFailureController(IRepository<TransportFailure> repository, IPipelineStatusHelper pipelineStatusHelper, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<TransportFailure, TransportFailureDto, TransportFailureFilterDto, TransportFailureDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     public override async Task<IActionResult> PostAllFiltered(TransportFailureFilterDto filter, CancellationToken cancellationToken)
@@ -46,18 +46,12 @@ public class TransportFailureController(IRepository<TransportFailure> repository
     /// </summary>
     public override async Task<IActionResult> Put(TransportFailureDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew
-            ? new TransportFailure
-            {
-                CreatedOn = DateTime.UtcNow,
-                CreatedBy = await employeeService.GetCurrentAsync(cancellationToken),
-                PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.TransportFailure)
-            }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var model = await SaveStamped(dto, cancellationToken, async failure =>
+        {
+            if (dto.IsNew) failure.PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.TransportFailure);
+        });
         if (model == null) return BadRequest("Сущность не найдена");
 
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         await InvalidateCache();
         return Ok<TransportFailureDto>(model);
     }

@@ -14,10 +14,10 @@ namespace BackOffice.API.Controllers;
 /// Обременения ТС: the vehicle card's grid of its encumbrances, and their save.
 /// </summary>
 public class TransportVehicleEncumbranceController(
-    IRepository<TransportVehicleEncumbrance> repository, IMapper mapper, IEmployeeService employeeService,
+    IRepository<TransportVehicleEncumbrance> repository, IMapper mapper,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper, ICacheService cacheService)
     : VehicleCardRecordController<TransportVehicleEncumbrance, TransportVehicleEncumbranceDto>(
-        repository, mapper, employeeService, baseDeleteValidationHelper, kendoHelper, cacheService)
+        repository, mapper, baseDeleteValidationHelper, kendoHelper, cacheService)
 {
     [HttpPost(ApiPath.TransportVehicleEncumbrance.GetTransportVehicleEncumbrancesRoute)]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<List<TransportVehicleEncumbranceDto>>), 200)]

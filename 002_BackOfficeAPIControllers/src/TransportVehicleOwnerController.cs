@@ -14,10 +14,10 @@ namespace BackOffice.API.Controllers;
 /// Владельцы ТС: the vehicle card's grid of the legal entities that own it, and their save.
 /// </summary>
 public class TransportVehicleOwnerController(
-    IRepository<TransportVehicleOwner> repository, IMapper mapper, IEmployeeService employeeService,
+    IRepository<TransportVehicleOwner> repository, IMapper mapper,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper, ICacheService cacheService)
     : VehicleCardRecordController<TransportVehicleOwner, TransportVehicleOwnerDto>(
-        repository, mapper, employeeService, baseDeleteValidationHelper, kendoHelper, cacheService)
+        repository, mapper, baseDeleteValidationHelper, kendoHelper, cacheService)
 {
     [HttpPost(ApiPath.TransportVehicleOwner.GetTransportVehicleOwnersRoute)]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<List<TransportVehicleOwnerDto>>), 200)]

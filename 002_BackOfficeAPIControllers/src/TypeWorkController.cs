@@ -16,7 +16,7 @@ namespace BackOffice.API.Controllers;
 /// The kinds of work (level 2), each under its first-level kind, with its base cost per hour and standard time.
 /// </summary>
 public class TypeWorkController(IRepository<TypeWork> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService)
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache)
     : BaseDictionaryController<TypeWork, TypeWorkDto, TypeWorkFilterDto, TypeWorkDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
     /// <summary>
@@ -30,21 +30,5 @@ public class TypeWorkController(IRepository<TypeWork> repository, IKendoHelper k
         if (filter.TypeWorksFirst?.Count > 0) query = query.Where(t => filter.TypeWorksFirst.Contains(t.TypeWorkFirst.Id));
         var list = await query.OrderBy(t => t.Name).Select(t => new SimpleDto { Id = t.Id, Name = t.Name }).ToListAsync(cancellationToken);
         return Ok<List<SimpleDto>>(list);
-    }
-
-    /// <summary>
-    /// A new record is stamped with its author and creation time; an edit keeps them.
-    /// </summary>
-    public override async Task<IActionResult> Put(TypeWorkDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new TypeWork { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<TypeWorkDto>(model);
     }
 }

@@ -14,23 +14,10 @@ namespace BackOffice.API.Controllers;
 /// The business indicators: named figures the screens and helpers read by their ids. A new record is stamped with its author and creation time; an edit keeps them.
 /// </summary>
 public class TypesOfDifferentBusinessIndicatorsController(IRepository<TypesOfDifferentBusinessIndicators> repository, IKendoHelper kendoHelper,
-    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache, IEmployeeService employeeService,
+    IBaseDeleteValidationHelper baseDeleteValidationHelper, IMapper mapper, ICacheService cache,
     IIndicatorService indicatorService)
     : BaseDictionaryController<TypesOfDifferentBusinessIndicators, TypesOfDifferentBusinessIndicatorsDto, TypesOfDifferentBusinessIndicatorsFilterDto, TypesOfDifferentBusinessIndicatorsDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cache)
 {
-    public override async Task<IActionResult> Put(TypesOfDifferentBusinessIndicatorsDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new TypesOfDifferentBusinessIndicators { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<TypesOfDifferentBusinessIndicatorsDto>(model);
-    }
-
     /// <summary>
     /// The indicator's value; an indicator that does not stand answers 400.
     /// </summary>

@@ -15,7 +15,6 @@ namespace BackOffice.API.Controllers;
 public abstract class VehicleCardRecordController<T, TDto>(
     IRepository<T> repository,
     IMapper mapper,
-    IEmployeeService employeeService,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper,
     ICacheService cacheService)
     : BaseDictionaryController<T, TDto, BaseFilterDto, TDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService)
@@ -37,13 +36,9 @@ public abstract class VehicleCardRecordController<T, TDto>(
     /// </summary>
     public override async Task<IActionResult> Put(TDto dto, CancellationToken cancellationToken)
     {
-        var model = dto.IsNew
-            ? new T { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
+        var model = await SaveStamped(dto, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
 
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
         // Read back as stored, so the answer names what the saved references point at.
         await repository.FlushAsync(cancellationToken);
         await repository.Session.RefreshAsync(model, cancellationToken);

@@ -19,26 +19,10 @@ namespace BackOffice.API.Controllers;
 public class WarehouseController(
     IRepository<Warehouse> repository,
     IMapper mapper,
-    IEmployeeService employeeService,
     IBaseDeleteValidationHelper baseDeleteValidationHelper, IKendoHelper kendoHelper,
     ICacheService cacheService)
     : BaseDictionaryController<Warehouse, WarehouseDto, WarehouseFilterDto, WarehouseDto>(repository, kendoHelper, baseDeleteValidationHelper, mapper, cacheService)
 {
-    /// <summary>
-    /// Saves the card; a new warehouse is stamped with its author and date.
-    /// </summary>
-    public override async Task<IActionResult> Put(WarehouseDto dto, CancellationToken cancellationToken)
-    {
-        var model = dto.IsNew
-            ? new Warehouse { CreatedOn = DateTime.UtcNow, CreatedBy = await employeeService.GetCurrentAsync(cancellationToken) }
-            : await repository.GetByIdAsync(dto.Id, cancellationToken);
-        if (model == null) return BadRequest("Сущность не найдена");
-        Mapper.Map(dto, model);
-        await repository.SaveOrUpdateAsync(model, cancellationToken);
-        await InvalidateCache();
-        return Ok<WarehouseDto>(model);
-    }
-
     /// <summary>
     /// The warehouses whose name holds the text.
     /// </summary>

@@ -63,6 +63,29 @@ public class SmallDictionaryTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     [Fact]
+    public async Task DictionaryRecord_MadeAndRenamedThroughItsGrid_KeepsItsAuthorAndCreationTime()
+    {
+        var http = await factory.SignedInClient();
+        // FaultCategory saves through the dictionaries' base; EventFocus did through its own save, which dropped the author.
+        foreach (var name in new[] { "FaultCategory", "EventFocus" })
+        {
+            // The grid posts the row as it holds it: a new row with no date or author, an edited one with the date it shows.
+            var id = (await ApiFactory.Data(await http.PutAsJsonAsync($"api/{name}/", new { name = "Двигатель", createdOn = default(DateTime), createdByCardUrlLink = "" })))["id"]!.GetValue<int>();
+            async Task<JsonNode> Row() => (await ApiFactory.Data(await http.PostAsJsonAsync($"api/{name}/Filtered", new { request = Page })))
+                .AsArray().Single(r => r!["id"]!.GetValue<int>() == id)!;
+            var made = await Row();
+            Assert.True(made["createdOn"]!.GetValue<DateTime>() > DateTime.UtcNow.AddDays(-2), name);
+            Assert.Equal($"/Employee/Card/{factory.AdminId}", made["createdByCardUrlLink"]?.GetValue<string>());
+
+            await http.PutAsJsonAsync($"api/{name}/", new { id, name = "Ходовая", createdOn = made["createdOn"]!.GetValue<DateTime>().Date, createdByCardUrlLink = "" });
+            var renamed = await Row();
+            Assert.Equal("Ходовая", renamed["name"]!.GetValue<string>());
+            Assert.Equal(made["createdOn"]!.GetValue<DateTime>(), renamed["createdOn"]!.GetValue<DateTime>());
+            Assert.Equal(made["createdByCardUrlLink"]!.GetValue<string>(), renamed["createdByCardUrlLink"]!.GetValue<string>());
+        }
+    }
+
+    [Fact]
     public async Task AdvertisingCostReport_SpreadsTheCostsOverTheMonthsTheyStartIn()
     {
         var site = new Site { Name = "bus.example" };
