@@ -118,7 +118,8 @@ namespace BackOffice.Extensions
 
         /// <summary>
         /// The plainest grid of a dictionary that holds no grid partial of its own: <see cref="DictsGrid{T}"/> over the
-        /// dictionary's controller, with a column for each field of its DTO that the API sends (Id first).
+        /// dictionary's controller, with a column for each field of its DTO that the API sends (Id first), titled by the
+        /// field's display name where the DTO gives one.
         /// </summary>
         public static IHtmlContent DictsGrid(this IHtmlHelper html, Type dtoType, string controller) =>
             (IHtmlContent)typeof(GridExtensions).GetMethod(nameof(FieldsGrid), BindingFlags.NonPublic | BindingFlags.Static)!
@@ -127,9 +128,30 @@ namespace BackOffice.Extensions
         private static GridBuilder<T> FieldsGrid<T>(IHtmlHelper html, string controller) where T : BaseDto =>
             html.Kendo().Grid<T>().DictsGrid(controller).Columns(columns =>
             {
-                foreach (var property in typeof(T).GetProperties().Where(IsSentField).OrderBy(p => p.Name != nameof(BaseDto.Id)))
-                    columns.Bound(property.PropertyType, property.Name);
+                foreach (var property in typeof(T).GetProperties().Where(p => IsSentField(p) && IsShownField(p)).OrderBy(p => p.Name != nameof(BaseDto.Id)))
+                {
+                    var column = columns.Bound(property.PropertyType, property.Name);
+                    if (DisplayName(property) is { } title) column.Title(title);
+                }
             });
+
+        /// <summary>
+        /// Not a field the rows' links and ids are built from: the base DTOs' own members but Id and Name (Text,
+        /// EntityLink, EntityUrl, Icon, ReferenceName, FinancialResponsibilityCenterId), and the ids and addresses of
+        /// the records a row refers to (a member ending in Id or Url that gives no display name).
+        /// </summary>
+        private static bool IsShownField(PropertyInfo property)
+        {
+            var declaringType = property.GetMethod!.GetBaseDefinition().DeclaringType;
+            if (declaringType == typeof(BaseDto) || declaringType == typeof(SimpleDto))
+                return property.Name is nameof(BaseDto.Id) or nameof(SimpleDto.Name);
+            return !(property.Name.EndsWith("Id") || property.Name.EndsWith("Url")) || DisplayName(property) != null;
+        }
+
+        /// <summary>The field's [DisplayName], else its [Display] name; null where the DTO gives none.</summary>
+        private static string? DisplayName(PropertyInfo property) =>
+            property.GetCustomAttribute<System.ComponentModel.DisplayNameAttribute>()?.DisplayName
+            ?? property.GetCustomAttribute<System.ComponentModel.DataAnnotations.DisplayAttribute>()?.GetName();
 
         /// <summary>A readable value of a plain type (text, number, date, flag, enum) that JSON does not leave out.</summary>
         private static bool IsSentField(PropertyInfo property)
