@@ -136,7 +136,15 @@ public partial class ConstOrderController : BaseController
                     RevenueWithoutVAT = c.Profits.AsEnumerable().Select(p => p.GrossSalesProceeds).Sum(),
                     ExpensesWithoutVAT = c.Profits.AsEnumerable().Select(p => p.TransportServicesCostWithoutTax ?? p.TransportServicesCost).Sum(),
                     CreationDate = c.CreationDate,
-                    TransportWayName = c.TransportWayType == null ? null : c.TransportWayType.Description
+                    TransportWayName = c.TransportWayType == null ? null : c.TransportWayType.Description,
+                    // The order's client, date, kind and plan; its period runs from its first ride's start to its last ride's end.
+                    ClientName = c.Client == null ? null : c.Client.Name,
+                    DtOrder = c.DtOrder,
+                    StartDate = c.Producers.Min(p => p.DtStart),
+                    EndDate = c.Producers.Max(p => p.DtEnd ?? p.DtStart),
+                    WayTypeName = c.WayType == null ? null : c.WayType.Name,
+                    PlanRevenue = c.PlanRevenue,
+                    PlanProfit = c.PlanProfit
                 }),
             filter.Request);
 

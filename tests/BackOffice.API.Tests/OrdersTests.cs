@@ -149,6 +149,9 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(180m, row["profit"]!.GetValue<decimal>());
         Assert.Equal(new[] { "П-7", "С-1" }, row["billNumbers"]!.AsArray().Select(n => n!.GetValue<string>()).Order());
         Assert.Equal("Постоянный", Assert.Single(row["orderClientRequisites"]!.AsArray())!.GetValue<string>());
+        // The row carries the order's client, date, period (its ride's day) and plan: its rides' price less their carriers'.
+        Assert.Equal(("Постоянный", new DateTime(2026, 6, 1), DateTime.UtcNow.Date, 300m, 100m), (row["clientName"]!.GetValue<string>(),
+            row["dtOrder"]!.GetValue<DateTime>(), row["startDate"]!.GetValue<DateTime>().Date, row["planRevenue"]!.GetValue<decimal>(), row["planProfit"]!.GetValue<decimal>()));
         Assert.Equal(300m, sums["planRevenue"]!.GetValue<decimal>());
         // 300 of ours at the ratio 0.9 less 120 of the carrier's.
         Assert.Equal(150m, sums["profitWithTaxType"]!.GetValue<decimal>());
