@@ -229,7 +229,7 @@ public partial class BankPaymentController : BaseController
         // Without an order the list is empty and the total is zero.
         var data = new BankPaymentForOemTransportDto() { Items = items, PaymentSum = items.Select(i => i.PaymentSum).Sum() };
 
-        return Ok<BankPaymentForOemTransportDto>(data);
+        return Ok<BankPaymentForOemTransportDto>(data, items.Count);
     }
 
     /// <summary>

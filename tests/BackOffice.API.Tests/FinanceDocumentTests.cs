@@ -763,13 +763,20 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var first = await Save(40, oem.Id);
         Assert.Equal((40m, StatusProviderAccountToPay.PartiallyPaid), State(oem.Id));
-        await Save(60, oem.Id);
+        var second = await Save(60, oem.Id);
         Assert.Equal((100m, StatusProviderAccountToPay.Paid), State(oem.Id));
 
         // Moved to another control payment, the payment leaves the first partly paid and covers the other.
         await Save(40, other.Id, first);
         Assert.Equal((60m, StatusProviderAccountToPay.PartiallyPaid), State(oem.Id));
         Assert.Equal((40m, StatusProviderAccountToPay.Paid), State(other.Id));
+        // With its last payment moved off too, nothing is paid: the first is unpaid again.
+        await Save(60, other.Id, second);
+        Assert.Equal((0m, StatusProviderAccountToPay.NotPaid), State(oem.Id));
+        // The control payment card's payments grid counts its rows.
+        var payments = await Body(await client.GetAsync($"api/BankPayment/paymentsForOem/{other.Id}"));
+        Assert.Equal(2, payments["dataCount"]!.GetValue<int>());
+        Assert.Equal(100m, payments["data"]!["paymentSum"]!.GetValue<decimal>());
     }
 
     [Fact]

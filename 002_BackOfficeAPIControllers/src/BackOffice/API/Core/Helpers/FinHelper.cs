@@ -249,6 +249,11 @@ public class FinHelper(ISession session, IPipelineStatusHelper pipelineStatusHel
             orderExpendMoney.Status = StatusProviderAccountToPay.PartiallyPaid;
             orderExpendMoney.FullPayDate = null;
         }
+        else if (orderExpendMoney.Status is StatusProviderAccountToPay.Paid or StatusProviderAccountToPay.PartiallyPaid)
+        {
+            orderExpendMoney.Status = StatusProviderAccountToPay.NotPaid;
+            orderExpendMoney.FullPayDate = null;
+        }
     }
 
     public async Task<List<Common.DTO.SimpleDto>> GetComboEnums<T>(IQueryable<T> query) where T : BaseReferenceModel =>

@@ -140,7 +140,8 @@ public class OrderExpendMoney : BaseModel
 
     /// <summary>
     /// The pay status from the payments: Paid sums the bank payments made under it; once they cover the amount it is
-    /// paid (with the date of the last payment), while they cover a part it is partly paid; with none, the status stays.
+    /// paid (with the date of the last payment), while they cover a part it is partly paid; with none, one that was paid or
+    /// partly paid is unpaid again (any other status stays).
     /// </summary>
     public virtual async Task UpdatePayStatus(IRepository<OrderExpendMoney> repository, bool save = false)
     {
@@ -156,6 +157,11 @@ public class OrderExpendMoney : BaseModel
         else if (Paid > 0)
         {
             Status = StatusProviderAccountToPay.PartiallyPaid;
+            FullPayDate = null;
+        }
+        else if (Status is StatusProviderAccountToPay.Paid or StatusProviderAccountToPay.PartiallyPaid)
+        {
+            Status = StatusProviderAccountToPay.NotPaid;
             FullPayDate = null;
         }
 
