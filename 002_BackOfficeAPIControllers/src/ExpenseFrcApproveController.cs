@@ -557,7 +557,7 @@ namespace BackOffice.API.Controllers
                 return BadRequest("Переданы некорректные данные.");
 
             if (efa.Locked) //если объект был заблокирован, то еще раз не будем ничего делать
-                return Ok(efa);
+                return Ok<ExpenseFrcApproveDto>(efa);
 
 #if false // another version's line DTO (OrderData.OrderCoding) and document (CodingCommand)
             efa.CodingCommand = string.Join(";", efaStr.TablePart.Select(i => i.OrderData.OrderCoding ?? ""));
