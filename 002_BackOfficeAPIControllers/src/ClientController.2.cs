@@ -567,12 +567,12 @@ public partial class ClientController : BaseController
     {
         var list = await _clientHelper.GetConsolidatedClientDebtReportList(filters.RegionIdList, filters.OnlyActiveClients, false, filters.ManagerId);
 
-        var result = await _kendoHelper.ToDataSourceResultAsync<ConsolidatedClientDebtReportTransportDto, ConsolidatedClientDebtReportTransportDto>(
-            list,
-            filters.Request,
-            CancellationToken.None);
+        // The one transport holds the rows and their totals: its rows are paged, the count is theirs.
+        var transport = list.Single();
+        var result = await _kendoHelper.ToDataSourceResultAsync(transport.Items, filters.Request, CancellationToken.None);
+        transport.Items = result.Data.Cast<ConsolidatedClientDebtReportDto>().ToList();
 
-        return Ok<ConsolidatedClientDebtReportTransportDto>(result.Data.Cast<ConsolidatedClientDebtReportTransportDto>().FirstOrDefault(), result.Total);
+        return Ok<ConsolidatedClientDebtReportTransportDto>(transport, result.Total);
     }
 
     /// <summary>
@@ -587,12 +587,12 @@ public partial class ClientController : BaseController
     {
         var list = await _clientHelper.GetConsolidatedClientDebtReportList(filters.RegionIdList, filters.OnlyActiveClients, true, filters.ManagerId);
 
-        var result = await _kendoHelper.ToDataSourceResultAsync<ConsolidatedClientDebtReportTransportDto, ConsolidatedClientDebtReportTransportDto>(
-            list,
-            filters.Request,
-            CancellationToken.None);
+        // The one transport holds the rows and their totals: its rows are paged, the count is theirs.
+        var transport = list.Single();
+        var result = await _kendoHelper.ToDataSourceResultAsync(transport.Items, filters.Request, CancellationToken.None);
+        transport.Items = result.Data.Cast<ConsolidatedClientDebtReportDto>().ToList();
 
-        return Ok<ConsolidatedClientDebtReportTransportDto>(result.Data.Cast<ConsolidatedClientDebtReportTransportDto>().FirstOrDefault(), result.Total);
+        return Ok<ConsolidatedClientDebtReportTransportDto>(transport, result.Total);
     }
 
     /// <summary>
@@ -625,7 +625,8 @@ public partial class ClientController : BaseController
     [Route("ConsolidatedDebtMonthReport")]
     public async Task<IActionResult> GetConsolidatedClientMonthDebtReport(ConsolidatedClientDebtReportFilterDto filter)
     {
-        return Ok(await _clientHelper.GetConsolidatedClientMonthDebtReportList(filter));
+        var report = await _clientHelper.GetConsolidatedClientMonthDebtReportList(filter);
+        return Ok(report, report.Items.Count);
     }
 
     #endregion

@@ -25,35 +25,51 @@ public class ClientReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
-    public async Task ConsolidatedDebt_AgesTheUnpaidInvoicesAndNetsWhatWeOweByMonth()
+    public async Task ConsolidatedDebt_AgesTheUnpaidInvoicesAndNetsWhatWeOweByMonth_PagedWithTheRowsCount()
     {
         var our = new Client { Name = "Мы", IsOur = true };
         var buyer = new Client { Name = "ООО Должник" };
+        var other = new Client { Name = "ООО Второй" };
         var sent = new Invoice { Number = "1", InvoiceDate = DateTime.Today.AddDays(-10), ClientSource = our, ClientRecipient = buyer, PayType = InvoicePayType.BankTransfer };
         var received = new Invoice { Number = "2", InvoiceDate = DateTime.Today.AddDays(-2), ClientSource = buyer, ClientRecipient = our };
-        await factory.Seed(our, buyer, sent, received,
+        var toOther = new Invoice { Number = "3", InvoiceDate = DateTime.Today.AddDays(-3), ClientSource = our, ClientRecipient = other, PayType = InvoicePayType.BankTransfer };
+        await factory.Seed(our, buyer, other, sent, received, toOther,
             new InvoiceItem { Invoice = sent, Name = "Перевозка", Number = 1, Price = 1000, Sum = 1000, TotalSum = 1000 },
-            new InvoiceItem { Invoice = received, Name = "Аренда", Number = 1, Price = 300, Sum = 300, TotalSum = 300 });
+            new InvoiceItem { Invoice = received, Name = "Аренда", Number = 1, Price = 300, Sum = 300, TotalSum = 300 },
+            new InvoiceItem { Invoice = toOther, Name = "Перевозка", Number = 1, Price = 500, Sum = 500, TotalSum = 500 });
         var api = await factory.SignedInClient();
 
         var report = await ApiFactory.Data(await api.PostAsJsonAsync("api/Client/ConsolidatedDebtReportForInvoices", new { request = Page }));
-        var row = Assert.Single(report["items"]!.AsArray())!;
+        var row = report["items"]!.AsArray().Single(r => r!["clientId"]!.GetValue<int>() == buyer.Id)!;
         Assert.Equal((700m, 1000m, -300m, 1000m, -300m), (row["debtSum"]!.GetValue<decimal>(), row["debtFrom7To14Days"]!.GetValue<decimal>(),
             row["debtWithoutPaymentType"]!.GetValue<decimal>(), row["clientDebt"]!.GetValue<decimal>(), row["ourDebt"]!.GetValue<decimal>()));
-        Assert.Equal((700m, 1), (report["totalDebt"]!.GetValue<decimal>(), report["clientCount"]!.GetValue<int>()));
+        Assert.Equal((1200m, 2), (report["totalDebt"]!.GetValue<decimal>(), report["clientCount"]!.GetValue<int>()));
+        // A page of one row of the two, with the count of them all and the totals of them all.
+        var paged = await api.PostAsJsonAsync("api/Client/ConsolidatedDebtReportForInvoices", new { request = new { page = 1, pageSize = 1, sorts = Array.Empty<object>() } });
+        var body = (await paged.Content.ReadFromJsonAsync<System.Text.Json.Nodes.JsonNode>())!;
+        Assert.Equal((1, 2, 1200m), (body["data"]!["items"]!.AsArray().Count, body["dataCount"]!.GetValue<int>(), body["data"]!["totalDebt"]!.GetValue<decimal>()));
 
-        var months = await ApiFactory.Data(await api.PostAsJsonAsync("api/Client/ConsolidatedDebtMonthReport", new { request = Page }));
-        var sums = months["sums"]!.AsObject().ToDictionary(p => p.Key, p => p.Value!.GetValue<decimal>());
-        Assert.Equal(700m, sums.Values.Sum());
-        Assert.Equal(700m, Assert.Single(months["items"]!.AsArray())!["debts"]!.AsObject().Sum(p => p.Value!.GetValue<decimal>()));
+        var monthly = await api.PostAsJsonAsync("api/Client/ConsolidatedDebtMonthReport", new { request = Page });
+        var months = (await monthly.Content.ReadFromJsonAsync<System.Text.Json.Nodes.JsonNode>())!;
+        var sums = months["data"]!["sums"]!.AsObject().ToDictionary(p => p.Key, p => p.Value!.GetValue<decimal>());
+        Assert.Equal((1200m, 2), (sums.Values.Sum(), months["dataCount"]!.GetValue<int>()));
+        Assert.Equal(700m, months["data"]!["items"]!.AsArray().Single(r => r!["clientId"]!.GetValue<int>() == buyer.Id)!["debts"]!.AsObject().Sum(p => p.Value!.GetValue<decimal>()));
     }
 
     [Fact]
-    public async Task ManagerDesktop_ListsTheManagersClientsOrThoseWithoutAManagerWithTheirLastCall()
+    public async Task ManagerDesktop_ListsTheClientsTheirCardGaveTheManagerOrThoseWithoutAManagerWithTheirLastCall()
     {
-        var mine = new Client { Name = "Мой клиент", DeliveryManager = new Employee { Id = factory.AdminId } };
-        var ids = await factory.Seed(mine, new Client { Name = "Ничей" }, new CrmCallEvent { CreatedOn = new DateTime(2026, 1, 5), BoundClients = { mine } });
+        var mine = new Client { Name = "Мой клиент" };
+        var delivery = new Employee { Login = "delivery", LastName = "Ведущий", IsActive = true };
+        var ids = await factory.Seed(mine, new Client { Name = "Ничей" }, new CrmCallEvent { CreatedOn = new DateTime(2026, 1, 5), BoundClients = { mine } }, delivery);
         var api = await factory.SignedInClient();
+        // The card (001's Client/Update) names the client's sales and delivery managers: both are kept.
+        var card = await ApiFactory.Data(await api.GetAsync($"api/Client/{ids[0]}"));
+        card["salesManager"] = new System.Text.Json.Nodes.JsonObject { ["id"] = factory.AdminId };
+        card["deliveryManager"] = new System.Text.Json.Nodes.JsonObject { ["id"] = delivery.Id };
+        await api.PutAsJsonAsync("api/Client/", card);
+        var saved = await ApiFactory.Data(await api.GetAsync($"api/Client/{ids[0]}"));
+        Assert.Equal((factory.AdminId, delivery.Id), (saved["salesManager"]!["id"]!.GetValue<int>(), saved["deliveryManager"]!["id"]!.GetValue<int>()));
 
         var managers = (await ApiFactory.Data(await api.PostAsJsonAsync("api/Client/GetForManagerDesktop",
             new { request = Page, desktopType = (int)ClientDesktorType.ManagerClients, leadManagerId = factory.AdminId }))).AsArray();

@@ -647,9 +647,9 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var few = new Employee { Login = "few", LastName = "Зайцев", IsActive = true };
         var most = new Employee { Login = "most", LastName = "Лисицына", IsActive = true };
         var holding = new Holding { Name = "Холдинг Север" };
-        await factory.Seed(few, most, holding, new Client { Name = "Север-1", Holding = holding, DeliveryManager = most, CreatedOn = DateTime.UtcNow },
-            new Client { Name = "Север-2", Holding = holding, DeliveryManager = most, CreatedOn = DateTime.UtcNow },
-            new Client { Name = "Север-3", Holding = holding, DeliveryManager = few, CreatedOn = DateTime.UtcNow });
+        await factory.Seed(few, most, holding, new Client { Name = "Север-1", Holding = holding, SalesManager = most, CreatedOn = DateTime.UtcNow },
+            new Client { Name = "Север-2", Holding = holding, SalesManager = most, CreatedOn = DateTime.UtcNow },
+            new Client { Name = "Север-3", Holding = holding, SalesManager = few, CreatedOn = DateTime.UtcNow });
 
         int? Responsible() => Read(s => s.Get<Holding>(holding.Id).Responsible?.Id);
         await RunJob(w => w.UpdateHoldingResponsible(CancellationToken.None), () => Responsible() != null);
@@ -721,7 +721,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var type = new QuickTicketType { Name = "Проверить реквизиты", CreatedBy = manager, CreatedOn = now, Entities = kinds.ToList() };
         var records = new BaseModel[] { new Order { OrderType = OrderType.Single, Responsible = manager, CreatedOn = now }, new Tender { Responsible = manager, CreatedOn = now },
             new Invoice { Number = "Б-1", Responsible = manager, CreatedOn = now }, new TaxiLead { Responsible = manager, CreatedOn = now },
-            new Client { Name = "ООО Новый", DeliveryManager = manager, CreatedOn = now } };
+            new Client { Name = "ООО Новый", SalesManager = manager, CreatedOn = now } };
         var pipeline = new Pipeline { Name = "Быстрые задачи", Type = EntityType.QuickTicket };
         await factory.Seed([pipeline, new PipelineStatus { Name = "Новая", Pipeline = pipeline, IsStart = true }, manager, old, type, .. records]);
         var bound = records.Select((r, i) => (r.Id, (EntityType?)kinds[i])).Append((old.Id, EntityType.Order)).ToList();

@@ -10,9 +10,10 @@ public class ClientMap : BaseMap<Client>
         Property(x => x.Name);
         Property(x => x.Username);
         ManyToOne(x => x.DeliveryManager);
+        ManyToOne(x => x.SalesManager);
         Property(x => x.SalesManagerId, m =>
         {
-            m.Column("delivery_manager_id");
+            m.Column("sales_manager_id");
             m.Insert(false);
             m.Update(false);
         });

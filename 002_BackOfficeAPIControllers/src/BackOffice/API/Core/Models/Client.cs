@@ -18,8 +18,10 @@ public class Client : BaseModel, Interfaces.IGeneralPipelineEntity
     public virtual Employee DeliveryManager { get; set; }
 
     /// <summary>
-    /// The client's sales manager: its delivery manager's id (the same column).
+    /// The client's sales manager (Менеджер отдела продаж), whose "Мои клиенты" list it, and his id.
     /// </summary>
+    public virtual Employee SalesManager { get; set; }
+
     public virtual int? SalesManagerId { get; set; }
 
     /// <summary>

@@ -44,6 +44,8 @@ public class ClientProfile : Profile
             d.TypeIsGeneralProducer = Ref<TypeIsGeneralProducer>(s.TypeIsGeneralProducer?.Id);
             d.TypeSupplierSparePartAndService = Ref<TypeSupplierSparePartAndService>(s.TypeSupplierSparePartAndService?.Id);
             d.OfficeManager = Ref<Employee>(s.OfficeManager?.Id);
+            d.SalesManager = Ref<Employee>(s.SalesManager?.Id);
+            d.DeliveryManager = Ref<Employee>(s.DeliveryManager?.Id);
             d.Segment = Ref<ClientSegment>(s.Segment?.Id);
             d.SegmentName = s.SegmentName;
             d.Holding = Ref<Holding>(s.Holding?.Id);
