@@ -174,4 +174,6 @@ public class Contract : BaseModel
     public virtual Common.Enums.TypeGroup TypeGroup => Type?.Group ?? default;
 
     public override string EntityUrl => $"/Contract/EditContract/{Id}";
+
+    public override string EntityText => Name;
 }

@@ -203,6 +203,8 @@ public class Employee : BaseModel
 
     public override string EntityUrl => $"/Employee/Card/{Id}";
 
+    public override string EntityText => FullName;
+
     /// <summary>
     /// "Initials (login)", as the ticket logs name an employee.
     /// </summary>

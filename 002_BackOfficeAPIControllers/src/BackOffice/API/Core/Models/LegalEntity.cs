@@ -5,6 +5,8 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class LegalEntity : BaseReferenceModel
 {
+    public override string EntityUrl => $"/LegalEntity/EditLegalEntity/{Id}";
+
     public virtual Client Client { get; set; }
 
     public virtual int? ClientId { get; set; }

@@ -31,7 +31,8 @@ public class DebtorProfile : Profile
         CreateMap<Debtor, DebtorForGridDto>()
             .ForMember(d => d.PipelineStatus, o => o.MapFrom(s => s.PipelineStatus == null ? string.Empty : s.PipelineStatus.Name))
             .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy == null ? null : s.CreatedBy.Initials))
-            .ForMember(d => d.ManagerCardUrlLink, o => o.MapFrom(s => s.Client == null || s.Client.OfficeManager == null ? string.Empty : s.Client.OfficeManager.CardUrlLink))
+            .ForMember(d => d.ManagerCardUrlLink, o => o.MapFrom(s => s.Client == null || s.Client.OfficeManager == null ? string.Empty : s.Client.OfficeManager.EntityLink))
+            .ForMember(d => d.ResponsibleCardUrlLink, o => o.MapFrom(s => s.Responsible == null ? string.Empty : s.Responsible.EntityLink))
             .ForMember(d => d.ManagerId, o => o.MapFrom(s => s.Client == null ? 0 : s.Client.OfficeManagerId ?? 0));
     }
 }
