@@ -95,8 +95,9 @@ public class LegalEntityController(
     /// </summary>
     [HttpGet("LoadDynamic")]
     [ProducesResponseType(typeof(ApiResponse<List<LegalEntityWithResposibleAccountantDto>>), 200)]
-    public async Task<IActionResult> LoadDynamic([FromQuery(Name = "f-text")] string text, CancellationToken cancellationToken)
+    public async Task<IActionResult> LoadDynamic([FromHeader(Name = "f-text")] string text, CancellationToken cancellationToken)
     {
+        text = System.Web.HttpUtility.UrlDecode(text); // 003 sends it URL-encoded in the header
         var query = repository.Query();
         if (!string.IsNullOrEmpty(text)) query = query.Where(l => l.Name.Contains(text));
         return Ok<List<LegalEntityWithResposibleAccountantDto>>(await query.OrderBy(l => l.Name).Take(50).ToListAsync(cancellationToken));

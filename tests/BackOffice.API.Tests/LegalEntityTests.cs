@@ -23,6 +23,10 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
         await client.PutAsJsonAsync("api/LegalEntity/", new { name = "ИП Лютиков", inn = "5502", employeeCount = 5, financialIndicatorIncome = 500m });
 
         Assert.Equal("ООО Ромашка", Assert.Single((await ApiFactory.Data(await client.GetAsync($"api/LegalEntity/forClient/{ids[0]}"))).AsArray())!["name"]!.GetValue<string>());
+        // The search combo sends the text URL-encoded in the f-text header, as 003's LoadDynamic does.
+        var search = new HttpRequestMessage(HttpMethod.Get, "api/LegalEntity/LoadDynamic");
+        search.Headers.Add("f-text", System.Web.HttpUtility.UrlEncode("Ромаш"));
+        Assert.Equal("ООО Ромашка", Assert.Single((await ApiFactory.Data(await client.SendAsync(search))).AsArray())!["name"]!.GetValue<string>());
         var card = await ApiFactory.Data(await client.GetAsync($"api/LegalEntity/{id}"));
         Assert.Equal("7701", card["inn"]!.GetValue<string>());
         Assert.Equal("Ромашка", card["clientName"]!.GetValue<string>());
@@ -75,7 +79,8 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
             new LegalEntityBankAccount { Number = "40704", Sum = 700, LegalEntities = { other } });
         var client = await factory.SignedInClient();
 
-        var all = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { isActive = -1, request = Page }));
+        // The page sends no flag: it lists them all.
+        var all = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { request = Page }));
         Assert.Equal(2, all["items"]!.AsArray().Count);
         Assert.Equal(1500m, all["totalSum"]!.GetValue<decimal>());
         var active = await ApiFactory.Data(await client.PostAsJsonAsync("api/OurLegalEntityBankAccount/Filtered", new { isActive = 1, request = Page }));

@@ -12,7 +12,8 @@ public class LegalEntityBankAccountHelper(ISession session) : ILegalEntityBankAc
 {
     /// <summary>
     /// The accounts of the filter's types; IsActive Yes keeps the accounts in use (no end of use, or not before
-    /// today), No those whose use has ended, anything else all.
+    /// today), anything else all: No is the filter's default, which its JSON leaves out as it does any default, so a
+    /// page that sends no flag (the journal) or All (001's combo) lists them all.
     /// </summary>
     public IQueryable<LegalEntityBankAccount> GetFilteredQuery(IQueryable<LegalEntityBankAccount> query, OurLegalEntityBankAccountFilterDto filter)
     {
@@ -21,7 +22,6 @@ public class LegalEntityBankAccountHelper(ISession session) : ILegalEntityBankAc
         return filter.IsActive switch
         {
             Common.Enums.BinaryEnum.Yes => query.Where(a => a.DtEndUsing == null || a.DtEndUsing >= today),
-            Common.Enums.BinaryEnum.No => query.Where(a => a.DtEndUsing < today),
             _ => query
         };
     }
