@@ -14,6 +14,9 @@ public class DateTimeConverter : JsonConverter<DateTime>
 
     public override DateTime Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
     {
+        // A date sent as null (a cleared date field) is no date: the default, which the record's own checks refuse.
+        if (reader.TokenType == JsonTokenType.Null)
+            return default;
         var text = reader.GetString();
         if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var date) && text!.Contains('-'))
             return date;
