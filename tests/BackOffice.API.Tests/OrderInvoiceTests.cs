@@ -219,6 +219,19 @@ public class OrderInvoiceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var second = await (await client.PostAsJsonAsync("api/Contract/CheckIsMain", card)).Content.ReadFromJsonAsync<JsonNode>();
         Assert.Equal((int)ContractCheckIsMain.TrySetNewMain, second!["data"]!["contractCheckIsMain"]!.GetValue<int>());
         Assert.Equal(id, second["data"]!["currentMainContract"]!.GetValue<int>());
+
+        // A contract made from the journal (001's New names no type, only the ruble) is one with a client, and its card saves.
+        var blank = (await ApiFactory.Data(await client.PutAsJsonAsync("api/Contract", new { currency = new { id = 151 } })))["id"]!.GetValue<int>();
+        var blankCard = await ApiFactory.Data(await client.GetAsync($"api/Contract/{blank}"));
+        blankCard["number"] = "Д-2";
+        blankCard["source"] = new JsonObject { ["id"] = ours.Client.Id };
+        blankCard["sourceLegalEntity"] = new JsonObject { ["id"] = ours.Id };
+        blankCard["client"] = new JsonObject { ["id"] = theirs.Client.Id };
+        blankCard["clientLegalEntity"] = new JsonObject { ["id"] = theirs.Id };
+        var saved = await client.PutAsJsonAsync("api/Contract", blankCard);
+        Assert.True(saved.IsSuccessStatusCode, await saved.Content.ReadAsStringAsync());
+        var made = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<Contract>(blank);
+        Assert.Equal(("Д-2", TypeGroup.ToClient), (made.Number, made.Type.Group));
     }
 
     [Fact]

@@ -107,9 +107,11 @@ public class ContractHelper(IMapper mapper, IRepository<Contract> contractReposi
     {
         if (dto.ResponsibleManager != null)
             contract.ResponsibleManager = new Employee { Id = dto.ResponsibleManager.Id };
-        // A card that names only the type's group takes the first type of that group.
+        // A card that names only the type's group takes the first type of that group; one that names neither (the
+        // journal's New) a contract with a client, the kind a contract without a type defaults to (GetLegalEntityContractType).
+        var group = dto.TypeGroup == default ? TypeGroup.ToClient : dto.TypeGroup;
         if (contract.Type == null && dto.Type == null)
-            contract.Type = contractTypeRepository.Query().Where(t => t.Group == dto.TypeGroup).OrderBy(t => t.Id).FirstOrDefault();
+            contract.Type = contractTypeRepository.Query().Where(t => t.Group == group).OrderBy(t => t.Id).FirstOrDefault();
         if (contract.Id == 0)
             await contractRepository.SaveAsync(contract);
     }
