@@ -69,6 +69,8 @@ public class WarehouseController(
         var items = await query.ToListAsync(cancellationToken);
         var rows = items.Select(i => (Item: i, Last: i.WarehouseMovements.OrderBy(m => m.MovementDate).ThenBy(m => m.Id).LastOrDefault()))
             .Where(l => filter.Warehouse is not { Count: > 0 } || l.Last != null && filter.Warehouse.Contains(l.Last.WarehouseTo.Id))
+            .Where(l => WarehouseMovementController.Keeps(l.Item.Act, l.Item.Act.CreatedBy, filter.OurClient, filter.OurLegalEntity, filter.LegalEntity,
+                filter.ClientDynamic, filter.Responsible, filter.CreatedBy, filter.IncomeAndExpenseItem))
             .Select(l =>
         {
             var (i, last) = l;

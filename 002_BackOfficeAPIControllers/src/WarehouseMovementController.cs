@@ -43,10 +43,11 @@ public class WarehouseMovementController(
         {
             var entity = dto.Id == 0 ? new WarehouseMovement { CreatedBy = employee, CreatedOn = DateTime.UtcNow } : await repository.GetByIdAsync(dto.Id, cancellationToken);
             if (entity == null) return BadRequest("Сущность не найдена");
-            entity.ActItem = new ActItem { Id = dto.ActItemId!.Value };
+            // Loaded references (not id-only stand-ins), so the answer read from this session names the warehouses.
+            entity.ActItem = repository.Session.Load<ActItem>(dto.ActItemId!.Value);
             entity.MovementDate = dto.MovementDate!.Value;
-            entity.WarehouseFrom = dto.WarehouseFrom is { Id: > 0 } ? new Warehouse { Id = dto.WarehouseFrom.Id } : null;
-            entity.WarehouseTo = new Warehouse { Id = dto.WarehouseTo!.Id };
+            entity.WarehouseFrom = dto.WarehouseFrom is { Id: > 0 } ? repository.Session.Load<Warehouse>(dto.WarehouseFrom.Id) : null;
+            entity.WarehouseTo = repository.Session.Load<Warehouse>(dto.WarehouseTo!.Id);
             entity.FinalMovement = dto.FinalMovement;
             entity.ConsiderInCapitalization = dto.ConsiderInCapitalization;
             entity.InspectionRequired = dto.InspectionRequired;
@@ -95,7 +96,10 @@ public class WarehouseMovementController(
         if (filter.ConsiderInCapitalization.HasValue) query = query.Where(m => (m.ConsiderInCapitalization == YesNo.Yes) == filter.ConsiderInCapitalization);
         if (filter.InspectionRequired.HasValue) query = query.Where(m => (m.InspectionRequired == YesNo.Yes) == filter.InspectionRequired);
 
-        var rows = (await query.ToListAsync(cancellationToken)).Select(m =>
+        var rows = (await query.ToListAsync(cancellationToken))
+            .Where(m => Keeps(m.ActItem?.Act, m.CreatedBy, filter.OurClient, filter.OurLegalEntity, filter.LegalEntity, filter.ClientDynamic,
+                filter.Responsible, filter.CreatedBy, filter.IncomeAndExpenseItem))
+            .Select(m =>
         {
             var item = m.ActItem;
             var act = item?.Act;
@@ -167,6 +171,20 @@ public class WarehouseMovementController(
         act?.ClientSource?.IsOur == true
             ? (act.ClientSource, act.SourceLegalEntity, act.ClientRecipient, act.RecipientLegalEntity)
             : (act?.ClientRecipient, act?.RecipientLegalEntity, act?.ClientSource, act?.SourceLegalEntity);
+
+    /// <summary>
+    /// The page's filters on an act: our client and legal entity, the other side's legal entity and client, the act's
+    /// responsible, the author (the movement's or the act's, as its grid shows) and the act's income and expense item (its
+    /// own, else its contract's); each only when given.
+    /// </summary>
+    internal static bool Keeps(BaseAct act, Employee author, List<int> ourClients, List<int> ourEntities, List<int> entities, int? client,
+        List<int> responsibles, List<int> authors, List<int> items)
+    {
+        static bool In(List<int> ids, BaseModel record) => ids is not { Count: > 0 } || record != null && ids.Contains(record.Id);
+        var (ourClient, ourEntity, otherClient, otherEntity) = Sides(act);
+        return In(ourClients, ourClient) && In(ourEntities, ourEntity) && In(entities, otherEntity) && (client is not > 0 || otherClient?.Id == client)
+            && In(responsibles, act?.ResponsibleManager) && In(authors, author) && In(items, act?.IncomeAndExpenseItem ?? act?.Contract?.IncomeAndExpenseItem);
+    }
 
     private async Task<List<WarehouseMovementDto>> ForItem(int actItemId, CancellationToken cancellationToken) =>
         (await repository.Query().Where(m => m.ActItem.Id == actItemId).OrderBy(m => m.MovementDate).ToListAsync(cancellationToken))
