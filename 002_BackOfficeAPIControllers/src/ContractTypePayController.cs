@@ -93,7 +93,7 @@ public class ContractTypePayController(
         row.ContractId = c.Contract?.Id ?? 0;
         row.Contracts = c.Contract?.Name;
         row.TypePayId = c.TypePay?.Id ?? 0;
-        row.AutoName = c.TypePay?.Name;
+        row.AutoName = c.TypePay?.AutoName;
         row.TypeDay = c.TypePay?.TypeDay;
         row.DefaultOrderType = c.TypePay?.DefaultOrderType;
         row.OrderOfPriority = c.TypePay?.OrderOfPriority;

@@ -8,19 +8,25 @@ public class FinanceReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     private static readonly object Page = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() };
 
     [Fact]
-    public async Task ContractTypePay_SavedForAContractIsInItsGridAndTheReportWithTheContractsStatus()
+    public async Task ContractTypePay_SavedForAContractIsInItsGridAndTheReportWithTheContractsStatusAndThePaymentWaysName()
     {
         var contract = new Contract { Number = "Д-5", Status = new ContractStatus { Name = "Подписан" } };
-        var typePay = new TypePayModel { Name = "Предоплата 100%" };
-        await factory.Seed(contract.Status, contract, typePay);
+        await factory.Seed(contract.Status, contract);
         var client = await factory.SignedInClient();
+        // The payment way as its dictionary's card saves it: no name but its stages (its AutoName).
+        var typePay = (await ApiFactory.Data(await client.PutAsJsonAsync("api/TypePay/", new
+        {
+            typeDay = Common.Enums.TypeDay.Bank, orderOfPriority = 1,
+            typePayPercent = new { percentForTheFirstPostponement = 100 }, typePayPostponement = new { firstPostponement = 5 }
+        })))["id"]!.GetValue<int>();
 
-        await client.PutAsJsonAsync("api/ContractTypePay/", new { contractId = contract.Id, typePayId = typePay.Id, orderType = 1 });
+        await client.PutAsJsonAsync("api/ContractTypePay/", new { contractId = contract.Id, typePayId = typePay, orderType = 1 });
 
         var grid = (await ApiFactory.Data(await client.PostAsJsonAsync("api/ContractTypePay/Filtered", new { parentId = contract.Id, request = Page }))).AsArray();
-        Assert.Equal("Предоплата 100%", Assert.Single(grid)!["autoName"]!.GetValue<string>());
-        var report = (await ApiFactory.Data(await client.PostAsJsonAsync("api/ContractTypePay/Report", new { request = Page }))).AsArray();
-        Assert.Equal("Подписан", Assert.Single(report)!["contractStatusName"]!.GetValue<string>());
+        Assert.StartsWith("100% через 5 дн.", Assert.Single(grid)!["autoName"]!.GetValue<string>());
+        var row = Assert.Single((await ApiFactory.Data(await client.PostAsJsonAsync("api/ContractTypePay/Report", new { request = Page }))).AsArray())!;
+        Assert.Equal("Подписан", row["contractStatusName"]!.GetValue<string>());
+        Assert.StartsWith("100% через 5 дн.", row["autoName"]!.GetValue<string>());
     }
 
     [Fact]
