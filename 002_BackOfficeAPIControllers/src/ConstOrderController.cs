@@ -137,11 +137,12 @@ public partial class ConstOrderController : BaseController
                     ExpensesWithoutVAT = c.Profits.AsEnumerable().Select(p => p.TransportServicesCostWithoutTax ?? p.TransportServicesCost).Sum(),
                     CreationDate = c.CreationDate,
                     TransportWayName = c.TransportWayType == null ? null : c.TransportWayType.Description,
-                    // The order's client, date, kind and plan; its period runs from its first ride's start to its last ride's end.
+                    // The order's client, date, kind and plan; its period runs from its first ride to its last (their start and
+                    // end, else their day).
                     ClientName = c.Client == null ? null : c.Client.Name,
                     DtOrder = c.DtOrder,
-                    StartDate = c.Producers.Min(p => p.DtStart),
-                    EndDate = c.Producers.Max(p => p.DtEnd ?? p.DtStart),
+                    StartDate = c.Producers.Min(p => p.DtStart ?? p.DtRide),
+                    EndDate = c.Producers.Max(p => p.DtEnd ?? p.DtStart ?? p.DtRide),
                     WayTypeName = c.WayType == null ? null : c.WayType.Name,
                     PlanRevenue = c.PlanRevenue,
                     PlanProfit = c.PlanProfit
