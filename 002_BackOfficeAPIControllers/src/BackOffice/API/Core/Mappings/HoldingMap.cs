@@ -10,6 +10,7 @@ public class HoldingMap : BaseReferenceMap<Holding>
         Property(x => x.ResponsibleUpdatedOn);
         Property(x => x.Site);
         Property(x => x.WikiLink);
+        ManyToOne(x => x.ActivityKind);
         ManyToOne(x => x.Country);
         ManyToOne(x => x.City);
         Property(x => x.NumberOfEmployees);

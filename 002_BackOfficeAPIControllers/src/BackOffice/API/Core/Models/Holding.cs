@@ -20,6 +20,8 @@ public class Holding : BaseReferenceModel
 
     public virtual string WikiLink { get; set; }
 
+    public virtual ActivityKind ActivityKind { get; set; }
+
     public virtual Country Country { get; set; }
 
     /// <summary>
