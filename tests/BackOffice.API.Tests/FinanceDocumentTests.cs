@@ -666,11 +666,11 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     private Task<(Invoice invoice, object dto)> SeedInvoice(string number) => FinanceDocumentSeed.SeedInvoice(factory, number);
 
     /// <summary>
-    /// A payout (5), the cash payment types (6 in, 7 out) and a transfer between desks (8), with ids as the code names them.
+    /// A payout (5), the cash payment types (6 in, 7 out) and a transfer between desks (8 out, 9 in), with ids as the code names them.
     /// </summary>
     private Task SeedPaymentTypes() => Insert(
         "insert into payment_type (id, name, is_debit) values (5, 'Выплата', true), (6, 'Приходный кассовый ордер', false), (7, 'Расходный кассовый ордер', true), " +
-        "(8, 'Перевод между кассами', true) on conflict (id) do nothing");
+        "(8, 'Перевод между кассами', true), (9, 'Перевод между кассами (поступление)', false) on conflict (id) do nothing");
 
     [Fact]
     public async Task BankPayment_CashPaymentOfAnInvoicePaysItWithinWhatIsUnpaidAndTheJournalAndCardShowIt()
@@ -739,6 +739,41 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var transfer = await client.PutAsJsonAsync("api/BankPayment/", new { rublesSurface = 10, paymentType = new { id = 8 } });
         Assert.Equal(HttpStatusCode.BadRequest, transfer.StatusCode);
         Assert.Contains("Перевод между кассами", (await Body(transfer))["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task BankPayment_TransferBetweenDesksMadeByACashierGetsItsIncomingSideOnSaveWhichFollowsItsSum()
+    {
+        await SeedPaymentTypes();
+        await Insert("insert into income_and_expense_item (id, name) values (614, 'Перевод между кассами (Поступления)')",
+            "insert into contract (id, income_and_expense_item_id) values (31393, 614)");
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var transfers = new PermissionGroup { Name = "Переводы", Role = Role.InternalCashTransfer };
+        var payments = new PermissionGroup { Name = "Перевод между кассами", Role = Role.InternalCashPayment };
+        session.Save(transfers);
+        session.Save(payments);
+        var cashierId = (int)session.Save(new Employee { Name = "Кассир", IsActive = true, Post = session.Get<Employee>(factory.AdminId).Post, Roles = { transfers, payments } });
+        await session.Commit();
+        var from = new LegalEntityCash { Name = "Касса 210" };
+        var to = new LegalEntityCash { Name = "Касса 211" };
+        await factory.Seed(from, to);
+        var client = await factory.SignedInClient();
+        client.DefaultRequestHeaders.Remove("u-id");
+        client.DefaultRequestHeaders.Add("u-id", cashierId.ToString());
+
+        var id = (await ApiFactory.Data(await client.GetAsync("api/BankPayment/NewInternalCash")))["id"]!.GetValue<int>();
+        object Transfer(decimal sum) => new
+        {
+            id, dateOperation = new DateTime(2025, 3, 12), rublesSurface = sum, paymentType = new { id = 8 }, contract = new { id = 31393 },
+            sourceCash = new { id = from.Id }, cash = new { id = to.Id }
+        };
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/BankPayment/", Transfer(300))).StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/BankPayment/", Transfer(350))).StatusCode);
+
+        session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var incoming = session.Query<BankPayment>().Single(p => p.TransferCashPayment.Id == id);
+        Assert.Equal((9, 350m, to.Id, from.Id), (incoming.PaymentType.Id, incoming.RublesSurface, incoming.SourceCash.Id, incoming.Cash.Id));
+        Assert.Equal(incoming.Id, session.Get<BankPayment>(id).TransferCashPayment.Id);
     }
 
     [Fact]
