@@ -246,6 +246,22 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(Common.Enums.PropertyType.NonPrivate, Assert.Single(history).PropertyTypeTo);
     }
 
+    [Fact]
+    public async Task TransportVehicle_GridShowsTheClientOfItsPrivateLinkAsOwner()
+    {
+        var client = await LogIn();
+        var owner = new Client { Name = "Владелец" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var vehicle = new TransportVehicle { Number = "F1" };
+        await factory.Seed(owner, carrier, vehicle);
+        foreach (var (id, kind) in new[] { (carrier.Id, 2), (owner.Id, 1) })
+            (await client.PutAsJsonAsync("api/PossibleVehicleClient", new { vehicle = new { id = vehicle.Id }, possibleClient = new { id }, propertyType = kind })).EnsureSuccessStatusCode();
+
+        var row = Assert.Single((await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportVehicle/Filtered",
+            new { transportVehicles = new[] { vehicle.Id }, columns = new[] { "Id", "ClientName" }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray())!;
+        Assert.Equal(("Владелец", owner.Id), (row["clientName"]!.GetValue<string>(), row["clientId"]!.GetValue<int>()));
+    }
+
     /// <summary>
     /// A driver (an employee whose own client is the contact rides name) with a vehicle, and the rides of 10 March 2026:
     /// a single one by its route's start, a regular one by its own day, and one of another day.

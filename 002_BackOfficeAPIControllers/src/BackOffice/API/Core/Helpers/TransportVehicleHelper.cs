@@ -82,7 +82,18 @@ public class TransportVehicleHelper(
             }
         };
         var selector = session.SessionFactory.CreateSelector<TransportVehicle>(columns).CombineWith(model);
-        return (selector, []);
+        // The vehicle's links with their kinds and clients: the owner column reads its Private link's client.
+        var clients = new KendoSelectorData(nameof(TransportVehicle.PossibleClients), (Expression<Func<TransportVehicle, TransportVehicle>>)(x => new TransportVehicle
+        {
+            Id = x.Id,
+            PossibleClients = x.PossibleClients.Select(p => new PossibleVehicleClient
+            {
+                Id = p.Id,
+                PropertyType = p.PropertyType,
+                PossibleClient = p.PossibleClientId == null ? null : new Client { Id = p.PossibleClient.Id, Name = p.PossibleClient.Name }
+            }).ToList()
+        }));
+        return (selector, [clients]);
     }
 
     public IQueryable<PossibleVehicleClient> GetFilteredQuery(IQueryable<PossibleVehicleClient> query, TransportVehiclesFilterDto filter)

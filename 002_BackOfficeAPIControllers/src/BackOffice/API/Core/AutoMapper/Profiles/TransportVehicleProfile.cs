@@ -30,7 +30,8 @@ public class TransportVehicleProfile : Profile
             .ForMember(d => d.MdsToString, o => o.MapFrom(s => s.Mds == true ? "есть" : "нет"))
             .ForMember(d => d.City, o => o.MapFrom(s => s.LocationCity.Name))
             .ForMember(d => d.CreatedBy, o => o.MapFrom(s => s.CreatedBy.Client.Name))
-            .ForMember(d => d.PossibleClientPrivate, o => o.Ignore())
+            // The owner: the client of the vehicle's first link of the kind Private («Своё»).
+            .ForMember(d => d.PossibleClientPrivate, o => o.MapFrom(s => s.PossibleClients.Where(p => p.PropertyType == Common.Enums.PropertyType.Private).Select(p => p.PossibleClient).FirstOrDefault()))
             .ForMember(d => d.Drivers, o => o.Ignore());
         // A supplier's row of the suppliers grid: the link's client card and the kind of link.
         CreateMap<PossibleVehicleClient, ClientPossibleDto>()
