@@ -665,18 +665,10 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
     private Task<(Invoice invoice, object dto)> SeedInvoice(string number) => FinanceDocumentSeed.SeedInvoice(factory, number);
 
-    /// <summary>
-    /// A payout (5), the cash payment types (6 in, 7 out) and a transfer between desks (8 out, 9 in), with ids as the code names them.
-    /// </summary>
-    private Task SeedPaymentTypes() => Insert(
-        "insert into payment_type (id, name, is_debit) values (5, 'Выплата', true), (6, 'Приходный кассовый ордер', false), (7, 'Расходный кассовый ордер', true), " +
-        "(8, 'Перевод между кассами', true), (9, 'Перевод между кассами (поступление)', false) on conflict (id) do nothing");
-
     [Fact]
     public async Task BankPayment_CashPaymentOfAnInvoicePaysItWithinWhatIsUnpaidAndTheJournalAndCardShowIt()
     {
         var client = await factory.SignedInClient();
-        await SeedPaymentTypes();
         var (invoice, dto) = await SeedInvoice("201");
         Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", dto)).StatusCode);
         var desk = new LegalEntityCash { Name = "Касса 201" };
@@ -715,7 +707,6 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task BankPayment_CardSavedAndDeletedAndATransferWithoutTheRoleOrAZeroSumIsRefused()
     {
         var client = await factory.SignedInClient();
-        await SeedPaymentTypes();
         var (invoice, _) = await SeedInvoice("202");
         var payment = new
         {
@@ -744,7 +735,6 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task BankPayment_TransferBetweenDesksMadeByACashierGetsItsIncomingSideOnSaveWhichFollowsItsSum()
     {
-        await SeedPaymentTypes();
         await Insert("insert into income_and_expense_item (id, name) values (614, 'Перевод между кассами (Поступления)')",
             "insert into contract (id, income_and_expense_item_id) values (31393, 614)");
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
@@ -780,7 +770,6 @@ public class BankPaymentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task BankPayment_SavedUnderAControlPaymentPaysItPartlyThenFullyAndMovedToAnotherRecountsBoth()
     {
         var client = await factory.SignedInClient();
-        await SeedPaymentTypes();
         var (invoice, _) = await SeedInvoice("203");
         var oem = new OrderExpendMoney { AmountMoney = 100 };
         var other = new OrderExpendMoney { AmountMoney = 30 };

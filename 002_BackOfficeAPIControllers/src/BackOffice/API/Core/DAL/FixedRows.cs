@@ -36,7 +36,13 @@ public static class FixedRows
         new UpdateCycle { Id = Common.Constants.UpdateCycle.Never, Name = nameof(Common.Constants.UpdateCycle.Never) },
         new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.OvernightHours) },
         new TypesOfDifferentBusinessIndicators { Id = Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour, Name = nameof(Common.Constants.TypesOfDifferentBusinessIndicators.KmPerRideHour) },
-        .. Enum.GetValues<StandardCoefficientsEnum>().Select(c => Named(c, new TypesOfDifferentBusinessIndicators()))
+        .. Enum.GetValues<StandardCoefficientsEnum>().Select(c => Named(c, new TypesOfDifferentBusinessIndicators())),
+        Named(BankPaymentType.ReceiptToAccount, new PaymentType { IsDebit = false }),
+        Named(BankPaymentType.WithdrawalFromAccount, new PaymentType { IsDebit = true }),
+        Named(BankPaymentType.CashOrder, new PaymentType { IsDebit = false }),
+        Named(BankPaymentType.CashOutOrder, new PaymentType { IsDebit = true }),
+        new PaymentType { Id = Common.Constants.PaymentType.InternalCashTransfer, Name = nameof(Common.Constants.PaymentType.InternalCashTransfer), IsDebit = true },
+        new PaymentType { Id = Common.Constants.PaymentType.InternalCashTransferIncome, Name = nameof(Common.Constants.PaymentType.InternalCashTransferIncome), IsDebit = false }
     ];
 
     private static BaseModel Named<TEnum>(TEnum member, BaseReferenceModel row) where TEnum : Enum
