@@ -13,7 +13,6 @@ namespace BackOffice.API.Controllers;
 /// <summary>
 /// Роуты накладных
 /// </summary>
-[Route("api/const-route")]
 public class ConstRouteController : BaseDictionaryController<ConstRoute, ConstRouteDto, BaseFilterDto, ConstRouteDto>
 {
     private readonly IRepository<ConstRoute> _constRouteRepository;

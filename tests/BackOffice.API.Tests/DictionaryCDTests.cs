@@ -11,9 +11,10 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
     public async Task ConstRoute_SavesAndRejectsATakenName()
     {
         var client = await factory.SignedInClient();
-        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/const-route", new { name = "Route A", forwardDirectionUrl = "http://a" })).StatusCode);
+        await factory.Allow(Common.Enums.PermissionObjectType.ConstRoute);
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/ConstRoute/", new { name = "Route A", forwardDirectionUrl = "http://a" })).StatusCode);
 
-        var taken = await client.PutAsJsonAsync("api/const-route", new { name = "route a" });
+        var taken = await client.PutAsJsonAsync("api/ConstRoute/", new { name = "route a" });
         Assert.Equal(HttpStatusCode.BadRequest, taken.StatusCode);
         Assert.Equal("Маршрут route a уже существует.", (await taken.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
     }
