@@ -11,6 +11,12 @@ namespace BackOffice.Controllers;
 /// </summary>
 public class DriverCompetenceController(IApiService apiService) : BaseController(apiService)
 {
+    public async Task<IActionResult> Create(DriverCompetenceDto dto, CancellationToken cancellationToken)
+    {
+        var response = await ApiService.DriverCompetence().Update(dto, cancellationToken);
+        return Json(response);
+    }
+
     public async Task<IActionResult> Update(DriverCompetenceDto dto, CancellationToken cancellationToken)
     {
         var response = await ApiService.DriverCompetence().Update(dto, cancellationToken);
