@@ -145,6 +145,7 @@ public class ShiftMarkerController : BaseController
                 MainScheduleEnd = e.MainScheduleEnd,
                 MainScheduleStart = e.MainScheduleStart,
                 Id = e.Id,
+                Name = e.Name,
                 Client = e.ClientId.HasValue
                     ? new Client()
                     {

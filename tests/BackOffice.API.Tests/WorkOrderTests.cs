@@ -194,6 +194,22 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task ShiftMarker_Report_GivesTheEmployeesPlanAndTheDeviationsFromIt()
+    {
+        var day = DateTime.UtcNow.Date.AddDays(-1);
+        var worker = new Employee { Login = "worker", Name = "Работник", IsActive = true, RealEmployee = BinaryEnum.Yes, MainScheduleStart = day.AddHours(9), MainScheduleEnd = day.AddHours(18) };
+        await factory.Seed(worker,
+            new ShiftMarker { Employee = worker, Type = ShiftMarkerType.StartWorking, Time = day.AddHours(9).AddMinutes(10) },
+            new ShiftMarker { Employee = worker, Type = ShiftMarkerType.EndWorking, Time = day.AddHours(18).AddMinutes(20) });
+        var http = await factory.SignedInClient();
+
+        var row = (await ApiFactory.Data(await http.PostAsJsonAsync("api/ShiftMarker/FilterForReport",
+            new { employeeId = worker.Id, startTime = day, endTime = day, request = Unsorted })))["items"]!.AsArray().Single()!;
+
+        Assert.Equal(new[] { 540, 1080, -10, 20 }, new[] { "planStartTime", "planEndTime", "deviationStartTime", "deviationEndTime" }.Select(f => row[f]!.GetValue<int>()));
+    }
+
+    [Fact]
     public async Task TrafficPolice_NotificationFilledAndConfirmed_KeepsItsLink_OneWithoutBusesOrAnUnknownSessionIsRefused()
     {
         var http = await factory.SignedInClient();
