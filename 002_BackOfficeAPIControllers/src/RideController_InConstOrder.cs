@@ -27,7 +27,7 @@ namespace BackOffice.API.Controllers
             // inclusive upper bound.
             var dtEnd = filter.DtEnd?.EndOfTheDay();
 
-            var order = await _orderRepository.GetByIdAsync(filter.Order);
+            var order = await _orderRepository.GetByIdAsync(filter.Order) as BaseOrder ?? await _constOrderRepository.GetByIdAsync(filter.Order);
             // An unknown order id is rejected before any ride query runs.
             if (order == null)
             {

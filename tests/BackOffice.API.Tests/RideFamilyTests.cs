@@ -249,6 +249,22 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task RideJournal_OfARegularOrder_ListsItsRides()
+    {
+        var order = new ConstOrder();
+        var ride = new Ride { Order = order, DtRide = new DateTime(2026, 8, 1) };
+        await factory.Seed(order, ride);
+        var client = await factory.SignedInClient();
+
+        var journal = await ApiFactory.Data(await client.PostAsJsonAsync("api/Ride/GetForConstOrderRides", new
+        {
+            order = order.Id, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() }
+        }));
+
+        Assert.Equal(ride.Id, journal["rides"]!.AsArray().Single()!["id"]!.GetValue<int>());
+    }
+
+    [Fact]
     public async Task Ride_WithAClientIncident_IsNotDeleted_OneWithoutIsDeleted()
     {
         var order = new Order();
