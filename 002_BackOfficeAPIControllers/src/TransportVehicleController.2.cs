@@ -216,11 +216,19 @@ namespace BackOffice.API.Controllers
 				// The model is resolved from the manufacturer name, model name and type, and may
 				// be created by the helper. A null result rejects the request before any field is
 				// changed.
-				var model = await _transportVehicleHelper.GetOrCreateModel(transportDto.ManufacturerName, transportDto.TransportModelName, transportDto.TransportTypeId);
+				var model = await _transportVehicleHelper.GetOrCreateModel(transportDto.ManufacturerName, transportDto.TransportModelName, transportDto.TransportModel?.TransportTypeId);
 				if (model == null)
 					return BadRequest("Не удалось получить или создать модель для переданных данных");
 
 				transport.TransportModel = model;
+				// A client changed on the card takes over the old client's link (or gets one, as a new vehicle's), which the grid and card read.
+				if (transportDto.ClientId is > 0 && transportDto.ClientId.ToString() != transport.ClientId)
+				{
+					var newClient = await _clientRepository.GetByIdAsync(transportDto.ClientId);
+					var link = transport.PossibleClients.FirstOrDefault(p => p.PossibleClient?.Id.ToString() == transport.ClientId);
+					if (link != null) link.PossibleClient = newClient;
+					else transport.PossibleClients.Add(await _possibleVehicleClientRepository.SaveAsync(new PossibleVehicleClient { Vehicle = transport, PossibleClient = newClient, PropertyType = Common.Enums.PropertyType.Unknown }));
+				}
 				transport.ClientId = transportDto.ClientId?.ToString();
 				transport.DefaultDriverId = transportDto.DriverId;
 			}
@@ -290,7 +298,7 @@ namespace BackOffice.API.Controllers
 			transport.BodyVolume = transportDto.BodyVolume;
 			transport.BodyWidth = transportDto.BodyWidth;
 			transport.AxisCount = transportDto.AxisCount;
-			transport.LocationCityId = transportDto.LocationCityId;
+			transport.LocationCity = await _cityRepository.GetByIdAsync(transportDto.LocationCityId);
 			transport.TransportCapacityAxisId = transportDto.TransportCapacityAxisId;
 			transport.TransportSubTypeId = transportDto.TransportSubTypeId;
 			transport.TransportSpecializationId = transportDto.TransportSpecializationId;

@@ -203,6 +203,28 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task TransportVehicle_CardSavedTwice_FindsItsModel_KeepsTheCity_AndMovesToTheNewClient()
+    {
+        var client = await LogIn();
+        var (old, owner, city, type) = (new Client { Name = "Прежний" }, new Client { Name = "Новый" }, new City { Name = "Псков" }, new TransportType { Name = "Фургон" });
+        var ford = new TransportManufacturer { Name = "Ford" };
+        await factory.Seed(old, owner, city, type, ford, new TransportModel { Name = "Transit", TransportManufacturer = ford, TransportType = type });
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/TransportVehicle", new { id = 0, clientId = old.Id })))["id"]!.GetValue<int>();
+
+        for (var i = 0; i < 2; i++)
+            (await client.PutAsJsonAsync("api/TransportVehicle", new { id, number = "G1", docsWeightNumberAuto = "1", driverId = 1, ownerId = 1, manufacturerName = "Ford",
+                transportModelName = "Transit", transportTypeId = type.Id, locationCityId = city.Id, clientId = owner.Id })).EnsureSuccessStatusCode();
+
+        var read = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(1, await read.Query<TransportModel>().CountAsync(m => m.Name == "Transit"));
+        Assert.Equal(city.Id, (await read.GetAsync<TransportVehicle>(id)).LocationCity.Id);
+        foreach (var (who, count) in new[] { (old.Id, 0), (owner.Id, 1) })
+            Assert.Equal(count, (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportVehicle/Filtered",
+                new { client = who, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } }))).AsArray().Count);
+        Assert.Equal(owner.Id, (await ApiFactory.Data(await client.GetAsync($"api/TransportVehicle/{id}")))["clientId"]!.GetValue<int>());
+    }
+
+    [Fact]
     public async Task TransportVehicle_MassOperationSetsOnlyTheGivenFieldsOfTheChosenVehicles()
     {
         var client = await LogIn();
