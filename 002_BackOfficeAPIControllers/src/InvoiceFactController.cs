@@ -79,7 +79,12 @@ public class InvoiceFactController(
         if (!dto.IsNew)
         {
             var (isValid, message) = await new BaseInvoiceFactValidator().ValidateAsync(entity);
-            if (!isValid) return BadRequest(message);
+            if (!isValid)
+            {
+                // Evicting drops the values copied onto the loaded record, so a refused save stores nothing.
+                await repository.EvictAsync(entity, cancellationToken);
+                return BadRequest(message);
+            }
         }
 
         await repository.SaveOrUpdateAsync(entity, cancellationToken);

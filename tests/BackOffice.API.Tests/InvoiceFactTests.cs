@@ -42,6 +42,18 @@ public class InvoiceFactTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task InvoiceFact_RefusedWithoutItsDateKeepsItsDate()
+    {
+        var fact = new InvoiceFact { Number = "СФ-2", DocDate = new DateTime(2026, 5, 1) };
+        await factory.Seed(fact);
+        var client = await factory.SignedInClient();
+
+        var refused = await client.PutAsJsonAsync("api/InvoiceFact/", new { id = fact.Id });
+        Assert.Equal("Укажите дату счета-фактуры", (await refused.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+        Assert.Equal(new DateTime(2026, 5, 1), (await ApiFactory.Data(await client.GetAsync($"api/InvoiceFact/{fact.Id}")))["docDate"]!.GetValue<DateTime>());
+    }
+
+    [Fact]
     public async Task InvoiceFact_AnActGetsOneInvoiceFactWhoseSumsTheJournalTotals()
     {
         var act = new ServiceAcceptanceAct { Number = "A-1", DocDate = new DateTime(2026, 3, 2), TotalSum = 1200m };
