@@ -626,7 +626,12 @@ public partial class ClientController : BaseController
     public async Task<IActionResult> GetConsolidatedClientMonthDebtReport(ConsolidatedClientDebtReportFilterDto filter)
     {
         var report = await _clientHelper.GetConsolidatedClientMonthDebtReportList(filter);
-        return Ok(report, report.Items.Count);
+
+        // The one transport holds the rows and their month sums: its rows are paged, the count is theirs.
+        var result = await _kendoHelper.ToDataSourceResultAsync(report.Items, filter.Request, CancellationToken.None);
+        report.Items = result.Data.Cast<ConsolidatedClientMonthDebtReportDto>().ToList();
+
+        return Ok(report, result.Total);
     }
 
     #endregion

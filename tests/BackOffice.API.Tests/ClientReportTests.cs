@@ -54,6 +54,9 @@ public class ClientReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var sums = months["data"]!["sums"]!.AsObject().ToDictionary(p => p.Key, p => p.Value!.GetValue<decimal>());
         Assert.Equal((1200m, 2), (sums.Values.Sum(), months["dataCount"]!.GetValue<int>()));
         Assert.Equal(700m, months["data"]!["items"]!.AsArray().Single(r => r!["clientId"]!.GetValue<int>() == buyer.Id)!["debts"]!.AsObject().Sum(p => p.Value!.GetValue<decimal>()));
+        // Its second page of one row holds one of the two, with the count and the month sums of them all.
+        var second = (await (await api.PostAsJsonAsync("api/Client/ConsolidatedDebtMonthReport", new { request = new { page = 2, pageSize = 1, sorts = Array.Empty<object>() } })).Content.ReadFromJsonAsync<System.Text.Json.Nodes.JsonNode>())!;
+        Assert.Equal((1, 2, 1200m), (second["data"]!["items"]!.AsArray().Count, second["dataCount"]!.GetValue<int>(), second["data"]!["sums"]!.AsObject().Sum(p => p.Value!.GetValue<decimal>())));
     }
 
     [Fact]
