@@ -13,8 +13,8 @@ namespace Common.DTO
             [];
 
         /// <summary>
-        /// Per-month totals over Items. Nothing here recomputes them, so they must be updated
-        /// whenever Items change.
+        /// Per-month totals over all the report's rows, not only the page in Items. Nothing here
+        /// recomputes them.
         /// </summary>
         public Dictionary<string, decimal> Sums { get; set; } = new();
     }
