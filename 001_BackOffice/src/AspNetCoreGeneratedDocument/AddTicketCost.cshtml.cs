@@ -334,10 +334,10 @@ namespace AspNetCoreGeneratedDocument
     }
 
     //непосредственно проверка на валидност");
-            // A value of zero or NaN fails even when the minimum is 0, because of the falsy check.
+            // Zero passes when the minimum is 0; NaN and empty values fail.
             WriteLiteral(@"ь введенных данных по трудозатратам
     function validateValue(cost, minValue) {
-        if (cost < minValue || !cost) {
+        if (cost < minValue || (!cost && cost !== 0)) {
             return false;
         }
         return true;
