@@ -1176,7 +1176,11 @@ namespace AspNetCoreGeneratedDocument
 
                     msSegmentFilter.viewModel.get().split(',').map(function (el) {
                         if (el && el != 'novalue') {
-                            filter.sYearlyProfitFiltersizeEnabled = ""YearlyProfit"",
+                            filter.filters.push({ field: ""Segment.GlobalStr"", operator: msSegmentOperatorStr, value: el });
+                        }
+                    });
+
+                    var sYearlyProfitFilter = 'eq';
 ");
         WriteLiteral(@"                        if(tbYearlyProfitFilter.viewModel.get() != '') {
                                         filter.filters.push({ 
