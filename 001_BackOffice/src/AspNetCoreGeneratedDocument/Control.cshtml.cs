@@ -198,7 +198,7 @@ namespace AspNetCoreGeneratedDocument
                 .Name("cbProducer")
                 .Events(e => e
                     .Change("rebindDriverAndVehicle"))
-                .DynamicClientComboBox(false, name: "cbClientDynamic", clientHandler: "cbClient_data"));
+                .DynamicClientComboBox(false, name: "cbProducer", clientHandler: "cbClient_data"));
                         WriteLiteral("\r\n                </div>\r\n            ");
                     }
                     );
