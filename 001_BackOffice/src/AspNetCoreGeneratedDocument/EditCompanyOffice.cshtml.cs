@@ -584,7 +584,7 @@ namespace AspNetCoreGeneratedDocument
     var tbName, cbCountry, cbCity, Address, cbFilialType, tbModel3d, tbPlan, cbLandlord, ntbSquare, ntbRentmonth, Latitude, Longitude;
     var ntbCommunal, cbResponsible, cbRentNow, edtComment;
 
-    function btSave_onClick() {
+    function btSave_onClick(e, onSaved) {
         const data = collectFields();
         if (grCompanyOffice_onSave(data)) {
             lockPage(true);
@@ -597,6 +597,7 @@ namespace AspNetCoreGeneratedDocument
                 }
 
                 lockPage(false);
+                onSaved && onSaved();
             }, (errorMsg) => {
                 if (errorMsg) {
                     window.swal.fire('Внимание!', '");
@@ -610,10 +611,9 @@ namespace AspNetCoreGeneratedDocument
     }
 
     function btSaveAndLeave_onClick() {
-        btSave_onClick();
-        open('");
+        btSave_onClick(null, () => open('");
             Write(Url.Action("Dictionary", "Dictionary", new { nameDictionary = "CompanyOffice" }));
-            WriteLiteral(@"', '_self');
+            WriteLiteral(@"', '_self'));
     }
 
     function btExit_onClick() {
