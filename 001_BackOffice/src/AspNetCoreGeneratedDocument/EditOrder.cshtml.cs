@@ -1092,7 +1092,7 @@ Write(Html.Kendo().Grid<OrderSumByProducerDto>().Name("grSumByProducers").AutoBi
             WriteLiteral("\r\n\r\n<div ");
 #nullable restore
 #line (410,7)-(410,55) "/Views/Order/EditOrder.cshtml"
-Write(canAccrueBonus ? "style='display: none;'" : string.Empty);
+Write(!canAccrueBonus ? "style='display: none;'" : string.Empty);
 
 #line default
 #line hidden
