@@ -772,9 +772,10 @@ namespace AspNetCoreGeneratedDocument
 #line hidden
 #nullable disable
             WriteLiteral(@"');
-                location.reload();
+                else
+                    location.reload();
             },
-            () => standartErrorAnswer,
+            standartErrorAnswer,
             () => lockPage(false));
     }
 
