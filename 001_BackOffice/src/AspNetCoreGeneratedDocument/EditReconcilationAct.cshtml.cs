@@ -774,7 +774,7 @@ Write(Html.Kendo().Grid<Common.DTO.ReconcilationDocElementDto>().BackGrid().Name
                 (result) => {
                     changeDatesInfo(result);
                 },
-                () => standartErrorAnswer,
+                standartErrorAnswer,
                 () => lockPage(false));
         }
     }
