@@ -86,7 +86,7 @@ namespace AspNetCoreGeneratedDocument
 
                     columns.Bound(p => p.PostResponsibleName).Width(128)
                     .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                    .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(
+                    .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(
                         ("value", "PostResponsibleCardUrlLink")));
 
                     columns.Bound(p => p.CompanyOfficeName).Width(272)
