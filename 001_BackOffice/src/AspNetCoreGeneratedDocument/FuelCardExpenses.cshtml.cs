@@ -626,7 +626,7 @@ using Utils.Tables
                         // never links to ContractEntityUrl.
                         columns.Bound(i => i.ContractName)
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # " + "Всего: #= count #")
-                            .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new object[] { "ContractName", "#=ContractEntityUrl#" }));
+                            .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new object[] { "ContractName", "#=ContractEntityUrl#" }));
                         // The group header formats the key with n2, and a missing key shows the
                         // marker. Footers use sum ?? 0, so a missing sum shows 0.00. Two rows of
                         // 10.50 and 4.25 give a footer of 14.75.
