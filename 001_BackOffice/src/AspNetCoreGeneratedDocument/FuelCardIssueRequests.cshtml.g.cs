@@ -251,6 +251,8 @@ using CALVIREL.Common;
                 a.Add(t => t.OperationTypeToString).Count();
                 a.Add(t => t.PipelineStatusName).Count();
                 a.Add(t => t.Initiator).Count();
+                a.Add(t => t.Count).Count();
+                a.Add(t => t.CreatedByInitials).Count();
             })
             .PageSize(50)
             .Schema(s => s.Model(m => m.Id(i => i.Id))))
@@ -269,7 +271,7 @@ using CALVIREL.Common;
             columns.Bound(p => p.OperationTypeToString).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(p => p.Initiator).ClientTemplate("#=InitiatorCardUrlLink#").Width(100);
             columns.Bound(p => p.Count).Width(90).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(p => p.ObserversToString).Width(120).Sortable(true).ClientGroupHeaderTemplate("#=ObserversToString#").Encoded(false);
+            columns.Bound(p => p.ObserversToString).Width(120).Sortable(true).ClientGroupHeaderTemplate("#=value#").Encoded(false);
             columns.Bound(p => p.CreatedByInitials).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").ClientTemplate("#=CreatedByCardUrlLink#");
             columns.Bound(p => p.CreatedOn).Width(90).ClientGroupHeaderTemplate("#= kendo.toString(items[0].CreatedOn, 'dd.MM.yyyy HH:mm') # Всего: #= count #");
         })
