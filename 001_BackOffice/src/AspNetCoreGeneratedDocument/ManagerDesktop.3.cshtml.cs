@@ -175,7 +175,8 @@ namespace AspNetCoreGeneratedDocument
            Write(Html.Kendo().ComboBox().BackComboBox()
                     .Name("cbCrmReportPeriodType")
                     .FillFromEnum<DateFilter>(false, true, exclude: [DateFilter.PastMonth])
-                    .Value(((int)DateFilter.PastMonth).ToString()));
+                    .Value(((int)DateFilter.PastMonth).ToString())
+                    .Text(DateFilter.PastMonth.ToStringFast()));
 
 #line default
 #line hidden
