@@ -1277,7 +1277,7 @@ Write(conflicts.ToJsBool());
                                                                               Write(Common.Enums.YesNo.No.ToStringFast());
             WriteLiteral(@"';
 
-        window.disableEdit = window.disableDelete = window.disableDblclick = canChange;
+        window.disableEdit = window.disableDelete = window.disableDblclick = !canChange;
     }
 
     function cmOrderBonus_onSelect(e) {
