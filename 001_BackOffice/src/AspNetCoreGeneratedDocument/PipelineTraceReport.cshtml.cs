@@ -551,7 +551,7 @@ Write(Html.Kendo().Grid<PipelineTraceForReportDto>().Name("grPipelineTrace").Bac
 #nullable disable
                 WriteLiteral(@";
                 $('<br/>').appendTo(containerId);
-                $('<p>', {html: `Движения по воронке: <b>${pipeline}</b><br>`}).appendTo(containerId);
+                $('<p>').append('Движения по воронке: ', $('<b>', {text: pipeline}), '<br>').appendTo(containerId);
             }
 
             $('<p>', {
