@@ -320,7 +320,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             a.Add(p => p.PostText).Count();
             a.Add(p => p.CallLengthFact).Sum();
             a.Add(p => p.CallLengthPlan).Sum();
-            a.Add(p => p.PercentageOfCompletion).Sum();
+            a.Add(p => p.PercentageOfCompletion).Average();
         })
             .Read(read => read.Action("GetFiltered", "RecruitersDashboard").Data("filters")))
         .Columns(column =>
@@ -347,9 +347,11 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             column.Bound(c => c.CallLengthFact).ClientTemplate("#=CallLengthFact#")
                 .ClientFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
                 .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>");
+            // The footer's sum is the controller's total: summed fact over summed plan, in percent;
+            // a group footer averages its rows.
             column.Bound(c => c.PercentageOfCompletion).ClientTemplate("#=PercentageOfCompletion# %")
                 .ClientFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum,'n0') # {info}</div>".FormatNamed(new { info = "%" }))
-                .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum,'n0') # {info}</div>".FormatNamed(new { info = "%" }));
+                .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(average,'n0') # {info}</div>".FormatNamed(new { info = "%" }));
         })
         .HtmlAttributes(new { style = "heigth:100%" }));
 
