@@ -515,6 +515,11 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral(";\r\n" +
                 "        });\r\n" +
                 "\r\n" +
+                "        let pending = points.filter(p => !p.");
+            Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Latitude));
+            WriteLiteral(" || !p.");
+            Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Longitude));
+            WriteLiteral(").length;\r\n" +
                 "        points.forEach(function (p) {\r\n" +
                 "            if (!p.");
             Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Latitude));
@@ -530,10 +535,15 @@ namespace AspNetCoreGeneratedDocument
                 "                    p.");
             Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Longitude));
             WriteLiteral(" = lng;\r\n" +
+                "                    if (--pending === 0)\r\n" +
+                "                        drawRoute();\r\n" +
                 "                });\r\n" +
                 "            }\r\n" +
                 "        });\r\n" +
+                "        if (pending === 0)\r\n" +
+                "            drawRoute();\r\n" +
                 "\r\n" +
+                "        function drawRoute() {\r\n" +
                 "        if (points.some(p => {\r\n" +
                 "            return !p.");
             Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Latitude));
@@ -566,6 +576,7 @@ namespace AspNetCoreGeneratedDocument
             Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Longitude));
             WriteLiteral("]))\r\n" +
                 "        );\r\n" +
+                "        }\r\n" +
                 "    }\r\n" +
                 "\r\n" +
                 "    function openMapPopup(popupTitle, { coords, type }, callback = null) {\r\n" +
@@ -626,7 +637,7 @@ namespace AspNetCoreGeneratedDocument
                 "        };\r\n" +
                 "\r\n" +
                 "        const coord = event.currentTarget;\r\n" +
-                "        popupPoint = this.dataItem($(coord).find(\"tr\"));\r\n" +
+                "        popupPoint = this.dataItem($(coord).closest(\"tr\"));\r\n" +
                 "        const hasCoords = popupPoint && popupPoint.");
             Write(nameof(Backend.Reports.DTO.Report.ConstOrderRideTemplateReportPoint.Latitude));
             WriteLiteral(" && popupPoint.");
