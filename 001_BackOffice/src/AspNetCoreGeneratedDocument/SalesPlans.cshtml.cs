@@ -495,13 +495,13 @@ Write(Html.Kendo().Grid<SalesPlanDto>().BackGrid().Name("grSalesPlan")
       {
           columns.Bound(i => i.DepartmentName).Width(200).Locked()
           .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-          .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed("DepartmentName", "/EditDepartment/#=DepartmentId#"));
+          .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed("DepartmentName", "/EditDepartment/#=DepartmentId#"));
           columns.Bound(i => i.EmployeePostBoardName).Width(200).Locked()
           .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
           .ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("EmployeePostBoardName")).Hidden(true);
           columns.Bound(i => i.EmployeeName).Width(250).Locked()
           .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-          .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed("EmployeeInitials", Url.Action("Card", "Employee") + "/#=EmployeeId#"));
+          .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed("EmployeeInitials", Url.Action("Card", "Employee") + "/#=EmployeeId#"));
           columns.Bound(i => i.TypeName).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
           .ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("TypeName")).Width(300);
           columns.Bound(i => i.Year).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
