@@ -227,8 +227,8 @@ using BackOffice;
 #line hidden
 #nullable disable
             // An empty response strips every colour class by resetting each link to 'k-link'. The
-            // all-NoMarks check returns before calendarFillColors, so nothing is painted in that
-            // case.
+            // all-NoMarks check runs calendarFillColors, which clears the colours and popups,
+            // before returning.
             WriteLiteral("\";\r\n        const filter = filtersCollect();\r\n\r\n        if (filter) {\r\n            lockPage(true);\r\n            ajaxGet(url, filter, (response) => {\r\n                if (!response?.length) {\r\n                    cdShift.element.find(\'.k-calendar-td .k-link\').each((_, cell) => cell.className = \'k-link\');\r\n                    toastr.info(\'Данные о сменах отсутствуют\');\r\n                    return;\r\n                }\r\n\r\n                if (response.every(({ Type }) => Type === ");
 #nullable restore
 #line 154 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
@@ -243,7 +243,7 @@ using BackOffice;
             // filtersCollect returns undefined when the employee or date is missing, and
             // updateState then sends no request. The fourth ajaxGet argument unlocks the page
             // after the call in every outcome.
-            WriteLiteral(")) {\r\n                    toastr.info(\'Смены не проставлены\');\r\n                    return;\r\n                }\r\n\r\n                calendarFillColors(cdShift, response);\r\n            }, null, lockPage.bind(window, false));\r\n        }\r\n    }\r\n\r\n    function filtersCollect() {\r\n        if (!cbEmployee.value()) {\r\n            swal.fire(\'Ошибка\', \'Укажите сотрудника\', \'error\');\r\n            return ;\r\n        }\r\n        if (!dtStart.value()) {\r\n            swal.fire(\'Ошибка\', \'Укажите дату\', \'error\');\r\n            return ;\r\n        }\r\n\r\n        return {\r\n            ");
+            WriteLiteral(")) {\r\n                    calendarFillColors(cdShift, response);\r\n                    toastr.info(\'Смены не проставлены\');\r\n                    return;\r\n                }\r\n\r\n                calendarFillColors(cdShift, response);\r\n            }, null, lockPage.bind(window, false));\r\n        }\r\n    }\r\n\r\n    function filtersCollect() {\r\n        if (!cbEmployee.value()) {\r\n            swal.fire(\'Ошибка\', \'Укажите сотрудника\', \'error\');\r\n            return ;\r\n        }\r\n        if (!dtStart.value()) {\r\n            swal.fire(\'Ошибка\', \'Укажите дату\', \'error\');\r\n            return ;\r\n        }\r\n\r\n        return {\r\n            ");
 #nullable restore
 #line 179 "C:\Users\Администратор\RiderProjects\not_us\BackOffice\Views\ShiftMarker\ShiftMarker.cshtml"
        // nameof keeps these JS keys identical to the TimeKeepingFilterModel property names the
@@ -340,7 +340,7 @@ using BackOffice;
 #nullable disable
             // The popup title is the day number followed by the picker's displayed month text,
             // e.g. day index 4 gives "5 " plus that text.
-            WriteLiteral(@""": "";
+            WriteLiteral(@": "";
                                 break;
                         }
                         message += formattedTime + ""<br>"";
@@ -355,6 +355,7 @@ using BackOffice;
                 };
             }
 
+            days[i].firstElementChild.classList.remove('k-red', 'k-orange', 'k-green', 'k-blue', 'k-pink');
             switch (data[i].Type) {
                 case ");
 #nullable restore
