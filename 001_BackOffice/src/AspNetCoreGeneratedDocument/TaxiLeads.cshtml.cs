@@ -494,7 +494,7 @@ using static Common.Enums.LeadType;
                                           // Ajax read with that field name.
                                           columns.Bound(l => l.AgentIdTaxiOffice).Title("Код ТО");
                                           columns.Bound(l => l.OrderSource).Title("Источник заказа");
-                                          columns.Template(l => { }).ClientTemplate($"#={nameof(LeadTaxiBackOfficeModel.VehicleTypeId)}# ? {JsonSerializer.Serialize(vehicleTypesDict)}[#={nameof(LeadTaxiBackOfficeModel.VehicleTypeId)}#] : `${{”?”}}`").Title("Тип автомобиля");
+                                          columns.Template(l => { }).ClientTemplate($"#={nameof(LeadTaxiBackOfficeModel.VehicleTypeId)} ? {JsonSerializer.Serialize(vehicleTypesDict)}[{nameof(LeadTaxiBackOfficeModel.VehicleTypeId)}] : '?'#").Title("Тип автомобиля");
                                           columns.Bound(l => l.ContractorPhone).Title("Телефон контрагента");
                                           columns.Bound(l => l.ContractorName).Title("Филиал/Наименование таксопарка");
                                           columns.Bound(l => l.DistrictId).Title("Округ");
@@ -524,8 +524,8 @@ using static Common.Enums.LeadType;
                                           columns.Template(l => { }).ClientTemplate("#:OperatorUserName#").Title("Статус оператора");
                                           columns.Template(l => { }).ClientTemplate("#=TO_LeadUpdateAt#");
                                           columns.Template(l => { }).ClientTemplate("#=Outgoingcalls#");
-                                          columns.Template(l => { }).ClientTemplate($"#=JsonSerializer.Serialize({LeadUtils.TriggeredDeclineRuleName})#");
-                                          columns.Template(l => { }).ClientTemplate($"#=JsonSerializer.Serialize({LeadUtils.TriggeredHandlingRuleName})#");
+                                          columns.Template(l => { }).ClientTemplate($"#=JSON.stringify({LeadUtils.TriggeredDeclineRuleName})#");
+                                          columns.Template(l => { }).ClientTemplate($"#=JSON.stringify({LeadUtils.TriggeredHandlingRuleName})#");
                                           // JsonAddresses stays in the column set but hidden, so
                                           // the field is still part of the grid columns without
                                           // being displayed.
