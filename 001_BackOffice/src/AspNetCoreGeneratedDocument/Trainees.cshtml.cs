@@ -332,24 +332,24 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Width(240)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
                 "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostOwnerStructureCardUrlLink) }))
-            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-        // There is no client template here, and Encoded(false) puts the board name into the cell
-        // as HTML.
+            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
+        // There is no client template here, and Encoded(true) puts the board name into the cell
+        // as encoded text.
         col.Bound(c => c.CandidateApplicationForRecruitmentVacantHoldingPostBoardName)
-            .Encoded(false)
+            .Encoded(true)
             .Hidden()
             .Width(240)
-            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
+            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
         // The department column renders its EntityLink field without encoding, which is why
-        // Encoded(false) is set. The group header uses #=, so the grouped value is also inserted
-        // as raw HTML.
+        // Encoded(false) is set. The group header uses #:, so the grouped value is inserted
+        // HTML-encoded.
         col.Bound(c => c.CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityText)
             .Encoded(false)
             .Hidden()
             .Width(240)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
                 "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityLink) }))
-            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
+            .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
         // The cell shows the post's EntityLink field raw, while sorting and grouping use the
         // EntityText field.
         col.Bound(c => c.CandidateApplicationForRecruitmentVacantHoldingPostEntityText)
