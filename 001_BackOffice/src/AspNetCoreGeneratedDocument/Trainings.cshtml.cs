@@ -289,10 +289,9 @@ using Microsoft.AspNetCore.HttpOverrides;
         .MinLength(0)
         .HtmlAttributes(new { style = "width: 100%;" })
         .AutoBind(true)
-        .DataValueField("Id")
-        .DataTextField("ShortName")
+        .DataValueField("Value")
+        .DataTextField("Text")
         .SelectedIndex(0)
-        .DataSource(ds => ds.Read(read => read.Action("GetTrainingFormats", "Trainings")))
         .BindTo(new[]{
             new SelectListItem(){
                 Text = "Внутреннее",
