@@ -377,6 +377,7 @@ namespace AspNetCoreGeneratedDocument
                         aggr.Add(i => i.StartMileage).Count();
                         aggr.Add(i => i.EndMileage).Count();
                         aggr.Add(i => i.DateMileage).Count();
+                        aggr.Add(i => i.DateMileageCalculated).Count();
                         aggr.Add(i => i.StartFuel).Count();
                         aggr.Add(i => i.EndFuel).Count();
                         aggr.Add(i => i.FuelIn).Count();
@@ -566,7 +567,7 @@ namespace AspNetCoreGeneratedDocument
                 "        if (e.response.Message)\r\n" +
                 "            window.swal.fire(\"Внимание!\", e.response.Message, \"warning\");\r\n" +
                 "\r\n" +
-                "        if (e.type === \"create\" || e.type === \"update\" && !e.response.Errors)\r\n" +
+                "        if ((e.type === \"create\" || e.type === \"update\") && !e.response.Errors)\r\n" +
                 "            rebindDataSource(grTransportOperationalIndicators);\r\n" +
                 "    }\r\n" +
                 "\r\n" +
