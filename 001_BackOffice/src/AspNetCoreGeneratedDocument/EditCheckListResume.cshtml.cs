@@ -316,8 +316,7 @@ Write(nameof(CheckListUnitResumeFilterDto.CheckListResumes));
    // Limits the Read to the units of this checklist by sending its Id as a one-element list.
    WriteLiteral("\': [");
 Write(Model.Id);
-   // && binds tighter than ||, so a create always rebinds, while an update rebinds only without
-   // Errors.
+   // A create or an update rebinds the grid only when it came back without Errors.
    WriteLiteral(@"]
         };
     }
@@ -325,7 +324,7 @@ Write(Model.Id);
     function grCheckListUnitResume_onRequestEnd(e) {
         backDataSource_onRequestEnd(e, grCheckListUnitResume);
 
-        if (e.type === ""create"" || e.type === ""update"" && !e.response.Errors)
+        if ((e.type === ""create"" || e.type === ""update"") && !e.response.Errors)
             rebindDataSource(grCheckListUnitResume);
         if (e.response && e.response.Message)
             window.swal.fire(""Внимание!"", e.response.Message, ""warning"");

@@ -329,7 +329,7 @@ Html.Kendo().ContextMenu().Name("cmCallTaskUnit")
 
         if (e.response.Message)
             window.swal.fire(""Внимание!"", e.response.Message, ""warning"");
-        if (e.type === ""create"" || e.type === ""update"" && !e.response.Errors)
+        if ((e.type === ""create"" || e.type === ""update"") && !e.response.Errors)
             rebindDataSource(grCallTaskUnit);
     }
 </script>");
