@@ -395,6 +395,7 @@ WriteAttributeValue("", 4454, c.Id, 4454, 5, false);
                 break;
         }
 
+        chart?.destroy();
         initChart(currentLevel);
     }
 
