@@ -750,9 +750,8 @@ Write(Html.Kendo().Grid<ReconcilationActDto>()
             // ScanReceived uses NumberOrNull, so a cleared combo means no filter. In
             // contract_data, empty combo values become null. The document type name is fixed so
             // that only reconciliation-act contracts are offered. refreshContracts rebinds the
-            // contract list only when both legal entity combos are empty. While either one is set,
-            // the list is not re-read after a change.
-            WriteLiteral("\': NumberOrNull(cbScanReceived.value())\r\n        };\r\n    }\r\n\r\n    function contract_data() {\r\n        return {\r\n            sourceLegalId: cbOurLegalEntity.value() ? cbOurLegalEntity.value() : null,\r\n            clientLegalId: cbLegalEntity.value() ? cbLegalEntity.value() : null,\r\n            DocumentTypeName: \"Акт сверки\"\r\n        };\r\n    }\r\n\r\n    function ourLegalEntity_onChange() {\r\n        refreshContracts();\r\n    }\r\n\r\n    function legalEntity_onChange() {\r\n        refreshContracts();\r\n    }\r\n\r\n    function refreshContracts() {\r\n        if ((!cbOurLegalEntity.value() && (!cbLegalEntity.value())))\r\n            rebindDataSource(msContract);\r\n    }\r\n\r\n    function btAdd_onClick() {\r\n        window.open(\'");
+            // contract list after every change of either legal entity combo.
+            WriteLiteral("\': NumberOrNull(cbScanReceived.value())\r\n        };\r\n    }\r\n\r\n    function contract_data() {\r\n        return {\r\n            sourceLegalId: cbOurLegalEntity.value() ? cbOurLegalEntity.value() : null,\r\n            clientLegalId: cbLegalEntity.value() ? cbLegalEntity.value() : null,\r\n            DocumentTypeName: \"Акт сверки\"\r\n        };\r\n    }\r\n\r\n    function ourLegalEntity_onChange() {\r\n        refreshContracts();\r\n    }\r\n\r\n    function legalEntity_onChange() {\r\n        refreshContracts();\r\n    }\r\n\r\n    function refreshContracts() {\r\n        rebindDataSource(msContract);\r\n    }\r\n\r\n    function btAdd_onClick() {\r\n        window.open(\'");
 #nullable restore
 #line 255 "C:\Projects\BackOffice\Views\ReconcilationAct\ReconcilationAct.cshtml"
              // The URL for the new-act form is resolved on the server through routing, so it
