@@ -183,13 +183,15 @@ namespace AspNetCoreGeneratedDocument
         allNodesArray = [];
         rootNodesArray = [];
         jsonLinksArray = [];
-        cy.$('nodes').remove();
-        cy.$('edges').remove();
+        cy.$('node').remove();
+        cy.$('edge').remove();
         getItems();
     }
 
     function graphVisual_getJsonFromQueryString() {
-        const search = window.location.search.substring(1);
+        const search = window.location.search.substring(1).split('&').filter(p => p).map(p => p.includes('=') ? p : p + '=').join('&');
+        if (!search)
+            return {};
         return JSON.parse(`{""${search.replace(/&/g, '"",""').replace(/=/g, '"":""')}""}`, (key, value) => {
             if (key === """") {
                 return value;
@@ -297,6 +299,8 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral(@");
         $.each(data, (_, item) => {
             startNode = item;
+            allNodesArray = [];
+            rootNodesArray = [];
             findLinks(item, ids);
         });
         for (let i = 0; i < jsonLinksArray.length; i++) {
