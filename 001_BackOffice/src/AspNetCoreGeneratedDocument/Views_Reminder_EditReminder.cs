@@ -1712,7 +1712,7 @@ Write(Html.Kendo().ContextMenu()
             window.swal.fire('Ошибка', 'Поле названия должно быть меньше 75 символов', 'error');
             return;
         }
-        if (!cbSlackChannelId.value() || cbSlackChannelId.value() === ");
+        if (!cbSlackChannelId.value() || Number(cbSlackChannelId.value()) === ");
 #nullable restore
 #line 640 "C:\Repositories\welvolor-backoffice\BackOffice\Views\Reminder\EditReminder.cshtml"
                                                                     // Besides an empty channel, the channel id 1391 is

@@ -396,7 +396,7 @@ using CALVIREL.Common.Extensions;
 #line hidden
 #nullable disable
             );
-            WriteLiteral("\'] = \"Выберите канал Slack\";\r\n\r\n        if ($(\"#SlackChannel\").getKendoComboBox().value() === ");
+            WriteLiteral("\'] = \"Выберите канал Slack\";\r\n\r\n        if (Number($(\"#SlackChannel\").getKendoComboBox().value()) === ");
             Write(
 #nullable restore
 #line 256 "D:\BackOffice\BackOffice\Netcore\BackOffice.Netcore\MvcApp\Views\Shared\_Reminder.cshtml"
