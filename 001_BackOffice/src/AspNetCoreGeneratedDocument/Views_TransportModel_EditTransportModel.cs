@@ -1187,7 +1187,7 @@ Write(ViewData["Edit"]);
         };
     }
 
-    function updateModel(data) {
+    function updateModel(data, onSaved) {
         if(!validate(data))
             return;
 
@@ -1209,8 +1209,11 @@ Write(ViewData["Edit"]);
                 lockPage(false)
                 if (!response.Success)
                     window.swal.fire('Внимание!', response.Message, 'warning');
-                else
+                else {
                     setModel(response.Data);
+                    if (onSaved)
+                        onSaved();
+                }
             },
             () => {
                 standartErrorAnswer();
@@ -1278,8 +1281,8 @@ Write(ViewData["Edit"]);
     }
 
     function btSaveAndLeave_onClick() {
-        updateModel(collectFields());
-        window.location.href = '");
+        updateModel(collectFields(), () => {
+            window.location.href = '");
 #nullable restore
 #line 480 "/Views/TransportModel/EditTransportModel.cshtml"
                           Write(Url.Action("TransportModels", "TransportModel"));
@@ -1288,6 +1291,7 @@ Write(ViewData["Edit"]);
 #line hidden
 #nullable disable
             WriteLiteral(@"';
+        });
     }
 
     function btExit_onClick() {
@@ -1344,8 +1348,9 @@ Write(ViewData["Edit"]);
             // Every type-specific block is hidden first, and then only the blocks for the chosen
             // type id are shown. Ids 4 and 5 show none of them. Any other value, including no
             // selection, shows only the trunk-volume block. Because the cluster list depends on
-            // the type, it is reloaded and the current cluster is cleared.
-            WriteLiteral("\');\r\n                });\r\n        }, jQuery.noop, \"Текущая модель ТС будет удалена. Продолжить?\");\r\n    }\r\n\r\n    function ddTransportType_onChange() {\r\n        $(\'#filterCarBodyType\').hide();\r\n        $(\'#filterBusType\').hide();\r\n        $(\'#filterArticulatedBodyType\').hide();\r\n        $(\'#filterTrunkVolume\').hide();\r\n        $(\'#filterPassengerCapacity\').hide();\r\n        $(\'#filterCarClassification\').hide();\r\n        switch (ddTransportType.value()) {\r\n            case \"1\":\r\n                $(\'#filterTrunkVolume\').show();\r\n                $(\'#filterBusType\').show();\r\n                break;\r\n            case \"2\":\r\n                $(\'#filterArticulatedBodyType\').show();\r\n                $(\'#filterPassengerCapacity\').show();\r\n                break;\r\n            case \"3\":\r\n                $(\'#filterCarClassification\').show();\r\n                $(\'#filterCarBodyType\').show();\r\n                break;\r\n            case \"4\":\r\n                break;\r\n            case \"5\":\r\n                break;\r\n            default:");
+            // the type, it is reloaded; a type picked by the user (not the call on load) clears the
+            // current cluster.
+            WriteLiteral("\');\r\n                });\r\n        }, jQuery.noop, \"Текущая модель ТС будет удалена. Продолжить?\");\r\n    }\r\n\r\n    function ddTransportType_onChange(e) {\r\n        $(\'#filterCarBodyType\').hide();\r\n        $(\'#filterBusType\').hide();\r\n        $(\'#filterArticulatedBodyType\').hide();\r\n        $(\'#filterTrunkVolume\').hide();\r\n        $(\'#filterPassengerCapacity\').hide();\r\n        $(\'#filterCarClassification\').hide();\r\n        switch (ddTransportType.value()) {\r\n            case \"1\":\r\n                $(\'#filterTrunkVolume\').show();\r\n                $(\'#filterBusType\').show();\r\n                break;\r\n            case \"2\":\r\n                $(\'#filterArticulatedBodyType\').show();\r\n                $(\'#filterPassengerCapacity\').show();\r\n                break;\r\n            case \"3\":\r\n                $(\'#filterCarClassification\').show();\r\n                $(\'#filterCarBodyType\').show();\r\n                break;\r\n            case \"4\":\r\n                break;\r\n            case \"5\":\r\n                break;\r\n            default:");
             // The grid height is adjusted after the blocks toggle, since showing or hiding them
             // changes the page layout.
             WriteLiteral(@"
@@ -1353,8 +1358,9 @@ Write(ViewData["Edit"]);
                 break;
         }
         adjustGridHeight();
-        rebindDataSource(ClusterTransport);
-        ClusterTransport.value('');
+        rebindDataSource(cbClusterTransport);
+        if (e)
+            cbClusterTransport.value('');
     }
 
     function filterClusterTransport() {
