@@ -531,6 +531,7 @@ Write(Model.ClientId.HasValue.ToJsBool());
             grDealsViews.hide();
             return;
         }
+        grDealsViews.show();
 
         setGridPipelineStatusBackColor(
             grDeals,
