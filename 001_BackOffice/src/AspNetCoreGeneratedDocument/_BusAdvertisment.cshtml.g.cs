@@ -143,7 +143,7 @@ Write(Html.Kendo().Grid<BusAdvertismentDto>()
 #line 54 "C:\Users\devuser\Desktop\BackOffice_Screenshot\Views\Dictionary\Dicts\_BusAdvertisment.cshtml"
                 columns.Bound(m => m.Price)
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value,'n2') # #} else{#<span>&\\#10060;</span>#} # Всего: #= count #")
-                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &#10060; #}#".FormatNamed("Price"))
+                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &\\#10060; #}#".FormatNamed("Price"))
                 .Width(100);
             
 #line default
@@ -153,7 +153,7 @@ Write(Html.Kendo().Grid<BusAdvertismentDto>()
 #line 56 "C:\Users\devuser\Desktop\BackOffice_Screenshot\Views\Dictionary\Dicts\_BusAdvertisment.cshtml"
                 columns.Bound(m => m.PriceDkp)
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value,'n2') # #} else{#<span>&\\#10060;</span>#} # Всего: #= count #")
-                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &#10060; #}#".FormatNamed("PriceDkp"))
+                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &\\#10060; #}#".FormatNamed("PriceDkp"))
                 .Width(100);
             
 #line default
@@ -173,7 +173,7 @@ Write(Html.Kendo().Grid<BusAdvertismentDto>()
 #line 63 "C:\Users\devuser\Desktop\BackOffice_Screenshot\Views\Dictionary\Dicts\_BusAdvertisment.cshtml"
                 columns.Bound(i => i.CarLibrary)
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                .ClientTemplate("# if (CarLibrary) {# <a href='#:CarLibrary#' target='_blank'>&#128279;</a> #} else {# &#10060; #}#")
+                .ClientTemplate("# if (CarLibrary) {# <a href='#:CarLibrary#' target='_blank'>&\\#128279;</a> #} else {# &\\#10060; #}#")
                 .Width(90);
             
 #line default
