@@ -442,7 +442,7 @@ Write(Html.Kendo().Grid<AdaptationDto>()
         columns.Bound(i => i.Id);
         columns.Bound(i => i.AdaptationStepName);
         columns.Bound(i => i.KnowledgeBaseDocumentsName).ClientTemplate("#=KnowledgeBaseDocumentsEntityLink#");
-        columns.Bound(i => i.KnowledgeBaseDocumentsLink).ClientHeaderTemplate("&#128279;")
+        columns.Bound(i => i.KnowledgeBaseDocumentsLink).ClientHeaderTemplate("&\\#128279;")
             .ClientTemplate("#if ({value} || {value} === 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #}#".FormatNamed("Unicode", "#=KnowledgeBaseDocumentsLink#"));
         columns.Bound(i => i.KnowledgeBaseDocumentsAuthorLink).Encoded(false);
         columns.Bound(i => i.KnowledgeBaseDocumentsTypeDocumentName);

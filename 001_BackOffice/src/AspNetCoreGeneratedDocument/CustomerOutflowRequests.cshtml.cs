@@ -588,7 +588,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                                 "&& {value} !== 'X' " +
                                 "&& {value} !== 0) " +
                                 "{# <a href='{href}' target='_blank'>#= {value} #</a>" +
-                                " #} else{# &#10060; #" +
+                                " #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.Contract)))
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
@@ -601,7 +601,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                                 "&& {value} !== 'X' " +
                                 "&& {value} !== 0) " +
                                 "{# <a href='{href}' target='_blank'>#= {value} #</a>" +
-                                " #} else{# &#10060; #" +
+                                " #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.Initiator)))
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
@@ -616,7 +616,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                                 "&& {value} !== 'X' " +
                                 "&& {value} !== 0) " +
                                 "{# <a href='{href}' target='_blank'>#= {value} #</a>" +
-                                " #} else{# &#10060; #" +
+                                " #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.ClientDeliveryManagerCardUrlLink)))
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
@@ -630,7 +630,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                                 "&& {value} !== 'X' " +
                                 "&& {value} !== 0) " +
                                 "{# <a href='{href}' target='_blank'>#= {value} #</a>" +
-                                " #} else{# &#10060; #" +
+                                " #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.Observers)))
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
@@ -673,7 +673,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #")
                .Width(300)
                .ClientTemplate(("#if ({value}) " +
-                                "{# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #" +
+                                "{# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.Comment)));
 
@@ -682,7 +682,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #")
                .Width(300)
                .ClientTemplate(("#if ({value}) " +
-                                "{# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #" +
+                                "{# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.Actions)));
 
@@ -694,7 +694,7 @@ Write(Html.Kendo().Grid<CustomerOutflowRequestForGridDto>()
                                 "&& {value} !== 'X' " +
                                 "&& {value} !== 0) " +
                                 "{# <a href='{href}' target='_blank'>#= {value} #</a>" +
-                                " #} else{# &#10060; #" +
+                                " #} else{# &\\#10060; #" +
                                 "}#")
                                 .FormatNamed(nameof(CustomerOutflowRequestForGridDto.CreatedByCardUrlLink)))
                .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")

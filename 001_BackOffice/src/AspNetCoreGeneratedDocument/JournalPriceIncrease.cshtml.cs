@@ -376,7 +376,7 @@ namespace AspNetCoreGeneratedDocument
                     // and the string 'X' show the &#10060; mark instead.
                     columns.Bound(i => i.Manager.CardUrlLink).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
                     .ClientTemplate(CALVIREL.Common.Extensions.StringExtensions.FormatNamed(
-                                    @"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#",
+                                    @"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#",
                              new
                              {
                                  value = "Manager.CardUrlLink"
@@ -403,7 +403,7 @@ namespace AspNetCoreGeneratedDocument
                       .Width(120)
                       .ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value, 'dd.MM.yyyy HH:mm') # #} else {# <span>&\#10060;</span> #} # Всего: #= count #")
                       .ClientTemplate(CALVIREL.Common.Extensions.StringExtensions.FormatNamed(
-                                            @"#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &#10060; #}#",
+                                            @"#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &\#10060; #}#",
                                             new
                                             {
                                                 value = "DateNextContract"
@@ -414,7 +414,7 @@ namespace AspNetCoreGeneratedDocument
                       .Width(120)
                       .ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value, 'dd.MM.yyyy HH:mm') # #} else {# <span>&\#10060;</span> #} # Всего: #= count #")
                       .ClientTemplate(CALVIREL.Common.Extensions.StringExtensions.FormatNamed(
-                                            @"#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &#10060; #}#",
+                                            @"#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &\#10060; #}#",
                                             new
                                             {
                                                 value = "DateBeginning"

@@ -109,9 +109,9 @@ Write(Html
                columns.Bound(i => i.SortIndex).Width(140).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
                // The text is HTML-encoded before lineBreakToTag runs, so the only markup that
                // reaches the cell is the inserted line breaks. An empty value shows &#10060;.
-               columns.Bound(i => i.ToDo).Width(200).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #}#".FormatNamed(new{ value = "ToDo" }));
+               columns.Bound(i => i.ToDo).Width(200).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #}#".FormatNamed(new{ value = "ToDo" }));
                // 'X' and 0 are treated like an empty group and render as &#10060;.
-               columns.Bound(i => i.Group).Width(200).Sortable(false).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed(new { value = "Group" }));
+               columns.Bound(i => i.Group).Width(200).Sortable(false).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &\\#10060; #}#".FormatNamed(new { value = "Group" }));
            })
            .Events(e =>
            {

@@ -82,21 +82,21 @@ Write(Html
                columns.Bound(i => i.Name).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
                // The column is bound to PipelineStatuses, but the cell shows the encoded text of
                // PipelineStatusesToString.
-               columns.Bound(i => i.PipelineStatuses).Width(100).Sortable(false).ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #}#".FormatNamed(new { value = "PipelineStatusesToString" }));
-               columns.Bound(i => i.EntityTypes).Width(100).ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #}#".FormatNamed(new { value = "EntityTypes" })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Sortable(false);
+               columns.Bound(i => i.PipelineStatuses).Width(100).Sortable(false).ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #}#".FormatNamed(new { value = "PipelineStatusesToString" }));
+               columns.Bound(i => i.EntityTypes).Width(100).ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #}#".FormatNamed(new { value = "EntityTypes" })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Sortable(false);
                // When the count is above 0, the cell links to the stage list filtered by this
                // group's Id and opens it in a new tab. For Id 5 the link ends
                // "?IsFilter=0&&msGroups=5". The doubled braces become literal braces, and \\#
                // escapes the template hash so &#10060; is written out as is.
                columns.Bound(m => m.PipelineStatusesCount).ClientTemplate($"#if({nameof(PipelineStatusGroupDto.PipelineStatusesCount)} > 0) " +
                         $"{{#{
-                            "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(PipelineStatusGroupDto.PipelineStatusesCount),
+                            "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(PipelineStatusGroupDto.PipelineStatusesCount),
                             href = Url.Action("Dictionary", "Dictionary", new { Option = "PipelineStatus" }) + "?IsFilter=0&&msGroups=#=Id#" })
                         } #}} " +
                         $"else {{#&\\#10060;#}}#")
                     .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
                // As in the Group column of the stage grid, 'X' and 0 count as an empty colour.
-               columns.Bound(m => m.ColorName).Width(100).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed(new{value = nameof(PipelineStatusGroupDto.ColorName)})).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
+               columns.Bound(m => m.ColorName).Width(100).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &\\#10060; #}#".FormatNamed(new{value = nameof(PipelineStatusGroupDto.ColorName)})).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
                columns.Bound(i => i.SortIndex).Width(70).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
            })
            .Events(e =>

@@ -328,7 +328,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             column.Bound(c => c.EmployeeInitials)
             .Encoded(false)
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(
+            .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(
             new
             {
                 value = "EmployeeEntityLink"
@@ -336,7 +336,7 @@ Write(Html.Kendo().Grid<RecruitersDashboardDto>().BackGrid()
             column.Bound(c => c.PostText)
             .Encoded(false)
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(
+            .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(
             new
             {
                 value = "PostEntityLink"

@@ -301,7 +301,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.Id)
             .Encoded(false)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.Id), href = "#=EntityUrl#" }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.Id), href = "#=EntityUrl#" }))
             .Locked()
             .IdColumn(60);
 
@@ -331,7 +331,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Hidden()
             .Width(240)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostOwnerStructureCardUrlLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostOwnerStructureCardUrlLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
         // There is no client template here, and Encoded(true) puts the board name into the cell
         // as encoded text.
@@ -348,7 +348,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Hidden()
             .Width(240)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostDepartmentEntityLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #");
         // The cell shows the post's EntityLink field raw, while sorting and grouping use the
         // EntityText field.
@@ -356,7 +356,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Encoded(false)
             .Width(420)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostEntityLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentVacantHoldingPostEntityLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // The column is bound to the lead's initials, but the cell shows the CardUrlLink field
         // unencoded.
@@ -364,7 +364,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Encoded(false)
             .Width(200)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateLeadCandidateCardUrlLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateLeadCandidateCardUrlLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // The cell keeps the grid's default rendering. Only the group header formats the date as
         // dd.MM.yyyy, and a missing date in the header shows the &#10060; mark.
@@ -376,19 +376,19 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.GetInWelcomeMeeting)
             .Width(100)
             .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# " +
-                "#= {value} # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.GetInWelcomeMeeting) }))
+                "#= {value} # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.GetInWelcomeMeeting) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // Same rule as GetInWelcomeMeeting: falsy values, 0 and 'X' show the &#10060; mark.
         col.Bound(c => c.IsFeaturedInChannel)
             .Width(120)
             .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# " +
-                "#= {value} # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.IsFeaturedInChannel) }))
+                "#= {value} # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.IsFeaturedInChannel) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // Same display rule as the other two milestone columns.
         col.Bound(c => c.FormCompleted)
             .Width(100)
             .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# " +
-                "#= {value} # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.FormCompleted) }))
+                "#= {value} # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.FormCompleted) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // This column has no client template, so the raw value is shown in the grid's default
         // format.
@@ -401,7 +401,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.ResponsibleEntityLink)
             .Encoded(false)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.ResponsibleEntityLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.ResponsibleEntityLink) }))
             .Width(160)
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // Country and city start hidden. They still take part in the aggregates, so grouping by
@@ -436,7 +436,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Hidden(true)
             .Width(120)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentEntityLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CandidateApplicationForRecruitmentEntityLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // Text is HTML-encoded via #:, and a numeric 0 is shown instead of the &#10060; mark.
         col.Bound(c => c.CandidateReasonsForFefusalName)
@@ -450,7 +450,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.SalaryOnProbation)
             .Hidden(true)
             .Width(120)
-            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryOnProbation) }))
+            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryOnProbation) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
             .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
             .ClientFooterTemplate("<div>#= kendo.toString(sum,'n0') #</div>");
@@ -459,7 +459,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.SalaryAfterProbation)
             .Hidden(true)
             .Width(120)
-            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryAfterProbation) }))
+            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryAfterProbation) }))
             .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
             .ClientFooterTemplate("<div>#= kendo.toString(sum,'n0') #</div>");
@@ -475,7 +475,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.SalaryOnProbationCalvirel)
             .Hidden(true)
             .Width(120)
-            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryOnProbationCalvirel) }))
+            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryOnProbationCalvirel) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
             .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
             .ClientFooterTemplate("<div>#= kendo.toString(sum,'n0') #</div>");
@@ -483,7 +483,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
         col.Bound(c => c.SalaryAfterProbationCalvirel)
             .Hidden(true)
             .Width(120)
-            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryAfterProbationCalvirel) }))
+            .ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.SalaryAfterProbationCalvirel) }))
             .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
             .ClientFooterTemplate("<div>#= kendo.toString(sum,'n0') #</div>");
@@ -493,7 +493,7 @@ Write(Html.Kendo().Grid<TraineeDto>().BackGrid()
             .Encoded(false)
             .Width(120)
             .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# " +
-                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CreatedByEntityLink) }))
+                "<a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed(new { value = nameof(TraineeDto.CreatedByEntityLink) }))
             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
         // As with StartDate, only the group header formats the date, and a missing date shows the
         // &#10060; mark.

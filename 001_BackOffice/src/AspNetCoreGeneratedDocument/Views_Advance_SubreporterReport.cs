@@ -555,7 +555,7 @@ Write(Html.Kendo().Grid<SubreporterReportDto>().BackGrid().Name("grSubreporterRe
         // falsy value, 0 or the string 'X' renders the &#10060; mark instead.
         columns.Bound(c => c.LegalEntityCashEntityLink).Width(100).Encoded(false).Locked()
             .ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("LegalEntityCashEntityLink"));
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("LegalEntityCashEntityLink"));
         // The group header prints the value when it is present, followed by the number of rows in
         // the group.
         columns.Bound(c => c.DocumentTypeName).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
@@ -576,34 +576,34 @@ Write(Html.Kendo().Grid<SubreporterReportDto>().BackGrid().Name("grSubreporterRe
         columns.Bound(c => c.EndSaldoCALVIREL).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value,'n2') # #} else{#<span>&\#10060;</span>#} # Всего: #= count #")
             .Width(100);
         columns.Bound(c => c.CurrencyName).Width(100).Hidden().ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("CurrencyName"));
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("CurrencyName"));
         // The column is bound to the plain name, which is what sorting, grouping and the group
         // header use. The cells, however, render the separate
         // FinancialResponsobilityCenterEntityLink field, so both fields must be on every row.
         columns.Bound(c => c.FinancialResponsobilityCenterName).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("FinancialResponsobilityCenterEntityLink"));
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("FinancialResponsobilityCenterEntityLink"));
         // Bound to the plain name for sorting and grouping; the cells render
         // MoneyFlowItemEntityLink.
         columns.Bound(c => c.MoneyFlowItemName).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("MoneyFlowItemEntityLink"));
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("MoneyFlowItemEntityLink"));
         // Unlike the other templates, this one also treats a single space as empty. It builds its
         // own anchor from IncomeAndExpenseItemEntityUrl and opens it in a new tab.
         columns.Bound(c => c.IncomeAndExpenseItemLinkText).Width(100).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed("IncomeAndExpenseItemLinkText", "#=IncomeAndExpenseItemEntityUrl#"));
+            .ClientTemplate(@"#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\#10060; #}#".FormatNamed("IncomeAndExpenseItemLinkText", "#=IncomeAndExpenseItemEntityUrl#"));
         columns.Bound(c => c.ResponsibleCardUrlLink).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("ResponsibleCardUrlLink")).Hidden();
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("ResponsibleCardUrlLink")).Hidden();
         // Bound to DepartmentName for sorting and grouping; the cells render DepartmentEntityLink.
         // The column starts hidden.
         columns.Bound(c => c.DepartmentName).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("DepartmentEntityLink")).Hidden();
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("DepartmentEntityLink")).Hidden();
         columns.Bound(c => c.PostName).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("PostEntityLink")).Hidden();
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("PostEntityLink")).Hidden();
         columns.Bound(c => c.CompanyOffice).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("CompanyOffice")).Hidden();
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("CompanyOffice")).Hidden();
         columns.Bound(c => c.SubordinationCardUrlLink).Width(100).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-        .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("SubordinationCardUrlLink")).Hidden();
+        .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("SubordinationCardUrlLink")).Hidden();
         columns.Bound(c => c.CreatedByCardLink).Encoded(false).ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("CreatedByCardLink")).Width(100);
+            .ClientTemplate(@"#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\#10060; #}#".FormatNamed("CreatedByCardLink")).Width(100);
         columns.Bound(c => c.CreatedOn).ClientGroupHeaderTemplate(@"#if (value) {# #= kendo.toString(value, 'dd.MM.yyyy') # #} else {# <span>&\#10060;</span> #} # Всего: #= count #")
             .Width(100);
     })

@@ -58,12 +58,12 @@ namespace AspNetCoreGeneratedDocument
                     columns.Bound(m => m.UsedInHoldingPost).Width(130)
                         .ClientFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
                         .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
-                        .ClientTemplate("#if (UsedInHoldingPost === 0) {# &#10060; #}" +
+                        .ClientTemplate("#if (UsedInHoldingPost === 0) {# &\\#10060; #}" +
                                         "else{# <a href='/dict/holdingpost?IsFilter=0&msProduct=#=Id#&showKanban=false' target='_blank'>#=UsedInHoldingPost#</a> #}#");
                     columns.Bound(m => m.UsedInHoldingPostStatistic).Width(130)
                         .ClientFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
                         .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
-                        .ClientTemplate("#if (UsedInHoldingPostStatistic === 0) {# &#10060; #}" +
+                        .ClientTemplate("#if (UsedInHoldingPostStatistic === 0) {# &\\#10060; #}" +
                                         "else{# <a href='/dict/HoldingPostStatistic?IsFilter=0&msSubproduct=#=Id#&showKanban=false' target='_blank'>#=UsedInHoldingPostStatistic#</a> #}#");
                     columns.Bound(c => c.CreatedOn).Width(130);
                     columns.Bound(c => c.CreatedByCardUrlLink).Width(130).Encoded(false);

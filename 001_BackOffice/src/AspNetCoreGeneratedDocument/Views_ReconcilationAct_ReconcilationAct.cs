@@ -556,7 +556,7 @@ Write(Html.Kendo().Grid<ReconcilationActDto>()
             // when it is undefined or null but always shows the count.
             column.Bound(c => c.Id).Width(80).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").ClientTemplate(
                 "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {#" +
-                " <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                " <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                     .FormatNamed("Id", "/EditReconcilationAct/#=Id#"));
             // Text columns use #: #, which HTML-encodes the value. The check lets 0 through as a
             // real value. Any other falsy value shows a cross mark. The backslash before # keeps
@@ -613,7 +613,7 @@ Write(Html.Kendo().Grid<ReconcilationActDto>()
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #")
                 .ClientTemplate(
                     "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {#" +
-                    " <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                    " <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                         .FormatNamed("CreatedByCardUrlLink"))
                         .Encoded(false);
             // CreatedOn has no cell template and shows with the column's default format. Its group

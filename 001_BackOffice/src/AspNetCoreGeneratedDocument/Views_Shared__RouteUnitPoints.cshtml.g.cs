@@ -76,17 +76,17 @@ Write(Html.Kendo().Grid<RouteUnitPointDto>().BackGrid()
         {
             columns.Bound(p => p.DtArrival).EditorTemplateName("TimePickerGrid").ClientTemplate(("#if ({value}) {#" +
                 " #= kendo.toString({value}, 'HH:mm') # " +
-                "#} else {#<span>&#10060;</span>#} #").FormatNamed(nameof(RouteUnitPointDto.DtArrival)))
+                "#} else {#<span>&\\#10060;</span>#} #").FormatNamed(nameof(RouteUnitPointDto.DtArrival)))
                 .Format("{0:HH:mm}").Width(110);
             columns.Bound(p => p.DtDeparture).EditorTemplateName("TimePickerGrid").ClientTemplate(("#if ({value}) {#" +
                 " #= kendo.toString({value}, 'HH:mm') # " +
-                "#} else {#<span>&#10060;</span>#} #").FormatNamed(nameof(RouteUnitPointDto.DtDeparture)))
+                "#} else {#<span>&\\#10060;</span>#} #").FormatNamed(nameof(RouteUnitPointDto.DtDeparture)))
                 .Format("{0:HH:mm}").Width(110);
         }
         columns.Bound(p => p.WaitTime).Editable("waitTimeEditable").Width(50);
-        columns.Bound(i => i.LocalityName).HtmlAttributes(new {@style = "height: 100px; padding: .3em .2em;"}).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#"
+        columns.Bound(i => i.LocalityName).HtmlAttributes(new {@style = "height: 100px; padding: .3em .2em;"}).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &\\#10060; #}#"
             .FormatNamed(nameof(RouteUnitPointDto.LocalityName))).EditorTemplateName("TextAreaTemplateGrid").Width(165);
-        columns.Bound(p => p.Commentary).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#"
+        columns.Bound(p => p.Commentary).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &\\#10060; #}#"
             .FormatNamed(nameof(RouteUnitPointDto.Commentary))).EditorTemplateName("TextAreaTemplateGrid").Width(105);
         columns.Bound(p => p.RouteUnitPointType).Hidden().EditorTemplateName("PointTypeEditor").
             ClientTemplate("#= RouteUnitPointTypeToString #").Width(100);

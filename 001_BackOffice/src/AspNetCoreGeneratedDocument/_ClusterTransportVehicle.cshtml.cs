@@ -59,7 +59,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             // shows as "Bus". Grouping and sorting still use the full value, so groups follow the
             // prefix order. 'X' is treated like an empty value and shows a cross mark.
             columns.Bound(m => m.VehicleTypeName)
-                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &#10060; #}#".FormatNamed(new { value = "VehicleTypeName" }))
+                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &\\#10060; #}#".FormatNamed(new { value = "VehicleTypeName" }))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value.replace(/^\\d*/, '') # # } # Всего: #= count #")
                 .Width(120).Locked();
 
@@ -150,7 +150,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             // Unlike the name columns, this test rejects 0 rather than null. Empty, 0 and 'X' all
             // show the cross mark.
             columns.Bound(m => m.ColorName)
-                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(new { value = "ColorName" }))
+                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(new { value = "ColorName" }))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
                 .Width(120);
             columns.Bound(m => m.SequenceNumber)
@@ -160,7 +160,7 @@ Write(Html.Kendo().Grid<ClusterTransportVehicleDto>()
             // The same leading-digit stripping as VehicleTypeName is applied in both the cell and
             // the group header.
             columns.Bound(m => m.TransportCategoryNameWithNumber)
-                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &#10060; #}#".FormatNamed(new { value = "TransportCategoryNameWithNumber" }))
+                .ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &\\#10060; #}#".FormatNamed(new { value = "TransportCategoryNameWithNumber" }))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value.replace(/^\\d*/, '') # # } # Всего: #= count #")
                 .Width(170);
         })

@@ -140,7 +140,7 @@ Html.Kendo().Grid<ConversationTopicDto>()
 
         columns.Bound(p => p.TicketProjectsLinks)
                 .Width(170)
-                .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed("TicketProjectsLinks"))
+                .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#".FormatNamed("TicketProjectsLinks"))
                 .ClientGroupHeaderTemplate(@"#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
                 .Encoded(false)
                     .Sortable(false);

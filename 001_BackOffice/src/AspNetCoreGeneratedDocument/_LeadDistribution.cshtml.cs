@@ -211,13 +211,13 @@ Write(Html.Kendo().Grid<LeadDistributionDto>().DictsGrid<LeadDistributionDto>(nu
                     // A cell shows its value unless the value is empty, 0 or the string 'X', in
                     // which case a cross mark is drawn. FormatNamed fills {value} in the template
                     // with the property name.
-                    columns.Bound(i => i.CountryName).Stickable().Locked(true).Width(150).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.CountryName)))
+                    columns.Bound(i => i.CountryName).Stickable().Locked(true).Width(150).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(nameof(LeadDistributionDto.CountryName)))
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
 
-                    columns.Bound(i => i.MacroregionCountryName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MacroregionCountryName)))
+                    columns.Bound(i => i.MacroregionCountryName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MacroregionCountryName)))
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
 
-                    columns.Bound(i => i.MicroregionName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MicroregionName)))
+                    columns.Bound(i => i.MicroregionName).Stickable().Width(200).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#".FormatNamed(nameof(LeadDistributionDto.MicroregionName)))
                             .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
 
                     // Encoded(false) writes the department text as HTML, so any markup in

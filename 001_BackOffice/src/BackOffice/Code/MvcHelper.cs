@@ -91,7 +91,7 @@ public static class MvcHelper
     public const string RemoveLeadingDigits = "#= data.replace(/^\\d*/, '') #";
     public const string GridRemoveLeadingDigits = "# if ({data}) {# #= {data}.replace(/^\\d*/, '') # #}#";
     public const string GroupRemoveLeadingDigits = "#if (typeof value !== 'undefined' && value !== null) {# #= value.replace(/^\\d*/, '') # # } # Всего: #= count #";
-    public const string GridRemoveLeadingDigitsValueX = "#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &#10060; #}#";
+    public const string GridRemoveLeadingDigitsValueX = "#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value}.replace(/^\\d*/, '') # #} else{# &\\#10060; #}#";
     public const string ReplaceText = "#= {value} ? {value}.replace(/(https?:\\/\\/(www\\.)?[-a-zA-Z0-9@:%._~\\\\#=]{2,256}\\.[a-z]{2,6}\\b([-a-zA-Z0-9@:%_.~\\\\#?&\\/=]*))/g, '<a href=$1 target=_blank>$1</a>').replace(/((\\+?[78][-\\s]?\\d{3}[-\\s]?\\d{3}[-\\s]?\\d{2}[-\\s]?\\d{2}))/g, (match) =>  addPhoneIcons(match.replace(/\\D/g, ''))) : '&\\#10060;' #";
     public const string ReplaceSlackText = "#= {value} ? {value}.replace(/<|>/g, '').replace(/\\n/g, '<br>').replace(/(https?:\\/\\/(www\\.)?[-a-zA-Z0-9@:%._~\\\\#=]{2,256}\\.[a-z]{2,6}\\b([-a-zA-Z0-9@:%_.~\\\\#?&\\/=]*))/g, '<a href=$1 target=_blank>$1</a>') : '&\\#10060;' #";
     
@@ -192,7 +192,7 @@ public static class MvcHelper
 
     // Template for grid
     public const string MultiStringText = "#= lineBreakToTag(data.{value}) #";
-    public const string MultiStringTextX = "#if ({value}) {# #= lineBreakToTag(data.{value}) # #} else{# &#10060; #}#";
+    public const string MultiStringTextX = "#if ({value}) {# #= lineBreakToTag(data.{value}) # #} else{# &\\#10060; #}#";
 
     // Common
     public const string FixFooterWithoutAggregatesTemplate = "&nbsp;";
@@ -204,16 +204,16 @@ public static class MvcHelper
     public const string TimeFromSecondsSumTemplate = "<div style='text-align: center'>#= getTimeFromSeconds(sum) #</div>";
     public const string TimeFromSecondsAverageTemplate = "<div style='text-align: center'>#= getTimeFromSeconds(average) #</div>";
 
-    public const string GridHlBlankX = "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#";
-    public const string GridValueX = "#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#";
-    public const string GridValueXDecimal = "#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &#10060; #}#";
-    public const string GridValueXInt = "#if ({value} !== null && {value} !== 'X') {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#";
-    public const string GridValueXUnknown = "#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value} # #} else{# &#10060; #}#";
+    public const string GridHlBlankX = "#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#";
+    public const string GridValueX = "#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &\\#10060; #}#";
+    public const string GridValueXDecimal = "#if ({value} && {value} !== 'X' && {value} !== 0) {# #= kendo.toString({value},'n2') # #} else{# &\\#10060; #}#";
+    public const string GridValueXInt = "#if ({value} !== null && {value} !== 'X') {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#";
+    public const string GridValueXUnknown = "#if ({value} && {value} !== 'X' && {value} !== null) {# #= {value} # #} else{# &\\#10060; #}#";
     public const string GridDateX = "#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy') # #} else {# &\\#10060; #}#";
     public const string GridDate = "#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy') # #}#";
-    public const string GridDateTimeX = "#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &#10060; #}#";
-    public const string GridMonthYearX = "#if ({value}) {# #= kendo.toString({value}, 'MM.yyyy') # #} else {# &#10060; #}#";
-    public const string GridTimeShortOrCross = "#if ({value}) {# #= kendo.toString({value}, 'HH:mm') # #} else {#<span>&#10060;</span>#} #";
+    public const string GridDateTimeX = "#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &\\#10060; #}#";
+    public const string GridMonthYearX = "#if ({value}) {# #= kendo.toString({value}, 'MM.yyyy') # #} else {# &\\#10060; #}#";
+    public const string GridTimeShortOrCross = "#if ({value}) {# #= kendo.toString({value}, 'HH:mm') # #} else {#<span>&\\#10060;</span>#} #";
 
     public const string SimpleGroupIntTemplate = "#if (value) {# #= kendo.toString(value, 'n0') # # } # Всего: #= count #";
     public const string SimpleGroupIntPersentTemplate = "#= kendo.toString(value, 'n0') # Всего: #= count #%";
@@ -225,8 +225,8 @@ public static class MvcHelper
 
     public const string GridValue = "#if ({value}) {# #= {value} # #}#";
     public const string GridIntValueOrZero = "#if ({value} && {value} !== 'X') {# #= {value} # #} else {# 0 #}#";
-    public const string GridDecimalOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n2') # #} else{# &#10060; #}#";
-    public const string GridIntOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#";
+    public const string GridDecimalOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n2') # #} else{# &\\#10060; #}#";
+    public const string GridIntOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#";
 
     
     public static void AddItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все", int value = -1, int position = 0) where T : BaseDto, new()

@@ -360,7 +360,7 @@ namespace BackOffice.Extensions
                         .ClientGroupHeaderTemplate(headerTemplate);
 
                     columns.Bound(i => i.OwnerStructureCardUrlLink)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("OwnerStructureCardUrlLink"))
                         .Width(120)
                         .Encoded(false)
@@ -373,7 +373,7 @@ namespace BackOffice.Extensions
                         .ClientGroupHeaderTemplate(headerTemplate);
 
                     columns.Bound(i => i.DepartmentName)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#: {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#: {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("DepartmentName", urlHelper.Action("EditDepartment", "Department") + "/#=DepartmentId#"))
                         .ClientGroupHeaderTemplate(headerTemplate)
                         .Width(120);
@@ -392,7 +392,7 @@ namespace BackOffice.Extensions
                             + "#} else {# <span>&\\#10060;</span> #} # Всего: #= count #");
 
                     columns.Bound(i => i.HoldingPostStatistics)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("HoldingPostStatisticsLinks"))
                         .Sortable(false)
                         .Groupable(false)
@@ -407,19 +407,19 @@ namespace BackOffice.Extensions
                         .ClientGroupHeaderTemplate(headerTemplate);
 
                     columns.Bound(i => i.ResponsiblePostEntityLink)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("ResponsiblePostEntityLink"))
                         .Width(150)
                         .ClientGroupHeaderTemplate(headerTemplate);
 
                     columns.Bound(i => i.ResponsibleCardUrlLink)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("ResponsibleCardUrlLink"))
                         .Width(150)
                         .ClientGroupHeaderTemplate(headerTemplate);
 
                     columns.Bound(i => i.AdaptationCount)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("AdaptationCount", "#=AdaptationCountToString#"))
                         .ClientFooterTemplate(("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>"))
                         .HtmlAttributes(new { style = "white-space: nowrap;" })
@@ -427,7 +427,7 @@ namespace BackOffice.Extensions
                         .Hidden()
                         .ClientGroupHeaderTemplate(headerTemplate);
                     columns.Bound(i => i.EmployeeCount)
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("EmployeeCount", "#=EmployeeCountToString#"))
                         .ClientFooterTemplate(("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>"))
                         .HtmlAttributes(new { style = "white-space: nowrap;" })
@@ -438,14 +438,14 @@ namespace BackOffice.Extensions
                         .Sortable(false)
                         .Width(95)
                         .ClientFooterTemplate(("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>"))
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("CountOfTicketCycles",
                                 urlHelper.Action("TicketCycles", "TicketCycle") + "?IsFilter=0&msHoldingPost=#=Id#&msEnabled=1"))
                         .Hidden();
                     columns.Bound(m => m.CountOfTicketTemplates)
                         .Width(95)
                         .ClientFooterTemplate(("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>"))
-                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#"
+                        .ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &\\#10060; #}#"
                             .FormatNamed("CountOfTicketTemplates",
                                 urlHelper.Action("Templates", "TicketTemplate") + "?IsFilter=0&msHoldingPost=#=Id#&msEnabled=1"))
                         .Hidden();
