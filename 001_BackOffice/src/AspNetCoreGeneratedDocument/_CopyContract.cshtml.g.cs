@@ -141,7 +141,7 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
            Write(Html.Kendo().ComboBox()
                     .BackComboBox()
                     .FillFromEnum<YesNo>(false)
-                    .Value((Model.IsState ? YesNo.Да : YesNo.Нет).ToStringFast())
+                    .Value(((int) (Model.IsState ? YesNo.Да : YesNo.Нет)).ToString())
                     .Name("copyContract_IsState"));
 
 #line default
@@ -589,7 +589,7 @@ __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Model = new ComboBoxPlus(
                Write(Html.Kendo().ComboBox()
                         .BackComboBox()
                         .FillFromEnum<YesNo>(false)
-                        .Value((Model.NeedScan ? YesNo.Да : YesNo.Нет).ToStringFast())
+                        .Value(((int) (Model.NeedScan ? YesNo.Да : YesNo.Нет)).ToString())
                         .Name("copyContract_NeedScan"));
 
 #line default
