@@ -160,6 +160,7 @@ namespace AspNetCoreGeneratedDocument
     Write(Html.Kendo().MultiSelect()
         .BackMultiSelect(2, true, false)
         .Name("driverFilters_msPost")
+        .Events(e => e.Change("driverFilters_msPost_onChange"))
         .AutoBind(false)
         .DataSource(ds => ds.Read(r => r.Action("GetForListFiltered", "HoldingPost")
         .Data("driverFilters_msPost_data"))));
@@ -284,6 +285,10 @@ namespace AspNetCoreGeneratedDocument
         }
 
         function driverFilters_msEmployeePipelineStatus_onChange() {
+            rebindDataSource(driverFilters_msCity);
+        }
+
+        function driverFilters_msPost_onChange() {
             rebindDataSource(driverFilters_msCity);
         }
 
