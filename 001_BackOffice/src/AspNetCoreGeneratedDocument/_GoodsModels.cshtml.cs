@@ -109,31 +109,31 @@ using Utils.Heplers;
                 .Columns(columns =>
                 {
                     columns.Bound(m => m.Id).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(60);
-                    columns.Bound(m => m.GoodsSubtypeGoodsTypeName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    columns.Bound(m => m.GoodsSubtypeGoodsTypeName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsSubtypeGoodsTypeName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.GoodsSubtypeName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.GoodsSubtypeName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsSubtypeName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.GoodsSubtypeSecondName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.GoodsSubtypeSecondName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsSubtypeSecondName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.GoodsSubtypeThirdName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.GoodsSubtypeThirdName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsSubtypeThirdName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.GoodsSubtypeFourthName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.GoodsSubtypeFourthName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsSubtypeFourthName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.GoodsManufactureName).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.GoodsManufactureName).ClientTemplate("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(new
                     {
                         value = nameof(GoodsModelsDto.GoodsManufactureName)
-                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100);
-                    columns.Bound(m => m.Name).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").ClientTemplate("#=checkUrl(Url, Name) #");
+                    })).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").Width(100);
+                    columns.Bound(m => m.Name).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#=checkUrl(Url, kendo.htmlEncode(Name)) #");
                     columns.Bound(m => m.Clients).Width(100).ClientTemplate("#if ({value} && {value} !== ' ' && {value} !== 'X' && {value} !== 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #} else{# &#10060; #}#".FormatNamed(new
                     {
                         value = $"{nameof(GoodsModelsDto.ClientsString)}"
