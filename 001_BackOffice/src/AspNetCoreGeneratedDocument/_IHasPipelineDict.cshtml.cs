@@ -65,7 +65,7 @@ namespace AspNetCoreGeneratedDocument
             Write(Html.Kendo().Button().Content("История").Name("ihaspipelinedict_btVisualizationMode").Events(e =>
             {
                 e.Click("ihaspipelinedict_btVisualizationModeonClick");
-            }).HtmlAttributes(new { id = "iHasPipelineDiv" }));
+            }).HtmlAttributes(new { @class = "iHasPipelineDiv" }));
             WriteLiteral("\r\n</div>\r\n\r\n");
             var gridWidget = Html.Kendo().Grid<PipelineTraceDto>()
                 .BackGrid()
