@@ -49,10 +49,10 @@ namespace AspNetCoreGeneratedDocument
             columns.Bound(m => m.Date).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #").Width(100).Encoded(false);
             // The template is written against a {value} placeholder and formatted with the field
             // name. An empty value, 'X' or 0 shows the ❌ mark instead of text.
-            columns.Bound(m => m.TypeOfWorkingDayName).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed("TypeOfWorkingDayName")).Width(100);
+            columns.Bound(m => m.TypeOfWorkingDayName).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &\\#10060; #}#".FormatNamed("TypeOfWorkingDayName")).Width(100);
             // The text is HTML-encoded first and then emitted raw with #=, so only what
             // lineBreakToTag adds reaches the page as markup.
-            columns.Bound(m => m.Commentary).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &#10060; #}#".FormatNamed("Commentary"));
+            columns.Bound(m => m.Commentary).Width(100).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #: value # # } # Всего: #= count #").ClientTemplate("#if ({value}) {# #= lineBreakToTag(kendo.htmlEncode(data.{value})) # #} else{# &\\#10060; #}#".FormatNamed("Commentary"));
             }));
 
             WriteLiteral(@"
