@@ -271,10 +271,10 @@ WriteLiteral(Url.Action("OfferHistory", "CandidateOffer"));
 #line default
 #line hidden
 #nullable disable
-            // This runs on every edit, for new and existing rows alike, so the editor always opens
-            // with today's date and a probation of 3. trigger('change') is what pushes a value set
+            // This runs on every edit, but only a new row opens with today's date and a probation
+            // of 3. trigger('change') is what pushes a value set
             // from code into the bound model.
-            WriteLiteral("\').getKendoNumericTextBox();\r\n        const currencyControl = $(\'#candidateOffer_currency\').getKendoComboBox();\r\n        date.value(new Date());\r\n        date.trigger(\'change\');\r\n        probation.value(3);\r\n        probation.trigger(\'change\');\r\n\r\n        if (e.model.");
+            WriteLiteral("\').getKendoNumericTextBox();\r\n        const currencyControl = $(\'#candidateOffer_currency\').getKendoComboBox();\r\n        if (e.model.isNew()) {\r\n            date.value(new Date());\r\n            date.trigger(\'change\');\r\n            probation.value(3);\r\n            probation.trigger(\'change\');\r\n        }\r\n\r\n        if (e.model.");
 #nullable restore
 #line 82 "..\..\Views\Shared\_Offers.cshtml"
                 Write(nameof(CandidateOfferDto.Currency));
@@ -309,7 +309,7 @@ WriteLiteral(Url.Action("OfferHistory", "CandidateOffer"));
             WriteLiteral("\":\r\n                grid.addRow();\r\n                break;\r\n            case \'");
 #nullable restore
 #line 108 "..\..\Views\Shared\_Offers.cshtml"
-              Write("Изменить");
+              Write(Html.Raw("Изменить"));
 
 #line default
 #line hidden
