@@ -339,7 +339,7 @@ namespace AspNetCoreGeneratedDocument
             );
             // Sorting is in place and by Number ascending, so the first element afterwards is the
             // lowest-numbered stop, which later centres the map.
-            WriteLiteral(";\r\n        });\r\n\r\n        points.forEach(function (p) {\r\n            if (!p.");
+            WriteLiteral(";\r\n        });\r\n\r\n        let pending = 1;\r\n        points.forEach(function (p) {\r\n            if (!p.");
             Write(
 #nullable restore
 #line 90 "/Views/Shared/_RouteUnitForGrid.cshtml"
@@ -361,7 +361,7 @@ namespace AspNetCoreGeneratedDocument
             );
             // Points missing a coordinate are geocoded by address and get the found pair written
             // onto them.
-            WriteLiteral(") {\r\n                BackPlacesService.getObjectByAddress(p.");
+            WriteLiteral(") {\r\n                pending++;\r\n                BackPlacesService.getObjectByAddress(p.");
             Write(
 #nullable restore
 #line 91 "/Views/Shared/_RouteUnitForGrid.cshtml"
@@ -392,10 +392,13 @@ namespace AspNetCoreGeneratedDocument
 #nullable disable
             );
             WriteLiteral(@" = lng;
+                    if (--pending === 0) openRoute();
                 });
             }
         });
+        if (--pending === 0) openRoute();
 
+        function openRoute() {
         if (points.some(p => {
             return !p.");
             Write(
@@ -501,7 +504,7 @@ namespace AspNetCoreGeneratedDocument
             // are getTime() in seconds divided by 60 and rounded, e.g. 5430 s gives 90.5 and then
             // 91. Human-readable values pass through YandexMap.removeNonBreakingSpaces before
             // display.
-            WriteLiteral("]), updateRouteInfoNew)\r\n        );\r\n    }\r\n\r\n    function updateRouteInfoNew(routes) {\r\n        routeInfo.val(`${routes.getPaths().toArray().map((route, idx) => `Из точки ${idx + 1} в точку ${idx + 2}: дистанция - ${YandexMap.removeNonBreakingSpaces(route.getHumanLength())}, время - ${YandexMap.removeNonBreakingSpaces(route.getHumanTime())}`).join(\'\\n\')}\r\n                           Общая дистанция: ${YandexMap.removeNonBreakingSpaces(routes.getHumanLength())}\r\n                           Общее время: ${YandexMap.removeNonBreakingSpaces(routes.getHumanTime())}\r\n                           Время использования ТС (мин): ${Math.round(routes.getTime() / 60)}`);\r\n    }\r\n</script>");
+            WriteLiteral("]), updateRouteInfoNew)\r\n        );\r\n        }\r\n    }\r\n\r\n    function updateRouteInfoNew(routes) {\r\n        routeInfo.val(`${routes.getPaths().toArray().map((route, idx) => `Из точки ${idx + 1} в точку ${idx + 2}: дистанция - ${YandexMap.removeNonBreakingSpaces(route.getHumanLength())}, время - ${YandexMap.removeNonBreakingSpaces(route.getHumanTime())}`).join(\'\\n\')}\r\n                           Общая дистанция: ${YandexMap.removeNonBreakingSpaces(routes.getHumanLength())}\r\n                           Общее время: ${YandexMap.removeNonBreakingSpaces(routes.getHumanTime())}\r\n                           Время использования ТС (мин): ${Math.round(routes.getTime() / 60)}`);\r\n    }\r\n</script>");
         }
         #pragma warning restore 1998
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
