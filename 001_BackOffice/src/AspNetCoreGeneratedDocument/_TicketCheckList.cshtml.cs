@@ -170,7 +170,7 @@ Write(Html.Kendo().Window().Pinned(true)
             .BackWindow()
             .Resizable(b => b.Enabled(false))
             .Title("Редактирование чек-листа")
-            .Events(e => e.Close("btAddChildren_onClick"))
+            .Events(e => e.Close("grAddChildren_onClose"))
             .LoadContentFrom("_AddTicketCheckListUnit", "CheckListUnit")
             .Width(600));
 
@@ -463,6 +463,10 @@ Write(Html.Kendo().Window().Pinned(true)
 
     function addCheckListUnit_btEditCheckListUnitCancel_onClick() {
         grAddChildren.close();
+        lockPage(false);
+    }
+
+    function grAddChildren_onClose() {
         lockPage(false);
     }
 
