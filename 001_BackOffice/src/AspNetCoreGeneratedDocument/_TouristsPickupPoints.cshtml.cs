@@ -23,7 +23,7 @@ namespace AspNetCoreGeneratedDocument
                       .Name("grTouristsPickupPoints")
                       .Events(e => e.Save("grTouristsPickupPoints_onSave").DataBound("grTouristsPickupPoints_onDataBound").Edit("grTouristsPickupPoints_onEdit"))
                       .Editable(e => e.Mode(GridEditMode.PopUp).TemplateName("TouristsPickupPointsEdit").Window(w => w.Title("Заполнение данных").Width(800).Actions(a=>a.Close()).Events(a => a.Open("TouristsPickupPointsEdit_onOpen"))))
-                      .DataSource(d => d.Back<TouristsPickupPointDto>().Transport(t => t.Read(r => r.Action("GetTouristsPickupPoints", "TouristsPickupPoint").Data("orderId")).Create(r => r.Action("UpdateTouristsPickupPoint", "TouristsPickupPoint").Data("orderId")).Update(r => r.Action("UpdateTouristsPickupPoint", "TouristsPickupPoint").Data("orderId"))).Events(e => e.RequestEnd("grTouristsPickupPoints_onRequestEnd")).Schema(s => s.Model(m => m.Id(p => p.Id))).PageSize(10))
+                      .DataSource(d => d.Back<TouristsPickupPointDto>().Transport(t => t.Read(r => r.Action("GetTouristsPickupPoints", "TouristsPickupPoint").Data("orderId")).Create(r => r.Action("UpdateTouristsPickupPoint", "TouristsPickupPoint").Data("orderId")).Update(r => r.Action("UpdateTouristsPickupPoint", "TouristsPickupPoint").Data("orderId"))).Events(e => e.RequestEnd("grTouristsPickupPoints_onRequestEnd").Error("grTouristsPickupPoints_onError")).Schema(s => s.Model(m => m.Id(p => p.Id))).PageSize(10))
                       .Columns(columns =>
                       {
                           columns.Bound(m => m.Id).IdColumn(60);                          
@@ -45,9 +45,9 @@ namespace AspNetCoreGeneratedDocument
                                         .Width(120);
                           // A count of 0 is shown as "0". Empty values and the literal 'X' show a
                           // cross mark instead.
-                          columns.Bound(m => m.TouristsCount).ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.TouristsCount))).Width(120);
-                          columns.Bound(m => m.StartDate).ClientTemplate("#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.StartDate))).Width(120);
-                          columns.Bound(m => m.EndDate).ClientTemplate("#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.EndDate))).Width(120);
+                          columns.Bound(m => m.TouristsCount).ClientTemplate("#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.TouristsCount))).Width(120);
+                          columns.Bound(m => m.StartDate).ClientTemplate("#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &\\#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.StartDate))).Width(120);
+                          columns.Bound(m => m.EndDate).ClientTemplate("#if ({value}) {# #= kendo.toString({value}, 'dd.MM.yyyy HH:mm') # #} else {# &\\#10060; #}#".FormatNamed(nameof(TouristsPickupPointDto.EndDate))).Width(120);
                           columns.Bound(p => p.CreatedByInitials).ClientTemplate("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed(nameof(TouristsPickupPointDto.CreatedByCardUrlLink))).Encoded(false).Width(120);
                           columns.Bound(i => i.CreatedOn).Width(120);
                       }));
@@ -97,10 +97,10 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("        const selectedRow = grTouristsPickupPoints.dataItem(grTouristsPickupPoints.select());\r\n        const selectedItem = $(e.item).children(\'.k-link\').text();\r\n\r\n        switch (selectedItem) {\r\n            case \'");
             Write(Html.Raw("Добавить"));
             WriteLiteral("\':\r\n                grTouristsPickupPoints.addRow();\r\n                break;\r\n            case \'");
-            Write("Изменить");
+            Write(Html.Raw("Изменить"));
 
             WriteLiteral("\':\r\n                grTouristsPickupPoints.editRow(selectedRow);\r\n                break;\r\n            case \'");
-            Write("Копировать");
+            Write(Html.Raw("Копировать"));
 
             // Copy and Delete act only when a row is selected. Copy sends the id as a GET
             // parameter, and Delete appends it to the query string.
@@ -119,6 +119,7 @@ namespace AspNetCoreGeneratedDocument
     }
 
     function grTouristsPickupPoints_onDataBound() {
+        grTouristsPickupPoints = this;
         setGridPipelineStatusBackColor(
             grTouristsPickupPoints,
             '");
