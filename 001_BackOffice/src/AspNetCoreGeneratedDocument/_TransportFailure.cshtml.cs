@@ -223,20 +223,20 @@ Write(Html.Kendo().Grid<TransportFailureDto>().BackGrid().AutoBind(false)
             columns.Bound(m => m.FaultTypeName).Width(150).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(m => m.Description).Groupable(false).Width(300)
                 .ClientTemplate($"# if ({{data}}) {{# #= kendo.htmlEncode({{data}}).replaceAll('\\n', '<br>') # #}}#".FormatNamed("Description"));
-            columns.Bound(m => m.RepairPriorityName).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("RepairPriorityName"))
+            columns.Bound(m => m.RepairPriorityName).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("RepairPriorityName"))
                 .HtmlAttributes(new { @style = "background-color: #= changeBackgroundColor(data.RepairPriorityColorColorValue) #;" })
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(m => m.PartStatusName).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("PartStatusName"))
+            columns.Bound(m => m.PartStatusName).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("PartStatusName"))
                 .HtmlAttributes(new { @style = "background-color: #= changeBackgroundColor(data.PartStatusColorColorValue) #;" })
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(m => m.RepairComplexityPriority).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("RepairComplexityName"))
+            columns.Bound(m => m.RepairComplexityPriority).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("RepairComplexityName"))
                 .HtmlAttributes(new { @style = "background-color: #= changeBackgroundColor(data.RepairComplexityColorColorValue) #;" })
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(m => m.ComplexityValue).Width(150).ClientTemplate("<div style='text-align: center'>#=formatTime(ComplexityValue, '&#10060;')#</div>")
+            columns.Bound(m => m.ComplexityValue).Width(150).ClientTemplate("<div style='text-align: center'>#=formatTime(ComplexityValue, '&\\#10060;')#</div>")
                 .ClientFooterTemplate("<div style='text-align: center'>#=formatTime(sum)#</div>")
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined') {# #= formatTime(value) # # } # Всего: #= count #")
                 .ClientGroupFooterTemplate("<div style='text-align: center'>#=formatTime(sum)#</div>");
-            columns.Bound(m => m.EstimatedPartsCost).Width(130).ClientTemplate($"#if ({{value}} !== null && {{value}} !== 'X') {{# #= kendo.toString({{value}},'n0') # #}} else{{# &#10060; #}}#".FormatNamed("EstimatedPartsCost"))
+            columns.Bound(m => m.EstimatedPartsCost).Width(130).ClientTemplate($"#if ({{value}} !== null && {{value}} !== 'X') {{# #= kendo.toString({{value}},'n0') # #}} else{{# &\\#10060; #}}#".FormatNamed("EstimatedPartsCost"))
                 .ClientFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>")
                 .ClientGroupHeaderTemplate("#if (value) {# #= kendo.toString(value, 'n0') # # } # Всего: #= count #")
                 .ClientGroupFooterTemplate("<div style='text-align: center'>#= kendo.toString(sum || 0,'n0') #</div>");
@@ -247,25 +247,25 @@ Write(Html.Kendo().Grid<TransportFailureDto>().BackGrid().AutoBind(false)
                     $"<div>{$"#if ({{value}}) {{# #= {{value}} # #}}#".FormatNamed("PlannedFixedProblemByCardUrlLink")}</div>" +
                     $"</div>");
             columns.Bound(m => m.RepairPriorityChangedByInitials).Width(150).Hidden(true).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("RepairPriorityChangedByCardUrlLink"));
+                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("RepairPriorityChangedByCardUrlLink"));
             columns.Bound(m => m.PartStatusPriorityChangedByInitials).Width(150).Hidden(true)
-                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("PartStatusPriorityChangedByCardUrlLink"))
+                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("PartStatusPriorityChangedByCardUrlLink"))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(m => m.RepairComplexityChangedByInitials).Width(150).Hidden(true).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("RepairComplexityChangedByCardUrlLink"));
+                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("RepairComplexityChangedByCardUrlLink"));
             columns.Bound(m => m.PlannedFixedProblemChangedByInitials).Width(150).Hidden(true).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("PlannedFixedProblemChangedByCardUrlLink"));
+                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("PlannedFixedProblemChangedByCardUrlLink"));
             columns.Bound(m => m.MainPartsSupplierLink).Width(150).Encoded(false).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(m => m.StarredFieldsReadyToString).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("StarredFieldsReadyToString"))
+            columns.Bound(m => m.StarredFieldsReadyToString).Width(120).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("StarredFieldsReadyToString"))
                 .HtmlAttributes(new { @style = "background-color: #= changeBackgroundColor(data.StarredFieldsReadyColor) #;" })
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(m => m.WhereRepairEntityLink).Width(150).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #")
-                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("WhereRepairEntityLink"));
+                .ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("WhereRepairEntityLink"));
             columns.Bound(m => m.FixedProblemOn).Width(120).Hidden(true).ClientTemplate($"#if ({{value}}) {{# #= kendo.toString({{value}}, 'dd.MM.yyyy') # #}} else {{# &\\#10060; #}}#".FormatNamed("FixedProblemOn"))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= kendo.toString(value, 'dd.MM.yyyy HH:mm') # #} else {# <span>&\\#10060;</span> #} # Всего: #= count #");
-            columns.Bound(m => m.DifferenceInDays).Width(100).Hidden(true).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("DifferenceInDays"))
+            columns.Bound(m => m.DifferenceInDays).Width(100).Hidden(true).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("DifferenceInDays"))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
-            columns.Bound(m => m.FixedProblemByCardUrlLink).Width(120).Hidden(true).Encoded(false).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &#10060; #}}#".FormatNamed("FixedProblemByCardUrlLink"))
+            columns.Bound(m => m.FixedProblemByCardUrlLink).Width(120).Hidden(true).Encoded(false).ClientTemplate($"#if ({{value}} && {{value}} !== 'X' && {{value}} !== 0) {{# #= {{value}} # #}} else{{# &\\#10060; #}}#".FormatNamed("FixedProblemByCardUrlLink"))
                 .ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(m => m.IsPlanningCompletedToString).Width(100).Hidden(true).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
             columns.Bound(m => m.IsPlanningProducerCompletedToString).Width(100).Hidden(true).ClientGroupHeaderTemplate("#if (typeof value !== 'undefined' && value !== null) {# #= value # # } # Всего: #= count #");
@@ -327,7 +327,7 @@ Write(Html.Kendo().Grid<TransportFailureDto>().BackGrid().AutoBind(false)
 #line default
 #line hidden
             #nullable disable
-            WriteLiteral("\');\r\n\r\n        const rows = grid.tbody.children();\r\n        for (let i = 0; i < rows.length; i++) {\r\n            if ($(rows[i]).hasClass(\'k-group-footer\'))\r\n                continue;\r\n            const row = $(rows[i]);\r\n            const dataItem = grid.dataItem(row);\r\n            if (!dataItem)\r\n                return;\r\n\r\n            if (fixedProblemOnIndex !== -1) {\r\n                const fixedProblemOn = dataItem.get(\'");
+            WriteLiteral("\');\r\n\r\n        const rows = grid.tbody.children();\r\n        for (let i = 0; i < rows.length; i++) {\r\n            if ($(rows[i]).hasClass(\'k-group-footer\'))\r\n                continue;\r\n            const row = $(rows[i]);\r\n            const dataItem = grid.dataItem(row);\r\n            if (!dataItem)\r\n                continue;\r\n\r\n            if (fixedProblemOnIndex !== -1) {\r\n                const fixedProblemOn = dataItem.get(\'");
             #nullable restore
 #line 163 "/Views/Shared/_TransportFailure.cshtml"
                                                 Write("PlannedFixedProblemOn");
