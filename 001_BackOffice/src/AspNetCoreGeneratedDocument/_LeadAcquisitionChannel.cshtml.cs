@@ -54,7 +54,7 @@ namespace AspNetCoreGeneratedDocument
                     columns.Add().Field(i => i.Id).Width("4%");
                     columns.Add().Field(i => i.Name).Width(350).HtmlAttributes(new { style = "white-space: nowrap;" });
                     columns.Add().Field(i => i.LeadFromMarketingToString).Encoded(false).Width(90);
-                    columns.Add().Field(i => i.Description).Template("#if (typeof {value} !== 'undefined' && {value}.replace(/\uFEFF/g, '').trim()) {# #= lineBreakToTag({value}) # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("Description"));
+                    columns.Add().Field(i => i.Description).Template("#if (typeof {value} !== 'undefined' && {value} !== null && {value}.replace(/\uFEFF/g, '').trim()) {# #= lineBreakToTag({value}) # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("Description"));
                     columns.Add().Field(i => i.LeadArrivalRouteName).Template("#if ({value} || {value} === 0) {# #: {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("LeadArrivalRouteName"));
                     columns.Add().Field(i => i.IsManuallyAvailableToString).Encoded(false).Template("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("IsManuallyAvailableToString")).Width(100);
                     columns.Add().Field(i => i.UseForCalculatorToString).Encoded(false).Template("#if ({value} || {value} === 0) {# #= {value} # #}else{#<span>&\\#10060;</span>#}#".FormatNamed("UseForCalculatorToString")).Width(100);
