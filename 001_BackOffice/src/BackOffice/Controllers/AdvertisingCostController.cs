@@ -51,7 +51,7 @@ namespace BackOffice.Controllers
       return Json(data);
     }
 
-    public override async Task<IActionResult> GetFiltered(DataSourceRequest request, AdvertisingCostFilterDto filters, CancellationToken cancellationToken)
+    public override async Task<IActionResult> GetFiltered([DataSourceRequest] DataSourceRequest request, AdvertisingCostFilterDto filters, CancellationToken cancellationToken)
     {
       filters.Request = request.FromKendo();
       var response = await ApiService.AdvertisingCost().GetFiltered(filters, cancellationToken);
