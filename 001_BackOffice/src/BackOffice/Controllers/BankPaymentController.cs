@@ -326,12 +326,7 @@ public class BankPaymentController : BaseController
     public async Task<IActionResult> GetAutoLinkStatuses(bool? forUser = null, bool withAll = false)
     {
         var transport = await ApiService.AutoLink().GetAutoLinkStatuses(forUser);
-        if (withAll)
-        {
-            transport.Data.AddItem("Name", "Все", -1);
-        }
-
-        if (transport.Success)
+        if (withAll && transport.Success)
         {
             transport.Data.AddItem("Name", "Все", -1);
         }
@@ -449,9 +444,14 @@ public class BankPaymentController : BaseController
         return View();
     }
 
+    private string GetTempBankPaymentsPath()
+    {
+        return Path.Combine(_pathService.MapPath(Path.Combine("wwwroot", "files")), "TempBankPayments_" + User.GetId() + ".txt");
+    }
+
     public async Task<IActionResult> LoadFromGrid(int? ourId)
     {
-        var file = Path.Combine(_pathService.MapPath(Path.Combine("wwwroot", "files")), "TempBankPayments.txt");
+        var file = GetTempBankPaymentsPath();
 
         var is1CXml = false;
 
@@ -506,7 +506,7 @@ public class BankPaymentController : BaseController
 
     public async Task<IActionResult> ConflictResolve([FromBody] List<BankPaymentConflictDto> bankPaymentConflicts)
     {
-        var bankPaymentData = await System.IO.File.ReadAllBytesAsync(Path.Combine(_pathService.MapPath(Path.Combine("wwwroot", "files")), "TempBankPayments.txt"));
+        var bankPaymentData = await System.IO.File.ReadAllBytesAsync(GetTempBankPaymentsPath());
         var loadBankPaymentsDto = new LoadBankPaymentsDto()
         {
             FileData = bankPaymentData,
@@ -534,7 +534,7 @@ public class BankPaymentController : BaseController
             return Json("Error");
         }
 
-        await using var fileStream = new FileStream(Path.Combine(_pathService.MapPath(Path.Combine("wwwroot", "files")), "TempBankPayments.txt"),
+        await using var fileStream = new FileStream(GetTempBankPaymentsPath(),
             FileMode.Create);
         await file.CopyToAsync(fileStream);
 
@@ -562,7 +562,7 @@ public class BankPaymentController : BaseController
             return Json("Error");
         }
 
-        await using var fileStream = new FileStream(Path.Combine(_pathService.MapPath(Path.Combine("wwwroot", "files")), "TempBankPayments.txt"),
+        await using var fileStream = new FileStream(GetTempBankPaymentsPath(),
             FileMode.Create);
         await file.CopyToAsync(fileStream);
 
