@@ -120,6 +120,19 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Contains("\"financialResponsibilityCenter\":[5]", sent);
     }
 
+    [Fact]
+    public async Task CallBaseDelete_RefusedByTheApi_IsNotReportedAsDone()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var answer = JsonDocument.Parse(await client.GetStringAsync("/CallBase/Delete?id=4"));
+
+        Assert.False(answer.RootElement.ValueKind == JsonValueKind.True || answer.RootElement.GetProperty("Success").GetBoolean());
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 

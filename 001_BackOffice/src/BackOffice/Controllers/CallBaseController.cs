@@ -69,10 +69,9 @@ namespace BackOffice.Controllers
 
 		public async Task<IActionResult> Delete(int id)
 		{
-			// Returns true whatever the backend answered, so the client does not learn whether
-			// deletion failed.
-			await ApiService.CallBase().Delete(id);
-			return Json(true);
+			// Returns the backend answer, so the client learns whether deletion failed.
+			var apiResponse = await ApiService.CallBase().Delete(id);
+			return Json(apiResponse);
 		}
 
 		/// <summary>
