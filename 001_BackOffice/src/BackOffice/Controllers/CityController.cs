@@ -59,10 +59,10 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
     }
 
     /// <summary>
-    /// Cached for 30 minutes, varied by the listed query keys; withNone is not among them, so
-    /// responses with and without the "none" item can share a cache entry.
+    /// Cached for 30 minutes, varied by the listed query keys; withNone is among them, so
+    /// responses with and without the "none" item keep separate cache entries.
     /// </summary>
-    [ResponseCache(Duration = 1800, Location = ResponseCacheLocation.Any, VaryByQueryKeys = new[] { "regions", "macroregion", "text", "filterType", "country" })]
+    [ResponseCache(Duration = 1800, Location = ResponseCacheLocation.Any, VaryByQueryKeys = new[] { "regions", "macroregion", "text", "filterType", "country", "withNone" })]
     public async Task<IActionResult> GetForComboboxFiltered(List<int> regions, List<int> macroregion, string text = "", CityFilter filterType = CityFilter.All, int country = -1, bool withNone = false)
     {
         // A positive country takes a separate path: no sort, a case-sensitive match on Name only,
