@@ -447,20 +447,19 @@ namespace BackOffice.Controllers
                     Id = cityId
                 }
             };
-            // The API response is ignored and true is always returned, so the caller cannot see a
-            // failed update here.
-            await ApiService.Client().UpdateOrderStatus(dto);
+            // The API result is passed back, so the caller can see a failed update here.
+            var response = await ApiService.Client().UpdateOrderStatus(dto);
 
-            return Json(true);
+            return Json(response.Data);
         }
 
         public async Task<IActionResult> ChangeCheckedStatus(int id)
         {
-            // The result is discarded as in UpdateOrderStatus; the endpoint reports success even
-            // when the toggle did not happen.
-            await ApiService.Client().ChangeCheckedStatus(id);
+            // As in UpdateOrderStatus, the API result is passed back, so a failed toggle is not
+            // reported as success.
+            var response = await ApiService.Client().ChangeCheckedStatus(id);
 
-            return Json(true);
+            return Json(response.Data);
         }
 
         public async Task<IActionResult> GetForManager([DataSourceRequest] DataSourceRequest request, ClientForManagerFilterDto filters)
