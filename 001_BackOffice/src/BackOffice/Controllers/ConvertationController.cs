@@ -66,7 +66,7 @@ namespace BackOffice.Controllers
                     return Json("Error");
                 }
 
-                fileDto.FileName = Path.ChangeExtension("!*\'();:@&=+$,/?\\%#[]"
+                fileDto.FileName = Guid.NewGuid().ToString("N") + "_" + Path.ChangeExtension("!*\'();:@&=+$,/?\\%#[]"
                         .Aggregate(fileDto.FileName, (current, replaceable) => current.Replace(replaceable.ToString(), "_")),
                     "pdf");
 
@@ -95,7 +95,8 @@ namespace BackOffice.Controllers
                 _pathService.MapPath(
                     Path.Combine("wwwroot", "files", "ConvertedPdf")),
                 fileName));
-            return File(bytes, PdfContentType, fileName);
+            // The download keeps the document's own name, without the prefix that Convert adds.
+            return File(bytes, PdfContentType, fileName.Length > 33 && fileName[32] == '_' && Guid.TryParseExact(fileName[..32], "N", out _) ? fileName[33..] : fileName);
         }
     }
 }
