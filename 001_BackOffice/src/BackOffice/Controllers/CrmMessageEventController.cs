@@ -39,8 +39,10 @@ namespace BackOffice.Controllers
             if (response.Forbidden)
                 return Forbid();
 
-            // No Data or Success check is made here, so a missing message renders the view with a
-            // null model.
+            // A missing message returns to the journal.
+            if (response.Data == null)
+                return RedirectToAction("CrmEvent", "CrmBaseEvent");
+
             return View(response.Data);
         }
         #endregion
