@@ -64,10 +64,10 @@ public class FileEntityController : BaseController
                 return BadRequest();
             }
 
-            Response.Headers.Append("Content-Disposition", "inline; filename=" + filename);
+            Response.Headers.Append("Content-Disposition", new ContentDispositionHeaderValue("inline") { FileNameStar = filename }.ToString());
         }
 
-        return File(path, contentType);
+        return PhysicalFile(path, contentType);
     }
 
     [TypeFilter(typeof(CheckRoles))]
@@ -268,16 +268,7 @@ public class FileEntityController : BaseController
 
             var lessThanLimit = file.Size < 536870912; // 512 mb
 
-            byte[] data = lessThanLimit ? await System.IO.File.ReadAllBytesAsync(filePath) : new byte[536870912];
-
-            if (!lessThanLimit)
-            {
-                using (var reader = new BinaryReader(new FileStream(filePath, FileMode.Open)))
-                {
-                    reader.Read(data, 0, data.Length);
-                    reader.BaseStream.Position = 0;
-                }
-            }
+            byte[] data = await System.IO.File.ReadAllBytesAsync(filePath);
 
             var modelFile = new FileEntityDto
             {
@@ -299,10 +290,9 @@ public class FileEntityController : BaseController
             {
                 var (add, pdf) = await _converterService.ToPDF(data);
 
-                data = pdf;
-
                 if (add)
                 {
+                    data = pdf;
                     modelFile.Src = Path.ChangeExtension(modelFile.Src, "pdf");
                     modelFile.FileSize = data.Length / 1024;
                 }
