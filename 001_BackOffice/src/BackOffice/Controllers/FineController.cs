@@ -99,7 +99,7 @@ namespace BackOffice.Controllers
             var models = await ApiService.Fine().GetForGrid(filters, cancellationToken);
             // The totals come from the API over all matches. The field names must match the grid
             // columns, so the DiscountDateCount total is shown under the RepeatedToString column.
-            List<AggregateResult> appliedAggregates =
+            List<AggregateResult> appliedAggregates = models.Data == null ? new List<AggregateResult>() :
             [
                 AggregateHelper.Sum(nameof(FineDto.Sum), models.Data.Sum),
                 AggregateHelper.Sum("CurrentSumWithDiscount", models.Data.SumWithDiscount),
