@@ -37,7 +37,7 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
         // Create deliberately shares the update path, so a new post is saved by the same API call
         // as an edited one.
         var result = await ProceedModel(model, cancellationToken);
-        return Json(result);
+        return result;
     }
 
     private async Task<IActionResult> ProceedModel(HoldingPostDto model, CancellationToken cancellationToken)
@@ -54,7 +54,7 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
     public override async Task<IActionResult> Update([FromBody] HoldingPostDto model, CancellationToken cancellationToken)
     {
         var result = await ProceedModel(model, cancellationToken);
-        return Json(result);
+        return result;
     }
 
     [TypeFilter(typeof(SetPageDescription))]
