@@ -245,7 +245,7 @@ public static class MvcHelper
             Id = value
         };
         typeof(T).GetProperty(textFieldName)?.SetValue(item, textValue);
-        dto.Insert(position, item);
+        dto.Insert(Math.Min(position, dto.Count), item);
     }
     
     public static void AddNullItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Не указано", int value = -2, int position = 0) where T : BaseDto, new()

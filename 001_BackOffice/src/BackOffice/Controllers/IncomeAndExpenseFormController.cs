@@ -53,8 +53,8 @@ public class IncomeAndExpenseFormController(IApiService apiService) : PopupEdita
         if (withNoChoose)
         {
             // The "No choice" entry is inserted at index 1, so it comes right after "All", or
-            // after the first real item when "All" is not asked for.
-            data.Insert(1, new IncomeAndExpenseFormDto { WithCode = false, Id = (int)NoChooseAll.NoChoose, Name = NoChooseAll.NoChoose.ToStringFast() });
+            // after the first real item when "All" is not asked for (or first when the list is empty).
+            data.Insert(Math.Min(1, data.Count), new IncomeAndExpenseFormDto { WithCode = false, Id = (int)NoChooseAll.NoChoose, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
         return Json(data);
@@ -73,7 +73,7 @@ public class IncomeAndExpenseFormController(IApiService apiService) : PopupEdita
 
         if (withNoChoose)
         {
-            list.Insert(1, new ManagementBalanceArticleDto { WithCode = false, Id = (int)NoChooseAll.NoChoose, Name = NoChooseAll.NoChoose.ToStringFast() });
+            list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = (int)NoChooseAll.NoChoose, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
         return Json(list);
