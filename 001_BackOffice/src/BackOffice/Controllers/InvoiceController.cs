@@ -104,9 +104,9 @@ public class InvoiceController : BaseController
         }
         var item = result.Data;
 
-        // Firefox clients get every print form marked as not printable. The check matches the
-        // header value as a whole string.
-        if (Request.Headers["User-Agent"].Contains("Firefox"))
+        // Firefox clients get every print form marked as not printable. The check looks for the
+        // browser name anywhere in the header value.
+        if (Request.Headers["User-Agent"].ToString().Contains("Firefox"))
             item.PrintForms.ForEach(i => i.CanPrint = false);
 
         return View(item);
