@@ -33,8 +33,7 @@ namespace BackOffice.Controllers
         }
 
         /// <summary>
-        /// Returns a JsonResult that Create and Update wrap in Json again, so the client receives
-        /// the serialized result object.
+        /// Returns a JsonResult that Create and Update pass straight to the client.
         /// </summary>
         private async Task<IActionResult> ProceedModel(KnowledgeBaseDocCategoryDto model)
         {
@@ -48,7 +47,7 @@ namespace BackOffice.Controllers
         {
             var result = await ProceedModel(model);
 
-            return Json(result);
+            return result;
         }
 
         [HttpPost]
@@ -56,7 +55,7 @@ namespace BackOffice.Controllers
         {
             var result = await ProceedModel(model);
 
-            return Json(result);
+            return result;
         }
 
         /// <summary>
