@@ -30,7 +30,7 @@ namespace BackOffice.Controllers
         }
 
         /// <summary>
-        /// Returns a JsonResult that the callers wrap in Json again.
+        /// Returns a JsonResult that the callers return as is.
         /// </summary>
         private async Task<IActionResult> PutModel(KnowledgeBaseDocTypeDto model)
         {
@@ -44,7 +44,7 @@ namespace BackOffice.Controllers
         {
             var result = await PutModel(model);
 
-            return Json(result);
+            return result;
         }
 
         [HttpPost]
@@ -52,7 +52,7 @@ namespace BackOffice.Controllers
         {
             var result = await PutModel(model);
 
-            return Json(result);
+            return result;
         }
 
         public async Task<object> Delete(int id)
