@@ -226,11 +226,12 @@ namespace BackOffice.Controllers
         }
 
         /// <summary>
-        /// The Kendo request is not converted here, so grid paging and sorting are not sent to the
+        /// The Kendo request is converted here, so grid paging and sorting are sent to the
         /// API.
         /// </summary>
         public async Task<IActionResult> GetFirstLevelParents([DataSourceRequest] DataSourceRequest request, BaseFilterDto filters)
         {
+            filters.Request = request.FromKendo();
             var response = await ApiService.KnowledgeBaseDocument().GetFirstLevelParents(filters);
             
             var result = new DataSourceResult
