@@ -107,11 +107,15 @@ public class LeadController : BaseController
 
     /// <summary>
     /// Pages through the cached ids of the last import. For example, page 3 with size 20 skips 40
-    /// ids and takes 20. Without a prior import, data is null and this throws.
+    /// ids and takes 20. Without a prior import, an empty page is returned.
     /// </summary>
     public async Task<IActionResult> PostCreatedFromExcel([DataSourceRequest] DataSourceRequest request)
     {
         List<int> data = _cache.Get<List<int>>($"LeadsData_{User.GetId()}");
+        if (data is null)
+        {
+            return Json(new DataSourceResult { Data = new List<LeadForGridDto>(), Total = 0 });
+        }
 
         LeadLoadTransportDto sendData = new LeadLoadTransportDto
         {
