@@ -133,6 +133,20 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.False(answer.RootElement.ValueKind == JsonValueKind.True || answer.RootElement.GetProperty("Success").GetBoolean());
     }
 
+    [Fact]
+    public async Task ManagementBalanceArticleCombobox_WithNoChooseOnAnEmptyList_ListsNoChoose()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["ManagementBalanceArticle"] = """{"Code":200,"Data":[]}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var list = JsonDocument.Parse(await client.GetStringAsync("/ManagementBalanceArticle/GetForComboboxFiltered?withNoChoose=true"));
+
+        Assert.Equal(-2, list.RootElement.EnumerateArray().Single().GetProperty("Id").GetInt32());
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 

@@ -27,10 +27,10 @@ namespace BackOffice.Controllers
             if (withAll)
                 list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = -1, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
             // The no-choose entry uses Id -2 and is inserted at index 1, right after the all
-            // entry. Without the all entry it lands second, and inserting at index 1 into an empty
-            // list throws.
+            // entry. Without the all entry it lands second, or first when the list is
+            // empty.
             if (withNoChoose)
-                list.Insert(1, new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
+                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
 
             return Json(list);
         }
@@ -44,7 +44,7 @@ namespace BackOffice.Controllers
             if (withAll)
                 list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = -1, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
             if (withNoChoose)
-                list.Insert(1, new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
+                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
 
             return Json(list);
         }
