@@ -147,6 +147,22 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Equal(-2, list.RootElement.EnumerateArray().Single().GetProperty("Id").GetInt32());
     }
 
+    [Fact]
+    public async Task InvoiceExpensePayments_SecondPageKeepsItsRowsTotalAndSum()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["OrderExpendMoney"] = """{"Code":200,"Data":{"Items":[{"Id":12,"AmountMoneyConvert":100}],"Sum":300},"DataCount":3}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var grid = JsonDocument.Parse(await client.GetStringAsync("/OrderExpendMoney/GetOrdersExpendMoneyByInvoice?invoiceId=5&page=2&pageSize=1"));
+
+        Assert.Equal(12, grid.RootElement.GetProperty("Data")[0].GetProperty("Id").GetInt32());
+        Assert.Equal(3, grid.RootElement.GetProperty("Total").GetInt32());
+        Assert.Equal(300, grid.RootElement.GetProperty("AggregateResults")[0].GetProperty("Value").GetInt32());
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 

@@ -65,14 +65,14 @@ namespace BackOffice.Controllers
             // data, so it does not depend on the current page.
             var aggregates = new List<AggregateResult> { AggregateHelper.Sum("AmountMoneyConvert", response.Data?.Sum ?? 0) };
 
-            // Only the item list is run through ToDataSourceResultAsync, so the aggregates and
-            // total set in this initializer are not in the result that is returned.
-            var result = await new DataSourceResult
+            // The page of items, the aggregates and the total from the API are returned as they
+            // are.
+            var result = new DataSourceResult
             {
                 AggregateResults = aggregates,
                 Data = response.Data?.Items ?? [],
                 Total = (int)response.DataCount
-            }.Data.ToDataSourceResultAsync(request);
+            };
 
             return Json(result);
         }
