@@ -34,7 +34,7 @@ public class OrderExpendMoneyController(
     {
         int result = maxRequestAmount.Select((x) => { return x; }).FirstOrDefault();
 
-        DataSourceResult deliveryExpendMoney = GetOrderExpendMoneyForGrid(filterBy, id: id).Data.ToDataSourceResult(request);
+        DataSourceResult deliveryExpendMoney = GetOrderExpendMoneyForGrid(filterBy, id: id, take: int.MaxValue).Data.ToDataSourceResult(request);
 
         int dataCount = deliveryExpendMoney.Total;
 
