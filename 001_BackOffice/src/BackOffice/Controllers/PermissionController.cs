@@ -35,7 +35,7 @@ public class PermissionController(
 	private readonly IPermissionService _permissionService = permissionService;
 
 	/// <summary>
-	/// Copy and DeleteByPost do not clear the caches.
+	/// Copy does not clear the caches.
 	/// </summary>
 	[HttpPost]
 	public async Task<IActionResult> Copy([FromBody] PermissionCopyDto dto)
@@ -49,6 +49,7 @@ public class PermissionController(
 	public async Task<IActionResult> DeleteByPost(int postId)
 	{
 		var response = await ApiService.Permission().DeleteByPost(postId);
+		InvalidateCache();
 
 		return Json(response.Data);
 	}
@@ -132,12 +133,11 @@ public class PermissionController(
 		return response;
 	}
 	/// <summary>
-	/// The cache is cleared before the delete task completes, so a read in between can re-cache the
-	/// old rights.
+	/// The cache is cleared after the delete completes.
 	/// </summary>
-	public override Task<ApiResponse<bool>> ForDeleteMethod(int id, CancellationToken cancellationToken)
+	public override async Task<ApiResponse<bool>> ForDeleteMethod(int id, CancellationToken cancellationToken)
 	{
-		var responseBase = base.ForDeleteMethod(id, cancellationToken);
+		var responseBase = await base.ForDeleteMethod(id, cancellationToken);
 		InvalidateCache();
 		return responseBase;
 	}
@@ -159,11 +159,12 @@ public class PermissionController(
 		return Json(response);
 	}
 	/// <summary>
-	/// Mass changes do not clear the caches.
+	/// Mass changes clear the caches.
 	/// </summary>
 	public async Task<ActionResult> UpdateMass([FromBody] PermissionMassChangeDto dto, CancellationToken cancellationToken)
 	{
 		var response = await ApiService.Permission().UpdateMass(dto, cancellationToken);
+		InvalidateCache();
 
 		return Json(response);
 	}
