@@ -48,6 +48,14 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task PrinterPage_FramesTheDocumentWithTheActionsOwnKeys()
+    {
+        var html = await app.Client.GetStringAsync("/Print/ExportDoc?InvoiceId=3&Batch=true&ToPrinter=true");
+
+        Assert.Contains("src=\"?InvoiceId=3&Batch=true&WithoutSign=true\"", html);
+    }
+
+    [Fact]
     public async Task ScreenBehindLogin_RedirectsToLogin()
     {
         using var anonymous = NewClient();

@@ -46,6 +46,7 @@ namespace BackOffice.Controllers
       if (toPrinter)
       {
         await CurrentDocToPrinter(actId, invoiceId, invoiceFactId, batch, fromInvoice);
+        return new EmptyResult();
       }
 
       string fileName = "";
@@ -131,12 +132,12 @@ namespace BackOffice.Controllers
       }
       else if (invoiceFactId.HasValue)
       {
-        urlParams.Add($"InvoiceFact={invoiceFactId}");
+        urlParams.Add($"InvoiceFactId={invoiceFactId}");
       }
 
       if (invoiceId > 0)
       {
-        urlParams.Add($"Invoice={invoiceId}");
+        urlParams.Add($"InvoiceId={invoiceId}");
       }
 
       all += "?" + urlParams.JoinWith("&");
@@ -145,7 +146,7 @@ namespace BackOffice.Controllers
       {
         if (invoiceId > 0)
         {
-          all += "&Batch=1";
+          all += "&Batch=true";
         }
       }
 
@@ -154,7 +155,7 @@ namespace BackOffice.Controllers
         all += "&FromInvoice=true";
       }
 
-      all += "&WithoutSign=1";
+      all += "&WithoutSign=true";
 
       await httpContext.Response.WriteAsync($@"<iframe onload=""window.isLoaded()"" id=""pdf"" name=""pdf"" src=""{all}"" style=""visibility: hidden""></iframe>
 ");
