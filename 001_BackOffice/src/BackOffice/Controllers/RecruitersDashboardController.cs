@@ -23,9 +23,7 @@ public class RecruitersDashboardController : BaseController
     }
 
     /// <summary>
-    /// The three totals come from the API's own sums. Unlike other grids, data.Data is read here
-    /// without a null check, so a response with no data throws here, before the null-safe cast
-    /// below is ever reached.
+    /// The three totals come from the API's own sums. A response with no data yields zero totals.
     /// </summary>
     public async Task<IActionResult> GetFiltered([DataSourceRequest] DataSourceRequest request, RecruitersDashboardFilterDto filters)
     {
@@ -35,9 +33,9 @@ public class RecruitersDashboardController : BaseController
 
         var aggregateResult = new List<AggregateResult>
         {
-            AggregateHelper.Sum("CallLengthFact", data.Data.CallLengthFactSum),
-            AggregateHelper.Sum("CallLengthPlan", data.Data.CallLengthPlanSum),
-            AggregateHelper.Sum("PercentageOfCompletion", data.Data.PercentageOfCompletionSum),
+            AggregateHelper.Sum("CallLengthFact", data.Data?.CallLengthFactSum ?? 0),
+            AggregateHelper.Sum("CallLengthPlan", data.Data?.CallLengthPlanSum ?? 0),
+            AggregateHelper.Sum("PercentageOfCompletion", data.Data?.PercentageOfCompletionSum ?? 0),
         };
 
         (var dataToReturn, _) = request.ApplyGroupingAndAggregates((IEnumerable<RecruitersDashboardDto>)data.Data?.Items);
