@@ -157,10 +157,10 @@ namespace BackOffice.Controllers
         }
 
         /// <summary>
-        /// Cached for 60 seconds with no query variation, so responses for withAll=true and
-        /// withAll=false can be served from the same entry.
+        /// Cached for 60 seconds, varying on withAll, so responses for withAll=true and
+        /// withAll=false are kept in separate entries.
         /// </summary>
-        [ResponseCache(Duration = 60, Location = ResponseCacheLocation.Any)]
+        [ResponseCache(Duration = 60, Location = ResponseCacheLocation.Any, VaryByQueryKeys = ["withAll"])]
         public async Task<IActionResult> GetGitlabProjects(bool? withAll = false)
         {
             var res = await ApiService.TicketProject().GetGitlabProjects();
