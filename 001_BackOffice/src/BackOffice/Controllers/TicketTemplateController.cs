@@ -161,10 +161,9 @@ namespace BackOffice.Controllers
                 })
                 .ToList();
 
-            // The update result is ignored, and the action always answers true once the template
-            // has been found.
-            await ApiService.TicketTemplate().Update(ticketTemplate);
-            return Json(true);
+            // The action answers true only when the update returns the saved template.
+            var updated = await ApiService.TicketTemplate().Update(ticketTemplate);
+            return Json(updated?.Data != null);
         }
 
         [HttpPost]
