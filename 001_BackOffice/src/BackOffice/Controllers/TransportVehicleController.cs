@@ -183,10 +183,13 @@ namespace BackOffice.Controllers
         public async Task<IActionResult> New(SimpleDto client)
         {
             // A new vehicle is saved at once, empty except for the client, so the edit page opens
-            // on a real id; this assumes Update returns data.
+            // on a real id; if Update returns no data, its message is returned instead.
             var model = new TransportVehicleDto() { ClientId = client?.Id };
 
             var response = await ApiService.TransportVehicle().Update(model);
+
+            if (response.Data == null)
+                return BadRequest(HttpUtility.UrlEncode(response.Message));
 
             return RedirectToAction("EditTransportVehicle", new { id = response.Data.Id });
         }
