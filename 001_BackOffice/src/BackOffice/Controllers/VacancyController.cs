@@ -21,10 +21,10 @@ public class VacancyController : BaseController
     public IActionResult Vacancy() => View();
     
     /// <summary>
-    /// The cached response varies only by withAll, so requests that differ only in withNone or
-    /// onlyExisting can be served the same cached list.
+    /// The cached response varies by withAll, withNone and onlyExisting, so each flag combination
+    /// gets its own cached list.
     /// </summary>
-    [ResponseCache(Duration = 60, Location = ResponseCacheLocation.Any, VaryByQueryKeys = ["withAll"])]
+    [ResponseCache(Duration = 60, Location = ResponseCacheLocation.Any, VaryByQueryKeys = ["withAll", "withNone", "onlyExisting"])]
     public async Task<IActionResult> GetForCombobox(bool withAll = false, bool withNone = false, bool onlyExisting = false)
     {
         // Data may be null, in which case vacancy is null when the Add* extension calls receive
