@@ -138,13 +138,13 @@ namespace BackOffice.Extensions {
             combobox = combobox.DataTextField("Text");
             combobox = combobox.DataValueField("Value");
 
-            // The selected index is defaultValue + 1, so -1, 0 and 1 select indexes 0, 1 and 2 of
-            // the list built above. Any other value selects index 0. The index counts whatever
+            // Values -1, 1 and 0 select indexes 0, 1 and 2 of the list built above, matching the
+            // order all, yes, no. Any other value selects index 0. The index counts whatever
             // items were actually added, so withAll and withNullItem change which item each
             // default lands on.
             return defaultValue < -1 || defaultValue > 1
                 ? combobox.SelectedIndex(0)
-                : combobox.SelectedIndex(defaultValue + 1);
+                : combobox.SelectedIndex(defaultValue == -1 ? 0 : 2 - defaultValue);
         }
 
         /// <summary>
