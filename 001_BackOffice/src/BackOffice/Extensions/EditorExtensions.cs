@@ -42,7 +42,7 @@ namespace BackOffice.Extensions
                     p.MsConvertLists(true);
                     p.MsTags(true);
                     p.Span(true);
-                    p.None(true);
+                    p.None(false);
                     // With KeepNewLines false, line breaks in pasted plain text are not kept as
                     // separate lines.
                     p.KeepNewLines(false);
