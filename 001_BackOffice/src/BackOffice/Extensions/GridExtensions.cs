@@ -176,6 +176,12 @@ namespace BackOffice.Extensions
                 .DataSource(d => d.Ajax()
                     .Read(read => read.Action("GetConstOrders", "ConstOrder").Data("Filters"))
                     .PageSize(200)
+                    .Aggregates(agg =>
+                    {
+                        agg.Add(a => a.CityCountryName).Count();
+                        agg.Add(a => a.CityMacroregionNameRus).Count();
+                        agg.Add(a => a.CityMicroregionName).Count();
+                    })
                 )
                 .Groupable()
                 .Columns(column =>
@@ -298,6 +304,7 @@ namespace BackOffice.Extensions
                         agg.Add<int>(a => a.StaffUnits).Count();
                         agg.Add<DateTime?>(a => a.StaffUnitsBeginningDate).Count();
                         agg.Add<string>(a => a.HiringCompletedToString).Count();
+                        agg.Add<bool>(a => a.RequestReviewInMobile).Count();
                     });
                 // This runs last so the caller's settings can override the defaults above.
                 dataSource?.Invoke(gridCustomDataSourceBuilder);
