@@ -32,7 +32,7 @@ public static class MultiSelectExtensions
         // one-tag display, so server actions feeding these pickers must return items with those
         // property names unless a caller overrides the fields afterwards.
         var ms = multiSelect.DataValueField("Id").DataTextField("Text").Filter(FilterType.Contains).Height(500).Placeholder("Нет выбранных").ClearButton(false)
-				.TagMode(MultiSelectTagMode.Single).TagTemplateId(tagSizeTemplate).AutoClose(false).HtmlAttributes(new { id = tagSizeTemplate})
+				.TagMode(MultiSelectTagMode.Single).TagTemplateId(tagSizeTemplate).AutoClose(false)
 				.NoDataTemplate("Нет элементов для отображения");
 		// When fillEvents is false the caller attaches select, deselect and open handlers itself.
 		// Otherwise the select-all behaviour is missing.
