@@ -13,9 +13,9 @@ namespace BackOffice.Extensions
 		where TWidgetBuilder : WidgetBuilderBase<TWidget, TWidgetBuilder>
 		where TWidget : Widget
 		{
-			// Each helper adds the "style" key with Add, so two style helpers on one builder
-			// (FullWidth then Height) throw rather than merge.
-			builder.HtmlAttributes.Add("style", "width: 100%;");
+			// Each helper appends to the "style" key, so two style helpers on one builder
+			// (FullWidth then Height) merge their values.
+			builder.HtmlAttributes["style"] = builder.HtmlAttributes.TryGetValue("style", out var style) ? $"{style} width: 100%;" : "width: 100%;";
 			// The cast returns the concrete builder so the chain keeps its widget-specific
 			// methods. It holds because the constraint makes the builder derive from
 			// TWidgetBuilder.
@@ -27,7 +27,7 @@ namespace BackOffice.Extensions
 		where TWidgetBuilder : WidgetBuilderBase<TWidget, TWidgetBuilder>
 		where TWidget : Widget
 		{
-			builder.HtmlAttributes.Add("style", $"height: {height}px;");
+			builder.HtmlAttributes["style"] = builder.HtmlAttributes.TryGetValue("style", out var style) ? $"{style} height: {height}px;" : $"height: {height}px;";
 			return (TWidgetBuilder)builder;
 		}
 
@@ -36,7 +36,7 @@ namespace BackOffice.Extensions
 		where TWidgetBuilder : WidgetBuilderBase<TWidget, TWidgetBuilder>
 		where TWidget : Widget
 		{
-			builder.HtmlAttributes.Add("style", $"width: {width}px;");
+			builder.HtmlAttributes["style"] = builder.HtmlAttributes.TryGetValue("style", out var style) ? $"{style} width: {width}px;" : $"width: {width}px;";
 			return (TWidgetBuilder)builder;
 		}
 
