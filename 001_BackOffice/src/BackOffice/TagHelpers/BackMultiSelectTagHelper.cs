@@ -16,7 +16,7 @@ namespace BackOffice.TagHelpers
 
         public BackMultiSelectTagHelper(IKendoHtmlGenerator generator) : base(generator)
         {
-            // The template is chosen from the value TagSize holds at this point in construction.
+            // The default template is chosen here; Process applies a TagSize set by the page.
             var tagAttributes = TagSize == 2
                 ? "multiselectShowTextTagTemplate2"
                 : "multiselectShowTextTagTemplate4";
@@ -43,6 +43,11 @@ namespace BackOffice.TagHelpers
 
         public override void Process(TagHelperContext context, TagHelperOutput output)
         {
+            if (TagSize == 2 && TagTemplateId == "multiselectShowTextTagTemplate4")
+            {
+                TagTemplateId = "multiselectShowTextTagTemplate2";
+            }
+
             base.Process(context, output);
 
             output.TagMode = TagMode.StartTagAndEndTag;

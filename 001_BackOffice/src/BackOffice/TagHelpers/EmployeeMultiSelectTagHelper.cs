@@ -16,7 +16,6 @@ public class EmployeeMultiSelectTagHelper : BackMultiSelectTagHelper
 {
     public EmployeeMultiSelectTagHelper(IKendoHtmlGenerator generator, LinkGenerator linkGenerator) : base(generator)
     {
-        // The base constructor has already chosen the tag template before this assignment.
         TagSize = 2;
 
         Datasource = new DataSourceTagHelper(generator)
