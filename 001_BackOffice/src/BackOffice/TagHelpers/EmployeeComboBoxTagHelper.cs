@@ -30,7 +30,7 @@ public class EmployeeComboBoxTagHelper : BackComboBoxTagHelper
             },
             Transport = new DataSourceTransportSettingsTagHelper()
             {
-                Read = new DatasourceTransportReadSettingsTagHelper
+                Read = _read = new DatasourceTransportReadSettingsTagHelper
                 {
                     Url = linkGenerator.GetPathByAction("GetForCombobox", "Employee"),
                     Data = WithAll ? string.Empty : "withoutAll"
@@ -40,8 +40,19 @@ public class EmployeeComboBoxTagHelper : BackComboBoxTagHelper
         };
     }
 
+    private readonly DatasourceTransportReadSettingsTagHelper _read;
+    private bool _withAll;
+
     /// <summary>
-    /// The data source above reads this value while the constructor runs.
+    /// The data source above takes this value whenever it is set.
     /// </summary>
-    public bool WithAll { get; set; }
+    public bool WithAll
+    {
+        get => _withAll;
+        set
+        {
+            _withAll = value;
+            _read.Data = value ? string.Empty : "withoutAll";
+        }
+    }
 }
