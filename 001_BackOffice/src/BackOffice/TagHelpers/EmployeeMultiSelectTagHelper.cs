@@ -30,7 +30,7 @@ public class EmployeeMultiSelectTagHelper : BackMultiSelectTagHelper
             },
             Transport = new DataSourceTransportSettingsTagHelper()
             {
-                Read = new DatasourceTransportReadSettingsTagHelper
+                Read = _read = new DatasourceTransportReadSettingsTagHelper
                 {
                     Url = linkGenerator.GetPathByAction("GetForCombobox", "Employee"),
                     Data = WithAll ? string.Empty : "withoutAll"
@@ -41,7 +41,18 @@ public class EmployeeMultiSelectTagHelper : BackMultiSelectTagHelper
     }
 
     /// <summary>
-    /// The data source above reads this value while the constructor runs.
+    /// Setting this value updates the read data of the data source above.
     /// </summary>
-    public bool WithAll { get; set; }
+    public bool WithAll
+    {
+        get => _withAll;
+        set
+        {
+            _withAll = value;
+            _read.Data = value ? string.Empty : "withoutAll";
+        }
+    }
+
+    private readonly DatasourceTransportReadSettingsTagHelper _read;
+    private bool _withAll;
 }
