@@ -46,7 +46,7 @@ namespace BackOffice.API.Controllers
 
             var data = (await _kendoHelper.ToDataSourceResultAsync<AccountingDirectionManagementAccountingPeriod, AccountingDirectionManagementAccountingPeriod>(
                 items,
-                filter.Request,
+                new Common.DTO.Code.FiltersRequest(),
                 x => new AccountingDirectionManagementAccountingPeriod
                 {
                     Id = x.Id,
@@ -103,8 +103,8 @@ namespace BackOffice.API.Controllers
 
 
             // The second pass pages, sorts and filters the flattened rows in memory with the same
-            // grid request; the first pass pages whole periods, so each page of periods can yield
-            // a different number of rows.
+            // grid request; the first pass loads all periods unpaged, so every flattened row is
+            // available here.
             var resultData = (await _kendoHelper.ToDataSourceResultAsync<AccountingDirectionManagementAccountingPeriodDto, AccountingDirectionManagementAccountingPeriodDto>(
                 transferItems.AsQueryable(),
                 filter.Request,

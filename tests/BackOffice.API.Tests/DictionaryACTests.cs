@@ -45,6 +45,33 @@ public class DictionaryACTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task AccountingPeriodSplit_SecondPageHoldsTheSecondRow()
+    {
+        var client = await factory.SignedInClient();
+        var directions = new List<int>();
+        foreach (var name in new[] { "Marketing", "Repair" })
+        {
+            var saved = await (await client.PutAsJsonAsync("api/AccountingDirection", new { name, code = name[..1] })).Content.ReadFromJsonAsync<JsonNode>();
+            directions.Add(saved!["data"]!["id"]!.GetValue<int>());
+        }
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var periodId = (int)session.Save(new ManagementAccountingPeriod());
+        await session.Commit();
+        var put = await client.PutAsJsonAsync("api/AccountingDirectionManagementAccountingPeriod", new
+        {
+            managementAccountingPeriodId = periodId,
+            items = new[] { new { accountingDirection = new { id = directions[0] }, percent = 70 }, new { accountingDirection = new { id = directions[1] }, percent = 30 } }
+        });
+        Assert.Equal(HttpStatusCode.OK, put.StatusCode);
+
+        var grid = new { id = periodId, request = new { page = 2, pageSize = 1, sorts = Array.Empty<object>() } };
+        var page = await (await client.PostAsJsonAsync("api/AccountingDirectionManagementAccountingPeriod/GetAccountingDirectionsRoute", grid))
+            .Content.ReadFromJsonAsync<JsonNode>();
+        Assert.Equal(2, page!["dataCount"]!.GetValue<int>());
+        Assert.Single(page["data"]!["items"]!.AsArray());
+    }
+
+    [Fact]
     public async Task CallTaskUnit_ShowsOnlyItsOwnStatusHistory()
     {
         var client = await factory.SignedInClient();
