@@ -538,10 +538,11 @@ namespace BackOffice.API.Controllers
             act.ConductedInODR = conducted;
             // When unmarking, the person and time of the earlier posting are left as they were.
             if (!conducted)
-                return Ok(act.ConductedInODRText);
+                return Ok((await _baseActRepository.UpdateAsync(act, cancellationToken)).ConductedInODRText);
 
             act.ConductedInODRBy = await _employeeService.GetCurrentAsync(cancellationToken);
             act.ConductedInODROn = DateTime.UtcNow;
+            act = await _baseActRepository.UpdateAsync(act, cancellationToken);
 
             return Ok(act.ConductedInODRText);
         }
