@@ -22,7 +22,7 @@ using Utils.EInvoice;
 
 namespace BackOffice.API.Controllers;
 
-public class ActController : BaseController
+public partial class ActController : BaseController
 {
 	public async Task<IActionResult> GetTipAsync(int? ourLegalEntity, ActType? type, string text, CancellationToken cancellationToken)
 	{
@@ -52,7 +52,7 @@ public class ActController : BaseController
 			            || i.NomenclatureItems.Sum(s => s.Sum) == sum
 			            || i.DocDate.ToString().Contains(text) 
 			            || i.InvoiceActs.Any(j => j.Invoice.ExtraName.Contains(text)))
-			.OrderBy(i => i.Id == id)
+			.OrderByDescending(i => i.Id == id)
 			.ThenBy(i => i.Number)
 			.Take(50)
 			.ToListAsync(cancellationToken: cancellationToken))
