@@ -46,7 +46,7 @@ public class ActivityController : BaseDictionaryController<ActivityModel, Activi
                 dateFrom = dateFrom.Value.AddMonths(-dateFrom.Value.Month + 1);
             if (filter.DateDay is null)
                 dateFrom = dateFrom.Value.AddDays(-dateFrom.Value.Day + 1);
-            dateTo = dateFrom.Value.AddDays(1).AddMonths(filter.DateMonth is null ? 12 : 1).AddDays(filter.DateDay is null ? 32 : -1);
+            dateTo = filter.DateMonth is null ? dateFrom.Value.AddYears(1) : filter.DateDay is null ? dateFrom.Value.AddMonths(1) : dateFrom.Value.AddDays(1);
         }
         // The user level is passed along with the dates, so the report depends on the caller's
         // level.
