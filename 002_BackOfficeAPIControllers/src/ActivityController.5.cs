@@ -68,6 +68,7 @@ namespace BackOffice.API.Controllers
             else if (filter.View == 1)
             {
                 query = query.Where(x => x.Responsible.Id == UserId);
+                cuttingQuery = cuttingQuery.Where(x => x.Responsible.Id == UserId);
                 eventsQuery = eventsQuery.Where(x => x.CreatedBy.Id == UserId || x.ResponsibleList.Id == UserId);
                 ticketTemplateQuery = ticketTemplateQuery.Where(x => x.Responsible.Id == UserId);
                 projectTemplateQuery = projectTemplateQuery.Where(x => x.Responsible.Id == UserId);
@@ -239,15 +240,10 @@ where ((bm.""Ord"" & 64) > 0)
             // generated SQL grow by one predicate per hidden entity.
             foreach (var item in lastEvents)
             {
-                // A Reminder hit is also applied to cuts, ticket templates and project templates,
-                // so any of those that shares the numeric Id with a hidden reminder is dropped as
-                // well.
+                // A Reminder hit only hides the reminder with that Id.
                 if (item.EntityType == EntityType.Reminder)
                 {
                     query = query.Where(x => x.Id != item.EntityId);
-                    cuttingQuery = cuttingQuery.Where(x => x.Id != item.EntityId);
-                    ticketTemplateQuery = ticketTemplateQuery.Where(x => x.Id != item.EntityId);
-                    projectTemplateQuery = projectTemplateQuery.Where(x => x.Id != item.EntityId);
                 }
                 if (item.EntityType == EntityType.Cut)
                 {
@@ -288,16 +284,16 @@ where ((bm.""Ord"" & 64) > 0)
 
 
             // Events are paged by EntityId rather than by calendar row Id, so a page holds up to
-            // PageSize entities, and the query that follows loads every calendar row for those
-            // entities.
+            // PageSize entities, and the query that follows loads the filtered calendar rows for
+            // those entities.
             var eventIds = eventsCount > 0
                 ? await eventsQuery.SearchFilter(filter).Select(x => x.EntityId).SortByFilter(filter, entityAlias: "x").Skip(filter.Skip).Take(filter.PageSize).ToListAsync(cancellationToken)
                 : new List<int>();
 
-            // This reload ignores eventsQuery, so rows for a listed entity come back even if the
-            // view, type or hidden-item filters excluded them.
+            // This reload goes through eventsQuery, so the view, type and hidden-item filters
+            // still apply to the rows of a listed entity.
             var calendars = eventsCount > 0
-                ? await Session.Query<Calendar>().Where(x => eventIds.Contains(x.EntityId)).ToListAsync(cancellationToken)
+                ? await eventsQuery.Where(x => eventIds.Contains(x.EntityId)).ToListAsync(cancellationToken)
                 : new List<Calendar>();
 
             return Ok(new
