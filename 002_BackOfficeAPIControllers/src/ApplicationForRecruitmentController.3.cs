@@ -38,7 +38,7 @@ namespace BackOffice.API.Controllers
 
             // A request only conflicts with another one that has the same vacant post; excluding
             // its own Id lets an existing request be saved again without clashing with itself.
-            var existing = await _applicationForRecruitmentRepository.Query()
+            var existing = postId == null ? null : await _applicationForRecruitmentRepository.Query()
                 .FirstOrDefaultAsync(c => c.VacantHoldingPostId == postId && c.Id != applicationDto.Id, cancellationToken);
 
             // The duplicate check runs before the new-versus-update split, so it blocks both
