@@ -61,16 +61,16 @@ namespace BackOffice.API.Controllers
 		[ProducesResponseType(typeof(ApiResponse<ApplicationForRecruitmentInfoDto>), StatusCodes.Status200OK)]
 		public async Task<IActionResult> Put(ApplicationForRecruitmentInfoDto dto, CancellationToken cancellationToken)
 		{
-			var appInfo = dto.MapTo<ApplicationForRecruitmentInfo>(_mapper);
-			// The contact type is loaded from the repository by the id that came in the DTO. A
-			// missing type passes a null id to GetByIdAsync.
-			appInfo.ContactInfoType = await _contactInfoTypeRepository.GetByIdAsync(appInfo.ContactInfoType?.Id, cancellationToken);
 			// For contact type 1, every non-digit character is stripped from dto.ContactData.
-			// appInfo was mapped before this step.
+			// appInfo is mapped after this step.
 			if (dto.ContactInfoType?.Id == 1)
 			{
 				dto.ContactData = new Regex("\\D", RegexOptions.Compiled).Replace(dto.ContactData, string.Empty);
 			}
+			var appInfo = dto.MapTo<ApplicationForRecruitmentInfo>(_mapper);
+			// The contact type is loaded from the repository by the id that came in the DTO. A
+			// missing type passes a null id to GetByIdAsync.
+			appInfo.ContactInfoType = await _contactInfoTypeRepository.GetByIdAsync(appInfo.ContactInfoType?.Id, cancellationToken);
 			// A message must belong to a request, so a missing request id is rejected before
 			// anything is saved.
 			if (!dto.ApplicationForRecruitmentId.HasValue)
@@ -105,7 +105,7 @@ namespace BackOffice.API.Controllers
 		public async Task<IActionResult> Delete(int id, CancellationToken cancellationToken)
 		{
 			//Проверка перед удалением
-			var (IsSuccess, error) = await DeleteValidation<AnswerFromReminder>(id);
+			var (IsSuccess, error) = await DeleteValidation<ApplicationForRecruitmentInfo>(id);
 			// On a failed validation, nothing is deleted and the validation message is returned to
 			// the caller.
 			if (!IsSuccess)
