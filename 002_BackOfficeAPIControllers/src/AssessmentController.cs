@@ -147,6 +147,9 @@ public class AssessmentController : BaseController
                     var dateIncident = tickets.Where(i => i.Id == id).Select(i => i.CreatedOn).FirstOrDefault();
                     var dateChangedIncident = ticketsStatusLogs.Where(i => i.Ticket?.Id == id).Select(i => i.ChangedOn).FirstOrDefault();
 
+                    if (dateChangedIncident == default)
+                        continue;
+
                     var listDatesOnly = DateOnly.FromDateTime(dateIncident); ;
                     var listChangedOnOnly = DateOnly.FromDateTime(dateChangedIncident);
 
@@ -203,7 +206,7 @@ public class AssessmentController : BaseController
 
                 item.Incidents = countIncident;
 
-                item.ResolutionTime = new TimeSpan((long)ticksResolve.Sum(timespan => (double)timespan.Ticks / countIncident));
+                item.ResolutionTime = new TimeSpan((long)ticksResolve.Sum(timespan => (double)timespan.Ticks / ticksResolve.Count));
             }
         }
 
