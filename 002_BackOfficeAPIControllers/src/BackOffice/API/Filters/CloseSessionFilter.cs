@@ -5,7 +5,7 @@ using ISession = NHibernate.ISession;
 namespace BackOffice.API.Filters
 {
     /// <summary>
-    /// Commits the request's session after every action, whether the action succeeded or threw.
+    /// Commits the request's session after every action that completed without an exception.
     /// </summary>
     public class CloseSessionFilter : IAsyncActionFilter
     {
@@ -18,15 +18,19 @@ namespace BackOffice.API.Filters
 
         public async Task OnActionExecutionAsync(ActionExecutingContext context, ActionExecutionDelegate next)
         {
+            ActionExecutedContext? executed = null;
             try
             {
-                await next();
+                executed = await next();
             }
             finally
             {
-                // Runs in finally, so work done before an exception is still committed; a failing
-                // commit replaces the action's exception.
-                await _session.Commit();
+                // Commits only when the action completed without an exception; a failing
+                // commit surfaces its own exception.
+                if (executed != null && executed.Exception == null)
+                {
+                    await _session.Commit();
+                }
             }
         }
     }
