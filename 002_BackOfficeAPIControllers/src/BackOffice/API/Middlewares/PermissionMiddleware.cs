@@ -24,7 +24,7 @@ public class PermissionMiddleware
         IEmployeeService employeeService
     )
     {
-        var route = context.Request.Path.Value?.Split('/') ?? [];
+        var route = context.Request.Path.Value?.TrimEnd('/').Split('/') ?? [];
         if (route.Length >= 3 && employeeService.GetCurrentId() is {} _)
         {
             var permissionCode = route[2];
@@ -34,7 +34,8 @@ public class PermissionMiddleware
                 {
                     case "POST":
                         if (
-                            route is [_, _, _, "Filtered"]
+                            route.Length == 4
+                            && string.Equals(route[3], "Filtered", StringComparison.OrdinalIgnoreCase)
                             && !await permissionService.EmployeeHasPermission(
                                 null,
                                 permission.Value,
@@ -47,7 +48,8 @@ public class PermissionMiddleware
                         }
                         break;
                     case "PUT":
-                        if (route.Length == 4)
+                        // ApiPath.Put posts to "api/{controller}/": counted before the trailing '/' is trimmed.
+                        if (context.Request.Path.Value.Split('/').Length == 4)
                         {
                             var model = await GetModelFromHttpContext<BaseDto>(context);
                             if (
@@ -69,7 +71,8 @@ public class PermissionMiddleware
                         break;
                     case "DELETE":
                         if (
-                            route is [_, _, _, "delete", _]
+                            route.Length == 5
+                            && string.Equals(route[3], "delete", StringComparison.OrdinalIgnoreCase)
                             && int.TryParse(route[4], out int objectId)
                             && !await permissionService.EmployeeHasPermission(
                                 null,
@@ -101,7 +104,7 @@ public class PermissionMiddleware
                         break;
                 }
             }
-            else if (permissionCode == "PipelineStatus" && context.Request.Method == "POST" && route.Length >= 4 && route[3] == "UpdateEntityStatus")
+            else if (permissionCode == "PipelineStatus" && context.Request.Method == "POST" && route.Length >= 4 && string.Equals(route[3], "UpdateEntityStatus", StringComparison.OrdinalIgnoreCase))
             {
                 var pipelineStatusChange = await GetModelFromHttpContext<PipelineStatusChangeDto>(context);
                 if (pipelineStatusChange != null)
