@@ -49,10 +49,10 @@ namespace BackOffice.API.Controllers
                     Id = o.Id,
                     Sum = o.Sum
                 }).ToList()
-            }).FirstAsync();
+            }).FirstOrDefaultAsync();
             // Unpaid balance is item totals minus already linked payment sums; e.g. items 1000,
             // links 400 give 600, so any amount above 600 is rejected.
-            var unpayedSum = invoiceSums.Items.Sum(e => e.TotalSum) - invoiceSums.Links.Sum(e => e.Sum);
+            var unpayedSum = invoiceSums?.Items.Sum(e => e.TotalSum) - invoiceSums?.Links.Sum(e => e.Sum);
             //окончание ограничения
 
             if (dto.RublesSurface > unpayedSum)
