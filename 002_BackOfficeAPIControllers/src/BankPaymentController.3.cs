@@ -112,7 +112,19 @@ public partial class BankPaymentController : BaseController
         // Deletion happens only when no payment in the batch failed a check, so one bad id keeps
         // every payment in place.
         if (!errors.Any())
-            await _bankPaymentRepository.Query().Where(i => bankPayments.Contains(i.Id)).DeleteAsync();
+        {
+            var deleted = new HashSet<int>();
+            foreach (var bp in byIds)
+            {
+                // The linked cash payment of a transfer is removed before the payment itself.
+                var cashPayment = bp.TransferCashPayment;
+                if (cashPayment != null && deleted.Add(cashPayment.Id))
+                    await _bankPaymentHelper.DeletePayment(cashPayment);
+
+                if (deleted.Add(bp.Id))
+                    await _bankPaymentHelper.DeletePayment(bp);
+            }
+        }
 
         return Ok<List<string>>(errors);
     }
