@@ -48,18 +48,16 @@ public partial class BankPaymentController : BaseController
 
         // Card-type cash centers are left out of this query. They only change the ordering below.
         var query = GetLegalEntityAccountingInvoicesQuery(parents.Where(i => i.Type != CashCenterType.Card).Select(i => i.LegalEntityId).ToArray());
-        if (parents.Select(i => i.Type).Contains(CashCenterType.Card))
-        {
-            // When a card-type cash center is among the parties, invoices with item 115 are moved
-            // ahead of the rest, so they are the first to fall inside the Take(5) below.
-            query = query
-                .Where(i => i.IncomeAndExpenseItem.Id == 115)
-                .Concat(query.Where(i => i.IncomeAndExpenseItem.Id != 115));
-        }
-        
         // Only five invoices go to the combo. Linked invoices for an existing payment are added
         // after this cap, so the list can be longer than five.
-        var result = await query.Take(5).ToListAsync();
+        // When a card-type cash center is among the parties, invoices with item 115 are moved
+        // ahead of the rest, so they are the first to fall inside the five. NHibernate keeps the
+        // query's own order ahead of a later OrderBy, so the two parts are read and joined here.
+        var result = parents.Select(i => i.Type).Contains(CashCenterType.Card)
+            ? (await query.Where(i => i.IncomeAndExpenseItem.Id == 115).Take(5).ToListAsync())
+                .Concat(await query.Where(i => i.IncomeAndExpenseItem == null || i.IncomeAndExpenseItem.Id != 115).Take(5).ToListAsync())
+                .Take(5).ToList()
+            : await query.Take(5).ToListAsync();
 
         // An id of 0 means the payment is not saved yet, so there are no links to merge in.
         if (id != 0)
