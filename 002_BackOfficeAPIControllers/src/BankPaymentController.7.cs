@@ -90,9 +90,10 @@ namespace BackOffice.API.Controllers
             //загружаем все BankPayment по Recipient и по контрактам (важно. нужны не все, какие есть, а только те, что результативны, т.е. Accepted == true 
             //иными слова те, которые загружены из банка. Те, что ввели из настоящего раздела бэкофиса, Accepted == false, загрузить нельзя. Они не идут в свод движения денег.
 
+            List<string> contractIds = (contracts ?? string.Empty).Split(',').Select(s => s.Trim()).ToList();
             List<BankPayment> bankPayments = await _bankPaymentRepository
                 .Query()
-                .Where(t => t.Contract != null && t.Accepted == true & (contracts.Contains(t.Contract.Data.Id.ToString())) &&
+                .Where(t => t.Contract != null && t.Accepted == true & (contractIds.Contains(t.Contract.Data.Id.ToString())) &&
                     (t.Date > dtStart && t.Date < dtEnd) && (t.CashCenter.LegalEntityForBankId == recipientId)
                     )
                 .ToListAsync();
@@ -235,7 +236,7 @@ namespace BackOffice.API.Controllers
                 i.Reason,
                 i.Revenues,
                 i.DriverOrder,
-                Recipient = ObjectExtensions.If(i.Recipient, (string.IsNullOrEmpty(i.Recipient.Description) ? i.Recipient.Number : i.Recipient.Description)),
+                Recipient = ObjectExtensions.If(i.Recipient, (string.IsNullOrEmpty(i.Recipient?.Description) ? i.Recipient?.Number : i.Recipient?.Description)),
                 i.Sender,
                 i.RecipientText,
                 i.SenderText,
@@ -273,7 +274,7 @@ namespace BackOffice.API.Controllers
                 i.OperationCode,
                 i.Date,
                 i.LastModified,
-                Order = ObjectExtensions.If(i.Order, (string.IsNullOrEmpty(i.Order.Description) ? i.Order.Number : i.Order.Description)),
+                Order = ObjectExtensions.If(i.Order, (string.IsNullOrEmpty(i.Order?.Description) ? i.Order?.Number : i.Order?.Description)),
                 i.RevenueType,
                 i.ExpenseType,
                 i.Accepted,
