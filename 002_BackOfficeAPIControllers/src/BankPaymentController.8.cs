@@ -17,7 +17,7 @@ namespace BackOffice.API.Controllers;
 
 public partial class BankPaymentController : BaseController
 {
-    [AllowAnonymous, HttpGet(nameof(FindInvoice))]
+    [HttpGet(nameof(FindInvoice))]
     public async Task<IActionResult> FindInvoice(int? rcptLegalId, int id, int? sourceLegalId)
     {
         List<LegalEntityBankAccount> ourAccounts =
