@@ -232,9 +232,9 @@ public partial class BankPaymentController : BaseController
         var legalEntityCash =
             await _legalEntityCashRepository.GetByKeyAsync(dto.LegalEntityCashId);
         // A bank account id of exactly 0 on the invoice selects the cash desk's currency. A null
-        // id, or any other value, selects the bank account's currency, so that lookup must then
-        // find a record.
-        var legalEntityCurrency = invoice.LegalEntityBankAccountId is {Value: 0} ? legalEntityCash.Currency : legalEntityBankAccount.Currency;
+        // id, or any other value, selects the bank account's currency when that lookup finds a
+        // record, and the cash desk's currency otherwise.
+        var legalEntityCurrency = invoice.LegalEntityBankAccountId is {Value: 0} || legalEntityBankAccount == null ? legalEntityCash.Currency : legalEntityBankAccount.Currency;
 
         invoice.BankPayments.Add(bp);
         _contractValidator.Validate(contract);
