@@ -293,7 +293,7 @@ namespace BackOffice.API.Controllers
                 var c = DeliveryCalculatorSelfPricingItems[i];
                 // A zero OneRideTo marks an open upper bound. The row before it is closed at this
                 // row's OneRideFrom, so the rows form adjacent ranges sorted by OneRideFrom.
-                if (c.OneRideTo == 0)
+                if (c.OneRideTo == 0 && i > 0)
                 {
                     DeliveryCalculatorSelfPricingItems[i - 1].OneRideTo = c.OneRideFrom;
                 }
@@ -411,7 +411,7 @@ namespace BackOffice.API.Controllers
                 CargoFlowPrice = deal.CargoFlowPrice,
                 CargoFlowPriceWithVat = deal.CargoFlowPriceWithVat,
 
-                ExtraKm = addExtraKm ? (int)Math.Round(_shippingCalculatorService.GetAdditionFromOdds(totalHeight - extraKmMinValue, shippingCalculator.First().Additions) ?? 0) : 0,
+                ExtraKm = addExtraKm && shippingCalculator.Count > 0 ? (int)Math.Round(_shippingCalculatorService.GetAdditionFromOdds(totalHeight - extraKmMinValue, shippingCalculator.First().Additions) ?? 0) : 0,
                 CalculationHeight = (int)Math.Round(odds ?? 0),
                 LoadOnTheWay = deal.LoadOnTheWay,
                 UnloadOnTheWay = deal.UnloadOnTheWay,
@@ -460,6 +460,8 @@ namespace BackOffice.API.Controllers
                         // Crossing to another entity type swaps in the new deal. From here on the
                         // status and ticket apply to that new deal.
                         deal = await DealHelper.ChangePipeline(deal, pipelineStatus, cancellationToken);
+                        if (deal == null)
+                            continue;
                     }
                     deal.PipelineStatus = pipelineStatus;
                 }
