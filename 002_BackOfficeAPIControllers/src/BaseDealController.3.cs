@@ -26,7 +26,7 @@ namespace BackOffice.API.Controllers;
 
 public partial class BaseDealController<T, TDto> : BaseController where T : BaseDeal, new() where TDto : DealDto
 {
-    [HttpPost("create-from-tender")]
+    [HttpPost("create-from-tender/{id}")]
     [ApplicationRole(RoleForAll)]
     public async Task<IActionResult> CreateFromTender([FromRoute] int id, [FromBody] int pipelineId)
     {
