@@ -65,7 +65,7 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
 
         // The responsible employee's photo is the first attached file of type 110; if there is
         // none, ResponsiblePhoto stays unset and the offer is still returned.
-        var responsibleImage = await _fileEntityRepository.Query()
+        var responsibleImage = deal.Responsible is null ? null : await _fileEntityRepository.Query()
             .Where(f => f.EmployeeId == deal.Responsible.Id && f.FileTypeId == 110 && !f.Detached)
             .Select(f => new
             {
@@ -179,8 +179,12 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
     public async Task<IActionResult> GetForPdfFileAsync(int id, CancellationToken cancellationToken)
     {
         var deal = await BaseDealRepository.GetByIdAsync(id, cancellationToken);
-        // Unlike the commercial offer endpoint, this one does not check for a missing deal,
-        // client, responsible employee or image before reading them.
+        // A missing deal or client is reported as bad input; a missing responsible employee or
+        // image leaves the manager image empty.
+        if (deal is null || deal.Client is null)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
         var result = new DealForPdfFileDto
         {
             Id = deal.Id,
@@ -188,7 +192,7 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
             Client = deal.Client.Name,
             Manager = new()
             {
-                Image = await _obmenoCloudFileStorageService.GetFileAsync(deal.Responsible.Image.Src, EntityType.Employee, deal.Responsible.Image.Employee.Id, "GetForPdfFile")
+                Image = deal.Responsible?.Image is null ? null : await _obmenoCloudFileStorageService.GetFileAsync(deal.Responsible.Image.Src, EntityType.Employee, deal.Responsible.Image.Employee.Id, "GetForPdfFile")
             },
             Name = deal.Name
         };
