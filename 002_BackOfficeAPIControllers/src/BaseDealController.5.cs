@@ -82,9 +82,8 @@ public partial class BaseDealController<T, TDto> : BaseController
                 }
 
                 var ttK = shippingCalculatorOdds.FirstOrDefault(i => i.Id == 3)?.ValueFrom ?? 0;
-                // When the coefficient with Id 11 is absent, 1 + null stays null and the factor
-                // becomes 0, not 1, so every daily price computed with it is 0.
-                var rtK = (1 + shippingCalculatorOdds.FirstOrDefault(i => i.Id == 11)?.ValueFrom) ?? 0;
+                // When the coefficient with Id 11 is absent, the factor falls back to 1.
+                var rtK = 1 + (shippingCalculatorOdds.FirstOrDefault(i => i.Id == 11)?.ValueFrom ?? 0);
                 var ttLoadK = shippingCalculatorOdds.FirstOrDefault(i => i.Id == 5)?.ValueFrom ?? 0;
                 var ttLoadK2 = shippingCalculatorOdds.FirstOrDefault(i => i.Id == 4)?.ValueFrom ?? 0;
                 foreach (var i in data)
@@ -222,7 +221,7 @@ public partial class BaseDealController<T, TDto> : BaseController
             PotentialMonthlyDealRevenue = result.Sum(i => i.PotentialMonthlyDealRevenue ?? 0)
         };
 
-        // Only the totals object is returned. The per-row DTOs are used solely to build the sums.
-        return Ok(totalDto);
+        // The page rows and the total count are returned, as 003's GetFiltered reads them; the totals come from LoadAutosums.
+        return Ok(result, dataSource.Total);
     }
 }
