@@ -365,11 +365,11 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
                 filter.Request.Sorts.Clear();
                 break;
             case nameof(DealForGridDto.NumberDeal):
-                // The client's deal count excluding this deal, plus 1. The OrderBy does not affect
-                // the count, so for a client with 3 deals every one of them gets 3.
+                // The count of the client's deals created earlier, with Id breaking ties, plus 1.
+                // For a client with 3 deals the oldest gets 1 and the newest gets 3.
                 Expression<Func<BaseDeal, object?>>? orderSelectorNumberDeal = x => x.Client.Deals
                     .OrderBy(d => d.CreatedOn)
-                    .Count(deal => deal.Id != x.Id) + 1;
+                    .Count(deal => deal.CreatedOn < x.CreatedOn || (deal.CreatedOn == x.CreatedOn && deal.Id < x.Id)) + 1;
                 query = sort.SortDirection == ListSortDirection.Ascending
                     ? query.OrderBy(orderSelectorNumberDeal).ThenByDescending(i => i.Id)
                     : query.OrderByDescending(orderSelectorNumberDeal).ThenByDescending(i => i.Id);
@@ -563,10 +563,9 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
                             {
                                 new BaseRouteUnit()
                                 {
-                                    // Projects only the first route unit's start date per deal.
-                                    // The unit chosen here depends on database order, not on the
-                                    // earliest date.
-                                    DtStart = i.RoutePack.RouteUnits.Select(y => y.DtStart).First()
+                                    // Projects only the earliest route unit start date per deal.
+                                    DtStart = i.RoutePack.RouteUnits.Where(y => y.DtStart.HasValue)
+                                        .Select(y => y.DtStart).OrderBy(y => y).First()
                                 }
                             }
                         } : null
@@ -580,9 +579,8 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
                 {
                     var current = dealForGridDto as DealForGridDto;
 
-                    // Every row reads the first loaded retail deal's pack, not its own deal's
-                    // pack.
-                    var routePack = retailDeals.Select(i => i.RoutePack).FirstOrDefault();
+                    // Every row reads the pack loaded for its own deal, if any.
+                    var routePack = retailDeals.Where(i => i.Id == current!.Id).Select(i => i.RoutePack).FirstOrDefault();
                     if (routePack != null && routePack.RouteUnits.Any(i => i.DtStart.HasValue))
                     {
                         current!.DaysFromCreationToTrip = (double)(
@@ -600,14 +598,14 @@ public partial class BaseDealController<T, TDto> : BaseController where T : Base
         {
             var ids = redisState.ConvertAll(x => x.Id);
 
-            // Re-runs the filtered query restricted to this page's Ids, so the numbers are
+            // Queries the deals restricted to this page's Ids, so the numbers are
             // computed in the database. Deals without a client get null.
-            var listNumberDealDto = await query.Where(i => ids.Contains(i.Id))
+            var listNumberDealDto = await BaseDealRepository.Query().Where(i => ids.Contains(i.Id))
                 .Select(x => new DealForGridDto()
                 {
                     Id = x.Id,
                     NumberDeal = x.ClientId.HasValue
-                        ? x.Client.Deals.OrderBy(d => d.CreatedOn).Count(deal => deal.Id != x.Id) + 1
+                        ? x.Client.Deals.OrderBy(d => d.CreatedOn).Count(deal => deal.CreatedOn < x.CreatedOn || (deal.CreatedOn == x.CreatedOn && deal.Id < x.Id)) + 1
                         : (int?)null
                 })
                 .ToListAsync(cancellationToken);
