@@ -318,7 +318,7 @@ namespace BackOffice.API.Controllers
             var memberName = column.Member;
             column.Member = memberName switch
             {
-               nameof(TicketAllForGridDto.RequestLink) => nameof(TicketAllForGridDto.HoursSinceLastStatusChange),
+               nameof(TicketAllForGridDto.RequestLink) => nameof(TicketAllForGridDto.Id),
                nameof(TicketAllForGridDto.CreatedByCardUrlLink) => nameof(TicketAllForGridDto.CreatedByInitials),
                nameof(TicketAllForGridDto.InitiatorCardUrlLink) => nameof(TicketAllForGridDto.InitiatorInitials),
                _ => memberName
