@@ -107,7 +107,7 @@ public class CabinetLoginController : BaseDictionaryController<CabinetLogin, Cab
     {
         var cabinetLogin = await _cabinetLoginRepository
             .Query()
-            .FirstOrDefaultAsync(i => i.Id == cabinetLoginId && i.Code == code, cancellationToken);
+            .FirstOrDefaultAsync(i => i.Id == cabinetLoginId && i.Code == code && i.Status == ClientLoginStatus.Started, cancellationToken);
 
         if (cabinetLogin == null)
             return BadRequest("Проверка не пройдена");
@@ -137,13 +137,17 @@ public class CabinetLoginController : BaseDictionaryController<CabinetLogin, Cab
     [Route("SaveResultEnter")]
     public async Task<IActionResult> SaveResultEnter(CabinetLoginEnterDataDto data, CancellationToken cancellationToken)
     {
-        var cabinetLogin = await _cabinetLoginRepository.Query().FirstOrDefaultAsync(i => i.Id == data.CabinetLoginId, cancellationToken);
+        var cabinetLogin = await _cabinetLoginRepository.Query().FirstOrDefaultAsync(i => i.Id == data.CabinetLoginId && i.Status != ClientLoginStatus.Started, cancellationToken);
 
         if (cabinetLogin == null)
             return BadRequest("Данные о входе не найдены");
 
         if (data.ClientId.HasValue)
         {
+            if (cabinetLogin.Client?.Id != data.ClientId &&
+                cabinetLogin.Contact?.ClientPostRelations.Any(r => r.ClientId == data.ClientId) != true)
+                return BadRequest("Данные о входе не найдены");
+
             cabinetLogin.Client = new Client { Id = data.ClientId.Value };
             cabinetLogin.Status = data.HasMultiple ? ClientLoginStatus.Multiple : ClientLoginStatus.Success;
         }
@@ -248,7 +252,7 @@ public class CabinetLoginController : BaseDictionaryController<CabinetLogin, Cab
     {
         var cabinetLogin = await _cabinetLoginRepository
             .Query()
-            .FirstOrDefaultAsync(i => i.Id == cabinetLoginId && i.Code == code, cancellationToken);
+            .FirstOrDefaultAsync(i => i.Id == cabinetLoginId && i.Code == code && i.Status == ClientLoginStatus.Started, cancellationToken);
 
         if (cabinetLogin?.Contact is null)
             return BadRequest("Проверка не пройдена");
