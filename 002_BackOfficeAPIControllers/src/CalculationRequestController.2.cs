@@ -65,7 +65,7 @@ namespace BackOffice.API.Controllers
 			// requests must also await a client answer and have a wait value of at least
 			// waitForAnswer.
 			var calculationRequests = await new ExtendedFilterHelper.ExtendedLinqFilter<BaseCalculationRequest>(filters, logic, sorts).GetQueryable(_baseCalculationRequestRepository.Query()
-																											 .Where(i => (client == null || (i.Responsible == null || i.Responsible.Client == null &&
+																											 .Where(i => (client == null || ((i.Responsible == null || i.Responsible.Client == null) &&
 																																						(ContextHelper.CheckContext("PortalContext") || (i.Client.WaitForAnswer.Value >= waitForAnswer && i.Status == CalculationRequestStatusEnum.AwaitClientAnswer))) ||
 																														 i.Responsible.ClientId == client.Id
 																											 ))).ToListAsync();
@@ -94,7 +94,7 @@ namespace BackOffice.API.Controllers
 			var totalLowBudgetMinPrices = (double)(deliveryRoueUnitQuery.Where(i => i.OrderFixedPrice != null).AsEnumerable()
 																							.Sum(i => (double)((DeliveryRouteUnit)i).OrderFixedPrice.Value * 0.75 * 4 * ((DeliveryRouteUnit)i).Weekdays.Count) +
 															 deliveryRoueUnitQuery.Where(i => i.OrderFixedPrice == null).AsEnumerable()
-																				 .Sum(i => (double)i.SuitablePrice!.Value * 4 * ((DeliveryRouteUnit)i).Weekdays.Count)) -
+																				 .Sum(i => (double)i.SuitablePrice.GetValueOrDefault() * 4 * ((DeliveryRouteUnit)i).Weekdays.Count)) -
 															(deliveryRoueUnitQuery.AsEnumerable()
 																				  .Sum(e => calculations.TryGetValue(e.Id, out var c) ? (double)c.Min(c => c.Price.GetValueOrDefault()) * 4 * ((DeliveryRouteUnit)e).Weekdays.Count : (double)0));
 
@@ -103,7 +103,7 @@ namespace BackOffice.API.Controllers
 			var totalLowBudgetAvgPrices = (double)(deliveryRoueUnitQuery.Where(i => i.OrderFixedPrice != null).AsEnumerable()
 																						 .Sum(i => (double)((DeliveryRouteUnit)i).OrderFixedPrice.Value * 0.75 * 4 * ((DeliveryRouteUnit)i).Weekdays.Count) +
 														  deliveryRoueUnitQuery.Where(i => i.OrderFixedPrice == null).AsEnumerable()
-																				 .Sum(i => (double)i.SuitablePrice!.Value * 4 * ((DeliveryRouteUnit)i).Weekdays.Count * 0.75)) -
+																				 .Sum(i => (double)i.SuitablePrice.GetValueOrDefault() * 4 * ((DeliveryRouteUnit)i).Weekdays.Count * 0.75)) -
 														 (deliveryRoueUnitQuery.AsEnumerable()
 																			   .Sum(e => calculations.TryGetValue(e.Id, out var c) ? (double)c.Average(i => i.Price.GetValueOrDefault()!) * 4 * ((DeliveryRouteUnit)e).Weekdays.Count : (double)0));
 
