@@ -108,7 +108,7 @@ public partial class CalculationRequestController : BaseController
             // The area coefficient is used as a multiplier 1 + ValueFrom. For example, ValueFrom
             // 0.2 gives a factor of 1.2, and a missing row gives 1, so the price is left
             // unchanged.
-            var deliveryCalculatorDefaultArea = (decimal)(1 + deliveryCalculatorRates.FirstOrDefault(i => i.Id == (int)ShippingCalculatorOddsType.DefaultSquare)?.ValueFrom ?? 0);
+            var deliveryCalculatorDefaultArea = (decimal)(1 + (deliveryCalculatorRates.FirstOrDefault(i => i.Id == (int)ShippingCalculatorOddsType.DefaultSquare)?.ValueFrom ?? 0));
             var deliveryCalculatorRateByVolume = deliveryCalculatorRates.FirstOrDefault(i => i.Id == (int)ShippingCalculatorOddsType.PricePerCubicMeter)?.ValueFrom ?? 0;
             var deliveryCalculatorDefaultRate = deliveryCalculatorRates.FirstOrDefault(i => i.Id == (int)ShippingCalculatorOddsType.DefaultRate)?.ValueFrom ?? 0;
             foreach (var routeUnit in data)
