@@ -177,7 +177,7 @@ public partial class CalculationRequestController : BaseController
         autosums.Add(new AutosumsCalculationRequestDto
         {
             Id = Autosums.ProfitTotal,
-            Value = resultData.GetSum(nameof(CalculationRequestTransportDto.LogisticsProducerDesiredProfit))
+            Value = filterDto.IsProducer == true ? resultData.GetSum(nameof(CalculationRequestTransportDto.LogisticsProducerDesiredProfit)) : resultData.GetSum(nameof(CalculationRequestTransportDto.LogisticsDesiredDealerProfit))
         });
         autosums.Add(new AutosumsCalculationRequestDto
         {
