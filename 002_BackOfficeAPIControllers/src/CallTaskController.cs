@@ -85,6 +85,18 @@ namespace BackOffice.API.Controllers
             // An unknown Id gives a new, unsaved CallTask rather than an error.
             var entity = await _callTaskRepository.GetByIdAsync(dto.Id, cancellationToken) ?? new CallTask();
 
+            // A null employee in the DTO clears the link. An Id that matches no row also
+            // yields null. Only Id and InternalNumber are loaded.
+            entity.Employee = dto.Employee == null
+                ? null
+                : await _employeeRepository.Query(dto.Employee.Id)
+                    .Select(i => new Employee()
+                    {
+                        Id = i.Id,
+                        InternalNumber = i.InternalNumber
+                    })
+                    .FirstOrDefaultAsync(cancellationToken);
+
             // Only existing tasks go through the validator below.
             if (dto.IsNew)
             {
@@ -93,18 +105,6 @@ namespace BackOffice.API.Controllers
             }
             else
             {
-                // A null employee in the DTO clears the link. An Id that matches no row also
-                // yields null. Only Id and InternalNumber are loaded.
-                entity.Employee = dto.Employee == null
-                    ? null
-                    : await _employeeRepository.Query(dto.Employee.Id)
-                        .Select(i => new Employee()
-                        {
-                            Id = i.Id,
-                            InternalNumber = i.InternalNumber
-                        })
-                        .FirstOrDefaultAsync(cancellationToken);
-
                 var (valid, validationResultText) = await _callTaskValidator.ValidateAsync(entity);
 
                 if (!valid)

@@ -69,6 +69,18 @@ public class ClientCardTests(MessengerApiFactory factory) : IClassFixture<Messen
     }
 
     [Fact]
+    public async Task CallTask_Put_SavesANewTaskWithItsEmployee()
+    {
+        var client = await factory.SignedInClient();
+        var ids = await factory.Seed(new Employee { Login = "newcaller", Name = "Новый оператор", InternalNumber = "102" });
+
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/CallTask", new { employee = new { id = ids[0] } })))["id"]!.GetValue<int>();
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(ids[0], await session.Query<CallTask>().Where(t => t.Id == id).Select(t => t.Employee.Id).FirstAsync());
+    }
+
+    [Fact]
     public async Task Contact_SavedForAClient_ReadWithItsPassport_AndListedForTheClient()
     {
         var api = await factory.SignedInClient();
