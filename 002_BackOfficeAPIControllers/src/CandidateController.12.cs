@@ -59,7 +59,7 @@ public partial class CandidateController : BaseController
 
         if (filter.ProjectId > 0)
         {
-            query = query.Where(p => p.CandidateReciting.ProjectId == filter.ProjectId);
+            query = query.Where(p => p.CandidateReciting != null && p.CandidateReciting.ProjectId == filter.ProjectId);
         }
 
         // The stage maps to status group ids; an unknown stage gives an empty list and so a board
