@@ -79,7 +79,8 @@ public partial class CandidateController : BaseController
                         : null
                 }
                 : null,
-            DtEnd = i.DtEnd
+            DtEnd = i.DtEnd,
+            MessagesCount = i.MessagesCount
         }).ToListAsync(cancellationToken);
 
         // Groups are ordered by client name, so every responsible employee must have a client.
