@@ -111,7 +111,10 @@ public partial class CandidateController
 		// Without a sort from the client, newest candidates come first, so paging stays stable
 		// from one group to the next. This changes filter.Request for all the groups below.
 		if (!filter.Request.Sorts.AnySafe())
+		{
+			filter.Request.Sorts ??= new List<Kendo.Mvc.SortDescriptor>();
 			filter.Request.Sorts.Add(new("CreatedOn", System.ComponentModel.ListSortDirection.Descending));
+		}
 
 		foreach (var group in result.Groups)
 		{
