@@ -154,10 +154,14 @@ public partial class CandidateController : BaseController
                 union.AddRange(convertedCandidates.Where(y => y.PipelineStatus != null && group.PipelineStatuses!.Any(x => x.Id == y.PipelineStatus.Id)));
             }
         }
+        else
+        {
+            union.AddRange(convertedCandidates);
+        }
 
         // Header rows are not counted in the total, so the total has one row less per group.
         // Example: with 3 groups and 40 candidate rows, union has 43 entries and Total is 40.
-        // Without grouping, union stays empty and both the page and the total are 0.
+        // Without grouping, union holds every filtered candidate and the total is their count.
         var unionTotal = filter.Columns!.Any(x => x.Group != null) ? union.Count - groups.Count : union.Count;
 
         var take = filter.Request.Take;
