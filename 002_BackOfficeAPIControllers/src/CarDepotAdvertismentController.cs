@@ -150,6 +150,8 @@ public class CarDepotAdvertismentController : BaseDictionaryController<CarDepotA
             await _carDepotAdvertismentRepository.UpdateAsync(advertisment, cancellationToken);
         }
         
+        await InvalidateCache();
+        
         return Ok(true);
     }
 
