@@ -218,6 +218,7 @@ namespace BackOffice.API.Controllers
 
             // When Country is null, none of the capital or region consistency rules run. The dto
             // is saved as sent.
+            Country? capitalCountry = null;
             if (dto.Country != null)
             {
                 var country = await _countryRepository.GetByIdAsync(dto.Country.Id, cancellationToken);
@@ -236,11 +237,12 @@ namespace BackOffice.API.Controllers
                         }
                     }
 
-                    // The capital reference is built from the incoming dto. This happens before
-                    // the macroregion and microregion corrections below, so it is mapped from the
-                    // uncorrected dto.
-                    country.Capital = dto.MapTo<City>(Mapper);
-                    await _countryRepository.UpdateAsync(country, cancellationToken);
+                    // The capital reference is set to the saved city after it has been stored.
+                    // A country whose capital is already this city needs no change.
+                    if (country.Capital == null)
+                    {
+                        capitalCountry = country;
+                    }
                 }
                 else if (country != null)
                 {
@@ -299,6 +301,11 @@ namespace BackOffice.API.Controllers
             }
 
             await _cityRepository.SaveOrUpdateAsync(model, cancellationToken);
+            if (capitalCountry != null)
+            {
+                capitalCountry.Capital = model;
+                await _countryRepository.UpdateAsync(capitalCountry, cancellationToken);
+            }
             // Cached city lists are dropped after every save. AllCitiesCacheKey is among them
             // because it is registered in the constructor.
             await InvalidateCache();

@@ -2,6 +2,9 @@ using System.Net;
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
 
@@ -17,6 +20,21 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
         var taken = await client.PutAsJsonAsync("api/ConstRoute/", new { name = "route a" });
         Assert.Equal(HttpStatusCode.BadRequest, taken.StatusCode);
         Assert.Equal("Маршрут route a уже существует.", (await taken.Content.ReadFromJsonAsync<JsonNode>())!["message"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task City_SavedAsCapitalBecomesItsCountrysCapital()
+    {
+        var country = new Country { Name = "Казахстан" };
+        await factory.Seed(country);
+        var client = await factory.SignedInClient();
+
+        var saved = await client.PutAsJsonAsync("api/City", new { name = "Астана", isCapital = true, country = new { id = country.Id } });
+
+        Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+        var id = (await ApiFactory.Data(saved))["id"]!.GetValue<int>();
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(id, (await session.GetAsync<Country>(country.Id))!.Capital.Id);
     }
 
     [Fact]
