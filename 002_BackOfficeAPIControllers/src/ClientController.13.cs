@@ -26,9 +26,9 @@ namespace BackOffice.API.Controllers
             {
                 // Each requested block issues its own database query over the same filtered client
                 // set. Unrequested columns cost no query and keep their default values.
-                if (filter.Columns.Contains("DealsCalculationRequestsCount")
-                    || filter.Columns.Contains("SingleCalculationRequestsCount")
-                    || filter.Columns.Contains("ConstCalculationRequestsCount"))
+                if (filter.Columns.Contains("DealsCount")
+                    || filter.Columns.Contains("SingleDealsCount")
+                    || filter.Columns.Contains("ConstDealsCount"))
                 {
                     var res = await query
                         .SelectMany(i => i.Deals)
