@@ -102,7 +102,7 @@ namespace BackOffice.API.Controllers
 
             Expression<Func<Client, object>> expression;
 
-            if (filter.Request.Sorts.Any())
+            if (filter.Request.Sorts.AnySafe())
             {
                 // Only the first sort is read. Columns that are computed from collections or need
                 // flipping are mapped to expressions here, and any other member is left for the
