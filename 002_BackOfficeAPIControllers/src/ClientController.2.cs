@@ -105,11 +105,12 @@ public partial class ClientController : BaseController
         var leads = _clientHelper.GetClientOpenedLeads(client.Id);
         client.OpenedLeadsCount = leads.Count;
 
+        Client ourClient = null;
         var future = _clientRepository.QueryOver<Client>(() => client)
             .And(c => c.Id == client.Id)
             .JoinQueryOver<InnerClient>(() => client.InnerClient, JoinType.LeftOuterJoin)
-            .JoinQueryOver<Client>(innerClient => innerClient.OurClients, JoinType.LeftOuterJoin)
-            .Select(Projections.RowCount())
+            .JoinQueryOver<Client>(innerClient => innerClient.OurClients, () => ourClient, JoinType.LeftOuterJoin)
+            .Select(Projections.Count(() => ourClient.Id))
             .FutureValue<int>();
 
         var queueStatusId = _statusRepository.QueryOver<Status>()
@@ -117,14 +118,14 @@ public partial class ClientController : BaseController
             .Select(s => s.Id)
             .FutureValue<int>();
 
-        var existsInQueueU = _clientRepository.Query()
+        var existsInQueueU = await _clientRepository.Query()
             .FirstOrDefaultAsync(c => _accessPolicyBuilder.BuildAccessExpr(AccessPolicyObjectType.Client).Evaluate(c)
                                       && c.Id == client.Id && c.StatusId == queueStatusId.Value);
 
         var dto = client.MapTo<ClientDto>(Mapper);
         dto.OurClientsCount = future.Value;
         dto.QueueUStatusId = queueStatusId.Value;
-        if (await existsInQueueU != null)
+        if (existsInQueueU != null)
         {
             dto.StatusId = queueStatusId.Value;
         }
@@ -237,7 +238,6 @@ public partial class ClientController : BaseController
         foreach (var contact in entity.ClientPostRelations)
         {
             contact.Contact.ClientPostRelations = null;
-            contact.Contact = entity.ClientPostRelations[0].Contact;
             contact.Client = entity;
         }
 
