@@ -226,11 +226,11 @@ public partial class ClientController : BaseController
     {
         dto.Validate(nameof(dto));
 
-        // Because && binds tighter than ||, the Active check applies only to explicitly listed
-        // ids. An empty Items list selects every client not in ExceptItems, whatever its status.
+        // Only active clients are selected. An empty Items list selects every active client not
+        // in ExceptItems.
         var clients = await _clientRepository.Query().
             Where(c => c.Status == ClientStatus.Active &&
-            dto.Items.Contains(c.Id) && !dto.ExceptItems.Contains(c.Id) || dto.Items.Count == 0 && !dto.ExceptItems.Contains(c.Id))
+            (dto.Items.Contains(c.Id) && !dto.ExceptItems.Contains(c.Id) || dto.Items.Count == 0 && !dto.ExceptItems.Contains(c.Id)))
             .Where(c => dto.SegmentIds.Count == 0 || dto.SegmentIds.Contains(c.Segment.Id))
             .Where(c => dto.RegionIds.Count == 0 || dto.RegionIds.Contains(c.Region.Id))
             .Where(c => dto.PipelineStatusIds.Count == 0 || dto.PipelineStatusIds.Contains(c.PipelineStatus.Id))
@@ -278,7 +278,7 @@ public partial class ClientController : BaseController
 
         var clients = await _clientRepository.Query()
             .Where(c => dto.Items.Contains(c.Id))
-            .Where(c => dto.RegionIds.Contains(c.Region.Id))
+            .Where(c => dto.RegionIds.Count == 0 || dto.RegionIds.Contains(c.Region.Id))
             .ToListAsync(cancellationToken);
 
         foreach(var client in clients)
