@@ -18,7 +18,7 @@ using System.Linq.Expressions;
 
 namespace BackOffice.API.Controllers
 {
-    public class ClientController(
+    public partial class ClientController(
         IClientCommentRepository clientCommentRepository,
         IClientRepository clientRepository,
         IClientCrmEventRepository clientCrmEventRepository,
@@ -59,8 +59,8 @@ namespace BackOffice.API.Controllers
                 // through the assignments to query inside each arm.
                 _ = filter.IsAbandoned switch
                 {
-                    BinaryEnum.Yes => query = query.Where(i => i.CrmEvents.Any(e => e.CreatedOn > DateTime.Today.StartOfMonth() && e.CreatedOn < DateTime.Today.EndOfMonth() && e.EventType is CrmEventType.SMS or CrmEventType.Call)),
-                    BinaryEnum.No => query = query.Where(i => !i.CrmEvents.Any(e => e.CreatedOn > DateTime.Today.StartOfMonth() && e.CreatedOn < DateTime.Today.EndOfMonth() && e.EventType is CrmEventType.SMS or CrmEventType.Call)),
+                    BinaryEnum.Yes => query = query.Where(i => i.CrmEvents.Any(e => e.CreatedOn > DateTime.Today.StartOfMonth() && e.CreatedOn < DateTime.Today.EndOfMonth() && (e.EventType == CrmEventType.SMS || e.EventType == CrmEventType.Call))),
+                    BinaryEnum.No => query = query.Where(i => !i.CrmEvents.Any(e => e.CreatedOn > DateTime.Today.StartOfMonth() && e.CreatedOn < DateTime.Today.EndOfMonth() && (e.EventType == CrmEventType.SMS || e.EventType == CrmEventType.Call))),
                     _ => query
                 };
             }
@@ -127,9 +127,9 @@ namespace BackOffice.API.Controllers
                 {
                     // The time spent in a status runs from the change that entered it to the first
                     // change that leaves it. For example, entered at 10:00 and left at 16:00 gives
-                    // a six-hour sample. If a client enters the same status more than once, every
-                    // entry is matched with that same first exit.
-                    Client.clientCommentStatusChangeData? next = storeChanges.FirstOrDefault(l => l.OldId == i.NewId);
+                    // a six-hour sample. If a client enters the same status more than once, each
+                    // entry is matched with the earliest exit that follows it.
+                    Client.clientCommentStatusChangeData? next = storeChanges.Where(l => l.OldId == i.NewId && l.SetAt >= i.SetAt).OrderBy(l => l.SetAt).FirstOrDefault();
                     if (next != null)
                     {
 
