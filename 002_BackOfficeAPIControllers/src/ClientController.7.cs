@@ -104,7 +104,7 @@ namespace BackOffice.API.Controllers
 					.Select(e => new ClientStatusMovementDateReportDto()
 					{
 						Date = e.Date,
-						Clients = clients.Where(cl => cl.TraceHistory.Where(th => th.ChangedOn <= e.Date.AddDays(1)).OrderBy(th => th.ChangedOn).Last().ToStatus.Id == status.Id).Count()
+						Clients = clients.Where(cl => cl.TraceHistory.Where(th => th.ChangedOn <= e.Date.AddDays(1)).OrderBy(th => th.ChangedOn).LastOrDefault()?.ToStatus?.Id == status.Id).Count()
 					})
 					.ToList();
 
