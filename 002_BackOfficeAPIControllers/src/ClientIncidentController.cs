@@ -136,11 +136,19 @@ namespace BackOffice.API.Controllers
             var incident = await _clientIncidentRepository.GetByIdAsync(dto.Id) ?? new ClientIncident();
 
             // An existing incident already carries a penalty on its ride. It is lifted first so
-            // that saving does not apply the penalty twice. The lift runs on the ride that was
-            // passed in, which may differ from the one stored before.
+            // that saving does not apply the penalty twice. The lift runs on the ride stored
+            // before, which is saved on its own when it differs from the one passed in.
             if (incident.Ride != null)
             {
-                ride = _clientIncidentHelper.CancelPenaltyForRide(ride, incident);
+                var oldRide = _clientIncidentHelper.CancelPenaltyForRide(incident.Ride, incident);
+                if (oldRide.Id == ride.Id)
+                {
+                    ride = oldRide;
+                }
+                else
+                {
+                    await _rideRepository.UpdateAsync(oldRide);
+                }
             }
 
             var parentIncident = await _baseIncidentRepository.GetByIdAsync(dto.Incident?.Id);

@@ -430,6 +430,28 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(400, Assert.Single(forRide.AsArray())!["penalty"]!.GetValue<double>());
         Assert.Equal((0d, 0d), (cancelled.Penalty, cancelled.PenaltyFromUs));
     }
+
+    [Fact]
+    public async Task ClientIncident_MovedToAnotherRide_LiftsItsPenaltyFromTheOldRide()
+    {
+        var order = new Order();
+        var first = new Ride { Order = order, DtRide = new DateTime(2026, 8, 1) };
+        var second = new Ride { Order = order, DtRide = new DateTime(2026, 8, 2) };
+        await factory.Seed(order, first, second);
+        var http = await factory.SignedInClient();
+        object Incident(int id, int ride) => new { id, rideId = ride, penalty = 1000, penaltyFromUs = 300, comment = "Опоздал" };
+        async Task<(double, double)> Penalties(int ride)
+        {
+            var read = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<Ride>().SingleAsync(r => r.Id == ride);
+            return (read.Penalty, read.PenaltyFromUs);
+        }
+
+        var id = (await ApiFactory.Data(await http.PutAsJsonAsync("api/ClientIncident", Incident(0, first.Id))))["id"]!.GetValue<int>();
+        await http.PutAsJsonAsync("api/ClientIncident", Incident(id, second.Id));
+
+        Assert.Equal((0d, 0d), await Penalties(first.Id));
+        Assert.Equal((1000d, 300d), await Penalties(second.Id));
+    }
     [Fact]
     public async Task TransportationNotification_StatusAnsweredFromTheKeptLink_ForeignLinksRefused()
     {
