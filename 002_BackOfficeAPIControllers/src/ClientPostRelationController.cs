@@ -73,7 +73,7 @@ namespace BackOffice.API.Controllers
                                         .Where(c => c.ClientPostRelations.Any(i => i.Contact.Id == contact.Id))
                                         .Select(c => c.Id).ToListAsync();
             await _clientPostRelationRepository.Query()
-                .Where(c => clients.Contains(c.Client.Id))
+                .Where(c => clients.Contains(c.Client.Id) && c.Contact.Id == contact.Id)
                 .UpdateAsync(_ => new ClientPostRelation { IsMainPlaceOfWork = false});
             cpr = _clientPostRelationHelper.ToggleIsMainPlaceOfWorkStatus(cpr);
             await _clientRepository.UpdateAsync(cpr.Client);
@@ -235,7 +235,7 @@ namespace BackOffice.API.Controllers
                 Where(c => c.Client != null).
                 DefaultIfEmpty().
                 Min(c => c?.Client?.Id);
-            if (minId != 0)
+            if (minId != 0 && !contact.ClientPostRelations.Any(c => c.IsMainPlaceOfWork))
             {
                 var clientPostRelationWithNewMainPlaceOfWork = contact.ClientPostRelations.
                     First(c => (c.Client == null && !minId.HasValue) ||

@@ -211,6 +211,25 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task ClientPostRelation_MadeMain_LeavesOtherContactsOfTheSameClientAsTheyWere()
+    {
+        var company = new Client { Name = "Общая фирма" };
+        var other = new Client { Name = "Вторая фирма" };
+        var mine = new Contact { Name = "Петров" };
+        var colleague = new Contact { Name = "Иванов" };
+        var moved = new ClientPostRelation { Client = other, Contact = mine };
+        var kept = new ClientPostRelation { Client = company, Contact = colleague, IsMainPlaceOfWork = true };
+        await factory.Seed(company, other, mine, colleague, new ClientPostRelation { Client = company, Contact = mine, IsMainPlaceOfWork = true }, moved, kept);
+        var client = await factory.SignedInClient();
+
+        await client.GetAsync($"api/ClientPostRelation/changeMainPlaceOfWorkStatus/{moved.Id}/{mine.Id}");
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.True((await session.GetAsync<ClientPostRelation>(moved.Id)).IsMainPlaceOfWork);
+        Assert.True((await session.GetAsync<ClientPostRelation>(kept.Id)).IsMainPlaceOfWork);
+    }
+
+    [Fact]
     public async Task Conference_IsSavedWithItsParticipantsAndCopiedToTodaysMorning()
     {
         var client = await factory.SignedInClient();
