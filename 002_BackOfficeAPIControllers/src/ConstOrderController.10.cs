@@ -58,9 +58,9 @@ public partial class ConstOrderController : BaseController
 				: null;
 			var client = await _clientRepository.GetByIdAsync(dto.Client?.Id);
 			var contractor = await _contactRepository.GetByIdAsync(dto.Contact?.Id);
-			// The way type for edited orders is always loaded by the fixed id 24, whatever the
+			// The way type for edited orders is loaded by the id the
 			// request holds.
-			var transportWayType = await _transportWayTypeRepository.GetByIdAsync(24);
+			var transportWayType = await _transportWayTypeRepository.GetByIdAsync(dto.WayType?.Id);
 			var contract = await _contractRepository.GetByIdAsync(dto.Contract?.Id);
 			var failureReason = dto.FailureReason == null ? null : new FailureReason { Id = dto.FailureReason.Id };
 			var vatType = dto.NdsRate == null ? null : new NdsRate { Id = dto.NdsRate.Id };
@@ -93,7 +93,11 @@ public partial class ConstOrderController : BaseController
 
 		var res = await _constOrderValidator.ValidateAsync(order);
 		if (!res.Success)
+		{
+			if (!dto.IsNew)
+				await _constOrderRepository.EvictAsync(order);
 			return BadRequest(res.ErrorMessage);
+		}
 
 		await _constOrderRepository.SaveOrUpdateAsync(order);
 
