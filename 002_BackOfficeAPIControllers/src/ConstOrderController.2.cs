@@ -82,7 +82,7 @@ public partial class ConstOrderController : BaseController
         }
 
         ret.Orders = mapOrders;
-        ret.TotalData = data.Count;
+        ret.TotalData = args.TotalRecords;
 
         ret.StatusSums = _pipelineStatusService.GetSummsForGrid(args);
 
@@ -193,7 +193,7 @@ public partial class ConstOrderController : BaseController
                     item.HistoryInvoice = ordersArray[1].ConstOrder.Name;
                     item.HistoryInvoiceTransferStatus = _mapper.Map<TransferStatusSimpleDto>(ordersArray[1].TransferStatus);
                     item.HistoryId = ordersArray[1].ConstOrder.Id;
-                    var historyOrder = _orderService.GetById(item.HistoryId);
+                    var historyOrder = _orderService.GetById(ordersArray[1].Id);
                     var lastMonth = historyOrder.DtOrder.Value.AddMonths(-1);
                     orders = await _orderService.GetForGrid(
                         new ArgsForSequentOrders()
@@ -217,7 +217,7 @@ public partial class ConstOrderController : BaseController
                         item.LastMonthInvoice = orders.FirstOrDefault().ConstOrder.Name;
                         item.LastMonthInvoiceTransferStatus = _mapper.Map<TransferStatusSimpleDto>(orders.FirstOrDefault().TransferStatus);
                         item.LastMonthId = orders.First().ConstOrder.Id;
-                        var lastMonthOrder = _orderService.GetById(item.LastMonthId);
+                        var lastMonthOrder = _orderService.GetById(orders.First().Id);
                         var twoMonth = lastMonthOrder.DtOrder.Value.AddMonths(-1);
                         orders = await _orderService.GetForGrid(
                             new ArgsForSequentOrders()
@@ -554,7 +554,7 @@ public partial class ConstOrderController : BaseController
             argsMap.NomerArgument = filterNumberArgument;
 
             ret.AdExpence = _mapper.Map<AddExpenseForGridDto>(_addExpenseService.GetNotTransferDSSumForClient(argsMap));
-            ret.AdExpence.TotalData = ret.TotalData = ret.Orders.Count;
+            ret.AdExpence.TotalData = ret.TotalData = constOrderAll.Length;
         } // using
 
         return new OkObjectResult(ret);
@@ -764,7 +764,8 @@ public partial class ConstOrderController : BaseController
         var routePack = _routePackService.GetById(firstRoutePackId.First());
         if (routePack == null) return new BadRequestObjectResult(new { message = "Минимально 2 'Пакета для объединения'" });
 
-        var routeUnites = _routeUnitService.Queryable.Where(i => i.RoutePack != null && firstRoutePackId.Contains(i.RoutePack.Id) && (i.ActivityTypeCity == null || i.ActivityTypeCity.Id == 1)).ToArray();
+        var allRoutePackIds = routePackIds.SelectMany(x => x).ToList();
+        var routeUnites = _routeUnitService.Queryable.Where(i => i.RoutePack != null && allRoutePackIds.Contains(i.RoutePack.Id) && (i.ActivityTypeCity == null || i.ActivityTypeCity.Id == 1)).ToArray();
 
         var constOrders = _constOrderService.Queryable
             .Where(i => i.City != null
@@ -780,6 +781,7 @@ public partial class ConstOrderController : BaseController
             .ToList();
 
         var linkForGrid = _services.ConpaymentLinkForProducersInvoice.GetForConstOrderGrid(constOrders).ToArray();
+        var timeShifted = false;
 
         // объеденение пакетов
         foreach (var _routePackId_ in routePackIds)
@@ -793,11 +795,15 @@ public partial class ConstOrderController : BaseController
             int time = firstUnit.StartCity.IanaTime;
 
             // smena time
-            linkForGrid
-                .Where(i => i.FakeForConOrder != null && !i.FakeForConOrder.LinkForGrid.Any())
-                .ForEach(
-                    i => i.FakeForConOrder.DtOfChange = i.FakeForConOrder.DtOfChange.AddHours(time)
-                );
+            if (!timeShifted)
+            {
+                linkForGrid
+                    .Where(i => i.FakeForConOrder != null && !i.FakeForConOrder.LinkForGrid.Any())
+                    .ForEach(
+                        i => i.FakeForConOrder.DtOfChange = i.FakeForConOrder.DtOfChange.AddHours(time)
+                    );
+                timeShifted = true;
+            }
 
             var currentOrder = constOrders.First(i =>
                 i.RoutePack != null && routePackId.Contains(i.RoutePack.Id));
