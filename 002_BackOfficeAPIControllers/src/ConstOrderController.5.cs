@@ -193,8 +193,8 @@ public partial class ConstOrderController : BaseController
         #endregion
 
         // The specification is built again here. Results are further limited to orders whose Id
-        // appears among the ConstructorId values of the collected records.
-        var result = await _constOrderRepository.Query(specificationsBuilder.Build()).Where(o => recordsInfo.Select(o => o.ConstructorId).Contains(o.Id)).Select(o => new NotTranferDto
+        // appears among the Id values of the collected records.
+        var result = await _constOrderRepository.Query(specificationsBuilder.Build()).Where(o => recordsInfo.Select(o => o.Id).Contains(o.Id)).Select(o => new NotTranferDto
         {
             Id = o.Id,
             CreateDateTime = o.CreateDateTime,
