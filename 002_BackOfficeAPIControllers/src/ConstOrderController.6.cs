@@ -62,14 +62,14 @@ namespace BackOffice.API.Controllers
                         filters.Request.Sorts.Clear();
                         break;
                     case "OrderCount":
-                        orders = filters.Request.Sorts[0].SortDirection == SortDirection.Asc ? orders.ToList().OrderBy(x => x.Client.ConstOrdersStatuses.Where(f => f.CityId == x.City.Id).Count()).AsQueryable() : orders.ToList().OrderByDescending(x => x.Client.ConstOrdersStatuses.Where(f => f.CityId == x.City.Id).Count()).AsQueryable();
+                        orders = filters.Request.Sorts[0].SortDirection == SortDirection.Asc ? orders.ToList().OrderBy(x => x.Client.ConstOrdersStatuses.Where(f => f.CityId == x.City?.Id).Count()).AsQueryable() : orders.ToList().OrderByDescending(x => x.Client.ConstOrdersStatuses.Where(f => f.CityId == x.City?.Id).Count()).AsQueryable();
                         filters.Request.Sorts.Clear();
                         break;
                     case "ProfitWithTaxType":
-                        // First() throws when an order has no contract relation for its own city,
-                        // and an order with a null CityId matches only relations whose CityId is
-                        // also null.
-                        orders = filters.Request.Sorts[0].SortDirection == SortDirection.Asc ? orders.ToList().OrderBy(x => x.ContractConstOrderRelations.Where(u => u.CityId == x.CityId).First().ProfitWithTaxType).AsQueryable() : orders.ToList().OrderByDescending(x => x.ContractConstOrderRelations.Where(u => u.CityId == x.CityId).First().ProfitWithTaxType).AsQueryable();
+                        // An order with no contract relation for its own city sorts with an empty
+                        // profit, and an order with a null CityId matches only relations whose
+                        // CityId is also null.
+                        orders = filters.Request.Sorts[0].SortDirection == SortDirection.Asc ? orders.ToList().OrderBy(x => x.ContractConstOrderRelations.Where(u => u.CityId == x.CityId).FirstOrDefault()?.ProfitWithTaxType).AsQueryable() : orders.ToList().OrderByDescending(x => x.ContractConstOrderRelations.Where(u => u.CityId == x.CityId).FirstOrDefault()?.ProfitWithTaxType).AsQueryable();
                         filters.Request.Sorts.Clear();
                         break;
                     case "ConstOrdersStatuses":
