@@ -145,12 +145,12 @@ namespace BackOffice.API.Controllers
                 // run it per route pack in memory. The current VAT rate is applied only when the
                 // pack has Nds set; otherwise null is passed. Every route pack of every matching
                 // order is added, so an order with no route packs adds nothing.
-                var sum = query.SelectMany(x => x.RoutePacks).Sum(routePack => _taxService.GetCostWithTax(routePack.Cost,
+                var sum = query.SelectMany(x => x.RoutePacks).Select(r => new { r.Cost, r.Nds, r.ConstOrder.UseVat }).ToList().Sum(routePack => _taxService.GetCostWithTax(routePack.Cost,
                                                                                                            routePack.Nds ? currentNdsRate : null,
                                                                                                            profitItems,
                                                                                                            taxForCarrierZero,
                                                                                                            true,
-                                                                                                           routePack.ConstOrder.UseVat
+                                                                                                           routePack.UseVat
                                                                                                            ));
                 footer.SumCostWith = sum;
             }
