@@ -72,6 +72,8 @@ public partial class ConstOrderController : BaseController
                     Id = i.PipelineStatusId.Value
                 }
                 : null,
+            PipelineStatusId = i.PipelineStatusId,
+            CreatedOn = i.CreatedOn,
             RoutePackId = i.RoutePackId
         });
 
