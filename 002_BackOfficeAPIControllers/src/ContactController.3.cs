@@ -124,15 +124,20 @@ namespace BackOffice.API.Controllers
 
             if (filter.HasPossibleVehicle)
             {
-                IQueryable<Employee> employeeQuery = Query<Employee>().Where(e => e.Client.ClientPostRelations.Any(c => c.Contact.Id == c.Id));
+                IQueryable<Employee> employeeQuery = Query<Employee>().Where(e => e.Client.ClientPostRelations.Any(c => c.Contact != null));
 
                 employees = await employeeQuery.ToListAsync();
-                // AsEnumerable moves filtering into memory. Every later Where on contactQuery,
-                // including the TableParser work, then runs over loaded objects. A contact with no
-                // matching employee gets city 0, so it stays only if Cities contains 0.
-                contactQuery = contactQuery.AsEnumerable().Where(
-                    i => filter.Cities.Contains(employees.FirstOrDefault(e =>
-                        e.Client.ClientPostRelations.Any(c => c.ContactId == i.Id))?.CityId ?? 0)).AsQueryable();
+                // The city check runs in memory over the client's contact ids, and the matching ids
+                // are applied back to the query. A contact with no matching employee gets city 0,
+                // so it stays only if Cities contains 0.
+                List<int> cityContactIds = await contactQuery
+                    .Where(i => i.ClientPostRelations.Any(p => p.Client.Id == filter.Id))
+                    .Select(i => i.Id)
+                    .ToListAsync();
+                cityContactIds = cityContactIds.Where(
+                    id => filter.Cities.Contains(employees.FirstOrDefault(e =>
+                        e.Client.ClientPostRelations.Any(c => c.ContactId == id))?.CityId ?? 0)).ToList();
+                contactQuery = contactQuery.Where(i => cityContactIds.Contains(i.Id));
             }
 
             List<ClientPostRelation> clientPostRelations = await Query<ClientPostRelation>().Where(p => p.Client.Id == filter.Id).ToListAsync();
@@ -325,9 +330,9 @@ namespace BackOffice.API.Controllers
         [HttpGet("~/contacts/check-contact-exists")]
         public async Task<IActionResult> CheckContactExists([FromQuery] ContactPhonestDto[] phones)
         {
-            var phoneNumbers = phones.Select(i => i.Phone).ToList();
+            var phoneNumbers = phones.Select(i => Utils.Phone.PhoneHelper.GetRawPhoneNumber(i.Phone)).ToList();
 
-            // The lookup sends phone numbers exactly as received and matches them against contact
+            // The lookup sends phone numbers in raw form and matches them against contact
             // infos whose type Id is 1.
             var contactInfos = await Query<ContactInfo>()
                 .Where(q => q.ContactInfoType != null && q.ContactInfoType.Id == 1)
@@ -350,7 +355,7 @@ namespace BackOffice.API.Controllers
         {
             // This repeats the new-number detection from CheckContactExists, for the body-posted
             // list.
-            var phoneNumbers = contactPhones.Select(i => i.Phone).ToList();
+            var phoneNumbers = contactPhones.Select(i => Utils.Phone.PhoneHelper.GetRawPhoneNumber(i.Phone)).ToList();
 
             var contactInfos = await Query<ContactInfo>()
                 .Where(q => q.ContactInfoType != null && q.ContactInfoType.Id == 1)
