@@ -73,19 +73,16 @@ namespace BackOffice.API.Controllers
                     var existsIds = existContact.ConvertAll(s => s.Id);
                     // This loads every ContactData of the conflicting contacts, e-mails included,
                     // and drops submitted phones whose text equals any of them. The comparison
-                    // uses the phone as submitted, not its raw form.
+                    // uses the raw form of the submitted phone.
                     var existsNumber = await _contactInfoRepository.Query()
                         .Where(s => existsIds.Contains(s.ContactEntity.Id))
                         .Select(s => s.ContactData).ToListAsync();
 
-                    dto.ContactPhones = dto.ContactPhones.Where(s => !existsNumber.Contains(s.Phone)).ToList();
+                    dto.ContactPhones = dto.ContactPhones.Where(s => !existsNumber.Contains(s.Phone.GetRawPhoneNumber())).ToList();
                 }
 
-                // This compares the number of remaining phones with the number of conflicting
-                // contacts, not with the number of dropped phones. For example, two phones with
-                // one taken by one contact leaves one phone, so 1 == 1 rejects the request. With
-                // no conflicts, an empty phone list (0 == 0) returns 400 with an empty message.
-                if (dto.ContactPhones.Count == existContact.Count)
+                // The request is rejected only when every submitted phone was dropped as taken.
+                if (dto.ContactPhones.Count == 0)
                 {
                     return BadRequest(errorMessage);
                 }

@@ -151,6 +151,28 @@ public class ClientCardTests(MessengerApiFactory factory) : IClassFixture<Messen
     }
 
     [Fact]
+    public async Task Contact_MadeFromTheWidgetWithATakenAndAFreePhone_KeepsOnlyTheFreeOne()
+    {
+        var api = await factory.SignedInClient();
+        var firm = new Client { Name = "ООО Два номера" };
+        var holder = new Contact { Name = "Занятый Номер" };
+        await factory.Seed(firm, holder);
+        if (await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<ContactInfoType>(1) == null)
+            await factory.Seed(new ContactInfoType { Header = "Телефон" });
+        await factory.Seed(new ContactInfo { ContactEntity = holder, ContactData = "79035557711", AdditionalData = "", ContactInfoType = new ContactInfoType { Id = 1 }, CreatedOn = DateTime.UtcNow });
+
+        await api.PutAsJsonAsync("api/Contact/CreateFromWidget", new
+        {
+            name = "Новиков Нил", clientId = firm.Id,
+            contactPhones = new[] { new { phone = "+7 (903) 555-77-11" }, new { phone = "+7 (903) 555-77-22" } }
+        });
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(holder.Id, (await session.Query<ContactInfo>().SingleAsync(i => i.ContactData == "79035557711")).ContactEntity.Id);
+        Assert.Equal("Новиков Нил", (await session.Query<ContactInfo>().SingleAsync(i => i.ContactData == "79035557722")).ContactEntity.Name);
+    }
+
+    [Fact]
     public async Task Sms_Queued_IsSentThroughTheMessengerWithTheApisCredentials()
     {
         var api = await factory.SignedInClient();
