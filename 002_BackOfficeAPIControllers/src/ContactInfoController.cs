@@ -195,6 +195,11 @@ public class ContactInfoController : BaseController
 			.Where(c => c.ContactData == phone
 			            && c.ContactEntityId != null && c.ContactInfoTypeId == 1)
 			.FirstOrDefaultAsync();
+		if (data == null)
+		{
+			return NotFound();
+		}
+
 		var clients = data.ContactEntity.ClientPostRelations.Select(c => c.ClientId).Distinct().ToList();
 		// EmployeeId is the id of the first employee belonging to any client of that contact, or 0
 		// when there is none.
