@@ -34,7 +34,7 @@ public class ContentElementTypeController(
     public override async Task<IActionResult> Put(ContentElementTypeDto dto, CancellationToken cancellationToken)
     {
         var duplicateId = await _contentElementTypeRepository.Query()
-            .Where(c => c.Name == dto.Name)
+            .Where(c => c.Name == dto.Name && c.Id != dto.Id)
             .Select(c => c.Id)
             .FirstOrDefaultAsync(cancellationToken);
 

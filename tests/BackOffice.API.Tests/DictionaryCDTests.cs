@@ -67,4 +67,15 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(1, page!["dataCount"]!.GetValue<int>());
         Assert.Equal(3, page["data"]![0]!["value"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task ContentElementType_SavedAgainUnderItsOwnName_IsUpdated()
+    {
+        var client = await factory.SignedInClient();
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/ContentElementType", new { name = "Баннер" })))["id"]!.GetValue<int>();
+
+        var again = await client.PutAsJsonAsync("api/ContentElementType", new { id, name = "Баннер" });
+
+        Assert.Equal(HttpStatusCode.OK, again.StatusCode);
+    }
 }
