@@ -97,7 +97,7 @@ public partial class ContractController : BaseController
             // This applies only to the "№ … от" pattern. The whole typed text, date included, must
             // appear in the display name, because the database step matched on the number alone.
             contracts = contracts
-                .Where(e => e.Name.ToLower().Contains(text))
+                .Where(e => e.Name.ToLower().Contains(text.ToLower()))
                 .ToList();
         }
 
@@ -106,7 +106,7 @@ public partial class ContractController : BaseController
         if (clientLegalId != null && sourceLegalId != null && createContractIfNotExists && contracts.Count == 0)
         {
             var employee = await _employeeService.GetCurrentAsync();
-            var contract = await _contractRepositoryHelper.GetContractBetweenLegalEntitiesAsync(clientLegalId, sourceLegalId, employee, documentTypeName);
+            var contract = await _contractRepositoryHelper.GetContractBetweenLegalEntitiesAsync(clientLegalId, sourceLegalId, employee, filters.DocumentTypeName);
 
             // This guards against listing the same contract twice.
             if (contract != null && contracts.All(c => c.Id != contract.Id))
@@ -197,7 +197,7 @@ public partial class ContractController : BaseController
         // so that the pair does not stay without a main contract.
         if ((await Validate(currentMap)).Any())
         {
-            var otherMain = await GetOtherContract(entity.SourceLegalEntity, entity.ClientLegalEntity, type, entity.Id);
+            var otherMain = await GetOtherContract(entity.SourceLegalEntity, entity.ClientLegalEntity, type, contractDto.Currency?.Id, entity.Id);
             if (otherMain == null)
             {
                 noOtherContracts = true;
@@ -209,7 +209,7 @@ public partial class ContractController : BaseController
         // currency.
         if (!entity.IsMain && contractDto.IsMain && !noOtherContracts)
         {
-            UnsetOtherMain(entity.SourceLegalEntity, entity.ClientLegalEntity, type, entity.Currency?.Id, entity.Id);
+            UnsetOtherMain(entity.SourceLegalEntity, entity.ClientLegalEntity, type, contractDto.Currency?.Id, entity.Id);
         }
         else if (entity.IsMain && contractDto.IsMain && !noOtherContracts)
         {
