@@ -33,6 +33,8 @@ public partial class ContractController : BaseController
 
 		query = _contractHelper.ApplyFilters(query, filter);
 
+		var hasSorts = filter.Request.Sorts.AnySafe();
+
 		if (filter.Request.Sorts.AnySafe(i => i.Member == "TypeGroup"))
 		{
 			query = filter.Request.Sorts.FirstOrDefault(f => f.Member == "TypeGroup").SortDirection == ListSortDirection.Ascending
@@ -103,7 +105,7 @@ public partial class ContractController : BaseController
 		}
 
 		// A request with no sorts gets a default of newest Id first, so paging has a stable order.
-		if (!filter.Request.Sorts.AnySafe())
+		if (!hasSorts)
 		{
 			filter.Request.Sorts.Add(new Sort("Id", ListSortDirection.Descending));
 		}
