@@ -196,7 +196,7 @@ public partial class ContractController : BaseController
             fileQuery = fileQuery.Where(f =>
                 ((f.FileTypeId == 100 || f.FileTypeId == 62) &&
                  f.CreatedOn >= (filter.DateFrom ?? DateTime.MinValue)
-                 && f.CreatedOn <= (filter.DateTo ?? DateTime.MaxValue)
+                 && f.CreatedOn <= dateTo
                  && filter.UploadedAdditionalAgreement.Contains((int)f.CreatedBy.Id))
                 || f.FileTypeId == 29
                 || f.FileTypeId == 134
@@ -337,7 +337,7 @@ public partial class ContractController : BaseController
         {
             fileQuery = fileQuery.Where(f =>
                 ((f.FileTypeId == 100 || f.FileTypeId == 62) && f.CreatedOn >= (filter.DateFrom ?? DateTime.MinValue)
-                                                             && f.CreatedOn <= (filter.DateTo ?? DateTime.MaxValue)
+                                                             && f.CreatedOn <= dateTo
                                                              &&
                                                              filter.UploadedAdditionalAgreement.Contains(
                                                                  (int)f.CreatedBy.Id))
