@@ -164,8 +164,10 @@ namespace BackOffice.API.Controllers
 
                 if (participants.Any())
                 {
-                    topic.Participants = participants;
+                    topic.Participants = new List<Employee>(participants);
                 }
+
+                await _conversationTopicRepository.SaveOrUpdateAsync(topic, cancellationToken);
             }
 
             return Ok(true);
