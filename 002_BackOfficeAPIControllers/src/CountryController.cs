@@ -189,6 +189,7 @@ public class CountryController : BaseDictionaryController<Country, CountryDto, B
         var selector = _countryHelper.CreateSelector(filter.Columns);
         var dsr = await KendoHelper.ToDataSourceResultAsync<Country, CountryDto>(query, filter.Request, selector, cancellationToken: cancellationToken);
         var el = dsr.GetData<CountryDto>();
+        var total = dsr.Total;
 
         foreach (CountryDto record in el)
         {
@@ -211,9 +212,9 @@ public class CountryController : BaseDictionaryController<Country, CountryDto, B
         filter.Request.Page = 1;
 
         // Counts exist only after mapping, so this second pass over the in-memory page is what
-        // lets the grid sort or filter on them; the total returned here covers that page, not the
-        // whole table.
+        // lets the grid sort or filter on them; the total returned is the one from the first pass,
+        // covering the whole table.
         dsr = await KendoHelper.ToDataSourceResultAsync<CountryDto, CountryDto>(el, filter.Request, cancellationToken: cancellationToken);
-        return Ok<List<CountryDto>>(dsr.Data, total: dsr.Total);
+        return Ok<List<CountryDto>>(dsr.Data, total: total);
     }
 }

@@ -78,4 +78,18 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(HttpStatusCode.OK, again.StatusCode);
     }
+
+    [Fact]
+    public async Task Country_Grid_CountsEveryCountryNotJustThePage()
+    {
+        var client = await factory.SignedInClient();
+        await factory.Seed(new BackOffice.API.Core.Models.Country { Name = "Армения" }, new BackOffice.API.Core.Models.Country { Name = "Грузия" },
+            new BackOffice.API.Core.Models.Country { Name = "Монголия" });
+        var all = await client.PostAsJsonAsync("api/Country/Filtered", new { columns = new[] { "Name" }, request = new { page = 1, pageSize = 100, sorts = Array.Empty<object>() } });
+        var count = (await all.Content.ReadFromJsonAsync<JsonNode>())!["data"]!.AsArray().Count;
+
+        var page = await client.PostAsJsonAsync("api/Country/Filtered", new { columns = new[] { "Name" }, request = new { page = 1, pageSize = 2, sorts = Array.Empty<object>() } });
+
+        Assert.Equal(count, (await page.Content.ReadFromJsonAsync<JsonNode>())!["dataCount"]!.GetValue<int>());
+    }
 }
