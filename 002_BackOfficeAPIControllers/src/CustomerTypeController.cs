@@ -123,9 +123,16 @@ public class CustomerTypeController(
 		var newModel = dto.MapTo<BackOffice.API.Core.Models.CustomerType>(Mapper);
 
 		// A new record gets its author, a UTC creation time and the initial pipeline status before
-		// saving; the validator runs only on update.
+		// saving; the validator runs on both create and update.
 		if (dto.IsNew)
 		{
+			var (isNewValid, newMessage) = await _customerTypeValidator.ValidateAsync(newModel);
+
+			if (!isNewValid)
+			{
+				return BadRequest(newMessage);
+			}
+
 			newModel.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
 			newModel.CreatedOn = DateTime.UtcNow;
 			newModel.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipelineType(EntityType.CustomerType);
