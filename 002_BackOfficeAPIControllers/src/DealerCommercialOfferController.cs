@@ -151,13 +151,13 @@ namespace BackOffice.API.Controllers
                     dto.ActualizationDatePrice = dto.Price ;
                     continue;
                 }
-                // ReceivedDate is compared here in full, time of day included, so only a rate
-                // stored at exactly midnight matches. A missing rate leaves ad null, and the
+                // ReceivedDate is compared here by date only, so a rate stored at any time of day
+                // matches. A missing rate leaves ad null, and the
                 // converted price then becomes null, not 0.
-                var ad = currencyRates.FirstOrDefault(c => c.ISO == dto.CurrencyISO && c.ReceivedDate == dto.ActualizationDate)?.Value;
+                var ad = currencyRates.FirstOrDefault(c => c.ISO == dto.CurrencyISO && c.ReceivedDate?.Date == dto.ActualizationDate?.Date)?.Value;
                 dto.ActualizationDatePrice = dto.Price * ad;
 
-                var cd = currencyRates.FirstOrDefault(c => c.ISO == dto.CurrencyISO && c.ReceivedDate == currentDate)?.Value;
+                var cd = currencyRates.FirstOrDefault(c => c.ISO == dto.CurrencyISO && c.ReceivedDate?.Date == currentDate)?.Value;
                 dto.DateNowPrice = dto.Price * cd;
             }
             return Ok<List<DealerCommercialOfferForGridDto>>(data, result.Total);

@@ -105,6 +105,19 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task DealerCommercialOffer_GridConvertsAtTheDaysRateWhateverItsTimeOfDay()
+    {
+        await Insert("insert into currency (id, name, iso) values (9002, 'Юань', 'CNY')",
+            "insert into currency_history (currency_id, received_date, value) values (9002, current_date + interval '10 hours', 12.5)");
+        var client = await factory.SignedInClient();
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/DealerCommercialOffer", new { price = 1000, currency = new { id = 9002 } })))["id"]!.GetValue<int>();
+
+        var grid = await ApiFactory.Data(await client.PostAsJsonAsync("api/DealerCommercialOffer/Filtered", new { request = new { page = 1, pageSize = 100, sorts = Array.Empty<object>() } }));
+
+        Assert.Equal(12500, grid.AsArray().Single(r => r!["id"]!.GetValue<int>() == id)!["dateNowPrice"]!.GetValue<double>());
+    }
+
+    [Fact]
     public async Task Lead_PutRunsTheNewLeadRulesAndTheGridFindsTheLead()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
