@@ -130,7 +130,7 @@ public class DebtCollectionRequestController : BaseController
                         SlackLogin = f.Initiator.SlackLogin,
                         City = f.Initiator.CityId != null ? new BackOffice.API.Core.Models.City()
                         {
-                            Microregion = f.Initiator.City.MacroregionId != null
+                            Microregion = f.Initiator.City.MicroregionId != null
                                 ? new BackOffice.API.Core.Models.Microregion() { Utc = f.Initiator.City.Microregion.Utc }
                                 : null
                         } : null
@@ -145,7 +145,7 @@ public class DebtCollectionRequestController : BaseController
                         SlackLogin = f.Responsible.SlackLogin,
                         City = f.Responsible.CityId != null ? new BackOffice.API.Core.Models.City()
                         {
-                            Microregion = f.Responsible.City.MacroregionId != null
+                            Microregion = f.Responsible.City.MicroregionId != null
                                 ? new BackOffice.API.Core.Models.Microregion() { Utc = f.Responsible.City.Microregion.Utc }
                                 : null
                         } : null
