@@ -230,6 +230,11 @@ public class DeliveryDealController : BaseDealController<DeliveryDeal, DeliveryD
             order.ServiceManager = deal.Client.DeliveryManager;
         }
         
+        (bool isValid, string validationResult) = await _constOrderValidator.ValidateAsync(order);
+
+        if (!isValid)
+            return BadRequest(validationResult);
+
         // The list is copied because the loop below removes and adds entries in the pack's own
         // collection. Iterating that collection directly would throw while it is being modified.
         List<BaseRouteUnit> routeUnits = new(deal.RoutePack?.RouteUnits ?? new List<BaseRouteUnit>());
@@ -286,17 +291,10 @@ public class DeliveryDealController : BaseDealController<DeliveryDeal, DeliveryD
                     await _routeUnitPointRepository.SaveOrUpdateAsync(point);
                 }
 
-                // The delivery unit is deleted here even when validation fails further down. In
-                // that case the conversion changes have already been issued before the BadRequest
-                // is returned.
+                // The delivery unit is deleted here, after the order has passed validation above.
                 await _deliveryRouteUnitRepository.DeleteAsync(deliveryRouteUnit);
             }
         }
-
-        (bool isValid, string validationResult) = await _constOrderValidator.ValidateAsync(order);
-
-        if (!isValid)
-            return BadRequest(validationResult);
 
         // The order is saved before the ride templates and debts are created, because both refer
         // to the saved order.

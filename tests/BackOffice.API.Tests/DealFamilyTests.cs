@@ -883,4 +883,20 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         // A first status comes with the old status's segment empty.
         Assert.Equal((30, 15, 0), (await Cost("", start.Id), await Cost(start.Id.ToString(), work.Id), await Cost(work.Id.ToString(), start.Id)));
     }
+
+    [Fact]
+    public async Task DeliveryDeal_WhoseOrderFailsValidation_KeepsItsDeliveryUnits()
+    {
+        var pack = new RoutePack();
+        var deal = new DeliveryDeal { RoutePack = pack };
+        var unit = new DeliveryRouteUnit { Pack = pack, Name = "Склад - офис", Weekdays = [Common.Enums.Weekday.Monday] };
+        await factory.Seed(pack, deal, unit);
+        var http = await factory.SignedInClient();
+
+        // A deal without a client makes an order without one, which the order's validator refuses.
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/DeliveryDeal/CreateOrder/{deal.Id}")).StatusCode);
+
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.NotNull(session.Get<DeliveryRouteUnit>(unit.Id));
+    }
 }
