@@ -129,7 +129,7 @@ public class DeliveryManagerReportController : BaseController
 			new Extension<CrmCallEvent> { IncludeType = new() { typeof(CrmCallEvent), typeof(ContactInfo) } },
 			cancellationToken);
 		var callContacts = answeredCalls
-			.SelectMany(t => t.ContactInfos.Select(e => e.ContactEntityId.Value))
+			.SelectMany(t => t.ContactInfos.Where(e => e.ContactEntityId.HasValue).Select(e => e.ContactEntityId.Value))
 			.ToHashSet();
 		var callsAnsveredNumbers = answeredCalls
 			.Where(i => !string.IsNullOrWhiteSpace(i.AnsweredNumber))
@@ -229,13 +229,14 @@ public class DeliveryManagerReportController : BaseController
 							: i.TraceHistory.Max(h => h.ChangedOn.Date) <= DateTime.Now.Date.AddDays(-30))
 						&& (i.PipelineStatus.PipelineId == 7 || i.PipelineStatus.PipelineId == 60)
 						&& i.PipelineStatus.Groups.Any(g =>
-							g.Id == 10 || i.Id == 77 || i.Id == 78 || i.Id == 40)
+							g.Id == 10 || g.Id == 77 || g.Id == 78 || g.Id == 40)
 						&& i.WayTypeId == 24
 			)
 			.ToList();
 
 		var traceForDealsWhereSelectedAsResponsible = (await _pipelineTraceRepository.FindAsync(
-				t => allManagerDealsIds.Contains(t.EntityId.GetValueOrDefault()),
+				t => entityTypes.Contains(t.EntityType) &&
+					 allManagerDealsIds.Contains(t.EntityId.GetValueOrDefault()),
 				null,
 				new Extension<PipelineTrace>(),
 				cancellationToken))
@@ -555,7 +556,7 @@ public class DeliveryManagerReportController : BaseController
 			var employeeColdCallsIds = employeeAnsweredCalls
 				.Where(i => employeeClientsByDeal.Any(c =>
 					            c.ClientPostRelations.Any(r =>
-						            i.ContactInfos.Any(e => e.ContactEntityId.Value == r.ContactId)) &&
+						            i.ContactInfos.Any(e => e.ContactEntityId.HasValue && e.ContactEntityId.Value == r.ContactId)) &&
 					            c.Deals.Any(d =>
 						            d.CreatedOn < i.CreatedOn && d.ResponsibleId == employee.Id)) &&
 				            i.ContactInfos.Any(e => e.ContactEntityId.HasValue))
