@@ -279,9 +279,10 @@ namespace BackOffice.API.Controllers
             departmentClone.CreatedBy = await _employeeService.GetCurrentAsync();
             departmentClone.CreatedOn = DateTime.UtcNow;
             
-            // The copy path does not clear the pick list cache, so GetForList may not show the
-            // copy until the entry is removed elsewhere.
+            // The pick list and permission caches are cleared after the save, so GetForList shows
+            // the copy on the next call.
             await _departmentRepository.SaveAsync(departmentClone);
+            InvalidateCache();
             
             return Ok(departmentClone.Id);
         }
