@@ -341,9 +341,9 @@ public class DescriptionPageController : BaseController
     public async Task<IActionResult> SavePageStat([FromHeader]string url, CancellationToken cancellationToken)
     {
         // A trailing numeric segment is stripped so "/orders/edit/42" is counted against
-        // "/orders/edit". The stored url is lower-cased for comparison but the incoming one is
-        // not, so an incoming url with capitals does not match.
-        var modifiedUrl = Regex.Replace(url, @"/\d+$", "");
+        // "/orders/edit". Both the stored url and the incoming one are lower-cased for
+        // comparison.
+        var modifiedUrl = Regex.Replace(url, @"/\d+$", "").ToLower();
         var pageId = await _descriptionPageRepository.Query()
             .Where(e => e.Url.ToLower() == modifiedUrl).Select(i => i.Id).FirstOrDefaultAsync(cancellationToken);
         // An unknown url gives id 0, so no visit is recorded and false is returned instead of an
