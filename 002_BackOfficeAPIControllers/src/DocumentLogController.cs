@@ -66,19 +66,17 @@ public class DocumentLogController(
 
         // One log row per employee and document: an existing row's Id is reused, so saving the
         // same material again updates that row instead of adding a duplicate.
-        var logId = await _documentLogRepository.Query().Where(e =>
+        var existing = await _documentLogRepository.Query().Where(e =>
                 e.CreatedById == employee.Id && e.KnowledgeBaseDocumentsId == model.KnowledgeBaseDocuments.Id)
-            .Select(e => e.Id).FirstOrDefaultAsync(cancellationToken);
+            .Select(e => new { e.Id, e.CreatedOn }).FirstOrDefaultAsync(cancellationToken);
+        var logId = existing?.Id ?? 0;
 
         model.Id = logId;
 
-        // Creator and creation time are set only when no row exists yet; for an existing row they
-        // are left as the mapped model has them.
-        if (dto.IsNew && logId == 0)
-        {
-            model.CreatedBy = employee;
-            model.CreatedOn = DateTime.UtcNow;
-        }
+        // The creator is always the current employee; the creation time is set when no row exists
+        // yet and kept from the stored row otherwise.
+        model.CreatedBy = employee;
+        model.CreatedOn = logId == 0 ? DateTime.UtcNow : existing.CreatedOn;
 
         await _documentLogRepository.SaveOrUpdateAsync(model, cancellationToken);
 
