@@ -85,9 +85,9 @@ public class DriverReadinessController : BaseController
             ContactInfosToString = s.Contact.ContactInfosToString,
 
             EntityLink = $"<a href='{s.Contact.EntityUrl}' target='_blank'>{s.Contact.Id}</a>",
-            DefaultDriverVehiclesEntityUrl = possibleVehicleClients.Where(i => i.DefaultDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => $"<a href='{i.Vehicle.EntityUrl}' target='_blank'>{i.Vehicle.FullName}</a>").Distinct().JoinWith("<br>"),
-            DefaultDriverVehicles = possibleVehicleClients.Where(i => i.DefaultDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => i.Vehicle.FullName).Distinct().JoinWith("<br>"),
-            BackupDriverVehicles = possibleVehicleClients.Where(i => i.BackupDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => $"<a href='{i.Vehicle.EntityUrl}' target='_blank'>{i.Vehicle.FullName}</a>").Distinct().JoinWith("<br>"),
+            DefaultDriverVehiclesEntityUrl = possibleVehicleClients.Where(i => i.DefaultDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => $"<a href='{i.Vehicle.EntityUrl}' target='_blank'>{System.Net.WebUtility.HtmlEncode(i.Vehicle.FullName)}</a>").Distinct().JoinWith("<br>"),
+            DefaultDriverVehicles = possibleVehicleClients.Where(i => i.DefaultDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => System.Net.WebUtility.HtmlEncode(i.Vehicle.FullName)).Distinct().JoinWith("<br>"),
+            BackupDriverVehicles = possibleVehicleClients.Where(i => i.BackupDriverId == s.Contact.Id && i.Vehicle is not null).Select(i => $"<a href='{i.Vehicle.EntityUrl}' target='_blank'>{System.Net.WebUtility.HtmlEncode(i.Vehicle.FullName)}</a>").Distinct().JoinWith("<br>"),
 
             EmployeePostName = s.Employee.Post?.Name ?? string.Empty,
             EmployeePostEntityLink = s.Employee.Post?.EntityLinkName ?? string.Empty,

@@ -83,9 +83,9 @@ public class DriverReadinessHelper(NHibernate.ISession session, IRepository<Empl
             dto.ContactEntityLink = contact?.EntityLink ?? string.Empty;
             dto.ContactInfosToString = contact?.ContactInfosToString ?? string.Empty;
             dto.DefaultDriverVehicles = vehicles.Where(v => v.DefaultDriverId != null && own.Contains(v.DefaultDriverId.Value) && v.Vehicle != null)
-                .Select(v => v.Vehicle.FullName).Distinct().JoinWith("<br>");
+                .Select(v => System.Net.WebUtility.HtmlEncode(v.Vehicle.FullName)).Distinct().JoinWith("<br>");
             dto.BackupDriverVehicles = vehicles.Where(v => v.BackupDriverId != null && own.Contains(v.BackupDriverId.Value) && v.Vehicle != null)
-                .Select(v => v.Vehicle.FullName).Distinct().JoinWith("<br>");
+                .Select(v => System.Net.WebUtility.HtmlEncode(v.Vehicle.FullName)).Distinct().JoinWith("<br>");
         }
 
         return dtos;
