@@ -45,7 +45,7 @@ namespace BackOffice.API.Controllers
             }
                 var employeeRepository = (await _employeeRepository.FindByCondition(i => i.Id == dto.Employee.Id)).FirstOrDefault();
                 var statusId = (dto.Employee.StatusId == 0) ? employeeRepository.StatusId : dto.Employee.StatusId;
-                employee.StatusId = employeeRepository.StatusId;
+                employee.StatusId = statusId;
                 employee.Status = await _db.Query<StatusEmployee>().FirstAsync(i => i.Id == statusId);
                 employee.Client = dto.Employee.ClientId.HasValue ? await _db.Query<Client>().FirstAsync(i => i.Id == dto.Employee.ClientId) : null;
                 employee.Department = employeeRepository.DepartmentId.HasValue ? await _db.Query<Department>().FirstAsync(i => i.Id == employeeRepository.DepartmentId) : null;
@@ -129,7 +129,7 @@ namespace BackOffice.API.Controllers
                     await _db.UpdateAsync(phoneNew);
                 }
             }
-            else if (companyPhoneHistory.PhoneId != employee.PhoneId)
+            else if (companyPhoneHistory.PhoneId != phoneId)
             {
                 companyPhoneHistory.EndDate = DateTime.Today;
                 await _db.UpdateAsync(companyPhoneHistory);
