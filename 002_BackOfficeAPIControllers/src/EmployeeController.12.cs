@@ -309,7 +309,10 @@ namespace BackOffice.API.Controllers
                 if (oldPostId is not null && oldPostId!=employee.Post?.Id)
                 {
                     await InvalidateRightsForSubordinatesByPostId((int)oldPostId);
-                    await InvalidateRightsForSubordinatesByPostId((int)employee.Post!.Id);
+                    if (employee.Post is not null)
+                    {
+                        await InvalidateRightsForSubordinatesByPostId((int)employee.Post.Id);
+                    }
                 }
             }
 
