@@ -407,10 +407,16 @@ namespace BackOffice.API.Controllers
                 // Days without a shift count as shift id 0. Both shift filters are tested against
                 // all of the employee's days, plan and fact together.
                 if (filter.ShiftPlan.NeedFiltering() && !employeeData.Days.Any(i => filter.ShiftPlan.Contains(i.ShiftId.GetValueOrDefault())))
+                {
+                    total--;
                     continue;
+                }
 
                 if (filter.ShiftFact.NeedFiltering() && !employeeData.Days.Any(i => filter.ShiftFact.Contains(i.ShiftId.GetValueOrDefault())))
+                {
+                    total--;
                     continue;
+                }
 
                 // Days off are holiday or pre-holiday days (type 2 or 3) with shift 1.
                 employeeData.DayOffCount = employeeData.Days.Count(i =>
