@@ -96,10 +96,13 @@ public partial class EmployeeController : BaseController
     {
         await using var session = sessionFactory.OpenSession();
         var employee = await session.Query<Employee>().SingleAsync(q => q.Id == employeeCardDto.Id);
-        // This load throws if the employee has no stored client.
-        var client = await session.Query<Client>().SingleAsync(q => q.Id == employee.Client.Id);
+        // This load is skipped if the employee has no stored client.
+        var client = employee.Client == null
+            ? null
+            : await session.Query<Client>().SingleAsync(q => q.Id == employee.Client.Id);
         var city = await session.Query<City>().Where(q => q.Id == employee.City.Id).Select(q => new { q.Name, q.Id })
             .SingleAsync();
+        var storedCard = Mapper.Map<EmployeeCardDto>(employee);
         await using var transaction = session
             .BeginTransaction(); //Чтобы между отсечками не возникло проблем, то сохраняем все в транзакции
         foreach (var i in Mapper.Map<List<EmployeeTariffLog>>(employeeCardDto.TimeTariffLogs))
@@ -168,9 +171,9 @@ public partial class EmployeeController : BaseController
             ? await session.GetAsync<Client>(employeeCardDto.Client.Id)
             : null;
         var subject = EmailSubject.BuildSubject(employeeCardDto);
-        // The body compares the entity's current state, mapped back to a card, against the
+        // The body compares the entity's state before the edits, mapped back to a card, against the
         // incoming card. An empty body means no change worth reporting, so no mail goes out.
-        var body = EmailBody.BuildCrossEmployeeChangesBody(Mapper.Map<EmployeeCardDto>(employee), employeeCardDto);
+        var body = EmailBody.BuildCrossEmployeeChangesBody(storedCard, employeeCardDto);
         if (!string.IsNullOrEmpty(body))
         {
             await MailHelper.SendAsync(new MailModel
@@ -237,6 +240,7 @@ public partial class EmployeeController : BaseController
         // The stored value is a root-relative URL with a leading slash.
         emp.PathPhotoPassport = $"/{imageType.FileName}";
         await session.MergeAsync(emp);
+        await session.FlushAsync();
 
         return Ok(new PhotoInfoDto { UrlWithCut = emp.PathPhotoPassport, Url = emp.PathPhotoPassport });
     }
@@ -250,6 +254,7 @@ public partial class EmployeeController : BaseController
         var emp = await session.Query<Employee>().SingleAsync(q => q.Id == parameters.EmployeeId);
         emp.BlackListDriversReason = parameters.Reason;
         await session.MergeAsync(emp);
+        await session.FlushAsync();
         return Ok();
     }
 
