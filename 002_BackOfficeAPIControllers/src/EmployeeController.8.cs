@@ -55,11 +55,18 @@ public partial class EmployeeController : BaseController
         var supervisor = await _employeeRepository.GetByIdAsync(supervisorId);
 
         // если руководитель не активен, ищем подходящего сотрудника в цикле
+        var visitedIds = new HashSet<int> { id };
         while (supervisor is not null && supervisor.IsActive == false)
         {
             // Climbs the reporting line until an active employee is found; if a post or its
             // responsible is missing, the lookup gets a null id and the loop ends with a null
-            // result. A cycle of inactive employees in the chain would keep this loop running.
+            // result. A cycle of inactive employees in the chain also ends with a null result.
+            if (!visitedIds.Add(supervisor.Id))
+            {
+                supervisor = null;
+                break;
+            }
+
             supervisor = await _employeeRepository.GetByIdAsync(supervisor.Post?.Responsible?.Id);
         }
 
