@@ -52,7 +52,7 @@ namespace BackOffice.API.Controllers
 
             // Returns the paged rows together with the total count over all filtered rows, not
             // just the size of this page.
-            return Ok<List<EmployeeForCallTransferDto>>(result.Data, result.Total);
+            return Ok<List<EmployeeForCallTransferDto>>(data, result.Total);
         }
 
         public async Task<IActionResult> GetComboboxList(int? postId, int? boardId, string departmentId)
