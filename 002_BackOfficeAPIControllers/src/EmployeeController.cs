@@ -423,11 +423,12 @@ public partial class EmployeeController : BaseController
         
         // Only an id of exactly 0 takes the create path below.
         var isNew = dto.Id == 0;
-        // Mapping writes the dto onto the loaded entity in place, so the checks below see the
-        // merged values.
+        // Mapping writes the dto onto the loaded entity in place, so the flag change is read
+        // before it.
+        var dealCreationCycleChanged = entity.EnableDealCreationCycle != dto.EnableDealCreationCycle;
         entity = dto.MapTo(entity, Mapper);
         
-        if (entity.EnableDealCreationCycle != dto.EnableDealCreationCycle)
+        if (dealCreationCycleChanged)
         {
             // This cache entry holds the deal creation cycle chains, which depend on the
             // per-employee EnableDealCreationCycle flag.
