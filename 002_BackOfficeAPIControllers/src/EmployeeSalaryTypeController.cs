@@ -36,12 +36,11 @@ public class EmployeeSalaryTypeController : BaseController
             return BadRequest("Переданы некорректные данные.");
         }
         
-        // Matches a record from the request's calendar day up to month end, so a month's record
-        // must not be dated before dto.Date's day to be found.
+        // Matches a record from the start of the request's month up to month end.
         var salaryType = await _employeeSalaryTypeRepository.Query()
             .FirstOrDefaultAsync(i => 
                 i.Employee.Id == employeeId
-                && i.Date >= dto.Date.Date  /*Отчет может быть создан между началом месяца и 00:00*/
+                && i.Date >= dto.Date.StartOfMonth()  /*Отчет может быть создан между началом месяца и 00:00*/
                 && i.Date <= dto.Date.EndOfMonth());
         
         // With no record in range, a new one is dated at month start and its Employee holds only
@@ -80,7 +79,7 @@ public class EmployeeSalaryTypeController : BaseController
         var salaryType = await _employeeSalaryTypeRepository.Query()
             .FirstOrDefaultAsync(i => 
                 i.Employee.Id == employeeId
-                && i.Date >= dto.Date.Date  /*Отчет может быть создан между началом месяца и 00:00*/
+                && i.Date >= dto.Date.StartOfMonth()  /*Отчет может быть создан между началом месяца и 00:00*/
                 && i.Date <= dto.Date.EndOfMonth());
         
         if (salaryType == null)

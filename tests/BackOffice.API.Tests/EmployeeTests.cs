@@ -51,6 +51,22 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task EmployeeSalaryType_AMidMonthUpdateKeepsTheMonthsOneRecord()
+    {
+        var employee = new Employee { Login = "salarytype" };
+        await factory.Seed(employee);
+        var client = await factory.SignedInClient();
+
+        await client.PutAsJsonAsync("api/EmployeeSalaryType", new { employee = new { id = employee.Id }, date = new DateTime(2026, 3, 2), useAttendanceReport = true });
+        await client.PutAsJsonAsync("api/EmployeeSalaryType/UpdateEmployeeIsBroughtTogether",
+            new { employee = new { id = employee.Id }, date = new DateTime(2026, 3, 15), employeeIsBroughtTogether = true });
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var row = Assert.Single(session.Query<EmployeeSalaryType>().Where(i => i.Employee.Id == employee.Id).ToList());
+        Assert.True(row.UseAttendanceReport && row.EmployeeIsBroughtTogether);
+    }
+
+    [Fact]
     public async Task RecruiterTimeUse_SetsTheDaysCallsAgainstItsWorkTime()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
