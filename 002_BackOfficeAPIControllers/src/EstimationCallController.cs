@@ -94,8 +94,11 @@ namespace BackOffice.API.Controllers
                 .ToListAsync(cancellationToken);
 
             // Units whose CheckListUnitCallId is not an item of the sent checklist version are
-            // skipped without error. New EstimationCallUnit rows are always saved, so a repeated
-            // Put on an existing estimation adds rows alongside any it already has.
+            // skipped without error. On an existing estimation its previous EstimationCallUnit rows
+            // are removed first, so the saved rows replace them.
+            if (!dto.IsNew)
+                await _estimationCallUnitRepository.Query().Where(i => i.EstimationCall.Id == entity.Id)
+                    .DeleteAsync(cancellationToken);
             foreach (var unit in dto.Units)
             {
                 var checkListUn = checkListUnitCall.FirstOrDefault(c => c.Id == unit.CheckListUnitCallId);
