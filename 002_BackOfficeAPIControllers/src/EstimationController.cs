@@ -163,6 +163,10 @@ public class EstimationController(IRepository<Estimation> estimationRepository, 
             Estimation = model
         }, cancellationToken);
         
+        // Answers saved earlier for this estimation are replaced by the submitted ones.
+        await _estimationUnitRepository.Query().Where(i => i.Estimation.Id == model.Id)
+            .DeleteAsync(cancellationToken);
+
         // Every submitted answer is saved, true or false, as long as it belongs to the loaded
         // checklist. Unknown unit ids are skipped without an error.
         foreach (var unit in dto.Units)

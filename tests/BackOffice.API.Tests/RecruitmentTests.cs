@@ -278,6 +278,27 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task Estimation_PutAgainReplacesTheEstimationsAnswers()
+    {
+        var checklist = new CheckListResume { Name = "Экспедитор" };
+        var experience = new CheckListUnitResume { Name = "Стаж", CheckListResume = checklist, Weight = 3 };
+        var candidate = new Candidate { Name = "Оценён дважды" };
+        await factory.Seed(checklist, experience, candidate);
+        var client = await factory.SignedInClient();
+        object Estimate(int id, bool met) => new
+        {
+            id, checkListResume = new { id = checklist.Id }, candidateId = candidate.Id,
+            units = new[] { new { checkListUnitResumeId = experience.Id, value = met } }
+        };
+
+        var id = (await Body(await client.PutAsJsonAsync("api/Estimation", Estimate(0, false))))["data"]!["id"]!.GetValue<int>();
+        await client.PutAsJsonAsync("api/Estimation", Estimate(id, true));
+
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.True(Assert.Single(await session.Query<EstimationUnit>().Where(u => u.Estimation.Id == id).ToListAsync()).Value);
+    }
+
+    [Fact]
     public async Task RecruiterReports_CountCandidatesUnchangedSinceTheIndicatorsWorkDay_WithoutTicketsLeavesOutThoseWithAnOpenOne()
     {
         // The reports read the screening status (315) and their work-day indicators (64, 68) by fixed ids; yesterday is a day off.
