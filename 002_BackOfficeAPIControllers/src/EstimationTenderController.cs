@@ -57,13 +57,15 @@ public class EstimationTenderController : BaseDictionaryController<EstimationTen
         // Only checklist ids are loaded; units whose CheckListTenderId matches none of them are
         // skipped silently.
         var checkListTender = await _checkListTenderRepository.Query().Select(c => new CheckListTender() {Id = c.Id}).ToListAsync(cancellationToken);
+        if (!dto.IsNew && dto.Units.Any())
+            await _estimationTenderUnitRepository.Query().Where(i=>i.EstimationTenderId==model.Id).DeleteAsync(cancellationToken);
         foreach (var unit in dto.Units)
         {
             var checkListT = checkListTender.FirstOrDefault(c => c.Id == unit.CheckListTenderId);
             if (checkListT == null)
                 continue;
             
-            // Each unit is saved as a new row on every call, whether or not the estimation is new.
+            // Each unit is saved as a new row; an existing estimation's earlier rows were removed above.
             await _estimationTenderUnitRepository.SaveAsync(new EstimationTenderUnit()
                 {
                     CheckListTender = checkListT,
