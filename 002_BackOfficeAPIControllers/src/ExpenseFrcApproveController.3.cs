@@ -1,5 +1,6 @@
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Kendo.Mvc;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Authorization;
@@ -32,7 +33,7 @@ namespace BackOffice.API.Controllers
             authService.CheckAccess(UserSession, Permissions.ExpenseFrcApproveReview);
 
             foreach (var property in BaseDataFilter.GetPropertyNames())
-                if (!dsRequest.Filters.Any(e => ((FilterDescriptor)e).Member == property))
+                if (!HasFilterMember(dsRequest.Filters, property))
                     return new DataSourceResult()
                     {
                         Data = new List<BaseDataFilter>(),
@@ -43,12 +44,14 @@ namespace BackOffice.API.Controllers
 
             var ourLegalEntityIds = await GetOurLegalEntityIdsAsync();
 
+            efaDto ??= new ExpenseFrcApproveFilterDto();
+
             IQueryable<ExpenseFrcApprove> query = dbSession.Query<ExpenseFrcApprove>();
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "Date") == null)
+            if (!HasFilterMember(dsRequest.Filters, "Date"))
                 query = query.Where(e => e.Date == DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -7 : 0).AddDays(-(int)DateTime.Today.DayOfWeek + (int)DayOfWeek.Monday));
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "FinancialResponsibilityCenter") == null)
+            if (!HasFilterMember(dsRequest.Filters, "FinancialResponsibilityCenter") && efaDto.FinancialResponsibilityCenter != null)
                 query = query.Where(e => e.FinancialResponsibilityCenterId == efaDto.FinancialResponsibilityCenter.Id);
 
             query = query
@@ -117,7 +120,7 @@ namespace BackOffice.API.Controllers
             authService.CheckAccess(UserSession, Permissions.ExpenseFrcApproveReview);
 
             foreach (var property in BaseDataFilter.GetPropertyNames())
-                if (!dsRequest.Filters.Any(e => ((FilterDescriptor)e).Member == property))
+                if (!HasFilterMember(dsRequest.Filters, property))
                     return new DataSourceResult()
                     {
                         Data = new List<BaseDataFilter>(),
@@ -128,13 +131,15 @@ namespace BackOffice.API.Controllers
 
             var ourLegalEntityIds = await GetOurLegalEntityIdsAsync();
 
+            efaDto ??= new ExpenseFrcApproveFilterDto();
+
             IQueryable<ExpenseFrcApprove> query = dbSession.Query<ExpenseFrcApprove>()
                 .ToKendoFilter(dsRequest);
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "Date") == null)
+            if (!HasFilterMember(dsRequest.Filters, "Date"))
                 query = query.Where(e => e.Date == DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -7 : 0).AddDays(-(int)DateTime.Today.DayOfWeek + (int)DayOfWeek.Monday));
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "FinancialResponsibilityCenter") == null)
+            if (!HasFilterMember(dsRequest.Filters, "FinancialResponsibilityCenter") && efaDto.FinancialResponsibilityCenter != null)
                 query = query.Where(e => e.FinancialResponsibilityCenterId == efaDto.FinancialResponsibilityCenter.Id);
 
             
@@ -205,7 +210,7 @@ namespace BackOffice.API.Controllers
             authService.CheckAccess(UserSession, Permissions.ExpenseFrcApproveReview);
 
             foreach (var property in BaseDataFilter.GetPropertyNames())
-                if (!dsRequest.Filters.Any(e => ((FilterDescriptor)e).Member == property))
+                if (!HasFilterMember(dsRequest.Filters, property))
                     return new DataSourceResult()
                     {
                         Data = new List<BaseDataFilter>(),
@@ -216,13 +221,15 @@ namespace BackOffice.API.Controllers
 
             var ourLegalEntityIds = await GetOurLegalEntityIdsAsync();
 
+            efaDto ??= new ExpenseFrcApproveFilterDto();
+
             IQueryable<ExpenseFrcApproveItem> query = dbSession.Query<ExpenseFrcApproveItem>()
                 .ToKendoFilter(dsRequest);
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "Date") == null)
+            if (!HasFilterMember(dsRequest.Filters, "Date"))
                 query = query.Where(e => e.ExpenseFrcApprove.Date == DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -7 : 0).AddDays(-(int)DateTime.Today.DayOfWeek + (int)DayOfWeek.Monday));
 
-            if (dsRequest.Filters.FirstOrDefault(e => ((FilterDescriptor)e).Member == "FinancialResponsibilityCenter") == null)
+            if (!HasFilterMember(dsRequest.Filters, "FinancialResponsibilityCenter") && efaDto.FinancialResponsibilityCenter != null)
                 query = query.Where(ex =>  ex.ExpenseFrcApprove.FinancialResponsibilityCenter.Id == efaDto.FinancialResponsibilityCenter.Id);
 
             query = query.Where(ex =>  ex.OrderExpendMoney.BankAccount != null
@@ -460,14 +467,12 @@ namespace BackOffice.API.Controllers
 
                         
                         // SERVCC - категории затрат склада
-                        var servCodedCenters = dbSession.Query<ExpenseFrcApprove>()
-                            .FetchMany(e => e.TablePart)
-                                .ThenFetch(e => e.OrderExpendMoney)
-                                    .ThenFetch(e => e.Department)
-                             .First()
-                            .TablePart.Select(i => i.OrderExpendMoney.Department)
+                        var servCodedCenters = dbSession.Query<OrderExpendMoney>()
+                            .Where(o => o.Department != null)
+                            .Select(o => o.Department)
                             .Where(c => c.Description.Contains("Услуги") || c.Description.Contains("Запчасти"))
-                            ?.Select(h => h.Id)
+                            .Select(h => h.Id)
+                            .Distinct()
                             .ToArray();
 
                         return bko.Entity != null
@@ -492,6 +497,13 @@ namespace BackOffice.API.Controllers
             };
         }
 
+        private static bool HasFilterMember(IEnumerable<IFilterDescriptor> filters, string member)
+        {
+            return filters.Any(f => f is FilterDescriptor fd
+                ? fd.Member == member
+                : f is CompositeFilterDescriptor cfd && HasFilterMember(cfd.FilterDescriptors, member));
+        }
+
         private async Task InsertAsync(ExpenseFrcApproveDto efaStr)
         {
             var efaItemsStr = efaStr.TablePart.Select(e => e.OrderExpendMoney.ToString()).ToList();
@@ -504,9 +516,9 @@ namespace BackOffice.API.Controllers
                 {
                     var oem = dbSession.Query<BankPaymentLink>().Where(b => b.InvoiceId == item.OrderExpendMoney.Invoice.Id).ToList();
                     //остальные типы - группы платежей
-                    if (oem.Count != 0 || item.OrderExpendMoney.PaymentType != 3 || item.OrderExpendMoney.PaymentType != 5
-                    || item.OrderExpendMoney.PaymentType != 6 || item.OrderExpendMoney.PaymentType != 8 
-                    || item.OrderExpendMoney.PaymentType != 9 || item.OrderExpendMoney.PaymentType != 13)
+                    if (oem.Count != 0 || (item.OrderExpendMoney.PaymentType != 3 && item.OrderExpendMoney.PaymentType != 5
+                    && item.OrderExpendMoney.PaymentType != 6 && item.OrderExpendMoney.PaymentType != 8 
+                    && item.OrderExpendMoney.PaymentType != 9 && item.OrderExpendMoney.PaymentType != 13))
                             await _server.SettingsServerRequestsAsync.CopyExpendMoneyAsync(efaBefore.Date, item.OrderExpendMoney);
                         
                 }
