@@ -66,6 +66,9 @@ public partial class ExpenseFrcApproveController : BaseController
         // выщитываем удаляемые
         var needRemoveIds = new List<int>();
 
+        // заказы, уже добавленные в один из документов
+        var assignedOrders = new HashSet<OrderExpendMoney>();
+
         foreach (var document in documents)
         {
             // Locked documents are skipped entirely: none of their rows are removed and none are
@@ -92,16 +95,19 @@ public partial class ExpenseFrcApproveController : BaseController
 
             var documentFrcId = document.FinancialResponsibilityCenterId;
 
-            // Every loaded order with the document's cost center becomes a new row, so two open
-            // documents with the same center both receive the same order.
+            // Every loaded order with the document's cost center that no earlier document in this
+            // batch received becomes a new row.
             var newOrderExpends = orderExpends
                 .Where(e => e.FinancialResponsibilityCenterId == documentFrcId
-                            && !inTablePart.Contains(e.Id))
+                            && !inTablePart.Contains(e.Id)
+                            && !assignedOrders.Contains(e))
                 .Select(e => new ExpenseFrcApproveItem
                 {
                     OrderExpendMoney = e,
                     ExpenseFrcApprove = document,
                 }).ToList();
+
+            assignedOrders.UnionWith(newOrderExpends.Select(i => i.OrderExpendMoney!));
 
             // Each new row is saved before it joins the collection, one save per row.
             foreach (var item in newOrderExpends)
