@@ -17,7 +17,7 @@ public partial class ExpenseFrcApproveController : BaseController
         foreach (var item in result)
         {
             // A record with no matching accounts gets an empty list, not null.
-            item.BankAccounts = bankAccounts.Where(x => x.IdLegalEntity == item.IdFirmaPoluchatelya).ToList();
+            item.BankAccounts = bankAccounts.Where(x => x.IdLegalEntity == item.IdFirmaRaschetnogoScheta).ToList();
         }
 
         return result;
