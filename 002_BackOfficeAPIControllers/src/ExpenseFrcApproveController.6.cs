@@ -58,9 +58,12 @@ namespace BackOffice.API.Controllers
                 }
                 if (!expenseFrcApprove.FrcSourceList.Any())
                 {
-                    // The row's own center always goes first, so it can be chosen even when the
+                    // The row's own center, when found, goes first, so it can be chosen even when the
                     // full list is not appended.
-                    expenseFrcApprove.FrcSourceList.Add(frcOfHbor);
+                    if (frcOfHbor != null)
+                    {
+                        expenseFrcApprove.FrcSourceList.Add(frcOfHbor);
+                    }
 
                     if (shouldFillTablepart)
                     {
@@ -72,7 +75,7 @@ namespace BackOffice.API.Controllers
                 // Selects the instance held in the row's own list rather than the lookup result,
                 // so the selected value is one of the choices. When the center also appears in the
                 // appended list, the first match, added above, is taken.
-                expenseFrcApprove.FrcOfHbor = expenseFrcApprove.FrcSourceList.FirstOrDefault(v => v.Id == frcOfHbor.Id);
+                expenseFrcApprove.FrcOfHbor = frcOfHbor == null ? null : expenseFrcApprove.FrcSourceList.FirstOrDefault(v => v.Id == frcOfHbor.Id);
 
                 tablepart.Add(expenseFrcApprove);
             }
