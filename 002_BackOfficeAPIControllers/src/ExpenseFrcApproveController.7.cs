@@ -56,6 +56,13 @@ namespace BackOffice.API.Controllers
                 headerFrcList.Add(employeeFrc.Id);
                 date.Add(DateTime.Today);
             }
+            // The post's cost centre is added too, since the loop below prefers it for such DTOs.
+            var postFrcId = employee?.Post?.FinancialResponsibilityCenterId;
+            if (postFrcId != null)
+            {
+                headerFrcList.Add(postFrcId);
+                date.Add(DateTime.Today);
+            }
 
             // Only ids are loaded; this confirms that each requested cost centre exists. A
             // requested id with no row here makes its DTO get skipped.
@@ -125,9 +132,8 @@ namespace BackOffice.API.Controllers
                 DateTime headerDate = dto?.Date ?? DateTime.Today;
 
                 // A positive id must be one of the loaded centres. Otherwise the post's centre is
-                // preferred, then the employee's first listed centre. The post's centre is not in
-                // headerFrcList, so no existing record is fetched for it and a new one is always
-                // created.
+                // preferred, then the employee's first listed centre. The post's centre is in
+                // headerFrcList, so an existing record for it is fetched above.
                 var frc = 
                     headerFrc > 0 ?
                     frcs.FirstOrDefault(e => e.Id == headerFrc) :
