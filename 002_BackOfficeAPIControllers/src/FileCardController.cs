@@ -193,12 +193,8 @@ public class FileCardController : BaseController
             if (cardDto.File != null || cardDto.Entity != null)
             {
                 var fileEntity = await _fileEntityRepository.GetByIdAsync(card.File.Id);
-
-                // перемещение файла - предыдущая версия
-                _obmenoCloudFileStorageService.Move(
-                    card.File.Src, card.File.FileType.EntityType, entityOldId, 
-                    card.File.Src, card.TypeFile.EntityType, entityId,
-                    "Put");
+                var oldSrc = card.File.Src;
+                var oldEntityType = card.File.FileType.EntityType;
 
                 // When neither a file nor an entity is supplied, only the name is updated and the
                 // stored object keeps its key and file type.
@@ -210,6 +206,12 @@ public class FileCardController : BaseController
                 fileEntity.Src =
                     $"{fileEntity.FileType?.Name}_{fileEntity.FileType?.EntityTypeToString}_{entityId}_{Guid.NewGuid()}{Path.GetExtension(fileEntity.Src)}";
                 fileEntity = _fileEntityHelper.UpdateEntityId(fileEntity, entityId);
+
+                // перемещение файла - предыдущая версия
+                _obmenoCloudFileStorageService.Move(
+                    oldSrc, oldEntityType, entityOldId, 
+                    fileEntity.Src, fileEntity.FileType.EntityType, entityId,
+                    "Put");
                 card.File = await _fileEntityRepository.SaveOrUpdateAsync(fileEntity);
             }
 
