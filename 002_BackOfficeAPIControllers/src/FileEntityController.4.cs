@@ -63,7 +63,7 @@ public partial class FileEntityController : BaseController
             // at a time.
             await using var fileStream = _obmenoCloudFileStorageService.GetFileStream(file.Src, entityType, entityId, "GetEntityPhotos");
 
-            var image = await Image.LoadAsync(fileStream, cancellationToken);
+            using var image = await Image.LoadAsync(fileStream, cancellationToken);
 
             // A height of 0 keeps the aspect ratio, so a 1920x1080 photo becomes 960x540.
             image.Mutate(x => x.Resize(960, 0));
