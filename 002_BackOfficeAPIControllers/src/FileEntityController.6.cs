@@ -71,7 +71,7 @@ public partial class FileEntityController : BaseController
             if (transportInspection != null)
             {
                 await using var memoryStream = new MemoryStream(filesDto.FileData);
-                var image = await Image.LoadAsync(memoryStream);
+                using var image = await Image.LoadAsync(memoryStream);
 
                 // CreatedOn is UTC and is formatted with the server's current culture.
                 var caption = $"{file.CreatedOn}\n{transportInspection.TransportVehicle?.FullName}";
