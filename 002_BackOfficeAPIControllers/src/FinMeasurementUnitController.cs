@@ -50,8 +50,8 @@ public class
             qEnts = qEnts.OrderByDescending(t => t.Id);
         }
 
-        // Sorts is read without a null check here, unlike the AnySafe call above.
-        if (filter.Request.Sorts.Any())
+        // Sorts is read with the same null check here as the AnySafe call above.
+        if (filter.Request.Sorts.AnySafe())
         {
             // Only the first sort entry is checked; the ToString columns are display text, so
             // ordering is done on the underlying boolean instead.
