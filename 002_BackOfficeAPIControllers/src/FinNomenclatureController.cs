@@ -139,10 +139,11 @@ namespace BackOffice.API.Controllers
                     {
                         var act = invoiceItem.Invoice.Acts.FirstOrDefault();
                         var tn = invoiceItem.Invoice.PackingActs.FirstOrDefault();
-                        // The service act is chosen first and the packing act is the fallback. If
-                        // both are null, actId is null and no act lines match.
-                        var actId = act?.Id ?? tn?.Id;
-                        var actItems = await _actItemRepository.Query().Where(a => a.Act.Id == actId).ToListAsync();
+                        // Lines of both the service act and the packing act are cleared. If both
+                        // are null, no act lines match.
+                        var actId = act?.Id;
+                        var tnId = tn?.Id;
+                        var actItems = await _actItemRepository.Query().Where(a => a.Act.Id == actId || a.Act.Id == tnId).ToListAsync();
                         var actItemIds = actItems.Select(x => x.Id).ToList();
 
                         // Stock movements point at act lines through ActItemId. They are deleted
@@ -409,8 +410,10 @@ namespace BackOffice.API.Controllers
 
                             if (act.InvoiceActs.Count == 1)
                             {
+                                var actId = act.Id;
+                                var actSum = await _actItemRepository.Query().Where(i => i.Act.Id == actId).SumAsync(i => i.TotalSum);
                                 await _invoiceActRepository.Query().Where(e => e.ActId == act.Id)
-                                    .UpdateAsync(_ => new InvoiceAct { Sum = item.TotalSum });
+                                    .UpdateAsync(_ => new InvoiceAct { Sum = actSum });
                             }
                         }
                     }
@@ -520,8 +523,8 @@ namespace BackOffice.API.Controllers
                                     var newActItem = invoiceIt.MapTo<ActItem>(Mapper);
                                     newActItem.Id = 0;
                                     // Service lines go to the service act and goods lines go to
-                                    // the packing act. A line whose matching act is missing gets
-                                    // no act assigned.
+                                    // the packing act. A line whose matching act is missing is
+                                    // not saved as an act line.
                                     if (act is not null && newActItem.Nomenclature?.IsService == true)
                                     {
                                         newActItem.Act = act;
@@ -534,11 +537,14 @@ namespace BackOffice.API.Controllers
 
                                     _finHelper.CalculateSumAndNds(newActItem);
 
-                                    await _actItemRepository.SaveAsync(newActItem);
+                                    if (newActItem.Act is not null)
+                                    {
+                                        await _actItemRepository.SaveAsync(newActItem);
+                                    }
                                 }
 
                                 await invoice.UpdatePayStatus(_invoiceRepository, _orderExpendMoneyRepository, false, true);
-                                var invoiceTotalSum = invoice.Sum + item.TotalSum;
+                                var invoiceTotalSum = invoice.Sum + (isNewItem ? item.TotalSum : 0);
                                 await _invoiceHelper.SetNeedPaymentAgreement(invoice, 0, invoiceTotalSum);
 
                                 if (invoice.NeedPaymentAgreement && invoice.PaymentAgreed)
