@@ -600,8 +600,8 @@ public class FineController : BaseDictionaryController<Fine, FineDto, FineFilter
         var LastFineUpdateDate = await _fineRepository.Query().Where(q => q.LastUpdateFineInfo.HasValue)
             .OrderByDescending(m => m.LastUpdateFineInfo).Select(s => s.LastUpdateFineInfo).FirstOrDefaultAsync();
 
-        // When no fine has a LastUpdateFineInfo value, the result is null and reading Value
-        // throws.
-        return Ok(LastFineUpdateDate.Value.ToShortDateString());
+        // When no fine has a LastUpdateFineInfo value, the result is null and the response
+        // carries null.
+        return Ok(LastFineUpdateDate?.ToShortDateString());
     }
 }

@@ -80,6 +80,16 @@ public class TransportDocumentTests(ApiFactory factory) : IClassFixture<ApiFacto
     }
 
     [Fact]
+    public async Task Fine_LastUpdateDateIsAskedWhenNoFineHasOne()
+    {
+        var client = await factory.SignedInClient();
+
+        var response = await client.GetAsync("api/Fine/LastFineUpdateDate");
+
+        Assert.True(response.IsSuccessStatusCode, await response.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
     public async Task PartType_NeedsAModelOrVehicleAndLevelsNarrowByTheLevelsAbove()
     {
         var models = new[] { new TransportModel { Name = "ПАЗ 3205" }, new TransportModel { Name = "ГАЗель" } };
