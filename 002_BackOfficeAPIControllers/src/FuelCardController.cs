@@ -337,9 +337,9 @@ public class FuelCardController : BaseController
     public async Task<IActionResult> UpdatePetrolPlusCard(string cardNumber, CancellationToken cancellationToken)
     {
         var data = await _petrolPlusService.GetCardLimit(cardNumber, cancellationToken);
-        // Matches the first card with this number; several cards can share a number once earlier
-        // ones are returned.
-        var fuelCard = await _fuelCardRepository.Query().Where(i => i.CardNumber == cardNumber).FirstOrDefaultAsync(cancellationToken);
+        // Prefers a card with this number that is not returned, then the newest; several cards can
+        // share a number once earlier ones are returned.
+        var fuelCard = await _fuelCardRepository.Query().Where(i => i.CardNumber == cardNumber).OrderBy(i => i.CardReturned).ThenByDescending(i => i.Id).FirstOrDefaultAsync(cancellationToken);
 
         if(!data.Any() || fuelCard == null)
         {
