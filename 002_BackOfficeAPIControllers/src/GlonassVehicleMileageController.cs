@@ -79,7 +79,8 @@ public class GlonassVehicleMileageController : BaseController
         // The Kendo request first sorts and pages the raw readings. Grouping by vehicle then
         // happens in memory on that page only, so the first reading of a vehicle on a page has no
         // earlier neighbour even when older readings exist.
-        var items = (await _kendoHelper.ToDataSourceResultAsync<GlonassVehicleMileage, GlonassVehicleMileage>(query, filter.Request, cancellationToken: cancellationToken)).GetData<GlonassVehicleMileage>().GroupBy(i => i.TransportVehicle?.Id)
+        var pagedResult = await _kendoHelper.ToDataSourceResultAsync<GlonassVehicleMileage, GlonassVehicleMileage>(query, filter.Request, cancellationToken: cancellationToken);
+        var items = pagedResult.GetData<GlonassVehicleMileage>().GroupBy(i => i.TransportVehicle?.Id)
             .Select(group =>
             {
                 var result = new List<GlonassVehicleMileageDto>();
@@ -124,9 +125,9 @@ public class GlonassVehicleMileageController : BaseController
             })
             .SelectMany(i => i).ToList();
 
-        // The same Kendo request is applied again to the built rows, so paging and sorting run a
-        // second time over an already paged set, and the total counts only those rows.
-        DataSourceResult dataSourceResult = await _kendoHelper.ToDataSourceResultAsync<GlonassVehicleMileageDto, GlonassVehicleMileageDto>(items, filter.Request, cancellationToken: cancellationToken);
+        // The built rows are already one page; the total comes from the paged query over all
+        // readings.
+        DataSourceResult dataSourceResult = new DataSourceResult { Data = items, Total = pagedResult.Total };
 
         return Ok<List<GlonassVehicleMileageDto>>(dataSourceResult.Data, dataSourceResult.Total);
     }
