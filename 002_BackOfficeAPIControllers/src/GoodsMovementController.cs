@@ -382,6 +382,7 @@ namespace BackOffice.API.Controllers
         {
             var model = await _goodsMovementRepository.Query()
                                                       .Where(o => o.GoodsOrganization.Code == code)
+                                                      .OrderBy(o => o.Id)
                                                       .ToListAsync();
             return Ok<GoodsMovementDto>(model.LastOrDefault());
         }
