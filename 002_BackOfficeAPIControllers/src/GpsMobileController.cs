@@ -150,9 +150,10 @@ public class GpsMobileController : BaseController
 					Longitude = e.Longitude,
 				}).ToListAsync(cancellationToken);
 
-		// This keeps one point per contact: the last row of that contact in the order the query
-		// returned. No OrderBy is applied before this.
+		// This keeps one point per contact: the last row of that contact after ordering the rows
+		// by CreatedOn.
 		var filteredVehicleIds = result
+			.OrderBy(e => e.CreatedOn)
 			.GroupBy(e => e.ContactId)
 			.Select(gps => gps.Last())
 			.ToList();
