@@ -65,10 +65,10 @@ namespace BackOffice.API.Controllers
                     .FirstOrDefaultAsync(cancellationToken);
 
                 // The new value counts only when its date falls between the earliest other entry's
-                // date and today (UTC). If no other entry exists, the comparison with null is
-                // false, so the bonus becomes null and is sent as 0. A future-dated or
-                // earlier-than-earliest entry leaves the earliest other entry's value in effect.
-                var bonus = model.BeginningDate >= oldHistoryWithBeginningDateQuery?.BeginningDate &&
+                // date and today (UTC). If no other entry exists, only the upper bound applies. A
+                // future-dated or earlier-than-earliest entry leaves the earliest other entry's
+                // value in effect, or 0 when there is none.
+                var bonus = (oldHistoryWithBeginningDateQuery == null || model.BeginningDate >= oldHistoryWithBeginningDateQuery.BeginningDate) &&
                     model.BeginningDate <= DateTime.UtcNow.Date
                     ? model.Value
                     : oldHistoryWithBeginningDateQuery?.Value;

@@ -184,6 +184,25 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(500m, await Bonus(post.Id));
     }
 
+    [Fact]
+    public async Task HoldingPostBonus_TheFirstEntryDatedTodayIsTheBonus()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var post = new HoldingPost { Name = "Логист" };
+        session.Save(post);
+        session.Save(new HoldingPostStatistic { HoldingPost = post });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        await client.PutAsJsonAsync("api/HistoryWithBeginningDate", new
+        {
+            EntityId = post.Id, EntityType = Common.Enums.EntityType.HoldingPost,
+            EntityField = Common.Enums.HistoryWithBeginningDateEntityField.HoldingPostStatisticBonus, Value = 400m, BeginningDate = DateTime.UtcNow.Date
+        });
+
+        Assert.Equal(400m, await Bonus(post.Id));
+    }
+
     private async Task<decimal?> Bonus(int holdingPostId) =>
         await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Query<HoldingPostStatistic>()
             .Where(s => s.HoldingPost.Id == holdingPostId).Select(s => s.CalvirelBonus).FirstAsync();
