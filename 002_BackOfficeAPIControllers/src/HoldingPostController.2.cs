@@ -106,6 +106,8 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
                 // IsEmployeeInDik. The parent is looked up only among published, non-deleted
                 // posts, so whether upItem can be absent depends on the TryPeek extension.
                 _posts.TryPeek(t => t.Id == item.HigherStructuralUnit.Id, out var upItem);
+                if (upItem == null)
+                    break;
                 posts.Add(upItem);
                 item = upItem;
             }
