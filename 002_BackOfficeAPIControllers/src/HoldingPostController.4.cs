@@ -141,6 +141,7 @@ public partial class HoldingPostController
         var data = await QueryWithoutLogic().Where(e => e.Employees.Any(x => x.Id == employeeId))
                 .Select(e => new HoldingPost
                 {
+                    Name = e.Name,
                     TypePost = e.TypePost,
                     Area = e.Area,
                     Level = e.Level,
@@ -149,7 +150,17 @@ public partial class HoldingPostController
                     {
                         Holding = e.Department.Holding == null ? null : new Holding { Name = e.Department.Holding.NameRu }
                     },
-                    GeneralPost = e.GeneralPostId == null ? null : new GeneralPost { Name = e.GeneralPost.Name }
+                    GeneralPost = e.GeneralPostId == null ? null : new GeneralPost { Name = e.GeneralPost.Name },
+                    Competencies = e.Competencies.Select(c => new Competence
+                    {
+                        Description = c.Description,
+                        Weight = c.Weight,
+                        CompetenceType = c.CompetenceTypeId == null ? null : new CompetenceType
+                        {
+                            Name = c.CompetenceType.Name,
+                            Sequence = c.CompetenceType.Sequence
+                        }
+                    }).ToList()
                 }).FirstOrDefaultAsync(cancellationToken);
 
         // Returns 404 when the employee holds no position.
@@ -180,7 +191,7 @@ public partial class HoldingPostController
             {
                 Name = data.GeneralPost?.Name,
             },
-            Competencies = data?.Competencies == null ? null : data.Competencies.OrderBy(e => e.CompetenceType.Sequence).Select(e => new CompetenceForPostJobDescriptionDto
+            Competencies = data?.Competencies == null ? null : data.Competencies.OrderBy(e => e.CompetenceType?.Sequence).Select(e => new CompetenceForPostJobDescriptionDto
             {
                 CompetenceType = e.CompetenceType == null ? null : new CompetenceType
                 {
