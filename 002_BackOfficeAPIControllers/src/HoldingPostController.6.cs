@@ -85,13 +85,13 @@ public partial class HoldingPostController(
             // position with staff units. Positions with no requests add 0.
             var fotPlanned = await staffedQuery
                 .SumAsync(e =>
-                e.ApplicationsForRecruitment.Any() ? e.ApplicationsForRecruitment.Select(u => u.SalaryFrom).First() : 0 * e.StaffUnits, cancellationToken) ?? 0;
+                (e.ApplicationsForRecruitment.Any() ? e.ApplicationsForRecruitment.Select(u => u.SalaryFrom).First() : 0) * e.StaffUnits, cancellationToken) ?? 0;
 
             // Actual payroll is summed over every filtered position, including those without staff
             // units.
             var fotActual = await query.SumAsync(e =>
-                e.ApplicationsForRecruitment.Any() ? e.ApplicationsForRecruitment.Select(u => u.SalaryFrom).First()
-                : 0 * e.Employees.Count(t => t.PipelineStatus.Groups.Any(y => y.Id == 110)), cancellationToken);
+                (e.ApplicationsForRecruitment.Any() ? e.ApplicationsForRecruitment.Select(u => u.SalaryFrom).First()
+                : 0) * e.Employees.Count(t => t.PipelineStatus.Groups.Any(y => y.Id == 110)), cancellationToken);
             result.FotActualCalvirel = fotActual;
             result.FotPlannedCalvirel = fotPlanned;
         }
