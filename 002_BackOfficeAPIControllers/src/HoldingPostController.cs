@@ -252,9 +252,13 @@ namespace BackOffice.API.Controllers
 			{
 				return BadRequest(ValidationMessages.IncorrectInputData);
 			}
-			// GetPostCardInfo can return an empty sequence. FirstOrDefault then gives null, and
-			// the next line dereferences it.
+			// GetPostCardInfo can return an empty sequence. FirstOrDefault then gives null, which
+			// is rejected as incorrect input.
 			HoldingPostGroupCardDto holdingPostCardDto = (await _holdingPostHelper.GetPostCardInfo(id)).FirstOrDefault();
+			if (holdingPostCardDto == null)
+			{
+				return BadRequest(ValidationMessages.IncorrectInputData);
+			}
 			holdingPostCardDto.ResponsibleForHiring = await _employeeService.EmployeeRolesData(holdingPostCardDto.ResponsibleForHiring);
 			return Ok(new
 			{
