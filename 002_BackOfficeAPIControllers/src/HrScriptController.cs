@@ -207,12 +207,20 @@ public class HrScriptController : BaseController
                 // Only the id is set, so the save references the existing priority row with id 9.
                 model.Priority = new TicketPriority { Id = 9 };
             }
+            else
+            {
+                model.Priority = dto.Priority.ToModel<TicketPriority>();
+            }
 
             // When the client sends a responsible person or priority for a new script, this branch
-            // does not assign it.
+            // assigns it.
             if (dto.Responsible == null)
             {
                 model.Responsible = model.CreatedBy;
+            }
+            else
+            {
+                model.Responsible = dto.Responsible.ToModel<Employee>();
             }
 
             model.TargetEntityType = dto.EntityType;

@@ -118,6 +118,20 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task HrScript_KeepsTheChosenResponsibleAndPriorityOfANewScript()
+    {
+        await Insert("insert into script_type (id, name) values (2, 'Звонок')", "insert into ticket_priority (id, name) values (10, 'Высокий')",
+            "insert into employee (id, login, is_active, utc) values (3001, 'recruiter', true, 0)");
+        var client = await factory.SignedInClient();
+        var holdingPost = (int)Common.Enums.EntityType.HoldingPost;
+        var put = await client.PutAsJsonAsync("api/HrScript", new { entity = new { id = 8 }, entityType = holdingPost, type = new { id = 2 }, script = "Мой", responsible = new { id = 3001 }, priority = new { id = 10 } });
+
+        var script = await factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().GetAsync<HrScript>((await ApiFactory.Data(put))["id"]!.GetValue<int>());
+        Assert.Equal(3001, script.Responsible.Id);
+        Assert.Equal(10, script.Priority.Id);
+    }
+
+    [Fact]
     public async Task RecruitersDashboard_PlansTheFactorTimesTheWorkingDays()
     {
         await Insert("insert into types_of_different_business_indicators (id, name, indicator) values (33, 'Минут разговоров в день', 30)",
