@@ -38,14 +38,11 @@ public class ImportController : BaseController
         // no HTTP context, so the requester can only travel inside the DTO.
         var employee = await _employeeService.GetCurrentAsync(cancellationToken);
 
-        // When no current employee is found, the import still runs, with the DTO's identity fields
-        // left as the client sent them.
-        if (employee != null)
-        {
-            dto.CurrentEmployeeId = employee.Id;
-            // A missing Slack login becomes an empty string, so the job never gets a null login.
-            dto.CurrentEmployeesSlackLogin = employee.SlackLogin ?? string.Empty;
-        }
+        // The requester's identity always comes from the request, never from the posted body;
+        // when no current employee is found, the job runs attributed to no one.
+        dto.CurrentEmployeeId = employee?.Id ?? 0;
+        // A missing Slack login becomes an empty string, so the job never gets a null login.
+        dto.CurrentEmployeesSlackLogin = employee?.SlackLogin ?? string.Empty;
 
         // Hangfire serializes the DTO into the stored job when it enqueues, so changes made to dto
         // after this line do not reach the job. The job gets the default token, not the request's,
@@ -66,11 +63,8 @@ public class ImportController : BaseController
     {
         var employee = await _employeeService.GetCurrentAsync(cancellationToken);
 
-        if (employee != null)
-        {
-            dto.CurrentEmployeeId = employee.Id;
-            dto.CurrentEmployeesSlackLogin = employee.SlackLogin ?? string.Empty;
-        }
+        dto.CurrentEmployeeId = employee?.Id ?? 0;
+        dto.CurrentEmployeesSlackLogin = employee?.SlackLogin ?? string.Empty;
 
         BackgroundJob.Enqueue<HangfireWrapper>(i => i.ImportPlacements(dto, default));
 
@@ -86,11 +80,8 @@ public class ImportController : BaseController
     {
         var employee = await _employeeService.GetCurrentAsync(cancellationToken);
 
-        if (employee != null)
-        {
-            dto.CurrentEmployeeId = employee.Id;
-            dto.CurrentEmployeesSlackLogin = employee.SlackLogin ?? string.Empty;
-        }
+        dto.CurrentEmployeeId = employee?.Id ?? 0;
+        dto.CurrentEmployeesSlackLogin = employee?.SlackLogin ?? string.Empty;
 
         BackgroundJob.Enqueue<HangfireWrapper>(i => i.ImportLegalEntities(dto, default));
 
@@ -106,11 +97,8 @@ public class ImportController : BaseController
     {
         var employee = await _employeeService.GetCurrentAsync(cancellationToken);
 
-        if (employee != null)
-        {
-            dto.CurrentEmployeeId = employee.Id;
-            dto.CurrentEmployeesSlackLogin = employee.SlackLogin ?? string.Empty;
-        }
+        dto.CurrentEmployeeId = employee?.Id ?? 0;
+        dto.CurrentEmployeesSlackLogin = employee?.SlackLogin ?? string.Empty;
 
         BackgroundJob.Enqueue<HangfireWrapper>(i => i.ImportContacts(dto, default));
 
