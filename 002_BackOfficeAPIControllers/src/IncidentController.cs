@@ -48,9 +48,8 @@ public class IncidentController : BaseController
 				var subIncidents = await _parentIncidentRepository.Query().Where(x => x.Id == parent).SelectMany(x => x.ChildIncidents).ToListAsync();
 				return Ok<List<SimpleDto>>(subIncidents, 0);
 			default:
-				// Any other incident type gets an empty list; the enum value is passed where data
-				// would go, so the payload depends on how Ok converts it.
-				return Ok<List<SimpleDto>>(incidentType, 0);
+				// Any other incident type gets an empty list.
+				return Ok<List<SimpleDto>>(new List<SimpleDto>(), 0);
 		}
 
 	}
