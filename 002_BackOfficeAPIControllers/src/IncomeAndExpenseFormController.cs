@@ -112,6 +112,12 @@ public class IncomeAndExpenseFormController : BaseDictionaryController<IncomeAnd
             {
                 Name = dto.Name,
                 Code = dto.Code ?? string.Empty,
+                OurCode = dto.OurCode,
+                Parent = dto.Parent is null ? null : new IncomeAndExpenseForm { Id = dto.Parent.Id },
+                IsGroup = dto.IsGroup,
+                ArticleIsConsolidated = dto.ArticleIsConsolidated,
+                Comment = dto.Comment,
+                AmountsAreConsolidated = dto.AmountsAreConsolidated,
                 AllArticles = dto.AllArticles ?? false,
                 CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken),
                 CreatedOn = DateTime.UtcNow
@@ -119,7 +125,7 @@ public class IncomeAndExpenseFormController : BaseDictionaryController<IncomeAnd
 
             await _incomeAndExpenseFormRepository.SaveAsync(iAndEForm, cancellationToken);
             await InvalidateCache();
-            return Ok(iAndEForm.MapTo<ManagementBalanceArticleDto>(Mapper));
+            return Ok(iAndEForm.MapTo<IncomeAndExpenseFormDto>(Mapper));
         }
         else
         {

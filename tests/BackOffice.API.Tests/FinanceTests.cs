@@ -68,6 +68,23 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task IncomeAndExpenseForm_KeepsItsFolderAndFlagsOnCreation()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var folder = new IncomeAndExpenseForm { Name = "Папка", Code = "10", IsGroup = true };
+        session.Save(folder);
+        session.Save(new Permission { Post = session.Get<Employee>(factory.AdminId).Post, ReferencedType = PermissionObjectType.PermissionFunction, ObjectId = (int)PermissionFunctionEnum.Incomeandexpenseform_Modify });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var made = (await Put(client, "api/IncomeAndExpenseForm", new { isNew = true, name = "Вид", code = "11", ourCode = "B", amountsAreConsolidated = true, parent = new { id = folder.Id } }))["data"]!;
+        Assert.Equal("B", made["ourCode"]!.GetValue<string>());
+        var saved = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<IncomeAndExpenseForm>(made["id"]!.GetValue<int>());
+        Assert.Equal(folder.Id, saved.Parent.Id);
+        Assert.True(saved.AmountsAreConsolidated);
+    }
+
+    [Fact]
     public async Task IncomeAndExpenseBudget_IsNumberedAndSumsItsLines()
     {
         var client = await factory.SignedInClient();
