@@ -229,20 +229,20 @@ namespace BackOffice.API.Controllers
                 return BadRequest(message);
             }
 
-            // Only the first management balance article holding the item is unlinked; the form
+            // Every management balance article holding the item is unlinked; the form
             // lookup below works the same way. Both are done before the delete so the item is no
             // longer in their collections.
-            var manageParent = await _managementBalanceArticleRepository.Query()
-                .FirstOrDefaultAsync(x => x.IncomeAndExpenseItems.Any(i => i.Id == entity.Id), cancellationToken);
-            if (manageParent != null)
+            var manageParents = await _managementBalanceArticleRepository.Query()
+                .Where(x => x.IncomeAndExpenseItems.Any(i => i.Id == entity.Id)).ToListAsync(cancellationToken);
+            foreach (var manageParent in manageParents)
             {
                 manageParent.IncomeAndExpenseItems.Remove(entity);
                 await _managementBalanceArticleRepository.UpdateAsync(manageParent, cancellationToken);
             }
 
-            var formParent = await _incomeAndExpenseFormRepository.Query()
-                .FirstOrDefaultAsync(x => x.IncomeAndExpenseItems.Any(i => i.Id == entity.Id), cancellationToken);
-            if (formParent != null)
+            var formParents = await _incomeAndExpenseFormRepository.Query()
+                .Where(x => x.IncomeAndExpenseItems.Any(i => i.Id == entity.Id)).ToListAsync(cancellationToken);
+            foreach (var formParent in formParents)
             {
                 formParent.IncomeAndExpenseItems.Remove(entity);
                 await _incomeAndExpenseFormRepository.UpdateAsync(formParent, cancellationToken);
