@@ -91,7 +91,7 @@ namespace BackOffice.API.Controllers
 
             if (!dto.ForClient)
             {
-                if (sourceLegalClient?.Id == 1061 || recipientLegalEntity?.Id == 1061)
+                if (sourceLegalClient?.Id == 1061 || recipientLegalClient?.Id == 1061)
                 {
                     if (!employee.HasRole(Role.IsBpAdmin))
                         errors.Append("У вас нет прав выставлять счета на\\от ЗАО Альфа<br/>");
