@@ -82,7 +82,7 @@ public partial class InvoiceController : BaseController
 
         var result = invoices.MapToListOf<InvoiceForMobileDto>(Mapper);
 
-        result.ForEach(i => i.File = links[i.Id] ?? []);
+        result.ForEach(i => i.File = links.GetValueOrDefault(i.Id) ?? []);
 
         return Ok(result);
     }
