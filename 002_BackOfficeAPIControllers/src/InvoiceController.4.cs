@@ -79,9 +79,8 @@ namespace BackOffice.API.Controllers
             if (invoiceDto.ClientRecipient?.Id == 1462 && sourceLegalEntity?.IsPhis == false && sourceLegalEntity.BankAccounts.All(ba => string.IsNullOrEmpty(ba.Number)))
             {
                 string np = $"У юр. лица поставщика отсутствует банковский счет, <a href=\"/EditLegalEntity/{sourceLegalEntity.Id}\" target=\"_blank\">перейти на страницу юр. лица</a>";
-                // Add is safe here because only the recipient key can already be present, never
-                // the source key.
-                errors.Add(nameof(invoiceDto.SourceLegalEntity), np);
+                // TryAdd keeps the earlier Cashier message for the source entity if there is one.
+                errors.TryAdd(nameof(invoiceDto.SourceLegalEntity), np);
                 return errors;
             }
             // The permission is fetched for every call, but it only matters for our own legal
