@@ -41,10 +41,12 @@ public partial class InvoiceController : BaseController
             foreach (var invoiceAct in invoiceActs)
                 if (invoiceAct.ActId!= null)
                     sb.Append($"{invoiceAct.Act.IdLink}, ");
+
+            return sb.ToString();
         }
         
         // Each expense order is deleted here during validation, so these deletions happen even
-        // when the method then returns an error text.
+        // when an expense order deletion then yields an error text.
         var orderExpendMoneys = await _orderExpendMoneyRepository.Query().Where(i => i.Invoice.Id == editEntity.Id)
             .ToListAsync();
 
