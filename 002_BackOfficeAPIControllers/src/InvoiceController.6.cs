@@ -75,7 +75,7 @@ namespace BackOffice.API.Controllers
 
             var query = _invoiceRepository
                 .Query()
-                .Where(x => x.Number.Contains(text, StringComparison.CurrentCultureIgnoreCase));
+                .Where(x => x.Number.ToLower().Contains(text.ToLower()));
 
             // When no legal entity is given, invoices of all legal entities are searched.
             if (ourLegalEntity.HasValue)
