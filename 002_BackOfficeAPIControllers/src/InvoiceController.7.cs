@@ -23,7 +23,7 @@ using System.Web;
 
 namespace BackOffice.API.Controllers;
 
-public class InvoiceController : BaseController
+public partial class InvoiceController : BaseController
 {
 	[HttpPost]
 	[Authorize(nameof(Roles.Admin), nameof(Roles.ManagerS), nameof(Roles.Accountant))]
