@@ -147,6 +147,7 @@ namespace BackOffice.API.Controllers
             {
                 // With size 1000, page 2 skips 2000 rows and takes rows 2001–3000 in query order.
                 var selected = await query
+                    .OrderBy(e => e.Id)
                     .Select(converter)
                     .Skip(size * page)
                     .Take(size)
