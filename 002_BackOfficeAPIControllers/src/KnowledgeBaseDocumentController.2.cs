@@ -204,7 +204,7 @@ namespace BackOffice.API.Controllers
       var childs = relations.Select(s => s.Child).ToList();
 
       var parentsFilterApplied = parents.Where(filter!.GetExpression().Compile()).ToList();
-      var childsFilterApplied = parents.Where(filter!.GetExpression().Compile()).ToList();
+      var childsFilterApplied = childs.Where(filter!.GetExpression().Compile()).ToList();
       var relationsFilterApplied = relations.Where(s =>
         parentsFilterApplied.Any(e => e.Id == s.ParentId) && childsFilterApplied.Any(q => q.Id == s.ChildId)
       ).ToList();

@@ -59,7 +59,8 @@ public class KnowledgeBaseTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(ids[2], top["childs"]![0]!["childs"]![0]!["childId"]!.GetValue<int>());
 
         var folders = (await ApiFactory.Data(await client.PostAsJsonAsync("api/KnowledgeBaseDocument/GetKnowledgeBaseFilteredHierarchyForParentRoute", new { }))).AsArray();
-        var chapterOnly = Assert.Single(Assert.Single(folders)!["childs"]!.AsArray())!;
+        var course = Assert.Single(folders, f => f!["childId"]!.GetValue<int>() == ids[0])!;
+        var chapterOnly = Assert.Single(course["childs"]!.AsArray())!;
         Assert.Equal((ids[1], 0), (chapterOnly["childId"]!.GetValue<int>(), chapterOnly["childs"]!.AsArray().Count));
     }
 }
