@@ -32,7 +32,7 @@ public partial class KnowledgeBaseDocumentController : BaseController
         var files = await _fileEntityRepository
             .Query()
             .Where(e => e.KnowledgeDocumentId == document.Id)
-            .Select(e => new FileEntity { Id = e.Id, Name = e.Name })
+            .Select(e => new FileEntity { Id = e.Id, Name = e.Name, FileType = e.FileType, Src = e.Src })
             .ToListAsync();
         // These are the dependent types this method removes or detaches itself below.
         var (valid, message) = await DeleteValidation<KnowledgeBaseDocuments>(
