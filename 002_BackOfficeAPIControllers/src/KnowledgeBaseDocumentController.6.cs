@@ -36,7 +36,7 @@ namespace BackOffice.API.Controllers
             }
 
             var docs = await selectQuery.OrderBy(e => e.Name)
-                .Select(x => new KnowledgeBaseDocuments()
+                .Select(x => new SimpleDto()
                 {
                     Id = x.Id,
                     Name = x.Name
