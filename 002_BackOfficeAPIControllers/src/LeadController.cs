@@ -126,6 +126,12 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(ApiResponse<bool>), StatusCodes.Status200OK)]
         public async Task<IActionResult> ChangeResponsible(LeadDto leadDto)
         {
+            if (!await _permissionService
+                    .EmployeeHasPermissionForFunctionAsync(PermissionFunctionEnum.CanMassChangeResponsibleLead))
+            {
+                return BadRequest("Нет прав для изменения ответственного");
+            }
+
             var newResponsible = leadDto.Responsible is not null
                 ? new Employee { Id = leadDto.Responsible.Id }
                 : null;
@@ -446,12 +452,12 @@ namespace BackOffice.API.Controllers
                     {
                         var lst = new List<string>()
                         {
-                            reader.GetString(0),
-                            reader.GetString(2),
-                            reader.GetString(3),
-                            reader.GetString(4),
-                            reader.GetString(5),
-                            reader.GetString(6)
+                            CellString(reader, 0),
+                            CellString(reader, 2),
+                            CellString(reader, 3),
+                            CellString(reader, 4),
+                            CellString(reader, 5),
+                            CellString(reader, 6)
                         };
                         data.Add(lst);
                     }
@@ -517,6 +523,13 @@ namespace BackOffice.API.Controllers
                 await _entityCommentRepository.SaveOrUpdateAsync(comm);
             }
             return Ok(result);
+        }
+
+        private static string? CellString(IDataReader reader, int index)
+        {
+            return index < reader.FieldCount
+                ? Convert.ToString(reader.GetValue(index), CultureInfo.InvariantCulture)
+                : null;
         }
 
         private static string LinkHtml(string url)
