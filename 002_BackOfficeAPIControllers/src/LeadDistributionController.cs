@@ -142,7 +142,7 @@ public class LeadDistributionController : BaseDictionaryController<LeadDistribut
 
         // Only the first sort rule is examined here. If it names a computed column, all rules are
         // cleared below, so secondary sorts on that request are dropped.
-        var sortRule = filter.Request.Sorts.FirstOrDefault();
+        var sortRule = filter.Request.Sorts?.FirstOrDefault();
         switch (sortRule?.Member)
         {
             case nameof(LeadDistributionDto.ResponsiblesString):
