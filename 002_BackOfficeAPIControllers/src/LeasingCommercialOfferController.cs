@@ -119,12 +119,12 @@ namespace BackOffice.API.Controllers
             // difference smaller than one 10 000 step still counts as correct; e.g. 1 234 567 and
             // 1 230 001 both give 124.
             var contractAmountInTenThousand = Math.Ceiling(entity.FullContractCost / 10_000m);
-            // Payments are summed as monthly × count + commission + final payment + subsidy, minus
+            // Payments are summed as monthly × count + commission + final payment + subsidy, plus
             // the advance net of subsidy; the subsidy is added once and subtracted once inside the
             // advance term.
             var paymentsSumInTenThousand = Math.Ceiling((entity.MonthlyPaymentIncludingVAT * entity.IdenticalPaymentCount
                                                        + entity.OneTimeCommission + entity.FinalPayment + entity.SubsidyWithVAT
-                                                       - ((decimal)entity.AdvanceBeforeDeductionOfSubsidyIncludingVAT - entity.SubsidyWithVAT)) / 10_000m);
+                                                       + ((decimal)entity.AdvanceBeforeDeductionOfSubsidyIncludingVAT - entity.SubsidyWithVAT)) / 10_000m);
             entity.IsDataCorrect = contractAmountInTenThousand == paymentsSumInTenThousand;
             await _leasingCommercialOfferRepository.SaveOrUpdateAsync(entity, cancellationToken);
             return Ok<LeasingCommercialOfferDto>(entity, 0);
