@@ -303,7 +303,7 @@ public class LegalEntityBankAccountController : BaseDictionaryController<LegalEn
             return Ok(true);
 
         // An account shared by several entities is only unlinked from the given entity. Deletion
-        // happens only when this entity is the last link, or when the entity is not linked at all.
+        // happens only when this entity is the last link, or when the account has no links at all.
         if (account.LegalEntities.Count > 1 && account.LegalEntities.Any(e => e.Id == legalEntityId))
         {
             var unbindingLegalEntity = account.LegalEntities.First(e => e.Id == legalEntityId);
@@ -314,6 +314,9 @@ public class LegalEntityBankAccountController : BaseDictionaryController<LegalEn
 
             return Ok(true);
         }
+
+        if (account.LegalEntities.Any() && account.LegalEntities.All(e => e.Id != legalEntityId))
+            return Ok(true);
 
         (bool success, string message) = await DeleteValidation<LegalEntityBankAccount>(id, typeof(LegalEntity));
         if (!success)

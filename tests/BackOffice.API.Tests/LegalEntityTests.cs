@@ -110,4 +110,21 @@ public class LegalEntityTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Empty(accounts["items"]!.AsArray());
         Assert.Equal(0m, accounts["totalSum"]?.GetValue<decimal>() ?? 0m);
     }
+
+    [Fact]
+    public async Task BankAccountUnbind_FromAnEntityItIsNotLinkedTo_KeepsTheAccount()
+    {
+        var linked = new LegalEntity { Name = "ООО Связанное" };
+        var other = new LegalEntity { Name = "ООО Другое" };
+        var account = new LegalEntityBankAccount { Number = "40705", LegalEntities = { linked } };
+        await factory.Seed(linked, other, account);
+        var client = await factory.SignedInClient();
+
+        var unbind = new HttpRequestMessage(HttpMethod.Post, "api/LegalEntityBankAccount/UnbindAndDeleteLegalEntity");
+        unbind.Headers.Add("id", account.Id.ToString());
+        unbind.Headers.Add("legalEntityId", other.Id.ToString());
+        Assert.Equal(HttpStatusCode.OK, (await client.SendAsync(unbind)).StatusCode);
+        var card = await ApiFactory.Data(await client.GetAsync($"api/LegalEntityBankAccount/{account.Id}"));
+        Assert.Equal("40705", card["number"]!.GetValue<string>());
+    }
 }
