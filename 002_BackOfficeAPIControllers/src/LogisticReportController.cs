@@ -66,8 +66,7 @@ public class LogisticReportController : BaseController
         // range open at the bottom.
         var dateFrom = filter.DateFilter.StartDate.GetValueOrDefault().Date;
         // The end bound is pushed one day forward so the end date's own records fall inside the
-        // range. Filters below that use "<" treat the range as half-open; those using "<=" also
-        // take records from the day after the end date.
+        // range; the filters below compare against it with "<", treating the range as half-open.
         var dateTo = filter.DateFilter.EndDate.GetValueOrDefault().Date.AddDays(1);
 
         // Every employee gets a report row, whether or not they had any activity in the period,
@@ -145,13 +144,13 @@ public class LogisticReportController : BaseController
         var singleCalculationRequests = (await _baseCalculationRequestRepository.GetAll(c =>
                 c.TicketType == TicketType.SingleCalculationRequest &&
                 c.CreatedOn.Date >= dateFrom &&
-                c.CreatedOn.Date <= dateTo)
+                c.CreatedOn.Date < dateTo)
         ).ToList();
 
         var deliveryCalculationRequests = (await _baseCalculationRequestRepository.GetAll(c =>
                 c.TicketType == TicketType.DeliveryCalculationRequest &&
                 c.CreatedOn.Date >= dateFrom &&
-                c.CreatedOn.Date <= dateTo)
+                c.CreatedOn.Date < dateTo)
         ).ToList();
 
         var traces = allTraces.ToList();
@@ -161,7 +160,7 @@ public class LogisticReportController : BaseController
         var dealForTimeIds = (await _pipelineTraceRepository.GetAll(i =>
                 i.EntityType == EntityType.Deal && i.PipelineId == (int)PipelineId.ForLogist &&
                 i.ChangedOn.Date >= dateFrom &&
-                i.ChangedOn.Date <= dateTo)
+                i.ChangedOn.Date < dateTo)
         ).Select(i => i.EntityId).Distinct().ToList();
 
         // The same left join of traces to timed deal ids is built twice and joined to itself by
@@ -223,14 +222,14 @@ public class LogisticReportController : BaseController
                 tracesGroupByCalculationRequestIdAndEmployeeId.Add(trace);
         var singleCalculationRequestsIds = singleCalculationRequests.Select(i => i.Id).ToList();
         var deliveryCalculationRequestsIds = deliveryCalculationRequests.Select(i => i.Id).ToList();
-        // The filter compares the trace's own Id against request ids, not its EntityId.
+        // The filter compares the trace's EntityId against request ids.
         // DefaultIfEmpty(0) makes the average 0 instead of throwing when nothing matches. The
         // values are hours, despite the "Seconds" name.
         var avgTimeChangeStatusesInSingleSeconds = tracesGroupByCalculationRequestIdAndEmployeeId
-            .Where(i => singleCalculationRequestsIds.Contains(i.Id))
+            .Where(i => singleCalculationRequestsIds.Contains(i.EntityId.GetValueOrDefault()))
             .Select(i => CalculateTimeInHours(i)).DefaultIfEmpty(0).Average();
         var avgTimeChangeStatusesInDeliverySeconds = tracesGroupByCalculationRequestIdAndEmployeeId
-            .Where(i => deliveryCalculationRequestsIds.Contains(i.Id))
+            .Where(i => deliveryCalculationRequestsIds.Contains(i.EntityId.GetValueOrDefault()))
             .Select(i => CalculateTimeInHours(i)).DefaultIfEmpty(0).Average();
 
         var orderCount = orders.Count(i => i.OrderType == OrderType.Periodic);
@@ -245,11 +244,11 @@ public class LogisticReportController : BaseController
         var calculationForDeliveryCount = deliveryCalculationRequests.Where(i => i.Calculations.Count != 0).ToList();
 
 
-        // The end bound here is EndDate + 1 day with "<=", so calls on the day after the end date
-        // are included too.
+        // The end bound here is EndDate + 1 day with "<", so calls on the end date itself are
+        // included.
         var calls1 = await _crmCallEventRepository.GetAll(i => i.CreatedOn.Date >=
                                                                filter.DateFilter.StartDate.GetValueOrDefault().Date &&
-                                                               i.CreatedOn.Date <=
+                                                               i.CreatedOn.Date <
                                                                filter.DateFilter.EndDate.GetValueOrDefault().AddDays(1)
                                                                    .Date);
 
@@ -392,12 +391,12 @@ public class LogisticReportController : BaseController
 
                 AcceptedSingleCalculationRequests = acceptedSingleCalculationRequests1,
                 ConversionInSingleCalculationRequests =
-                    Math.Round(emluloyeeSingleCalculationRequestsConvertedValues.Count == 0
+                    Math.Round(emluloyeeSingleCalculationRequestsConversionValues.Count == 0
                         ? 0
                         : emluloyeeSingleCalculationRequestsConvertedValues.Count /
                           (double)emluloyeeSingleCalculationRequestsConversionValues.Count, 1),
                 ConversionInDeliveryCalculationRequests =
-                    Math.Round(emluloyeeDeliveryCalculationRequestsConvertedValues.Count == 0
+                    Math.Round(emluloyeeDeliveryCalculationRequestsConversionValues.Count == 0
                         ? 0
                         : emluloyeeDeliveryCalculationRequestsConvertedValues.Count /
                           (double)emluloyeeDeliveryCalculationRequestsConversionValues.Count, 1),
