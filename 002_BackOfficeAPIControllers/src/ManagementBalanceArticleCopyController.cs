@@ -188,7 +188,7 @@ public class ManagementBalanceArticleCopyController(
 
         await managementBalanceArticleCopyRepository.UpdateAsync(model, cancellationToken);
         await InvalidateCache();
-        return Ok(model.MapTo<ManagementBalanceArticleDto>(Mapper));
+        return Ok(model.MapTo<ManagementBalanceArticleCopyDto>(Mapper));
     }
 
     [HttpPost("Filtered")]
