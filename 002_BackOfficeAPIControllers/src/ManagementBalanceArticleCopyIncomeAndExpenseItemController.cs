@@ -83,8 +83,8 @@ namespace BackOffice.API.Controllers
             // narrowed query.
             var result = await _kendoHelper.ToDataSourceResultAsync<ManagementBalanceArticleCopyIncomeAndExpenseItem, ManagementBalanceArticleCopyIncomeAndExpenseItemDto>(source, filter.Request, cancellationToken: cancellationToken);
             
-            // Only the page of data is returned, with the count argument given as zero.
-            return Ok<List<ManagementBalanceArticleCopyIncomeAndExpenseItemDto>>(result.Data, 0);
+            // The page of data is returned together with the total count of matching rows.
+            return Ok<List<ManagementBalanceArticleCopyIncomeAndExpenseItemDto>>(result.Data, result.Total);
         }
     }
 }
