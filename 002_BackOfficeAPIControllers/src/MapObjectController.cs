@@ -106,7 +106,7 @@ namespace BackOffice.API.Controllers
                         // Each pass decodes a full-size picture and keeps it in memory until the
                         // thumbnail is written; the list is built sequentially, one stored file
                         // read per location.
-                        var img = await Image.LoadAsync(stream, cancellationToken);
+                        using var img = await Image.LoadAsync(stream, cancellationToken);
                         // A height of 0 keeps the aspect ratio, so a 1600x1200 picture becomes
                         // 200x150. Pictures narrower than 200 pixels are enlarged to that width.
                         img.Mutate(x => x.Resize(200, 0));
