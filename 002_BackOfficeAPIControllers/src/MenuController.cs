@@ -102,6 +102,10 @@ public class MenuController : BaseController
     public async Task<IActionResult> GetNodes()
     {
         var menuList = _cacheService.Get<List<SiteMapNodeDto>>(CacheKey);
+        if (!menuList.AnySafe()) {
+            await GetAll();
+            menuList = _cacheService.Get<List<SiteMapNodeDto>>(CacheKey);
+        }
         var nodes = new List<SiteMapNodeForDiscriptionPageDto>();
         if (menuList.AnySafe()) {
             // Only child nodes are listed, with their parent and grandparent titles. Deeper
@@ -203,6 +207,7 @@ public class MenuController : BaseController
 
         // The tree cache is dropped so the next GetAll rebuilds it with this change.
         _cacheService.Remove(CacheKey);
+        _cacheService.Remove(CacheForListKey);
 
         return Ok<SiteMapNodeDto>(model);
     }
@@ -259,6 +264,7 @@ public class MenuController : BaseController
         // The cached tree is cleared only after a successful delete.
         await _siteMapNodeRepository.DeleteAsync(siteMapNode);
         _cacheService.Remove(CacheKey);
+        _cacheService.Remove(CacheForListKey);
         
         return Ok(true);
     }
