@@ -69,21 +69,27 @@ namespace BackOffice.API.Controllers
             // логируем подробности запроса
             // если процесс слияния зависнет или произойдет откат транзакции, то по этой записи можно будет узнать подробности запроса и причину отказа
             var logSession = _appSessionFactory.OpenStatelessSession();
-            // The log row is written and its session closed before any merge runs, so the attempt
-            // stays recorded even if the merge hangs, throws or rolls back. It uses its own
-            // stateless session, kept apart from whatever session the merge helper opens.
-            var mergeAttemptLog = new MergeAttemptLog
+            try
             {
-                SourceId = source,
-                RecipientId = destination,
-                EntityType = entityType,
-                CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken),
-                CreatedOn = System.DateTime.UtcNow
-            };
-            // The insert awaits the same cancellation token as the merge, so a request cancelled
-            // here leaves no log row and runs no merge.
-            await logSession.InsertAsync(mergeAttemptLog, cancellationToken);
-            logSession.Close();
+                // The log row is written and its session closed before any merge runs, so the attempt
+                // stays recorded even if the merge hangs, throws or rolls back. It uses its own
+                // stateless session, kept apart from whatever session the merge helper opens.
+                var mergeAttemptLog = new MergeAttemptLog
+                {
+                    SourceId = source,
+                    RecipientId = destination,
+                    EntityType = entityType,
+                    CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken),
+                    CreatedOn = System.DateTime.UtcNow
+                };
+                // The insert awaits the same cancellation token as the merge, so a request cancelled
+                // here leaves no log row and runs no merge.
+                await logSession.InsertAsync(mergeAttemptLog, cancellationToken);
+            }
+            finally
+            {
+                logSession.Close();
+            }
 
             // Assigned in every case that falls through to the return, so it is always set when Ok
             // is reached.
