@@ -101,11 +101,11 @@ public class MoneyFlowItemController : BaseDictionaryController<MoneyFlowItem, M
         // -1 in the list disables this filter entirely, so every item is kept.
         if (filter.IncomeAndExpenseItems.NeedFiltering() && !filter.IncomeAndExpenseItems.Contains(-1))
         {
-            // With -2 present, any non-group item that has at least one linked income/expense item
-            // is removed. Of the rest, those whose empty list has no match are removed too.
+            // With -2 present, a non-group item with no linked income/expense items is kept; one
+            // with links is removed unless at least one link matches the requested ids.
             if (filter.IncomeAndExpenseItems.Contains(-2))
                 list.RemoveAll(e => !e.IsGroup &&
-                                    (e.IncomeAndExpenseItems.Any() ||
+                                    (e.IncomeAndExpenseItems.Any() &&
                                      !e.IncomeAndExpenseItems.Any(o =>
                                          filter.IncomeAndExpenseItems.Contains(o.Id))));
             else
