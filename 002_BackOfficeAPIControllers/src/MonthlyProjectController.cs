@@ -96,7 +96,7 @@ public class MonthlyProjectController : BaseDictionaryController<MonthlyProject,
         var filterRequest = new FiltersRequest { PageSize = int.MaxValue };
         // The totals query projects only these columns; any value summed below that is not listed
         // here reads its default from the projected entity.
-        Expression<Func<MonthlyProject, MonthlyProject>> selectorTask = i => new MonthlyProject { Id = i.Id, Date = i.Date, ContractorPlan = i.ContractorPlan, ContractorId = i.ContractorId, TeamPlan = i.TeamPlan };
+        Expression<Func<MonthlyProject, MonthlyProject>> selectorTask = i => new MonthlyProject { Id = i.Id, Date = i.Date, ContractorPlan = i.ContractorPlan, ContractorId = i.ContractorId, TeamPlan = i.TeamPlan, TicketCostForContractor = i.TicketCostForContractor, TicketCostForTeam = i.TicketCostForTeam, ActiveTask = i.ActiveTask, ActiveTaskContractor = i.ActiveTaskContractor };
         var result = await KendoHelper.ToDataSourceResultAsync<MonthlyProject, MonthlyProject>(query, filterRequest, selectorTask, fetchPath, cancellationToken);
         var res = result.GetData<MonthlyProject>();
         var transport = new MonthlyProjectTransportDto
