@@ -76,7 +76,7 @@ public partial class OrderBonusController : BaseController
     public async Task<IActionResult> PostAllFiltered(OrderBonusFilterDto filter, CancellationToken cancellationToken)
     {
         var orderIds = _orderRepository.Query().WithOptions(o => o.SetCacheable(true))
-            .Where(i => i.PipelineStatusId != 7 && i.PipelineStatusId != 47).Select(i => new Order() { Id = i.Id, ClientId = i.ClientId, CreatedOn = i.CreatedOn })
+            .Where(i => i.PipelineStatusId != 7 && i.PipelineStatusId != 47).Select(i => new Order() { Id = i.Id, ClientId = i.ClientId, CreatedOn = i.CreatedOn, CreatedById = i.CreatedById, Payment = i.Payment })
             .ToList().Where(_ => (!filter.MonthSelected || _.CreatedOn >= filter.Month.Start) && (!filter.MonthSelected || _.CreatedOn <= filter.Month.End) 
             && (!filter.UserIds.Any() || filter.UserIds.Contains(_.CreatedById.GetValueOrDefault()))
             && (!filter.OrderMinAmountSelected ||  (_.Payment.DirectContractorAmount > filter.OrderMinAmount.Amount && filter.OrderMinAmount.DRIN == _.DrInEstimateType))
@@ -84,6 +84,7 @@ public partial class OrderBonusController : BaseController
 
         List<OrderBonusDto> result;
         var MonthItogo = 0M;
+        var totalCount = 0;
         if (orderIds.Count == 0)
         {
             result = new List<OrderBonusDto>();
@@ -167,6 +168,7 @@ public partial class OrderBonusController : BaseController
                     .ToList();
             }
 
+            totalCount = result.Count;
             var resultToReturn = result;
             if (filter.Skip.HasValue)
                 resultToReturn = resultToReturn.Skip(filter.Skip.Value).ToList();
@@ -181,7 +183,7 @@ public partial class OrderBonusController : BaseController
             Data = result,
             MonthItogo = MonthItogo,
             UnsavedBonuses = 0,
-            Count = result == null ? 0 : result.Count(),
+            Count = totalCount,
             ActiveOrdersCount = 0
         };
 
@@ -297,7 +299,7 @@ public partial class OrderBonusController : BaseController
         var orders = await _orderRepository.Query()
             .WithOptions(o => o.SetCacheable(true))
             .Where(i => i.PipelineStatusId != 7 && i.PipelineStatusId != 47)
-            .Select(i => new Order() { Id = i.Id, ClientId = i.ClientId, CreatedOn = i.CreatedOn })
+            .Select(i => new Order() { Id = i.Id, ClientId = i.ClientId, CreatedOn = i.CreatedOn, CreatedById = i.CreatedById, Payment = i.Payment })
             .ToListAsync(cancellationToken)
             .ContinueWith(task => task.Result
                 .Where(_ => (!dto.Filter.MonthSelected || _.CreatedOn >= dto.Filter.Month.Start) && (!dto.Filter.MonthSelected || _.CreatedOn <= dto.Filter.Month.End)
