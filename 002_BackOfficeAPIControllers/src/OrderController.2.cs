@@ -138,9 +138,8 @@ namespace BackOffice.API.Controllers
 #endif
 
             // Takes the earliest-created order of each invoice's shippers, then drops that order
-            // if it is canceled, moved or archived. The result can list the same order more than
-            // once when several invoice links point to it, and it would then be counted more than
-            // once in the ratio sum.
+            // if it is canceled, moved or archived. Orders reached through several invoice links
+            // are kept once, so each is counted once in the ratio sum.
 #if false // another data layer: Invoice.Shippers/OrderId and the statuses Canceled, Moved, Archived of an OrderStatus enum no part holds
             var order = await _dataHelper.Query<OrderInvoice>()
                 .WhereIf(filter.FullInvoicedOrders.HasValue && filter.FullInvoicedOrders.Value, x => x.Invoice.InvoicedSum == x.FactSum)
@@ -151,6 +150,7 @@ namespace BackOffice.API.Controllers
                     && s.PipelineStatusId != (int)Common.Enums.OrderStatus.Moved 
                     && s.PipelineStatusId != (int)Common.Enums.OrderStatus.Archived)
                 .ToListAsync();
+            order = order.Distinct().ToList();
 #else
             // The invoice's orders are its links' orders; a failed order (its pipeline's "Провален") is dropped.
             var invoiceIds = await _orderInvoiceRepository.Query()
@@ -166,6 +166,7 @@ namespace BackOffice.API.Controllers
             var order = invoiceIds
                 .Select(i => shipperOrders.Where(o => shippers.Any(l => l.InvoiceId == i && l.OrderId == o.Id)).OrderBy(o => o.CreatedOn).First())
                 .Where(s => s.PipelineStatusId != (int)PipelineStatusEnum.OrderFailed)
+                .Distinct()
                 .ToList();
 #endif
 
@@ -240,15 +241,16 @@ namespace BackOffice.API.Controllers
 
             var orderList = result.Select(e => e.OrderId).Distinct().ToList();
 
-            // When no documents are found orderList is empty, the id filter is skipped and every
-            // order is returned.
+            // When no documents are found orderList is empty and no orders are returned.
             var dto = new DocumentsByOrderForCabinetDto()
             {
-                Orders = (await _dataHelper.Query<Order>()
+                Orders = orderList.Count > 0
+                    ? (await _dataHelper.Query<Order>()
                     .WhereIf(orderList.Count > 0, o => orderList.Contains(o.Id))
                     .ToListAsync())
                     .Select(Mapper.Map<Order, OrderForCabinetDto>)
-                    .ToList(),
+                    .ToList()
+                    : new List<OrderForCabinetDto>(),
                 Documents = result
             };
 #else

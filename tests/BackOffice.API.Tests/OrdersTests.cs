@@ -223,6 +223,27 @@ public class OrdersTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal($"{ids[4]};{orderId} → {ids[4]};{otherId}", session.Query<OrderInvoiceLog>().Single(l => l.InvoiceId == ids[4]).ActionType);
     }
 
+
+    [Fact]
+    public async Task Order_CabinetCountsAnOrderReachedThroughTwoInvoicesOnce()
+    {
+        var our = new Client { Name = "Мы", IsOur = true };
+        var client = new Client { Name = "Два счёта" };
+        var carrier = new Client { Name = "Перевозчик" };
+        var first = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = new DateTime(2026, 2, 1), Number = "Д-1" };
+        var second = new Invoice { ClientSource = our, ClientRecipient = client, InvoiceDate = new DateTime(2026, 2, 2), Number = "Д-2" };
+        var order = new Order { Client = client, DtOrder = new DateTime(2026, 2, 1) };
+        var ids = await Seed([PermissionObjectType.Order], our, client, carrier, first, second, order,
+            new Ride { Order = order, Producer = carrier, ProducerPrice = 1000, ProducerPriceClean = 400, DtStart = DateTime.UtcNow },
+            new OrderInvoice { Order = order, Invoice = first, Sum = 100 }, new OrderInvoice { Order = order, Invoice = second, Sum = 200 });
+        var http = await factory.SignedInClient();
+
+        var totals = (await ApiFactory.Data(await http.PostAsJsonAsync("api/Order/GetInfoForCabinet", new { clients = new[] { ids[1] } }))).AsArray();
+
+        // Both invoices lead to the one order; its ratio (600 / 1000 rounded) counts once.
+        Assert.Equal(new[] { 300m, 1m }, totals.Select(t => t!.GetValue<decimal>()));
+    }
+
     [Fact]
     public async Task ConstOrderRideTemplate_SavedForAConstOrder_GridNamesReportScheduleParkingAndDelete()
     {
