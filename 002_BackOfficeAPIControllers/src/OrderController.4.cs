@@ -138,7 +138,7 @@ public partial class OrderController : BaseController
             await _orderExpendMoneyRepository.Query(oem.Id)
                 .UpdateAsync(_ => new OrderExpendMoney { AmountMoney = oem.AmountMoney, Paid = oem.Paid, Status = oem.Status });
 
-            if (oem.PaymentOrders.Any() && oem.PaymentOrders.Any(e => !e.AmountNDS.HasValue))
+            if (oem.PaymentOrders.Any() && oem.PaymentOrders.All(e => e.AmountNDS.HasValue))
             {
                 // The base is the unpaid total across all expenses, read after the earlier
                 // expenses in the loop were already rescaled.
