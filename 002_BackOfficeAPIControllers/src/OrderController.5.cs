@@ -49,7 +49,7 @@ namespace BackOffice.API.Controllers
                         : null
                 }).ToListAsync();
 
-            List<int> actIds = orderInvoices.SelectMany(e => e.Invoice.Acts.Select(i => i.Id)).ToList();
+            List<int> actIds = orderInvoices.Where(e => e.Invoice != null).SelectMany(e => e.Invoice.Acts.Select(i => i.Id)).ToList();
             
             List<BaseAct> acts = await _baseActRepository.Query().Where(e => actIds.Contains(e.Id)).Select(e => new BaseAct
             {
