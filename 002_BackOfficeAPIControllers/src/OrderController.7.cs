@@ -189,19 +189,33 @@ public partial class OrderController : BaseController
                 filter.Request.Sorts.Clear();
             }
 
-            // These columns are computed in C# and cannot be translated to SQL. All three
-            // currently sort by ProfitWithTaxType.
+            // These columns are computed in C# and cannot be translated to SQL. Each one sorts
+            // by the value the grid computes for it below.
             Func<Order, object>? memorySortKey = null;
             switch (member)
             {
                 case nameof(OrderForGridDto.ProfitabilityWithoutTaxes):
-                    memorySortKey = o => _orderHelper.CalculateMarginProfit(new List<Order> { o }, profits).ProfitWithTaxType;
+                    memorySortKey = o =>
+                    {
+                        var profit = _orderHelper.CalculateMarginProfit(new List<Order> { o }, profits).ProfitWithTaxType;
+                        return o.Producers.Sum(p => p.ProducerPrice) != 0 && profit != null
+                            ? Convert.ToInt32((profit / o.Producers.Sum(p => p.ProducerPrice)) * 100)
+                            : 0;
+                    };
                     break;
                 case nameof(OrderForGridDto.ProfitWithTaxType):
                     memorySortKey = o => _orderHelper.CalculateMarginProfit(new List<Order> { o }, profits).ProfitWithTaxType;
                     break;
                 case nameof(OrderForGridDto.BonusPercentManual):
-                    memorySortKey = o => _orderHelper.CalculateMarginProfit(new List<Order> { o }, profits).ProfitWithTaxType;
+                    memorySortKey = o =>
+                    {
+                        var profit = o.OrderType == OrderType.Const
+                            ? _constOrderHelper.CalculateActualProfit((ConstOrder)o)
+                            : _orderHelper.CalculateMarginProfit(new List<Order> { o }, profits).ProfitWithTaxType;
+                        return (o.Bonuses.Sum(p => p.BonusManual) == 0 || profit == null || profit == 0)
+                            ? 0
+                            : ((o.Bonuses.Sum(p => p.BonusManual) / profit) * 100).Value;
+                    };
                     break;
             }
 
