@@ -72,7 +72,7 @@ public partial class OrderController : BaseController
                        Id = order.Client.SalesManager.Id,
                        Client = new()
                        {
-                           Name = order.Responsible.Client.Name
+                           Name = order.Client.SalesManager.Client.Name
                        }
                    }
                    : null
