@@ -221,14 +221,14 @@ namespace BackOffice.API.Controllers
 
 
             result = await _orderHelper.GenerateOrderGridDtos(orderQuery, filter, profits, null);
+            var constOrders = await _constOrderRepository.Query().Where(x => query.Contains(x.Order)).ToListAsync();
             //hasPeriodFilter - если указан период для отчетов, скипаем 
 
-            if (!hasPeriodFilter || !filterContains4 || filter.OrderByDescending)
+            if (!constOrders.Any() && (!hasPeriodFilter || !filterContains4 || filter.OrderByDescending))
                 result = result.OrderByDynamic(filter?.SortField ?? "CreatedOn", filter?.Asc ?? false).Skip((filter.NNpp ?? 0) * (filter.Take ?? 50)).Take(filter.Take ?? 50).ToList();
             else
                 result = result.OrderByDynamic(filter?.SortField ?? "CreatedOn", filter?.Asc ?? false).ToList();
 
-            var constOrders = await _constOrderRepository.Query().Where(x => query.Contains(x.Order)).ToListAsync();
             if (constOrders.Any())
             {
                 result.AddRange(await _constOrderHelper.GenerateOrderGridDtos(constOrders, filter, profits, null));
