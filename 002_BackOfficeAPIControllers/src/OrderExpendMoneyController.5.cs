@@ -44,7 +44,7 @@ namespace BackOffice.API.Controllers
                     RecipientLegalEntityId = i.RecipientLegalEntityId,
                     RecipientLegalEntity = new LegalEntity { Id = i.RecipientLegalEntity.Id },
                     OurPayerLegalEntityId = i.OurPayerLegalEntityId,
-                    OurPayerLegalEntity = new LegalEntity { Id = i.OurPayerLegalEntity.Id, AccountType = i.RecipientLegalEntity.AccountType },
+                    OurPayerLegalEntity = new LegalEntity { Id = i.OurPayerLegalEntity.Id, AccountType = i.OurPayerLegalEntity.AccountType },
                     AmountMoney = i.AmountMoney,
                     PaymentOrders = i.PaymentOrders.Select(po => new PaymentOrder
                     {
