@@ -216,7 +216,8 @@ public partial class OrderExpendMoneyController : BaseController
                         // Paid also ends up here and records 0. The link is queued again only
                         // while it still has something left.
                         invoicesTuple.Add((orderExpendMoney, bankPaymentLink, orderExpendMoney.Paid.GetValueOrDefault()));
-                        if (bankPaymentLink.Sum - orderExpendMoney.Paid! > 0)
+                        bankPaymentLink.Sum -= orderExpendMoney.Paid.GetValueOrDefault();
+                        if (bankPaymentLink.Sum > 0)
                         {
                             havingPaymentsQueue.Enqueue(bankPaymentLink);
                         }
@@ -239,8 +240,8 @@ public partial class OrderExpendMoneyController : BaseController
             // the first day of the next month.
             var filteredTuplesByDate = groupedTuples
                 .Where(e =>
-                    e.Key.DueDate!.Value.Date >= date.Date
-                    && e.Key.DueDate!.Value.Date < date.Date.AddMonths(1))
+                    e.Key.DueDate?.Date >= date.Date
+                    && e.Key.DueDate?.Date < date.Date.AddMonths(1))
                 .ToList();
 
             var period = new OrderExpendMoneyByPeriodTransportDto
@@ -258,7 +259,7 @@ public partial class OrderExpendMoneyController : BaseController
                 // An order whose allocations add up exactly to AmountMoney is fully paid and left
                 // out. Example: AmountMoney 150 with allocations 100 gives an unpaid amount of 50.
                 var data = e
-                    .Where(e => e.Item1.AmountMoney!.Value - sum != 0)
+                    .Where(e => (e.Item1.AmountMoney ?? 0) - sum != 0)
                     .Select(e => new OrderExpendMoneyByPeriodDto
                     {
                         OrderExpendMoneyId = e.Item1.Id,
@@ -268,7 +269,7 @@ public partial class OrderExpendMoneyController : BaseController
                         OrderExpendMoneyWillBePayed = e.Item1.Invoice != null
                                                       ? ((int)e.Item1.Invoice.WillBePaid).ToString()
                                                       : String.Empty,
-                        OrderExpendMoneyUnpaidAmount = e.Item1.AmountMoney!.Value - sum,
+                        OrderExpendMoneyUnpaidAmount = (e.Item1.AmountMoney ?? 0) - sum,
                         IncomeAndExpenseItemId = e.Item1.Contract?.IncomeAndExpenseItemId ?? 0,
                         OurLegalEntity = e.Item1.OurPayerLegalEntity?.Client?.IsOur == true
                                              ? e.Item1.OurPayerLegalEntity.NameWithOrgType ?? String.Empty
