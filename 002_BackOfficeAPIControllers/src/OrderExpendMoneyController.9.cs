@@ -119,7 +119,7 @@ namespace BackOffice.API.Controllers
                 // Blocks the change when any approve item for this order has a positive approved
                 // sum and is tied to a centre other than the requested one.
                 var hasAnyActualApprovedSum = await _expenseFrcApproveItemRepository.Query().AnyAsync(i =>
-                    i.ApprovedSum > 0 && i.OrderExpendMoney.Id == oem.Id && i.OrderExpendMoney.FinancialResponsibilityCenterId != dto.FinancialResponsibilityCenter.Id);
+                    i.ApprovedSum > 0 && i.OrderExpendMoney.Id == oem.Id && i.ExpenseFrcApprove.FinancialResponsibilityCenterId != dto.FinancialResponsibilityCenter.Id);
                 if (hasAnyActualApprovedSum)
                     errors.Add("Нельзя изменить ЦФО у ПДДС, по которой есть утвержденные расходы по ЦФО");
             }
