@@ -226,14 +226,14 @@ public partial class OrderExpendMoneyController : BaseController
             await _orderExpendMoneyHelper.SaveOem(entity, dto.IsCompleted.GetValueOrDefault(), anticipatWis);
         await _orderExpendMoneyHelper.CreateMoneyFlow(entity);
 
-        var legalEntityOld = entity.SourceLegalEntity;
-        LegalEntity? legalEntity = await _legalEntityRepository.GetByIdAsync(dto.SourceLegalEntity.Id, CancellationToken.None);
-        if (legalEntity == null)
+        var legalEntityOld = oldModel.SourceLegalEntity;
+        LegalEntity? legalEntity = dto.SourceLegalEntity == null ? null : await _legalEntityRepository.GetByIdAsync(dto.SourceLegalEntity.Id, CancellationToken.None);
+        if (dto.SourceLegalEntity != null && legalEntity == null)
         {
             return BadRequest("Плательщик не найден");
         }
 
-        if (legalEntity.RefLegalEntityType == RefLegalEntityType.Группа)
+        if (legalEntity?.RefLegalEntityType == RefLegalEntityType.Группа)
         {
             var int1 = oldModel.Changes.LastOrDefault(e => e.Status != IntegrationActivityStatus.Failed)?
                 .IntegrationChildren.FirstOrDefault(e => e.FlowCode == IntegrationFlowCode.CreateChangingLegalEntityGroup);
@@ -261,7 +261,7 @@ public partial class OrderExpendMoneyController : BaseController
                 await _orderExpendMoneyHelper.CreateChangingRequsiteLegalEntity(entity, legalEntityOld, int2, int1);
             }
         }
-        else
+        else if (legalEntity != null)
         {
             var int1 = oldModel?.Changes?.LastOrDefault(e => e.Status != IntegrationActivityStatus.Failed)?.
                            IntegrationChildren?.FirstOrDefault(e => e.FlowCode == IntegrationFlowCode.CreateChangingLegalEntity);
@@ -301,7 +301,7 @@ public partial class OrderExpendMoneyController : BaseController
 		
         if (result is ObjidResult objidResult)
         {
-            dict.Add(nameof(dto.Id), objidResult.Objid.ToString());
+            dict[nameof(dto.Id)] = objidResult.Objid.ToString();
         }
 
         return Ok(dict);
