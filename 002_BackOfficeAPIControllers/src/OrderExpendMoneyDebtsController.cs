@@ -137,6 +137,8 @@ public class OrderExpendMoneyDebtsController : BaseController
         };
         
         // Сортировка производится позже, поэтому отключаем ее внутри KendoHelper, чтобы 2 раза не делать.
+        var page = filter.Request.Page;
+        var pageSize = filter.Request.PageSize;
         filter.Request.Page = 1;
         // All filtered rows are loaded in one page, because grouping and counting need the full
         // set. Sorting and paging are applied later to the grouped report rows.
@@ -153,6 +155,8 @@ public class OrderExpendMoneyDebtsController : BaseController
         // Sorts are restored here because the second ToDataSourceResultAsync call sorts the report
         // rows with them.
         filter.Request.Sorts = sorting;
+        filter.Request.Page = page;
+        filter.Request.PageSize = pageSize;
         _kendoHelper.UseFastSelect = false;
 
         // Расчет данных, которые нельзя выполнять в запросе
