@@ -82,7 +82,7 @@ namespace BackOffice.API.Controllers
     public override async Task<IActionResult> Put(PartTypeDto dto, CancellationToken cancellationToken)
     {
       // Заполняем модель
-      var model = new PartType();
+      var model = dto.IsNew ? new PartType() : await _partTypeRepository.GetByIdAsync(dto.Id, cancellationToken) ?? new PartType();
       if (dto.IsNew)
       {
         // When the current employee cannot be resolved, the record is attributed to the employee

@@ -112,6 +112,21 @@ public class TransportDocumentTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal("Двигатель / Фильтры (W 712)", Assert.Single(forFailure.AsArray())!["name"]!.GetValue<string>());
     }
 
+
+    [Fact]
+    public async Task PartType_SavedAgainKeepsItsCreatorAndCreationDate()
+    {
+        var modelId = (await factory.Seed(new TransportModel { Name = "ЛиАЗ 5292" }))[0];
+        var client = await factory.SignedInClient();
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/PartType/", new { name = "Фара", transportModels = new[] { new { id = modelId } } })))["id"]!.GetValue<int>();
+
+        var saved = await client.PutAsJsonAsync("api/PartType/", new { id, name = "Фара левая", transportModels = new[] { new { id = modelId } } });
+        Assert.True(saved.IsSuccessStatusCode, await saved.Content.ReadAsStringAsync());
+        var part = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession().Get<PartType>(id);
+        Assert.Equal(("Фара левая", factory.AdminId), (part.Name, part.CreatedBy?.Id ?? 0));
+        Assert.NotEqual(default, part.CreatedOn);
+    }
+
     [Fact]
     public async Task FuelCard_NeedsAFuelAnIssuedNumberOnceAndACopyKeepsTheTermsWithoutTheNumber()
     {
