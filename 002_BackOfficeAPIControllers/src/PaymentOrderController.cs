@@ -148,10 +148,8 @@ public partial class PaymentOrderController(
         List<(int OrderExpendMoney, BankPayment BankPayment, decimal RublesSurface)> result = [];
         foreach (var oem in invoiceEntity.OrdersExpendMoney)
         {
-            // Requests with nothing paid consume no link. Because Paid is nullable, a null value
-            // is not equal to 0, so it passes this check; the comparisons below are then false,
-            // and it falls through to the last branch.
-            if (oem.Paid == 0) continue;
+            // Requests with nothing paid, including a null Paid, consume no link.
+            if (oem.Paid.GetValueOrDefault() == 0) continue;
             // Once every link is used up, the remaining requests get no entries, even if they show
             // a paid amount.
             if (!bankPaymentLinkQueue.Any()) break;
@@ -212,8 +210,6 @@ public partial class PaymentOrderController(
                 result.Add((oem.Id, bpLink.BankPayment, oem.Paid.GetValueOrDefault()));
 
                 var sumEnd = bpLink.Sum - oem.Paid;
-                // When Paid is null, sumEnd is also null and this is false, so the link is dropped
-                // without being requeued.
                 if (sumEnd > 0)
                 {
                     bpLink.Sum = sumEnd.Value;
@@ -229,6 +225,7 @@ public partial class PaymentOrderController(
         List<PaymentOrder> resultList = [];
         foreach (var item in availableBankPayments)
         {
+            if (item.BankPayment == null) continue;
             // A bank payment without a payment order yields an entry with Id 0, which marks it as
             // available for a new payment order.
             var po = paymentOrders.FirstOrDefault(e => e.BankPaymentId == item.BankPayment.Id);
@@ -602,7 +599,8 @@ public partial class PaymentOrderController(
                 {
                     // An invoice link is added only when no link exists for this bank payment, and
                     // its sum is the payment's full RublesSurface.
-                    if (entity.FoundationDocument.Invoice.Links.All(i => i.BankPayment?.Id != entity.BankPayment?.Id))
+                    if (entity.BankPayment != null
+                        && entity.FoundationDocument.Invoice.Links.All(i => i.BankPayment?.Id != entity.BankPayment?.Id))
                     {
                         entity.FoundationDocument.Invoice.Links.Add(new()
                         {
@@ -987,8 +985,7 @@ public partial class PaymentOrderController(
     public async Task<IActionResult> GetSumForpaymentOrders(GeneratePaymentOrdersFileFilterDto filter)
     {
         var query = _paymentOrderRepository.Query();
-        // The IsPaid filter is not applied here, unlike in file generation. So the total can
-        // differ from the exported set when IsPaid is set.
+        // The IsPaid filter is applied in select-all mode, as in file generation.
         query = filter.SelectAll
             //Если выбран чекбокс "Все", значит не учитываем переданные PO(т.к. фронт передаёт те которые выбочно исключились из фильтров пользователем)
             ? query.Where(t => t.OurLegalEntityAccount.Id == filter.OurLegalEntityAccount)
@@ -997,6 +994,11 @@ public partial class PaymentOrderController(
 
             //Если не выбран чекбокс "Все", то ориентируемся на переданные PO
             : query.Where(t => filter.PaymentOrderList.Contains(t.Id));
+
+        if (filter.SelectAll && filter.IsPaid is not null)
+        {
+            query = query.Where(t => t.IsPaid == filter.IsPaid);
+        }
 
         //Пересчитываем сумму и количество в дто, для правильного отображения суммы и количества для пользователя
         var sum = await query.SumAsync(i => i.DocumentAmount) ?? 0;

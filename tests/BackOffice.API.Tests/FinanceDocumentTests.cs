@@ -513,6 +513,25 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Contains("Очередность платежа должна быть от 1 до 5", (await Body(refused))["message"]!.GetValue<string>());
     }
 
+
+    [Fact]
+    public async Task PaymentOrder_SavedWithoutABankPaymentAddsNoPaymentLinkToTheInvoice()
+    {
+        var client = await factory.SignedInClient();
+        var our = new LegalEntity { Name = "ООО Мы 105" };
+        var recipient = new LegalEntity { Name = "ООО Перевозчик 105" };
+        var invoice = new Invoice { Number = "105", InvoiceDate = new DateTime(2025, 3, 1), CreatedOn = DateTime.UtcNow, SourceLegalEntity = recipient, RecipientLegalEntity = our };
+        var plan = new OrderExpendMoney { Invoice = invoice, OurPayerLegalEntity = our, RecipientLegalEntity = recipient, AmountMoney = 1500, Purpose = "Оплата по счёту № 105" };
+        await factory.Seed(our, recipient, invoice, plan);
+
+        var made = (await Body(await client.PutAsJsonAsync("api/PaymentOrder", new { foundationDocument = new { id = plan.Id } })))["data"]!;
+        var saved = await client.PutAsJsonAsync("api/PaymentOrder", new { id = made["id"]!.GetValue<int>(), number = "1", priority = 5, documentAmount = 1500, foundationDocument = new { id = plan.Id } });
+
+        Assert.True(saved.IsSuccessStatusCode, await saved.Content.ReadAsStringAsync());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Empty(session.Query<BankPaymentLink>().Where(l => l.Invoice.Id == invoice.Id).ToList());
+    }
+
     [Fact]
     public async Task Invoice_NewOneForAnOrderIsNumberedPerSourceAndSpreadToItAndAClientWithoutItsDataSetIsRefused()
     {
