@@ -328,8 +328,9 @@ public class PermissionController : BaseDictionaryController<Permission, Permiss
             await _permissionRepository.UpdateAsync(permission, cancellationToken);
         }
 
-        // Returns 400 if any right failed even though the others were already updated; this method
-        // never clears the rights cache.
+        _permissionService.InvalidateCache();
+        // Returns 400 if any right failed even though the others were already updated; the rights
+        // cache is cleared first in either case.
         if (errorBuilder.Length > 0)
         {
             return BadRequest(errorBuilder.ToString());
