@@ -81,15 +81,15 @@ namespace BackOffice.API.Controllers
             var query = _permissionGroupRepository.Query();
 
             // The grid sends the DTO's flat count names, but sorting runs on the entity, so the
-            // first sort entry is rewritten to the collection's Count path. Only one of the two
+            // matching sort entry is rewritten to the collection's Count path. Only one of the two
             // names is handled per request.
             if (filter.Request.Sorts.AnySafe(i => i.Member == "PermissionPagesCount"))
             {
-                filter.Request.Sorts[0].Member = "PermissionPages.Count";
+                filter.Request.Sorts.First(i => i.Member == "PermissionPagesCount").Member = "PermissionPages.Count";
             }
             else if (filter.Request.Sorts.AnySafe(i => i.Member == "EmployeesCount"))
             {
-                filter.Request.Sorts[0].Member = "Employees.Count";
+                filter.Request.Sorts.First(i => i.Member == "EmployeesCount").Member = "Employees.Count";
             }
 
             var mainSelector =
@@ -170,9 +170,10 @@ namespace BackOffice.API.Controllers
         {
             var query = _employeeRepository.Query();
             // Without a client sort, results are ordered by Id so paging stays stable. Inactive
-            // employees are dropped only in this case.
+            // employees are always dropped.
+            query = query.Where(r => r.IsActive);
             if (!groupFilter.Request.Sorts.AnySafe())
-                query = query.Where(r => r.IsActive).OrderBy(r => r.Id);
+                query = query.OrderBy(r => r.Id);
 
             if (groupFilter.Employee.Count > 0)
             {
