@@ -84,7 +84,7 @@ public class AccountRequestController : BaseController
 		// With no sort given, the grid falls back to newest first, by descending Id.
 		if (!filter.Request.Sorts.AnySafe())
 		{
-			filter.Request.Sorts.Add(new Sort(nameof(BaseModel.Id), ListSortDirection.Descending));
+			(filter.Request.Sorts ??= []).Add(new Sort(nameof(BaseModel.Id), ListSortDirection.Descending));
 		}
 
 		if (filter.Request.Sorts.Any(i => i.Member == nameof(AccountRequestForGridDto.Documents)))

@@ -50,7 +50,7 @@ public partial class CandidateController : BaseController
 		// entry and paging order is stable for ties.
 		if (!filter.Request.Sorts.AnySafe(e => e.Member == nameof(Candidate.Id)))
 		{
-			filter.Request.Sorts.Add(new Sort(nameof(Candidate.Id), System.ComponentModel.ListSortDirection.Descending));
+			(filter.Request.Sorts ??= []).Add(new Sort(nameof(Candidate.Id), System.ComponentModel.ListSortDirection.Descending));
 		}
 
 		if (filter.Request.Sorts.Any())

@@ -79,7 +79,7 @@ namespace BackOffice.API.Controllers
             // empty past this point and the Any() check below always holds.
             if (!filter.Request.Sorts.AnySafe(e => e.Member == "Id"))
             {
-                filter.Request.Sorts.Add(new Sort("Id", ListSortDirection.Descending));
+                (filter.Request.Sorts ??= []).Add(new Sort("Id", ListSortDirection.Descending));
             }
 
             if (filter.Request.Sorts.Any())

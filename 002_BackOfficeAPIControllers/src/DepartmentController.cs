@@ -61,7 +61,7 @@ namespace BackOffice.API.Controllers
             // pages.
             if (!filter.Request.Sorts.AnySafe())
             {
-                filter.Request.Sorts.Add(new Sort("Code", System.ComponentModel.ListSortDirection.Ascending));
+                (filter.Request.Sorts ??= []).Add(new Sort("Code", System.ComponentModel.ListSortDirection.Ascending));
             }
 
             _kendoHelper.UseFastSelect = true;

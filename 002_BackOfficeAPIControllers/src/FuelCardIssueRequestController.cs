@@ -77,7 +77,7 @@ public class FuelCardIssueRequestController : BaseController
         #region Сортировка
 
         if (!filter.Request.Sorts.AnySafe())
-            filter.Request.Sorts.Add(new Sort("Id", System.ComponentModel.ListSortDirection.Descending));
+            (filter.Request.Sorts ??= []).Add(new Sort("Id", System.ComponentModel.ListSortDirection.Descending));
 
         #endregion
 

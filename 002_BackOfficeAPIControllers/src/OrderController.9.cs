@@ -137,7 +137,7 @@ public partial class OrderController : BaseController
 		// per-stage paging uses the request.
 		if (!filter.Request.Sorts.AnySafe())
 		{
-			filter.Request.Sorts.Add(new Sort(Prop<Order>.Name(i => i.CreatedOn), ListSortDirection.Descending));
+			(filter.Request.Sorts ??= []).Add(new Sort(Prop<Order>.Name(i => i.CreatedOn), ListSortDirection.Descending));
 		}
 		foreach (Order order in orders)
 		{

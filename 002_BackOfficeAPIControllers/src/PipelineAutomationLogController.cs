@@ -31,6 +31,7 @@ public class PipelineAutomationLogController(
         if (!filter.Request.Sorts.AnySafe())
         {
             // Sorts by Id descending so the newest logs come first.
+            filter.Request.Sorts ??= [];
             filter.Request.Sorts.Add(new Sort("Id", ListSortDirection.Descending));
         }
 

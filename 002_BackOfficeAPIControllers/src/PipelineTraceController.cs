@@ -51,7 +51,7 @@ public class PipelineTraceController : BaseController
         // Without a client sort, the history is shown oldest first, so the list reads in the order
         // the changes happened.
         if (!filter.Request.Sorts.AnySafe())
-            filter.Request.Sorts.Add(new Sort("ChangedOn", System.ComponentModel.ListSortDirection.Ascending));
+            (filter.Request.Sorts ??= []).Add(new Sort("ChangedOn", System.ComponentModel.ListSortDirection.Ascending));
 
         var kendoResponse = await _kendoHelper.ToDataSourceResultAsync<PipelineTrace, PipelineTraceDto>(
             response,

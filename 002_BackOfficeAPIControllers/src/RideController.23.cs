@@ -64,7 +64,7 @@ namespace BackOffice.API.Controllers
             // Order.Id descending.
             if (!filter.Request.Sorts.AnySafe(e => e.Member == "Id"))
             {
-                filter.Request.Sorts.Add(new Sort("Id", ListSortDirection.Descending));
+                (filter.Request.Sorts ??= []).Add(new Sort("Id", ListSortDirection.Descending));
             }
 
             if (filter.FilterByCreatedOn)

@@ -91,7 +91,7 @@ public class SalaryDebtController : BaseController
         // own.
         if (!filter.Request.Sorts.AnySafe())
         {
-            filter.Request.Sorts.Add(new Sort("EmployeeName", ListSortDirection.Ascending));
+            (filter.Request.Sorts ??= []).Add(new Sort("EmployeeName", ListSortDirection.Ascending));
         }
 
 

@@ -71,7 +71,7 @@ public class VacancyController : BaseController
         // so this also guarantees that index exists.
         if (!filter.Request.Sorts.AnySafe())
         {
-            filter.Request.Sorts.Add(new Common.DTO.Code.Sort("CreatedOn", ListSortDirection.Descending));
+            (filter.Request.Sorts ??= []).Add(new Common.DTO.Code.Sort("CreatedOn", ListSortDirection.Descending));
         }
         var queryable = _vacancyRepository.Query();
         queryable = _vacancyHelper.GetFilteredQuery(queryable, filter);
