@@ -316,13 +316,8 @@ namespace BackOffice.API.Controllers
                         else if (i > 0 && ordersList[i].FromStatus?.Id == status.Id)
                         {
                             // Leaving this status at step i counts the gap since step i-1. When
-                            // step i is also the last trace, the time is measured to now or dateTo
-                            // instead.
-                            timeInStatus += i == ordersList.Count - 1
-                                ? now < dateTo
-                                    ? (now - ordersList[i].ChangedOn).TotalHours
-                                    : (dateTo - ordersList[i].ChangedOn).TotalHours
-                                : (ordersList[i].ChangedOn - ordersList[i - 1].ChangedOn).TotalHours;
+                            // step i is also the last trace, the same gap is counted.
+                            timeInStatus += (ordersList[i].ChangedOn - ordersList[i - 1].ChangedOn).TotalHours;
                         }
 
                         // This is not an else branch, so it is checked even when the first branch
