@@ -238,7 +238,8 @@ public partial class PipelineStatusController :
                         // The list is copied first because removing items from the collection
                         // while iterating over it directly would throw.
                         var orderStatusesForDelete = client.ConstOrdersStatuses
-                            .Where(i => i.ConstOrdersStatus == ConstOrdersStatus.Active).ToList();
+                            .Where(i => i.ConstOrdersStatus == ConstOrdersStatus.Active &&
+                                        (i.City == null || !citiesIds.Contains(i.City.Id))).ToList();
                         foreach (var clientStatusForCity in orderStatusesForDelete)
                         {
                             client.ConstOrdersStatuses.Remove(clientStatusForCity);
