@@ -399,11 +399,11 @@ public partial class PipelineStatusController :
                         .ToListAsync();
 
                     // If no matching status exists for a pipeline, the request keeps its current
-                    // status. MPR tickets get state1, which is taken from the PreMarketing
-                    // pipeline query. All other requests get state2, taken from the MRP query.
+                    // status. MPR tickets get state2, which is taken from the MRP
+                    // pipeline query. All other requests get state1, taken from the PreMarketing query.
                     foreach (var calculationRequest in requests)
                         calculationRequest.PipelineStatus =
-                            calculationRequest.TicketType == TicketType.CalculationMPR ? state1 ?? calculationRequest.PipelineStatus : state2 ?? calculationRequest.PipelineStatus;
+                            calculationRequest.TicketType == TicketType.CalculationMPR ? state2 ?? calculationRequest.PipelineStatus : state1 ?? calculationRequest.PipelineStatus;
                 }
 
                 // The changed calculation requests are loaded and tracked, but only the tender is
