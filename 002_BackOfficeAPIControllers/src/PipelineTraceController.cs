@@ -198,7 +198,7 @@ public class PipelineTraceController : BaseController
         );
         var data = modelResponse.Data.MapToListOf<PipelineTraceForReportDto>(Mapper);
         // Workflow rows are loaded only for statuses on the current page. They serve the per-row
-        // costs and the total below.
+        // costs below.
         var toStatusIds = data.Select(i => i.ToStatusId).ToHashSet();
         var fromStatusIds = data.Where(i => i.FromStatusId.HasValue).Select(i => i.FromStatusId).ToHashSet();
         var items = await _pipelineWorkflowRepository.Query().Where(i =>
@@ -257,6 +257,14 @@ public class PipelineTraceController : BaseController
         // matching trace.
         var tracesQuery = response.Select(i => new PipelineTrace {ChangedOn = i.ChangedOn, EntityId = i.EntityId, EntityType = i.EntityType, FromStatusId = i.FromStatusId, ToStatusId = i.ToStatusId});
         var tracesResponse = await tracesQuery.ToListAsync(cancellationToken);
+        var traceToStatusIds = tracesResponse.Where(i => i.ToStatusId.HasValue).Select(i => i.ToStatusId!.Value).ToHashSet();
+        var allItems = await _pipelineWorkflowRepository.Query().Where(i => traceToStatusIds.Contains(i.PipelineStatusTo.Id)).Select(i =>
+            new PipelineWorkflow
+            {
+                PipelineStatusFrom = new PipelineStatus{Id = i.PipelineStatusFrom.Id},
+                PipelineStatusTo = new PipelineStatus{Id = i.PipelineStatusTo.Id},
+                LaborCostOnChange = i.LaborCostOnChange
+            }).ToListAsync(cancellationToken);
 
         TimeSpan sumLaborCost = TimeSpan.Zero;
 
@@ -264,8 +272,8 @@ public class PipelineTraceController : BaseController
         {
             var currentStatus = statuses.FirstOrDefault(i => i.Id == trace.ToStatusId);
             // Creation cost comes from the status's own pipeline; change cost comes from the
-            // workflow rows loaded for the page. A trace with no match adds nothing.
-            sumLaborCost = sumLaborCost.Add(trace.FromStatusId == null ? currentStatus?.Pipeline?.LaborCostOnCreate ?? TimeSpan.Zero : items.FirstOrDefault(w => w.PipelineStatusFrom?.Id == trace.FromStatusId && w.PipelineStatusTo?.Id == trace.ToStatusId)?.LaborCostOnChange ?? TimeSpan.Zero);
+            // workflow rows loaded for the filtered set. A trace with no match adds nothing.
+            sumLaborCost = sumLaborCost.Add(trace.FromStatusId == null ? currentStatus?.Pipeline?.LaborCostOnCreate ?? TimeSpan.Zero : allItems.FirstOrDefault(w => w.PipelineStatusFrom?.Id == trace.FromStatusId && w.PipelineStatusTo?.Id == trace.ToStatusId)?.LaborCostOnChange ?? TimeSpan.Zero);
         }
 
         // One row per target status with its count. Traces with no target status are left out.
@@ -295,7 +303,7 @@ public class PipelineTraceController : BaseController
         foreach (var statistic in statics)
         {
             var currentStat = tracesResponse.Where(i => i.EntityType == statistic.EntityType).ToList();
-            var groups = currentStat.GroupBy(i => i.EntityId).Where(i => i.Any(s => s.ToStatus?.Id == statistic.PipelineStatusId)).ToList();
+            var groups = currentStat.GroupBy(i => i.EntityId).Where(i => i.Any(s => s.ToStatusId == statistic.PipelineStatusId)).ToList();
             if (groups.Any())
             {
                 // For each entity, the time spent reaching this status is the gap from the
@@ -307,7 +315,7 @@ public class PipelineTraceController : BaseController
                     var ordered = x.OrderBy(t => t.ChangedOn).ToList();
                     var matches = ordered
                         .Select((trace, index) => new { Trace = trace, Index = index })
-                        .Where(s => s.Trace.ToStatus?.Id == statistic.PipelineStatusId)
+                        .Where(s => s.Trace.ToStatusId == statistic.PipelineStatusId)
                         .ToList();
                     foreach (var match in matches)
                     {
@@ -318,9 +326,9 @@ public class PipelineTraceController : BaseController
                     return total;
                 });
                 // The per-entity averages are averaged over the entities. For example, 20 and 40
-                // minutes over 2 entities give 10 + 20 = 30. Aggregate would throw on an empty
-                // list, which the Any check above prevents.
-                var sumTic = totalTime.Aggregate((total, a) => total.Add(a / groups.Count));
+                // minutes over 2 entities give 10 + 20 = 30. The Any check above skips the empty
+                // case.
+                var sumTic = totalTime.Aggregate(TimeSpan.Zero, (total, a) => total.Add(a / groups.Count));
 
                 statistic.AverageTraceTime = sumTic;
             }

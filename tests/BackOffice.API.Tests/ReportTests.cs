@@ -736,6 +736,27 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.All(made, m => Assert.Equal(manager.Id, m.Responsible));
     }
 
+    [Fact]
+    public async Task PipelineTraceReport_AveragesTheTimeToReachAStatusAndSumsTheChangeCostsOfEveryPage()
+    {
+        var pipeline = new Pipeline { Name = "Потребности", Type = EntityType.ClientNeed };
+        var start = new PipelineStatus { Name = "Новая", Pipeline = pipeline, IsStart = true };
+        var check = new PipelineStatus { Name = "Проверка", Pipeline = pipeline };
+        var t0 = DateTime.UtcNow.AddHours(-2);
+        PipelineTrace Trace(int entity, PipelineStatus from, PipelineStatus to, int minutes) =>
+            new() { EntityType = EntityType.ClientNeed, EntityId = entity, FromStatus = from, ToStatus = to, ChangedOn = t0.AddMinutes(minutes) };
+        await factory.Seed(pipeline, start, check, new PipelineWorkflow { PipelineStatusFrom = start, PipelineStatusTo = check, LaborCostOnChange = TimeSpan.FromMinutes(5) },
+            Trace(1, null, start, 0), Trace(1, start, check, 20), Trace(2, null, start, 0), Trace(2, start, check, 40));
+
+        // The one row of the page is a creation; the two changes are on other pages.
+        var report = await Post(await factory.SignedInClient(), "api/PipelineTrace/forReport", new { entityType = new[] { EntityType.ClientNeed },
+            request = new { page = 1, pageSize = 1, sorts = new[] { new { member = "ChangedOn", sortDirection = 0 } } } });
+
+        var statistic = report["statictics"]!.AsArray().Single(r => r!["pipelineStatusId"]!.GetValue<int>() == check.Id)!;
+        Assert.Equal(TimeSpan.FromMinutes(30), TimeSpan.Parse(statistic["averageTraceTime"]!.GetValue<string>()));
+        Assert.Equal(10, report["sumLaborCost"]!.GetValue<int>());
+    }
+
     /// <summary>
     /// Runs the job with Slack's webhook pointed at a listener on this machine; gives back the texts posted to it.
     /// </summary>
