@@ -320,7 +320,7 @@ namespace BackOffice.API.Controllers
             {
                 Producers = clients,
                 JsonForMap = possibleClientsForMaps
-                    .DistinctBy(c => c.TransportVehicleLink).ToList()
+                    .DistinctBy(c => new { c.TransportVehicleLink, c.Address, c.Latitude, c.Longitude }).ToList()
             };
             // The total is the supplier grid count from the first pass, not the number of map
             // entries.
@@ -501,18 +501,21 @@ namespace BackOffice.API.Controllers
             // The link is detached from the vehicle's collection before the flag is recalculated.
             // The check below therefore sees only the remaining links.
             var possibleClient = client.Vehicle;
-            possibleClient.PossibleClients.Remove(client);
+            possibleClient?.PossibleClients.Remove(client);
             
             // IsOwnTransport is cleared once no remaining link points to the fixed client id used
             // in Put. An empty collection also clears it.
-            if (!possibleClient.PossibleClients.Any() || possibleClient.PossibleClients.All(t => t.PossibleClient?.Id != 280716))
+            if (possibleClient != null && (!possibleClient.PossibleClients.Any() || possibleClient.PossibleClients.All(t => t.PossibleClient?.Id != 280716)))
             {
                 possibleClient.IsOwnTransport = false;
             }
 
             // The vehicle is updated with the reduced collection before the link row itself is
             // deleted.
-            await _transportVehicleRepository.UpdateAsync(client.Vehicle, cancellationToken);
+            if (possibleClient != null)
+            {
+                await _transportVehicleRepository.UpdateAsync(client.Vehicle, cancellationToken);
+            }
             await _possibleVehicleClientRepository.DeleteAsync(client, cancellationToken);
 
             return Ok<bool>(true);
