@@ -35,8 +35,9 @@ public class ProductController(
 
             await _productRepository.SaveAsync(product, cancellationToken);
 
-            // The create branch returns without invalidating the cache, so a cached combo-box list
-            // omits the new product until it is next cleared.
+            // The cache is cleared after the insert so the next list request includes the new
+            // product.
+            await InvalidateCache();
             return Ok(product.MapTo<ProductDto>(Mapper));
         }
 
