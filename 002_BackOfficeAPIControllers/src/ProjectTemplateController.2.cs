@@ -46,11 +46,11 @@ namespace BackOffice.API.Controllers {
                         .ExecuteUpdate();
                 }
 
-                // A stage newly added as a predecessor has its sequence rows removed across every
-                // project template, not just this one, because this delete has no
-                // projecttemplateid condition.
+                // A stage newly added as a predecessor has its sequence rows removed, scoped to
+                // this project template only.
                 foreach (var id in ids.Except(previousIds)) { //Не был в прошлый раз, но появился сейчас
-                    session.CreateSQLQuery(@"delete from metadata_projectsettings_ticketsequences where ticketid = :ticketId")
+                    session.CreateSQLQuery(@"delete from metadata_projectsettings_ticketsequences where projecttemplateid = :projectId and ticketid = :ticketId")
+                        .SetParameter("projectId", projectId)
                         .SetParameter("ticketId", id)
                         .ExecuteUpdate();
                 }
@@ -329,15 +329,10 @@ namespace BackOffice.API.Controllers {
                                 .FetchProperties(i => i.Project).List())
                             .Where(i => i.Project != Project.NoProject).ToList();
 
-                        // Every unit in the database is loaded and enriched, while model.Units is
-                        // filled from GetNodes. Whether these overlap depends on how the stateless
-                        // session returns instances.
-                        var list = await session.Query<ProjectTemplateUnit>().List();
-
                         // For each unit, the copies of its ticket template and its predecessors
                         // are updated in place with Level, Priority and Project from the fetched
                         // enabled templates. A template that is not found is left untouched.
-                        foreach (var unit in list) {
+                        foreach (var unit in units) {
                             if (unit.TicketTemplate != null) {
                                 var ticketTemplate = ticketTemplates.FirstOrDefault(i => i.Id == unit.TicketTemplate.Id);
                                 if (ticketTemplate != null) {
@@ -468,9 +463,8 @@ namespace BackOffice.API.Controllers {
                                 Name = i.Name
                             }).ToList();
 
-                        // Total counts only templates that have a SAP code, while Data pages
-                        // through all of them, so the two can differ.
-                        count = await query.Where(i => i.SapCode != null).CountAsync();
+                        // Total counts all templates that Data pages through.
+                        count = await query.CountAsync();
                     });
                 }
             }
@@ -505,7 +499,7 @@ namespace BackOffice.API.Controllers {
                                 Name = i.Name
                             }).ToList();
 
-                        count = await query.Where(i => i.CountryShortName != null).CountAsync();
+                        count = await query.CountAsync();
                     });
                 }
             }
@@ -644,8 +638,8 @@ namespace BackOffice.API.Controllers {
                     var template = session.Load<ProjectTemplate>(item.Id);
                     if (template != null) {
                         // Only codes of length 2 or 3 are saved, and any other length is silently
-                        // ignored. Item.Code null throws here.
-                        if (item.Code.Length == 2) {
+                        // ignored. A null Item.Code is ignored as well.
+                        if (item.Code?.Length == 2) {
                             _logger.LogInformation($"SapCodeParseSave => CountryShortName");
                             if (template.CountryShortName != item.Code) {
                                 template.CountryShortName = item.Code;
@@ -657,7 +651,7 @@ namespace BackOffice.API.Controllers {
                             }
                         }
 
-                        if (item.Code.Length == 3) {
+                        if (item.Code?.Length == 3) {
                             _logger.LogInformation($"SapCodeParseSave => SapCode");
                             if (template.SapCode != item.Code) {
                                 template.SapCode = item.Code;
