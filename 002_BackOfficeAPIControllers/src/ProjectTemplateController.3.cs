@@ -166,7 +166,7 @@ public partial class ProjectTemplateController : BaseDictionaryController<Projec
 			var template = unit.TicketTemplate;
 			template.Initiator ??= initiator ?? employer;
 			var tickets = await _ticketHelper.CreateTicketsByTemplate(unit.TicketTemplate, startDate, employer, true);
-			var remaining = expendTickets.Where(f => f.Item1 == unit.TicketTemplate.Id).Select(f => f.Item2).ToList();
+			var remaining = expendTickets.Where(f => unit.Previous.Any(p => p.Id == f.Item1)).Select(f => f.Item2).ToList();
 			foreach (var tick in tickets)
 			{
 				tick.CreatedOn = DateTime.UtcNow;
