@@ -20,9 +20,9 @@ public partial class ProjectTemplateController
     public async Task<IActionResult> SetPrevious(int projectId, int ticketTemplateId, string previousIds,
         int projectTemplateUnitId)
     {
-        // previousIds must be comma-separated integers; an empty string or any non-numeric entry
-        // makes int.Parse throw.
-        var ids = previousIds.Split(',').Select(int.Parse).ToList();
+        // previousIds must be comma-separated integers; an empty or missing value means no
+        // predecessors, and any non-numeric entry makes int.Parse throw.
+        var ids = (previousIds ?? string.Empty).Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
         // Drops the step's own template so it can never be listed as its own predecessor.
         ids.Remove(ticketTemplateId);
 
