@@ -66,6 +66,13 @@ public class QualityEstimationController(
         // The estimation is saved before its units because each unit references it.
         await qualityEstimationRepository.SaveOrUpdateAsync(model, cancellationToken);
 
+        // On update the previously stored units are replaced by the submitted ones.
+        if (!dto.IsNew)
+        {
+            await qualityEstimationUnitRepository.Query().Where(i => i.QualityEstimationId == model.Id)
+                .DeleteAsync();
+        }
+
         // Every submitted unit is saved as a new row, including points that were not met, so the
         // stored points mirror the checklist as answered.
         foreach (var unit in dto.Units)

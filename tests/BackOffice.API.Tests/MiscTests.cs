@@ -35,6 +35,26 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task QualityEstimation_SavedAgainKeepsOneRowPerPoint()
+    {
+        var version = new QualityAssessmentChecklistVersion { Name = "Встреча", QualityEntityType = EntityType.Employee };
+        var point = new QualityAssessmentChecklistVersionUnit { Name = "Вежливость", Weight = 40, QualityAssessmentChecklistVersion = version };
+        var ids = await factory.Seed(version, point, new Employee { Login = "rated", IsActive = true });
+        var client = await factory.SignedInClient();
+        object Estimation(int id, bool value) => new
+        {
+            id, entityId = ids[2], entityType = (int)EntityType.Employee, qualityAssessmentChecklistVersion = new { id = ids[0] },
+            units = new[] { new { qualityAssessmentChecklistVersionUnitId = ids[1], value } }
+        };
+
+        var id = (await ApiFactory.Data(await client.PutAsJsonAsync("api/QualityEstimation", Estimation(0, true))))["id"]!.GetValue<int>();
+        Assert.Equal(0, (await ApiFactory.Data(await client.PutAsJsonAsync("api/QualityEstimation", Estimation(id, false))))["value"]!.GetValue<int>());
+
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.False(Assert.Single(session.Query<QualityEstimationUnit>().Where(u => u.QualityEstimationId == id).ToList()).Value);
+    }
+
+    [Fact]
     public async Task ProcessGroupActivity_IsDeletedByItsEntity()
     {
         var group = (await factory.Seed(new ProcessGroup { Name = "Продажи" }))[0];
