@@ -126,6 +126,18 @@ namespace BackOffice.API.Controllers
                 }
                 : await _reconcilationActRepository.GetByIdAsync(dto.Id);
 
+            if (reconcilationAct == null)
+            {
+                return BadRequest("Переданы некорректные данные.");
+            }
+
+            var legalEntity = dto.LegalEntity != 0 ? await _legalEntityRepository.GetByIdAsync(dto.LegalEntity) : null;
+            var ourLegalEntity = dto.OurLegalEntity != 0 ? await _legalEntityRepository.GetByIdAsync(dto.OurLegalEntity) : null;
+            if (dto.LegalEntity != 0 && legalEntity == null || dto.OurLegalEntity != 0 && ourLegalEntity == null)
+            {
+                return BadRequest("Переданы некорректные данные.");
+            }
+
             // A new act is saved first so that it is persisted before the counterparties, dates
             // and sending document are attached and the final update runs.
             if (dto.Id == 0)
@@ -138,7 +150,7 @@ namespace BackOffice.API.Controllers
             // cannot disagree.
             if (dto.LegalEntity != 0)
             {
-                reconcilationAct.LegalEntity = await _legalEntityRepository.GetByIdAsync(dto.LegalEntity);
+                reconcilationAct.LegalEntity = legalEntity;
                 reconcilationAct.Client = reconcilationAct.LegalEntity.Client;
             }
 
@@ -146,7 +158,7 @@ namespace BackOffice.API.Controllers
             // that entity.
             if (dto.OurLegalEntity != 0)
             {
-                reconcilationAct.OurLegalEntity = await _legalEntityRepository.GetByIdAsync(dto.OurLegalEntity);
+                reconcilationAct.OurLegalEntity = ourLegalEntity;
                 reconcilationAct.OurClient = reconcilationAct.OurLegalEntity.Client;
             }
 
