@@ -117,13 +117,21 @@ public partial class RecruitersDailyPlanController :
 			&& a.PlanDate >= dateFrom 
 			&& a.PlanDate <= dateTo, cancellationToken);
 		
-		// Hire plans and work days are searched from seven days before the month, but existing
-		// daily plans were already loaded for the month only.
+		// Hire plans and work days are searched from seven days before the month; existing daily
+		// plans are reloaded below to cover the dates of the found hire plans.
 		dateFrom = dateFrom.AddDays(-7);
 		var arrHirePlanHoldingPosts = await _recruitersDailyPlanRepository.FindAllAsync<HirePlanHoldingPost>(a => 
 		dto.HireIds.Any(b=> (int)b == a.ApplicationForRecruitmentId) 
 		&& ( (a.DateFrom >= dateFrom && a.DateFrom <= dateTo) || (a.DateFrom <= dateFrom && a.DateTo >= dateTo)) 
 		&& a.NumberOfRecruitment - a.NumberOfRecruitmentHired > 0, cancellationToken);
+
+		var planDateFrom = arrHirePlanHoldingPosts.Min(a => a.DateFrom);
+		var planDateTo = arrHirePlanHoldingPosts.Max(a => a.DateTo);
+		if (planDateFrom != null && planDateTo != null)
+			plansDaily = await _recruitersDailyPlanRepository.FindAllAsync<RecruitersDailyPlan>(
+				a => a.RecruiterId == dto.RecruiterId
+				&& a.PlanDate >= planDateFrom
+				&& a.PlanDate <= planDateTo, cancellationToken);
 
 		var dataRecruitmentTypes = await _recruitersDailyPlanRepository.FindAllAsync<RecruitmentType>(a => dto.RecruitersTypes.Any(b=> (int)b == a.RecruitmentTypeId), cancellationToken);
 		// Holds at most the one employee whose id is the requested recruiter; if none is found,
