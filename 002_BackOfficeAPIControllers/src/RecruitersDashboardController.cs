@@ -71,13 +71,18 @@ namespace BackOffice.API.Controllers
 			var employees = _employeeRepository.Query().Where(e => e.IsActive);
 			// The date range is applied to call events only in the Moscow mode, shifting CreatedOn
 			// by the current employee's microregion UTC offset (0 when unknown). In other modes
-			// all calls are taken regardless of date.
+			// the range is applied to CreatedOn without a shift.
 			if (filters.RecruitersDashboardDateType == Common.Enums.RecruitersDashboardDateType.Moscow)
 			{
 				var currentEmployee = await _employeeService.GetCurrentAsync(cancellationToken);
 				var timeZone = currentEmployee?.City?.Microregion?.Utc ?? 0;
 				indicatorHistory = indicatorHistory.Where(h => h.CreatedOn.AddHours(timeZone) >= dateFrom &&
 					h.CreatedOn.AddHours(timeZone) <= dateTo);
+			}
+			else
+			{
+				indicatorHistory = indicatorHistory.Where(h => h.CreatedOn >= dateFrom &&
+					h.CreatedOn <= dateTo);
 			}
 			if (filters.Employee.NeedFiltering())
 			{
