@@ -51,7 +51,7 @@ public class RegionReportController : BaseController
             .Where(l => l.Site.MicroregionId != null)
             .Where(l => l.CreatedOn >= dateFrom && l.CreatedOn <= dateTo);
         if (filterDto.Regions.NeedFiltering())
-            leadsQuery = leadsQuery.Where(l => filterDto.Regions.Contains(l.Site.City.Microregion.Id));
+            leadsQuery = leadsQuery.Where(l => filterDto.Regions.Contains(l.Site.Microregion.Id));
 
         var leads = await leadsQuery
             .Select(l => new Lead
