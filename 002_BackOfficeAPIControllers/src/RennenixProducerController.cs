@@ -75,9 +75,9 @@ public class RennenixProducerController : BaseController
         // Connected true keeps producers with a partner, false keeps those without one, and null
         // applies no condition.
         if (filter.Connected != null) firmQuery = filter.Connected.GetValueOrDefault() ? firmQuery.Where(q => q.Partner != null) : firmQuery.Where(q => q.Partner == null);
-        // The filter text must contain the whole location name, not the other way round: a filter
-        // of "North Gate" matches a location named "Gate" but not one named "North Gate East".
-        if (!string.IsNullOrWhiteSpace(filter.RennenixLocationName)) firmQuery = firmQuery.Where(q => filter.RennenixLocationName.Contains(q.RennenixLocation.Name));
+        // The location name must contain the filter text: a filter of "Gate" matches locations
+        // named "Gate" and "North Gate East".
+        if (!string.IsNullOrWhiteSpace(filter.RennenixLocationName)) firmQuery = firmQuery.Where(q => q.RennenixLocation.Name.Contains(filter.RennenixLocationName));
 
         // Vehicles are loaded by their own selector as only ids, which the Kendo helper uses for
         // the Vehicles field instead of the main projection below.
