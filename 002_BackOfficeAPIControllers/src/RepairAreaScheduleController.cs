@@ -29,7 +29,7 @@ namespace BackOffice.API.Controllers
         {
             // Taking the Date drops the time, so the whole first day is included.
             var dateFrom = filter.DateFrom?.Date ?? DateTime.MinValue;
-            var dateTo = filter.DateTo?.EndOfTheDay() ?? DateTime.MinValue;
+            var dateTo = filter.DateTo?.EndOfTheDay() ?? DateTime.MaxValue;
 
             var query = _repairRepository.Query();
 
