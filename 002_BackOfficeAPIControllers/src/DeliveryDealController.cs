@@ -201,6 +201,8 @@ public class DeliveryDealController : BaseDealController<DeliveryDeal, DeliveryD
         DeliveryDeal? deal = await DealRepository.GetByIdAsync(dealId);
         if (deal == null)
             return BadRequest("Сделка не найдена");
+        if (deal.Order != null)
+            return BadRequest("Заявка уже создана");
 
         ConstOrder order = new()
         {

@@ -152,6 +152,7 @@ SingleCalculationRequest calculationRequest = new(createdBy: createdBy)
 		RetailDeal deal = await DealRepository.GetByIdAsync(id: dealId);
 
 		if (deal == null) return BadRequest(error: "Сделка не найдена");
+		if (deal.Order != null) return BadRequest(error: "Заявка уже создана");
 
 		Employee employee = await EmployeeService.GetCurrentAsync();
 

@@ -3,6 +3,7 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using BackOffice.API.Core.DAL;
+using BackOffice.API.Core.Models;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace BackOffice.API.Tests;
@@ -97,5 +98,21 @@ public class DealTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(21m, row["centralBankKeyRatePercent"]!.GetValue<decimal>());
         Assert.Equal(12.25m, Math.Round(row["leasingRateExcludingInsurance"]!.GetValue<decimal>(), 2));
         Assert.Equal(6000000m, grid["generalPriceBeforeSubsidyIncludingVAT"]!.GetValue<decimal>());
+    }
+
+    [Fact]
+    public async Task RetailDeal_CreateOrderTwice_MakesOneOrder()
+    {
+        var lpr = new Contact { Name = "Пётр" };
+        var client = new Client { Name = "ООО Заявка", DecisionMaker = lpr };
+        var deal = new RetailDeal { Client = client };
+        await factory.Seed(lpr, client, deal);
+        var http = await factory.SignedInClient();
+
+        Assert.Equal(HttpStatusCode.OK, (await http.GetAsync($"api/RetailDeal/CreateOrder/{deal.Id}")).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await http.GetAsync($"api/RetailDeal/CreateOrder/{deal.Id}")).StatusCode);
+
+        using var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(1, session.Query<Order>().Count(o => o.Deal.Id == deal.Id));
     }
 }
