@@ -76,7 +76,8 @@ public partial class RideController(
                 Pack = e.PackId.HasValue ? new RoutePack { Id = e.Pack!.Id } : null,
                 ContractClientPrice = e.ContractClientPrice,
                 RouteNumber = e.RouteNumber,
-                Name = e.Name
+                Name = e.Name,
+                DtStart = e.DtStart
             })
             .ToListAsync();
 
@@ -183,7 +184,7 @@ public partial class RideController(
                         Producer = template.Producer,
                         ProducerPriceClean = template.ProducerPrice,
                         Vehicle = template.Vehicle,
-                        Order = (Order)template.ConstOrder!,
+                        Order = order,
                         CreatedBy = employee,
                         CreatedOn = DateTime.UtcNow,
                         IsConst = true
