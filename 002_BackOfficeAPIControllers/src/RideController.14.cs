@@ -141,17 +141,17 @@ public partial class RideController : BaseController
             .ToListAsync(cancellationToken);
 
         // Countries, macroregions and microregions come from the city list rather than separate
-        // queries, and skip cities where that level is null. Region lists are not deduplicated
-        // here, so two cities in one country can give that country twice, unless the mapped types
-        // compare by value. Every list is ordered by name, and null names become an empty string
+        // queries, and skip cities where that level is null. Region lists are deduplicated by id
+        // here, so two cities in one country give that country once.
+        // Every list is ordered by name, and null names become an empty string
         // so they sort first instead of failing the response. Transport lists call Distinct again
         // in memory before mapping, since many vehicles share one model or type.
         var data = new RideFilterDataDto
         {
             Contacts = contacts.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
-            Countries = cities.Where(i => i.Country != null).Select(i => new SimpleDto { Id = i.Country.Id, Name = i.Country.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
-            Macroregions = cities.Where(i => i.Macroregion != null).Select(i => new SimpleDto { Id = i.Macroregion.Id, Name = i.Macroregion.NameRus ?? string.Empty }).OrderBy(i => i.Name).ToList(),
-            Microregions = cities.Where(i => i.Microregion != null).Select(i => new SimpleDto { Id = i.Microregion.Id, Name = i.Microregion.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
+            Countries = cities.Where(i => i.Country != null).Select(i => new SimpleDto { Id = i.Country.Id, Name = i.Country.Name ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
+            Macroregions = cities.Where(i => i.Macroregion != null).Select(i => new SimpleDto { Id = i.Macroregion.Id, Name = i.Macroregion.NameRus ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
+            Microregions = cities.Where(i => i.Microregion != null).Select(i => new SimpleDto { Id = i.Microregion.Id, Name = i.Microregion.Name ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
             Cities = cities.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
             PassengerTypes = passengerTypes.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
             Drivers = drivers.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
