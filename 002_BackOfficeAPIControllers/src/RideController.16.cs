@@ -17,7 +17,7 @@ using NHibernate.Linq;
 
 namespace BackOffice.API.Controllers
 {
-    public class RideController : BaseController
+    public partial class RideController : BaseController
     {
         /// <summary>
         /// Найти заказ (Водитель -> Оперативная информация)
@@ -56,7 +56,7 @@ namespace BackOffice.API.Controllers
             int iPointWarning = 0;
 
             // Only the 25 newest tracking rows across all routes are kept. A point whose tracking
-            // falls outside them is skipped as not reached.
+            // falls outside them is looked up for that point on its own.
             var trackingList = await _session.Query<RoutePointTracking>()
                 .Where(f => f.IsDeleted == false)
                 .OrderByDescending(f => f.Id)
@@ -128,7 +128,11 @@ namespace BackOffice.API.Controllers
                             {
                                 // Если в заказе есть время, к которому нужно доставить клиента, нужно проверить
                                 // 1. Дошли ли мы до неё
-                                var track = trackingList.Where(f => f.RouteId == point.Id).OrderBy(f => f.Id).LastOrDefault();
+                                var track = trackingList.Where(f => f.RouteId == point.Id).OrderBy(f => f.Id).LastOrDefault()
+                                    ?? await _session.Query<RoutePointTracking>()
+                                        .Where(f => f.IsDeleted == false && f.RouteId == point.Id)
+                                        .OrderByDescending(f => f.Id)
+                                        .FirstOrDefaultAsync();
                                 // A point with no tracking row is treated as not reached and never
                                 // counts as late.
                                 if (track == null)
@@ -165,10 +169,9 @@ namespace BackOffice.API.Controllers
                         // Добавляем pointWarning в ответ
                         foreach (var item in driverRoutes)
                         {
-                            // The late-point count is stored one lower than counted, so two late
-                            // points give 1 and none gives -1.
+                            // The late-point count is stored as counted.
                             if (item.Id == ride.Id)
-                                item.PointWarning = iPointWarning - 1;
+                                item.PointWarning = iPointWarning;
                         }
                         // The counter is shared across rides, so it must be reset here, or the
                         // next Arrived ride would add to this one's total.

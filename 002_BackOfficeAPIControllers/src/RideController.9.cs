@@ -13,7 +13,7 @@ using RouteStatusDto = BackOffice.API.Core.DTO.RouteStatus;
 
 namespace BackOffice.API.Controllers;
 
-public class RideController : BaseController
+public partial class RideController : BaseController
 {
     /// <summary>
     /// Получение готового графика рейсов
