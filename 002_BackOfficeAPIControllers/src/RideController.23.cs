@@ -69,7 +69,7 @@ namespace BackOffice.API.Controllers
 
             if (filter.FilterByCreatedOn)
             {
-                vRides = vRides.Where(q => q.Order.CreatedOn >= filter.DateFrom && q.Order.CreatedOn <= filter.DateTo);
+                vRides = vRides.Where(q => q.Order.CreatedOn >= dateFrom && q.Order.CreatedOn <= dateTo);
             }
             else
             {
