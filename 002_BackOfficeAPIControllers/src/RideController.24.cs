@@ -166,7 +166,7 @@ public partial class RideController : BaseController
                     // All is reached only when at least one invoice exists for the producer, so an
                     // empty set can never count as a match.
                     item.ProducerNdsMatch = invoices.Where(i => i.Invoice.ClientSourceId == item.ProducerId)
-                    .All(a => a.Nds?.Rate == item.NdsRateRate);
+                    .All(a => a.Invoice.Items.All(x => x.NDSRate?.Rate == item.NdsRateRate));
                 }
             }
         }
