@@ -43,9 +43,8 @@ public partial class RideController : BaseController
         ride.Order = await _orderRepository.GetByIdAsync(dto.Order?.Id);
 
         // Only the months are compared, not the years, so a ride in the same month of another year
-        // passes. This assumes the order was found and has DtOrder set; a missing order or date
-        // throws here rather than returning a 400.
-        if (dto.DtRide != null && ride.Order.DtOrder.Value.Month != dto.DtRide.Value.Month)
+        // passes. A missing order or order date also returns a 400.
+        if (dto.DtRide != null && ride.Order?.DtOrder?.Month != dto.DtRide.Value.Month)
         {
             return BadRequest($"Месяц поездки не совпадает с месяцем заказа");
         }
