@@ -350,12 +350,14 @@ namespace BackOffice.API.Controllers
 
             ride.RideStatus = status;
             ride.RideStatusChanded = DateTime.UtcNow;
+            await _rideRepository.UpdateAsync(ride, cancellationToken);
 
             return Ok(true);
         }
 
         [HttpGet]
         [Route("PointsByTracking/{rideId};")]
+        [Route("PointsByTracking/{rideId}")]
         [ProducesResponseType(typeof(ApiResponse<List<RouteUnitPointForMobileDto>>), 200)]
         public async Task<IActionResult> PointsByTracking(int rideId, CancellationToken cancellationToken)
         {
