@@ -133,6 +133,11 @@ public partial class RideController : BaseController
             return BadRequest("Нет даты начала поездки");
         }
 
+        if (!ride.VehicleId.HasValue)
+        {
+            return BadRequest("Переданы некорректные данные.");
+        }
+
         var employee = await _employeeService.GetCurrentAsync();
 
         // если другие потребители созданы на это же ТС и в этот же день
