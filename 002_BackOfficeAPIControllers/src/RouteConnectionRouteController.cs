@@ -119,6 +119,7 @@ public class RouteConnectionRouteController : BaseController
         }
 
         decimal totalFuelPrice = 0, parkingDistanceFuelPrice = 0, routeDistanceFuelPrice = 0, distanceWithoutPassengersFuelPrice = 0;
+        var rowFuelPrices = new Dictionary<RouteConnectionRouteDto, (decimal Total, decimal Parking, decimal Route, decimal WithoutPassengers)>(ReferenceEqualityComparer.Instance);
 
         foreach (var i in dto)
         {
@@ -192,11 +193,10 @@ public class RouteConnectionRouteController : BaseController
             var parkingFuelPrice = fuelPrice * fuelConsumption / 100;
             var parkingFuelPriceTotal = parkingFuelPrice * (decimal)(i.ParkingDistance ?? 0) / 1.2M;
 
-            // The DTO value added here is the mapped route fuel price, read before it is
+            // The DTO value kept here is the mapped route fuel price, read before it is
             // overwritten below with the recalculated figure, so the route-distance total and the
             // overall total use different bases.
-            routeDistanceFuelPrice += i.RouteUnitFuelPrice;
-            distanceWithoutPassengersFuelPrice += withoutPassengersFuelPrice;
+            var mappedRouteFuelPrice = i.RouteUnitFuelPrice;
 
             i.RouteUnitFuelPrice = item.RouteUnit?.GetFuelPrice(null, item.Bus?.TransportCategory) ?? 0;
             i.RouteUnitFuelPrice += withoutPassengersFuelPrice + parkingFuelPriceTotal;
@@ -208,8 +208,7 @@ public class RouteConnectionRouteController : BaseController
 	            item.RouteUnit?.DtEnd
 	        ));
 
-            totalFuelPrice += i.RouteUnitFuelPrice;
-            parkingDistanceFuelPrice += parkingFuelPriceTotal;
+            rowFuelPrices[i] = (i.RouteUnitFuelPrice, parkingFuelPriceTotal, mappedRouteFuelPrice, withoutPassengersFuelPrice);
 
             var dtStart = TimeOnly.FromTimeSpan(item.RouteUnit?.DtStart?.TimeOfDay ?? TimeSpan.Zero);
 
@@ -256,9 +255,12 @@ public class RouteConnectionRouteController : BaseController
         if (filter.Parkings.NeedFiltering())
             dto = dto.Where(i => i.BusParkingId.HasValue && filter.Parkings.Contains(i.BusParkingId.Value)).ToList();
 
+        totalFuelPrice = dto.Sum(i => rowFuelPrices.GetValueOrDefault(i).Total);
+        parkingDistanceFuelPrice = dto.Sum(i => rowFuelPrices.GetValueOrDefault(i).Parking);
+        routeDistanceFuelPrice = dto.Sum(i => rowFuelPrices.GetValueOrDefault(i).Route);
+        distanceWithoutPassengersFuelPrice = dto.Sum(i => rowFuelPrices.GetValueOrDefault(i).WithoutPassengers);
         var kendoResult = await _kendoHelper.ToDataSourceResultAsync<RouteConnectionRouteDto, RouteConnectionRouteDto>(dto, filter.Request, cancellationToken);
-        // The distance totals are summed over the filtered rows, but the fuel-price totals were
-        // summed in the loop over all rows, before any filtering.
+        // The distance and fuel-price totals are both summed over the filtered rows.
         var result = new RouteConnectionRouteTransportDto()
         {
             Items = kendoResult.GetData<RouteConnectionRouteDto>(),
@@ -285,7 +287,7 @@ public class RouteConnectionRouteController : BaseController
 	        .ToListAsync(cancellationToken);
 
         // These wrappers are never saved, so every Id is the default value. The lookup below
-        // therefore matches the first wrapper for every DTO.
+        // therefore takes each DTO's wrapper by its position.
         var routes = templates.ConvertAll(i => new RouteConnectionRoute
         {
             RouteUnit = i.RouteUnit,
@@ -310,7 +312,7 @@ public class RouteConnectionRouteController : BaseController
             // 1.
             i.BusNumber = busNumber;
             busNumber++;
-            var item = routes.FirstOrDefault(r => r.Id == i.Id);
+            var item = routes.ElementAtOrDefault(busNumber - 2);
             if (item == null) continue;
             i.BusTransportCategoryName = item.RouteUnit?.Cluster?.TransportCategory?.Name ?? string.Empty;
             var distance = item.RouteUnit?.CityStart?.Square ?? 0;
@@ -374,9 +376,8 @@ public class RouteConnectionRouteController : BaseController
         foreach (var i in busForRoute.Routes.OrderBy(i => i.RouteUnit?.DtStart?.TimeOfDay))
         {
             var (routeStartTime, routeEndTime) = GetRouteStartEndTime(i);
-            // This only catches routes that start or end inside the moved route's window. A route
-            // that fully covers the window is caught by neither test.
-            if (routeStartTime >= startTime && routeStartTime <= endTime || routeEndTime >= startTime && routeEndTime <= endTime)
+            // Any route whose time window overlaps the moved route's window is rejected.
+            if (routeStartTime <= endTime && routeEndTime >= startTime)
             {
                 return BadRequest("Маршрут пересекается по времени с другим маршрутом");
             }
@@ -411,12 +412,11 @@ public class RouteConnectionRouteController : BaseController
         }
 
         // Если отдельный рейс не пересекается ни с кем, то добавляем в конец
-        if (!routeIntersects)
+        if (!routeIntersects && busForRoute.Routes.Any())
         {
-            // Throws on an empty sequence when the target vehicle has no routes. The value taken
-            // is the last route's start time (Item1), not its end time.
-            var lastRoute = busForRoute.Routes.Last();
-            var lastRoutesEndTime = GetRouteStartEndTime(lastRoute).Item1;
+            // The last route in time-of-day order is taken, and its end time is used.
+            var lastRoute = busForRoute.Routes.OrderBy(i => i.RouteUnit?.DtStart?.TimeOfDay).Last();
+            var lastRoutesEndTime = GetRouteStartEndTime(lastRoute).Item2;
 
             var itemEnd = lastRoute.RouteUnit?.Points.MaxBy(p => p.Number);
             var nextStart = route.RouteUnit?.Points.MinBy(p => p.Number);
@@ -429,13 +429,14 @@ public class RouteConnectionRouteController : BaseController
             );
             distance += timeBetweenRoutes;
 
-            if (lastRoutesEndTime + distance > endTime)
+            if (lastRoutesEndTime + distance > startTime)
             {
                 return BadRequest("Маршрут пересекается по времени с другим маршрутом");
             }
         }
 
-        route.Number = number;
+        if (!routeIntersects)
+            route.Number = number;
         var oldBus = route.Bus;
         // The parking of both the new vehicle and the old one is recomputed from the route set
         // each will have after the move, then written with a direct update.

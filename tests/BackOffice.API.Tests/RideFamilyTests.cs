@@ -159,6 +159,25 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task RouteConnectionRoute_RefusesAMoveIntoAGroupWhoseRouteSpansTheMovedOne()
+    {
+        var day = new DateTime(2026, 5, 8);
+        await factory.Seed([.. Template(day, "Долгий", 8, 12, 57.7, out _), .. Template(day, "Внутри", 9, 10, 57.7, out _), .. Template(day, "Поздний", 13, 14, 57.7, out _)]);
+        var client = await factory.SignedInClient();
+        var connectionId = (await ApiFactory.Data(await client.PutAsJsonAsync("api/RouteConnection/CreateCalculation", Calculation(day, null))))["id"]!.GetValue<int>();
+        Assert.Equal(new[] { "Долгий, Поздний", "Внутри" }, await RouteNames(connectionId));
+        var busIds = await BusIds(connectionId);
+        int inside;
+        using (var session = Session())
+            inside = session.Query<RouteConnectionRoute>().Single(r => r.Bus.Id == busIds[1]).Id;
+
+        // Долгий (8-12) covers Внутри (9-10) whole.
+        var moved = await client.PutAsJsonAsync("api/RouteConnectionRoute/ChangeRoute", new { id = inside, busId = busIds[0] });
+        Assert.Equal(HttpStatusCode.BadRequest, moved.StatusCode);
+        Assert.Equal(new[] { "Долгий, Поздний", "Внутри" }, await RouteNames(connectionId));
+    }
+
+    [Fact]
     public async Task Ride_IsSavedAndShownOnItsCard_AndItsRouteControlIsSwitched()
     {
         var producer = new Client { Name = "Перевозчик" };
