@@ -133,7 +133,8 @@ public partial class RoutePackController : BaseController
 				var unit = await _constRouteUnitRepository.GetByIdAsync(route.Id) ?? new ConstRouteUnit();
 				// This takes the order date of the pack's const order. With no such order it is
 				// null, and then no connected route passes the filter below.
-				var dtOrder = await _constOrderRepository.Query().Where(i => i.RoutePackId == unit.PackId).Select(i => i.DtOrder).FirstOrDefaultAsync();
+				var constPackId = route.Pack.Id;
+				var dtOrder = await _constOrderRepository.Query().Where(i => i.RoutePackId == constPackId).Select(i => i.DtOrder).FirstOrDefaultAsync();
 				unit.Weekdays.Clear();
 				unit.Weekdays.AddRange(constRoute.Weekdays);
 				unit.ContractClientPrice = constRoute.ContractClientPrice;
@@ -147,13 +148,13 @@ public partial class RoutePackController : BaseController
 				unit.VehicleComment = constRoute.VehicleComment;
 				unit.FrequencyOfRoute = [];
 				unit.RidesCreationDates = [];
-				unit.Pack = new RoutePack { Id = dto.Pack!.Id };
+				unit.Pack = new RoutePack { Id = route.Pack.Id };
 
 				var labors = await _laborCalendarRepository.Query().Where(i => i.CountryId == 185).ToListAsync();
 
-				// Frequency dates before the unit's start day are discarded. When DtStart is null
-				// the comparison is false, so every date is dropped.
-				constRoute.FrequencyOfRoute = constRoute.FrequencyOfRoute.Where(fr => fr.Date >= unit.DtStart?.Date).ToList();
+				// Frequency dates before the unit's start day are discarded. A fresh unit has no
+				// DtStart yet, so the requested start is used.
+				constRoute.FrequencyOfRoute = constRoute.FrequencyOfRoute.Where(fr => fr.Date >= (unit.DtStart ?? constRoute.DtStart)?.Date).ToList();
 				foreach (var dateFrequencyOfRoute in constRoute.FrequencyOfRoute.Select(f => f.Date))
 				{
 					unit.FrequencyOfRoute.Add(dateFrequencyOfRoute);
