@@ -15,7 +15,7 @@ namespace BackOffice.API.Controllers;
 /// Controller for route packs; it only holds the pack repository and the Kendo helper and passes
 /// the mapper and delete validation to the base controller.
 /// </summary>
-public class RoutePackController : BaseController
+public partial class RoutePackController : BaseController
 {
     private readonly IRepository<RoutePack> _routePackRepository;
     private readonly IKendoHelper _kendoHelper;

@@ -21,7 +21,7 @@ using SlackAPI;
 
 namespace BackOffice.API.Controllers;
 
-public class RoutePackController : BaseController
+public partial class RoutePackController : BaseController
 {
     /// <summary>
     ///     Вычисляет стоимость машины, куда поместится цель по объёму
