@@ -21,7 +21,7 @@ namespace BackOffice.API.Controllers;
 /// <summary>
 /// Контроллер для работы с ПХ
 /// </summary>
-public class RoutePackController(ILoggerFactory loggerFactory) : BaseController(loggerFactory)
+public partial class RoutePackController(ILoggerFactory loggerFactory) : BaseController(loggerFactory)
 {
     /// <summary>
     /// Получение списка единиц маршрута по ID заказа.
