@@ -97,10 +97,17 @@ namespace BackOffice.API.Controllers
             // Ids come as a comma separated list such as "3,7,12"; a non-numeric item makes
             // int.Parse throw.
             var list = idsString.Split(',').Select(int.Parse);
-            var query = _routeUnitPointRepository.Query().Where(i => list.Contains(i.Id));
+            var query = await _routeUnitPointRepository.Query().Where(i => list.Contains(i.Id)).ToListAsync();
 
-            // Unlike single delete, these points are removed without delete validation; ids that
+            // As with single delete, every point must pass delete validation before any is removed; ids that
             // do not exist are simply skipped.
+            foreach (var routeUnitPoint in query)
+            {
+                var (isValid, message) = await DeleteValidation<RouteUnitPoint>(routeUnitPoint.Id);
+                if (!isValid)
+                    return BadRequest(message);
+            }
+
             foreach (var routeUnitPoint in query)
             {
                 await _routeUnitPointRepository.DeleteAsync(routeUnitPoint);
