@@ -140,8 +140,9 @@ public class SalaryDebtController : BaseController
         // Without DateFrom the lower bound is today, so assessments and orders start from the
         // current date.
         var dateFrom = filter.DateFrom?.Date ?? DateTime.Today;
+        var assessmentsDateTo = dateTo.StartOfMonth();
         var assessments = await _assessmentRepository.Query()
-            .Where(i => i.CurrentMonth >= dateFrom && i.CurrentMonth <= dateTo && i.Employee != null)
+            .Where(i => i.CurrentMonth >= dateFrom && i.CurrentMonth < assessmentsDateTo && i.Employee != null)
             .Select(i => new Assessment
             {
                 CurrentMonth = i.CurrentMonth,
