@@ -190,10 +190,10 @@ namespace BackOffice.API.Controllers
                     // either.
                     var stemmed = SplitAndStem($"{searchMetric.LastSearchPhrase} {changeLayoutLastSearchPhrase}");
                     // Only keywords whose every stem occurs in the phrase qualify; NonDigit counts
-                    // shared stems and is never negative, so its filter keeps all. Ties favour
+                    // shared stems and must be positive, so keywords with no stems never qualify. Ties favour
                     // rarer words: a stem used by 4 keywords adds 0.25, one used once adds 1. Then
                     // fewer stems, then lowest Id.
-                    var id = activeSemantic.Select(i => (i.Id, i.Stemmed, NonDigit: i.Stemmed.Count(s => stemmed.Contains(s)))).Where(i => i.NonDigit >= 0).Where(i => i.Stemmed.All(a => stemmed.Contains(a))).OrderByDescending(i => FindWordFrequency(i.Stemmed.Where(s => stemmed.Contains(s)).ToArray())).ThenBy(i => i.Stemmed.Length).ThenBy(i => i.Id).Select(i => i.Id).FirstOrDefault();
+                    var id = activeSemantic.Select(i => (i.Id, i.Stemmed, NonDigit: i.Stemmed.Count(s => stemmed.Contains(s)))).Where(i => i.NonDigit > 0).Where(i => i.Stemmed.All(a => stemmed.Contains(a))).OrderByDescending(i => FindWordFrequency(i.Stemmed.Where(s => stemmed.Contains(s)).ToArray())).ThenBy(i => i.Stemmed.Length).ThenBy(i => i.Id).Select(i => i.Id).FirstOrDefault();
 
                     // Id 0 means no stemmed keyword matched, so wildcard patterns are tried as
                     // plain ordinal substrings of the phrase or its layout-swapped form; the first
