@@ -211,7 +211,7 @@ namespace BackOffice.API.Controllers
                 ProfitSum = sitesReportDtos.Sum(i => i.Profit),
 
                 CostsSum = sitesReportDtos.Sum(i => i.CostsSum),
-                AverageReceipt = sitesReportDtos.Any() ? sitesReportDtos.Average(i => i.AverageReceipt) : decimal.Zero,
+                AverageReceipt = sitesReportDtos.Sum(i => i.RetailedOrdersCount) != 0 ? sitesReportDtos.Sum(i => i.Income) / sitesReportDtos.Sum(i => i.RetailedOrdersCount) : decimal.Zero,
 
                 ConversationAverage = sitesReportDtos.Sum(i => i.TargetLeadCount) == 0 ? 0 : Convert.ToDouble(sitesReportDtos.Sum(i => i.RetailedOrdersCount)) / Convert.ToDouble(sitesReportDtos.Sum(i => i.TargetLeadCount)) * 100,
                 DeliveryDealTransportStartedCountSum = sitesReportDtos.Sum(i => i.DeliveryDealTransportStartedCount),
