@@ -158,7 +158,7 @@ public class SlackChannelController : BaseController
         SlackChannel newSlackChannel;
         if (slackChannelDto.IsNew)
         {
-            newSlackChannel = new SlackChannel();
+            newSlackChannel = slackChannelDto.MapTo<SlackChannel>(Mapper);
             newSlackChannel.CreatedBy = await _employeeService.GetCurrentAsync();
             newSlackChannel.CreatedOn = DateTime.UtcNow;
             await _slackChannelRepository.SaveAsync(newSlackChannel);
