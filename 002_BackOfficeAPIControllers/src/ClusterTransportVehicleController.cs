@@ -83,6 +83,7 @@ public class ClusterTransportVehicleController(
             return BadRequest(message);
 
         await _clusterTransportVehicleRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok<bool>(true);
     }
 

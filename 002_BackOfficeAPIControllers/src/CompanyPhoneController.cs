@@ -117,6 +117,7 @@ public class CompanyPhoneController : BaseDictionaryController<CompanyPhone, Com
             await _employeeRepository.UpdateAsync(employee, cancellationToken);
         }
         await _companyPhoneRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 }

@@ -58,6 +58,7 @@ public class GoodsTypesController : BaseDictionaryController<GoodsTypes, GoodsTy
         await goodsSubtypes.DeleteAsync(cancellationToken);
 
         await _goodsTypesRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 }

@@ -808,6 +808,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         // The status row is deleted last, after every reference above has been removed or nulled.
         // If it ran earlier, those references would still point at it while it was being deleted.
         await _pipelineStatusRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 

@@ -275,6 +275,7 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
             .DeleteAsync(cancellationToken);
 
         await _projectTemplateRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 

@@ -56,6 +56,7 @@ public class ShiftPlanningController(
         if (!success) return BadRequest(message);
 
         await repository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 

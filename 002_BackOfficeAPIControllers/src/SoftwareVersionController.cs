@@ -83,6 +83,7 @@ public class SoftwareVersionController(IRepository<SoftwareVersion> softwareVers
 		}
 
 		await _softwareVersionRepository.DeleteByIdAsync(id, cancellationToken);
+		await InvalidateCache();
 
 		return this.Ok<bool>(true);
 	}

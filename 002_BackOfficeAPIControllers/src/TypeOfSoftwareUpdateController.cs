@@ -38,6 +38,7 @@ public class TypeOfSoftwareUpdateController(
         if (!success) return BadRequest(message);
 
         await _typeOfSoftwareUpdateRepository.DeleteByIdAsync(id, cancellationToken);
+        await InvalidateCache();
 
         return Ok(true);
     }
