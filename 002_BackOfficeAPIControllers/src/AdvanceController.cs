@@ -37,6 +37,7 @@ public class AdvanceController(
             return Task.CompletedTask;
         });
         if (model == null) return BadRequest("Сущность не найдена");
+        await InvalidateCache();
 
         await repository.FlushAsync(cancellationToken);
         await repository.EvictAsync(model, cancellationToken);

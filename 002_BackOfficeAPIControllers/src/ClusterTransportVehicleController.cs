@@ -98,6 +98,7 @@ public class ClusterTransportVehicleController(
         // that has no key.
         if (model.Color != null) model.Color = model.Color.Id != 0 ? model.Color : null;
         await _clusterTransportVehicleRepository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
         return Ok<ClusterTransportVehicleDto>(model);
     }
 

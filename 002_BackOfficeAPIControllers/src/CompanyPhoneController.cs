@@ -80,6 +80,7 @@ public class CompanyPhoneController : BaseDictionaryController<CompanyPhone, Com
         }
 
         model = await _companyPhoneRepository.SaveAsync(model, cancellationToken);
+        await InvalidateCache();
 
         return Ok(model);
     }

@@ -94,6 +94,7 @@ namespace BackOffice.API.Controllers
             }
 
             conversationTopic = await _conversationTopicRepository.SaveOrUpdateAsync(conversationTopic, cancellationToken);
+            await InvalidateCache();
 
             dto = conversationTopic.MapTo<ConversationTopicDto>(Mapper);
             return Ok(dto);

@@ -42,6 +42,7 @@ public class EconomicActivityClassifierController(
         if (dto.IsNew)
         {
             await _economicActivityClassifierRepository.SaveAsync(newModel, cancellationToken);
+            await InvalidateCache();
             return Ok<EconomicActivityClassifierDto>(newModel);
         }
 
@@ -58,6 +59,7 @@ public class EconomicActivityClassifierController(
         model.IsFolder = newModel.IsFolder;
 
         await _economicActivityClassifierRepository.UpdateAsync(model, cancellationToken);
+        await InvalidateCache();
         // The response is built from the mapped DTO values, not from the reloaded entity.
         return Ok<EconomicActivityClassifierDto>(newModel);
     }

@@ -103,6 +103,7 @@ public class FinancialResponsibilityCenterController(
 		}
 
 		await _financialResponsibilityCenterRepository.SaveOrUpdateAsync(model, cancellationToken);
+		await InvalidateCache();
 		
 		return Ok<FinancialResponsibilityCenterDto>(model, 0);
 	}

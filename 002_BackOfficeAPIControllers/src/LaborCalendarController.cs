@@ -55,8 +55,8 @@ public class LaborCalendarController : BaseDictionaryController<LaborCalendar, L
             }
         }
         
-        // Unlike the channel controller, this Put does not call InvalidateCache after saving.
         model = await _laborCalendarRepository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
         return Ok<LaborCalendarDto>(model, 0);
     }
 

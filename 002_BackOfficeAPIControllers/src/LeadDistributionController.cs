@@ -107,6 +107,7 @@ public class LeadDistributionController : BaseDictionaryController<LeadDistribut
         // The saved instance is returned and mapped back, so the response carries the Id assigned
         // to a new rule.
         model = await _leadDistributionRepository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
 
         return Ok<LeadDistributionDto>(model, 0);
     }

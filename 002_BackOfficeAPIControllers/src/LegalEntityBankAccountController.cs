@@ -253,6 +253,7 @@ public class LegalEntityBankAccountController : BaseDictionaryController<LegalEn
             await _legalEntityBankAccountHelper.SetTypeBankAccount(account);
 
         await _legalEntityBankAccountRepository.SaveOrUpdateAsync(account, cancellationToken);
+        await InvalidateCache();
         return Ok<LegalEntityBankAccountDto>(account, 0);
     }
 
@@ -290,6 +291,7 @@ public class LegalEntityBankAccountController : BaseDictionaryController<LegalEn
             return BadRequest(message);
 
         await _legalEntityBankAccountRepository.DeleteAsync(account, cancellationToken);
+        await InvalidateCache();
         return Ok(true);
     }
 

@@ -479,6 +479,7 @@ public class MoneyFlowItemController : BaseDictionaryController<MoneyFlowItem, M
         }
 
         await _moneyFlowItemRepository.SaveOrUpdateAsync(mfi, cancellationToken);
+        await InvalidateCache();
         return Ok<MoneyFlowItemDto>(mfi);
     }
 

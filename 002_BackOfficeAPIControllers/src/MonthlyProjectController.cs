@@ -75,6 +75,7 @@ public class MonthlyProjectController : BaseDictionaryController<MonthlyProject,
         monthlyProjects.Contractor = await _employeeRepository.GetByIdAsync(dto.Contractor?.Id, cancellationToken);
 
         monthlyProjects = await _monthlyProjectRepository.SaveOrUpdateAsync(monthlyProjects, cancellationToken);
+        await InvalidateCache();
 
         return Ok<MonthlyProjectDto>(monthlyProjects, 0);
     }

@@ -56,6 +56,7 @@ namespace BackOffice.API.Controllers
             // The saved entity is returned rather than the request, so values the store assigns
             // reach the caller.
             var answer = await _passengerAgeModelRepository.SaveOrUpdateAsync(passengerAge, cancellationToken);
+            await InvalidateCache();
             return Ok<PassengerAgeDto>(answer);
         }
     }

@@ -55,6 +55,7 @@ namespace BackOffice.API.Controllers
             // Create and update share one call; the saved entity, not the input DTO, is what gets
             // mapped back.
             var answer = await _passengerStateModelRepository.SaveOrUpdateAsync(passengerState, cancellationToken);
+            await InvalidateCache();
             return Ok<PassengerStateDto>(answer);
         }
     }

@@ -53,6 +53,7 @@ namespace BackOffice.API.Controllers
             // The result of the save is returned, reflecting whatever the store set during insert
             // or update.
             var answer = await _passengerTypeModelRepository.SaveOrUpdateAsync(passengerType, cancellationToken);
+            await InvalidateCache();
             return Ok<PassengerTypeDto>(answer);
         }
     }

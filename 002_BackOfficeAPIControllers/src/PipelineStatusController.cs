@@ -262,6 +262,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         }
 
         await _pipelineStatusRepository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
 
         return Ok<PipelineStatusDto>(model, 0);
     }

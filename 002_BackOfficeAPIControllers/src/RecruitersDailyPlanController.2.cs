@@ -37,6 +37,7 @@ public partial class RecruitersDailyPlanController :
 		}
 
 		await _recruitersDailyPlanRepository.SaveOrUpdateAsync(daily, cancellationToken);
+		await InvalidateCache();
 		return Ok<RecruitersDailyPlanDto>(daily);
 	}
 

@@ -55,6 +55,7 @@ namespace BackOffice.API.Controllers
             // The saved instance replaces the mapped one, so the response reflects what the
             // repository returned.
             answer = await _rideGeographyModelRepository.SaveOrUpdateAsync(answer, cancellationToken);
+            await InvalidateCache();
             return Ok<RideGeographyDto>(answer, 0);
         }
 

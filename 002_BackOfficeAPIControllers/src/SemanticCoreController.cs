@@ -68,6 +68,7 @@ public class SemanticCoreController(
         var status = dto.IsNew ? null : (await Repository.GetByIdAsync(dto.Id, cancellationToken))?.PipelineStatus;
         var model = await SaveStamped(dto, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
+        await InvalidateCache();
 
         await LogStatusChange(model, status);
         return Ok<SemanticCoreDto>(await Repository.GetByIdAsync(model.Id, cancellationToken));

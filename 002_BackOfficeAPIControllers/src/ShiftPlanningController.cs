@@ -40,6 +40,7 @@ public class ShiftPlanningController(
             return Task.CompletedTask;
         });
         if (model == null) return BadRequest("Сущность не найдена");
+        await InvalidateCache();
 
         // Read back as stored, so the answer names what the saved references point at.
         await repository.FlushAsync(cancellationToken);

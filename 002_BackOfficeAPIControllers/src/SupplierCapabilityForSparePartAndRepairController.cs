@@ -114,6 +114,7 @@ public class SupplierCapabilityForSparePartAndRepairController
         // The saved instance is returned by the repository and is the one sent back, so values
         // assigned during the save appear in the response.
         model = await _supplierCapabilityForSparePartAndRepairRepository.SaveOrUpdateAsync(model, cancellationToken);
+        await InvalidateCache();
         return Ok<SupplierCapabilityForSparePartAndRepairDto>(model, 0);
     }
 

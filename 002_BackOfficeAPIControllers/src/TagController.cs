@@ -55,6 +55,7 @@ namespace BackOffice.API.Controllers
             }
 
             await _tagRepository.SaveOrUpdateAsync(model, cancellationToken);
+            await InvalidateCache();
 
             return Ok<TagDto>(model);
         }

@@ -45,6 +45,7 @@ namespace BackOffice.API.Controllers
             // The mapped model is saved and then returned, so the response reflects the entity as
             // stored rather than the incoming DTO.
             await _vacationAccumulationRateRepository.SaveOrUpdateAsync(model, cancellationToken);
+            await InvalidateCache();
 
             return Ok<VacationAccumulationRateDto>(model);
         }

@@ -38,6 +38,7 @@ public abstract class VehicleCardRecordController<T, TDto>(
     {
         var model = await SaveStamped(dto, cancellationToken);
         if (model == null) return BadRequest("Сущность не найдена");
+        await InvalidateCache();
 
         // Read back as stored, so the answer names what the saved references point at.
         await repository.FlushAsync(cancellationToken);

@@ -171,6 +171,7 @@ public class WabaTemplateController(
         template.Name = dto.Name;
 
         await wabaTemplateRepository.UpdateAsync(template, cancellationToken);
+        await InvalidateCache();
 
         return Ok<WabaTemplateForGridDto>(template);
     }

@@ -167,6 +167,7 @@ namespace BackOffice.API.Controllers
             entity.AppealReason = model.AppealReason;
 
             await _workOrderRepository.SaveOrUpdateAsync(entity, cancellationToken);
+            await InvalidateCache();
 
             return Ok<WorkOrderDto>(entity);
         }
