@@ -221,7 +221,7 @@ namespace BackOffice.API.Controllers
             foreach (var obj in rows)
             {
                 var status = allStatuses
-                    .FirstOrDefault(x => x.Id == obj.PipelineStatus?.Id);
+                    .FirstOrDefault(x => x.Id == obj.PipelineStatusId);
 
                 // Only the first group of a status is shown; a status belonging to several groups
                 // shows whichever comes first.
