@@ -97,10 +97,10 @@ namespace BackOffice.API.Controllers
                     .Single(m => m.Name == "Where" && m.IsGenericMethodDefinition && m.IsStatic && m.GetGenericArguments().Length == 1 && m.GetParameters().Length == 2 && m.ReturnType == typeof(IQueryable<>).MakeGenericType(m.GetGenericArguments()[0]) &&
                     m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new Type[] { typeof(IQueryable<>).MakeGenericType(m.GetGenericArguments()[0]), typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(m.GetGenericArguments()[0], typeof(bool))) })).MakeGenericMethod(typeof(TicketCost));
 
-                // The subquery starts from an unfiltered repository query limited only by EditedOn
-                // within the UTC-shifted date range. The other grid filters do not affect the sort
-                // key.
-                var whereCall = Expression.Call(whereMethod, Expression.Constant(_ticketCostRepository.Query(), typeof(IQueryable<TicketCost>)), Expression.Quote((Expression<Func<TicketCost, bool>>)(c => c.EditedOn >= dateFrom && c.EditedOn <= dateTo)));
+                // The subquery starts from the same filtered query used for the displayed sums,
+                // limited by EditedOn within the UTC-shifted date range. The other grid filters
+                // affect the sort key in the same way.
+                var whereCall = Expression.Call(whereMethod, ticketCostsQuery.Expression, Expression.Quote((Expression<Func<TicketCost, bool>>)(c => c.EditedOn >= dateFrom && c.EditedOn <= dateTo)));
 
                 var paramI = Expression.Parameter(typeof(TicketCost), "i");
                 var selector = Expression.Lambda<Func<TicketCost, int>>(
