@@ -436,8 +436,9 @@ public class TicketProjectController : BaseController
         var channelId = dto.SlackChannel?.Id;
         // Both checks leave out rows whose id equals the project id. For debtors, that excludes a
         // debtor that happens to share the project's numeric id, not one tied to this project.
-        var debtorLinks = await LinkHelper.GetLinksAsync<Debtor>(_debtorRepository, i => i.SlackChannel.Id == channelId && i.Id != dto.Id);
-        var projectLinks = await LinkHelper.GetLinksAsync<TicketProject>(_ticketProjectRepository, i => i.SlackChannel.Id == channelId && i.Id != dto.Id);
+        // A request without a channel detaches it, so nothing is checked.
+        var debtorLinks = await LinkHelper.GetLinksAsync<Debtor>(_debtorRepository, i => channelId != null && i.SlackChannel.Id == channelId && i.Id != dto.Id);
+        var projectLinks = await LinkHelper.GetLinksAsync<TicketProject>(_ticketProjectRepository, i => channelId != null && i.SlackChannel.Id == channelId && i.Id != dto.Id);
 
         var messages = string.Empty;
 
@@ -462,7 +463,7 @@ public class TicketProjectController : BaseController
         // entity that is already tracked.
         if (project.SlackChannel?.Id != dto.SlackChannel?.Id)
         {
-            project.SlackChannel = await _slackChannelRepository.GetByIdAsync(dto.SlackChannel!.Id, cancellationToken);
+            project.SlackChannel = dto.SlackChannel == null ? null : await _slackChannelRepository.GetByIdAsync(dto.SlackChannel.Id, cancellationToken);
         }
 
         await _ticketProjectRepository.UpdateAsync(project, cancellationToken);

@@ -44,6 +44,21 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task TicketProject_AttachingNoSlackChannelDetachesItsChannel()
+    {
+        var channel = new SlackChannel { Name = "проект", ChannelId = "C1" };
+        var project = new TicketProject { Name = "Со Slack", SlackChannel = channel };
+        await factory.Seed(channel, project, new TicketProject { Name = "Без Slack" });
+        var client = await factory.SignedInClient();
+
+        var response = await client.PostAsJsonAsync("api/TicketProject/AttachSlackChannel", new { id = project.Id, slackChannel = (object)null });
+
+        Assert.True((await response.Content.ReadFromJsonAsync<JsonNode>())!["success"]!.GetValue<bool>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Null((await session.GetAsync<TicketProject>(project.Id)).SlackChannel);
+    }
+
+    [Fact]
     public async Task TicketCost_GroupedSumsTheTimeOfATaskAndEmployee()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
