@@ -282,6 +282,13 @@ public class TicketProjectGroupController(
                 .GetInitialStatusForPipelineType(EntityType.TicketProjectGroup);
             newModel.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
 
+            var (success, message) = await _ticketProjectGroupValidator.ValidateAsync(newModel);
+
+            if (!success)
+            {
+                return BadRequest(message);
+            }
+
             await _ticketProjectGroupRepository.SaveAsync(newModel, cancellationToken);
         }
         else
