@@ -170,7 +170,9 @@ public class TicketProjectTypeController(
                 ? new Employee
                 {
                     Id = projectType.CreatedBy.Id,
-                    Client = new Client { Name = projectType.CreatedBy.Client.Name },
+                    Client = projectType.CreatedBy.ClientId.HasValue
+                        ? new Client { Name = projectType.CreatedBy.Client.Name }
+                        : null,
                 }
                 : null,
         };
@@ -287,6 +289,12 @@ public class TicketProjectTypeController(
         var newModel = dto.MapTo<TicketProjectType>(Mapper);
         if (dto.IsNew)
         {
+            var (isNewValid, newErrorMessage) = await _ticketProjectTypeValidator.ValidateAsync(newModel);
+            if (!isNewValid)
+            {
+                return BadRequest(newErrorMessage);
+            }
+
             // Creation time is stored in UTC.
             newModel.CreatedOn = DateTime.UtcNow;
             newModel.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
@@ -303,7 +311,7 @@ public class TicketProjectTypeController(
                 // An Id that matches no stored type is reported as bad input, not as not-found.
                 return BadRequest("Переданы некорректные данные.");
             }
-            // Validation runs only on the update path. New types are saved without it.
+            // Validation runs on the update path here and on the create path above.
             var (isValid, errorMessage) = await _ticketProjectTypeValidator.ValidateAsync(newModel);
             if (!isValid)
             {
