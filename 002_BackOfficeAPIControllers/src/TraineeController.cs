@@ -286,9 +286,9 @@ namespace BackOffice.API.Controllers
                 : currentTrainee.AdaptationTime;
             
             // The responsible is replaced by an Id-only stub only when the id changes. A null
-            // dto.Responsible with a different current value throws on dto.Responsible.Id.
+            // dto.Responsible with a different current value clears the responsible.
             currentTrainee.Responsible = dto.Responsible?.Id != currentTrainee.Responsible?.Id
-                            ? new Employee { Id = dto.Responsible.Id }
+                            ? (dto.Responsible == null ? null : new Employee { Id = dto.Responsible.Id })
                             : currentTrainee.Responsible;
 
             await _traineeRepository.UpdateAsync(currentTrainee);
