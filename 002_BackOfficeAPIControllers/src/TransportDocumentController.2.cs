@@ -77,11 +77,19 @@ namespace BackOffice.API.Controllers
 				return BadRequest("Нельзя было указать сумму больше, чем осталось нераспределено в счете по полису ТС");
 
 			// This is a bulk update that runs in the database. It changes only an existing row for
-			// this invoice and transport document pair.
-			await _invoiceTransportDocumentRepository.Query().Where(i => i.TransportDocumentId == transportDocumentId && i.InvoiceId == invoiceId).UpdateAsync(_ => new InvoiceTransportDocument
+			// this invoice and transport document pair; if there is none, a new row is inserted.
+			var updated = await _invoiceTransportDocumentRepository.Query().Where(i => i.TransportDocumentId == transportDocumentId && i.InvoiceId == invoiceId).UpdateAsync(_ => new InvoiceTransportDocument
 			{
 				Sum = sum
 			}, cancellationToken);
+
+			if (updated == 0)
+				await _transportDocumentRepository.Query(transportDocumentId).InsertIntoAsync(t => new InvoiceTransportDocument
+				{
+					InvoiceId = invoiceId,
+					TransportDocumentId = t.Id,
+					Sum = sum
+				}, cancellationToken);
 
 			return Ok(true);
 		}
