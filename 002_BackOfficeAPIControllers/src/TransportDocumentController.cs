@@ -367,9 +367,15 @@ namespace BackOffice.API.Controllers
             var transportDocument = await _transportDocumentRepository.GetByIdAsync(transportDocumentId, cancellationToken);
             var invoice = await _invoiceRepository.GetByIdAsync(invoiceId, cancellationToken);
 
-            // This always adds a new link with the given sum and never updates an existing one.
-            // Calling it after PostAttachInvoice leaves two links for the same pair.
-            transportDocument.InvoiceTransportDocuments.Add(
+            // An existing link for the same pair gets the given sum; otherwise a new link is added.
+            var existingLink = transportDocument.InvoiceTransportDocuments.FirstOrDefault(e => e.InvoiceId == invoiceId);
+            if (existingLink != null)
+            {
+                existingLink.Sum = sum;
+            }
+            else
+            {
+                transportDocument.InvoiceTransportDocuments.Add(
                 new InvoiceTransportDocument
                 {
                     InvoiceId = invoiceId,
@@ -378,6 +384,7 @@ namespace BackOffice.API.Controllers
                     TransportDocument = transportDocument,
                     Sum = sum
                 });
+            }
 
             // The document's Comment is overwritten with the invoice's FIO, and the invoice stores
             // the document number as text. Both overwrite any earlier values.

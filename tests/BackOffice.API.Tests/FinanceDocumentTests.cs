@@ -382,6 +382,23 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     [Fact]
+    public async Task TransportDocument_SavingTheSumOfAnAttachedInvoiceChangesItsLink()
+    {
+        var client = await factory.SignedInClient();
+        var document = new TransportDocument { TransportVehicle = new TransportVehicle { Number = "Т004ДК77" }, Series = "ВВВ", NumberValue = "9", CreatedOn = DateTime.UtcNow };
+        var invoice = new Invoice { Number = "ТД-4", InvoiceDate = new DateTime(2025, 3, 3), CreatedOn = DateTime.UtcNow };
+        await factory.Seed(document.TransportVehicle, document, invoice);
+        await factory.Seed(new InvoiceTransportDocument { Invoice = invoice, TransportDocument = document, Sum = 300 });
+
+        var request = new HttpRequestMessage(HttpMethod.Post, "api/TransportDocument/SaveAttachInvoice");
+        request.Headers.Add("transportDocumentId", document.Id.ToString());
+        request.Headers.Add("invoiceId", invoice.Id.ToString());
+        request.Headers.Add("sum", "120");
+        Assert.True((await ApiFactory.Data(await client.SendAsync(request))).GetValue<bool>());
+        Assert.Equal(120m, (await ApiFactory.Data(await client.PostAsJsonAsync("api/TransportDocument/Filtered", new { id = document.Id })))["transportDocumentSum"]!.GetValue<decimal>());
+    }
+
+    [Fact]
     public async Task Invoice_ListForATransportDocumentHoldsTheInvoicesLinkedToIt()
     {
         var client = await factory.SignedInClient();
