@@ -54,8 +54,8 @@ namespace BackOffice.API.Controllers
             var retData = new TransportInspectionTransportDto()
             {
                 Items = data.GetData<TransportInspectionDto>(),
-                StateKPI = (int)(100d * list.Count(e => e.State.GetValueOrDefault() == TransportInspectionState.closed) / list.Count),
-                RideReleasedKPI = (int)(100d * TransportReleased / RideReleasedTotal),
+                StateKPI = list.Count == 0 ? 0 : (int)(100d * list.Count(e => e.State.GetValueOrDefault() == TransportInspectionState.closed) / list.Count),
+                RideReleasedKPI = RideReleasedTotal == 0 ? 0 : (int)(100d * TransportReleased / RideReleasedTotal),
                 RideReleasedTotal = RideReleasedTotal,
             };
 
