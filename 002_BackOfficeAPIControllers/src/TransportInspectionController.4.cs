@@ -86,9 +86,12 @@ public partial class TransportInspectionController : BaseController
                 // Only the id is linked here. The other projected fields are used solely for the
                 // repair and notice below.
                 updatedEntity.InspectionResult = new TransportInspectionResult { Id = inspectionResult.Id };
-                // The cast requires the result to carry a pipeline status. A null
-                // PipelineStatusId, as on the empty fallback result, makes it throw.
-                updatedEntity.PipelineStatus = new PipelineStatus { Id = (int)inspectionResult.PipelineStatusId! };
+                // The pipeline status is taken from the result only when it carries one. A null
+                // PipelineStatusId, as on the empty fallback result, keeps the stored status.
+                if (inspectionResult.PipelineStatusId is not null)
+                {
+                    updatedEntity.PipelineStatus = new PipelineStatus { Id = (int)inspectionResult.PipelineStatusId };
+                }
 
                 // This is created even when no repair is needed, so the check below can read Id.
                 // It stays 0 unless SaveAsync runs.
