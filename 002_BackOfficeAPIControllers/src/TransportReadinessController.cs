@@ -100,6 +100,7 @@ public class TransportReadinessController : BaseController
             dto.PotentialIncomeFact =
                 dto.StatusIsProfitable == false
                 || dto.TransportVehiclePotentialMonthlyIncome == null
+                || dto.Date == null
                     ? 0
                     : dto.TransportVehiclePotentialMonthlyIncome.Value / DateTime.DaysInMonth(dto.Date.Value.Year, dto.Date.Value.Month);
 
@@ -158,10 +159,10 @@ public class TransportReadinessController : BaseController
 
         // This sums daily income over profitable rows only. For example, 31000 a month in a 31-day
         // month adds 1000 per profitable day.
-        var potentialIncomeFact = data.Count > 0 ? data.Where(s => s.Status.IsProfitable).Sum(s => s.TransportVehicle.PotentialMonthlyIncome / s.Date.Value.DaysInMonth()) : 0;
+        var potentialIncomeFact = data.Count > 0 ? data.Where(s => s.Status?.IsProfitable != false).Sum(s => s.TransportVehicle.PotentialMonthlyIncome / s.Date.Value.DaysInMonth()) : 0;
         // This is the share of rows whose status is profitable, in percent. For example, 3
         // profitable rows out of 4 give 75.
-        var percentOfPotentialIncome = data.Count > 0 ? data.Average(x => (double)(x.Status.IsProfitable ? 100 : 0)) : 0;
+        var percentOfPotentialIncome = data.Count > 0 ? data.Average(x => (double)(x.Status?.IsProfitable != false ? 100 : 0)) : 0;
 
         var isUnfailedOrdersCount = data.Count(s => ridesForUnfailedOrders.Any(x => x.VehicleId == s.TransportVehicle.Id && x.DtStart.Date == s.Date.Value.Date));
         // This is the percentage of rows that have unfinished orders on their date, not a count.
