@@ -80,25 +80,25 @@ namespace BackOffice.API.Controllers
                     switch (greaterThan)
                     {
                         case GreaterThenOrEqual:
-                            // A "greater than or equal to day D" condition becomes "less than or
-                            // equal to the last tick of D". For example, 2024-05-15 10:00 becomes
-                            // <= 2024-05-15 23:59:59.9999999. The direction is flipped, and the
-                            // new Filter carries only Member, Operator and Value.
+                            // A "greater than or equal to day D" condition becomes "greater than or
+                            // equal to midnight of D". For example, 2024-05-15 10:00 becomes
+                            // >= 2024-05-15 00:00. The new Filter carries only Member, Operator
+                            // and Value.
                             filter.Filters[i] = new Filter
                             {
                                 Member = f.Member,
-                                Operator = new LessThanOrEqual(),
-                                Value = dateTime.Date.AddDays(1).AddTicks(-1)
+                                Operator = new GreaterThenOrEqual(),
+                                Value = dateTime.Date
                             };
                             break;
                         case GreaterThen:
-                            // A strict "greater than D" condition becomes "less than or equal to
-                            // midnight of D".
+                            // A strict "greater than D" condition becomes a strict "greater than
+                            // the last tick of D".
                             filter.Filters[i] = new Filter
                             {
                                 Member = f.Member,
-                                Operator = new LessThanOrEqual(),
-                                Value = dateTime.Date
+                                Operator = new GreaterThen(),
+                                Value = dateTime.Date.AddDays(1).AddTicks(-1)
                             };
                             break;
                     }
@@ -108,24 +108,23 @@ namespace BackOffice.API.Controllers
                     switch (lessThan)
                     {
                         case LessThanOrEqual:
-                            // A "less than or equal to day D" condition becomes "greater than or
-                            // equal to midnight of D", which drops the time of day and flips the
-                            // direction.
+                            // A "less than or equal to day D" condition becomes "less than or
+                            // equal to the last tick of D".
                             filter.Filters[i] = new Filter
                             {
                                 Member = f.Member,
-                                Operator = new GreaterThenOrEqual(),
-                                Value = dateTime2.Date
+                                Operator = new LessThanOrEqual(),
+                                Value = dateTime2.Date.AddDays(1).AddTicks(-1)
                             };
                             break;
                         case LessThan:
-                            // A strict "less than D" condition becomes a strict "greater than the
-                            // last tick of D".
+                            // A strict "less than D" condition becomes a strict "less than
+                            // midnight of D".
                             filter.Filters[i] = new Filter
                             {
                                 Member = f.Member,
-                                Operator = new GreaterThen(),
-                                Value = dateTime2.Date.AddDays(1).AddTicks(-1)
+                                Operator = new LessThan(),
+                                Value = dateTime2.Date
                             };
                             break;
                     }
@@ -397,15 +396,16 @@ namespace BackOffice.API.Controllers
                     // this gives the latest OrderDateAvL. When nothing matches, the array is empty
                     // and the date falls back to DateTime.MinValue.
                     var driverLastOrderDates = isJoinedDriverBy.AsNoTracking().GroupBy(o => 1).Select(g => g.Select(o => o.OrderDateAvL).Max()).ToArray();
-                    lastOrderDate = driverLastOrderDates.Length > 0 ? driverLastOrderDates[0] : DateTime.MinValue;
+                    lastOrderDate = driverLastOrderDates.Length > 0 ? driverLastOrderDates[0] ?? DateTime.MinValue : DateTime.MinValue;
                     var orderDates = isJoinedDriverBy
                         .Where(x => x.OrderDateAvL.HasValue)
                         .Select(x => x.OrderDateAvL!.Value)
+                        .OrderByDescending(x => x)
                         .AsEnumerable();
 
-                    // Only dates strictly earlier than the latest one are kept, in the order the
-                    // query returns them, with at most two. So the first item is not guaranteed to
-                    // be the second-newest date, and CountVisitByMonday is capped at 2.
+                    // Only dates strictly earlier than the latest one are kept, newest first,
+                    // with at most two. So the first item is the second-newest date, and
+                    // CountVisitByMonday is capped at 2.
                     var driverLastOrderPairs = orderDates
                         .Select((date, index) => new { Value = date, Index = index })
                         .Where(x => x.Value < lastOrderDate)
@@ -517,7 +517,7 @@ namespace BackOffice.API.Controllers
                 var avoidedIds = collapseRides.Where(r => r.CreatedEntityId.HasValue).Select(r => r.CreatedEntityId!.Value).ToArray();
                 // Each way type 63 ride may have child orders created from it. Those children's
                 // rides, grouped by ParentOrderId and sorted by start, end and id, take the place
-                // of the collapsed ride on the grid. The lookup key is ride.Id. Every child order
+                // of the collapsed ride on the grid. The lookup key is ride.OrderId. Every child order
                 // must have a ParentOrderId, or .Value throws.
                 var createdOrderRidesById = avoidedIds.Length == 0
                     ? []
@@ -576,7 +576,7 @@ namespace BackOffice.API.Controllers
                         continue;
 
                     // When there are no child rides, the ride itself is shown.
-                    rideScheduleItems.AddRange((createdOrderRidesById.TryGetValue(ride.Id, out var childRides1)
+                    rideScheduleItems.AddRange((ride.OrderId is int parentOrderId && createdOrderRidesById.TryGetValue(parentOrderId, out var childRides1)
                         ? childRides1
                         : [ride])
                         .Select(i => new RideScheduleItemDto
