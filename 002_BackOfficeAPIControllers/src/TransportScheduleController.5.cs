@@ -134,7 +134,7 @@ public partial class TransportScheduleController : BaseController
                 vehicleType = ride.Transport.TransportName,
                 cargo = "Полная загрузка",
                 route = ride.Route?.RouteTemplate?.RouteNumber ?? "Не выполняется по шаблону",
-                routeTemplateExists = ride.Route?.RouteTemplate?.RouteNumber == null,
+                routeTemplateExists = ride.Route?.RouteTemplate?.RouteNumber != null,
                 serviceCode = ride.ServiceCode,
                 points = ride.RidePoints?.Select(p =>
                 {
@@ -192,7 +192,7 @@ public partial class TransportScheduleController : BaseController
             cargo = "Сервис",
             serviceCode = ride.ServiceCode,
             route = ride.Route?.RouteTemplate?.RouteNumber ?? "Не выполняется по шаблону",
-            routeTemplateExists = ride.Route?.RouteTemplate?.RouteNumber == null,
+            routeTemplateExists = ride.Route?.RouteTemplate?.RouteNumber != null,
             logisticMan = ride.LogisticModel.User == null ?
                 ride.LogisticModel.Name + "(" + ride.LogisticModel.ProfileCode + ")" :
                 ride.LogisticModel.User.Name + "(" + ride.LogisticModel.User.ProfileCode + ")",
