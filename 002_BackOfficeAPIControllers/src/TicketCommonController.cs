@@ -438,9 +438,8 @@ public abstract class TicketCommonController : BaseController
 
             if (employeeNewTicket is not null)
             {
-                // The contractor is added as observer on the main mapped ticket, not on the
-                // new sub-ticket.
-                BaseTicketHelper.TryAddObservers(newTicket!, employeeNewTicket);
+                // The contractor is added as observer on the new sub-ticket.
+                BaseTicketHelper.TryAddObservers(newSubTicket, employeeNewTicket);
             }
 
             await TicketRepository.SaveAsync(newSubTicket);

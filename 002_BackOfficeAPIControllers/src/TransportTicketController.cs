@@ -215,7 +215,7 @@ public class TransportTicketController : TicketCommonController
 
             var additionalEmployee = await EmployeeRepository.GetByIdAsync(item.Id);
             if (additionalEmployee != null)
-                BaseTicketHelper.TryAddObservers(newTicket, additionalEmployee);
+                BaseTicketHelper.TryAddObservers(tempTicket, additionalEmployee);
 
             // Each copy is saved separately; a failure here leaves the copies saved so far in
             // place.
