@@ -267,9 +267,9 @@ namespace BackOffice.API.Controllers
 				transport.Volume = validVolumeAuto;
 			}
 
-			if (transport.ProducedAt != null)
+			if (transportDto.ProducedAt != null)
 			{
-				var validProducedAt = _transportVehicleHelper.GetValidNumber(transport.ProducedAt, true);
+				var validProducedAt = _transportVehicleHelper.GetValidNumber(transportDto.ProducedAt, true);
 
 				// A result of 0 from GetValidNumber with the second flag set is treated as an
 				// invalid year.
@@ -278,7 +278,7 @@ namespace BackOffice.API.Controllers
 					return BadRequest("Введите корректный год выпуска - значение начиная с 1900");
 				}
 
-				transport.ProducedAt = validProducedAt.ToString();
+				transportDto.ProducedAt = validProducedAt.ToString();
 			}
 
 			// The assignments below copy DTO values as given, nulls included. The fields validated
