@@ -66,10 +66,8 @@ public class TypeMoneyFlowItemController : BaseDictionaryController<TypeMoneyFlo
         {
             return BadRequest("Недостаточно прав.");
         }
-        // The base result is discarded, so this endpoint reports true whatever the base delete
-        // returned.
-        await base.Delete(id, cancellationToken);
-        return Ok<bool>(true);
+        // The base result is returned as is, so a refused delete reaches the caller.
+        return await base.Delete(id, cancellationToken);
     }
 
     [ProducesResponseType(typeof(ApiResponse<TypeMoneyFlowItemDto>), 200)]
