@@ -336,6 +336,7 @@ public class VacancyController : BaseController
 
         // Must be saved first, because publishing needs the Id the save assigns.
         await _vacancyRepository.SaveAsync(newVacancy);
+        InvalidateCache();
         
         await _headHunterService.PublishVacancy(newVacancy.Id);
         // Called with true after publishing, so the stored copy is refreshed with data from the
