@@ -331,9 +331,11 @@ namespace BackOffice.API.Controllers
                 if (dto.SequenceNumber.HasValue)
                 {
                     item.SequenceNumber = dto.SequenceNumber.Value;
+                    await _vehicleEquipmentByCategoryTypeRepository.SaveOrUpdateAsync(item);
                 }
             }
 
+            await InvalidateCache();
             // The result is true regardless of how many items matched.
             return Ok<bool>(true);
         }
