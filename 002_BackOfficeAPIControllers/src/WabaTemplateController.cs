@@ -75,7 +75,7 @@ public class WabaTemplateController(
                         _ => null
                     },
                     HeaderText = e.Components.FirstOrDefault(i => i.Type == "HEADER")?.Text ?? string.Empty,
-                    FooterText = e.Components.FirstOrDefault(i => i.Type == "Footer")?.Text ?? string.Empty,
+                    FooterText = e.Components.FirstOrDefault(i => i.Type == "FOOTER")?.Text ?? string.Empty,
                     CountValues =
                         e.Components.FirstOrDefault(i => i.Type == "BODY")?.Text
                             .Count(t => t == '{') /
@@ -95,7 +95,8 @@ public class WabaTemplateController(
                               []
                 }).ToList();
             var buttons = await wabaTemplateButtonRepository.Query().ToListAsync();
-            var existTemplates = await wabaTemplateRepository.Query().ToListAsync();
+            var existTemplates = await wabaTemplateRepository.Query()
+                .Where(t => t.WabaNumber.Id == number.Id).ToListAsync();
             // Stored templates whose name is not in the gateway list are deactivated rather than
             // deleted. This keeps them visible and restorable on a later sync.
             if (existTemplates.Any())
