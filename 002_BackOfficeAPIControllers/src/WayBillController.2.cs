@@ -43,7 +43,7 @@ namespace BackOffice.API.Controllers
                                 ? new Client
                                 {
                                     Id = x.Client.Id,
-                                    Name = x.Name,
+                                    Name = x.Client.Name,
                                 }
                                 : null,
                         },
