@@ -321,11 +321,11 @@ public partial class WayBillController(
             // separate totals.
             var ridesFromDto = rides.Where(c => c.GetContactId().HasValue
                                                 && contactIds.Contains(c.GetContactId()!.Value)
-                                                && c.VehicleId == wayBill.TransportVehicle!.Id
+                                                && c.VehicleId == wayBill.TransportVehicle?.Id
                                                 && (c.IsConst
-                                                        && c.RouteUnit!.DtStart!.Value.Date == date
+                                                        && c.DtRide!.Value.Date == date
                                                     || !c.IsConst
-                                                        && c.DtRide!.Value.Date == date))
+                                                        && c.RouteUnit!.DtStart!.Value.Date == date))
                 .ToArray();
             // Only non-recurring rides contribute orders here, one entry per order id even when
             // several rides share it.
