@@ -84,6 +84,11 @@ namespace BackOffice.API.Controllers
 
             var data = await _wayBillRepository.GetByIdAsync(id, cancellationToken);
 
+            if (data == null)
+            {
+                return NotFound();
+            }
+
             // A ride counts toward the totals when it falls on the sheet's date, has one of the
             // sheet's drivers, and uses the sheet's vehicle. Its order's status must also not
             // belong to group 2. A constant ride is dated by its own ride time, and any other ride
