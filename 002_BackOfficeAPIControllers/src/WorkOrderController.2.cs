@@ -131,8 +131,8 @@ namespace BackOffice.API.Controllers
 
 			return Ok(printDto);
 #if false // another version's print form (TotalHours, Mechanics, downtime norms...) over another work-order model (Driver, Transport, Block, OrderReason, Network, ProductionCalendar, Counteragent, WarehouseOperation, SparePart), none of it built; 001's print reads the shape above
-			// Take(1) with FirstOrDefaultAsync yields null for an unknown id, and the later code
-			// reads workOrder without a check.
+			// Take(1) with FirstOrDefaultAsync yields null for an unknown id, which is answered
+			// with a not-found response.
 			var workOrder = await _workOrderRepository.Query()
 				.Where(i => i.Id == id)
 				.Select(i => new WorkOrder() {
@@ -155,7 +155,8 @@ namespace BackOffice.API.Controllers
 						{
 							RepairTimeToMaintenanceNorm = i.Transport.ProductionCalendar.RepairTimeToMaintenanceNorm
 						} : default,
-						OperatingTimePerDay = i.Transport.OperatingTimePerDay
+						OperatingTimePerDay = i.Transport.OperatingTimePerDay,
+						Network = i.Transport.Network != null ? new Network() { Id = i.Transport.Network.Id } : default
 					} : default,
 					TransportFailure = i.TransportFailureId.HasValue ? new TransportFailure()
 					{
@@ -170,6 +171,9 @@ namespace BackOffice.API.Controllers
 				})				
 				.Take(1)
 				.FirstOrDefaultAsync(cancellationToken);
+
+			if (workOrder is null)
+				return NotFound();
 
 			// Measurement units fall back to the spare part's own unit when the row has none.
 			// Counteragent is filled only when the operation has a receipt warehouse, so rows
@@ -229,7 +233,7 @@ namespace BackOffice.API.Controllers
 				// reason match the order and whose incident date is on or before completion is
 				// used instead.
 				date = transportFailures.OrderByDescending(x => x.IncidentDateTime)
-					.Where(x => x.Network?.Id == workOrder.Transport?.Network?.Id && 
+					.Where(x => x.NetworkId == workOrder.Transport?.Network?.Id && 
 								x.BlockReasonId == workOrder.Block?.BlockReason?.Id && 
 								x.OrderReasonId == workOrder.OrderReason?.Id && 
 								x.IncidentDate.HasValue && x.IncidentDate <= dto.CompletionDate)
@@ -285,9 +289,9 @@ namespace BackOffice.API.Controllers
 											Employee = i.Key,
 											Time = i.Sum(i => i.Time)
 										}).ToList();
-			// Here the grouping is by Employee instance, not by name, and TypeWork is the largest
+			// Here the grouping is by employee name, and TypeWork is the largest
 			// value in each group.
-			var mechanicsWorks = repairWorks.Where(x => x.Employee is not null).GroupBy(x => x.Employee).Select(x => new RepairWork() { Time = x.Sum(i => i.Time), Employee = x.Key, TypeWork = x.Max(x => x.TypeWork) }).ToList();
+			var mechanicsWorks = repairWorks.Where(x => x.Employee is not null).GroupBy(x => x.Employee.FullName).Select(x => new RepairWork() { Time = x.Sum(i => i.Time), Employee = x.First().Employee, TypeWork = x.Max(x => x.TypeWork) }).ToList();
 
 			// This is the code of the work type with the highest base cost, or null when no work
 			// has a type.
@@ -312,7 +316,7 @@ namespace BackOffice.API.Controllers
 
 			dto.BaseCostRatio = 4.2m;
 
-			if (dto.TransportFailureIncidentDate is null) {
+			if (dto.TransportFailureIncidentDate is null || workOrder.TransportFailure is null) {
 				dto.RepairTimeToMaintenanceDelays = 0;
 			}
 			else {
