@@ -140,11 +140,11 @@ namespace BackOffice.API.Controllers
 						break;
 				}
 
-				// This runs only when the client asked for a sort. After any handled column the
-				// sort list is empty, so this also fires in that case.
-				if (!filter.Request.Sorts.Any())
-					query = query.OrderByDescending(c => c.Id);
 			}
+			// This runs only when the client asked for no sort, so a custom order set for a
+			// handled column is kept.
+			else
+				query = query.OrderByDescending(c => c.Id);
 
             KendoHelper.UseFastSelect = true;
 

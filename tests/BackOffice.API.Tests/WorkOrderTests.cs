@@ -59,15 +59,16 @@ public class WorkOrderTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         var grid = await ApiFactory.Data(await http.PostAsJsonAsync("api/WorkOrder/Filtered", new { request = Unsorted }));
 
+        // Unsorted, the newest order comes first.
         var rows = grid["items"]!.AsArray();
         Assert.Equal(2, rows.Count);
         // A work's cost is its hours times its type's hourly cost; a work without a type costs nothing.
-        Assert.Equal(120, rows[0]!["repairWorksTime"]!.GetValue<int>());
-        Assert.Equal(1800, rows[0]!["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
+        Assert.Equal(120, rows[1]!["repairWorksTime"]!.GetValue<int>());
+        Assert.Equal(1800, rows[1]!["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
         // A station's monthly cost spread over 30 days of minutes, times the 120 minutes it was taken.
-        Assert.Equal(120, rows[0]!["repairStationWorkDuration"]!.GetValue<int>());
-        Assert.Equal(120, rows[0]!["repairStationMaintenanceCostPerMonth"]!.GetValue<int>());
-        Assert.Equal(600, rows[1]!["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
+        Assert.Equal(120, rows[1]!["repairStationWorkDuration"]!.GetValue<int>());
+        Assert.Equal(120, rows[1]!["repairStationMaintenanceCostPerMonth"]!.GetValue<int>());
+        Assert.Equal(600, rows[0]!["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
         Assert.Equal(180, grid["repairWorkTime"]!.GetValue<int>());
         Assert.Equal(2400, grid["repairWorkTypeWorkBaseCost"]!.GetValue<int>());
         Assert.Equal(120, grid["repairStationWorkDuration"]!.GetValue<int>());
