@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -162,9 +163,9 @@ namespace BackOffice.API.Client.Builders
             if (dealDate != null)
             {
                 // The fixed month/day/year pattern keeps the date format the same in every
-                // culture, for example 03/15/2024; the separators still come from the current
+                // culture, for example 03/15/2024; the separators come from the invariant
                 // culture.
-                parameters.Add("dealDate", dealDate.Value.ToString("MM/dd/yyyy"));
+                parameters.Add("dealDate", dealDate.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
             }
             return ApiQuery.ExecuteAsync<DealDto, LeadDto>(ApiPath.BaseDeal.CreateDealFromLead(), HttpMethod.Post, dto, parameters);
         }
