@@ -2,6 +2,7 @@ using BackOffice.API.Client.Abstractions;
 using Common;
 using Common.Code;
 using Common.DTO;
+using System.Globalization;
 
 namespace BackOffice.API.Client.Builders;
 
@@ -107,7 +108,7 @@ public class EmployeeBuilder : BaseBuilder
         // which date is stored.
         var queryParameters = new Dictionary<string, string>
         {
-            { "fireDate", fireDate.ToString("MM/dd/yyyy") },
+            { "fireDate", fireDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) },
             { "fireReasonId", $"{fireReasonId}" }
         };
 
@@ -123,7 +124,7 @@ public class EmployeeBuilder : BaseBuilder
         // The date uses the same month-first format as Fire, for example "03/05/2024".
         var queryParameters = new Dictionary<string, string>
         {
-            { "hireDate", hireDate.ToString("MM/dd/yyyy") },
+            { "hireDate", hireDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) },
             { "id", id.ToString() }
         };
 
