@@ -31,7 +31,7 @@ public class LaborCalendarBuilder : DictionaryBuilder<LaborCalendarDto, LaborCal
         // it in the same order.
         Dictionary<string, string> queryParams = new()
         {
-            { nameof(month), month.ToString("MM/dd/yyyy") }
+            { nameof(month), month.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) }
         };
         
         // No HTTP method is given here, so the default in ExecuteAsync applies.
