@@ -23,7 +23,7 @@ namespace BackOffice.API.Client.Builders
 		/// so its route segment comes from that DTO name.
 		/// </summary>
 		public Task<ApiResponse<TicketPriorityDto>> Get(int id, CancellationToken cancellationToken = default)
-							=> ApiQuery.ExecuteAsync<TicketPriorityDto, PrimitiveContextContainer>(ApiPath.Get<TicketPriorityDto>(id), HttpMethod.Get, cancellationToken: cancellationToken);
+							=> ApiQuery.ExecuteAsync<TicketPriorityDto, TicketPriorityDto>(ApiPath.Get<TicketPriorityDto>(id), HttpMethod.Get, cancellationToken: cancellationToken);
 
 		/// <summary>
 		/// Returns the short combo-box shape for all priorities; no filter is sent.
