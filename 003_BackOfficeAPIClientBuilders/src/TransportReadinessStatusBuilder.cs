@@ -7,9 +7,9 @@ using Common.Enums;
 namespace BackOffice.API.Client.Builders
 {
     /// <summary>
-    /// Dictionary client for readiness statuses, built on the readiness DTO as its generic type.
+    /// Dictionary client for readiness statuses, built on the readiness status DTO as its generic type.
     /// </summary>
-    public class TransportReadinessStatusBuilder : DictionaryBuilder<TransportReadinessDto, BaseFilterDto>
+    public class TransportReadinessStatusBuilder : DictionaryBuilder<TransportReadinessStatusDto, BaseFilterDto>
     {
         public TransportReadinessStatusBuilder(IApiQuery apiQuery) : base(apiQuery) { }
 
