@@ -246,7 +246,7 @@ namespace BackOffice.API.Controllers
             {
                 Orders = orderList.Count > 0
                     ? (await _dataHelper.Query<Order>()
-                    .WhereIf(orderList.Count > 0, o => orderList.Contains(o.Id))
+                    .Where(o => orderList.Contains(o.Id))
                     .ToListAsync())
                     .Select(Mapper.Map<Order, OrderForCabinetDto>)
                     .ToList()

@@ -69,9 +69,9 @@ namespace BackOffice.API.Controllers
 				e.CountryId == 185 && ((e.TypeOfWorkingDayId == 1) || (e.TypeOfWorkingDayId == 4)));
 			var indicatorHistory = _crmCallEventRepository.Query();
 			var employees = _employeeRepository.Query().Where(e => e.IsActive);
-			// The date range is applied to call events only in the Moscow mode, shifting CreatedOn
-			// by the current employee's microregion UTC offset (0 when unknown). In other modes
-			// the range is applied to CreatedOn without a shift.
+			// The date range is applied to call events. In the Moscow mode CreatedOn is shifted by
+			// the current employee's microregion UTC offset (0 when unknown); in other modes it is
+			// compared without a shift.
 			if (filters.RecruitersDashboardDateType == Common.Enums.RecruitersDashboardDateType.Moscow)
 			{
 				var currentEmployee = await _employeeService.GetCurrentAsync(cancellationToken);

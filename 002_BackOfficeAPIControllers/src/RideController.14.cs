@@ -149,9 +149,9 @@ public partial class RideController : BaseController
         var data = new RideFilterDataDto
         {
             Contacts = contacts.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
-            Countries = cities.Where(i => i.Country != null).Select(i => new SimpleDto { Id = i.Country.Id, Name = i.Country.Name ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
-            Macroregions = cities.Where(i => i.Macroregion != null).Select(i => new SimpleDto { Id = i.Macroregion.Id, Name = i.Macroregion.NameRus ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
-            Microregions = cities.Where(i => i.Microregion != null).Select(i => new SimpleDto { Id = i.Microregion.Id, Name = i.Microregion.Name ?? string.Empty }).GroupBy(i => i.Id).Select(g => g.First()).OrderBy(i => i.Name).ToList(),
+            Countries = cities.Where(i => i.Country != null).Select(i => new SimpleDto { Id = i.Country.Id, Name = i.Country.Name ?? string.Empty }).DistinctBy(i => i.Id).OrderBy(i => i.Name).ToList(),
+            Macroregions = cities.Where(i => i.Macroregion != null).Select(i => new SimpleDto { Id = i.Macroregion.Id, Name = i.Macroregion.NameRus ?? string.Empty }).DistinctBy(i => i.Id).OrderBy(i => i.Name).ToList(),
+            Microregions = cities.Where(i => i.Microregion != null).Select(i => new SimpleDto { Id = i.Microregion.Id, Name = i.Microregion.Name ?? string.Empty }).DistinctBy(i => i.Id).OrderBy(i => i.Name).ToList(),
             Cities = cities.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
             PassengerTypes = passengerTypes.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
             Drivers = drivers.Select(i => new SimpleDto { Id = i.Id, Name = i.Name ?? string.Empty }).OrderBy(i => i.Name).ToList(),
