@@ -274,7 +274,7 @@ namespace AspNetCoreGeneratedDocument
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(" : dtStart?.value() ?? valueOrNull(query['dtStart']),\r\n            ");
+            WriteLiteral(" : dtStart ? dtStart.value() : valueOrNull(query['dtStart']),\r\n            ");
 #nullable restore
 #line (59,13)-(59,25) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
         Write(nameof(PageReportFilterDto.DateTo));
@@ -282,7 +282,7 @@ namespace AspNetCoreGeneratedDocument
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(" : dtEnd?.value() ?? valueOrNull(query['dtEnd']),\r\n            ");
+            WriteLiteral(" : dtEnd ? dtEnd.value() : valueOrNull(query['dtEnd']),\r\n            ");
 #nullable restore
 #line (60,13)-(60,26) 15 "..\..\Views\Shared\Filters\MetaDataOfPages\Content.cshtml"
         Write(nameof(PageReportFilterDto.SiteIds));

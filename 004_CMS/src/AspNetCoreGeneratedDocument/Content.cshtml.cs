@@ -151,8 +151,8 @@ namespace AspNetCoreGeneratedDocument
 #line hidden
 #nullable disable
             // A var declared without an initializer keeps any value already assigned, so including
-            // the panel again does not clear these globals. While they hold no widget, the ?. and
-            // ?? below fall back to the URL query parameter with the widget's id.
+            // the panel again does not clear these globals. While they hold no widget, the
+            // expressions below fall back to the URL query parameter with the widget's id.
             WriteLiteral(@"
     </div>
 </div>
@@ -190,8 +190,8 @@ namespace AspNetCoreGeneratedDocument
 #line default
 #line hidden
 #nullable disable
-            // ?? falls back only on null or undefined. An empty date picker returns null, so a
-            // dtStart query value is used whenever the picker is cleared.
+            // ?? falls back only on null or undefined. The date pickers are tested for presence
+            // instead, so a cleared picker sends null rather than the query value.
             WriteLiteral("' : ddPeriodType?.value() ?? valueOrNull(query[\'ddPeriodType\']),\r\n            \'");
 #nullable restore
 #line 59 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
@@ -200,7 +200,7 @@ namespace AspNetCoreGeneratedDocument
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral("\' : dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            \'");
+            WriteLiteral("\' : dtStart ? dtStart.value() : valueOrNull(query[\'dtStart\']),\r\n            \'");
 #nullable restore
 #line 60 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
         Write(nameof(DescriptionPageFilterDto.DateTo));
@@ -208,7 +208,7 @@ namespace AspNetCoreGeneratedDocument
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral("\' : dtEnd?.value() ?? valueOrNull(query[\'dtEnd\']),\r\n            \'");
+            WriteLiteral("\' : dtEnd ? dtEnd.value() : valueOrNull(query[\'dtEnd\']),\r\n            \'");
 #nullable restore
 #line 61 "/Views/Shared/Filters/DescriptionPage/Content.cshtml"
         Write(nameof(DescriptionPageFilterDto.IsDocument));

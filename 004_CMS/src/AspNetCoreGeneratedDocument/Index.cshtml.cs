@@ -471,7 +471,8 @@ Write("n0");
 #line 153 "/Views/SeoPlanning/Index.cshtml"
        // Each filter prefers the live widget value. When the widget does not exist yet or returns
        // null or undefined, it falls back to the matching query-string key, and list filters
-       // finally fall back to an empty array.
+       // finally fall back to an empty array. A date picker falls back only while it does not
+       // exist, so a cleared date is sent as null.
        Write(nameof(SeoPlanningFilterDto.PeriodType));
 
 #line default
@@ -485,7 +486,7 @@ Write("n0");
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(": dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            ");
+            WriteLiteral(": dtStart ? dtStart.value() : valueOrNull(query[\'dtStart\']),\r\n            ");
 #nullable restore
 #line 155 "/Views/SeoPlanning/Index.cshtml"
        Write(nameof(SeoPlanningFilterDto.DateTo));
@@ -493,7 +494,7 @@ Write("n0");
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(": dtEnd?.value() ?? valueOrNull(query[\'dtEnd\']),\r\n            ");
+            WriteLiteral(": dtEnd ? dtEnd.value() : valueOrNull(query[\'dtEnd\']),\r\n            ");
 #nullable restore
 #line 156 "/Views/SeoPlanning/Index.cshtml"
        Write(nameof(SeoPlanningFilterDto.Towns));
@@ -576,7 +577,7 @@ Write("n0");
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(": dtStart?.value() ?? valueOrNull(query[\'dtStart\']),\r\n            ");
+            WriteLiteral(": dtStart ? dtStart.value() : valueOrNull(query[\'dtStart\']),\r\n            ");
 #nullable restore
 #line 166 "/Views/SeoPlanning/Index.cshtml"
        Write(nameof(SeoPlanningFilterDto.DateTo));
@@ -584,7 +585,7 @@ Write("n0");
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(": dtEnd?.value() ?? valueOrNull(query[\'dtEnd\']),\r\n            ");
+            WriteLiteral(": dtEnd ? dtEnd.value() : valueOrNull(query[\'dtEnd\']),\r\n            ");
 #nullable restore
 #line 167 "/Views/SeoPlanning/Index.cshtml"
        // Because this later PeriodType key wins, the value sent comes from cbDateType through

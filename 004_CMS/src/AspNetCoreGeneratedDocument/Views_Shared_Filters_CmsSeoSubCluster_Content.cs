@@ -152,9 +152,9 @@ namespace AspNetCoreGeneratedDocument
             // widget variable is still unset.
             WriteLiteral(" : ddPeriodType?.value() ?? valueOrNull(query['ddPeriodType']),\r\n            ");
             Write(nameof(CmsSeoSubClusterFilterDto.DateFrom));
-            WriteLiteral(" : dtStart?.value() ?? valueOrNull(query['dtStart']),\r\n            ");
+            WriteLiteral(" : dtStart ? dtStart.value() : valueOrNull(query['dtStart']),\r\n            ");
             Write(nameof(CmsSeoSubClusterFilterDto.DateTo));
-            WriteLiteral(" :  dtEnd?.value() ?? valueOrNull(query['dtEnd']),\r\n            ");
+            WriteLiteral(" :  dtEnd ? dtEnd.value() : valueOrNull(query['dtEnd']),\r\n            ");
             Write(nameof(CmsSeoSubClusterFilterDto.SeoClusters));
             WriteLiteral(": msSeoClusterName?.value() ?? query['msSeoClusterName'] ?? [],\r\n            ");
             Write(nameof(CmsSeoSubClusterFilterDto.DomainSeoClusterNames));
