@@ -150,6 +150,16 @@ Write((Html.Kendo()
                 agg.Add(i => i.PageTitle).Count();
                 agg.Add(i => i.PageDescription).Count();
                 agg.Add(i => i.SemanticCoresToString).Count();
+                agg.Add(i => i.MicroregionName).Count();
+                agg.Add(i => i.MacroregionName).Count();
+                agg.Add(i => i.TownCountryName).Count();
+                agg.Add(i => i.CityType).Count();
+                agg.Add(i => i.SiteUrl).Count();
+                agg.Add(i => i.IsHOneUnique).Count();
+                agg.Add(i => i.IsTitleUnique).Count();
+                agg.Add(i => i.IsDecriptionUnique).Count();
+                agg.Add(i => i.CreatedByClientName).Count();
+                agg.Add(i => i.CreatedOn).Count();
             })
             .PageSize(50)
             .Model(model =>
