@@ -85,9 +85,9 @@ namespace AspNetCoreGeneratedDocument
                              .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #")
                              .ClientTemplate("#if ({value} || {value} === 0) {# <a href='{href}' target='_blank'>#= {value} #</a> #}#".FormatNamed(
                                  nameof(AutoparkCategoriesOnSiteGroupDto.Id),
-                                $"/transportmodels?IsFilter=0&siteOrNetworkFilter_cbSiteDynamic={Model.SiteId}&msClusterTransportName=#={nameof(AutoparkCategoriesOnSiteGroupDto.Name)}#"))
+                                $"/transportmodels?IsFilter=0&siteOrNetworkFilter_cbSiteDynamic={Model.SiteId}&msClusterTransportName=#: encodeURIComponent({nameof(AutoparkCategoriesOnSiteGroupDto.Name)}) #"))
                                .Width(80);
-                   columns.Bound(c => c.Name).Title("Название") .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #");
+                   columns.Bound(c => c.Name).Title("Название") .ClientGroupHeaderTemplate("#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #");
                    columns.Bound(c => c.NumPlaces).Title("Число мест")
                                .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #")
                                .Width(120);
@@ -98,9 +98,9 @@ namespace AspNetCoreGeneratedDocument
                                .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #")
                                .Width(140);
                    columns.Bound(c => c.ComfortClassName).Title("Класс комфорта")
-                               .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #");
+                               .ClientGroupHeaderTemplate("#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #");
                    columns.Bound(c => c.VehicleTypeName).Title("Тип транспорта")
-                               .ClientGroupHeaderTemplate("#= data?.value || '&\\#10060' # Всего: #= count #");
+                               .ClientGroupHeaderTemplate("#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #");
                    // The checkbox id must stay the row Id, because onCategoryConnectionToggled
                    // sends element.id as clusterId. `checked` mirrors ClusterOnNet as loaded and
                    // is not changed again here.

@@ -23,7 +23,7 @@ namespace AspNetCoreGeneratedDocument
         {
             // Shows the group's value, or a cross when it is falsy (empty, null, 0 or false), then
             // the group count. The count needs the matching aggregate below.
-            const string groupHeaderTemplate = "#= data?.value || '&\\#10060' # Всего: #= count #";
+            const string groupHeaderTemplate = "#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #";
             // Undefined is tested first so that a group whose value is false shows the "no" label
             // rather than a blank. Booleans group into yes/no; only missing values get the blank
             // label.
