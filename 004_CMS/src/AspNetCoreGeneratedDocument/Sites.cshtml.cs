@@ -175,6 +175,10 @@ Write(Html.Kendo().Grid<SiteContentDto>().BackGrid(Model.GridName)
                 a.Add(s => s.AirportName).Count();
                 a.Add(s => s.CreatedOn).Count();
                 a.Add(s => s.ProjectNameForSite).Count();
+                a.Add(s => s.MicroregionName).Count();
+                a.Add(s => s.TownMacroregionNameRus).Count();
+                a.Add(s => s.CityType).Count();
+                a.Add(s => s.DefaultPhone).Count();
             }
         )
             .PageSize(isShowingOnMain ? 10 : 50)
