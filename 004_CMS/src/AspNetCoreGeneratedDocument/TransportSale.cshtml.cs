@@ -59,7 +59,7 @@ Write(Html.Kendo().Grid<TransportSaleDto>()
         columns.Bound(p => p.Id).ClientGroupHeaderTemplate(footerTemplateNumber).Width(60).MinResizableWidth(60);
         // A cross replaces names that are falsy, equal to the string 'X' or equal to 0.
         // FormatNamed substitutes "Name" for {value}.
-        columns.Bound(c => c.Name).ClientGroupHeaderTemplate(footerTemplateNumber).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #= {value} # #} else{# &#10060; #}#".FormatNamed("Name")).Width(360).MinResizableWidth(360);
+        columns.Bound(c => c.Name).ClientGroupHeaderTemplate("#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed("Name")).Width(360).MinResizableWidth(360);
     }));
         }
         #pragma warning restore 1998
