@@ -318,6 +318,8 @@ Write(
                 a.Add(p => p.DocumentEntityUrl).Count();
                 a.Add(p => p.DocumentResponsibleInitials).Count();  
                 a.Add(p => p.PriorityName).Count();
+                a.Add(p => p.CreatedByClientName).Count();
+                a.Add(p => p.CreatedOn).Count();
             })
             .PageSize(500)
         )
