@@ -144,8 +144,8 @@ namespace AspNetCoreGeneratedDocument
             // document-wide grouping row at or above the target. For example, with levels 1 to 3,
             // all top rows open and none below, the target is 2, so rows with one or two cells are
             // expanded. The step collapse closes rows at the deepest expanded level and one below
-            // it. It repoints gridKendo at the grid that contains each row, and later expandGroup
-            // calls keep using that widget. With no grouping rows, Math.max of an empty list is
+            // it. It repoints gridKendo at the grid that contains each row, and the step expand
+            // asks each row's own grid. With no grouping rows, Math.max of an empty list is
             // -Infinity, the level check fails and neither step does anything. Expand all and
             // collapse all simply click every matching icon.
             WriteLiteral(@":
@@ -169,7 +169,7 @@ namespace AspNetCoreGeneratedDocument
             const level = checkIsExistsRowsNotExpandedOnThisLevel(maxExpendedLevel) ? maxExpendedLevel : maxExpendedLevel + 1;
             $("".k-grouping-row"").each(function () {
                 if ($(this).find('td').length <= level)
-                    gridKendo.expandGroup(this);
+                    $(this).closest("".k-grid"").data(""kendoGrid"").expandGroup(this);
             });
         }
     }
