@@ -137,7 +137,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
                                                          // The query is written inside a single-quoted script
                                                          // string. It holds only fixed keys and an int, so it
                                                          // contains no quote.
-                                                         Write(query);
+                                                         WriteLiteral(query);
 
 #line default
 #line hidden
@@ -155,7 +155,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (38,80)-(38,85) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
-                                               Write(query);
+                                               WriteLiteral(query);
 
 #line default
 #line hidden
@@ -173,7 +173,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (41,82)-(41,87) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
-                                                Write(query);
+                                                WriteLiteral(query);
 
 #line default
 #line hidden
@@ -191,7 +191,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (44,94)-(44,99) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
-                                                     Write(query);
+                                                     WriteLiteral(query);
 
 #line default
 #line hidden
@@ -209,7 +209,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (47,86)-(47,91) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteDictLinks.cshtml"
-                                                  Write(query);
+                                                  WriteLiteral(query);
 
 #line default
 #line hidden
