@@ -90,6 +90,17 @@ public sealed class CmsWebTests : IDisposable
     }
 
     [Fact]
+    public async Task SiteNetworkCardLinksCarryTheGroupFilter()
+    {
+        var client = Client();
+        await SignInAsync(client);
+
+        var html = await client.GetStringAsync("/EditSiteNetwork/7");
+
+        Assert.Contains("?IsFilter=0&siteOrNetworkFilter_cbEntityType=11&siteOrNetworkFilter_cbSiteNetwork=7'", html);
+    }
+
+    [Fact]
     public async Task WrongPasswordStaysOnTheLoginPage()
     {
         _passwordAccepted = false;

@@ -136,7 +136,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
                                                          // The query goes into a single-quoted script
                                                          // literal. An int model and fixed keys keep quotes
                                                          // out of it.
-                                                         Write(query);
+                                                         WriteLiteral(query);
 
 #line default
 #line hidden
@@ -154,7 +154,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (38,80)-(38,85) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteNetworkDictLinks.cshtml"
-                                               Write(query);
+                                               WriteLiteral(query);
 
 #line default
 #line hidden
@@ -172,7 +172,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (41,82)-(41,87) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteNetworkDictLinks.cshtml"
-                                                Write(query);
+                                                WriteLiteral(query);
 
 #line default
 #line hidden
@@ -190,7 +190,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (44,94)-(44,99) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteNetworkDictLinks.cshtml"
-                                                     Write(query);
+                                                     WriteLiteral(query);
 
 #line default
 #line hidden
@@ -208,7 +208,7 @@ Write(Html.Kendo().Button().Name("btLinks").Content("Ссылки").Events(e => 
 #nullable disable
 #nullable restore
 #line (47,86)-(47,91) 2 "P:\HENT\Codex.Mvc\Views\Shared\_SiteNetworkDictLinks.cshtml"
-                                                  Write(query);
+                                                  WriteLiteral(query);
 
 #line default
 #line hidden
