@@ -117,12 +117,17 @@ public sealed class CmsWebTests : IDisposable
     private HttpClient Client() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new() }) { BaseAddress = _app.ClientOptions.BaseAddress };
 
-    private static Task<HttpResponseMessage> SignInAsync(HttpClient client) =>
-        client.PostAsync("/Account/Auth", new FormUrlEncodedContent(new Dictionary<string, string>
+    private static async Task<HttpResponseMessage> SignInAsync(HttpClient client)
+    {
+        var form = await client.GetStringAsync("/login");
+        var token = System.Text.RegularExpressions.Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+        return await client.PostAsync("/Account/Auth", new FormUrlEncodedContent(new Dictionary<string, string>
         {
             ["Login"] = "editor",
             ["Password"] = "secret",
+            ["__RequestVerificationToken"] = token,
         }));
+    }
 
     /// <summary>Answers as the CMS API does: an envelope with Code, Data and DataCount.</summary>
     private async Task ServeApiAsync()

@@ -37,6 +37,7 @@ namespace CMS.Controllers
 
         [HttpPost]
         [AllowAnonymous]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> Auth(AccountDto model)
         {
             var authResult = (await cmsApiService.Authentication().Authenticate(model.Login, model.Password)).Data;
