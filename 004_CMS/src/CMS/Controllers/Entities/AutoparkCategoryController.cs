@@ -37,7 +37,7 @@ namespace CMS.Controllers.Entities
             {
                 Id = i.Id,
                 NumPlacesMax = i.NumPlacesMax,
-                NumPlacesMin = i.NumPlacesMax,
+                NumPlacesMin = i.NumPlacesMin,
                 NumPlaces = i.NumPlaces ?? "",
                 VehicleTypeName = i.VehicleTypeName ?? "",
                 Name = i.Name,
