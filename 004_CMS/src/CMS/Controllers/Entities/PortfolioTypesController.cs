@@ -87,9 +87,9 @@ namespace CMS.Controllers.Entities
             var portfolioTypeResponse = await ApiService.PortfolioType().GetAsync(id);
             var portfolioType = portfolioTypeResponse.Data;
 
-            // A null Data with Success true passes this check, because the null-conditional
-            // compares null with 0. The view then receives a null model.
-            if (!portfolioTypeResponse.Success || portfolioType?.Id == 0)
+            // A failed call, a null Data or an Id of 0 sends the user back to the list, so the
+            // view never receives a null model.
+            if (!portfolioTypeResponse.Success || portfolioType == null || portfolioType.Id == 0)
             {
                 return RedirectToAction("PortfolioTypes");
             }
