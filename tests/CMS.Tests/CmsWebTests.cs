@@ -101,6 +101,17 @@ public sealed class CmsWebTests : IDisposable
     }
 
     [Fact]
+    public async Task SiteDeleteConfirmationAnswersWithTheApisText()
+    {
+        var client = Client();
+        await SignInAsync(client);
+
+        var response = await client.GetAsync("/Sites/InfoOfDeleteSite?siteId=7");
+
+        Assert.Equal("example.test: 3", JsonSerializer.Deserialize<string>(await response.Content.ReadAsStringAsync()));
+    }
+
+    [Fact]
     public async Task WrongPasswordStaysOnTheLoginPage()
     {
         _passwordAccepted = false;
@@ -141,6 +152,7 @@ public sealed class CmsWebTests : IDisposable
             var path = context.Request.Url!.PathAndQuery;
             lock (_apiCalls) _apiCalls.Add(path);
             object data = path.Contains("Authentication", StringComparison.OrdinalIgnoreCase) ? _passwordAccepted
+                : path.Contains("InfoOfDelete", StringComparison.OrdinalIgnoreCase) ? "example.test: 3"
                 : path.Contains("GetByLogin", StringComparison.OrdinalIgnoreCase) ? new { Id = 3, Name = "Editor" }
                 : System.Text.RegularExpressions.Regex.IsMatch(context.Request.Url.AbsolutePath, @"/\d+$") ? new { Id = 7, Url = "example.test", Name = "Coaches" }
                 : new[] { new { Id = 7, Url = "example.test" } };

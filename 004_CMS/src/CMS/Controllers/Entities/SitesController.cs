@@ -131,7 +131,7 @@ namespace CMS.Controllers.Entities
             
             return response.Success ? 
                 
-                RedirectToAction(Url.Action("Sites"))
+                Json(response.Data)
                 
                 : ErrorJson(response.Message);
         }
