@@ -91,7 +91,7 @@ namespace CMS.Extensions
 					t.Read(read =>
 					{
 						// withAll is sent only when it is true.
-						read.Action("GetForCombobox", "BackEmployee").Data(withAll ? $"{nameof(withAll)}={withAll}" : string.Empty);
+						read.Action("GetForCombobox", "BackEmployee").Data(withAll ? $"() => {{ return {{ {nameof(withAll)}: true }}; }}" : string.Empty);
 					});
 				}).ServerFiltering(false);
 			});
