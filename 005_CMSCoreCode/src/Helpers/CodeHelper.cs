@@ -52,7 +52,7 @@ public class CodeHelper
 
         var info = new FileInfo(Path.Combine(dir, Path.GetFileName(filtename)));
         var extension = info.Extension;
-        var finalFileName = filtename;
+        var finalFileName = Path.GetFileName(filtename);
 
         do
         {
@@ -92,6 +92,6 @@ public class CodeHelper
 
         await file.Save(filePath);
 
-        return GetFilteNameForBase(fullPath);
+        return GetFilteNameForBase(filePath);
     }
 }
