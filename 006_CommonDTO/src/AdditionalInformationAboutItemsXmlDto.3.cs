@@ -7,7 +7,18 @@ namespace Common.DTO;
 /// </summary>
 public partial class AdditionalInformationAboutItemsXmlDto
 {
+    [XmlChoiceIdentifier(nameof(ValueElementName))]
     [XmlElement("Name")]
     [XmlElement("Number")]
     public string Value { get; set; }
+
+    [XmlIgnore]
+    public ValueChoice ValueElementName { get; set; }
+
+    [XmlType(IncludeInSchema = false)]
+    public enum ValueChoice
+    {
+        Name,
+        Number
+    }
 }
