@@ -10,7 +10,7 @@ namespace Common.DTO;
 [JsonSerializable(typeof(List<AdvertisingCostTransportDto>))]
 [JsonSerializable(typeof(AdvertisingCostReportDto))]
 [JsonSerializable(typeof(List<AdvertisingCostReportDto>))]
-public partial class AdvertisingCostTransportContext : JsonSerializerContext { }
+internal sealed partial class AdvertisingCostTransportContext : JsonSerializerContext { }
 
 public class AdvertisingCostTransportDto : IContextSerializable
 {
