@@ -63,7 +63,7 @@ public class AdvertisingOfficeDto : BaseDto
     /// Get-only, so the JSON metadata has no setter for it: it is written out but ignored when
     /// reading.
     /// </summary>
-    public string IndustryString { get; }
+    public string IndustryString => Industry.ToStringFast();
 
     public SimpleDto? Responsible { get; set; }
 
