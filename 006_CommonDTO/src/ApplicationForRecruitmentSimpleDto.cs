@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    public class ApplicationForRecruitmentSimpleDto : SimpleDto, IContextSerializable
+    public partial class ApplicationForRecruitmentSimpleDto : SimpleDto, IContextSerializable
     {
         public DateTime CreatedOn { get; set; }
 
@@ -30,7 +30,12 @@ namespace Common.DTO
 
         public static JsonSerializerContext GetContext()
         {
-            return RepairStageSimpleContext.Default;
+            return ApplicationForRecruitmentSimpleContext.Default;
+        }
+
+        [JsonSerializable(typeof(ApplicationForRecruitmentSimpleDto))]
+        private partial class ApplicationForRecruitmentSimpleContext : JsonSerializerContext
+        {
         }
     }
 }
