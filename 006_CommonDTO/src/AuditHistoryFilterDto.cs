@@ -20,6 +20,7 @@ namespace Common.DTO
         /// Defaults to true, so a filter that leaves this out, whether built in code or
         /// deserialized, counts as info.
         /// </summary>
+        [JsonIgnore(Condition = JsonIgnoreCondition.Never)]
         public bool IsInfo { get; set; } = true;
     }
 }
