@@ -27,6 +27,6 @@ public class BankPaymentWithPaymentsFromPaymentOrdersDto : BaseDto
     [DisplayName("Платежное поручение")]
     public string PaymentOrderLink =>
         PaymentOrderId.HasValue
-            ? $"<a href='/EditPaymentOrder/{PaymentOrderId}'>{PaymentOrderNumber}</a>"
+            ? $"<a href='/EditPaymentOrder/{PaymentOrderId}'>{System.Net.WebUtility.HtmlEncode(PaymentOrderNumber)}</a>"
             : string.Empty;
 }
