@@ -707,8 +707,8 @@ internal sealed partial class BaseActForPrintContext : JsonSerializerContext
 
         properties[33] = JsonMetadataServices.CreatePropertyInfo<string>(options, info33);
 
-        // This getter reads Text through a BaseDto reference, the same path the entry at index 45
-        // uses. Its JSON name, "Text", is also the same as index 45. Slots 32 and 43 share the
+        // This getter reads Text as declared on BaseFinReferenceDto, which hides the BaseDto member
+        // read at index 45. Its JSON name, "Text", is also the same as index 45. Slots 32 and 43 share the
         // name "Name" in the same way. Change such pairs together so both keep agreeing.
         var info34 = new JsonPropertyInfoValues<string>()
         {
@@ -717,7 +717,7 @@ internal sealed partial class BaseActForPrintContext : JsonSerializerContext
             IsVirtual = true,
             DeclaringType = typeof(Common.DTO.BaseFinReferenceDto),
             Converter = null,
-            Getter = static obj => ((BaseDto)(Common.DTO.BaseFinReferenceDto)obj).Text,
+            Getter = static obj => ((Common.DTO.BaseFinReferenceDto)obj).Text,
             Setter = null,
             IgnoreCondition = null,
             HasJsonInclude = false,
