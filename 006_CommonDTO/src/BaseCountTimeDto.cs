@@ -9,7 +9,7 @@ namespace Common.DTO {
     [DisplayName("Число")]
     public int Count { get; set; }
     [DisplayName("Минут")]
-    [DisplayFormat(DataFormatString = "{0:mm:ss}")]
+    [DisplayFormat(DataFormatString = "{0:mm\\:ss}")]
     public TimeSpan? Time { get; set; }
 
     /// <summary>
