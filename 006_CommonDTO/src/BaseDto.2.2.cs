@@ -19,9 +19,9 @@ namespace Common.DTO
         public string PipelineStatusColorHex { get; set; }
         public bool? PipelineStatusIsEnd { get; set; }
         /// <summary>
-        /// Getter-only and never assigned here, so it stays null, and reading JSON cannot fill it.
+        /// Id of the pipeline status; it can be assigned, and reading JSON fills it.
         /// </summary>
-        public int? PipelineStatusId { get; }
+        public int? PipelineStatusId { get; set; }
         public int? PipelineId { get; set; }
         public string PipelineStatusToDo { get; set; }
         public virtual string ShortCardView { get; set; }
