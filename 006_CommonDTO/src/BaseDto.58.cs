@@ -22,7 +22,7 @@ namespace Common.DTO
 
 
         /// <summary>
-        /// Null means not yet derived from Id.
+        /// Null means the text is derived from the current Id.
         /// </summary>
         private string? idToString;
         /// <summary>Id из строки</summary>
@@ -30,9 +30,9 @@ namespace Common.DTO
         [JsonIgnore]
         public override string IdToString
         {
-            // The first read caches Id as text and later Id changes are not reflected: with Id 5 a
-            // read gives "5", and after setting Id to 7 it still returns "5".
-            get => this.idToString ??= this.Id.ToString();
+            // Without an assigned value each read derives the text from the current Id: with Id 5 a
+            // read gives "5", and after setting Id to 7 it returns "7".
+            get => this.idToString ?? this.Id.ToString();
             // An assigned value is returned instead of Id; assigning null makes the next read
             // rebuild it from the current Id.
             set => idToString = value;
