@@ -161,7 +161,7 @@ namespace Common.DTO
 
     [JsonSerializable(typeof(BaseTicketForGridDto))]
     [JsonSerializable(typeof(System.Text.Json.JsonElement))]
-    public partial class BaseTicketForGridContext : JsonSerializerContext
+    internal partial class BaseTicketForGridContext : JsonSerializerContext
     {
     }
 }
