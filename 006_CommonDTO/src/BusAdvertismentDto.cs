@@ -196,7 +196,7 @@ namespace Common.DTO
         /// Прямой телефон продавца
         /// </summary>
         [DisplayName("Прямой телефон продавца")]
-        public string SellerNameForGrid => $"{SellerName}<br>{DirectPhoneNumber}";
+        public string SellerNameForGrid => $"{System.Net.WebUtility.HtmlEncode(SellerName)}<br>{System.Net.WebUtility.HtmlEncode(DirectPhoneNumber)}";
 
         /// <summary>
         /// Способ покупки

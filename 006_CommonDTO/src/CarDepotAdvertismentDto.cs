@@ -103,7 +103,7 @@ public class CarDepotAdvertismentDto : PipelineEntityDto, IHasEventDto, IContext
     /// markup. An empty phone still leaves a trailing break.
     /// </summary>
     [DisplayName("Прямой телефон продавца")]
-    public string SellerNameForGrid => $"{SellerName}<br>{DirectPhoneNumber}";
+    public string SellerNameForGrid => $"{System.Net.WebUtility.HtmlEncode(SellerName)}<br>{System.Net.WebUtility.HtmlEncode(DirectPhoneNumber)}";
 
     [DisplayName("Имя")]
     public string SellerName { get; set; } = string.Empty;
