@@ -10,7 +10,7 @@ namespace Common.DTO {
     /// which skips values equal to their type's default: null, zero, false and default dates never
     /// reach the JSON.
     /// </summary>
-    public class CandidateForGridDto : BaseDto {
+    public partial class CandidateForGridDto : BaseDto {
 
         public string PersonName { get; set; }
 
