@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Common.DTO
 {
-    public class ChildrenRideTransportDto :
+    public partial class ChildrenRideTransportDto :
         Common.Interfaces.IContextSerializable
     {
         /// <summary>
