@@ -44,7 +44,7 @@ public class ClientForManagerDesktopDto:BaseDto,IHasName,IContextSerializable
             // Decimal division by zero throws DivideByZeroException, so a client with no orders
             // reports 0 instead of failing in the list binding.
             if (OrderCount == 0) return 0;
-            return Profit / OrderCount;
+            return Revenue / OrderCount;
         }
     }
 
