@@ -102,5 +102,5 @@ namespace Common.DTO
     [JsonSerializable(typeof(ClientForReportDto))]
     [JsonSerializable(typeof(IEnumerable<ClientForReportDto>))]
     [JsonSourceGenerationOptions(WriteIndented = true, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
-    public partial class ClientForReportContext : JsonSerializerContext { }
+    internal sealed partial class ClientForReportContext : JsonSerializerContext { }
 }
