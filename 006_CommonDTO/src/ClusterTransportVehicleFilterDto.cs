@@ -32,6 +32,6 @@ public class ClusterTransportVehicleFilterDto : BaseFilterDto, Interfaces.IConte
 }
 
 [JsonSerializable(typeof(ClusterTransportVehicleFilterDto))]
-public partial class ClusterTransportVehicleFilterContext : JsonSerializerContext
+internal sealed partial class ClusterTransportVehicleFilterContext : JsonSerializerContext
 {
 }
