@@ -331,7 +331,7 @@ namespace Common.Enums
 		[Description("Тикеты разработки Проекты")]
 		ProjectDevTickets = 54,
 
-		[Description("Тикеты разработки Проекты")]
+		[Description("Права пользователей")]
 		UserPermissions = 55,
 
 		[Description("Права на изменения подразделений")]
