@@ -17,10 +17,10 @@ public partial class ConstOrderForEditDto
         public FailureReasonObjectionGroup? ObjectionGroup { get; set; }
 
         /// <summary>
-        /// System.Text.Json skips the private setter when reading JSON, so this stays null.
+        /// The display text of ObjectionGroup; null with no group.
         /// </summary>
         [DisplayOrder(1)]
-        public string? ObjectionGroupName { get; private set; }
+        public string? ObjectionGroupName => ObjectionGroup?.ToStringFast();
     }
 
     #endregion
