@@ -178,8 +178,7 @@ public class ConstOrderForReportСardDoc
                     ride.RideNumber = i + number;
                     break;
                 case NumberingType.ByRoute:
-                    // First throws when no counter matches the ride's route unit id.
-                    var item = routeUnitNumeratorList.First(x => x.RouteUnit?.Id == ride.RouteUnitId);
+                    var item = routeUnitNumeratorList.First(x => (x.RouteUnit?.Id ?? 0) == ride.RouteUnitId);
                     ride.RideNumber = item.Number; item.Number++;
                     break;
             }

@@ -86,6 +86,18 @@ public class DtoRulesTests
         Assert.Equal("", new RouteConnectionDto().FiltersToString);
     }
 
+    [Fact]
+    public void RideTalon_ByRoute_NumbersARideWithoutRouteUnit()
+    {
+        var day = new DateTime(2024, 3, 5);
+        List<RideForDocDto> rides = [new() { Id = 1, DtRide = day }, new() { Id = 2, DtRide = day, RouteUnit = new BaseRouteUnitDto { Id = 7 } }];
+
+        var doc = new ConstOrderForReportСardDoc(new ConstOrderForDocDto(), [], rides, day, day, false, Common.Enums.NumberingType.ByRoute,
+            "1", 5, false, false, false, [], false, false, false, false, Common.Enums.CellsType.EmptyCells);
+
+        Assert.Equal([5, 5], doc.Temporary.Take(2).Select(r => r.First.RideNumber));
+    }
+
     [Theory]
     [InlineData(null, null, false)]
     [InlineData("", "", false)]
