@@ -187,7 +187,7 @@ public class ContractAttachmentForPrintDto : BaseDto
     /// <summary>
     /// User ID, who created order
     /// </summary>
-    public int? CreatedById { get; }
+    public int? CreatedById { get; set; }
 
     /// <summary>
     /// The source for the contract in string format
