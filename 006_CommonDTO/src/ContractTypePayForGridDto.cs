@@ -5,7 +5,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class ContractTypePayForGridDto : TypePayForGridDto, IContextSerializable
+public partial class ContractTypePayForGridDto : TypePayForGridDto, IContextSerializable
 {
     [DisplayName("Дата создания")] public override string CreatedOn { get; set; } = string.Empty;
     [DisplayName("Дата последнего изменения")] public override string ChangedOn { get; set; } = string.Empty;
