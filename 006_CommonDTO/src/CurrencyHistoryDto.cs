@@ -23,7 +23,7 @@ namespace Common.DTO
         /// The rate is in roubles for a single unit of the currency.
         /// </summary>
         [DisplayName("Cтоимость в рублях за 1 единицу валюты")]
-        [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]
+        [DisplayFormat(DataFormatString = "{0}")]
         public double Value { get; set; }
 
         /// <summary>
