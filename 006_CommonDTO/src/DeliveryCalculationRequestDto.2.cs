@@ -1,3 +1,4 @@
+using System.Text.Json.Serialization;
 using Common.Enums;
 
 namespace Common.DTO;
@@ -6,8 +7,9 @@ public class DeliveryCalculationRequestDto : CalculationRequestDto
     public Weekday PeriodStart { get; set; }
     public Weekday PeriodEnd { get; set; }
     /// <summary>
-    /// WhenWritingDefault omits false from the JSON, so reading it back yields true.
+    /// Always written, since WhenWritingDefault would omit false and reading it back would yield true.
     /// </summary>
+    [JsonIgnore(Condition = JsonIgnoreCondition.Never)]
     public bool StandingPossible { get; set; } = true;
     public int? Distance { get; set; }
     public int? TimeToGo { get; set; }
