@@ -21,7 +21,7 @@ namespace Common.DTO
         public int AnsveredCallsCount { get; set; }
 
         [DisplayName("Продолжительность исходящих звонков")]
-        [DisplayFormat(DataFormatString = "{0:HH:mm}")]
+        [DisplayFormat(DataFormatString = "{0:n2}")]
         public double TalkTime { get; set; }
 
         [DisplayName("Число касаний новых клиентов")]
