@@ -9,7 +9,7 @@ namespace Common.DTO
     /// Serialized through DeveloperTicketContext below, which skips properties left at their
     /// default, so null strings are left out of the written JSON.
     /// </summary>
-    public class DeveloperTicketDto
+    public partial class DeveloperTicketDto
     {
         [Display(Name = "codeOwnersPath")]
         public string CodeOwnersPath { get; set; }
