@@ -25,7 +25,7 @@ namespace Common.DTO
       [DisplayFormat(DataFormatString = "{0:n2}")]
       public int Duration { get; set; }
       [DisplayName("Часов")]
-      public string DurationText => TimeSpan.FromMinutes(Duration).ToString(@"hh\:mm");
+      public string DurationText => $"{Math.Abs((long)Duration) / 60:00}:{Math.Abs((long)Duration) % 60:00}";
       [DisplayName("Имя")]
       public string DriverEntityLink { get; set; } = string.Empty;
       [DisplayName("Должность")]

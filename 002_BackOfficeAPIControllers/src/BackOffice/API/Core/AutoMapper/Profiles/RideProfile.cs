@@ -66,7 +66,7 @@ public class RideProfile : Profile
         CreateMap<Ride, RideForEgalmezaDetailsDto>()
             .IncludeBase<Ride, RideForEgalmezaDto>()
             .ForMember(d => d.TenancyTime, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (int)Math.Ceiling((s.DtEnd.Value - s.DtStart.Value).TotalHours) : 0))
-            .ForMember(d => d.Duration, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (s.DtEnd.Value - s.DtStart.Value).ToString(@"hh\:mm") : null))
+            .ForMember(d => d.Duration, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? $"{(int)(s.DtEnd.Value - s.DtStart.Value).TotalHours:00}:{s.DtEnd.Value - s.DtStart.Value:mm}" : null))
             .ForMember(d => d.TimeOfSupply, o => o.MapFrom(s => (s.DtStart ?? s.DtRide).HasValue ? (s.DtStart ?? s.DtRide).Value.ToString("HH:mm") : null))
             .ForMember(d => d.MiddlePoints, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Skip(1).SkipLast(1).Select(p => p.Address).ToList() : new List<string>()))
             .ForMember(d => d.TransportTypeName, o => o.MapFrom(s => s.VehicleCluster != null && s.VehicleCluster.VehicleType != null ? s.VehicleCluster.VehicleType.Name : null))
