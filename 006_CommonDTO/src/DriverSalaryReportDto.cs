@@ -153,7 +153,7 @@ namespace Common.DTO
         /// <summary>
         /// Всего (руб)
         /// </summary>
-        public decimal TotalSum { get; }
+        public decimal TotalSum => IncomeSum - ExpenseSum;
     }
 
     [JsonSerializable(typeof(DriverSalaryReportTransportDto))]
