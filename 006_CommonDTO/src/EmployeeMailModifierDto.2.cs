@@ -6,7 +6,7 @@ using Common.Interfaces;
 namespace Common.DTO;
 
 [Description("Модификатор почты сотрудников")]
-public class EmployeeMailModifierDto : SimpleDto, IContextSerializable
+public partial class EmployeeMailModifierDto : SimpleDto, IContextSerializable
 {
     [DisplayName("Модификатор почты сотрудников")]
     public string MailModifier { get; set; } = string.Empty;
