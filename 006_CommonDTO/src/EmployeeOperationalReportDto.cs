@@ -214,12 +214,18 @@ public class EmployeeOperationalReportDto : BaseDto, IContextSerializable
 	public string PostLink { get; set; }
 
 	/// <summary>
-	/// The duration is read as seconds. The "hh" specifier shows only the hours part of the day, so
-	/// 90 000 seconds (25 hours) prints as 01:00:00.
+	/// The duration is read as seconds. Hours are shown as a total, so
+	/// 90 000 seconds (25 hours) prints as 25:00:00.
 	/// </summary>
-	public string InputCallsDurationToString => TimeSpan.FromSeconds(InputCallsDuration).ToString("hh\\:mm\\:ss");
+	public string InputCallsDurationToString => FormatDuration(InputCallsDuration);
 
-	public string OutputCallsDurationToString => TimeSpan.FromSeconds(OutputCallsDuration).ToString("hh\\:mm\\:ss");
+	public string OutputCallsDurationToString => FormatDuration(OutputCallsDuration);
+
+	private static string FormatDuration(double seconds)
+	{
+		TimeSpan ts = TimeSpan.FromSeconds(seconds);
+		return $"{(long)ts.TotalHours:00}:{ts:mm\\:ss}";
+	}
 
 	/// <summary>
 	/// Returns the Default instance of EmployeeOperationalReportContext to meet
