@@ -40,12 +40,12 @@ namespace Common.DTO
         /// <summary>
         /// Наименование отдела, где сотрудник состоит с должности
         /// </summary>
-        public string DepartmentName { get; }
+        public string DepartmentName { get; set; }
 
         /// <summary>
         /// Id отдела, где сотрудник состоит с должности
         /// </summary>
-        public int DepartmentId { get; }
+        public int DepartmentId { get; set; }
 
         /// <summary>
         /// Инициалы
