@@ -26,6 +26,7 @@ public class EmployeeShortDto : BaseDto
     /// <summary>
     /// Состояние активности
     /// </summary>
+    [JsonIgnore(Condition = JsonIgnoreCondition.Never)]
     public bool IsActive { get; set; } = true;
 
     /// <summary>
