@@ -56,11 +56,11 @@ public class EmployeeWorkTimeReportDto : BaseDto, Interfaces.IContextSerializabl
 	public string DateEndForLink => Date.EndOfTheDay().ToString("dd.MM.yyyy HH:mm");
 	
 	[DisplayName("Выработанное время")]
-	[DisplayFormat(DataFormatString = "{0:HH:mm}")]
+	[DisplayFormat(DataFormatString = "{0:hh\\:mm}")]
 	public TimeSpan? TotalHours { get; set; }
 
 	[DisplayName("Неизвестное время")]
-	[DisplayFormat(DataFormatString = "{0:HH:mm}")]
+	[DisplayFormat(DataFormatString = "{0:hh\\:mm}")]
 	public TimeSpan UnknownTime { get; set; }
 
 	public BaseCountTimeDto Calls { get; set; }
