@@ -22,7 +22,7 @@ public static class FiltersExtension
 
 			// Null values and collections with no int elements are written as "novalue".
 			string value = "novalue";
-			if (valueObject is System.Collections.IEnumerable valueIEnumerable)
+			if (valueObject is System.Collections.IEnumerable valueIEnumerable && valueObject is not string)
 			{
 				// Non-int elements are dropped, so a list of 3 and 7 becomes "3,7".
 				var valueIEnumerableInt = valueIEnumerable.OfType<int>().ToList();
