@@ -370,9 +370,9 @@ namespace Common.DTO
             jsonPropertyInfoValues18.IsVirtual = true;
             jsonPropertyInfoValues18.DeclaringType = typeof(BaseFinReferenceDto);
             jsonPropertyInfoValues18.Converter = null;
-            // The cast to BaseDto makes this read BaseDto.Text, not the hiding member. As a
-            // result, this entry and slot 28 return the same value.
-            jsonPropertyInfoValues18.Getter = (object obj) => ((BaseDto)((BaseFinReferenceDto)obj)).Text;
+            // The cast to BaseFinReferenceDto makes this read the hiding member, not BaseDto.Text.
+            // As a result, this entry and slot 28 can return different values.
+            jsonPropertyInfoValues18.Getter = (object obj) => ((BaseFinReferenceDto)obj).Text;
             jsonPropertyInfoValues18.Setter = null;
             jsonPropertyInfoValues18.IgnoreCondition = null;
             jsonPropertyInfoValues18.HasJsonInclude = false;
