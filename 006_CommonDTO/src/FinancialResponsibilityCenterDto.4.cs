@@ -10,7 +10,7 @@ namespace Common.DTO;
 /// Центры финансовой ответственности
 /// </summary>
 [Description("Центры финансовой ответственности (ЦФО)")]
-public class FinancialResponsibilityCenterDto: BaseFinReferenceDto, IContextSerializable
+public partial class FinancialResponsibilityCenterDto: BaseFinReferenceDto, IContextSerializable
 {
 	[DisplayName("Название"), Required(ErrorMessage = "Введите название")]
 	public override string Name { get; set; } = string.Empty;
