@@ -11,7 +11,6 @@ namespace Common.DTO
     /// <summary>
     /// Code-generated source-generation context for HirePlanHoldingPostTransportDto and its children.
     /// </summary>
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
     [JsonSerializable(typeof(HirePlanHoldingPostTransportDto))]
     [GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.36612")]
     internal sealed partial class HirePlanHoldingPostTransportContext : JsonSerializerContext
