@@ -47,7 +47,7 @@ public class HoldingPostDto : PipelineEntityDto
     /// <summary>
     /// Строковое представление типов образования.
     /// </summary>
-    [JsonPropertyName(SERIALIZE_EDUCATION_TYPES)]
+    [JsonPropertyName(nameof(EducationTypesToString))]
     public string EducationTypesToString { get; set; }
 
     /// <summary>
@@ -89,7 +89,7 @@ public class HoldingPostDto : PipelineEntityDto
     /// <summary>
     /// Строковое представление списка офисов работы.
     /// </summary>
-    [JsonPropertyName(SERIALIZE_COMPANY_OFFICE)]
+    [JsonPropertyName(nameof(CompanyOfficeToString))]
     public string CompanyOfficeToString { get; set; }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class HoldingPostDto : PipelineEntityDto
     /// <summary>
     /// Строковое представление IsWabaAllowed.
     /// </summary>
-    [JsonPropertyName(SERIALIZE_IS_WABA_ALLOWED)]
+    [JsonPropertyName(nameof(IsWabaAllowedToString))]
     public string IsWabaAllowedToString { get; set; }
 
     /// <summary>
@@ -161,7 +161,7 @@ public class HoldingPostDto : PipelineEntityDto
     /// <summary>
     /// Строковое представление поля "Вакансия для поиска клиентов".
     /// </summary>
-    [JsonPropertyName(SERIALIZE_IS_CONTACT_BUY)]
+    [JsonPropertyName(nameof(IsContactBuyToString))]
     public string IsContactBuyToString { get; set; }
 
     /// <summary>
