@@ -3,7 +3,7 @@ using System;
 
 namespace Common.DTO
 {
-    public class IncidentTicketDto:BaseDto
+    public partial class IncidentTicketDto:BaseDto
     {
         public string? TicketNumber { get; set; }
         public TicketState? TicketState { get; set; }
