@@ -83,7 +83,7 @@ public class BankDetailsXmlDto
     /// <summary>
     /// Сведения о банковских реквизитах
     /// </summary>
-    [XmlLinksAttribute(Xpath = "//*:Документ/СвПрод*[contains(local-name(.), 'СвПрод')]/@*[contains(local-name(.), 'НомСчФ1в')]")]
+    [XmlLinksAttribute(Xpath = "//*:Документ/*[contains(local-name(.), 'СвПрод')]/@*[contains(local-name(.), 'НомСчФ1в')]")]
     public string NumberInvoice { get; set; }
 
     /// <summary>
