@@ -249,11 +249,10 @@ public class LeasingCommercialOfferForGridDto : BaseDto, IContextSerializable
     {
         get
         {
-            // The commission is added to the price, e.g. 3,000,000 - 300,000 + 50,000 = 2,750,000.
+            // The subsidy is taken off the price, e.g. 3,000,000 - 300,000 = 2,700,000.
             return
                 PriceBeforeSubsidyIncludingVAT -
-                SubsidyWithVAT +
-                OneTimeCommission;
+                SubsidyWithVAT;
         }
     }
 

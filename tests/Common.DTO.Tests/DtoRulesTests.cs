@@ -98,6 +98,19 @@ public class DtoRulesTests
         Assert.Equal([5, 5], doc.Temporary.Take(2).Select(r => r.First.RideNumber));
     }
 
+    [Fact]
+    public void LeasingOffer_CommissionIsFinancedOnce()
+    {
+        var dto = new LeasingCommercialOfferForGridDto
+        {
+            PriceBeforeSubsidyIncludingVAT = 3_000_000, SubsidyWithVAT = 300_000,
+            AdvanceBeforeDeductionOfSubsidyIncludingVATPercent = 20, OneTimeCommission = 50_000
+        };
+
+        Assert.Equal(2_700_000m, dto.PriceAfterSubsidyWithVAT);
+        Assert.Equal(2_150_000m, dto.HowMuchMoneyIsLeasedIncludingVAT);
+    }
+
     [Theory]
     [InlineData(null, null, false)]
     [InlineData("", "", false)]
