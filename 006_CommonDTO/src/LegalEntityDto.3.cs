@@ -259,7 +259,7 @@ namespace Common.DTO
         /// <summary>
         /// Имя с типом организации
         /// </summary>
-        [UserFormField(MaxLength = 3)]
+        [UserFormField(MaxLength = 512)]
         [Description("Имя с типом организации МС")]
         public string NameWithOrgType { get; set; }
 
