@@ -18,7 +18,7 @@ namespace Common.DTO
         /// <summary>
         /// Null ChangedFields yields an empty string rather than throwing.
         /// </summary>
-        public string ChangedFieldsToString => ChangedFields != null ? ChangedFields.ToString() : string.Empty;
+        public string ChangedFieldsToString => ChangedFields != null ? string.Join(", ", ChangedFields.Select(x => x.ToStringFast())) : string.Empty;
         /// <summary>
         /// Shows ToSend as the UserMessages yes or no text.
         /// </summary>
