@@ -55,7 +55,7 @@ namespace Common.DTO
     }
 
     [JsonSerializable(typeof(MailTicketDto))]
-    public partial class MailTicketContext : JsonSerializerContext
+    internal partial class MailTicketContext : JsonSerializerContext
     {
     }
 }
