@@ -22,6 +22,7 @@ namespace Common.DTO
         /// <summary>
         /// Defaults to true, so group totals are included unless a caller turns them off.
         /// </summary>
+        [JsonIgnore(Condition = JsonIgnoreCondition.Never)]
         public bool IncludeGroupSums { get; set; } = true;
     }
 }
