@@ -10,10 +10,10 @@ public class MonetaryMeasurementDto : IContextSerializable
     /// Non-null defaults make XmlSerializer write both attributes unless one is set to null.
     /// </summary>
     [XmlAttribute("КодОКВ")]
-    public string Code { get; set; } = String.Empty;
+    public string Code { get; set; } = "643";
 
     [XmlAttribute("НаимОКВ")]
-    public string Name { get; set; } = "643";
+    public string Name { get; set; } = String.Empty;
 
     public static System.Text.Json.Serialization.JsonSerializerContext GetContext()
     {
