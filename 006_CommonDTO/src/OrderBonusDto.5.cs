@@ -12,7 +12,7 @@ namespace Common.DTO
     /// One bonus record per order and responsible employee, with related details flattened into
     /// plain string fields.
     /// </summary>
-    public class OrderBonusDto : PipelineEntityDto, IAutoApproved, ICustomerTransferRequestDto
+    public partial class OrderBonusDto : PipelineEntityDto, IAutoApproved, ICustomerTransferRequestDto
     {
         #region properties
 
