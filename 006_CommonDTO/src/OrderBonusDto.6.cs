@@ -6,7 +6,7 @@ namespace Common.DTO
 	/// <summary>
 	/// бонус по заявке.
 	/// </summary>
-	public partial class OrderBonusDto : BaseDto
+	public partial class OrderBonusDto : PipelineEntityDto
 	{
 		/// <summary>
 		/// Месяц, за который рассчитывается бонус
