@@ -4,7 +4,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    public class OrderBonusTransportDto : IContextSerializable
+    public partial class OrderBonusTransportDto : IContextSerializable
     {
         /// <summary>
         /// Starts as an empty list, so a new instance never holds null Items.
