@@ -84,7 +84,7 @@ public class OrderRideDto : RideDto
     /// <summary>
     ///     Тип перевозки, код 
     /// </summary>
-    public int? TransportType { get; }
+    public int? TransportType { get; set; }
 
     /// <summary>
     ///     Требуемая модель ТС
@@ -236,12 +236,12 @@ public class OrderRideDto : RideDto
     ///     Вид ТС
     /// Внимание, в перевозке просто нет вида ТС, так что, выдернуто поле из заявки.
     /// </summary>
-    public string VehicleClusterFullName { get; }
+    public string VehicleClusterFullName { get; set; }
     
     /// <summary>
     ///     Тариф исполнителя, строка отображения
     /// </summary>
-    public string ProducerTariffFullName { get; }
+    public string ProducerTariffFullName { get; set; }
 
     /// <summary>
     /// ID тарифа из модификатора тарифа (клиент, оплата)
