@@ -4,7 +4,7 @@ using System.Text.Json.Serialization;
 
 namespace Common.DTO
 {
-    public class PaymentOrderDto : BaseFinDocumentDto, IContextSerializable
+    public partial class PaymentOrderDto : BaseFinDocumentDto, IContextSerializable
     {
         //Основание платежа
         public OrderExpendMoneyShortDto? FoundationDocument { get; set; }
