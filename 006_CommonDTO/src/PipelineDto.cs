@@ -41,7 +41,7 @@ namespace Common.DTO
         /// 02:00:00.
         /// </summary>
         [DisplayName("Трудозатраты на создание сущности")]
-        [DisplayFormat(DataFormatString = "{0: hh\\:mm\\:ss}", ApplyFormatInEditMode = true)]
+        [DisplayFormat(DataFormatString = "{0:hh\\:mm\\:ss}", ApplyFormatInEditMode = true)]
         public TimeSpan LaborCostOnCreate { get; set; }
 
         public static JsonSerializerContext GetContext()
