@@ -38,7 +38,7 @@ public class PipelineEntityDto : SimpleDto
     /// <summary>
     /// Id статуса
     /// </summary>
-    public int? PipelineStatusId { get; }
+    public int? PipelineStatusId { get; set; }
 
     /// <summary>
     /// Id пипелайна
@@ -65,7 +65,7 @@ public class PipelineEntityDto : SimpleDto
     /// Тикет или Проект
     /// Нужно для СЛАК уведомлений чтобы знать о том, что это за сущность
     /// </summary>
-    public string EntityTypeToString { get; }
+    public string EntityTypeToString => EntityType.ToString();
 
     /// <summary>
     /// Дата изменения статуса
