@@ -30,6 +30,7 @@ public partial class PipelineEntityDto : IContextSerializable
     [JsonPropertyName("ShortCardView")]
     public string? ShortCardView { get; set; } // Краткое представление карточки
     
+    [JsonIgnore]
     public EntityType EntityType { get; set; }
     
     /// <summary>
