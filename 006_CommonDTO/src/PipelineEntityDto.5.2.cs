@@ -37,6 +37,7 @@ namespace Common.DTO
         /// <summary>
         /// Текущий статус.
         /// </summary>
+        [JsonInclude]
         public int? PipelineStatusId { get; private set; }
 
         /// <summary>
@@ -62,6 +63,7 @@ namespace Common.DTO
         /// <summary>
         /// Тип сущности (строкой).
         /// </summary>
+        [JsonInclude]
         public string EntityTypeToString { get; private set; }
 
         /// <summary>
