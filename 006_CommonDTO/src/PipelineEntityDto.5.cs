@@ -9,9 +9,9 @@ public class PipelineEntityDto : SimpleDto
     public string PipelineStatusColorHex { get; set; }
     public bool? PipelineStatusIsEnd { get; set; }
     /// <summary>
-    /// Private setter: neither callers nor deserialization can fill this, unlike PipelineId.
+    /// Public setter: callers and deserialization can fill this, like PipelineId.
     /// </summary>
-    public int? PipelineStatusId { get; private set; }
+    public int? PipelineStatusId { get; set; }
     public int? PipelineId { get; set; }
     public string PipelineStatusToDo { get; set; }
     public virtual string ShortCardView { get; set; }
