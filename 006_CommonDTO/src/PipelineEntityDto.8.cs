@@ -53,7 +53,7 @@ public class PipelineEntityDto : BaseDto
     /// <summary>
     ///     Id статуса (и соответствие типа сущности)
     /// </summary>
-    public int? PipelineStatusId { get; }
+    public int? PipelineStatusId { get; set; }
 
     /// <summary>
     ///     Id Pipeline (и соответствие типа сущности)
@@ -78,7 +78,7 @@ public class PipelineEntityDto : BaseDto
     /// <summary>
     ///     Тип сущности на читабельном языке
     /// </summary>
-    public string EntityTypeToString { get; }
+    public string EntityTypeToString { get; set; }
 
     /// <summary>
     /// Дата смены статуса рабочей области
