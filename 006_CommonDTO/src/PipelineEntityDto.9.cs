@@ -42,7 +42,7 @@ namespace Common.DTO
         /// <summary>
         ///     Id конвейерного статуса
         /// </summary>
-        [ForeignKey("Status")]
+        [ForeignKey(nameof(PipelineStatus))]
         public int? PipelineStatusId { get; protected set; }
 
         /// <summary>
