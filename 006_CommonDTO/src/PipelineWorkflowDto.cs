@@ -46,7 +46,7 @@ public class PipelineWorkflowDto : BaseDto, IContextSerializable
     public DateTime CreatedOn { get; set; }
     
     [DisplayName("Трудозатраты на переход")]
-    [DisplayFormat(DataFormatString = @"{0: hh\:mm\:ss}", ApplyFormatInEditMode=true)]
+    [DisplayFormat(DataFormatString = @"{0:hh\:mm\:ss}", ApplyFormatInEditMode=true)]
     public TimeSpan LaborCostOnChange { get; set; }
     
     public static JsonSerializerContext GetContext() => PipelineWorkflowContext.Default;
