@@ -79,7 +79,7 @@ namespace Common.DTO
         /// <summary>
         /// VehicleId ТС
         /// </summary>
-        public int? VehicleId { get; }
+        public int? VehicleId { get; set; }
 
         /// <summary>
         /// Полное имя модели ТС
