@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Common.DTO;
 
-public class PostDto : BaseDto
+public partial class PostDto : BaseDto
 {
     /// <summary>
     /// Номер по-порядку
