@@ -95,7 +95,7 @@ namespace Common.DTO
         public string OrderSalesManagerCardUrlLink { get; set; } = string.Empty;
     }
     [JsonSerializable(typeof(ProducerReportForGridTrasportDto))]
-    public partial class ProducerReportForGridTrasportContext : JsonSerializerContext { }
+    internal partial class ProducerReportForGridTrasportContext : JsonSerializerContext { }
     /// <summary>
     /// The context registered above produces metadata for this type and for everything reachable
     /// from it: the footer and the row list. A new property type needs no separate registration if
