@@ -5,6 +5,7 @@ using CALVIREL.Common.Extensions;
 
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using System.Net;
 using System.Text.Json.Serialization;
 
 
@@ -174,7 +175,7 @@ public class RepairDto : PipelineEntityDto, IContextSerializable
         // Otherwise the result is an empty string. Longitude is passed to the helper before
         // latitude.
         get => RepairAreaLatitude is not null && RepairAreaLongitude is not null && !string.IsNullOrEmpty(RepairAreaAddress)
-            ? $"<a href='{MapsHelper.GetLinkCoordinates((double)RepairAreaLongitude, (double)RepairAreaLatitude)}' target='_blank'>{RepairAreaAddress}</a>"
+            ? $"<a href='{MapsHelper.GetLinkCoordinates((double)RepairAreaLongitude, (double)RepairAreaLatitude)}' target='_blank'>{WebUtility.HtmlEncode(RepairAreaAddress)}</a>"
             : string.Empty;
     }
 
