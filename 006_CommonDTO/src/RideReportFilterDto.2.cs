@@ -6,7 +6,7 @@ namespace Common.DTO;
 /// <summary>
 /// RideReportParamsFrontend - параметры, передаваемые с фронта для подготовки к генерации отчета 
 /// </summary>
-public class RideReportFilterDto : BaseFilterDto
+public partial class RideReportFilterDto : BaseFilterDto
 {
     /// <summary>
     /// Under WhenWritingDefault a null list is left out of the JSON, but an empty list is still
