@@ -1,5 +1,7 @@
 using Common.Interfaces;
 using System.ComponentModel;
+using System.Globalization;
+using System.Net;
 using System.ComponentModel.DataAnnotations;
 
 
@@ -13,7 +15,7 @@ namespace Common.DTO
 		/// <summary>
 		/// Ссылка на яндекс-карту
 		/// </summary>
-		public override string ToString() => @$"<a href='https://maps.yandex.ru/?whatshere[point]={Longitude},{Latitude}&whatshere[zoom]=17' target='_blank'>{Address}</a>";
+		public override string ToString() => @$"<a href='https://maps.yandex.ru/?whatshere[point]={Longitude?.ToString(CultureInfo.InvariantCulture)},{Latitude?.ToString(CultureInfo.InvariantCulture)}&whatshere[zoom]=17' target='_blank'>{WebUtility.HtmlEncode(Address)}</a>";
 		/// <summary>
 		/// The map link writes Longitude first, then Latitude; a null leaves an empty slot.
 		/// </summary>
