@@ -4,7 +4,6 @@ namespace Common.DTO
     /// Source generated JsonSerializerContext type definition.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.36612")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.RouteConnectionRouteTransportDto))]
     internal sealed partial class RouteConnectionRouteTransportContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
