@@ -9,7 +9,7 @@ using CALVIREL.Common.Extensions;
 namespace Common.DTO;
 
 [Description("Страны")]
-public class ShortCountryDto : PipelineEntityDto, IContextSerializable
+public partial class ShortCountryDto : PipelineEntityDto, IContextSerializable
 {
 	[DisplayName("Страна")]
 	[Required(ErrorMessage = "Заполните поле Страна")]
