@@ -38,6 +38,6 @@ namespace Common.DTO
 
         public ICollection<LegalEntityField> LegalEntityFields { get; set; }
 
-        public string LegalEntityFieldsToString { get; }
+        public string LegalEntityFieldsToString { get; set; }
     }
 }
