@@ -9,8 +9,8 @@ namespace Common.DTO
         [DataType(DataType.Text)][Display(Name="Имя")]
         public override string Name
         {
-            // Assigned values are discarded; the getter below decides what is shown.
-            set { }
+            // Assigned values are stored in the base; the getter below decides what is shown.
+            set { base.Name = value; }
             get
             {
                 if (Id == 0)
