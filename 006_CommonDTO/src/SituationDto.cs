@@ -10,7 +10,7 @@ namespace Common.DTO
     /// ДТО, описывающее законченное моментом движения работы сотрудника
     /// </summary>
     [Description("Завершённые работы сотрудника")]
-    public class SituationDto : TicketDto, IContextSerializable
+    public partial class SituationDto : TicketDto, IContextSerializable
     {              
         /// <summary>
         /// Вариантов решения (ранжированный список)
