@@ -17,7 +17,7 @@ public class TaxationLimitsDto : BaseDto, IContextSerializable
 
     /// <summary> Год </summary>
     [DisplayName("Год")]
-    [DisplayFormat(DataFormatString = "{0:dd.MM.yyyy}")]
+    [DisplayFormat(DataFormatString = "{0}")]
     public int Year { get; set; }
 
     /// <summary> Базовый лимит </summary>
