@@ -5,7 +5,7 @@ using Common.Interfaces;
 
 namespace Common.DTO;
 
-public class TaxiLeadDto : LeadDto, IContextSerializable
+public partial class TaxiLeadDto : LeadDto, IContextSerializable
 {
     /// <summary>
     /// Null means not recorded, which differs from a failed check (false).
