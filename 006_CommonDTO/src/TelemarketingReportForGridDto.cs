@@ -23,7 +23,7 @@ namespace Common.DTO
         /// Nullable, so a row can leave talk time unset instead of reporting a zero duration.
         /// </summary>
         [DisplayName("Время в разговоре(мин)")]
-        [DisplayFormat(DataFormatString = "{0:HH:mm}")]
+        [DisplayFormat(DataFormatString = "{0:hh\\:mm}")]
         public TimeSpan? TalkTimeInMin { get; set; }
         [DisplayName("Число обработанных записей")]
         public int ProcessedRecordsCount { get; set; }
