@@ -57,7 +57,7 @@ public class TicketTemplateDto : PipelineEntityDto
         }
     }
 
-    public string? DescriptionToString => Name;
+    public string? DescriptionToString => Description;
     public TemplateType TemplateType { get; set; }
     public string? NeedTestingToString => NeedTesting == true ? Settings.Yes : Settings.No;
 
