@@ -191,5 +191,6 @@ public class DeliveryRouteUnitReportDto : BaseDto, IJsonWithContext
 }
 
 [JsonSerializable(typeof(DeliveryRouteUnitReportTransportDto))]
+[JsonSerializable(typeof(DeliveryRouteUnitReportDto))]
 [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class DeliveryRouteUnitReportTransportContext : JsonSerializerContext;
