@@ -17,7 +17,7 @@ namespace Common.DTO
     /// empty. TransportTypeId and TransportType are set separately; nothing here keeps them
     /// matching.
     /// </summary>
-    public class TransportModelDto : BaseDto
+    public partial class TransportModelDto : BaseDto
     {
         /// <summary>
         /// наименование 
