@@ -10,7 +10,7 @@ namespace Common.DTO;
 /// Типы ТС
 /// </summary>
 [Description("Типы ТС")]
-public class TransportTypeDto : SimpleDto, IContextSerializable
+public partial class TransportTypeDto : SimpleDto, IContextSerializable
 {
     /// <summary>
     /// Очередность
