@@ -119,7 +119,7 @@ public class TransportVehicleDto : PipelineEntityDto, Interfaces.IContextSeriali
     /// <summary>
     /// Город номера.
     /// </summary>
-    [RegularExpression(@"[0-9A-Za-zА-Яа-я]{4}", ErrorMessage = "Неверный формат номера")]
+    [RegularExpression(@"[0-9A-Za-zА-Яа-я]{2,4}", ErrorMessage = "Неверный формат номера")]
     public string NumberCity { get; set; }
 
     /// <summary>
