@@ -5,7 +5,7 @@ namespace Common.DTO
     /// <summary>
     /// Every text field here is nullable, while Id always carries a value.
     /// </summary>
-    public class TypeBankAccountDto
+    public partial class TypeBankAccountDto
     {
         public int Id { get; set; }
 
