@@ -62,7 +62,7 @@ public class TypeOfPlanningMeetingDto : SimpleDto, IContextSerializable
     public DateTime? StartDate { get; set; }
 
     [DisplayName("Время начала (МСК)")]
-    [DisplayFormat(DataFormatString = "{0:mm:ss}")]
+    [DisplayFormat(DataFormatString = "{0:HH:mm}")]
     public DateTime? StartTimeOfDay { get; set; }
 
     [DisplayName("Канал")]
