@@ -134,6 +134,7 @@ public class WarehouseRemainingForGridDto : SimpleDto
     /// Перемещение документ - класс YesNo - да или нет (наименование).
     /// Итоговое перемещение перемещение документ (наименование).
     /// </summary>
+    [JsonInclude]
     public string FinalMovementName { get; private set; }
 
     /// <summary>
@@ -146,6 +147,7 @@ public class WarehouseRemainingForGridDto : SimpleDto
     /// Перемещение документ - класс YesNo - да или нет (наименование).
     /// Учитывать в дивидендах и капитализации перемещение документ (наименование).
     /// </summary>
+    [JsonInclude]
     public string ConsiderInCapitalizationName { get; private set; }
 
     /// <summary>
@@ -160,6 +162,7 @@ public class WarehouseRemainingForGridDto : SimpleDto
     /// Перемещение документ - класс YesNo - да или нет (наименование).
     /// Требуется входной контроль качества перемещение документ (наименование).
     /// </summary>
+    [JsonInclude]
     public string InspectionRequiredName { get; private set; }
 }
 
