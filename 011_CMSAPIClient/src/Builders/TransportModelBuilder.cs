@@ -27,7 +27,7 @@ public class TransportModelBuilder : DictionaryBuilder<TransportModelDto, BaseFi
     /// </summary>
     public async Task<CmsApiResponse<string>> UpdateTransportAsync(TransportModelEditDto dto)
     {
-        return await ApiQuery.ExecuteAsync<string, TransportModelEditDto>(ApiPath.Put<ApiPath.TransportModel>(), HttpMethod.Put, dto, useCacheForRequest: true);
+        return await ApiQuery.ExecuteAsync<string, TransportModelEditDto>(ApiPath.Put<ApiPath.TransportModel>(), HttpMethod.Put, dto, useCacheForRequest: false);
     }
 
     /// <summary>
