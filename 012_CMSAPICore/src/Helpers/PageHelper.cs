@@ -509,15 +509,15 @@ namespace CMS.API.Core.Helpers
             // A country of -1 skips filtering by country.
             if (filter.Country != null)
             {
-                if (filter.Country != -1)
+                if (filter.Country != -1 && filter.Country != -2)
                 {
                     query = query.Where(x =>
                         x.Site.Town != null && x.Site.Town.Country != null && x.Site.Town.Country.Id == filter.Country);
                 }
             }
 
-            // -2 keeps sites whose town has no country; being non-null, it also passes the check
-            // above, so both conditions are applied.
+            // -2 keeps sites whose town has no country; the check above skips it, so only this
+            // condition is applied.
             if (filter.Country == -2)
             {
                 query = query.Where(x => x.Site.Town.CountryId == null);
