@@ -38,8 +38,8 @@ namespace CMS.API.Core.Helpers
             if (filter.Country.HasValue)
             {
                 // Unlike the page filter, the values here are 1, meaning no country filter, and 2,
-                // meaning sites whose town has no country; 2 also passes the check above.
-                if (filter.Country != 1)
+                // meaning sites whose town has no country; any other value filters by country id.
+                if (filter.Country != 1 && filter.Country != 2)
                 {
                     query = query.Where(x =>
                         x.Site.Town != null && x.Site.Town.Country != null && x.Site.Town.Country.Id == filter.Country);
@@ -110,7 +110,7 @@ namespace CMS.API.Core.Helpers
             }
 
             var result = await query.PagedListResultAsync<PageReport, PageReportDto>(filter.PageSize, filter.PageNumber, _mapper: _mapper);
-            // The first site-chunk report on the page gives its photo to every site-chunk row.
+            // The first site-chunk report on the page gives its photo to site-chunk rows that have none.
             var reports = result.Data.ToList().Find(e => e.EntityType == EntityType.SiteChunk);
             foreach (var res in result.Data)
             {
@@ -127,7 +127,7 @@ namespace CMS.API.Core.Helpers
                                                new PhotoDto { IconLink = "/images/no-image.png", Id = -1 };
                             break;
                         case SiteChunkDto:
-                            res.Entity.Photo = reports?.Entity.Photo;
+                            res.Entity.Photo ??= reports?.Entity.Photo;
                             break;
                     }
                 }
