@@ -174,7 +174,7 @@ public class PortfolioHelper : IPortfolioHelper, IFilterHelper<Portfolio, Portfo
                 .ToList();
             
             portfolio.Videos = videos.Where(i => i.PortfolioId == portfolio.Id ||
-                                                 i.PortfolioId == portfolio.GroupObjectId).ToList();
+                                                 i.PortfolioId == portfolio.GroupObject?.Id).ToList();
         }
 
         // Mapping happens after Url, photos and videos are set, so the DTOs carry those values.
