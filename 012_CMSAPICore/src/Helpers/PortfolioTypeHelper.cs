@@ -55,7 +55,7 @@ namespace CMS.API.Core.Helpers
 				{
 					Id = e.GroupObject.Id,
 					Name = e.GroupObject.Name,
-					Url = e.GroupObject.Url.Contains("portfolios/") ? e.GroupObject.Url : string.Format("portfolios/{0}", e.GroupObject.Url),
+					Url = e.SiteNetworkId == 12 ? e.GroupObject.Url.Contains("cases/") ? e.GroupObject.Url : string.Format("cases/{0}", e.GroupObject.Url) : e.GroupObject.Url.Contains("portfolios/") ? e.GroupObject.Url : string.Format("portfolios/{0}", e.GroupObject.Url),
 					HOne = e.GroupObject.HOne,
 					PageTitle = e.GroupObject.PageTitle,
 					PageDescription = e.GroupObject.PageDescription,
