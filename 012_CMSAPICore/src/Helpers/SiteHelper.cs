@@ -367,10 +367,12 @@ namespace CMS.API.Core.Helpers
                                 Name = s.Town.Name,
                             }
                             : null,
-                        SiteNetwork = new SiteNetwork
-                        {
-                            Id = s.SiteNetwork.Id
-                        }
+                        SiteNetwork = s.SiteNetworkId.HasValue
+                            ? new SiteNetwork
+                            {
+                                Id = s.SiteNetwork.Id
+                            }
+                            : null
                     })
                     .ToListAsync();
 
