@@ -78,6 +78,17 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Sitemap_of_a_site_lists_its_own_pages()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "map.example", ProjectNameForSite = "Map" })).Data;
+        var page = (await Api.Page().GetPageByIdAsync((await Api.Page().CreateAsync(site.Id, 0)).Data)).Data;
+        (page.Name, page.Url) = ("Contacts", "contacts");
+        await Api.Page().UpdatePageAsync(page);
+
+        Assert.Equal(["contacts"], (await Api.Site().GetSiteMapAsync(site.Id)).Data.Pages.Select(p => p.Url));
+    }
+
+    [Fact]
     public async Task Site_network_saved_without_a_priority_is_saved()
     {
         var saved = await Api.SiteNetwork().UpdateAsync(new SiteNetworkDto { Name = "Vans" });

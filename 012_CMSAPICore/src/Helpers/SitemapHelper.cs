@@ -70,9 +70,8 @@ public class SitemapHelper : ISiteMapHelper
                 };
             }
 
-            // A URL present only in the site and not in the network is never added, because a pair
-            // needs both entries.
-            if (sitePage != null && siteGroupPage != null)
+            // A URL present only in the site and not in the network is added with no network page.
+            if (sitePage != null)
             {
                 result.Add((sitePage, siteGroupPage));
             }
@@ -154,9 +153,9 @@ public class SitemapHelper : ISiteMapHelper
         _mapper.Map(site, sitemapDto);
 
 
-        // IsRoot is true when ParentId is greater than zero, so despite its name it marks child
-        // services. The true group goes to RootServicePages as the code stands.
-        var services = (await _serviceHelper.GetBySiteId(siteId)).ConvertAll(q => new { IsRoot = q.ParentId > 0, q.Url });
+        // IsRoot is true when ParentId is not greater than zero, so it marks top-level
+        // services. The true group goes to RootServicePages.
+        var services = (await _serviceHelper.GetBySiteId(siteId)).ConvertAll(q => new { IsRoot = !(q.ParentId > 0), q.Url });
 
         var serviceUrls = services.ConvertAll(q => q.Url);
         var servicePages = MapPageList(GetPageListByUrl(site, serviceUrls, allPages), site);
