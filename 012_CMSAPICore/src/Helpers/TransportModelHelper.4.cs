@@ -58,6 +58,7 @@ public partial class TransportModelHelper : ITransportModelHelper
                     ShowVehiclesOnHomepage = r.ShowVehiclesOnHomepage,
                     SiteId = r.SiteId,
                     IsTempUnable = r.IsTempUnable,
+                    IsVisible = r.IsVisible,
                     SiteNetworkId = r.SiteNetworkId
                 })
                     .ToList()
@@ -66,8 +67,8 @@ public partial class TransportModelHelper : ITransportModelHelper
 
         foreach (var model in models)
         {
-            model.IsTempUnableInSite = model.CurrentSitesData.Any(data => data.SiteId == site.Id) ||
-                                       model.CurrentSitesData.Any(data => data.SiteNetworkId == siteNetworkId);
+            model.IsTempUnableInSite = model.CurrentSitesData.Any(data => data.SiteId == site.Id && data.IsTempUnable) ||
+                                       model.CurrentSitesData.Any(data => data.SiteNetworkId == siteNetworkId && data.IsTempUnable);
 
             model.CurrentSitesData = model.CurrentSitesData.Where(data => data.IsVisible).ToList();
         }
