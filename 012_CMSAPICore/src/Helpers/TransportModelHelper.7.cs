@@ -77,14 +77,14 @@ public partial class TransportModelHelper : ITransportModelHelper
                 if (backSiteNetworks != null && siteNetworkId == 3)
                 {
                     // ContinueWith reads Result only after the load task has finished. Only models
-                    // with no SiteNetworkId can match.
+                    // with a SiteNetworkId can match.
                     var fieldToTransportModel = await _transportModelService.GetTransportModels()
                         .ContinueWith(tm => tm.Result.FirstOrDefault(tmName =>
                             tmName.Id == fieldToDto.BackTransportType.TransportModelId &&
-                            tmName.SiteNetworkId == null));
+                            tmName.SiteNetworkId != null));
 
                     var backSiteNetwork =
-                        backSiteNetworks.FirstOrDefault(btm => btm.Id == fieldToTransportModel.SiteNetworkId);
+                        backSiteNetworks.FirstOrDefault(btm => btm.Id == fieldToTransportModel?.SiteNetworkId);
 
                     // The name is written only when both the network and the model were found.
                     if (backSiteNetwork != null && backTransportModel != null)
@@ -97,7 +97,12 @@ public partial class TransportModelHelper : ITransportModelHelper
 
             // Adds one entry per transport type for each tariff. For example, 4 tariffs and 3
             // types give 12 entries.
-            transportTypes.ForEach(t => transportModelDtoList.Add(FillAttributes(t, fieldToDto, currentSiteTown)));
+            transportTypes.ForEach(t =>
+            {
+                var typeDto = _mapper.Map<TransportModelDto>(field);
+                typeDto.BackTransportType = fieldToDto.BackTransportType;
+                transportModelDtoList.Add(FillAttributes(t, typeDto, currentSiteTown));
+            });
         }
 
         return transportModelDtoList;
