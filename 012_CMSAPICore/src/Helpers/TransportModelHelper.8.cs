@@ -19,10 +19,12 @@ namespace CMS.API.Core.Helpers
 		(List<TransportModelDto> transportModelDtoList, int siteId, int siteNetworkId)
 		{
 			var site = await _siteRepository.GetByIdAsync(siteId);
+			var hasTown = site.Town != null;
+			var microregionId = site.Town?.MicroregionId;
 
 			// Only tariffs for the site's microregion count, so each cluster's price is regional.
 			var tariffs = await _tariffRepository.Query()
-				.Where(e => site.Town.MicroregionId == e.MicroregionId)
+				.Where(e => hasTown && microregionId == e.MicroregionId)
 				.ToListAsync();
 
 			var backTransportTypes = await _backTransportTypeRepository.Query()
