@@ -20,6 +20,7 @@ public class CmsHttpClient:ICmsHttpClient
     public async Task<byte[]> GetFile(string path)
     {
         var response = await _client.GetAsync(path);
+        response.EnsureSuccessStatusCode();
         return await response.Content.ReadAsByteArrayAsync();
     }
 }
