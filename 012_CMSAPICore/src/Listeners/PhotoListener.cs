@@ -24,8 +24,8 @@ public class PhotoListener : IPostInsertEventListener,IPostUpdateEventListener,I
         await Insert(@event, cancellationToken);
     }
 
-    public async void OnPostInsert(PostInsertEvent @event) {
-        await Insert(@event);
+    public void OnPostInsert(PostInsertEvent @event) {
+        Insert(@event).GetAwaiter().GetResult();
     }
 
     public async Task OnDeleteAsync(DeleteEvent @event, CancellationToken cancellationToken) {
@@ -36,20 +36,20 @@ public class PhotoListener : IPostInsertEventListener,IPostUpdateEventListener,I
         await Delete(@event, cancellationToken);
     }
 
-    public async void OnDelete(DeleteEvent @event) {
-        await Delete(@event);
+    public void OnDelete(DeleteEvent @event) {
+        Delete(@event).GetAwaiter().GetResult();
     }
 
-    public async void OnDelete(DeleteEvent @event, ISet<object> transientEntities) {
-        await Delete(@event);
+    public void OnDelete(DeleteEvent @event, ISet<object> transientEntities) {
+        Delete(@event).GetAwaiter().GetResult();
     }
 
     public async Task OnPostUpdateAsync(PostUpdateEvent @event, CancellationToken cancellationToken) {
         await Update(@event, cancellationToken);
     }
 
-    public async void OnPostUpdate(PostUpdateEvent @event) {
-        await Update(@event);
+    public void OnPostUpdate(PostUpdateEvent @event) {
+        Update(@event).GetAwaiter().GetResult();
     }
 
     private async Task Insert(PostInsertEvent insertEvent, CancellationToken cancellationToken = new CancellationToken()) {
@@ -146,7 +146,7 @@ public class PhotoListener : IPostInsertEventListener,IPostUpdateEventListener,I
         }
 
         var updatedPhotoName = updateEvent.State[propertyIndex]?.ToString();
-        var oldPhotoName = updateEvent.OldState[propertyIndex]?.ToString(); 
+        var oldPhotoName = updateEvent.OldState?[propertyIndex]?.ToString(); 
 
 
         var photoHistory = new PhotoHistory { 
