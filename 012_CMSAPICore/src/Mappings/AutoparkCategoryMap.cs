@@ -46,9 +46,9 @@ public class AutoparkCategoryMap : SubclassMapping<AutoparkCategory>
             {
                 c.Table("cluster_to_autoparkcategory");
                 c.Key(k => k.Column("AutoparkCategory_id"));
-                // Cascade.All propagates saves and deletes from the category to its clusters
-                // through the link table.
-                c.Cascade(Cascade.All);
+                // Saves propagate from the category to its clusters; deleting the category
+                // removes only its rows in the link table.
+                c.Cascade(Cascade.All.Exclude(Cascade.Remove));
             }, i =>
             {
                 i.ManyToMany(e =>
