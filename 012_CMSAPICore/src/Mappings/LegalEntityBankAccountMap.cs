@@ -46,6 +46,7 @@ namespace CMS.API.Core.Mappings
                 {
                     c.Schema("gb_pelterix");
                     c.Mutable(true);
+                    c.Inverse(true);
                     c.Table("legal_entity_bank_account_legal_entity");
                     c.Key(k => k.Column("legal_entity_bank_account_id"));
                 },

@@ -131,9 +131,8 @@ namespace CMS.API.Core.Mappings
                 c.Column("organisation_type_id");
             });
 
-            // Both ends of this many-to-many are mutable and neither is marked inverse, so changes
-            // made from either side are written to the link table. Adding the pair from both sides
-            // in one session may try to insert the same link row twice.
+            // This end writes the link table; LegalEntityBankAccountMap marks the other end inverse,
+            // so a pair added from both sides is inserted once.
             Set(i => i.BankAccounts,
                 c =>
                 {
