@@ -89,6 +89,19 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Deleting_a_service_keeps_its_transport_models()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "shuttle.example", ProjectNameForSite = "Shuttle" })).Data;
+        await Api.TransportModel().UpdateTransportAsync(new TransportModelEditDto { Name = "Vito", Url = "vito", CurrentSiteId = site.Id, ModelIsVisibleInCurrentSite = true });
+        var model = Assert.Single((await Api.TransportModel().GetTransportModelsAsync(site.Id)).Data);
+        var serviceId = (await Api.Service().CreateAsync(site.Id, 0)).Data;
+        await Api.TransportModel().GetToggleTransportToServiceAsync(serviceId, model.Id);
+
+        Assert.True((await Api.Service().DeleteAsync(serviceId)).Data);
+        Assert.Equal(["Vito"], (await Api.TransportModel().GetTransportModelsAsync(site.Id)).Data.Select(m => m.Name));
+    }
+
+    [Fact]
     public async Task Site_network_saved_without_a_priority_is_saved()
     {
         var saved = await Api.SiteNetwork().UpdateAsync(new SiteNetworkDto { Name = "Vans" });

@@ -78,14 +78,14 @@ public class ServiceMap : SubclassMapping<Service>
             y.Column("group_object_id");
         });
 
-        // Links are stored in transport_models_to_services. Cascade.All also carries saves and
-        // deletes of a service through to the linked transport models themselves, not just the
-        // link rows.
+        // Links are stored in transport_models_to_services. Saves of a service are carried
+        // through to the linked transport models; deleting a service removes only the link
+        // rows.
         join.Set(i => i.TransportModels, c =>
         {
             c.Table("transport_models_to_services");
             c.Key(k => k.Column("Service_id"));
-            c.Cascade(Cascade.All);
+            c.Cascade(Cascade.All.Exclude(Cascade.Remove));
         }, i => i.ManyToMany(e => e.Column("TransportModel_id")));
     }
 }

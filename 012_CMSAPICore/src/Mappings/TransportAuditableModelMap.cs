@@ -87,7 +87,7 @@ namespace CMS.API.Core.Mappings
             {
                 c.Table("transport_models_to_services");
                 c.Key(k => k.Column("TransportModel_id"));
-                c.Cascade(Cascade.All);
+                c.Cascade(Cascade.All.Exclude(Cascade.Remove));
             }, i => i.ManyToMany(e => e.Column("Service_id")));
         }
     }
