@@ -57,7 +57,7 @@ public class EmailService : IEmailService
             .Distinct()
             .ToArray();
         
-        if (string.IsNullOrWhiteSpace(from))
+        if (string.IsNullOrWhiteSpace(from) || to.Length == 0)
         {
             return;
         }
