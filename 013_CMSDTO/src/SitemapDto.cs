@@ -134,8 +134,8 @@ namespace CMS.DTO
             {
                 return [];
             }
-            // Blank lines are kept here and normalize to "^(.*)", which matches every Url.
-            return _newLineRegex.Split(SitemapExclusion).Select(NormalizeUrl).ToList();
+            // Blank lines are dropped here, since they would normalize to "^(.*)", which matches every Url.
+            return _newLineRegex.Split(SitemapExclusion).Where(l => !string.IsNullOrEmpty(l)).Select(NormalizeUrl).ToList();
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace CMS.DTO
         /// <summary>
         /// разделение строк
         /// </summary>
-        static readonly Regex _newLineRegex = new("\n");
+        static readonly Regex _newLineRegex = new("\r?\n");
     }
 
     /// <summary>

@@ -19,6 +19,14 @@ public class DtoTests
     }
 
     [Fact]
+    public void Sitemap_ExclusionsTypedInAFormMatchLineByLine()
+    {
+        var sitemap = new SitemapDto { SitemapExclusion = "/news\r\n/price\r\n" };
+
+        Assert.Equal(new[] { "^news(.*)", "^price(.*)" }, sitemap.GetSitemapExclusions());
+    }
+
+    [Fact]
     public void Site_RendersRobotsMetasAndMetrika()
     {
         var site = new SiteDto
