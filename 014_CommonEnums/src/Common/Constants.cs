@@ -241,7 +241,7 @@ namespace Common {
         /// The space after the colon is part of the format, so every formatted value starts with a
         /// space.
         /// </summary>
-        public const string TimeSpanAttributeFullTimeFormat = @"{0: hh\:mm\:ss}";
+        public const string TimeSpanAttributeFullTimeFormat = @"{0:\ hh\:mm\:ss}";
         public const string TimeShortFormat = "HH:mm";
         public const string HoursFormat = "HH";
         /// <summary>
@@ -295,8 +295,8 @@ namespace Common {
         /// </summary>
         public const string DecimalZeroCustomFormat = "##";
         public const string PercentFormat = "# \\\\%";
-        public const string PercentFormatInt = @"\#,\\%";
-        public const string PercentDecimalTwoFormat = @"\#.00 \\%";
+        public const string PercentFormatInt = @"#,0\%";
+        public const string PercentDecimalTwoFormat = @"#.00 \%";
         /// <summary>
         /// This is the same format as AttributePercentDecimalTwoFormat. The value is shown as it
         /// is, without scaling by 100.
