@@ -197,7 +197,7 @@ public static class StringExt
                     .Invoke(null, [query, firstLevelName,
                     objectTypeProperty.Name + ","
                     + string.Join(",", names
-                        .Where(n => n.StartsWith(firstLevelName + '.' + objectTypeProperty.Name))
+                        .Where(n => n.StartsWith(firstLevelName + '.' + objectTypeProperty.Name + '.'))
                         .Select(n => n[(firstLevelName.Length + objectTypeProperty.Name.Length + 2)..])
                         .Select(n => n.Split('.')[0]).Distinct().ToArray())])!;
             }
@@ -222,7 +222,7 @@ public static class StringExt
                     .Invoke(null, [query, firstLevelName,
                         queryableTypeProperty.Name + "," + string.Join(",", names
                     .Where(n => n.StartsWith(firstLevelName + '.' +
-                        queryableTypeProperty.Name))
+                        queryableTypeProperty.Name + '.'))
                         .Select(n => n[(firstLevelName.Length +
                             queryableTypeProperty.Name.Length + 2)..])
                         .Select(n => n.Split('.')[0]).Distinct().ToArray())])!;
@@ -264,18 +264,18 @@ public static class StringExt
                 type.GetProperties().Where(x =>
                     namesProperties.Contains(x.Name));
 
-            // The IsGenericType check is evaluated first, so the generic definition is only
-            // requested for generic property types.
+            // Only generic property types that are enumerable count as collections; strings and
+            // other types stay object types.
             return objectTypes ?
 
                 getProperties.Where(p =>
-                    !(p.PropertyType.IsGenericType && typeof(IEnumerable<>)
-                        .IsAssignableFrom(p.PropertyType.GetGenericTypeDefinition()))
+                    !(p.PropertyType.IsGenericType && typeof(System.Collections.IEnumerable)
+                        .IsAssignableFrom(p.PropertyType))
                     && typeof(object).IsAssignableFrom(p.PropertyType)) :
 
                 getProperties.Where(p =>
-                    p.PropertyType.IsGenericType && typeof(IEnumerable<>)
-                        .IsAssignableFrom(p.PropertyType.GetGenericTypeDefinition()));
+                    p.PropertyType.IsGenericType && typeof(System.Collections.IEnumerable)
+                        .IsAssignableFrom(p.PropertyType));
         }
     }
 }
