@@ -28,6 +28,8 @@ public static class DateStringHelper
             return null;
 
         var match = DateRegex.Match(date);
+        if (!match.Success)
+            return null;
         // When a parse fails the value stays 0, and the range check below then rejects a day of 0.
         int.TryParse(match.Groups["day"].Value, out var day);
         int.TryParse(match.Groups["year"].Value, out var year);
