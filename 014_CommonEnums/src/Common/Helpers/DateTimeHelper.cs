@@ -37,11 +37,11 @@ public static class DateTimeHelper
             throw new ArgumentException($"Current date earlier than start date: current={current}; start={start}");
         }
 
-        // Each week number is counted within its own date's year.
-        var currentWeek = GetWeekNumber(current);
-        var startWeek = GetWeekNumber(start);
+        // Weeks are counted between the Mondays that begin each date's week, across years.
+        var currentMonday = current.Date.AddDays(-(((int)current.DayOfWeek + 6) % 7));
+        var startMonday = start.Date.AddDays(-(((int)start.DayOfWeek + 6) % 7));
 
-        return (currentWeek - startWeek) % period == 0;
+        return (int)(currentMonday - startMonday).TotalDays / 7 % period == 0;
     }
 
     public static int GetWeekNumber(DateTime date)
