@@ -12,7 +12,7 @@ public enum DealType
     [Display(Name = "Доставка")]
     Delivery = 1,
     [Display(Name = "Разовые")]
-    Retail,
+    Retail = 3,
     [Display(Name = "Доставка (телемаркетинг)")]
-    TelemarketingDelivery,
+    TelemarketingDelivery = 4,
 }
