@@ -85,7 +85,7 @@ namespace Common.Enums
                 // Numeric strings are not accepted here, unlike TryParse. "1" returns false even
                 // though TryParse("1") succeeds.
                 case "Default":
-                case "ForTreasurer":
+                case "ForElena":
                     return true;
                 default:
                     return false;
@@ -126,7 +126,7 @@ namespace Common.Enums
             // An empty span matches nothing here and returns false.
             if (name.Equals("Default".AsSpan(), System.StringComparison.Ordinal))
                 return true;
-            if (name.Equals("ForTreasurer".AsSpan(), System.StringComparison.Ordinal))
+            if (name.Equals("ForElena".AsSpan(), System.StringComparison.Ordinal))
                 return true;
             // Anything else, including digits, is rejected. IsDefined is stricter than TryParse.
             return false;
@@ -282,7 +282,7 @@ namespace Common.Enums
                 case string _ when name.Equals("Default", System.StringComparison.OrdinalIgnoreCase):
                     value = OrderExpendMoneyJournalType.Default;
                     return true;
-                case string _ when name.Equals("ForTreasurer", System.StringComparison.OrdinalIgnoreCase):
+                case string _ when name.Equals("ForElena", System.StringComparison.OrdinalIgnoreCase):
                     value = OrderExpendMoneyJournalType.ForElena;
                     return true;
                 // Any text int.TryParse accepts succeeds and is cast without a range check. For
@@ -325,7 +325,7 @@ namespace Common.Enums
                 case "Default":
                     value = OrderExpendMoneyJournalType.Default;
                     return true;
-                case "ForTreasurer":
+                case "ForElena":
                     value = OrderExpendMoneyJournalType.ForElena;
                     return true;
                 // The integer fallback is the same as in the ignore-case path. Number parsing has
@@ -477,7 +477,7 @@ namespace Common.Enums
                 result = OrderExpendMoneyJournalType.Default;
                 return true;
             }
-            if (name.Equals("ForTreasurer".AsSpan(), System.StringComparison.OrdinalIgnoreCase))
+            if (name.Equals("ForElena".AsSpan(), System.StringComparison.OrdinalIgnoreCase))
             {
                 result = OrderExpendMoneyJournalType.ForElena;
                 return true;
@@ -518,7 +518,7 @@ namespace Common.Enums
                 result = OrderExpendMoneyJournalType.Default;
                 return true;
             }
-            if (name.Equals("ForTreasurer".AsSpan(), System.StringComparison.Ordinal))
+            if (name.Equals("ForElena".AsSpan(), System.StringComparison.Ordinal))
             {
                 result = OrderExpendMoneyJournalType.ForElena;
                 return true;
@@ -554,7 +554,7 @@ namespace Common.Enums
         public static string[] GetNames() => new string[]
         {
             "Default",
-            "ForTreasurer",
+            "ForElena",
         };
     }
 }
