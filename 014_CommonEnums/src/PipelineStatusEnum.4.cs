@@ -705,8 +705,8 @@ public enum PipelineStatusEnum
 	[Description("Расчет принят менеджером")]
 	DeliveryCalculationRequestAcceptedByManager = 275,
 	
-	/// <summary>Воронка: SingleCalculation. Этап: Расчет одобрен контролером</summary>
-	[Description("Расчет одобрен контролером")]
+	/// <summary>Воронка: SingleCalculation. Этап: Расчет принят менеджером</summary>
+	[Description("Расчет принят менеджером")]
 	SingleCalculationRequestAcceptedByManager = 276,
 	
 	/// <summary>Воронка: SingleCalculation. Этап: Расчет одобрен контролером</summary>
@@ -1312,7 +1312,7 @@ public enum PipelineStatusEnum
 	RouteConnectionRouteNewOur = 712,
 	
 	/// <summary>Воронка: Комерческий транспорт. Этап: Маршруты. Новый не наш</summary>
-	[Description("Новый наш")]
+	[Description("Новый не наш")]
 	RouteConnectionRouteNewOther = 713,
 	
 	/// <summary>Воронка: Отчеты по водителям. Этап: Отчет принят</summary>
