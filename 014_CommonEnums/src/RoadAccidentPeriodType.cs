@@ -10,8 +10,8 @@ namespace Common.Enums;
 public enum RoadAccidentPeriodType
 {
     [Display(Name = "Дата создания")] 
-    CreatedOn,
+    CreatedOn = 1,
 
     [Display(Name = "Дата ДТП")] 
-    AccidentDate
+    AccidentDate = 2
 }
