@@ -55,4 +55,16 @@ public class ContractTests
         // With no contacts found the placeholder line is printed.
         Assert.Equal("__________", contract.CooperateContactPerson);
     }
+
+    [Fact]
+    public async Task ContractWhoseAttachedOrderHasNoRouteUnitsYetStartsInOurCity()
+    {
+        var contract = Contract();
+        contract.SourceLegalEntity.City = new CityShortDto { Name = "Тверь" };
+        contract.Attachments.Add(new ContractAttachmentForPrintDto { Order = new OrderForContractDto() });
+
+        await new ContractExportHelper(null).GetContractData(contract, true, "DOCX", "PhisContractDeliveryReport");
+
+        Assert.Equal("Тверь", contract.StartCity);
+    }
 }

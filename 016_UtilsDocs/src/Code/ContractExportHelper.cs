@@ -77,10 +77,9 @@ public class ContractExportHelper
         var ourLegalEntityId = !(contract.SourceLegalEntity?.IsOur ?? false) ? contract.ClientLegalEntity?.Id ?? 0 : contract.SourceLegalEntity.Id;
         var IsIP = (contract.SourceLegalEntity?.OrganisationType?.Name ?? string.Empty).Contains("ИП");
         var IsOur = contract.SourceLegalEntity?.IsOur ?? false;
-        // Takes the start city of the first route unit of the first attachment. First() throws if
-        // an order has no route units, and the source legal entity city is used when there are no
-        // attachments.
-        var sourceCity = contract.Attachments.Select(e => e.Order?.RouteUnits.First().CityStart?.Name).FirstOrDefault() ?? contract.SourceLegalEntity?.City?.Name;
+        // Takes the start city of the first route unit of the first attachment. The source legal
+        // entity city is used when that order has no route units or there are no attachments.
+        var sourceCity = contract.Attachments.Select(e => e.Order?.RouteUnits.FirstOrDefault()?.CityStart?.Name).FirstOrDefault() ?? contract.SourceLegalEntity?.City?.Name;
 
         var templateName2 = "";
         if (contract.Type?.Id == (int)ContractType.WithClient)
