@@ -362,6 +362,9 @@ namespace DevExpress.XtraRichEdit.API.Native
             }
             return new SubDocument(_document, part);
         }
+
+        /// <summary>Ends the footer's editing: its part is written back.</summary>
+        public void EndUpdateFooter(SubDocument footer) => footer.Part.Footer.Save();
     }
 
     public class Document

@@ -200,6 +200,8 @@ namespace Utils.Docs.Code
             shape.OffsetX = imageInfo.OffsetX;
             shape.RelativeVerticalPosition = ShapeRelativeVerticalPosition.Page;
             shape.OffsetY = imageInfo.OffsetY;
+
+            firstSection.EndUpdateFooter(footer);
         }
     }
 }
