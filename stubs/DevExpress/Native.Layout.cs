@@ -301,6 +301,10 @@ internal sealed class ReportLayout
                 {
                     _blocks.Add(new PageBreakBlock());
                 }
+                foreach (var parameterBinding in subreport.ParameterBindings)
+                {
+                    subreport.ReportSource.Parameters[parameterBinding.ParameterName].Value = DataRows.Field(parameterBinding.DataSource ?? row, parameterBinding.DataMember);
+                }
                 RenderReport(subreport.ReportSource, row);
                 break;
             case XRPanel panel:

@@ -298,8 +298,27 @@ public class XRSubreport : XRControl
 
     public bool GenerateOwnPages { get; set; }
 
+    /// <summary>Inner report parameters that take a field of the outer report's current row.</summary>
+    public List<ParameterBinding> ParameterBindings { get; } = [];
+
     /// <summary>Rows the inner report would print from its data source.</summary>
     public int ReportSourceRowCount => ReportSource == null ? 0 : XtraPrinting.Native.DataRows.Of(ReportSource.DataSource).Count;
+}
+
+public class ParameterBinding
+{
+    public ParameterBinding(string parameterName, object dataSource, string dataMember)
+    {
+        ParameterName = parameterName;
+        DataSource = dataSource;
+        DataMember = dataMember;
+    }
+
+    public string ParameterName { get; }
+
+    public object DataSource { get; }
+
+    public string DataMember { get; }
 }
 
 public class XRTable : XRControl

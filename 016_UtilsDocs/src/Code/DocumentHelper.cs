@@ -818,15 +818,14 @@ public class DocumentHelper
             if (competenceSubReport is not null)
             {
                 var reportSource = competenceSubReport.ReportSource;
-                var multiValue = new Parameter { Name = "CompetenceId", MultiValue = true, Type = typeof(int), Description = "CompetenceId: ", Visible = true };
+                var multiValue = new Parameter { Name = "CompetenceId", MultiValue = false, Type = typeof(int), Description = "CompetenceId: ", Visible = true };
                 reportSource.Parameters.Add(multiValue);
                 reportSource.RequestParameters = false;
                 // The competence sub-report shows only the rows whose CompetenceId matches the
                 // parameter, which is bound from the parent report. This lets each competence type
                 // list only its own descriptions.
                 reportSource.FilterString = "[CompetenceId] = ?CompetenceId";
-                var binding = new XRBinding(multiValue, "Text", "{0}");
-                xtraReport.DataBindings.Add(binding);
+                competenceSubReport.ParameterBindings.Add(new ParameterBinding(multiValue.Name, null, "CompetenceId"));
             }
         }
         return report;
