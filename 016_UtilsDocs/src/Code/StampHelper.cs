@@ -69,6 +69,11 @@ internal sealed class StampHelper
 
     public byte[] LoadAttorneyScan(int companyId, AttorneyDto? attorney)
     {
+        if (attorney == null)
+        {
+            return File.ReadAllBytes(_blankStampPath);
+        }
+
         var path = Path.Combine(_basePath, "Signes", "Stamps", $"{companyId}", $"{attorney.Employee?.Id}",
             $"attorneyScan.png");
         if (!File.Exists(path))
