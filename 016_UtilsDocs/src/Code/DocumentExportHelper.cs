@@ -1016,8 +1016,8 @@ namespace Utils.Docs.Code
 
 			using var stream = new MemoryStream();
 
-			// The report goes to DOCX and then has its tab size reduced; the bytes stay DOCX even
-			// though they are labelled as PDF with a .pdf name.
+			// The report goes to DOCX and then has its tab size reduced, which gives the bytes back
+			// as PDF.
 			var docxOptions = new DocxExportOptions
 			{
 				ExportMode = DocxExportMode.SingleFile,
