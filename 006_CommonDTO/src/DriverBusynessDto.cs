@@ -1,5 +1,6 @@
 using Common.DTO.Attributes;
 using Common.Enums;
+using Common.Extensions;
 using Common.Interfaces;
 using System;
 using System.ComponentModel;
@@ -25,7 +26,7 @@ namespace Common.DTO
       [DisplayFormat(DataFormatString = "{0:n2}")]
       public int Duration { get; set; }
       [DisplayName("Часов")]
-      public string DurationText => $"{Math.Abs((long)Duration) / 60:00}:{Math.Abs((long)Duration) % 60:00}";
+      public string DurationText => (Math.Abs((double)Duration) * 60).GetTimeNoSecStringFromSeconds();
       [DisplayName("Имя")]
       public string DriverEntityLink { get; set; } = string.Empty;
       [DisplayName("Должность")]

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
+using Common.Extensions;
 using Common.Interfaces;
 
 namespace Common.DTO;
@@ -217,15 +218,9 @@ public class EmployeeOperationalReportDto : BaseDto, IContextSerializable
 	/// The duration is read as seconds. Hours are shown as a total, so
 	/// 90 000 seconds (25 hours) prints as 25:00:00.
 	/// </summary>
-	public string InputCallsDurationToString => FormatDuration(InputCallsDuration);
+	public string InputCallsDurationToString => InputCallsDuration.GetTimeStringFromSeconds();
 
-	public string OutputCallsDurationToString => FormatDuration(OutputCallsDuration);
-
-	private static string FormatDuration(double seconds)
-	{
-		TimeSpan ts = TimeSpan.FromSeconds(seconds);
-		return $"{(long)ts.TotalHours:00}:{ts:mm\\:ss}";
-	}
+	public string OutputCallsDurationToString => OutputCallsDuration.GetTimeStringFromSeconds();
 
 	/// <summary>
 	/// Returns the Default instance of EmployeeOperationalReportContext to meet

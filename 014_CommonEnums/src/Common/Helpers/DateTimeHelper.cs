@@ -1,4 +1,5 @@
 using System;
+using CALVIREL.Common.Extensions;
 
 namespace Common.Helpers;
 
@@ -38,10 +39,7 @@ public static class DateTimeHelper
         }
 
         // Weeks are counted between the Mondays that begin each date's week, across years.
-        var currentMonday = current.Date.AddDays(-(((int)current.DayOfWeek + 6) % 7));
-        var startMonday = start.Date.AddDays(-(((int)start.DayOfWeek + 6) % 7));
-
-        return (int)(currentMonday - startMonday).TotalDays / 7 % period == 0;
+        return (int)(current.StartOfWeek() - start.StartOfWeek()).TotalDays / 7 % period == 0;
     }
 
     public static int GetWeekNumber(DateTime date)

@@ -1,6 +1,7 @@
 using AutoMapper;
 using BackOffice.API.Core.Models;
 using Common.DTO;
+using Common.Extensions;
 using RouteUnitPoint = BackOffice.API.Core.Models.RouteUnitPoint;
 
 namespace BackOffice.API.Core.AutoMapper.Profiles;
@@ -66,7 +67,7 @@ public class RideProfile : Profile
         CreateMap<Ride, RideForEgalmezaDetailsDto>()
             .IncludeBase<Ride, RideForEgalmezaDto>()
             .ForMember(d => d.TenancyTime, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (int)Math.Ceiling((s.DtEnd.Value - s.DtStart.Value).TotalHours) : 0))
-            .ForMember(d => d.Duration, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? $"{(int)(s.DtEnd.Value - s.DtStart.Value).TotalHours:00}:{s.DtEnd.Value - s.DtStart.Value:mm}" : null))
+            .ForMember(d => d.Duration, o => o.MapFrom(s => s.DtStart != null && s.DtEnd != null && s.DtEnd > s.DtStart ? (s.DtEnd.Value - s.DtStart.Value).TotalSeconds.GetTimeNoSecStringFromSeconds() : null))
             .ForMember(d => d.TimeOfSupply, o => o.MapFrom(s => (s.DtStart ?? s.DtRide).HasValue ? (s.DtStart ?? s.DtRide).Value.ToString("HH:mm") : null))
             .ForMember(d => d.MiddlePoints, o => o.MapFrom(s => s.RouteUnit != null ? s.RouteUnit.Points.OrderBy(p => p.Number).Skip(1).SkipLast(1).Select(p => p.Address).ToList() : new List<string>()))
             .ForMember(d => d.TransportTypeName, o => o.MapFrom(s => s.VehicleCluster != null && s.VehicleCluster.VehicleType != null ? s.VehicleCluster.VehicleType.Name : null))
