@@ -24,7 +24,7 @@ namespace AspNetCoreGeneratedDocument
         {
             // This template is used as a group header, not a footer. It shows the value, or a
             // cross when the value is falsy, then the count.
-            const string footerTemplateNumber = "#= data?.value || '&\\#10060' # Всего: #= count #";
+            const string footerTemplateNumber = "#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #";
 
             WriteLiteral("\r\n");
         if (Model == null)
@@ -59,7 +59,7 @@ Write(Html.Kendo().Grid<TransportSaleDto>()
         columns.Bound(p => p.Id).ClientGroupHeaderTemplate(footerTemplateNumber).Width(60).MinResizableWidth(60);
         // A cross replaces names that are falsy, equal to the string 'X' or equal to 0.
         // FormatNamed substitutes "Name" for {value}.
-        columns.Bound(c => c.Name).ClientGroupHeaderTemplate("#= data?.value ? kendo.htmlEncode(data.value) : '&\\#10060' # Всего: #= count #").ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed("Name")).Width(360).MinResizableWidth(360);
+        columns.Bound(c => c.Name).ClientGroupHeaderTemplate(footerTemplateNumber).ClientTemplate("#if ({value} && {value} !== 'X' && {value} !== 0) {# #: {value} # #} else{# &#10060; #}#".FormatNamed("Name")).Width(360).MinResizableWidth(360);
     }));
         }
         #pragma warning restore 1998
