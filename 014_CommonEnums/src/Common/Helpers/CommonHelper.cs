@@ -135,8 +135,7 @@ public static class CommonHelper
                     if (i == 0)
                         return word;
 
-                    var sb = word[0].ToString().ToUpperInvariant() + ".";
-                    return sb;
+                    return word[0].ToString().ToUpperInvariant() + ".";
                 }
             )
         );
