@@ -179,7 +179,7 @@ public static class CommonHelper
         using var stream = new MemoryStream(fileBytes);
         var hash = md5.ComputeHash(stream);
         // Gives uppercase hex without separators.
-        var sb = BitConverter.ToString(hash);
-        return sb.Replace("-", string.Empty);
+        var hex = BitConverter.ToString(hash);
+        return hex.Replace("-", string.Empty);
     }
 }
