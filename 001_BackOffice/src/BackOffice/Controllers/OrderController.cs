@@ -100,7 +100,7 @@ namespace BackOffice.Controllers
             var result = new DataSourceResult
             {
                 Data = response.Data,
-                Total = (int)response.DataCount
+                Total = response.DataCount
             };
 
             return Json(result);

@@ -29,7 +29,7 @@ namespace BackOffice.Controllers
             {
                 Data = data,
                 AggregateResults = aggregateResult,
-                Total = (int)response.DataCount
+                Total = response.DataCount
             };
 
             return Json(result);
@@ -71,7 +71,7 @@ namespace BackOffice.Controllers
             {
                 AggregateResults = aggregates,
                 Data = response.Data?.Items ?? [],
-                Total = (int)response.DataCount
+                Total = response.DataCount
             };
 
             return Json(result);
@@ -144,7 +144,7 @@ namespace BackOffice.Controllers
             {
                 AggregateResults = aggregates,
                 Data = response.Data?.Items ?? [],
-                Total = (int)response.DataCount
+                Total = response.DataCount
             };
 
             return Json(result);

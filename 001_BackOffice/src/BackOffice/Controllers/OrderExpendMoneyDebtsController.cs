@@ -27,7 +27,7 @@ namespace BackOffice.Controllers
             var result = new DataSourceResult
             {
                 Data = data,
-                Total = (int)response.DataCount,
+                Total = response.DataCount,
                 AggregateResults = aggregateResult
             };
 

@@ -41,7 +41,7 @@ namespace BackOffice.Controllers
             {
                 AggregateResults = aggregates,
                 Data = response.Data?.Items ?? [],
-                Total = (int)response.DataCount
+                Total = response.DataCount
             };
 
             return Json(result);
