@@ -290,9 +290,9 @@ public class BankPaymentController : BaseController
 
         if (links == null)
         {
-            var result2 = await new List<BankPaymentLinkDto>().ToDataSourceResultAsync(request);
+            var emptyResult = await new List<BankPaymentLinkDto>().ToDataSourceResultAsync(request);
 
-            return Json(result2);
+            return Json(emptyResult);
         }
 
         if (filters.EntityCurrency != 0)

@@ -78,9 +78,9 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
                 MvcHelper.AddItem(response.Data, nameof(CityShortDto.Name), "Не указано", -2, 1);
             }
 
-            var data1 = response.Data?.Where(e => string.IsNullOrEmpty(text) || e.Name.Contains(text));
+            var matchingCities = response.Data?.Where(e => string.IsNullOrEmpty(text) || e.Name.Contains(text));
 
-            var list = data1?.Select(c => new
+            var list = matchingCities?.Select(c => new
             {
                 c.Id, c.Name, c.Text, c.Square, c.Latitude, c.Longitude
             }).ToList();

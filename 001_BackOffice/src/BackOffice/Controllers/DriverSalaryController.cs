@@ -60,7 +60,7 @@ public class DriverSalaryController : BaseController
             await ApiService.DriverSalary().GetFiltered(filters, cancellationToken);
         // Totals come precomputed from the API over the whole filtered set; summing the page rows
         // here would only cover the visible page. If Data is null these sums are null, not zero.
-        var result = new List<AggregateResult>
+        var aggregates = new List<AggregateResult>
         {
             AggregateHelper.Sum(nameof(response.Data.Sum), response.Data?.Sum),
             AggregateHelper.Sum(nameof(response.Data.Hour), response.Data?.Hour),
@@ -68,13 +68,13 @@ public class DriverSalaryController : BaseController
             AggregateHelper.Sum(nameof(response.Data.ApprovedHour), response.Data?.ApprovedHour)
         };
         
-        var result1 = new DataSourceResult
+        var result = new DataSourceResult
         {
-            AggregateResults = result,
+            AggregateResults = aggregates,
             Data = response.Data?.Items ?? [],
             Total = response.DataCount,
         };
-        return Json(result1);
+        return Json(result);
     }
     
     public async Task<IActionResult> MassChangeData([FromBody] DriverSalaryMassOperationDto data, CancellationToken cancellationToken)
@@ -109,7 +109,7 @@ public class DriverSalaryController : BaseController
         // Unlike GetFiltered, each missing total falls back to 0 so the report footer always shows
         // a number. The aggregate names must match the grid column field names or the footer stays
         // blank.
-        var result = new List<AggregateResult>
+        var aggregates = new List<AggregateResult>
         {
             AggregateHelper.Sum(nameof(response.Data.OrderSum), response.Data?.OrderSum ?? 0),
             AggregateHelper.Sum(nameof(response.Data.DowntimeWithoutFaultSum), response.Data?.DowntimeWithoutFaultSum ?? 0),
@@ -129,14 +129,14 @@ public class DriverSalaryController : BaseController
             AggregateHelper.Sum(nameof(response.Data.TotalSum), response.Data?.TotalSum ?? 0)
         };
         
-        var result1 = new DataSourceResult
+        var result = new DataSourceResult
         {
             Data = response.Data?.Items ?? [],
-            AggregateResults = result,
+            AggregateResults = aggregates,
             Total = response.DataCount,
         };
         
-        return Json(result1);
+        return Json(result);
     }
     
     /// <summary>

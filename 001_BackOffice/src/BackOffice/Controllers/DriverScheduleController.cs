@@ -43,15 +43,15 @@ public class DriverScheduleController : BaseController
 
         // Grouping and aggregates are applied here to the rows the API returned, so they cover
         // only those rows.
-        var result1 = request.ApplyGroupingAndAggregates(result.Data);
+        var grouped = request.ApplyGroupingAndAggregates(result.Data);
 
         // Each event gets the caller's timezone as both start and end zone, so the scheduler reads
         // Start and End in the zone the filter asked for.
         return Json(new DataSourceResult
         {
-            AggregateResults = result1.AggregateResults,
+            AggregateResults = grouped.AggregateResults,
             Total = result.DataCount,
-            Data = result1.Data?.OfType<DriverScheduleItemDto>().Select(i => new DriverScheduleItem
+            Data = grouped.Data?.OfType<DriverScheduleItemDto>().Select(i => new DriverScheduleItem
             {
                 Id = i.Id,
                 Description = i.Description,
@@ -106,19 +106,19 @@ public class DriverScheduleController : BaseController
 
         // The duration sum is sent as a preformatted string, so the footer shows text rather than
         // a number.
-        var result = new List<AggregateResult>
+        var aggregates = new List<AggregateResult>
         {
             AggregateHelper.Sum("Duration", $"{(int)duration.TotalHours:00}:{duration:mm\\:ss}"),
             AggregateHelper.Sum(nameof(DriverBusynessDto.PricePerHour), response.Data?.PricePerHourSum ?? 0),
             AggregateHelper.Sum(nameof(response.Data.TotalSum), response.Data?.TotalSum ?? 0)
         };
         
-        var result1 = new DataSourceResult
+        var result = new DataSourceResult
         {
             Data = response.Data?.Items ?? [],
-            AggregateResults = result,
+            AggregateResults = aggregates,
             Total = response.DataCount
         };
-        return Json(result1);
+        return Json(result);
     }
 }

@@ -74,12 +74,12 @@ public class EmployeeAttendanceController : BaseController
         ApiResponse<List<AttendanceReportForGridDto>> response =
             await ApiService.EmployeeAttendance().GetFiltered(filters);
 
-        var result2 = new DataSourceResult
+        var result = new DataSourceResult
         {
             Data = response.Data ?? [],
             Total = response.DataCount,
         };
         
-        return Json(result2);
+        return Json(result);
     }
 }

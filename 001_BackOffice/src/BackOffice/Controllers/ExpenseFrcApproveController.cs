@@ -144,8 +144,7 @@ public class ExpenseFrcApproveController(IApiService apiService) : BaseControlle
     {
         txtFiles ??= new();
         
-        // Despite the variable name, the content is encoded as UTF-8.
-        var iso88595 = Encoding.UTF8;
+        var utf8 = Encoding.UTF8;
 
         using var ms = new MemoryStream();
         // leaveOpen keeps the MemoryStream usable after the archive is disposed; the archive must
@@ -159,7 +158,7 @@ public class ExpenseFrcApproveController(IApiService apiService) : BaseControlle
                 if (!string.IsNullOrEmpty(name))
                 {
                     using var bytestream = zip.CreateEntry(name + "\\1c_to_kl.txt", CompressionLevel.Fastest).Open();
-                    var bytes = iso88595.GetBytes(content);
+                    var bytes = utf8.GetBytes(content);
                     bytestream.Write(bytes, 0, bytes.Length);
                 }
             }

@@ -72,8 +72,8 @@ public class InvoiceController : BaseController
 
         if (legalEntity is null)
         {
-            var result1 = await ApiService.Invoice().InvoiceFromProducerForOrder(dto);
-            return Json(result1.Data);
+            var fromProducer = await ApiService.Invoice().InvoiceFromProducerForOrder(dto);
+            return Json(fromProducer.Data);
         }
 
         var result = await ApiService.Invoice().InvoiceToClientForOrder(dto, legalEntity);

@@ -174,10 +174,10 @@ function isLoaded() {var pdfFrame = window.frames[""pdf""]; pdfFrame.focus(); pd
         return BadRequest("Переданы некорректные данные.");
       }
 
-      var obmenoDateHelper = DateTime.Parse(dtStart);
-      var obmenoDateHelper1 = DateTime.Parse(dtEnd);
+      var startDate = DateTime.Parse(dtStart);
+      var endDate = DateTime.Parse(dtEnd);
       var strMsContracts = msContract.Count == 0 ? String.Empty : msContract.JoinWith(",");
-      var (bytes, contentType, _) = await _exportHelper.ExportReconcilationActToPdf(source, recipient, obmenoDateHelper, obmenoDateHelper1, reconcilationActId, strMsContracts, fillData);
+      var (bytes, contentType, _) = await _exportHelper.ExportReconcilationActToPdf(source, recipient, startDate, endDate, reconcilationActId, strMsContracts, fillData);
       return File(bytes, contentType);
     }
 

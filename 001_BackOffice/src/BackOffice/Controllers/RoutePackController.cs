@@ -94,11 +94,11 @@ namespace BackOffice.Controllers
 
         public async Task<IActionResult> PostRouteUnitsDates(int routePackId, bool withAll = false)
         {
-            var temp = await ApiService.RoutePack().PostRouteUnitsDates(routePackId);
+            var response = await ApiService.RoutePack().PostRouteUnitsDates(routePackId);
             // Ids are assigned in order starting at 1, so they follow the order the API returned
             // and say nothing about the date.
             var number = 1;
-            var result = temp.Data?.Select(i => new SimpleDto { Id = number++, Name = i }).ToList();
+            var result = response.Data?.Select(i => new SimpleDto { Id = number++, Name = i }).ToList();
 
             // The "All" entry uses id -1, which cannot clash with the generated ids starting at 1.
             if (withAll)
@@ -111,8 +111,8 @@ namespace BackOffice.Controllers
 
         public async Task<IActionResult> PostConstOrderRouteUnitsClusters(int routePackId, bool withAll = false)
         {
-            var temp = await ApiService.RoutePack().PostRouteUnitsClusters(routePackId);
-            var result = temp.Data;
+            var response = await ApiService.RoutePack().PostRouteUnitsClusters(routePackId);
+            var result = response.Data;
 
             if (withAll)
             {
@@ -124,8 +124,8 @@ namespace BackOffice.Controllers
 
         public async Task<IActionResult> PostConstOrderRouteUnitsColors(int routePackId)
         {
-            var temp = await ApiService.RoutePack().PostConstOrderRouteUnitsColors(routePackId);
-            return Json(temp.Data);
+            var response = await ApiService.RoutePack().PostConstOrderRouteUnitsColors(routePackId);
+            return Json(response.Data);
         }
 
         public Task<IActionResult> UpdateRetailRouteUnit(RetailRouteUnitDto route)
