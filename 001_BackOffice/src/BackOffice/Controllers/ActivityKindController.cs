@@ -35,17 +35,17 @@ public class ActivityKindController : PopupEditableDictionaryController<Activity
         // All, then Not specified, then All specified.
         if (onlyExisting)
         {
-            activitiesKinds.AddExistingItem("Name", "Все указанные", -3, 0);
+            activitiesKinds.AddExistingItem("Name", "Все указанные", DictionaryValue.SpecifiedValue, 0);
         }
 
         if (withNone)
         {
-            activitiesKinds.AddNullItem("Name", "Не указано", -2, 0);
+            activitiesKinds.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0);
         }
 
         if (withAll)
         {
-            activitiesKinds.AddItem("Name", "Все", -1, 0);
+            activitiesKinds.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
         }
 
         return Json(activitiesKinds);

@@ -109,12 +109,12 @@ public partial class ApplicationForRecruitmentController : BaseController
 
         if (withNone)
         {
-            MvcHelper.AddNullItem(response.Data, nameof(SimpleDto.Name), "Нет заявки", -2);
+            MvcHelper.AddNullItem(response.Data, nameof(SimpleDto.Name), "Нет заявки", DictionaryValue.NoneValue);
         }
 
         if (withAll)
         {
-            MvcHelper.AddItem(response.Data, nameof(SimpleDto.Name), "Все", -1);
+            MvcHelper.AddItem(response.Data, nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
         }
 
         return Json(response.Data);

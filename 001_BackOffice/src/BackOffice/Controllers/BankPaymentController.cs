@@ -328,7 +328,7 @@ public class BankPaymentController : BaseController
         var transport = await ApiService.AutoLink().GetAutoLinkStatuses(forUser);
         if (withAll && transport.Success)
         {
-            transport.Data.AddItem("Name", "Все", -1);
+            transport.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         return transport.Success ? Json(transport.Data) : Json(transport);
@@ -384,7 +384,7 @@ public class BankPaymentController : BaseController
     public async Task<IActionResult> GetPaymentTypes()
     {
         var types = (await ApiService.BankPayment().GetPaymentTypes()).Data;
-        types.AddItem("Name", "Все", -1);
+        types.AddItem("Name", "Все", DictionaryValue.AllValue);
         return Json(types);
     }
 
@@ -407,7 +407,7 @@ public class BankPaymentController : BaseController
 
         if (withAll)
         {
-            result.AddItem("ComboName", "Все", -1);
+            result.AddItem("ComboName", "Все", DictionaryValue.AllValue);
         }
 
         if (type.HasValue)

@@ -70,7 +70,7 @@ namespace BackOffice.Controllers
             // withAll adds an "all" entry with id -1, the value the client uses to mean no
             // candidate filter.
             if (withAll)
-                res.AddItem("Name", "Все", -1, 0);
+                res.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
 
             return Json(res);
         }

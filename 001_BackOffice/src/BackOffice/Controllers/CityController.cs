@@ -75,7 +75,7 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
             {
                 // Adds a "not specified" item with id -2; how AddItem places it is defined in
                 // MvcHelper.
-                MvcHelper.AddItem(response.Data, nameof(CityShortDto.Name), "Не указано", -2, 1);
+                MvcHelper.AddItem(response.Data, nameof(CityShortDto.Name), "Не указано", DictionaryValue.NoneValue, 1);
             }
 
             var matchingCities = response.Data?.Where(e => string.IsNullOrEmpty(text) || e.Name.Contains(text));
@@ -92,7 +92,7 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
 
         if (withNone)
         {
-            MvcHelper.AddItem(response2.Data, nameof(CityShortDto.Name), "Не указано", -2, 1);
+            MvcHelper.AddItem(response2.Data, nameof(CityShortDto.Name), "Не указано", DictionaryValue.NoneValue, 1);
         }
 
         var data = response2.Data?
@@ -207,12 +207,12 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
         // index 0, so "all" ends up above "none" if AddItem inserts at that index.
         if (withNone)
         {
-            MvcHelper.AddNullItem(response.Data, "Name", "Не указано", -2, 0);
+            MvcHelper.AddNullItem(response.Data, "Name", "Не указано", DictionaryValue.NoneValue, 0);
         }
 
         if (withAll)
         {
-            MvcHelper.AddItem(response.Data, "Name", "Все", -1, 0);
+            MvcHelper.AddItem(response.Data, "Name", "Все", DictionaryValue.AllValue, 0);
         }
 
         return Json(response.Data);

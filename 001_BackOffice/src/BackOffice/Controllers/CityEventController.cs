@@ -25,10 +25,10 @@ public class CityEventController(IApiService apiService) : PopupEditableDictiona
         var list = (await ForComboBoxMethod(cancellationToken)).Data;
         // The sentinel ids -1 for "All" and -2 for "Not chosen" cannot clash with stored ids,
         // assuming those are positive; the client must test for them.
-        if (withAll) { list?.AddItem(textValue: "Все", value: -1); }
+        if (withAll) { list?.AddItem(textValue: "Все", value: DictionaryValue.AllValue); }
         // Position 1 places "Not chosen" after the first entry, which is "All" when both flags are
         // set.
-        if (notChoosen) { list?.AddItem(textValue: "Не выбрано", value: -2, position: 1); }
+        if (notChoosen) { list?.AddItem(textValue: "Не выбрано", value: DictionaryValue.NoneValue, position: 1); }
 
         return Json(list);
     }

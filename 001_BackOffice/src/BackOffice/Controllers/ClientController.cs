@@ -281,7 +281,7 @@ namespace BackOffice.Controllers
             // as "no restriction", not as a real client id.
             if (withAll)
             {
-                MvcHelper.AddItem(response.Data, nameof(SimpleDto.Name), "Все", -1);
+                MvcHelper.AddItem(response.Data, nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
 
             return Json(response.Data);
@@ -326,7 +326,7 @@ namespace BackOffice.Controllers
 
             // Unlike the other pick lists, the "Все" entry is always added here, and there is no
             // empty-list fallback, so a null Data is passed on as is.
-            MvcHelper.AddItem(items, nameof(SimpleDto.Name), "Все", -1);
+            MvcHelper.AddItem(items, nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
             return Json(items);
         }
@@ -345,7 +345,7 @@ namespace BackOffice.Controllers
 
             if (withAll)
             {
-                MvcHelper.AddItem(items, nameof(ClientShortDto.NameWithCityAndRegion), "Все", -1);
+                MvcHelper.AddItem(items, nameof(ClientShortDto.NameWithCityAndRegion), "Все", DictionaryValue.AllValue);
             }
 
             // Runs after withAll, so Insert at index 0 puts "Не указано" (id -2) at the very top
@@ -707,7 +707,7 @@ namespace BackOffice.Controllers
 
             if (withAll)
             {
-                MvcHelper.AddItem(items, nameof(SimpleDto.Name), "Все", -1);
+                MvcHelper.AddItem(items, nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
             return Json(items);
         }

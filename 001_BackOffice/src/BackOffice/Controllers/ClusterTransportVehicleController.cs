@@ -59,12 +59,12 @@ namespace BackOffice.Controllers
 			{
 				// "Не указано" is added with id -2, and "Все" below with id -1, so neither
 				// collides with real ids.
-				list.AddNullItem("Name", "Не указано", -2, 0);
+				list.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0);
 			}
 
 			if (withAll)
 			{
-				list.AddItem("Name", "Все", -1, 0);
+				list.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
 			}
 
 			return Json(list);
@@ -108,7 +108,7 @@ namespace BackOffice.Controllers
 			if (withAll)
 			{
 				// Data is assumed non-null here, and "Все" gets id -1.
-				binding.Data!.AddItem("Name", "Все", -1, 0);
+				binding.Data!.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
 			}
 
 			return Json(binding.Data);

@@ -112,7 +112,7 @@ public  class ContactController(IApiService apiService) : BaseController(apiServ
     {
         ApiResponse<List<SimpleDto>> data = await ApiService.Contact().GetDriversForOrderByProducer(filter);
         // Adds an "Все" entry with id -1 as the "any driver" choice in the filter list.
-        data.Data?.AddItem("Name","Все", -1,0);
+        data.Data?.AddItem("Name","Все", DictionaryValue.AllValue,0);
         
         return Json(data.Data);
     }
@@ -241,7 +241,7 @@ public  class ContactController(IApiService apiService) : BaseController(apiServ
         ApiResponse<List<SimpleDto>> data = await ApiService.Contact().GetDriversContactsForList();
         // Same "Все" entry with id -1; with withNone an "Пусто" entry with id -2 is put first,
         // ahead of it, so a filter can pick contacts with no driver.
-        data.Data?.AddItem("Name","Все", -1,0);
+        data.Data?.AddItem("Name","Все", DictionaryValue.AllValue,0);
         if(withNone)
             data.Data?.Insert(0, new SimpleDto { Id = -2, Name = "Пусто" });
         

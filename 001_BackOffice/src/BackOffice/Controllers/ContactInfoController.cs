@@ -26,7 +26,7 @@ public class ContactInfoController(IApiService apiService) : BaseController(apiS
         // The "Все" row only has ContactData set; it is added before projecting, so it appears in
         // the output as well.
         if (withAll)
-            res.Data?.AddItem("ContactData", "Все", -1,0);
+            res.Data?.AddItem("ContactData", "Все", DictionaryValue.AllValue,0);
 
         // The same text is used as value, label and ContactData, so the widget selects by phone
         // string, not by id.

@@ -116,7 +116,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         if (withAll)
         {
             types.AddItem(nameof(LegalEntityContractTypeDto.Name), "Все",
-                -1, 0);
+                DictionaryValue.AllValue, 0);
         }
         return Json(types);
     }
@@ -211,7 +211,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         if (withAll)
         {
             infos.AddItem(nameof(ContractForComboDto.Name), "Все", 
-                -1, 0);
+                DictionaryValue.AllValue, 0);
         }
         return Json(infos);
     }
@@ -230,7 +230,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         if (sourceLegalId == null && clientLegalId == null 
                                   && (clientId == null || clientId == 0))
         {
-            data.AddItem(nameof(ContractForComboDto.Name), "Все", -1, 0);
+            data.AddItem(nameof(ContractForComboDto.Name), "Все", DictionaryValue.AllValue, 0);
             data.AddItem(nameof(ContractForComboDto.Name), "Не указано", 0, 1);
 
             return Json(data);
@@ -248,7 +248,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         var res = await ApiService.Contract().GetForMultiselect(filter);
         data = res.Data;
         
-        data.AddItem(nameof(ContractForComboDto.Name), "Все", -1, 0);
+        data.AddItem(nameof(ContractForComboDto.Name), "Все", DictionaryValue.AllValue, 0);
         data.AddItem(nameof(ContractForComboDto.Name), "Не указано", 0, 1);
         
         return Json(data);

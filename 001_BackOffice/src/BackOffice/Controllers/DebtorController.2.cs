@@ -92,7 +92,7 @@ public class DebtorController : BaseController
         // The "all" entry uses id -1 so it cannot clash with a real debtor id; withAll defaults to
         // true when omitted.
         if (withAll == true)
-            result.AddItem(nameof(SimpleDto.Name), "Все", value: -1);
+            result.AddItem(nameof(SimpleDto.Name), "Все", value: DictionaryValue.AllValue);
 
         return Json(result);
     }

@@ -57,7 +57,7 @@ namespace BackOffice.Controllers
             {
                 // -2 marks "not selected" and goes second; -3 marks "selected" and goes last.
                 // Neither id can be a real department.
-                result.AddItem("Name", "Не выбрано", -2, 1);
+                result.AddItem("Name", "Не выбрано", DictionaryValue.NoneValue, 1);
             }
 
             if (needNotNull)

@@ -126,7 +126,7 @@ namespace BackOffice.Controllers
             if (withNoChoose)
             {
                 // -2 is the "not selected" marker; it cannot clash with a real legal entity id.
-                result.Data.AddItem("Name", "Не выбрано", -2);
+                result.Data.AddItem("Name", "Не выбрано", DictionaryValue.NoneValue);
             }
 
             return Json(result.Data);

@@ -210,7 +210,7 @@ namespace BackOffice.Controllers
         {
             var employees = (await ApiService.Employee().GetLeadCAM()).Data;
             if (withAll)
-                employees.AddItem("Name", "Все", -1);
+                employees.AddItem("Name", "Все", DictionaryValue.AllValue);
             return Json(employees);
         }
 
@@ -218,7 +218,7 @@ namespace BackOffice.Controllers
         {
             var employees = (await ApiService.Employee().GetLogists()).Data;
             if (withAll)
-                employees.AddItem("Name", "Все", -1);
+                employees.AddItem("Name", "Все", DictionaryValue.AllValue);
             return Json(employees);
         }
 
@@ -526,9 +526,9 @@ namespace BackOffice.Controllers
             // "Не указано" is added before "Все". Where each item lands in the list is decided by
             // AddNullItem and AddItem.
             if (withNone)
-                result.Data.AddNullItem("Name", "Не указано", -2);
+                result.Data.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
             if (withAll)
-                result.Data.AddItem("Name", "Все", -1);
+                result.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
             return Json(result.Data);
         }
 

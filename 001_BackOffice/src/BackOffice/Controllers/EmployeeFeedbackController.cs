@@ -43,7 +43,7 @@ public class EmployeeFeedbackController(IApiService apiService) : BaseController
         {
             // Adds an "Все" item with Id -1 to the list; a null Data from the API is passed
             // through unchecked.
-            MvcHelper.AddItem(res, "Name", "Все", -1, 0);
+            MvcHelper.AddItem(res, "Name", "Все", DictionaryValue.AllValue, 0);
         }
 
         return Json(res);

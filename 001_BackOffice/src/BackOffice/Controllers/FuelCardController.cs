@@ -104,10 +104,10 @@ public class FuelCardController : BaseController
         var resultList = new List<SimpleDto>();
         
         if (withNone)
-            resultList.AddNullItem("Name", "Не указано", -2, 0);
+            resultList.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0);
 
         if (withAll)
-            resultList.AddItem("Name", "Все", -1, 0);
+            resultList.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
 
         if (apiResult.Data is not null)
             resultList.AddRange(apiResult.Data);

@@ -103,7 +103,7 @@ namespace BackOffice.Controllers
 
             // A "Все" entry with id -1 is added so the filter can mean all contracts; -1 must not
             // clash with a real contract id.
-            items?.AddItem(nameof(SimpleDto.Name), "Все", -1);
+            items?.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             return Json(items);
         }
     }

@@ -30,7 +30,7 @@ public class GoodsSubtypesController(IApiService apiService) : PopupEditableDict
 		// The "Все" item uses id -1, which the client reads as "no restriction"; it is added only
 		// when asked.
 		if (withAll)
-			result.AddItem(nameof(GoodsSubtypesShortDto.Name), "Все", -1);
+			result.AddItem(nameof(GoodsSubtypesShortDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

@@ -29,7 +29,7 @@ public class GoodsSubtypesFourthController(IApiService apiService) : PopupEditab
 		// When requested, adds the "Все" entry with id -1, the same sentinel the other subtype
 		// levels use.
 		if (withAll)
-			result.AddItem(nameof(GoodsSubtypesFourthShortDto.Name), "Все", -1);
+			result.AddItem(nameof(GoodsSubtypesFourthShortDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

@@ -29,7 +29,7 @@ public class GoodsSubtypesSecondController(IApiService apiService) : PopupEditab
 		var result = (await ApiService.GoodsSubtypesSecond().GetForListFiltered(filter, cancellationToken)).Data ?? [];
 		// The optional "Все" item with id -1 lets a dropdown offer "any subtype".
 		if (withAll)
-			result.AddItem(nameof(GoodsSubtypesSecondShortDto.Name), "Все", -1);
+			result.AddItem(nameof(GoodsSubtypesSecondShortDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

@@ -29,7 +29,7 @@ public class GoodsSubtypesThirdController(IApiService apiService) : PopupEditabl
 		var result = (await ApiService.GoodsSubtypesThird().GetForListFiltered(filter, cancellationToken)).Data ?? [];
 		// The "Все" entry with id -1 is added only when withAll is set.
 		if (withAll)
-			result.AddItem(nameof(GoodsSubtypesThirdShortDto.Name), "Все", -1);
+			result.AddItem(nameof(GoodsSubtypesThirdShortDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

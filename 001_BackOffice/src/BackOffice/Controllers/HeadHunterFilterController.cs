@@ -112,11 +112,11 @@ public class HeadHunterFilterController(IApiService apiService) : BaseController
 		// Sentinel ids: -2 means "not specified", -3 means "any specified value", -1 means "all";
 		// the client filters depend on these values.
 		if (withNone)
-			result.AddNullItem(nameof(SimpleDto.Name), "Не указано", -2);
+			result.AddNullItem(nameof(SimpleDto.Name), "Не указано", DictionaryValue.NoneValue);
 		if (onlyExisting)
-			result.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", -3);
+			result.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", DictionaryValue.SpecifiedValue);
 		if (withAll)
-			result.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			result.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

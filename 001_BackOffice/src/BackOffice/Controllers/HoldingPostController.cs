@@ -103,12 +103,12 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
 
         if (withAll)
         {
-            list.AddItem("Name", "Все", -1);
+            list.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         if (needNull)
         {
-            list.AddItem("Name", "Не выбрано", -2, 1);
+            list.AddItem("Name", "Не выбрано", DictionaryValue.NoneValue, 1);
         }
 
         if (needNotNull)
@@ -146,12 +146,12 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
 
         if (withAll)
         {
-            items.AddItem("Name", "Все", -1);
+            items.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         if (needNull)
         {
-            items.AddItem("Name", "Не выбрано", -2, 1);
+            items.AddItem("Name", "Не выбрано", DictionaryValue.NoneValue, 1);
         }
 
         return Json(items);

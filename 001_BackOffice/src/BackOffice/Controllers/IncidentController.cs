@@ -92,7 +92,7 @@ public class IncidentController(IApiService apiService) : BaseController(apiServ
         {
             // Unlike the other combobox actions, this one does not default a null payload to an
             // empty list.
-            data.Data.AddItem("Name", "Все", -1);
+            data.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         return Json(data.Data);

@@ -21,13 +21,13 @@ public class IncidentReasonController(IApiService apiService) : PopupEditableDic
         var model = (await ApiService.IncidentReason().GetForCombobox()).Data;
         if (withAll)
         {
-            MvcHelper.AddItem(model, textValue: "Все", value: -1);
+            MvcHelper.AddItem(model, textValue: "Все", value: DictionaryValue.AllValue);
         }
         // When empty is set, the Все item is added as well, so with both flags it is added twice;
         // 0 marks the Не указано entry.
         if (empty)
         {
-            MvcHelper.AddItem(model, textValue: "Все", value: -1);
+            MvcHelper.AddItem(model, textValue: "Все", value: DictionaryValue.AllValue);
             MvcHelper.AddItem(model, "Name", "Не указано", 0, 1);
         }
         return Json(model);

@@ -19,13 +19,13 @@ public class IncidentResultController(IApiService apiService) : PopupEditableDic
         var model = (await ApiService.IncidentResult().GetForCombobox()).Data;
         if (withAll)
         {
-            MvcHelper.AddItem(model, textValue: "Все", value: -1);
+            MvcHelper.AddItem(model, textValue: "Все", value: DictionaryValue.AllValue);
         }
         // When empty is set, Все with -1 and Не указано with 0 are both added; together with
         // withAll, Все appears twice.
         if (empty)
         {
-            MvcHelper.AddItem(model, textValue: "Все", value: -1);
+            MvcHelper.AddItem(model, textValue: "Все", value: DictionaryValue.AllValue);
             MvcHelper.AddItem(model, "Name", "Не указано", 0, 1);
         }
         return Json(model);

@@ -170,7 +170,7 @@ namespace BackOffice.Controllers
 
             if (withNone)
             {
-                data.AddNullItem(value: -2);
+                data.AddNullItem(value: DictionaryValue.NoneValue);
             }
 
             return Json(data);

@@ -25,17 +25,17 @@ public class InfluenceOnMoneyController(IApiService apiService) : PopupEditableD
         // These entries use -3, -2 and -1, matching the sentinel ids used by the other comboboxes.
         if (onlyExisting)
         {
-            list.AddExistingItem("Name", "Все указанные", -3);
+            list.AddExistingItem("Name", "Все указанные", DictionaryValue.SpecifiedValue);
         }
 
         if (withNone)
         {
-            list.AddNullItem("Name", "Не указано", -2);
+            list.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
         }
 
         if (withAll)
         {
-            list.AddItem("Name", "Все", -1);
+            list.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         return Json(list);

@@ -173,7 +173,7 @@ namespace BackOffice.Controllers
             // Adds an "all" option with value -1 at position 0; this mutates the list the API
             // returned.
             if (withAll)
-                MvcHelper.AddItem(result, "Name", "Все", -1, 0);
+                MvcHelper.AddItem(result, "Name", "Все", DictionaryValue.AllValue, 0);
             return Json(result);
         }
 

@@ -26,11 +26,11 @@ public class LeadAcquisitionChannelController : PopupEditableDictionaryControlle
         if (withNone)
         {
             // This throws if the API returned null Data while withNone or withAll is set.
-            response.Data.AddNullItem("Name", "Не указано", -2, 0);
+            response.Data.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0);
         }
         if (withAll)
         {
-            response.Data.AddItem("Name", "Все", -1, 0);
+            response.Data.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
         }
         return Json(response.Data);
     }
@@ -44,11 +44,11 @@ public class LeadAcquisitionChannelController : PopupEditableDictionaryControlle
         ApiResponse<List<SimpleDto>> response = await ApiService.LeadAcquisitionChannel().GetForComboLevels(filter);
         if (withNone)
         {
-            response.Data.AddNullItem("Name", "Не указано", -2, 0);
+            response.Data.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0);
         }
         if (withAll)
         {
-            response.Data.AddItem("Name", "Все", -1, 0);
+            response.Data.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
         }
         return Json(response.Data);
     }

@@ -93,7 +93,7 @@ public class LegalEntityController : BaseController
         var data = (await ApiService.LegalEntity().GetOurLegalEntitiesForCombobox(withoutMost)).Data!;
         // Adds a synthetic "Все" item with id -1 to the combobox list so the multiselect offers a
         // choose-all option. The API list itself has no such row.
-        data.AddItem("Name", "Все", -1, 0);
+        data.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
         return Json(data);
     }
 

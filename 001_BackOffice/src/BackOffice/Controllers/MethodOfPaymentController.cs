@@ -24,7 +24,7 @@ public class MethodOfPaymentController(IApiService apiService) : BaseController(
         var items = response.Data;
         
         if (withAll) {
-            items.AddItem("Name", "Все", -1, 0);
+            items.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
         }
 
         return Json(items);

@@ -33,15 +33,15 @@ public class MicroregionController(IApiService apiService)
 
         // Pseudo-entries use ids -3, -2 and -1 so they cannot clash with real ids.
         if (onlyExisting) {
-            items.AddExistingItem("Name", "Все указанные", -3, 0); //Все указанные регионы
+            items.AddExistingItem("Name", "Все указанные", DictionaryValue.SpecifiedValue, 0); //Все указанные регионы
         }
         
         if(withNone) {
-            items.AddNullItem("Name", "Не указано", -2, 0); //Не указано
+            items.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue, 0); //Не указано
         }
         
         if(withAll) {
-            items.AddItem("Name", "Все", -1, 0);//Все
+            items.AddItem("Name", "Все", DictionaryValue.AllValue, 0);//Все
         }
         
         return Json(items);

@@ -106,7 +106,7 @@ namespace BackOffice.Controllers
         {
             var list = await GetComboItems(isGroup);
             list.AddDefaultItem();
-            list.AddNullItem("Name", "Не указано", -2);
+            list.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
             return Json(list);
         }
 
@@ -242,12 +242,12 @@ namespace BackOffice.Controllers
             var list = response.Data ?? new List<SimpleDto>();
             if (withNone)
             {
-                list.AddNullItem("Name", "Не указано", -2);
+                list.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
             }
 
             if (withAll)
             {
-                list.AddItem("Name", "Все", -1);
+                list.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
             return Json(list);

@@ -233,7 +233,7 @@ namespace BackOffice.Controllers
             // response.Data is used without a null check, so a failed call with no data throws
             // here.
             if (withAll)
-                result.AddItem("Name", "Все", -1, 0);
+                result.AddItem("Name", "Все", DictionaryValue.AllValue, 0);
 
             return Json(result);
         }

@@ -67,7 +67,7 @@ public class PartTypeController(IApiService apiService) : PopupEditableDictionar
 		var result = (await ApiService.PartType().GetLevelForCombobox(filter)).Data;
 
 		if (withAll)
-			result.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			result.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Ok(result);
 	}

@@ -42,13 +42,13 @@ public class PersonalTicketPriorityController(IApiService apiService) : PopupEdi
 		// Special items use negative ids so they never clash with real keys: -3 any set, -2 not
 		// set, -1 all.
 		if (onlyExisting)
-			items.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", -3);
+			items.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", DictionaryValue.SpecifiedValue);
 
 		if (withNone)
-			items.AddNullItem(nameof(SimpleDto.Name), "Не указано", -2);
+			items.AddNullItem(nameof(SimpleDto.Name), "Не указано", DictionaryValue.NoneValue);
 
 		if (withAll)
-			items.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			items.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(items);
 	}

@@ -18,7 +18,7 @@ public class PetrolPlusFuelTypeController : BaseController
         var data = response.Data ?? [];
         if (withAll)
         {
-            data.AddItem(nameof(Common.DTO.SimpleDto.Name), "Все", -1);
+            data.AddItem(nameof(Common.DTO.SimpleDto.Name), "Все", DictionaryValue.AllValue);
         }
         return Json(data);
     }

@@ -41,7 +41,7 @@ public class PipelineController(IApiService apiService) : PopupEditableDictionar
 
 		// The -1 "Все" item is added only on request.
 		if (withAll)
-			response.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			response.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(response);
 	}

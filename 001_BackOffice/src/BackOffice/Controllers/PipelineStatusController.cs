@@ -71,7 +71,7 @@ namespace BackOffice.Controllers
             var result = response.Data;
             if (withAll)
             {
-                result.AddItem(nameof(PipelineStatusSimpleDto.Name), "Все", -1);
+                result.AddItem(nameof(PipelineStatusSimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
 
             if (withNone)
@@ -108,12 +108,12 @@ namespace BackOffice.Controllers
             // name so grouping by pipeline puts it under its own group.
             if (withNone)
             {
-                result.AddNullItem(nameof(PipelineStatusSimpleDto.Name), "Не указано", -2);
+                result.AddNullItem(nameof(PipelineStatusSimpleDto.Name), "Не указано", DictionaryValue.NoneValue);
                 result.FirstOrDefault(i => i.Id == -2).PipelineName = WithoutPipeline;
             }
             if (withAll)
             {
-                result.AddItem(nameof(PipelineStatusSimpleDto.Name), "Все", -1);
+                result.AddItem(nameof(PipelineStatusSimpleDto.Name), "Все", DictionaryValue.AllValue);
                 result.FirstOrDefault(i => i.Id == -1).PipelineName = WithoutPipeline;
             }
 

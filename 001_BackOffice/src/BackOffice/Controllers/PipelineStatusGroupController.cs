@@ -24,11 +24,11 @@ namespace BackOffice.Controllers
             var result = response.Data;
             if (withNone)
             {
-                result.AddItem(nameof(SimpleDto.Name), "Не указано", -2);
+                result.AddItem(nameof(SimpleDto.Name), "Не указано", DictionaryValue.NoneValue);
             }
             if (withAll)
             {
-                result.AddItem(nameof(SimpleDto.Name), "Все", -1);
+                result.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
             return Json(result);
         }

@@ -34,7 +34,7 @@ public class PostController(IApiService apiService) : PopupEditableDictionaryCon
 	{
 		var result = (await ApiService.Post().GetForClient(clientId, cancellationToken)).Data;
 		if (withAll)
-			result.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			result.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

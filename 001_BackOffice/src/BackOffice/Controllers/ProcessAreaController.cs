@@ -36,7 +36,7 @@ public class ProcessAreaController(IApiService apiService) : PopupEditableDictio
 		// true.
 		var result = (await ApiService.ProcessArea().GetByPortfolio(processPortfolioId, cancellationToken)).Data ?? [];
 		if (withAll)
-			result.AddItem(nameof(SimpleDto.Name), "Все", -1);
+			result.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
 
 		return Json(result);
 	}

@@ -63,11 +63,11 @@ namespace BackOffice.Controllers
             // false.
             if (withAll == true)
             {
-                items.AddItem(nameof(SimpleDto.Name), "Все", -1);
+                items.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
             if (withoutAny == true)
             {
-                items.AddItem(nameof(SimpleDto.Name), "Не выбрано", -2, 1);
+                items.AddItem(nameof(SimpleDto.Name), "Не выбрано", DictionaryValue.NoneValue, 1);
             }
 
             return Json(items);

@@ -23,15 +23,15 @@ namespace BackOffice.Controllers
             // order of these calls sets the order of the entries.
             if (onlyExisting == true)
             {
-                items.AddExistingItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Все указанные", -3);
+                items.AddExistingItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Все указанные", DictionaryValue.SpecifiedValue);
             }
             if (withNone == true)
             {
-                items.AddNullItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Не указано", -2);
+                items.AddNullItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Не указано", DictionaryValue.NoneValue);
             }
             if (withAll == true)
             {
-                items.AddItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Все", -1);
+                items.AddItem(nameof(PsychologicalComplexityForComboBoxDto.Name), "Все", DictionaryValue.AllValue);
             }
 
             return Json(items);

@@ -19,11 +19,11 @@ namespace BackOffice.Controllers
             // of the entries.
             if (withNoChoose == true)
             {
-                items.AddNullItem(nameof(SimpleDto.Name), "Не указано", -2);
+                items.AddNullItem(nameof(SimpleDto.Name), "Не указано", DictionaryValue.NoneValue);
             }
             if (withAll == true)
             {
-                items.AddItem(nameof(SimpleDto.Name), "Все", -1);
+                items.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
             return Json(items);
         }

@@ -20,15 +20,15 @@ namespace BackOffice.Controllers
             var items = (await ApiService.RecommendedLandAndRealEstate().GetForCombobox()).Data;
             if (withNone == true)
             {
-                items.AddNullItem(nameof(SimpleDto.Name), "Не учитывать", -2);
+                items.AddNullItem(nameof(SimpleDto.Name), "Не учитывать", DictionaryValue.NoneValue);
             }
             if (onlyExisting == true)
             {
-                items.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", -3);
+                items.AddExistingItem(nameof(SimpleDto.Name), "Все указанные", DictionaryValue.SpecifiedValue);
             }
             if (withAll == true)
             {
-                items.AddItem(nameof(SimpleDto.Name), "Все", -1);
+                items.AddItem(nameof(SimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
 
             return Json(items);

@@ -131,7 +131,7 @@ public class RideController(IApiService apiService) : BaseController(apiService)
         // returning a non-null list.
         if (withAll)
         {
-            res.Data.AddItem("Name", "Все", -1);
+            res.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
 
         return Json(res.Data);
@@ -288,7 +288,7 @@ public class RideController(IApiService apiService) : BaseController(apiService)
         // is true or left out.
         if (withAll.GetValueOrDefault())
         {
-            result.AddItem("Name", "Все", -1);
+            result.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
         
         return Json(result);
@@ -642,7 +642,7 @@ public class RideController(IApiService apiService) : BaseController(apiService)
         // guarded here.
         if (withAll)
         {
-            res.AddItem("Name", "Все", -1);
+            res.AddItem("Name", "Все", DictionaryValue.AllValue);
         }
         return Json(res);
     }

@@ -103,7 +103,7 @@ namespace BackOffice.Controllers
             // The "All" entry uses id -1, which cannot clash with the generated ids starting at 1.
             if (withAll)
             {
-                result.AddItem("Name", "Все", -1);
+                result.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
             return Json(result);
@@ -116,7 +116,7 @@ namespace BackOffice.Controllers
 
             if (withAll)
             {
-                result.AddItem("Name", "Все", -1);
+                result.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
             return Json(result);
@@ -230,7 +230,7 @@ namespace BackOffice.Controllers
             // GetValueOrDefault treats a missing withAll as false.
             if (withAll.GetValueOrDefault())
             {
-                result.Data.AddItem("Name", "Все", -1);
+                result.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
             // Null data becomes an empty list so the combo box always gets an array.
@@ -277,7 +277,7 @@ namespace BackOffice.Controllers
 
             if (withAll)
             {
-                result.AddItem("Name", "Все", -1);
+                result.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
 

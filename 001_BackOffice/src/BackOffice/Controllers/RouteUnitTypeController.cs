@@ -28,12 +28,12 @@ namespace BackOffice.Controllers
             {
                 // The "not specified" entry is added as a null item, so selecting it stands for no
                 // type, with id -2 to keep it apart from "All".
-                result.AddNullItem("Name", "Не указано", -2);
+                result.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
             }
 
             if (withAll)
             {
-                result.AddItem("Name", "Все", -1);
+                result.AddItem("Name", "Все", DictionaryValue.AllValue);
             }
 
             return Json(result);

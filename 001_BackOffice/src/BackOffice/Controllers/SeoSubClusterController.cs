@@ -36,15 +36,15 @@ public class SeoSubClusterController(IApiService apiService) : PopupEditableDict
         {
             // Special entries carry negative ids: -3 means all given items, -2 means not set, -1
             // means all. Each is added with the last argument as 0.
-            MvcHelper.AddExistingItem(result, "Name", "Все указанные", -3, 0);
+            MvcHelper.AddExistingItem(result, "Name", "Все указанные", DictionaryValue.SpecifiedValue, 0);
         }
         if (withNone)
         {
-            MvcHelper.AddNullItem(result, "Name", "Не указано", -2, 0);
+            MvcHelper.AddNullItem(result, "Name", "Не указано", DictionaryValue.NoneValue, 0);
         }
         if (withAll)
         {
-            MvcHelper.AddItem(result, "Name", "Все", -1, 0);
+            MvcHelper.AddItem(result, "Name", "Все", DictionaryValue.AllValue, 0);
         }
 
         return Json(result);

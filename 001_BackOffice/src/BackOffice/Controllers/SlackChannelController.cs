@@ -46,7 +46,7 @@ namespace BackOffice.Controllers
             if (withAll)
             {
                 // Id -1 marks the catch-all entry, so real channel ids must never take that value.
-                channels.AddItem(nameof(SlackChannelSimpleDto.Name), "Все", -1);
+                channels.AddItem(nameof(SlackChannelSimpleDto.Name), "Все", DictionaryValue.AllValue);
             }
 
             return Json(channels);

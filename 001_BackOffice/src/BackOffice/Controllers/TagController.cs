@@ -25,17 +25,17 @@ public class TagController(IApiService apiService) : PopupEditableDictionaryCont
         // for all. Real tag ids must avoid them.
         if (onlyExisting)
         {
-            result.AddExistingItem(nameof(TagDto.Name), "Все указанные", -3, 0);
+            result.AddExistingItem(nameof(TagDto.Name), "Все указанные", DictionaryValue.SpecifiedValue, 0);
         }
         
         if (withNone)
         {
-            result.AddNullItem(nameof(TagDto.Name), "Не указано", -2, 0);
+            result.AddNullItem(nameof(TagDto.Name), "Не указано", DictionaryValue.NoneValue, 0);
         }
         
         if (withAll)
         {
-            result.AddItem(nameof(TagDto.Name), "Все", -1);
+            result.AddItem(nameof(TagDto.Name), "Все", DictionaryValue.AllValue);
         }
 
         return Json(result);

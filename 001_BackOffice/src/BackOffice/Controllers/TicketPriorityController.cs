@@ -19,17 +19,17 @@ namespace BackOffice.Controllers
             var items = (await ApiService.TicketPriority().GetForList(cancellationToken)).Data;
             if (onlyExisting)
             {
-                Code.MvcHelper.AddExistingItem(items, "Name", "Все указанные", -3, 0);
+                Code.MvcHelper.AddExistingItem(items, "Name", "Все указанные", Code.DictionaryValue.SpecifiedValue, 0);
             }
             if (withNone)
             {
-                Code.MvcHelper.AddNullItem(items, "Name", "Не указано", -2, 0);
+                Code.MvcHelper.AddNullItem(items, "Name", "Не указано", Code.DictionaryValue.NoneValue, 0);
             }
             if (withAll)
             {
                 // This runs last so that, if the helper inserts at the same position, "Все" ends
                 // up above the other sentinel items.
-                Code.MvcHelper.AddItem(items, "Name", "Все", -1, 0);
+                Code.MvcHelper.AddItem(items, "Name", "Все", Code.DictionaryValue.AllValue, 0);
             }
 
             return Json(items);

@@ -26,8 +26,8 @@ namespace BackOffice.Controllers
             if (withAll ?? false)
             {
                 // "Не выбрано" (-2) is added before "Все" (-1), both at the same position.
-                MvcHelper.AddItem(res.Data, "Name", "Не выбрано", -2, 0);
-                MvcHelper.AddItem(res.Data, "Name", "Все", -1, 0);
+                MvcHelper.AddItem(res.Data, "Name", "Не выбрано", DictionaryValue.NoneValue, 0);
+                MvcHelper.AddItem(res.Data, "Name", "Все", DictionaryValue.AllValue, 0);
             }
 
             return Json(res.Data);
@@ -166,7 +166,7 @@ namespace BackOffice.Controllers
             var res = await ApiService.TicketProject().GetGitlabProjects();
             if (withAll ?? false)
             {
-                MvcHelper.AddItem(res.Data, "Name", "Все", -1, 0);
+                MvcHelper.AddItem(res.Data, "Name", "Все", DictionaryValue.AllValue, 0);
             }
 
             return Json(res.Data);

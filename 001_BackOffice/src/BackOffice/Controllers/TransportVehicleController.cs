@@ -136,7 +136,7 @@ namespace BackOffice.Controllers
         {
             var data = (await ApiService.TransportVehicle().LoadDynamic(text)).Data ?? new();
             if (withAll)
-                data.AddItem("Name", "Все", -1);
+                data.AddItem("Name", "Все", DictionaryValue.AllValue);
             return Json(data);
         }
 
@@ -248,9 +248,9 @@ namespace BackOffice.Controllers
             var cities = (await ApiService.TransportVehicle().GetCities(cancellationToken)).Data ?? new();
             // -2 marks "not chosen" and -1 marks "all", the same sentinels as the vehicle lists.
             if (notChoosen)
-                cities.AddNullItem("Name", "Не указано", -2);
+                cities.AddNullItem("Name", "Не указано", DictionaryValue.NoneValue);
             if (withAll)
-                cities.AddItem("Name", "Все", -1);
+                cities.AddItem("Name", "Все", DictionaryValue.AllValue);
             return Json(cities);
         }
 

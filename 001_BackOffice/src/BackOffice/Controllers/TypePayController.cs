@@ -50,7 +50,7 @@ namespace BackOffice.Controllers
             // The "Все" item with id -1 is added only when auto names are asked for, and it
             // assumes the backend returned a list.
             if (withAutoName)
-                response.Data.AddItem("Name", "Все", -1);
+                response.Data.AddItem("Name", "Все", DictionaryValue.AllValue);
 
             return Json(response.Data);
         }
