@@ -229,7 +229,7 @@ public static class MvcHelper
     public const string GridIntOrCross = "#if (({value} && {value} !== 'X') || {value} === 0) {# #= kendo.toString({value},'n0') # #} else{# &\\#10060; #}#";
 
     
-    public static void AddItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все", int value = -1, int position = 0) where T : BaseDto, new()
+    public static void AddItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все", int value = DictionaryValue.AllValue, int position = 0) where T : BaseDto, new()
     {
         if (dto == null)
         {
@@ -248,25 +248,25 @@ public static class MvcHelper
         dto.Insert(Math.Min(position, dto.Count), item);
     }
     
-    public static void AddNullItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Не указано", int value = -2, int position = 0) where T : BaseDto, new()
+    public static void AddNullItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Не указано", int value = DictionaryValue.NoneValue, int position = 0) where T : BaseDto, new()
     {
         AddItem(dto, textFieldName, textValue, value, position);
     }
     
-    public static void AddExistingItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все указанные", int value = -3, int position = 0) where T : BaseDto, new()
+    public static void AddExistingItem<T>(this List<T> dto, string textFieldName = "Name", string textValue = "Все указанные", int value = DictionaryValue.SpecifiedValue, int position = 0) where T : BaseDto, new()
     {
         AddItem(dto, textFieldName, textValue, value, position);
     }
 
     public static void AddDefaultItem<T>(this IList<T> dto) where T : BaseFinReferenceDto, new()
     {
-        if (!dto.AnySafe() || dto.Select(t => t.Id).Contains(-1))
+        if (!dto.AnySafe() || dto.Select(t => t.Id).Contains(DictionaryValue.AllValue))
         {
             return;
         }
         var item = new T
         {
-            Id = -1,
+            Id = DictionaryValue.AllValue,
             Name = "Все",
             ParentCode = "(0000)",
             WithCode = false

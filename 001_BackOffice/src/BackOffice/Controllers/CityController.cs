@@ -101,7 +101,7 @@ public class CityController : PopupEditableDictionaryController<CityDto, CityFil
             {
                 c.Id, 
                 c.Name, 
-                Text = c.Id != -2 ? (regions.AnySafe() ? c.Text : c.CityWithRegion) : c.Name,
+                Text = c.Id != DictionaryValue.NoneValue ? (regions.AnySafe() ? c.Text : c.CityWithRegion) : c.Name,
                 c.Latitude, 
                 c.Longitude
             }).ToList();

@@ -354,7 +354,7 @@ namespace BackOffice.Controllers
             {
                 items.Insert(0, new ClientShortDto
                 {
-                    Id = -2,
+                    Id = DictionaryValue.NoneValue,
                     NameWithCityAndRegion = "Не указано"
                 });
             }

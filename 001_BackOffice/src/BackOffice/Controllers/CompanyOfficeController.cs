@@ -97,7 +97,7 @@ namespace BackOffice.Controllers
 				// up first when both are asked for.
 				list.Insert(0, new CompanyOfficeForComboBoxDto()
 				{
-					Id = -2,
+					Id = DictionaryValue.NoneValue,
 					Name = "Не указано",
 					RentNow = "!Все"
 				});
@@ -107,7 +107,7 @@ namespace BackOffice.Controllers
 			{
 				list.Insert(0, new CompanyOfficeForComboBoxDto()
 				{
-					Id = -1,
+					Id = DictionaryValue.AllValue,
 					Name = "Все",
 					RentNow = "!Все"
 				});

@@ -69,7 +69,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         var contracts = new List<ContractForComboDto>();
         if (withNone)
         {
-            contracts.Insert(0, new ContractForComboDto { Id = -2, Name = "Не указано" });
+            contracts.Insert(0, new ContractForComboDto { Id = DictionaryValue.NoneValue, Name = "Не указано" });
         }
 
         if ((sourceLegalId is null or 0) && (clientLegalId is null or 0)

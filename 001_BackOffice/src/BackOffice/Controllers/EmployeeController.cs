@@ -46,9 +46,9 @@ namespace BackOffice.Controllers
             if (active is true)
                 data = data.Where(i => i.IsActive).ToList();
             if (withAll.GetValueOrDefault())
-                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = -1, IsActive = true, Name = "Все" });
+                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = DictionaryValue.AllValue, IsActive = true, Name = "Все" });
             if (withNone.GetValueOrDefault())
-                data.Insert(withAll.GetValueOrDefault() ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = -2, IsActive = true, Name = "Не указано" });
+                data.Insert(withAll.GetValueOrDefault() ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = DictionaryValue.NoneValue, IsActive = true, Name = "Не указано" });
             return Json(data);
         }
 
@@ -472,11 +472,11 @@ namespace BackOffice.Controllers
             // A null reply becomes an empty list, so the pseudo-items can still be inserted.
             var data = result.Data ?? new List<EmployeeComboboxDto>();
             if (withAll)
-                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = -1, IsActive = true, Name = "Все" });
+                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = DictionaryValue.AllValue, IsActive = true, Name = "Все" });
             // Same order rule as GetForCombobox: "Все" first, then "Не указано", then real
             // drivers.
             if (withNone)
-                data.Insert(withAll ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "Все" }, Id = -2, IsActive = true, Name = "Не указано" });
+                data.Insert(withAll ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "Все" }, Id = DictionaryValue.NoneValue, IsActive = true, Name = "Не указано" });
             return Json(data);
         }
 
@@ -485,10 +485,10 @@ namespace BackOffice.Controllers
             var result = await ApiService.Employee().GetAuditors();
             var data = result.Data ?? new List<EmployeeComboboxDto>();
             if (withAll)
-                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = -1, IsActive = true, Name = "Все" });
+                data.Insert(0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = DictionaryValue.AllValue, IsActive = true, Name = "Все" });
             // Same order rule as GetDrivers.
             if (withNone)
-                data.Insert(withAll ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "Все" }, Id = -2, IsActive = true, Name = "Не указано" });
+                data.Insert(withAll ? 1 : 0, new EmployeeComboboxDto { PostDepartment = new DepartmentShortDto { Name = "Все" }, Id = DictionaryValue.NoneValue, IsActive = true, Name = "Не указано" });
             return Json(data);
         }
 
@@ -511,7 +511,7 @@ namespace BackOffice.Controllers
             // The "Все" entry goes in only after the projection and the empty-list fallback, so it
             // is present even when the API returns nothing.
             if (withAll)
-                employees.Insert(0, new EmployeeShortDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = -1, IsActive = true, Name = "Все" });
+                employees.Insert(0, new EmployeeShortDto { PostDepartment = new DepartmentShortDto { Name = "!Все" }, Id = DictionaryValue.AllValue, IsActive = true, Name = "Все" });
             return Json(employees);
         }
 

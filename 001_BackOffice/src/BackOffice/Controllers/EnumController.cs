@@ -41,7 +41,7 @@ public class EnumController(IApiService apiService) : BaseController(apiService)
             
             if (idList)
             {
-                list.Insert(0, new SimpleDto { Id = -1, Name = "Все" });
+                list.Insert(0, new SimpleDto { Id = Code.DictionaryValue.AllValue, Name = "Все" });
             }
         }
         

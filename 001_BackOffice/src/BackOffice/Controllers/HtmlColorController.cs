@@ -57,7 +57,7 @@ public class HtmlColorController(IApiService apiService) : PopupEditableDictiona
 
         if (withAll)
         {
-            colors?.Insert(0, new HtmlColorDto { Id = -1, Name = "Все", ColorValue = "d9ecf5" });
+            colors?.Insert(0, new HtmlColorDto { Id = Code.DictionaryValue.AllValue, Name = "Все", ColorValue = "d9ecf5" });
         }
 
         // Takes the first six-digit hex colour from the code to choose a readable font colour; the

@@ -28,7 +28,7 @@ namespace BackOffice.Controllers
                 // its name.
                 list.Insert(0, new InvoiceDebtStatusDto
                 {
-                    Id = -1,
+                    Id = DictionaryValue.AllValue,
                     Name = "Все",
                     Parent = new SimpleDto { Name = "00. Все" },
                 });

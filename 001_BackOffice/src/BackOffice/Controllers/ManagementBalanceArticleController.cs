@@ -25,12 +25,12 @@ namespace BackOffice.Controllers
             var list = response.Data ?? [];
             // The all entry uses Id -1 and is inserted at index 0.
             if (withAll)
-                list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = -1, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
+                list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = DictionaryValue.AllValue, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
             // The no-choose entry uses Id -2 and is inserted at index 1, right after the all
             // entry. Without the all entry it lands second, or first when the list is
             // empty.
             if (withNoChoose)
-                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
+                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = DictionaryValue.NoneValue, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
 
             return Json(list);
         }
@@ -42,9 +42,9 @@ namespace BackOffice.Controllers
 
             var list = response.Data ?? [];
             if (withAll)
-                list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = -1, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
+                list.Insert(0, new ManagementBalanceArticleDto { WithCode = false, Id = DictionaryValue.AllValue, Name = Common.Enums.NoChooseAll.All.ToStringFast() });
             if (withNoChoose)
-                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = -2, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
+                list.Insert(Math.Min(1, list.Count), new ManagementBalanceArticleDto { WithCode = false, Id = DictionaryValue.NoneValue, Name = Common.Enums.NoChooseAll.NoChoose.ToStringFast() });
 
             return Json(list);
         }

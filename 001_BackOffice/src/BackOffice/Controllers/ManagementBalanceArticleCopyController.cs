@@ -40,12 +40,12 @@ public class ManagementBalanceArticleCopyController(IApiService apiService)
 
         // "All" always goes first so it stays at the top of the drop-down.
         if (withAll) {
-            items.Insert(0, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -1, Name = NoChooseAll.All.ToStringFast() });
+            items.Insert(0, new ManagementBalanceArticleCopyDto { WithCode = false, Id = DictionaryValue.AllValue, Name = NoChooseAll.All.ToStringFast() });
         }
 
         // "Not chosen" goes at index 1, right after "All" when both are requested.
         if (withNoChoose) {
-            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NoChoose.ToStringFast() });
+            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = DictionaryValue.NoneValue, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
 
@@ -64,11 +64,11 @@ public class ManagementBalanceArticleCopyController(IApiService apiService)
 
         // The list holds SimpleDto, so the article copy DTO is added as a derived item.
         if (withAll) {
-            items.Insert(0, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -1, Name = NoChooseAll.All.ToStringFast() });
+            items.Insert(0, new ManagementBalanceArticleCopyDto { WithCode = false, Id = DictionaryValue.AllValue, Name = NoChooseAll.All.ToStringFast() });
         }
 
         if (withNoChoose) {
-            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = -2, Name = NoChooseAll.NoChoose.ToStringFast() });
+            items.Insert(1, new ManagementBalanceArticleCopyDto { WithCode = false, Id = DictionaryValue.NoneValue, Name = NoChooseAll.NoChoose.ToStringFast() });
         }
 
         return Json(items);

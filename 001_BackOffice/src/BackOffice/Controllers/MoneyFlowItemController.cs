@@ -78,7 +78,7 @@ namespace BackOffice.Controllers
                 list.Insert(0, new BaseFinReferenceDto
                 {
                     WithCode = false,
-                    Id = -1,
+                    Id = DictionaryValue.AllValue,
                     Name = NoChooseAll.All.ToStringFast(),
                 });
             }
@@ -90,7 +90,7 @@ namespace BackOffice.Controllers
                 list.Insert(withAll ? 1 : 0, new BaseFinReferenceDto
                 {
                     WithCode = false,
-                    Id = -2,
+                    Id = DictionaryValue.NoneValue,
                     Name = NoChooseAll.NoChoose.ToStringFast(),
                 });
             }

@@ -250,7 +250,7 @@ namespace BackOffice.Controllers
             if (withAll)
             {
                 // Here "All" is inserted at the front of the list, so it shows first.
-                result.Insert(0, new BaseRouteUnitForComboboxDto { Id = -1, NameForCombo = "Все" });
+                result.Insert(0, new BaseRouteUnitForComboboxDto { Id = DictionaryValue.AllValue, NameForCombo = "Все" });
             }
 
             return Json(result);

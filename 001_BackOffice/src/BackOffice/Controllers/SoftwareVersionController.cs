@@ -38,7 +38,7 @@ public class SoftwareVersionController : PopupEditableDictionaryController<Softw
 
 			if (withAll)
 			{
-				list.Insert(0, new SimpleDto { Id = -1, Name = "Все" });
+				list.Insert(0, new SimpleDto { Id = Code.DictionaryValue.AllValue, Name = "Все" });
 			}
 		}
 

@@ -98,7 +98,7 @@ public class TransportFailureController(IApiService apiService) : BaseController
             // filter. Nothing is added when Data is null.
             res.Data?.Insert(0, new TransportVehicleShortDto()
             {
-                Id = -1,
+                Id = Code.DictionaryValue.AllValue,
                 FullName = "Все",
                 Category = new TransportCategoryDto { Name = "Все" }
             });

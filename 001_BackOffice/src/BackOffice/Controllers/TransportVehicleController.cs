@@ -116,9 +116,9 @@ namespace BackOffice.Controllers
             // so when both flags are on the later one comes first: here "Не указано" sits above
             // "Все".
             if (withAll)
-                response.Data?.Insert(0, new TransportVehicleShortDto { Id = -1, FullName = "Все", Category = new TransportCategoryDto { Name = "Все" } });
+                response.Data?.Insert(0, new TransportVehicleShortDto { Id = DictionaryValue.AllValue, FullName = "Все", Category = new TransportCategoryDto { Name = "Все" } });
             if (withNone)
-                response.Data?.Insert(0, new TransportVehicleShortDto { Id = -2, FullName = "Не указано", Category = new TransportCategoryDto { Name = "Все" } });
+                response.Data?.Insert(0, new TransportVehicleShortDto { Id = DictionaryValue.NoneValue, FullName = "Не указано", Category = new TransportCategoryDto { Name = "Все" } });
 
             return Json(response.Data);
         }
@@ -232,9 +232,9 @@ namespace BackOffice.Controllers
             // Here "Все" is inserted last, so it appears above "Не указано", the opposite order to
             // GetForComboboxByClientId.
             if (withNone)
-                data.Data?.Insert(0, new TransportVehicleShortDto { Id = -2, FullName = "Не указано", Category = new TransportCategoryDto { Name = "Все" } });
+                data.Data?.Insert(0, new TransportVehicleShortDto { Id = DictionaryValue.NoneValue, FullName = "Не указано", Category = new TransportCategoryDto { Name = "Все" } });
             if (withAll)
-                data.Data?.Insert(0, new TransportVehicleShortDto { Id = -1, FullName = "Все", Category = new TransportCategoryDto { Name = "Все" } });
+                data.Data?.Insert(0, new TransportVehicleShortDto { Id = DictionaryValue.AllValue, FullName = "Все", Category = new TransportCategoryDto { Name = "Все" } });
             return Json(data.Data);
         }
         #endregion TransportVehiclesAndDrivers
