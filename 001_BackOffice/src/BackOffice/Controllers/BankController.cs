@@ -119,7 +119,6 @@ public class BankController : BaseController
     {
         // Only the Success flag is returned, so the client sees true or false and any error text
         // from the API is dropped.
-        var res = (await ApiService.Bank().Delete(id, cancellationToken)).Success;
-        return res;
+        return (await ApiService.Bank().Delete(id, cancellationToken)).Success;
     }
 }

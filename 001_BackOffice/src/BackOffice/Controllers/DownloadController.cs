@@ -24,11 +24,10 @@ namespace BackOffice.Controllers
             if (file != null && System.IO.File.Exists(file))
             {
                 var fileBytes = System.IO.File.ReadAllBytes(file);
-                var response = new FileContentResult(fileBytes, headerName)
+                return new FileContentResult(fileBytes, headerName)
                 {
                     FileDownloadName = fileName
                 };
-                return response;
             }
             // A missing or rejected file yields an empty response here, not 404.
             return new EmptyResult();

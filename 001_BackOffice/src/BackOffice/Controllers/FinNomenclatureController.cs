@@ -58,8 +58,7 @@ public class FinNomenclatureController : BaseController
     private async Task<FinNomenclatureDto?> PutModel(FinNomenclatureDto model)
     {
         var apiResult = await ApiService.FinNomenclature().Update(model);
-        var result = apiResult.Data;
-        return result;
+        return apiResult.Data;
     }
 
     [HttpPost]

@@ -102,9 +102,7 @@ namespace BackOffice.Controllers
 
         private async Task<FinancialResponsibilityCenterDto> PutModel(FinancialResponsibilityCenterDto model, CancellationToken cancellationToken)
         {
-            var retVal = (await ApiService.FinancialResponsibilityCenter().Update(model, cancellationToken)).Data;
-
-            return retVal;
+            return (await ApiService.FinancialResponsibilityCenter().Update(model, cancellationToken)).Data;
         }
     }
 }

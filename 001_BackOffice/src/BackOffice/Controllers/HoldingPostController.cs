@@ -36,8 +36,7 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
     {
         // Create deliberately shares the update path, so a new post is saved by the same API call
         // as an edited one.
-        var result = await ProceedModel(model, cancellationToken);
-        return result;
+        return await ProceedModel(model, cancellationToken);
     }
 
     private async Task<IActionResult> ProceedModel(HoldingPostDto model, CancellationToken cancellationToken)
@@ -53,8 +52,7 @@ public class HoldingPostController(IApiService apiService, ICacheService cacheSe
     [HttpPost]
     public override async Task<IActionResult> Update([FromBody] HoldingPostDto model, CancellationToken cancellationToken)
     {
-        var result = await ProceedModel(model, cancellationToken);
-        return result;
+        return await ProceedModel(model, cancellationToken);
     }
 
     [TypeFilter(typeof(SetPageDescription))]

@@ -32,9 +32,8 @@ namespace BackOffice.Controllers
         /// </summary>
         private async Task<List<IncomeAndExpenseItemForComboboxDto>> GetComboItems(bool isIncome = false, bool isGroup = false, bool isForContract = false, bool onlyGroups = false, bool onlyRoots = false, string roots = null)
         {
-            var data = (await ApiService.IncomeAndExpenseItem().GetComboItems(isIncome.ToString(), isGroup.ToString(), isForContract.ToString(), onlyGroups.ToString(), onlyRoots.ToString(), roots ?? string.Empty)).Data?.OrderBy(e => e.CodeInt).ToList()
+            return (await ApiService.IncomeAndExpenseItem().GetComboItems(isIncome.ToString(), isGroup.ToString(), isForContract.ToString(), onlyGroups.ToString(), onlyRoots.ToString(), roots ?? string.Empty)).Data?.OrderBy(e => e.CodeInt).ToList()
                 ?? new List<IncomeAndExpenseItemForComboboxDto>();
-            return data;
         }
 
         #region Страницы

@@ -45,17 +45,13 @@ namespace BackOffice.Controllers
         [HttpPost]
         public async Task<IActionResult> Create(KnowledgeBaseDocCategoryDto model)
         {
-            var result = await ProceedModel(model);
-
-            return result;
+            return await ProceedModel(model);
         }
 
         [HttpPost]
         public async Task<IActionResult> Update(KnowledgeBaseDocCategoryDto model)
         {
-            var result = await ProceedModel(model);
-
-            return result;
+            return await ProceedModel(model);
         }
 
         /// <summary>

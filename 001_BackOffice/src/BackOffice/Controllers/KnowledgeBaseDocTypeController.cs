@@ -42,17 +42,13 @@ namespace BackOffice.Controllers
         [HttpPost]
         public async Task<IActionResult> Create(KnowledgeBaseDocTypeDto model)
         {
-            var result = await PutModel(model);
-
-            return result;
+            return await PutModel(model);
         }
 
         [HttpPost]
         public async Task<IActionResult> Update(KnowledgeBaseDocTypeDto model)
         {
-            var result = await PutModel(model);
-
-            return result;
+            return await PutModel(model);
         }
 
         public async Task<object> Delete(int id)

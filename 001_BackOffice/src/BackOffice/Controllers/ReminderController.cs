@@ -71,8 +71,7 @@ public class ReminderController : BaseController
     /// </summary>
     private async Task<ReminderDto> ProceedModel(ReminderDto model)
     {
-        var updatedModel = (await ApiService.Reminder().Update(model)).Data;
-        return updatedModel;
+        return (await ApiService.Reminder().Update(model)).Data;
     }
 
     [HttpPost]

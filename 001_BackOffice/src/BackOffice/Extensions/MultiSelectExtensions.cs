@@ -204,8 +204,7 @@ public static class MultiSelectExtensions
 	{
 		// The value field becomes "Value", matching the items from EnumHelper. BackMultiSelect is
 		// not applied, so the shared look and events come only if the caller adds them.
-		var ret = dd.DataValueField("Value").BindTo(EnumHelper.GetEnumList<T>(withAll, onlySelected, withNone, sortedByDescription, members).ToList<dynamic>());
-		return ret;
+		return dd.DataValueField("Value").BindTo(EnumHelper.GetEnumList<T>(withAll, onlySelected, withNone, sortedByDescription, members).ToList<dynamic>());
 	}
 
     public static MultiSelectBuilder PipelineStatusMultiselect(this MultiSelectBuilder builder, List<EntityType> entityTypes, bool withAll = false, bool withNone = true)
