@@ -23,8 +23,7 @@ public class FileTypeBuilder : DictionaryBuilder<FileTypeDto, BaseFilterDto>
         // The entity id goes in the query string as text, so the server receives it with the
         // current culture's integer formatting.
         var parameters = new Dictionary<string, string> { { "entityId", entityId.ToString() } };
-        var result = ApiQuery.ExecuteAsync<List<FileTypeForComboboxDto>, FileTypeForComboboxDto>(ApiPath.FileType.ForComboBox(), HttpMethod.Get, parameters, cancellationToken);
-        return result;
+        return ApiQuery.ExecuteAsync<List<FileTypeForComboboxDto>, FileTypeForComboboxDto>(ApiPath.FileType.ForComboBox(), HttpMethod.Get, parameters, cancellationToken);
     }
 
     /// <summary>
@@ -37,14 +36,13 @@ public class FileTypeBuilder : DictionaryBuilder<FileTypeDto, BaseFilterDto>
     {
         // The list of entity ids is posted as the request body rather than as query parameters, so
         // a long selection does not lengthen the URL.
-        var result = ApiQuery
+        return ApiQuery
             .ExecuteAsync<List<FileTypeForComboboxDto>, FileTypeForComboboxDto, List<int>, PrimitiveContextContainer>(
                 ApiPath.FileType.ForMultiSelect(), 
                 HttpMethod.Post,
                 entitiesId, 
                 cancellationToken: cancellationToken
             );
-        return result;
     }
 
     /// <summary>
@@ -57,8 +55,7 @@ public class FileTypeBuilder : DictionaryBuilder<FileTypeDto, BaseFilterDto>
     {
         // The filter goes in a POST body because the filter object is serialised as JSON and may
         // be larger than a query string comfortably holds.
-        var result = ApiQuery.ExecuteAsync<List<FileTypeShortDto>, FileTypeShortDto, FileTypeFilterDto>(ApiPath.FileType.ForPage(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
-        return result;
+        return ApiQuery.ExecuteAsync<List<FileTypeShortDto>, FileTypeShortDto, FileTypeFilterDto>(ApiPath.FileType.ForPage(), HttpMethod.Post, filters, cancellationToken: cancellationToken);
     }
 
     /// <summary>
@@ -72,8 +69,7 @@ public class FileTypeBuilder : DictionaryBuilder<FileTypeDto, BaseFilterDto>
         // Although the request is a POST, the type entity is sent as a parameter dictionary and
         // not as a body, unlike the other POST calls in this class.
         var param = new Dictionary<string, string> { { "typeEntity", typeEntity.ToString() } };
-        var result = ApiQuery.ExecuteAsync<List<FileTypeForComboboxDto>,FileTypeForComboboxDto>(ApiPath.FileType.FinDocForComboBox(), HttpMethod.Post,param, cancellationToken);
-        return result;
+        return ApiQuery.ExecuteAsync<List<FileTypeForComboboxDto>,FileTypeForComboboxDto>(ApiPath.FileType.FinDocForComboBox(), HttpMethod.Post,param, cancellationToken);
     }
 
 

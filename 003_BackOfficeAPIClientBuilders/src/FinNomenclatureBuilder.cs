@@ -37,8 +37,7 @@ public class FinNomenclatureBuilder : BaseBuilder
     /// <param name="id">Идентификатор</param>
     public Task<ApiResponse<FinNomenclatureDto>> Get(int id)
     {
-        var result = ApiQuery.ExecuteAsync<FinNomenclatureDto>(ApiPath.Get<ApiPath.FinNomenclature>(id));
-        return result;
+        return ApiQuery.ExecuteAsync<FinNomenclatureDto>(ApiPath.Get<ApiPath.FinNomenclature>(id));
     }
 
 
@@ -48,8 +47,7 @@ public class FinNomenclatureBuilder : BaseBuilder
     /// <param name="model">Номенклатура</param>
     public Task<ApiResponse<FinNomenclatureDto>> Update(FinNomenclatureDto model)
     {
-        var result = ApiQuery.ExecuteAsync<FinNomenclatureDto, FinNomenclatureDto>(ApiPath.Put<ApiPath.FinNomenclature>(), HttpMethod.Put, model);
-        return result;
+        return ApiQuery.ExecuteAsync<FinNomenclatureDto, FinNomenclatureDto>(ApiPath.Put<ApiPath.FinNomenclature>(), HttpMethod.Put, model);
     }
 
    
@@ -70,8 +68,7 @@ public class FinNomenclatureBuilder : BaseBuilder
     {
         // Item deletion returns a string dictionary instead of a bool, so callers read the outcome
         // from the keys the server puts in it.
-        var result = ApiQuery.ExecuteAsync<Dictionary<string, string>, PrimitiveContextContainer>(ApiPath.FinNomenclature.Item(id), HttpMethod.Delete);
-        return result;
+        return ApiQuery.ExecuteAsync<Dictionary<string, string>, PrimitiveContextContainer>(ApiPath.FinNomenclature.Item(id), HttpMethod.Delete);
     }
 
     /// <summary>
@@ -82,8 +79,7 @@ public class FinNomenclatureBuilder : BaseBuilder
         // The page id and page name go as query parameters next to the item body; GetItems needs
         // the same pair to read the items back.
         var parameters = new Dictionary<string, string> { { "pageId", pageId }, { "pageName", pageName } };
-        var result = ApiQuery.ExecuteAsync<NomenclatureItemTransportDto, NomenclatureItemDto>(ApiPath.FinNomenclature.Update(), HttpMethod.Put, item, parameters);
-        return result;
+        return ApiQuery.ExecuteAsync<NomenclatureItemTransportDto, NomenclatureItemDto>(ApiPath.FinNomenclature.Update(), HttpMethod.Put, item, parameters);
     }
     /// <summary>
     /// Получение номенклатуры для страницы
@@ -95,8 +91,7 @@ public class FinNomenclatureBuilder : BaseBuilder
         // This must use the same pageId and pageName pair that SaveItem used, or the saved items
         // will not be found.
         var parameters = new Dictionary<string, string> { { "pageId", pageId }, { "pageName", pageName } };
-        var result = ApiQuery.ExecuteAsync<List<NomenclatureItemForGridDto>, NomenclatureItemForGridDto>(ApiPath.FinNomenclature.Read(), HttpMethod.Get, parameters);
-        return result;
+        return ApiQuery.ExecuteAsync<List<NomenclatureItemForGridDto>, NomenclatureItemForGridDto>(ApiPath.FinNomenclature.Read(), HttpMethod.Get, parameters);
     }
 
    

@@ -45,7 +45,6 @@ public class FinancialResponsibilityCenterBuilder : BaseBuilder
         // Both flags are passed through as raw strings without validation, so the server decides
         // which values it accepts and how it interprets them.
         var parameters = new Dictionary<string, string> { { "showAll", showAll }, { "isGroup", isGroup } };
-        var result = ApiQuery.ExecuteAsync<List<BaseFinReferenceDto>, BaseFinReferenceDto>(ApiPath.FinancialResponsibilityCenter.ForComboBox(), HttpMethod.Get, parameters, cancellationToken);
-        return result;
+        return ApiQuery.ExecuteAsync<List<BaseFinReferenceDto>, BaseFinReferenceDto>(ApiPath.FinancialResponsibilityCenter.ForComboBox(), HttpMethod.Get, parameters, cancellationToken);
     }
 }

@@ -31,8 +31,7 @@ public class FuelCardBuilder : BaseBuilder
     {
         // The update returns an int and not the saved model; the server defines its meaning, most
         // likely the card id.
-        var result = ApiQuery.ExecuteAsync<int, PrimitiveContextContainer, FuelCardDto>(ApiPath.Put<ApiPath.FuelCard>(), HttpMethod.Put, model);
-        return result;
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer, FuelCardDto>(ApiPath.Put<ApiPath.FuelCard>(), HttpMethod.Put, model);
     }
 
     /// <summary>
@@ -43,8 +42,7 @@ public class FuelCardBuilder : BaseBuilder
     {
         // The copy is a GET with the source id in the path; the int returned is treated as the id
         // of the new card.
-        var result = ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Copy<ApiPath.FuelCard>(id), HttpMethod.Get);
-        return result;
+        return ApiQuery.ExecuteAsync<int, PrimitiveContextContainer>(ApiPath.Copy<ApiPath.FuelCard>(id), HttpMethod.Get);
     }
 
     /// <summary>
@@ -65,8 +63,7 @@ public class FuelCardBuilder : BaseBuilder
     {
         // This reads data only and uses an explicit GET; the print DTO is what the print form
         // expects.
-        var result = ApiQuery.ExecuteAsync<FuelCardForPrintDto>(ApiPath.FuelCard.ForPrint(id), HttpMethod.Get);
-        return result;
+        return ApiQuery.ExecuteAsync<FuelCardForPrintDto>(ApiPath.FuelCard.ForPrint(id), HttpMethod.Get);
     }
 
     /// <summary>

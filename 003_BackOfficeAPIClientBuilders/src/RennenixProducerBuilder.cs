@@ -34,8 +34,7 @@ public class RennenixProducerBuilder : BaseBuilder
     public Task<ApiResponse<string>> GetProducerVehiclesInfo(int id, CancellationToken cancellationToken = default)
     {
         // The vehicle information comes back as one string and is not parsed here.
-        var result = ApiQuery.ExecuteAsync<string, PrimitiveContextContainer>(ApiPath.RennenixProducer.VehiclesInfo(id), cancellationToken: cancellationToken);
-        return result;
+        return ApiQuery.ExecuteAsync<string, PrimitiveContextContainer>(ApiPath.RennenixProducer.VehiclesInfo(id), cancellationToken: cancellationToken);
     }
 
     /// <summary>
