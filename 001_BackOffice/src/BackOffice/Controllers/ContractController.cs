@@ -164,7 +164,7 @@ public class ContractController(IApiService apiService) : BaseController(apiServ
         var isContragentOur = isOur ?? false;
         var contract = new ContractDto()
         {
-            Currency = new SimpleDto {Id = 151},
+            Currency = new SimpleDto {Id = Common.Constants.DefaultCurrencyId},
             OrderType = orderType
         };
 

@@ -47,7 +47,7 @@ namespace BackOffice.Controllers
             // unchanged.
             if (withoutSupplierSparePartAndService && result != null)
 		    {
-                result = result.Where(e => e.Id != 92).ToList();
+                result = result.Where(e => e.Id != Common.Constants.CustomerTypeSupplierSparePartsAndServiceId).ToList();
 		    }
 
             return Json(result);

@@ -170,7 +170,7 @@ public class LegalEntityController : BaseController
     /// Creates a bare entity for client id and then redirects to its edit page. The country
     /// defaults to 185 and the post id is fixed at 1.
     /// </summary>
-    public async Task<IActionResult> New(int id, int countryId = 185)
+    public async Task<IActionResult> New(int id, int countryId = Common.Constants.CountryRussiaId)
     {
         var dto = new LegalEntityDto
         {
