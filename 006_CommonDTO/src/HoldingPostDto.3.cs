@@ -384,7 +384,7 @@ namespace Common.DTO
         /// <summary>Найм завершён (text of the grid column).</summary>
         public string HiringCompletedToString { get; set; }
 
-        // k6: the save fills a new post's HiringCompleted when this is not sent
+        // The save fills a new post's HiringCompleted when this is not sent
         public HiringCompleted? HiringCompleted { get; set; }
 
         /// <summary>Запрашивать отзыв в мобильном приложении.</summary>

@@ -3,7 +3,7 @@ namespace Common.DTO;
 /// <summary>
 /// ДТО для должности компании в кратком варианте
 /// </summary>
-public class HoldingPostShortDto : SimpleDto, Common.Interfaces.IHasName // k8: its Text (BaseDto) is its name, as HoldingPostController.3's combo reads it
+public class HoldingPostShortDto : SimpleDto, Common.Interfaces.IHasName // its Text (BaseDto) is its name, as HoldingPostController's combo reads it
 {
     /// <summary>
     /// Left out of the JSON when null, under default-ignoring contexts.
@@ -11,7 +11,7 @@ public class HoldingPostShortDto : SimpleDto, Common.Interfaces.IHasName // k8: 
     public DepartmentShortDto? Department { get; set; }
 
     /// <summary>
-    /// The post's board (отдел), by which HoldingPostController's combo filters (k8, session 16).
+    /// The post's board (отдел), by which HoldingPostController's combo filters.
     /// </summary>
     public SimpleDto? Board { get; set; }
 }

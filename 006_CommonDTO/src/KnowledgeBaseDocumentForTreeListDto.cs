@@ -56,7 +56,7 @@ public class KnowledgeBaseDocumentForTreeListDto : BaseDto, IHasName, IContextSe
 
     private int? _commonTimeToStudy;
 
-    // i43b: the courses' list (PostForLms) gives these as text
+    // The courses' list (PostForLms) gives these as text
     public string PipelineStatus { get; set; } = string.Empty;
     public string CreatedBy { get; set; } = string.Empty;
     public string CreatedDate { get; set; } = string.Empty;
