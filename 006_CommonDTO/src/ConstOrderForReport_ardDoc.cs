@@ -68,7 +68,7 @@ public class ConstOrderForReportСardDoc
 
         DateTime? date = null;
 
-        List<RideForReportCardDoc> temporary = [];
+        List<RideForReportCardDoc> rideRows = [];
         Random rnd = new();
 
         // Keeps one counter per route unit, each starting at number.
@@ -76,7 +76,7 @@ public class ConstOrderForReportСardDoc
 
         foreach (var ride in listRides)
         {
-            var temp = new RideForReportCardDoc
+            var rideRow = new RideForReportCardDoc
             {
                 Id = ride.Id,
                 DtRide = ride.DtRide,
@@ -102,7 +102,7 @@ public class ConstOrderForReportСardDoc
                 var dt = ride.DtRide?.Date;
                 if (date == dt)
                 {
-                    temp.SpeedometerStart = speedometerStart + constOrder.DifferenceRide;
+                    rideRow.SpeedometerStart = speedometerStart + constOrder.DifferenceRide;
                 }
                 else
                 {
@@ -110,68 +110,68 @@ public class ConstOrderForReportСardDoc
                     // The previous day decides the gap, so a ride on Sunday or Monday uses
                     // AddWeekends.
                     var day = ride.DtRide?.AddDays(-1).DayOfWeek;
-                    temp.SpeedometerStart = (day == DayOfWeek.Sunday || day == DayOfWeek.Saturday) ? speedometerStart + constOrder.AddWeekends + rnd.Next(-10, 11) : speedometerStart + constOrder.AddWeekdays + rnd.Next(-10, 11);
+                    rideRow.SpeedometerStart = (day == DayOfWeek.Sunday || day == DayOfWeek.Saturday) ? speedometerStart + constOrder.AddWeekends + rnd.Next(-10, 11) : speedometerStart + constOrder.AddWeekdays + rnd.Next(-10, 11);
                 }
                 // Start 1050 and distance 120 give an end of 1168..1172. A ride without a route
                 // unit gives a null end and restarts the chain at 0.
-                temp.SpeedometerEnd = temp.SpeedometerStart + ride.RouteUnit?.TotalDistance + rnd.Next(-2, 3);
-                speedometerStart = temp.SpeedometerEnd ?? 0;
+                rideRow.SpeedometerEnd = rideRow.SpeedometerStart + ride.RouteUnit?.TotalDistance + rnd.Next(-2, 3);
+                speedometerStart = rideRow.SpeedometerEnd ?? 0;
             }
 
             // Collapsed rides take precedence over the price flags and never get a Total.
             if (ridesSeparate?.Contains(ride.Id) == true)
             {
-                temp.Done = "0";
-                temp.ToPay = "0";
+                rideRow.Done = "0";
+                rideRow.ToPay = "0";
                 if (notPaidRate)
                 {
                     // Invariant culture keeps '.' as the decimal separator whatever the server
                     // locale.
-                    temp.Rate = ride.ProducerPrice.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    rideRow.Rate = ride.ProducerPrice.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else if (notPaidNoRate)
                 {
-                    temp.Rate = "0";
+                    rideRow.Rate = "0";
                 }
             }
             else if (fillPrice || fillPriceAndTotal)
             {
-                temp.Done = "1";
-                temp.Rate = ride.ProducerPrice.ToString(System.Globalization.CultureInfo.InvariantCulture);
-                temp.ToPay = temp.Rate;
+                rideRow.Done = "1";
+                rideRow.Rate = ride.ProducerPrice.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                rideRow.ToPay = rideRow.Rate;
                 if (fillPriceAndTotal)
                 {
-                    temp.Total = temp.Rate;
+                    rideRow.Total = rideRow.Rate;
                 }
             }
             else if (notFillPrice && cellsType == CellsType.CellsValueX)
             {
-                temp.Done = "X";
-                temp.Rate = "X";
-                temp.ToPay = "X";
-                temp.Total = "X";
+                rideRow.Done = "X";
+                rideRow.Rate = "X";
+                rideRow.ToPay = "X";
+                rideRow.Total = "X";
             }
 
             if (fillInfoAboutCustomer)
             {
-                temp.AdressAndPhoneNumber = $"{constOrder.ClientAddress}, {constOrder.ClientZipCodeAddress}, {constOrder.ContactPhone}";
+                rideRow.AdressAndPhoneNumber = $"{constOrder.ClientAddress}, {constOrder.ClientZipCodeAddress}, {constOrder.ContactPhone}";
             }
             if (fillCustomerSign)
             {
-                temp.ContactPost = constOrder.ContactPostName;
-                temp.ContactName = constOrder.ContactFullName;
+                rideRow.ContactPost = constOrder.ContactPostName;
+                rideRow.ContactName = constOrder.ContactFullName;
             }
-            temporary.Add(temp);
+            rideRows.Add(rideRow);
         }
 
         // Filtering runs after the odometer chain, so rides outside the period still advance the
         // readings. A ride with no date is dropped because comparisons with null are false.
-        temporary = [.. temporary.Where(x => x.DtRide >= start && x.DtRide <= end.EndOfTheDay())];
+        rideRows = [.. rideRows.Where(x => x.DtRide >= start && x.DtRide <= end.EndOfTheDay())];
 
         // Numbering runs on the filtered list, so the first ride in the period gets number.
-        for (var i = 0; i < temporary.Count; i++)
+        for (var i = 0; i < rideRows.Count; i++)
         {
-            var ride = temporary[i];
+            var ride = rideRows[i];
             switch (numberingType)
             {
                 case NumberingType.Ordinal:
@@ -186,30 +186,30 @@ public class ConstOrderForReportСardDoc
 
         // Pads with empty rows to a multiple of three, so every triple is full and mirroring stays
         // inside it. For example, 7 rides become 9 rows.
-        switch (temporary.Count % 3)
+        switch (rideRows.Count % 3)
         {
             case 1:
-                temporary.Add(new RideForReportCardDoc());
-                temporary.Add(new RideForReportCardDoc());
+                rideRows.Add(new RideForReportCardDoc());
+                rideRows.Add(new RideForReportCardDoc());
                 break;
             case 2:
-                temporary.Add(new RideForReportCardDoc());
+                rideRows.Add(new RideForReportCardDoc());
                 break;
         }
-        var chunkedList = ChunkList(temporary, 3);
+        var chunkedList = ChunkList(rideRows, 3);
         // Reversing each triple mirrors its order for the two-sided layout, so rows r1..r6 pair
         // with r3, r2, r1, r6, r5, r4.
         chunkedList.ForEach(x => x.Reverse());
 
-        var cleanTemp = chunkedList.SelectMany(x => x.Select(y => y)).ToList();
+        var mirroredRows = chunkedList.SelectMany(x => x.Select(y => y)).ToList();
 
-        // After padding, temporary and cleanTemp have equal length, so index i is valid in both.
-        for (var i = 0; i < temporary.Count; i++)
+        // After padding, rideRows and mirroredRows have equal length, so index i is valid in both.
+        for (var i = 0; i < rideRows.Count; i++)
         {
             Temporary.Add(new RideForReportCard
             {
-                First = temporary[i],
-                Second = cleanTemp[i]
+                First = rideRows[i],
+                Second = mirroredRows[i]
             });
         }
     }

@@ -28,7 +28,7 @@ namespace Common.DTO
             {
                 // ToLocalTime uses the server's time zone and treats an Unspecified kind as UTC. A
                 // null date gives null, which the card shows as blank.
-                var temp = FirstRideDate?.ToLocalTime().ToString("dd.MM.yyyy HH:mm");
+                var firstRideDate = FirstRideDate?.ToLocalTime().ToString("dd.MM.yyyy HH:mm");
                 
                 // Text fields are HTML-encoded before they go into the markup. Sum is formatted
                 // with the current culture, so 1234.5 shows as "1,234.50" under an English
@@ -53,7 +53,7 @@ namespace Common.DTO
                     </div>
                     <div>
                         <label class='col-sm-4'>Дата первой поездки</label>
-                        <label class='col-sm-8'>{temp ?? string.Empty}</label>
+                        <label class='col-sm-8'>{firstRideDate ?? string.Empty}</label>
                     </div>
                     <div>
                         <label class='col-sm-4'>Сумма продажи</label>
