@@ -139,9 +139,7 @@ public class CmsApiQuery : ICmsApiQuery
             };
         }
 
-        var result = await ProceedResponse<TReturn>(response, cacheKey, cancellationToken);
-
-        return result;
+        return await ProceedResponse<TReturn>(response, cacheKey, cancellationToken);
     }
 
     /// <summary>

@@ -9,8 +9,6 @@ public static class IntExtensions
             return (T)(object)value;
         }
 
-        var first = Enum.GetValues(typeof(T)).Cast<T>().First();
-
-        return first;
+        return Enum.GetValues(typeof(T)).Cast<T>().First();
     }
 }

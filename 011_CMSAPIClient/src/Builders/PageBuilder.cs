@@ -34,13 +34,11 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<PageContentDto>>> GetFilteredAsync(PageFilterDto filter)
     {
-        var response = await ApiQuery.ExecuteAsync<List<PageContentDto>, PageFilterDto>(
+        return await ApiQuery.ExecuteAsync<List<PageContentDto>, PageFilterDto>(
            ApiPath.GetFiltered<ApiPath.Page>(),
            HttpMethod.Post,
            dto: filter
        );
-
-        return response;
     }
 
     /// <summary>
@@ -49,13 +47,11 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<PageStructDto>>> GetPagesForTreeAsync(PageFilterDto filter)
     {
-        var response = await ApiQuery.ExecuteAsync<List<PageStructDto>, PageFilterDto>(
+        return await ApiQuery.ExecuteAsync<List<PageStructDto>, PageFilterDto>(
             ApiPath.Page.GetPagesForTreeRoute(),
             HttpMethod.Post,
             dto: filter
         );
-
-        return response;
     }
 
     /// <summary>
@@ -64,13 +60,11 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<PageStructDto>>> SavePageStructureAsync(ResultPageStructDto dto)
     {
-        var response = await ApiQuery.ExecuteAsync<List<PageStructDto>, ResultPageStructDto>(
+        return await ApiQuery.ExecuteAsync<List<PageStructDto>, ResultPageStructDto>(
             ApiPath.Page.SavePageStructureRoute(),
             HttpMethod.Post,
             dto: dto
         );
-
-        return response;
     }
 
     /// <summary>
@@ -79,13 +73,11 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<PageStructDto>>> SavePageStructureForSiteNetworkAsync(ResultPageStructDto dto)
     {
-        var response = await ApiQuery.ExecuteAsync<List<PageStructDto>, ResultPageStructDto>(
+        return await ApiQuery.ExecuteAsync<List<PageStructDto>, ResultPageStructDto>(
             ApiPath.Page.SavePageStructureForSiteNetworkRoute(),
             HttpMethod.Post,
             dto: dto
         );
-
-        return response;
     }
 
     /// <summary>
@@ -230,22 +222,18 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<bool>> DeletePagesCacheAsync(int siteId)
     {
-        var response = await ApiQuery.ExecuteAsync<bool>(
+        return await ApiQuery.ExecuteAsync<bool>(
             ApiPath.Page.GetDeletePagesCacheBySiteIdPath(siteId),
             HttpMethod.Get,
             loggingEnabled: true);
-
-        return response;
     }
 
     public async Task<CmsApiResponse<bool>> DeletePagesCacheOnNetworkAsync(int siteNetworkId)
     {
-        var response = await ApiQuery.ExecuteAsync<bool>(
+        return await ApiQuery.ExecuteAsync<bool>(
             ApiPath.Page.GetDeletePagesCacheBySiteNetwork(siteNetworkId),
             HttpMethod.Get,
             loggingEnabled: true);
-
-        return response;
     }
 
     /// <summary>
@@ -254,11 +242,9 @@ public class PageBuilder : DictionaryBuilder<PageDto, PageFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<SimpleDto>>> GetForComboBoxBySiteAndSiteNetworkAsync(int siteId, int siteNetworkId)
     {
-        var response = await ApiQuery.ExecuteAsync<List<SimpleDto>>(
+        return await ApiQuery.ExecuteAsync<List<SimpleDto>>(
             ApiPath.GetForListBySite<ApiPath.Page>(siteId, siteNetworkId),
             HttpMethod.Get,
             loggingEnabled: true);
-
-        return response;
     }
 }

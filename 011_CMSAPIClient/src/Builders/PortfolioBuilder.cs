@@ -18,11 +18,10 @@ public class PortfolioBuilder(ICmsApiQuery restQuery) : DictionaryBuilder<Portfo
     public async Task<CmsApiResponse<List<PortfolioDto>>> GetPortfolioListByTypeUrlsAsync(int siteId, string[] urls, int maxCount = 0)
     {
         var urlsStr = String.Join(",", urls);
-        var response = await ApiQuery.ExecuteAsync<List<PortfolioDto>>(
+        return await ApiQuery.ExecuteAsync<List<PortfolioDto>>(
                     ApiPath.Portfolio.GetPortfolioListByTypeUrls(siteId, urlsStr, maxCount),
                     HttpMethod.Get,
                     loggingEnabled: true);
-        return response;
     }
 
     /// <summary>
@@ -30,12 +29,11 @@ public class PortfolioBuilder(ICmsApiQuery restQuery) : DictionaryBuilder<Portfo
     /// </summary>
     public async Task<CmsApiResponse<List<PortfolioViewDto>>> GetFilteredAsync(PortfolioFilterDto filter)
     {
-        var response = await ApiQuery.ExecuteAsync<List<PortfolioViewDto>, PortfolioFilterDto>(
+        return await ApiQuery.ExecuteAsync<List<PortfolioViewDto>, PortfolioFilterDto>(
            ApiPath.GetFiltered<ApiPath.Portfolio>(),
            HttpMethod.Post,
            dto: filter
         );
-        return response;
     }
 
     public async Task<CmsApiResponse<PortfolioViewDto>> UpdatePortfolioAsync(PortfolioViewDto dto)
@@ -47,20 +45,18 @@ public class PortfolioBuilder(ICmsApiQuery restQuery) : DictionaryBuilder<Portfo
 
     public async Task<CmsApiResponse<PortfolioDto>> GetPortfolioByUrlAsync(int siteId, string url)
     {
-        var response = await ApiQuery.ExecuteAsync<PortfolioDto>(
+        return await ApiQuery.ExecuteAsync<PortfolioDto>(
                     ApiPath.Portfolio.GetPortfolioByUrl(siteId, url),
                     HttpMethod.Get,
                     loggingEnabled: true);
-        return response;
     }
 
     public async Task<CmsApiResponse<int>> GetTotalCountAsync(int siteId)
     {
-        var response = await ApiQuery.ExecuteAsync<int>(
+        return await ApiQuery.ExecuteAsync<int>(
             ApiPath.Portfolio.GetTotalCount(siteId),
             HttpMethod.Get,
             loggingEnabled: true);
-        return response;
     }
 
     /// <summary>
@@ -68,11 +64,10 @@ public class PortfolioBuilder(ICmsApiQuery restQuery) : DictionaryBuilder<Portfo
     /// </summary>
     public async Task<CmsApiResponse<string>> DeleteChildPortfolioAsync(int id)
     {
-        var response = await ApiQuery.ExecuteAsync<string>(
+        return await ApiQuery.ExecuteAsync<string>(
             ApiPath.Portfolio.DeleteChildPortfolio(id),
             HttpMethod.Get,
             loggingEnabled: true);
-        return response;
     }
 
     public async Task<CmsApiResponse<PortfolioViewDto>> GetAsync(int id)

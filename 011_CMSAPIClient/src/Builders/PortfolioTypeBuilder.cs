@@ -16,35 +16,31 @@ public class PortfolioTypeBuilder : DictionaryBuilder<PortfolioTypeDto, Portfoli
     /// </summary>
     public async Task<CmsApiResponse<PortfolioTypeViewDto>> UpdatePortfolioTypeAsync(PortfolioTypeViewDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<PortfolioTypeViewDto, PortfolioTypeViewDto>(ApiPath.Put<ApiPath.PortfolioType>(),
                 HttpMethod.Put, dto, null, true);
-        return response;
     }
     /// <summary>
     /// Cached per site id; the path carries the id, so each site gets its own cache entry.
     /// </summary>
     public async Task<CmsApiResponse<List<PortfolioTypeDto>>> GetPortfolioTypesBySiteIdAsync(int siteId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<PortfolioTypeDto>>(ApiPath.PortfolioType.GetPortfolioTypesBySiteId(siteId),
                     HttpMethod.Get, null, true);
-        return response;
     }
 
     public async Task<CmsApiResponse<PortfolioTypeViewDto>> GetAsync(int id)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<PortfolioTypeViewDto>(ApiPath.Get<ApiPath.PortfolioType>(id), HttpMethod.Get, null, false);
-        return response;
     }
 
     public async Task<CmsApiResponse<List<PortfolioTypeViewDto>>> GetFilteredAsync(PortfolioTypeFilterDto filter)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<PortfolioTypeViewDto>, PortfolioTypeFilterDto>(ApiPath.GetFiltered<ApiPath.PortfolioType>(),
                 HttpMethod.Post, filter, null, false);
-        return response;
     }
 
     /// <summary>
@@ -53,10 +49,9 @@ public class PortfolioTypeBuilder : DictionaryBuilder<PortfolioTypeDto, Portfoli
     /// </summary>
     public virtual async Task<CmsApiResponse<string>> DeleteUnselectedPortfolioTypesAsync(DeleteUnselectedPortfoliosDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<string, DeleteUnselectedPortfoliosDto>(ApiPath.PortfolioType.GetDeleteUnselectedPortfolioTypes(),
                 HttpMethod.Post, dto, null, true);
-        return response;
     }
 
     /// <summary>
@@ -65,9 +60,8 @@ public class PortfolioTypeBuilder : DictionaryBuilder<PortfolioTypeDto, Portfoli
     /// </summary>
     public Task<CmsApiResponse<string>> DeleteChildPortfolioTypeAsync(int portfolioTypeId)
     {
-        var response = ApiQuery
+        return ApiQuery
             .ExecuteAsync<string>(ApiPath.PortfolioType.DeleteChildPortfolioType(portfolioTypeId), HttpMethod.Get, null, false);
-        return response;
     }
 
     public Task<CmsApiResponse<List<string>>> LoadDynamic(string text)
@@ -76,8 +70,7 @@ public class PortfolioTypeBuilder : DictionaryBuilder<PortfolioTypeDto, Portfoli
         // & or spaces do not split or end the query string.
         text = System.Web.HttpUtility.UrlEncode(text);
         var parameters = new Dictionary<string, string> { { "text", text } };
-        var response = ApiQuery.ExecuteAsync<List<string>>(ApiPath.Dynamic<ApiPath.PortfolioType>(), HttpMethod.Get,
+        return ApiQuery.ExecuteAsync<List<string>>(ApiPath.Dynamic<ApiPath.PortfolioType>(), HttpMethod.Get,
             parameters, false);
-        return response;
     }
 }

@@ -22,7 +22,7 @@ public class PortfolioVideoBuilder : BaseBuilder
     /// </summary>
     public Task<CmsApiResponse<List<PortfolioVideoDto>>> GetFiltered(BaseFilterDto filter, CancellationToken cancellationToken = default)
     {
-        var response = ApiQuery
+        return ApiQuery
             .ExecuteAsync<List<PortfolioVideoDto>, BaseFilterDto>(
                 ApiPath.GetFiltered<PortfolioVideoDto>(),
                 HttpMethod.Post,
@@ -30,17 +30,13 @@ public class PortfolioVideoBuilder : BaseBuilder
                 null,
                 false,
                 cancellationToken);
-
-        return response;
     }
 
     public Task<CmsApiResponse<PortfolioVideoDto>> Save(PortfolioVideoDto dto, CancellationToken cancellationToken = default)
     {
-        var response = ApiQuery
+        return ApiQuery
             .ExecuteAsync<PortfolioVideoDto, PortfolioVideoDto>(ApiPath.Put<PortfolioVideoDto>(), HttpMethod.Put, dto,
                 null, false, cancellationToken);
-
-        return response;
     }
 
     /// <summary>
@@ -48,9 +44,7 @@ public class PortfolioVideoBuilder : BaseBuilder
     /// </summary>
     public Task<CmsApiResponse<bool>> Delete(int id, CancellationToken cancellationToken = default)
     {
-        var response = ApiQuery
+        return ApiQuery
             .ExecuteAsync<bool>(ApiPath.Delete<PortfolioVideoDto>(id), HttpMethod.Delete, null, false, cancellationToken);
-
-        return response;
     }
 }

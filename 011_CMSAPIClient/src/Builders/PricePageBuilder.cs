@@ -17,9 +17,8 @@ public class PricePageBuilder : DictionaryBuilder<PricePageDto, PricePageFilterD
     /// </summary>
     public async Task<CmsApiResponse<List<PricePageDto>>> GetPricePagesAsync(PricePageFilterDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<PricePageDto>, PricePageFilterDto>(ApiPath.PricePage.GetPricePagesRoute(),
                 HttpMethod.Post, dto, null, false);
-        return response;
     }
 }

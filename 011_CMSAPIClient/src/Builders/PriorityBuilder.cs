@@ -16,7 +16,6 @@ public class PriorityBuilder : DictionaryBuilder<PriorityDto, BaseFilterDto>
     /// </summary>
     public Task<CmsApiResponse<List<SimpleDto>>> GetForListAsync()
     {
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.Priority.GetForList(), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.Priority.GetForList(), HttpMethod.Get, null, true);
     }
 }

@@ -17,9 +17,8 @@ public class RedirectionLinkBuilder : DictionaryBuilder<RedirectionLinkDto, Redi
 	/// </summary>
 	public Task<CmsApiResponse<List<RedirectionLinkDto>>> GetAllLinksAsync(RedirectionLinkFilter filter)
 	{
-		var response = ApiQuery
+		return ApiQuery
 			.ExecuteAsync<List<RedirectionLinkDto>, RedirectionLinkFilter>(ApiPath.RedirectionLink.GetAllRedirectionLinksRoute(),
 				HttpMethod.Post, filter, null, true);
-		return response;
 	}
 }

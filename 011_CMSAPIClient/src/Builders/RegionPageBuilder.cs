@@ -14,9 +14,8 @@ public class RegionPageBuilder : DictionaryBuilder<RegionPageDto, BaseFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<RegionPageDto>>> GetPagesBySiteNetworkAsync(int siteNetworkId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<RegionPageDto>>(ApiPath.RegionPage.GetPagesBySiteNetworkRoute(siteNetworkId),
             HttpMethod.Get, null, true);
-        return response;
     }
 }

@@ -18,10 +18,9 @@ public class RentOurTransportBuilder : BaseBuilder
     /// </summary>
     public Task<CmsApiResponse<List<RentOurTransportDto>>> GetRentOurTransportAsync(RentOurTransportFilterDto filter)
     {
-        var response = ApiQuery
+        return ApiQuery
             .ExecuteAsync<List<RentOurTransportDto>, RentOurTransportFilterDto>(ApiPath.RentOurTransport.GetRentOurTransportRoute(),
                 HttpMethod.Post, filter, null, true);
-        return response;
     }
 
 }

@@ -19,9 +19,8 @@ public class SemanticCoreBuilder : DictionaryBuilder<SemanticCoreDto, SemanticCo
     {
         var parameters = new Dictionary<string, string> { { "clustersIds", clustersIds } };
 
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetSeoSubClusterForList(), HttpMethod.Get,
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetSeoSubClusterForList(), HttpMethod.Get,
             parameters, true);
-        return response;
     }
 
     /// <summary>
@@ -30,19 +29,16 @@ public class SemanticCoreBuilder : DictionaryBuilder<SemanticCoreDto, SemanticCo
     /// </summary>
     public Task<CmsApiResponse<List<SimpleDto>>> GetClusterForListAsync()
     {
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetSeoClusterForList(), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetSeoClusterForList(), HttpMethod.Get, null, true);
     }
 
     public Task<CmsApiResponse<List<SimpleDto>>> GetPipelineStatusForListAsync()
     {
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetPipelineStatusForList(), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetPipelineStatusForList(), HttpMethod.Get, null, true);
     }
 
     public Task<CmsApiResponse<List<SimpleDto>>> GetWayTypeForList()
     {
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetWayTypeForList(), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.SemanticCore.GetWayTypeForList(), HttpMethod.Get, null, true);
     }
 }

@@ -16,18 +16,16 @@ public class SeoPlanningBuilder : DictionaryBuilder<SeoPlanningDto, SeoPlanningF
     /// </summary>
     public async Task<CmsApiResponse<bool>> SaveMassOperationAsync(SeoPlanningMassOperationDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<bool, SeoPlanningMassOperationDto>(ApiPath.SeoPlanning.SaveMassOperationRoute(),
                 HttpMethod.Post, dto, null, false);
-        return response;
     }
     
     public async Task<CmsApiResponse<List<SeoPlanningDto>>> GetFilteredAsync(SeoPlanningFilterDto filter)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<SeoPlanningDto>, SeoPlanningFilterDto>(ApiPath.GetFiltered<ApiPath.SeoPlanning>(),
                 HttpMethod.Post, filter, null, false);
-        return response;
     }
     
     /// <summary>
@@ -38,11 +36,9 @@ public class SeoPlanningBuilder : DictionaryBuilder<SeoPlanningDto, SeoPlanningF
     public async Task<CmsApiResponse<SeoPlanningSumsDto>> LoadAutosumsAsync(
         SeoPlanningFilterDto filter)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<SeoPlanningSumsDto, SeoPlanningFilterDto>(ApiPath.SeoPlanning.LoadAutosumsRoute(),
                 HttpMethod.Post, filter, null, false);
-
-        return response;
     }
     
     /// <summary>
@@ -50,17 +46,15 @@ public class SeoPlanningBuilder : DictionaryBuilder<SeoPlanningDto, SeoPlanningF
     /// </summary>
     public async Task<CmsApiResponse<SeoPlanningDto>> GetSiteInfoFromSeoPlanningAsync(int siteId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<SeoPlanningDto>(ApiPath.SeoPlanning.GetSiteInfoFromSeoPlanningRoute(siteId),
                 HttpMethod.Get, null, false);
-        return response;
     }
 
     public async Task<CmsApiResponse<SeoPlanningDto>> GetSeoCategoryInfoFromSeoPlanningAsync(int categoryId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<SeoPlanningDto>(ApiPath.SeoPlanning.GetSeoCategoryInfoFromSeoPlanningRoute(categoryId),
                 HttpMethod.Get, null, false);
-        return response;
     }
 }

@@ -12,20 +12,18 @@ public class ServiceBuilder : DictionaryBuilder<ServiceDto, BaseFilterDto>
     }
     public async Task<CmsApiResponse<List<ServiceDto>>> GetServiceBySiteIdAsync(int siteId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<ServiceDto>>(ApiPath.Service.GetServiceBySiteId(siteId),
                 HttpMethod.Get, null, true);
-        return response;
     }
     /// <summary>
     /// PUT of the full view DTO; the cache flag is true as in the other update calls.
     /// </summary>
     public async Task<CmsApiResponse<ServiceViewDto>> UpdateServiceAsync(ServiceViewDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<ServiceViewDto, ServiceViewDto>(ApiPath.Put<ApiPath.Service>(),
                 HttpMethod.Put, dto, null, true);
-        return response;
     }
 
     /// <summary>
@@ -34,16 +32,14 @@ public class ServiceBuilder : DictionaryBuilder<ServiceDto, BaseFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<List<ServiceDto>>> GetServicesOnSiteForSelectAsync(int siteId, int serviceId, int siteNetworkId)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<ServiceDto>>(ApiPath.Service.GetForComboboxByIdAndSite(siteId, serviceId, siteNetworkId), HttpMethod.Get, null, false);
-        return response;
     }
 
     public async Task<CmsApiResponse<ServiceViewDto>> GetAsync(int id)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<ServiceViewDto>(ApiPath.Get<ApiPath.Service>(id), HttpMethod.Get, null, false);
-        return response;
     }
 
     /// <summary>
@@ -52,9 +48,8 @@ public class ServiceBuilder : DictionaryBuilder<ServiceDto, BaseFilterDto>
     public async Task<CmsApiResponse<List<TransportToServiceContentDto>>> GetForServiceGridAsync(
         BaseFilterDto filter)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<TransportToServiceContentDto>, BaseFilterDto>(
                 ApiPath.GetFiltered<ApiPath.Service>(), HttpMethod.Post, filter, null, true);
-        return response;
     }
 }

@@ -17,24 +17,21 @@ public class SiteBuilder : DictionaryBuilder<SiteDto, BaseFilterDto>
     /// </summary>
     public async Task<CmsApiResponse<SiteContentDto>> GetSiteContentByIdAsync(int id)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<SiteContentDto>(ApiPath.Get<ApiPath.Site>(id), HttpMethod.Get, null, false);
-        return response;
     }
     public async Task<CmsApiResponse<List<SiteContentDto>>> GetFilteredAsync(SiteFilterDto filter)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<List<SiteContentDto>, SiteFilterDto>(ApiPath.GetFiltered<ApiPath.Site>(),
                 HttpMethod.Post, filter, null, false);
-        return response;
     }
 
     public async Task<CmsApiResponse<SiteContentDto>> UpdateSiteContentAsync(SiteContentDto dto)
     {
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<SiteContentDto, SiteContentDto>(ApiPath.Put<ApiPath.Site>(),
                 HttpMethod.Put, dto, null, true);
-        return response;
     }
 
     /// <summary>
@@ -61,9 +58,8 @@ public class SiteBuilder : DictionaryBuilder<SiteDto, BaseFilterDto>
     public async Task<CmsApiResponse<int>> GetSiteIdByUrlAsync(string pageUrl)
     {
         var url = ApiPath.Site.GetByUrl(pageUrl);
-        var response = await ApiQuery
+        return await ApiQuery
             .ExecuteAsync<int>(url, HttpMethod.Get, null, true);
-        return response;
     }
     
     /// <summary>
@@ -87,14 +83,12 @@ public class SiteBuilder : DictionaryBuilder<SiteDto, BaseFilterDto>
     
     public Task<CmsApiResponse<SiteDictionaryDto>> GetSiteDictionaryAsync(int sitegroupId)
     {
-        var response = ApiQuery.ExecuteAsync<SiteDictionaryDto>(ApiPath.Site.GetSiteDictionary(sitegroupId), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<SiteDictionaryDto>(ApiPath.Site.GetSiteDictionary(sitegroupId), HttpMethod.Get, null, true);
     }
 
     public Task<CmsApiResponse<SitemapDto>> GetSiteMapAsync(int siteId)
     {
-        var response = ApiQuery.ExecuteAsync<SitemapDto>(ApiPath.Site.GetSiteMap(siteId), HttpMethod.Get, null, true);
-        return response;
+        return ApiQuery.ExecuteAsync<SitemapDto>(ApiPath.Site.GetSiteMap(siteId), HttpMethod.Get, null, true);
     }
     
     /// <summary>
@@ -102,26 +96,22 @@ public class SiteBuilder : DictionaryBuilder<SiteDto, BaseFilterDto>
     /// </summary>
     public Task<CmsApiResponse<SimpleDto>> GetSitesBySiteGroupAsync(int? siteGroupId)
     {
-        var response = ApiQuery.ExecuteAsync<SimpleDto>(ApiPath.Site.GetSitesBySiteGroup(siteGroupId), HttpMethod.Get, null, false);
-        return response;
+        return ApiQuery.ExecuteAsync<SimpleDto>(ApiPath.Site.GetSitesBySiteGroup(siteGroupId), HttpMethod.Get, null, false);
     }
     
     public Task<CmsApiResponse<SiteContentDto>> GetEditSiteAsync(int? id)
     {
-        var response = ApiQuery.ExecuteAsync<SiteContentDto>(ApiPath.Site.GetEditSite(id), HttpMethod.Get, null, false);
-        return response;
+        return ApiQuery.ExecuteAsync<SiteContentDto>(ApiPath.Site.GetEditSite(id), HttpMethod.Get, null, false);
     }
     
     public Task<CmsApiResponse<List<SimpleDto>>> GetForList()
     {
-        var response = ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.GetForList<ApiPath.Site>(), HttpMethod.Get, null, false);
-        return response;
+        return ApiQuery.ExecuteAsync<List<SimpleDto>>(ApiPath.GetForList<ApiPath.Site>(), HttpMethod.Get, null, false);
     }
 
     public Task<CmsApiResponse<string>> InfoOfDeleteAsync(int siteId)
     {
-        var response = ApiQuery.ExecuteAsync<string>(ApiPath.Site.GetInfoOfDelete(siteId), HttpMethod.Get, null, false);
-        return response;
+        return ApiQuery.ExecuteAsync<string>(ApiPath.Site.GetInfoOfDelete(siteId), HttpMethod.Get, null, false);
     }
     
     /// <summary>

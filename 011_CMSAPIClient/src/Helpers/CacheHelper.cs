@@ -21,9 +21,7 @@ public class CacheHelper
 
         var cacheKey = GetCacheKey(resource, headers);
 
-        var cached = TryGetContentFromCache<T>(cache, cacheKey);
-
-        return cached;
+        return TryGetContentFromCache<T>(cache, cacheKey);
     }
 
     public CmsApiResponse<T>? TryGetContentFromCache<T>(IMemoryCache cache, string url)
@@ -83,9 +81,7 @@ public class CacheHelper
         var hash = SHA256.HashData(Encoding.UTF8.GetBytes(str));
 
         // Each byte becomes two lowercase hex digits, giving a 64-character key.
-        var result = hash.Aggregate(empty, (current, bit) => current + bit.ToString("x2"));
-
-        return result;
+        return hash.Aggregate(empty, (current, bit) => current + bit.ToString("x2"));
     }
 
     public string GetCacheKey(string url, Dictionary<string, string>? headers)

@@ -11,7 +11,7 @@ public class MacrosHelper : IMacrosHelper
     {
         // Example: RoistatClassId "5" gives the class "roistat-tel roistat-tel-5".
         var roistatClass = "roistat-tel" + (!string.IsNullOrEmpty(site?.RoistatClassId) ? (" roistat-tel-" + site.RoistatClassId) : string.Empty);
-        var macrosDict = new Dictionary<string, string>
+        return new Dictionary<string, string>
             {
                 {"%city%", site?.Town?.Name ?? string.Empty },
                 {"%cityPrepositional%", site?.Town?.NamePrepositional ?? string.Empty},
@@ -21,8 +21,6 @@ public class MacrosHelper : IMacrosHelper
                 {"%ym%", "<div id=\"map\" class=\"ym\"></div>"},
                 {"%Airport%", site?.AirportName ?? string.Empty},
             };
-
-        return macrosDict;
     }
 
     public Dictionary<string, string> GetMacrosDictionary(List<TransportModelPrice> busModelDtos, string serviceName = null,

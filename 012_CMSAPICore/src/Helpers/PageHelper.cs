@@ -158,13 +158,11 @@ namespace CMS.API.Core.Helpers
             
             // Each page is mapped together with the requested site and its matching network page,
             // or null when none matches.
-            var resultPages = pages.ConvertAll(m => ReflectionHelper.CustomMapper<Page, PageDto>(
+            return pages.ConvertAll(m => ReflectionHelper.CustomMapper<Page, PageDto>(
                 m,
                 site, 
                 m.Site?.SiteNetwork?.Pages.FirstOrDefault(e => e.Url == m.Url), 
                 _mapper));
-
-            return resultPages;
         }
 
         /// <summary>

@@ -140,8 +140,7 @@ public class SitemapRemoteHelper : ISitemapRemoteHelper
         try
         {
             var response = await _httpClient.GetAsync(url);
-            var content = await response.Content.ReadAsStringAsync();
-            return content;
+            return await response.Content.ReadAsStringAsync();
         }
         catch (HttpRequestException ex)
         {

@@ -205,9 +205,7 @@ public class ObmenoCloudFileStorageService : IObmenoCloudFileStorageService
     public FileInfo GetFileInfo(string fileName, EntityType typeEntity, int entityId)
     {
         var entityDirectory = GetDirectoryReference(typeEntity, entityId);
-        var fileAttachment = GetFileReference(entityDirectory, fileName);
-
-        return fileAttachment;
+        return GetFileReference(entityDirectory, fileName);
     }
 
     /// <summary>
