@@ -34,7 +34,7 @@ public class SitemapRemoteHelper : ISitemapRemoteHelper
             ? ($"https://{siteUrl}/Eggs/AddUrlToSiteMap" + getRequest)
             : ($"http://{siteUrl}/Eggs/AddUrlToSiteMap" + getRequest);
 
-        var response = await SendHttpPostRequest(addNodeUrl);
+        var response = await SendHttpGetRequest(addNodeUrl);
         // Success is detected by "OK" appearing anywhere in the body. A transport failure returns
         // the exception message, which normally lacks "OK" and so gets logged.
         if (!response.Contains("OK"))
@@ -73,7 +73,7 @@ public class SitemapRemoteHelper : ISitemapRemoteHelper
     {
         var getRequest = $"http://{siteurl}/Eggs/DeleteUrlFromSiteMap?loc={url}&type={type}";
 
-        var response = await SendHttpPostRequest(getRequest);
+        var response = await SendHttpGetRequest(getRequest);
         if (!response.Contains("OK"))
         {
             _logger.LogError(response);
@@ -132,10 +132,10 @@ public class SitemapRemoteHelper : ISitemapRemoteHelper
     }
 
     /// <summary>
-    /// Despite the name this sends a GET. Only HttpRequestException is caught and its message is
-    /// returned; other exceptions, such as timeouts, propagate.
+    /// Only HttpRequestException is caught and its message is returned; other exceptions, such as
+    /// timeouts, propagate.
     /// </summary>
-    private async Task<string> SendHttpPostRequest(string url)
+    private async Task<string> SendHttpGetRequest(string url)
     {
         try
         {

@@ -55,11 +55,11 @@ namespace CMS.Controllers.Base
             filters.Request = request.FromKendo();
             var data = await ApiService.Dictionary<TDto, TFilter>().GetFilteredAsync(filters);
 
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });

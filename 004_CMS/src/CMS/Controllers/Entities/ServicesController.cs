@@ -35,11 +35,11 @@ namespace CMS.Controllers.Entities
 
             // Grouping and aggregates are applied here to the page the API returned, while Total
             // keeps the API's full count so the pager spans every record.
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });

@@ -64,11 +64,11 @@ namespace CMS.Controllers.Entities
 
             var data = await ApiService.Site().GetFilteredAsync(sitesFilter);
 
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });
@@ -92,11 +92,11 @@ namespace CMS.Controllers.Entities
             var data = await ApiService.Site().GetFilteredAsync(filter);
 
             // Grouping happens on the returned page while Total keeps the API's full count.
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });

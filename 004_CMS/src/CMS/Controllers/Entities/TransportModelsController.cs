@@ -38,11 +38,11 @@ namespace CMS.Controllers.Entities
             var data = await ApiService.TransportModel().GetFilteredAsync(filters);
 
             // Grouping works on the returned page; Total is the API's full count.
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });
@@ -54,11 +54,11 @@ namespace CMS.Controllers.Entities
 
             var data = await ApiService.TransportModelPhoto().GetFilteredAsync(filters);
 
-            var (data2, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
+            var (groupedData, aggregates) = request.ApplyGroupingAndAggregates(data.Data);
 
             return Json(new DataSourceResult
             {
-                Data = data2,
+                Data = groupedData,
                 AggregateResults = aggregates,
                 Total = data.DataCount
             });
