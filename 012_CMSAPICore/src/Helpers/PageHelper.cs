@@ -10,6 +10,7 @@ using NHibernate.Linq;
 using System.Text.Json;
 using CMS.API.Core.Extensions;
 using PageType = CMS.Common.Enums.PageType;
+using PipelineStatusEnum = Common.Enums.PipelineStatusEnum;
 using System.Reflection;
 using CMS.API.Core.Attributes;
 using CMS.API.Core.Enums;
@@ -634,7 +635,7 @@ namespace CMS.API.Core.Helpers
             // Falls back to status 643 when there is no report or its status is not in the list
             // passed in; if 643 is absent too, the status is null.
             var pipelineStatus = pipelineStatuses.Find(p => p.Id == report?.TextQualityPipelineStatusId) ??
-                                 pipelineStatuses.Find(p => p.Id == 643);
+                                 pipelineStatuses.Find(p => p.Id == (int)PipelineStatusEnum.TextQualityUnknown);
             // Id 0 marks a row with no stored report.
             i.Id = report?.Id ?? 0;
             i.PriorityId = report?.PriorityId;

@@ -1,5 +1,6 @@
 using CMS.API.Core.Interfaces;
 using CMS.API.Core.Models;
+using Common;
 using Microsoft.AspNetCore.Http;
 using NHibernate.Event;
 using NHibernate.Linq;
@@ -60,7 +61,7 @@ public class PhotoListener : IPostInsertEventListener,IPostUpdateEventListener,I
         }
 
         if (!int.TryParse(Accessor.HttpContext?.Request.Headers["u-id"], out var employeeId)) {
-            employeeId = 261;
+            employeeId = Constants.EmployeeRobot;
         }
 
         var photoHistory = new PhotoHistory {
@@ -192,7 +193,7 @@ public class PhotoListener : IPostInsertEventListener,IPostUpdateEventListener,I
 
     private Employee GetCurrentEmployee(NHibernate.ISession session) {
         if (!int.TryParse(Accessor.HttpContext?.Request.Headers["u-id"], out var employeeId)) {
-            return session.Get<Employee>(261);
+            return session.Get<Employee>(Constants.EmployeeRobot);
         }
 
         return session.Query<Employee>().FirstOrDefault(i => i.Id == employeeId);

@@ -1,3 +1,5 @@
+using CMS.Common.Enums;
+
 namespace CMS.API.Core.Models
 {
     /// <summary>
@@ -90,6 +92,6 @@ namespace CMS.API.Core.Models
         /// <summary>
         /// Полное имя, используемое при выборе моделей (встречается и в других местах)
         /// </summary>
-        public virtual string FullName => TransportManufacturerName + (!string.IsNullOrEmpty(TransportManufacturerName) && !string.IsNullOrEmpty(Name) ? " " : string.Empty) + Name + ((TransportType?.Id == 3 && this.CarClassification != null) ? ", " + this.CarClassification.Name : string.Empty) + (string.IsNullOrEmpty(CountryName) ? string.Empty : ", Страна: " + CountryName) + (NumPlaces.HasValue ? ", Мест: " + NumPlaces.Value.ToString() : string.Empty);
+        public virtual string FullName => TransportManufacturerName + (!string.IsNullOrEmpty(TransportManufacturerName) && !string.IsNullOrEmpty(Name) ? " " : string.Empty) + Name + ((TransportType?.Id == (int)TransportTypeEnum.Car && this.CarClassification != null) ? ", " + this.CarClassification.Name : string.Empty) + (string.IsNullOrEmpty(CountryName) ? string.Empty : ", Страна: " + CountryName) + (NumPlaces.HasValue ? ", Мест: " + NumPlaces.Value.ToString() : string.Empty);
     }
 }
