@@ -271,12 +271,12 @@ namespace CMS.API.Core.Helpers
                 foreach (var capital in capitals)
                 {
                     // A capital with no site, or with no country, adds nothing.
-                    var cySite = capitalsSites.Find(q => q.TownId == capital.Id);
-                    if (cySite != null && capital.Country != null)
+                    var capitalSite = capitalsSites.Find(q => q.TownId == capital.Id);
+                    if (capitalSite != null && capital.Country != null)
                     {
                         // Add throws if two capitals with sites share a country code. Codes are
                         // lower-cased so lookups match lower-cased URL segments.
-                        siteDto.CountriesDictionary.Add(capital.Country.Code.ToLowerInvariant(), cySite.Id);
+                        siteDto.CountriesDictionary.Add(capital.Country.Code.ToLowerInvariant(), capitalSite.Id);
                     }
                 }
                 
