@@ -32,7 +32,7 @@ public class SitemapHelper : ISiteMapHelper
     }
 
 
-    public List<(Page Page, Page resSite)> GetPageListByUrl(Site site, List<string> urlNames,
+    public List<(Page Page, Page SiteGroupPage)> GetPageListByUrl(Site site, List<string> urlNames,
         List<Page>? allPages = null, bool hasUrl = true)
     {
         // Pages of the site itself and pages shared through its network are gathered separately,
@@ -42,7 +42,7 @@ public class SitemapHelper : ISiteMapHelper
             ? GetPageListByUrl(null, site.SiteNetwork.Id, urlNames, allPages, hasUrl).ToList()
             : new List<Page>();
 
-        var result = new List<(Page Page, Page resSite)>();
+        var result = new List<(Page Page, Page SiteGroupPage)>();
 
 
         // With hasUrl false the loop runs over the URLs that are not in urlNames, taken from the
@@ -114,17 +114,17 @@ public class SitemapHelper : ISiteMapHelper
     }
 
 
-    public List<PageForSitemapDto> MapPageList(IEnumerable<(Page Page, Page resSite)> siteAndSiteGroupModelList,
+    public List<PageForSitemapDto> MapPageList(IEnumerable<(Page Page, Page SiteGroupPage)> siteAndSiteGroupModelList,
         Site site)
     {
         var result = new List<PageForSitemapDto>();
-        foreach (var (siteModel, resSite) in siteAndSiteGroupModelList)
+        foreach (var (siteModel, siteGroupPage) in siteAndSiteGroupModelList)
         {
             var pageViewModel = _mapper.Map<PageForSitemapDto>(siteModel);
             // When the site-level page maps to null, the DTO is built from the network page, with
             // the matching page from the network's page list passed in.
-            pageViewModel ??= ReflectionHelper.CustomMapper<Page, PageForSitemapDto>(resSite, site,
-                resSite.Site?.SiteNetwork?.Pages.FirstOrDefault(i => i.Url == resSite.Url), _mapper);
+            pageViewModel ??= ReflectionHelper.CustomMapper<Page, PageForSitemapDto>(siteGroupPage, site,
+                siteGroupPage.Site?.SiteNetwork?.Pages.FirstOrDefault(i => i.Url == siteGroupPage.Url), _mapper);
 
             result.Add(pageViewModel);
         }

@@ -129,13 +129,13 @@ namespace CMS.Controllers.Entities
         /// <summary>
         /// Сохранение нового транспорта из модального окна
         /// </summary>
-        /// <param name="bus">Объект транспорта</param>
+        /// <param name="transportModel">Объект транспорта</param>
         [HttpPost]
-        public async Task<IActionResult> New([FromBody] TransportModelEditDto bus)
+        public async Task<IActionResult> New([FromBody] TransportModelEditDto transportModel)
         {
             // This is the same update call as UpdateTransportModel, but it reads the model from a
             // JSON body instead of form fields.
-            var response = await ApiService.TransportModel().UpdateTransportAsync(bus);
+            var response = await ApiService.TransportModel().UpdateTransportAsync(transportModel);
 
             return response.Success ? 
                 SuccessJson("Даные о модели сохранены", null)
