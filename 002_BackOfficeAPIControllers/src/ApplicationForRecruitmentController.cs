@@ -87,7 +87,7 @@ namespace BackOffice.API.Controllers
             _mapper = mapper;
         }
 
-#if false // another version's grid (interview formats with their current one, vacation reasons and types, reviewer, sales, project, location, web budget); no client calls Filtered: 003 and 001's grid read .2's POST filters
+#if false // another version's grid (interview formats with their current one, vacation reasons and types, reviewer, sales, project, location, web budget); no client calls Filtered: 003 and 001's grid read .Grid's POST filters
         /// <summary>
         /// Попытка получения списка записей
         /// </summary>

@@ -9,14 +9,14 @@ using NHibernate.Linq;
 namespace BackOffice.API.Controllers;
 
 /// <summary>
-/// What the links, list and print routes of BankPaymentController.4 read.
+/// What the links, list and print routes of BankPaymentController.LinksAndImport read.
 /// </summary>
 public partial class BankPaymentController
 {
     /// <summary>
     /// The cash centres' combo that 003's GetCashCenterData reads (no piece of this version gives this path a method):
     /// the cash centres of the listed legal entities (comma-separated ids) and of those under the listed parents, as
-    /// .4's GetForLegalEntities finds them, ordered by ComboName as .6's extended combo does; "-1", the combo's "all",
+    /// .LinksAndImport's GetForLegalEntities finds them, ordered by ComboName as .6's extended combo does; "-1", the combo's "all",
     /// filters nothing.
     /// </summary>
     [HttpGet(ApiPath.BankPayment.GetCashCenter)]

@@ -130,7 +130,7 @@ public partial class BankPaymentController : BaseController
         _mirrorPaymentHelper = mirrorPaymentHelper;
     }
 
-#if false // another version's cash saves (dto.BankPaymentLinks/PaymentDate, OrderTradeWares, InvoiceRealization); PutCash and PutCashFromInvoice are answered by BankPaymentController.11.cs
+#if false // another version's cash saves (dto.BankPaymentLinks/PaymentDate, OrderTradeWares, InvoiceRealization); PutCash and PutCashFromInvoice are answered by BankPaymentController.CashPayment.cs
     [HttpPut]
     [ProducesResponseType(typeof(ApiResponse<BankPaymentDto>), StatusCodes.Status200OK)]
     [Route("PutCash")]

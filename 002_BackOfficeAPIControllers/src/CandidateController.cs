@@ -349,7 +349,7 @@ public partial class CandidateController : BaseController
     }
 
 #if false // left out: another version of the PUT (it reads CandidateDto members the built DTO lacks: Comment, HomePhone,
-          // MobilePhone, HeadHunter, Employee, Probation, LaborMarketIsActiveChanged...); the built PUT is CandidateController.14.cs
+          // MobilePhone, HeadHunter, Employee, Probation, LaborMarketIsActiveChanged...); the built PUT is CandidateController.Save.cs
     /// <summary>
     ///     Сохранить кандидата.
     /// </summary>
@@ -452,7 +452,7 @@ public partial class CandidateController : BaseController
 
 #endif
 
-#if false // left out (another version; the route is answered by .7, over the built CandidateMassDto): CandidateMassDto has no SelectedIds, Resume_reporter_id or ExternalId, and MessageSentViaWaba none of the WABA fields copied here
+#if false // left out (another version; the route is answered by .CreateFromMass, over the built CandidateMassDto): CandidateMassDto has no SelectedIds, Resume_reporter_id or ExternalId, and MessageSentViaWaba none of the WABA fields copied here
     /// <summary>
     /// Creates copies of the selected candidates and assigns each copy to one employee. It also
     /// copies their contact info and the WABA messages flagged HeadHunter, then clears the given
@@ -658,7 +658,7 @@ public partial class CandidateController : BaseController
         return Ok(data.Select(d => d.MapTo<SimpleDto>(Mapper)));
     }
 
-#if false // left out (another version; the route is answered by .13 with the FileEntityForStreamDto 003 reads): CandidateForStreamReportDto exists in no part
+#if false // left out (another version; the route is answered by .ForStream with the FileEntityForStreamDto 003 reads): CandidateForStreamReportDto exists in no part
     /// <summary>
     ///     Фильтр.
     /// </summary>
@@ -728,7 +728,7 @@ public partial class CandidateController : BaseController
         return Ok<GroupedKanbanResultDto>(result);
     }
 #endif
-#if false // left out (another version; the route is answered by .6, over the built DTO's Candidates): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
+#if false // left out (another version; the route is answered by .UpdateByWaba, over the built DTO's Candidates): CandidateWabaDto (the 006 copy the 003 client sends, and this part's other copy) has no Ids, SearchById/ExternalId/ApplicationId/Number,
           // PipelineStatusId or Commentary, and CandidateFromHhRequestDto exists in no part
     [HttpPost("CandidateUpdateByWaba")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]

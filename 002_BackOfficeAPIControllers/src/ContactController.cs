@@ -231,7 +231,7 @@ namespace BackOffice.API.Controllers
 			return Ok(contacts);
 		}
 
-#if false // ForList and ForObvirex read another version's model (Limnited, ClientPostRelation.PostType, ContactInfo.Info/InfoType, MainEmployee); their current-model copies are built: ContactController.7 GetContacts (ForList) and ContactController.8 GetContactsForObvirex (ForObvirex)
+#if false // ForList and ForObvirex read another version's model (Limnited, ClientPostRelation.PostType, ContactInfo.Info/InfoType, MainEmployee); their current-model copies are built: ContactController.ForList GetContacts (ForList) and ContactController.ForObvirex GetContactsForObvirex (ForObvirex)
 		/// <summary>
 		/// Все контакты для отображения в списке ассортимента
 		/// </summary>

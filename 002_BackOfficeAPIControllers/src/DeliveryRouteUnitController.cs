@@ -345,7 +345,7 @@ public class DeliveryRouteUnitController : BaseController {
         return Ok<DeliveryRouteUnitReportTransportDto>(model, queryResult1.Total);
     }
 
-    // The report's lookups, shared with the rides report (RideController.2.cs).
+    // The report's lookups, shared with the rides report (RideController.ReportsAndOrderRides.cs).
 
     public static Task<List<TimeIntervalsOfRoutes>> LoadTimeIntervals(IRepository<TimeIntervalsOfRoutes> repository, CancellationToken cancellationToken) =>
         repository.Query()

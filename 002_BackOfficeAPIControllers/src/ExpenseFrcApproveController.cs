@@ -112,7 +112,7 @@ namespace BackOffice.API.Controllers
             return await _expenseFrcApproveRepository.SaveAsync(expenseApprove);
         }
 
-#if false // another version's approval lines and grid (registry sums, quarantine, payment blocks, request states and files of payment orders, a transport DTO with GridItems/HeaderData): the built TablePart reads .9's GetExpenseFrcApproveItemCashFlow
+#if false // another version's approval lines and grid (registry sums, quarantine, payment blocks, request states and files of payment orders, a transport DTO with GridItems/HeaderData): the built TablePart reads .ItemCashFlow's GetExpenseFrcApproveItemCashFlow
         private async Task<IList<ExpenseFrcApproveItem>> SelectItems(IQueryable<ExpenseFrcApproveItem> query)
         {
             var items = await query

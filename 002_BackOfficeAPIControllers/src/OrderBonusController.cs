@@ -69,7 +69,7 @@ public partial class OrderBonusController : BaseController
         _indicatorService = indicatorService;
     }
 
-#if false // another version's journal (filter.MonthSelected, UserIds, OrderMinAmount, Order.Payment, a transport DTO with Data/MonthItogo): the built Filtered is .3's
+#if false // another version's journal (filter.MonthSelected, UserIds, OrderMinAmount, Order.Payment, a transport DTO with Data/MonthItogo): the built Filtered is .Grid's
     [HttpPost]
     [Route("Filtered")]
     [ProducesResponseType(typeof(ApiResponse<OrderBonusTransportDto>), 200)]
@@ -201,7 +201,7 @@ public partial class OrderBonusController : BaseController
         return Ok<OrderBonusDto>(result, 0);
     }
 
-#if false // another version's bonus (CalculatedBonum, KorrBonus, IEmployeeService.UpdateWorkloadUsage): the built PUT is .4's Save
+#if false // another version's bonus (CalculatedBonum, KorrBonus, IEmployeeService.UpdateWorkloadUsage): the built PUT is .Save's Save
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<OrderBonusDto>), 200)]
@@ -288,7 +288,7 @@ public partial class OrderBonusController : BaseController
         return Ok<bool>(true);
     }
 
-#if false // another version's filter and operations (MonthSelected, OrderOperations, CalculateSummOperation), creating nothing: the built createBonusesFromOrders is .2's CreateMass
+#if false // another version's filter and operations (MonthSelected, OrderOperations, CalculateSummOperation), creating nothing: the built createBonusesFromOrders is .MassCreate's CreateMass
     [HttpPost]
     [Route("createBonusesFromOrders")]
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]

@@ -119,7 +119,7 @@ public partial class OrderExpendMoneyController : BaseController
     }
 
 #if false // another version's PUT, over an ERP integration layer no part holds (IntegrationActivity, SourceLegalEntity, SyncToERP, SaveOem,
-    // the money flow and requisite-change flows); the built PUT of this route is .9's UpdateOemAsync over .2's CreateNewOem/UpdateOem.
+    // the money flow and requisite-change flows); the built PUT of this route is .Save's UpdateOemAsync over .CreateAndUpdate's CreateNewOem/UpdateOem.
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<Dictionary<string, string>>), 200)]
@@ -363,7 +363,7 @@ public partial class OrderExpendMoneyController : BaseController
     [ProducesResponseType(typeof(ApiResponse<OrderExpendMoneyForPaymentOrderDto>), 200)]
     public async Task<IActionResult> GetForPaymentOrder(int id)
     {
-        // A payment order's prefill from this control payment (.5).
+        // A payment order's prefill from this control payment (.ForPaymentOrder).
         return await CreateForPaymentOrderByOrderExpendMoney(id);
     }
 

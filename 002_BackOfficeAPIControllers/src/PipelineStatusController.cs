@@ -279,7 +279,7 @@ public partial class PipelineStatusController : BaseDictionaryController<Pipelin
         [FromHeader] int? pipelineId,
         [FromHeader] bool? notEnd)
     {
-#if false // reads another version's shapes (Pipeline.ObjectName/OnlyForProfessionals, PipelineStatus.Type/Disabled, the records' Messenger, IsClosed, InProcessDateTime ..., PipelineStatusConfiguration<T>): the built copy is StatusSelect (.3)
+#if false // reads another version's shapes (Pipeline.ObjectName/OnlyForProfessionals, PipelineStatus.Type/Disabled, the records' Messenger, IsClosed, InProcessDateTime ..., PipelineStatusConfiguration<T>): the built copy is StatusSelect (.StatusSelect)
         // Each entity branch sets the query. An unknown entity type falls to the default, which
         // returns no rows.
         IQueryable<PipelineStatus> query = null;

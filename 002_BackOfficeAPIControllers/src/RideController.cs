@@ -500,7 +500,7 @@ namespace BackOffice.API.Controllers
             return Ok(true);
         }
 
-#if false // Another version's journal (this version's Filtered is .21's OrdersGrid, which fills Rides/Footer as 001's Ride/GetForOrder
+#if false // Another version's journal (this version's Filtered is .OrderGrid's OrdersGrid, which fills Rides/Footer as 001's Ride/GetForOrder
         // reads): Filtered here fills OrderRideTransportDto.Orders/OrderTransports (OrderFullInfoForGridDto, OrderWithRouteForGridDto),
         // which the built DTO (Footer, Rides) does not hold, over order members of another version (ConstOrderState, CustomerState,
         // HistoryGroups, ride Profit and trackings).

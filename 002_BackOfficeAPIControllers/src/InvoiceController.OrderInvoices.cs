@@ -255,7 +255,7 @@ public partial class InvoiceController : BaseController
     }
 
 
-#if false // another version's save of PUT api/Invoice (a plain map of the DTO); the built save is .13's Save
+#if false // another version's save of PUT api/Invoice (a plain map of the DTO); the built save is .Save's Save
     [HttpPut]
     [Route("")]
     [ProducesResponseType(typeof(ApiResponse<InvoiceDto>), StatusCodes.Status200OK)]

@@ -44,7 +44,7 @@ public partial class RecruitersDailyPlanController :
 
 	public override async Task<IActionResult> PostAllFiltered(RecruitersDailyPlanFilterDto filter, CancellationToken cancellationToken)
 	{
-		// The grid (003's GetFiltered) reads the plans with their facts and totals, which .6 gathers.
+		// The grid (003's GetFiltered) reads the plans with their facts and totals, which .GridWithAggregates gathers.
 		return await GetWithAggegatesDataCollection(filter, cancellationToken);
 	}
 

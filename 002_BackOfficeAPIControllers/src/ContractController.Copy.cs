@@ -204,7 +204,7 @@ namespace BackOffice.API.Controllers
             return Ok<ContractDto>(contract);
         }
 
-#if false // left out: a repeat of CreateContract(ContractDto, bool); the built copy is in ContractController.2.cs
+#if false // left out: a repeat of CreateContract(ContractDto, bool); the built copy is in ContractController.Save.cs
         /// <summary>
         /// Loads the related entities by Id and saves a new contract; the posted Client,
         /// ClientLegalEntity, Source and SourceLegalEntity must not be null.

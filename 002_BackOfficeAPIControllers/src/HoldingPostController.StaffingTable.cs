@@ -74,7 +74,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
 #endif
 
 #if false // k9: another version's print register (the DIK posts from a fixed id up their superiors, as a list with Ordinal);
-          // 003 and 016's print read one post's profile (HoldingPostForPrintDto): GetForPrintData/{id} is answered by .4's GetPrintData
+          // 003 and 016's print read one post's profile (HoldingPostForPrintDto): GetForPrintData/{id} is answered by .PrintData's GetPrintData
 
     [HttpGet]
     [Route("GetForPrintData/{id}")]
@@ -129,7 +129,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
 #endif
 
 #if false // k9: another version's main report (a Subject entity of eight SubjectTypes that no part holds, filling eight MainHoldingPostDto
-          // members the built DTO lacks); the route's DTO is the counts per post of .3's GetMainHoldingPosts, which answers this route (k8)
+          // members the built DTO lacks); the route's DTO is the counts per post of .ReportAndCombos' GetMainHoldingPosts, which answers this route (k8)
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<MainHoldingPostDto>>), (int)HttpStatusCode.OK)]
     [Route("GetDataForMainHoldingPostReportRoute")]

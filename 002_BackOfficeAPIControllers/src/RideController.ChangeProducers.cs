@@ -61,7 +61,7 @@ public partial class RideController : BaseController
     }
 
 #if false // Another version's ride from the taxi app (RetailRouteUnit.RouteUnitTaxiType, RouteUnitTypeEnum.Retail as a type id, Slack blocks
-          // over _slackApiService, IOrderHelper.UpdateCityOrder); the built taxi app's data is CreateDataFromTaxiApp in .3.
+          // over _slackApiService, IOrderHelper.UpdateCityOrder); the built taxi app's data is CreateDataFromTaxiApp in .MobileAndCabinet.
     [HttpPost("for-order-from-taxi")]
     public async Task<IActionResult> CreateRideForOenrCityOrderFromTaxi([FromBody] RideCreateDataFromTaxiDto data,
         CancellationToken cancellationToken)

@@ -1,5 +1,0 @@
-namespace BackOffice.API.Controllers;
-
-public partial class TransportScheduleController : BaseController
-{
-}
