@@ -299,7 +299,7 @@ public partial class ConstOrderController : BaseController
         return Ok<ConstOrderForEditDto>(constOrder);
     }
     
-    // The copy (i23b, session 15): ConstOrder.Clone, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder are written
+    // The copy: ConstOrder.Clone, IConstOrderHelper.Copy and IDealHelper.CreateDealFromOrder are written
     // in Core; ConstRouteUnit.ConnectedRoutes is the built BaseRouteUnit.ConnectedRouteUnits.
     [HttpPut]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<int>), 200)]
@@ -445,7 +445,7 @@ public partial class ConstOrderController : BaseController
     
     
     // The print form (016's documents read it): the built ConstOrderForDocDto holds the order's terms and contact; the
-    // signatures and assisted order numbers of another version's DTO stay in #if false below (i23b, session 15).
+    // signatures and assisted order numbers of another version's DTO stay in #if false below.
     [HttpGet]
     [Route("forPrint/{id}")]
     [ProducesResponseType(typeof(Common.Code.ApiResponse<ConstOrderForDocDto>), 200)]
@@ -469,7 +469,7 @@ public partial class ConstOrderController : BaseController
         return Ok(result);
     }
 
-#if false // another version (i23c, session 15): its KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders,
+#if false // another version: its KanbanResultDto (Data, KanbanOrdersQuantity), ConstOrderStatus, GetKanbanOrders,
         // PredecessorId, RejectReasonType, CancelReason and the orders' calendars; the built kanban stands for it in #else below
     [HttpPost]
     [Route("PostForKanban")]

@@ -1,4 +1,4 @@
-#if false // k9: no part holds these namespaces, and GetPrintData uses none of them
+#if false // no part holds these namespaces, and GetPrintData uses none of them
 using BackOffice.API.Converter.DtoModel.Settings;
 using BackOffice.API.Converter.Kendo;
 using BackOffice.API.Converter.Kendo.Filters;
@@ -8,9 +8,9 @@ using BackOffice.API.Core.Models;
 using CALVIREL.Common.Extensions;
 using Common.DTO;
 using Common.DTO.AdditionalDto;
-// k9: the print DTO's competence lines are AdditionalDto's (Common.DTO holds another CompetenceForPrintDto)
+// The print DTO's competence lines are AdditionalDto's (Common.DTO holds another CompetenceForPrintDto)
 using CompetenceForPrintDto = Common.DTO.AdditionalDto.CompetenceForPrintDto;
-#if false // k9: no part holds this namespace
+#if false // no part holds this namespace
 using Calvirel.Print;
 #endif
 using Kendo.Mvc.UI;
@@ -31,7 +31,7 @@ public partial class HoldingPostController
     /// Builds the printable profile of one position; each section is loaded by its own query keyed
     /// on the position id.
     /// </summary>
-#if false // k9: no part holds Calvirel.Authorization; the action answers the route 003 calls (ApiPath.HoldingPost.GetForPrintDataRoute)
+#if false // no part holds Calvirel.Authorization; the action answers the route 003 calls (ApiPath.HoldingPost.GetForPrintDataRoute)
     [Calvirel.Authorization.AllowSwaggerGeneration]
 #endif
     [HttpGet("GetForPrintData/{id}")]
@@ -130,7 +130,7 @@ public partial class HoldingPostController
         return Ok(dto);
     }
 
-#if false // k9: other versions' actions that no client calls (HoldingPost.Employees, TypePost, Area, Level, GeneralPost, Actual, ResponseCurrentDto)
+#if false // other versions' actions that no client calls (HoldingPost.Employees, TypePost, Area, Level, GeneralPost, Actual, ResponseCurrentDto)
 
     [Calvirel.Authorization.AllowSwaggerGeneration]
 

@@ -30,7 +30,7 @@ namespace BackOffice.API.Controllers
         /// <param name="cancellationToken">Токен отмены операции</param>
         /// <returns>Список должностей и общее количество записей</returns>
         [HttpPost]
-        [HttpPost(Common.ApiPath.HoldingPost.GetDataForMainHoldingPostReportRoute)] // k8: where 003 posts the report
+        [HttpPost(Common.ApiPath.HoldingPost.GetDataForMainHoldingPostReportRoute)] // where 003 posts the report
         public async Task<IActionResult> GetMainHoldingPosts(HoldingPostFilterDto filters, CancellationToken cancellationToken)
         {
             var query = _holdingPostRepository.Query();
@@ -54,7 +54,7 @@ namespace BackOffice.API.Controllers
         /// <param name="cancellationToken">Токен отмены операции</param>
         /// <returns>Отфильтрованный список должностей</returns>
         [HttpGet("hpcb/{accountingDirectionId:int}")]
-        [HttpGet(Common.ApiPath.HoldingPost.ForAccountingDirectionRoute)] // k8: where 003 calls it (GetForAccountingDirection)
+        [HttpGet(Common.ApiPath.HoldingPost.ForAccountingDirectionRoute)] // where 003 calls it (GetForAccountingDirection)
         public async Task<IActionResult> GetHoldingPostComboBox(int accountingDirectionId, CancellationToken cancellationToken)
         {
             var result = await _holdingPostRepository.Query()

@@ -1,20 +1,20 @@
 using System.Net;
 using AutoMapper;
-#if false // k9: no part holds these namespaces, and nothing here uses them
+#if false // no part holds these namespaces, and nothing here uses them
 using BackOffice.API.Core.BackgroundServices;
 using BackOffice.API.Core.BackgroundServices.Messages;
 #endif
 using BackOffice.API.Core.Extensions;
 using BackOffice.API.Core.Models;
 using BackOffice.API.Core.Services.Interfaces;
-#if false // k9: no part holds this namespace, and nothing here uses it
+#if false // no part holds this namespace, and nothing here uses it
 using BackOffice.API.Extension;
 #endif
 using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Extensions;
-#if false // k9: no part holds this namespace (BackofficeRoles, below)
+#if false // no part holds this namespace (BackofficeRoles, below)
 using Common.PermissionBase;
 #endif
 using CALVIREL.Common.Extensions;
@@ -26,7 +26,7 @@ using NHibernate.Linq;
 using Utils.Kendo;
 
 namespace BackOffice.API.Controllers;
-#if false // k9: these would move every route of the controller off api/HoldingPost, where 003 calls them (BaseController's route)
+#if false // these would move every route of the controller off api/HoldingPost, where 003 calls them (BaseController's route)
 [Authorize(Roles = BackofficeRoles.Admin)]
 [ApiController]
 [Route("[controller]")]
@@ -42,7 +42,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
         _permissionService.InvalidateCache();
     }
 
-#if false // k9: another version's (Employee.Posts, the legal-form documents and appeals, IsCurrentAppointment); no client calls it
+#if false // another version's (Employee.Posts, the legal-form documents and appeals, IsCurrentAppointment); no client calls it
     [HttpGet]
     [Route("GetPostInfoByEmployee/{employeeId}")]
     [ProducesResponseType(typeof(HoldingPostDto), (int)HttpStatusCode.OK)]
@@ -73,7 +73,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
     }
 #endif
 
-#if false // k9: another version's print register (the DIK posts from a fixed id up their superiors, as a list with Ordinal);
+#if false // another version's print register (the DIK posts from a fixed id up their superiors, as a list with Ordinal);
           // 003 and 016's print read one post's profile (HoldingPostForPrintDto): GetForPrintData/{id} is answered by .PrintData's GetPrintData
 
     [HttpGet]
@@ -128,8 +128,8 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
     }
 #endif
 
-#if false // k9: another version's main report (a Subject entity of eight SubjectTypes that no part holds, filling eight MainHoldingPostDto
-          // members the built DTO lacks); the route's DTO is the counts per post of .ReportAndCombos' GetMainHoldingPosts, which answers this route (k8)
+#if false // another version's main report (a Subject entity of eight SubjectTypes that no part holds, filling eight MainHoldingPostDto
+          // members the built DTO lacks); the route's DTO is the counts per post of .ReportAndCombos' GetMainHoldingPosts, which answers this route
     [HttpPost]
     [ProducesResponseType(typeof(ApiResponse<List<MainHoldingPostDto>>), (int)HttpStatusCode.OK)]
     [Route("GetDataForMainHoldingPostReportRoute")]
@@ -184,7 +184,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
     [ProducesResponseType(typeof(ApiResponse<StaffingTableTransportDto>), (int)HttpStatusCode.OK)]
     public async Task<IActionResult> GetStafingTable(StaffingTableFilterDto filters, CancellationToken cancellationToken)
     {
-        // k9 (session 16): each post's row counts the employees who hold it (not fired) and its applications for recruitment;
+        // Each post's row counts the employees who hold it (not fired) and its applications for recruitment;
         // its fill level is employees per staff unit in percent and "Итого нужно сотрудников" the units less the employees.
         // The footer sums them over every row the filter keeps; the payroll (FOT) is the post's salary (its latest application's
         // SalaryFrom in CALVIREL) times its staff units (planned) and times its employees (actual).
@@ -237,7 +237,7 @@ public partial class HoldingPostController : BaseDictionaryController<HoldingPos
         result.StaffingTableDtos = page.GetData<StaffingTableDto>();
         return Ok<StaffingTableTransportDto>(result, page.Total);
 
-#if false // k9: the named query StaffingTableQueryName (QueryNames) is in no part; the table is computed above
+#if false // the named query StaffingTableQueryName (QueryNames) is in no part; the table is computed above
         var result = await Session.GetNamedQuery(QueryNames.StaffingTableQueryName).SetBoolean("actualVersion", filters.ActualVersion).
             SetDateTime("approveDate", filters.ApproveDate).
             SetDateTime("initDate", filters.InitDate).

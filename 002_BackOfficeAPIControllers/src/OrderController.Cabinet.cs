@@ -5,7 +5,7 @@ using AutoMapper;
 using BackOffice.API.Core.Code;
 using BackOffice.API.Core.Helpers.Interfaces;
 using BackOffice.API.Core.Interfaces;
-#if false // another version's namespaces (i23b, session 15): no built part holds them
+#if false // another version's namespaces: no built part holds them
 using BackOffice.API.Core.Jobs;
 #endif
 using BackOffice.API.Core.Models;
@@ -69,7 +69,7 @@ namespace BackOffice.API.Controllers
             // Ids of orders matching every filter field that is set. OrderStatus applies only when
             // it is exactly "Checking", "NotCompleted" or "Executed"; any other value leaves the
             // status unfiltered. DateTimeTo is exclusive and DateTimeFrom inclusive.
-#if false // another data layer (i23b, session 15): _dataHelper and a filter by ClientId, ManagerId, DestinationId ...; the built filter stands for it below
+#if false // another data layer: _dataHelper and a filter by ClientId, ManagerId, DestinationId ...; the built filter stands for it below
             var allowedOrders = await _dataHelper.Query<Order>()
                 .WhereIf(filter.ClientId.HasValue, o => o.ClientId == filter.ClientId)
                 .WhereIf(filter.ManagerId.HasValue, o => o.ManagerId == filter.ManagerId)
@@ -195,7 +195,7 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(200, Type = typeof(ApiResponse<DocumentsByOrderForCabinetDto>))]
         public async Task<IActionResult> GetAllDocumentsForTheCabinet(int id)
         {
-#if false // another data layer (i23b, session 15): ConnectedOrders, Invoice.Order, BaseInvoiceFact.BaseAct/Order, maps to
+#if false // another data layer: ConnectedOrders, Invoice.Order, BaseInvoiceFact.BaseAct/Order, maps to
           // DocumentForCabinetDto and a DocumentsByOrderForCabinetDto of Orders and Documents; the built DTO lists the
           // order's contract, invoices, acts and invoice-facts, read below over the built links
             var result = new List<DocumentForCabinetDto>();
@@ -329,7 +329,7 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(200, Type = typeof(ApiResponse<bool>))]
         public async Task<IActionResult> ChangeOrderInvoiceSum(OrderInvoiceDto dto)
         {
-#if false // another data layer (i23b, session 15): _dataHelper, Invoice.OrderId/OrderLinks/ChangeHistory, ChangeHistory,
+#if false // another data layer: _dataHelper, Invoice.OrderId/OrderLinks/ChangeHistory, ChangeHistory,
           // _employee and OrderInvoiceDto.OrderId; joined below to the built links, OrderInvoiceLog and the DTO the order card sends
             // Moves the invoice and all its order links to dto.OrderId. The history stores
             // "id;orderId" before and after so the move can be traced.
