@@ -31,7 +31,7 @@ public partial class BankPaymentController : BaseController
         }
 
         var currentEmployee = await _employeeService.GetCurrentAsync();
-        var employeeRobot = new Employee {Id = 261};
+        var employeeRobot = new Employee {Id = Common.Constants.EmployeeRobot};
         var nomenclature = await _finNomenclatureRepository.GetByIdAsync(5);
 
         // Remaining amount is the rubles sum minus what is already linked to invoices; zero or

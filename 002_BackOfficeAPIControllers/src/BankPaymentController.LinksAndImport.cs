@@ -313,7 +313,7 @@ public partial class BankPaymentController : BaseController
         // Nomenclature 5 and employee 261 are fixed records passed into invoice creation. The
         // method relies on them existing.
         var nomenclature = await _finNomenclatureRepository.GetByIdAsync(5);
-        var employeeRobot = await _employeeRepository.GetByIdAsync(261);
+        var employeeRobot = await _employeeRepository.GetByIdAsync(Common.Constants.EmployeeRobot);
 
         // Unallocated remainder is RublesSurface minus the linked sums. For example, 1000 − (600 +
         // 400) = 0, which is rejected as fully allocated.

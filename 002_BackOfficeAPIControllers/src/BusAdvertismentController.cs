@@ -61,7 +61,7 @@ public class BusAdvertismentController(
             // creator id.
             entity.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken) ?? new Employee
             {
-                Id = 261,
+                Id = Common.Constants.EmployeeRobot,
             };
         }
 

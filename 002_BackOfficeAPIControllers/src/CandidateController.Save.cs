@@ -69,13 +69,13 @@ namespace BackOffice.API.Controllers
                         {
                             Name = !string.IsNullOrEmpty(model.Name) ? model.Name : "Контакт кандидата",
                             CreatedOn = DateTime.UtcNow,
-                            CreatedBy = new Employee { Id = 261 }
+                            CreatedBy = new Employee { Id = Common.Constants.EmployeeRobot }
                         };
                         var telephoneNumber = new ContactInfo
                         {
                             ContactData = rawPhone,
                             CreatedOn = DateTime.UtcNow,
-                            CreatedBy = new Employee { Id = 261 },
+                            CreatedBy = new Employee { Id = Common.Constants.EmployeeRobot },
                             ContactInfoType = new ContactInfoType { Id = 1 }, 
                             ContactEntity = contact
                         };

@@ -103,7 +103,7 @@ public class CarDepotAdvertismentController : BaseDictionaryController<CarDepotA
             entity.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken)
             ?? new Employee
             {
-                Id = 261
+                Id = Common.Constants.EmployeeRobot
             };
         }
         

@@ -49,7 +49,7 @@ public class ClientRegistrationController : BaseController
             // manager use fixed employee Ids.
             var decisionMaker = new Contact
             {
-                CreatedBy = new Employee { Id = 261 },
+                CreatedBy = new Employee { Id = Common.Constants.EmployeeRobot },
                 CreatedOn = DateTime.UtcNow,
             };
             // A zero or negative balance leaves the field unset on the new contact.
@@ -69,7 +69,7 @@ public class ClientRegistrationController : BaseController
             {
                 Name = Guid.NewGuid().ToString(),
                 CreatedOn = DateTime.UtcNow,
-                CreatedBy = new Employee { Id = 261 },
+                CreatedBy = new Employee { Id = Common.Constants.EmployeeRobot },
                 DecisionMaker = decisionMaker,
                 QualityDepartmentStatus = new QualityDepartmentStatus { Id = 1 },
                 OfficeManager = new Employee { Id = 1 },

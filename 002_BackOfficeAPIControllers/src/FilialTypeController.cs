@@ -31,7 +31,7 @@ public class FilialTypeController : BaseDictionaryController<FilialType, FilialT
             model.CreatedOn = DateTime.UtcNow;
             // If no current employee is resolved, CreatedBy is a stub Employee carrying only Id
             // 261, so a new row is never saved without a creator.
-            model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken) ?? new Employee { Id = 261 };
+            model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken) ?? new Employee { Id = Common.Constants.EmployeeRobot };
         }
 
         await _filialTypeRepository.SaveOrUpdateAsync(model, cancellationToken);

@@ -168,7 +168,7 @@ public partial class OrderExpendMoneyController : BaseController
 
     private async Task<OrderExpendMoney> GetNewOem()
     {
-        var currentEmployee = await _employeeService.GetCurrentAsync() ?? new Employee { Id = 261 };
+        var currentEmployee = await _employeeService.GetCurrentAsync() ?? new Employee { Id = Common.Constants.EmployeeRobot };
         var newOem = new OrderExpendMoney
         {
             CreatedOn = DateTime.UtcNow,

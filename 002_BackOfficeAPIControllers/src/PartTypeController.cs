@@ -87,7 +87,7 @@ namespace BackOffice.API.Controllers
       {
         // When the current employee cannot be resolved, the record is attributed to the employee
         // with Id 261.
-        model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken) ?? new Employee() { Id = 261 };
+        model.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken) ?? new Employee() { Id = Common.Constants.EmployeeRobot };
         model.CreatedOn = DateTime.UtcNow;
       }
 

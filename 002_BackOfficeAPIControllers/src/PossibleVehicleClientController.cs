@@ -414,7 +414,7 @@ namespace BackOffice.API.Controllers
                     {
                         // The creator, the responsible employee and the warehouse type are fixed
                         // ids, not the current user.
-                        var created = new Employee { Id = 261 };
+                        var created = new Employee { Id = Common.Constants.EmployeeRobot };
                         var warehouse = new Warehouse
                         {
                             CreatedBy = created,

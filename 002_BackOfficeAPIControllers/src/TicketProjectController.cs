@@ -291,7 +291,7 @@ public class TicketProjectController : BaseController
                     .ToList() ?? new List<int>();
 
                 //Не включаем себя в список приглашаемых
-                var employeesFromDatabase = await _employeeRepository.Query().Where(i => i.Id != 261 && (employeesToInviteIds.Contains(i.Id) || employeesToKickIds.Contains(i.Id))).Select(i => new Employee
+                var employeesFromDatabase = await _employeeRepository.Query().Where(i => i.Id != Common.Constants.EmployeeRobot && (employeesToInviteIds.Contains(i.Id) || employeesToKickIds.Contains(i.Id))).Select(i => new Employee
                 {
                     Id = i.Id,
                     SlackLogin = i.SlackLogin

@@ -122,7 +122,7 @@ public class TransportationNotificationParserController : BaseController
 
         var trafficPoliceNew = new TrafficPolice
         {
-            CreatedBy = new Employee { Id = 261 },
+            CreatedBy = new Employee { Id = Common.Constants.EmployeeRobot },
             PipelineStatus = new PipelineStatus { Id = pipelineStatusId },
             CreatedOn = DateTime.UtcNow,
             Link = urlWithRus
