@@ -352,9 +352,9 @@ namespace BackOffice.API.Controllers
 
          // Filtering, sorting and paging of the caller's request run here, on the in-memory merged
          // list.
-         var query1 = await KendoHelper.ToDataSourceResultAsync<TicketAllForGridDto, TicketAllForGridDto>(dtos, filter.Request, cancellationToken);
-         var resultDto = query1.GetData<TicketAllForGridDto>();
-         return Ok<List<TicketAllForGridDto>>(resultDto, query1.Total);
+         var dataSourceResult = await KendoHelper.ToDataSourceResultAsync<TicketAllForGridDto, TicketAllForGridDto>(dtos, filter.Request, cancellationToken);
+         var resultDto = dataSourceResult.GetData<TicketAllForGridDto>();
+         return Ok<List<TicketAllForGridDto>>(resultDto, dataSourceResult.Total);
       }
 
       /// <summary>

@@ -23,7 +23,7 @@ public partial class CandidateController : BaseController
         var messages = await _messageSentViaWabaRepository
             .Query()
             .Where(q => q.CandidateId != null && q.Candidate.Id == id)
-            .Select(fpw(columns))
+            .Select(GetWabaHistorySelector(columns))
             .ToListAsync(cancellationToken);
 
         var result = messages.Select(message =>

@@ -15,7 +15,7 @@ public partial class CandidateController : BaseController
     /// Builds a projection that loads only the message fields needed for the requested report
     /// columns; the base fields are always included whatever the columns are.
     /// </summary>
-    internal static Expression<Func<MessageSentViaWaba, MessageSentViaWaba>> fpw(string[] columns)
+    internal static Expression<Func<MessageSentViaWaba, MessageSentViaWaba>> GetWabaHistorySelector(string[] columns)
     {
         // The Candidate is only built when CandidateId has a value, so a message without a
         // candidate gets a null Candidate instead of touching a missing join.

@@ -454,7 +454,7 @@ namespace BackOffice.API.Controllers
                 } : null
             }).ToListAsync();
 
-            double query3 = 0;
+            double totalPrice = 0;
             foreach (var item in sc)
             {
                 // Stops are ordered by Number rather than by list position, so the first stop is
@@ -474,10 +474,10 @@ namespace BackOffice.API.Controllers
                 // 20 × 4 = 640. A ride whose stops have no distance adds nothing.
                 var priceResult = fullDistance * pricePerKm * 4;
 
-                query3 = query3 + priceResult;
+                totalPrice = totalPrice + priceResult;
             }
 
-            return Ok(query3);
+            return Ok(totalPrice);
         }
     }
 }

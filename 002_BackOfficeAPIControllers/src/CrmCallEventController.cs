@@ -238,14 +238,14 @@ public class CrmCallEventController : BaseController
             foreach (var item in data)
             {
                 // A null number is checked first because dictionary lookup with a null key throws.
-                if (item.InitiatorNumber != null && dict.TryGetValue(item.InitiatorNumber, out var item1))
+                if (item.InitiatorNumber != null && dict.TryGetValue(item.InitiatorNumber, out var initiatorContactInfo))
                 {
-                    item.InitiatorNumberWithContact = GetClientNameWithPost(item1.ContactEntity, item.InitiatorNumber);
+                    item.InitiatorNumberWithContact = GetClientNameWithPost(initiatorContactInfo.ContactEntity, item.InitiatorNumber);
                 }
 
-                if (item.AnsweredNumber != null && dict.TryGetValue(item.AnsweredNumber, out var item2))
+                if (item.AnsweredNumber != null && dict.TryGetValue(item.AnsweredNumber, out var answeredContactInfo))
                 {
-                    item.AnsweredNumberWithContact = GetClientNameWithPost(item2.ContactEntity, item.AnsweredNumber);
+                    item.AnsweredNumberWithContact = GetClientNameWithPost(answeredContactInfo.ContactEntity, item.AnsweredNumber);
                 }
             }
         }

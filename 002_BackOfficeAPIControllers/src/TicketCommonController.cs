@@ -367,9 +367,9 @@ public abstract class TicketCommonController : BaseController
 
         // The snapshot keeps the pre-edit state, including Id and start date, so Update can
         // compare old and new values.
-        var tmp = (Ticket)ticket.Clone();
-        tmp.Id = ticket.Id;
-        tmp.DtStart = ticket.DtStart;
+        var oldTicket = (Ticket)ticket.Clone();
+        oldTicket.Id = ticket.Id;
+        oldTicket.DtStart = ticket.DtStart;
 
         // Curators must join the observers before mapping so the mapped ticket and every
         // sub-ticket carry them.
@@ -413,7 +413,7 @@ public abstract class TicketCommonController : BaseController
             }
         }
 
-        ticket = (TTicket)await TicketHelper.Update(newTicket, ticket, ticketDto, tmp, employee);
+        ticket = (TTicket)await TicketHelper.Update(newTicket, ticket, ticketDto, oldTicket, employee);
         result.Add(ticket);
 
         // Resetting Id and creation time makes each later mapping of this DTO produce a new

@@ -361,7 +361,7 @@ namespace BackOffice.API.Controllers
             // between two tickets on the same page appears twice; every link is finish-to-start.
             foreach (var ticket in tickets.GetData<Ticket>())
             {
-                var dto1 = ticket.PreviousTickets.Select(t =>
+                var previousDependencies = ticket.PreviousTickets.Select(t =>
                 {
                     var dep = new TicketGanttDependency
                     {
@@ -372,7 +372,7 @@ namespace BackOffice.API.Controllers
                     return dep.ToGanttDependencyDto();
                 });
 
-                var dto2 = ticket.FutureTickets.Select(t =>
+                var futureDependencies = ticket.FutureTickets.Select(t =>
                 {
                     var dep = new TicketGanttDependency
                     {
@@ -383,8 +383,8 @@ namespace BackOffice.API.Controllers
                     return dep.ToGanttDependencyDto();
                 });
 
-                res.AddRange(dto1);
-                res.AddRange(dto2);
+                res.AddRange(previousDependencies);
+                res.AddRange(futureDependencies);
             }
 
             return Ok<List<TicketGanttDependencyDto>>(res, tickets.Total);

@@ -67,7 +67,7 @@ public class TransportCategoryController(
         if (data == null)
         {
             // The query projects only Id and Name, which is all SimpleDto needs for a combo box.
-            var tmp = await transportCategoryRepository
+            var categories = await transportCategoryRepository
                 .Query()
                 .OrderBy(i => i.SequenceNumber)
                 .Select(i => new TransportCategory
@@ -76,7 +76,7 @@ public class TransportCategoryController(
                     Name = i.Name,
                 })
                 .ToListAsync(cancellationToken);
-            data = tmp.MapToListOf<SimpleDto>(Mapper);
+            data = categories.MapToListOf<SimpleDto>(Mapper);
 
             Cache.Set(ComboBoxCacheKey, data);
         }
@@ -91,7 +91,7 @@ public class TransportCategoryController(
     {
         // The null check keeps vehicles without a category out of the projection, which reads the
         // category's fields.
-        var tmp = await possibleVehicleClientRepository
+        var categories = await possibleVehicleClientRepository
             .Query()
             .Where(i => i.PossibleClientId == 280716 && i.Vehicle.TransportModel.ClusterTransport.TransportCategory != null)
             .OrderBy(i => i.Vehicle.TransportModel.ClusterTransport.TransportCategory.SequenceNumber)
@@ -104,7 +104,7 @@ public class TransportCategoryController(
             })
             .Distinct()
             .ToListAsync(cancellationToken);
-        var data = tmp.MapToListOf<SimpleDto>(Mapper);
+        var data = categories.MapToListOf<SimpleDto>(Mapper);
         
         return Ok<List<SimpleDto>>(data, data.Count);
     }

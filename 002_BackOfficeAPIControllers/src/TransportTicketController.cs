@@ -153,9 +153,9 @@ public class TransportTicketController : TicketCommonController
 
         // Snapshot of the state before the update, passed to the helper alongside the changed
         // request; the clone gets the original id and start time back explicitly.
-        var tmp = ticket.Clone() as TransportTicket;
-        tmp.Id = ticket.Id;
-        tmp.DtStart = ticket.DtStart;
+        var oldTicket = ticket.Clone() as TransportTicket;
+        oldTicket.Id = ticket.Id;
+        oldTicket.DtStart = ticket.DtStart;
 
         ticketDto = TicketHelper.AddCuratorsToObservers(ticketDto);
 
@@ -174,7 +174,7 @@ public class TransportTicketController : TicketCommonController
 
         // The helper receives the mapped changes, the stored request, the DTO, the earlier
         // snapshot and the caller, and returns the request that ends up in the result.
-        ticket = await _transportTicketHelper.Update(newTicket, ticket, ticketDto, tmp, employee);
+        ticket = await _transportTicketHelper.Update(newTicket, ticket, ticketDto, oldTicket, employee);
 
         #region Копии тикетов на других сотрудников
 
