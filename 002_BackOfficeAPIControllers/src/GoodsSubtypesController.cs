@@ -88,8 +88,7 @@ public class GoodsSubtypesController : BaseDictionaryController<GoodsSubtypes, G
             })
             .ToListAsync(cancellationToken);
         var dtosList = modelsList.MapToListOf<SimpleDto>(Mapper);
-        var result = Ok(dtosList);
-        return result;
+        return Ok(dtosList);
     }
 
     /// <summary>
@@ -116,8 +115,7 @@ public class GoodsSubtypesController : BaseDictionaryController<GoodsSubtypes, G
         // Sorting by name happens in memory after mapping, unlike GetForList, which sorts in the
         // query.
         var dtosList = modelsList.MapToListOf<GoodsSubtypesShortDto>(Mapper).OrderBy(i => i.Name).ToList();
-        var result = Ok(dtosList);
-        return result;
+        return Ok(dtosList);
     }
     #endregion
     #endregion

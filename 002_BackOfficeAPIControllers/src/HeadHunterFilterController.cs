@@ -204,9 +204,7 @@ public class HeadHunterFilterController: BaseController
 
   private HeadHunterFilterDto PrepareDto(HeadHunterFilter model)
   {
-    var dto = UpdateLinkHH(model.MapTo<HeadHunterFilterDto>(this.Mapper));
-
-    return dto;
+    return UpdateLinkHH(model.MapTo<HeadHunterFilterDto>(this.Mapper));
   }
 
   private static HeadHunterFilterDto UpdateLinkHH(HeadHunterFilterDto dto)

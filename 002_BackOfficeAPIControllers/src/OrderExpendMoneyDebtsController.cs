@@ -231,8 +231,7 @@ public class OrderExpendMoneyDebtsController : BaseController
             OverdueOemsByPlanDueDateCount = allOverdueOemsByPlanDueDateCount,
             OverdueOemsByPlanDueDateSum = allOverdueOemsByPlanDueDateSum,
         };
-        var response = Ok(overdueOemsByDates);
-        return response;
+        return Ok(overdueOemsByDates);
 
         // This local function appends to currentData and updates the four totals captured from the
         // enclosing method, so it has to run before those are read.

@@ -214,8 +214,7 @@ public partial class RecruitersDailyPlanController :
 
 		bool FilterWorksDayForHirePlan(List<WorkDayWorkPlace> worksDay, DateOnly day)
 		{
-			var hasDate = worksDay.Any(e => e.Date == day);
-			return hasDate;
+			return worksDay.Any(e => e.Date == day);
 		}
 
 		foreach (var plan in arrHirePlanHoldingPosts)
