@@ -75,7 +75,7 @@ namespace BackOffice.API.Controllers
             // invoices are not blocked.
             if (currentEmployee is { PostId: 244 } &&
                 invoice.Contract?.IncomeAndExpenseItemId is 2 or 5 &&
-                (invoice.Contract?.SourceId == 1462 || invoice.Contract?.ClientId == 1462) &&
+                (invoice.Contract?.SourceId == Common.Constants.BusinessPartnerId || invoice.Contract?.ClientId == Common.Constants.BusinessPartnerId) &&
                 invoice.InvoiceDate >= firstDayOfPreviousMonth)
             {
                 return BadRequest("Вы не можете создать акт по транспортным услугам в текущем периоде");
@@ -114,7 +114,7 @@ namespace BackOffice.API.Controllers
                     // card invoice needs the recipient client to be anything other than 1462.
                     var distrib = invoice.PayType != InvoicePayType.ByCard ?
                         invoice.Items.Any(i => i.Nomenclature?.NdsRate != null && i.Nomenclature?.NdsRate.Id != 2) :
-                        invoice.ClientRecipient?.Id != 1462;
+                        invoice.ClientRecipient?.Id != Common.Constants.BusinessPartnerId;
                     if (distrib)
                     {
                         // A received acceptance act must be paired with InvoiceReceived and any

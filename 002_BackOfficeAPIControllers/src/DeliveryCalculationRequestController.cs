@@ -79,7 +79,7 @@ namespace BackOffice.API.Controllers
                     // call.
                     entity.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipeline(dto.PipelineId.Value);
                 }
-                model.InitiatorClient = new Client { Id = 1462 };
+                model.InitiatorClient = new Client { Id = Common.Constants.BusinessPartnerId };
                 model.TypeSource = new TypeSource { Id = 1 };   
                 
                 model.RoutePack = new RoutePack();

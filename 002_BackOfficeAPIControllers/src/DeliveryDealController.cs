@@ -171,7 +171,7 @@ public class DeliveryDealController : BaseDealController<DeliveryDeal, DeliveryD
             Microregion = city?.Microregion,
             City = city,
             TypeSource = new TypeSource { Id = 1 },
-            InitiatorClient = new Client { Id = 1462 },
+            InitiatorClient = new Client { Id = Common.Constants.BusinessPartnerId },
             RoutePack = deal.RoutePack,
             QualityDepartmentStatus = new QualityDepartmentStatus { Id = 1 }
         };

@@ -123,7 +123,7 @@ namespace BackOffice.API.Controllers
             }
 
             //#18097 запрет выставлять счета на Доставку грузов (в ОЮЛ) без р.счета для поставщиков (кроме физ.лиц)
-            if (!dto.ForClient && recipientLegalEntity is not null && recipientLegalClient is not null && recipientLegalClient.Id == 1462 && !recipientLegalEntity.IsPhis)
+            if (!dto.ForClient && recipientLegalEntity is not null && recipientLegalClient is not null && recipientLegalClient.Id == Common.Constants.BusinessPartnerId && !recipientLegalEntity.IsPhis)
             {
                 var allBankAccountsAreEmpty = recipientLegalEntity.BankAccounts.All(ba => string.IsNullOrEmpty(ba.Number));
                 if (allBankAccountsAreEmpty)
@@ -164,7 +164,7 @@ namespace BackOffice.API.Controllers
             if (dto.InvoiceDate is null)
                 errors.Append("Введите дату счёта<br/>");
 
-            if (!dto.ForClient && recipientLegalEntity?.ClientId == 1462 && sourceLegalEntity?.OrganisationTypeId != 5)
+            if (!dto.ForClient && recipientLegalEntity?.ClientId == Common.Constants.BusinessPartnerId && sourceLegalEntity?.OrganisationTypeId != (int)OrganisationTypeEnum.Individual)
             {
                 var ndsRate = await _changingRequsiteLegalEntityHelper.GetNdsRateByDate(
                     sourceLegalEntity,

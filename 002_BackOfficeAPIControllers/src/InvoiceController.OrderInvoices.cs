@@ -343,7 +343,7 @@ public partial class InvoiceController : BaseController
         }
 
         var documents = await _orderInvoiceRepository.Query()
-            .Where(x => x.Invoice.ClientRecipient.Id == client.Id && x.Invoice.ClientSource.Id == 1462).ToListAsync();
+            .Where(x => x.Invoice.ClientRecipient.Id == client.Id && x.Invoice.ClientSource.Id == Common.Constants.BusinessPartnerId).ToListAsync();
 
         var list = documents.ConvertAll(doc => new DocumentForCabinetDto
         {

@@ -123,7 +123,7 @@ public partial class InvoiceController : BaseController
         if (entity.PipelineStatus.IsNullOrEmpty())
         {
             entity.PipelineStatus = dto.ClientSource?.Id == 17420 ||
-                                    dto.ClientSource?.Id == 1462
+                                    dto.ClientSource?.Id == Common.Constants.BusinessPartnerId
                 ? await _pipelineStatusHelper.GetInitialStatusForPipeline(23) //Атур - Прием заявок
                 : await _pipelineStatusHelper.GetInitialStatusForPipeline(34); // Счет Основной
         }

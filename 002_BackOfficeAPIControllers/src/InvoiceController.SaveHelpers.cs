@@ -76,7 +76,7 @@ namespace BackOffice.API.Controllers
 
             // For client 1462, a non-individual supplier needs at least one bank account with a
             // number. This stops the checks at once, without the OSN and duplicate checks.
-            if (invoiceDto.ClientRecipient?.Id == 1462 && sourceLegalEntity?.IsPhis == false && sourceLegalEntity.BankAccounts.All(ba => string.IsNullOrEmpty(ba.Number)))
+            if (invoiceDto.ClientRecipient?.Id == Common.Constants.BusinessPartnerId && sourceLegalEntity?.IsPhis == false && sourceLegalEntity.BankAccounts.All(ba => string.IsNullOrEmpty(ba.Number)))
             {
                 string np = $"У юр. лица поставщика отсутствует банковский счет, <a href=\"/EditLegalEntity/{sourceLegalEntity.Id}\" target=\"_blank\">перейти на страницу юр. лица</a>";
                 // TryAdd keeps the earlier Cashier message for the source entity if there is one.

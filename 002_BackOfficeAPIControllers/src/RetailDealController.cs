@@ -113,7 +113,7 @@ SingleCalculationRequest calculationRequest = new(createdBy: createdBy)
 			City = city,
 			DateStart = deal.DealDate ?? DateTime.UtcNow,
 			TypeSource = new TypeSource {Id = 1},
-			InitiatorClient = new Client {Id = 1462},
+			InitiatorClient = new Client {Id = Common.Constants.BusinessPartnerId},
 			RoutePack = deal.RoutePack,
 			QualityDepartmentStatus = new QualityDepartmentStatus {Id = 1}
 		};

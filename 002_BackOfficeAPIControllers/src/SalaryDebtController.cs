@@ -196,7 +196,7 @@ public class SalaryDebtController : BaseController
         var contractSettingsFilter = new ContractFilterDto
         {
             DateTo = dateTo,
-            OurClients = new List<int>() { 1462 },
+            OurClients = new List<int>() { Common.Constants.BusinessPartnerId },
             ResponsibleManagers = filter.EmployeeName,
             DateType = ContractDateType.SigningDate,
             ScanReceived = false,

@@ -79,7 +79,7 @@ namespace BackOffice.API.Controllers
                     entity.PipelineStatus = await _pipelineStatusHelper.GetInitialStatusForPipeline(dto.PipelineId.Value);
 
                 // Missing initiator client and type source fall back to fixed ids.
-                model.InitiatorClient = dto.InitiatorClient == null ? new Client { Id = 1462 } : dto.InitiatorClient.ToModel<Client>();
+                model.InitiatorClient = dto.InitiatorClient == null ? new Client { Id = Common.Constants.BusinessPartnerId } : dto.InitiatorClient.ToModel<Client>();
                 model.TypeSource = dto.TypeSource == null ? new TypeSource { Id = 1 } : dto.TypeSource.ToModel<TypeSource>();
 
                 model.RoutePack = new RoutePack();
