@@ -95,7 +95,7 @@ public class AccountRequestController : BaseController
 			// also first when descending (key int.MaxValue).
 			items = filter.Request.Sorts[0].SortDirection == ListSortDirection.Ascending
 				? items.OrderBy(i => i.Documents.Any() ? i.Documents.Min(x => (int)x.DocumentType) : default)
-					.ThenBy(i => i.Documents.Any() ? i.Documents.OrderBy(x => (int)x.DocumentType).Select(x => x.DocumentId).First() : (int?)0)
+					.ThenBy(i => i.Documents.Any() ? i.Documents.OrderBy(x => (int)x.DocumentType).Select(x => x.DocumentId).First() : 0)
 				: items.OrderByDescending(i => i.Documents.Any() ? i.Documents.Min(x => (int)x.DocumentType) : int.MaxValue)
 					.ThenByDescending(i => i.Documents.Any() ? i.Documents.OrderBy(x => (int)x.DocumentType).Select(x => x.DocumentId).First() : int.MaxValue);
 

@@ -188,7 +188,7 @@ public partial class ClientController : BaseController
             Expression<Func<PossibleVehicleClient, object>> keySelector = s =>
                 s.Vehicle.Documents.Any(i => i.DocumentType == documentType)
                     ? s.Vehicle.Documents.Where(i => i.DocumentType == documentType).Max(i => i.EndDate)
-                    : (DateTime?)null;
+                    : null;
 
             if (direction != ListSortDirection.Ascending)
             {

@@ -132,7 +132,7 @@ namespace BackOffice.API.Controllers
             // The divisor is the number of orders that have a client, not the number of distinct
             // clients. AverageRevenuePerClient uses the same divisor.
             result.AverageProfitPerClient = clientsIdsKeys.Count != 0
-                ? (double)((decimal)totalOrdersProfit / clientsIdsKeys.Count)
+                ? (double)(totalOrdersProfit / clientsIdsKeys.Count)
                 : 0;
             
             // Summed as nullable: the sum over no rides is null in SQL, and 0 here.

@@ -197,7 +197,7 @@ public partial class ContractController : BaseController
                 ((f.FileTypeId == 100 || f.FileTypeId == 62) &&
                  f.CreatedOn >= (filter.DateFrom ?? DateTime.MinValue)
                  && f.CreatedOn <= dateTo
-                 && filter.UploadedAdditionalAgreement.Contains((int)f.CreatedBy.Id))
+                 && filter.UploadedAdditionalAgreement.Contains(f.CreatedBy.Id))
                 || f.FileTypeId == 29
                 || f.FileTypeId == 134
                 || f.FileTypeId == 135);
@@ -212,7 +212,7 @@ public partial class ContractController : BaseController
                 ((f.FileTypeId == 29 || f.FileTypeId == 134 || f.FileTypeId == 135)
                  && f.CreatedOn >= dateFrom
                  && f.CreatedOn <= dateTo
-                 && filter.UploadedContract.Contains((int)f.CreatedBy.Id))
+                 && filter.UploadedContract.Contains(f.CreatedBy.Id))
                 || f.FileTypeId == 100
                 || f.FileTypeId == 62);
         }
@@ -340,7 +340,7 @@ public partial class ContractController : BaseController
                                                              && f.CreatedOn <= dateTo
                                                              &&
                                                              filter.UploadedAdditionalAgreement.Contains(
-                                                                 (int)f.CreatedBy.Id))
+                                                                 f.CreatedBy.Id))
                 || f.FileTypeId == 29
                 || f.FileTypeId == 134
                 || f.FileTypeId == 135);
@@ -354,7 +354,7 @@ public partial class ContractController : BaseController
                 ((f.FileTypeId == 29 || f.FileTypeId == 134 || f.FileTypeId == 135)
                  && f.CreatedOn >= dateFrom
                  && f.CreatedOn <= dateTo
-                 && filter.UploadedContract.Contains((int)f.CreatedBy.Id))
+                 && filter.UploadedContract.Contains(f.CreatedBy.Id))
                 || f.FileTypeId == 100
                 || f.FileTypeId == 62);
         }

@@ -251,7 +251,7 @@ public class CrmCallEventController : BaseController
         }
 
         // The total comes from the paged Kendo result, not from the size of the current page.
-        return Ok<List<CrmCallEventForGridDto>>(data, (int) result.Total);
+        return Ok<List<CrmCallEventForGridDto>>(data, result.Total);
     }
 
     [HttpGet("GetEventsById/{id}")]
@@ -306,7 +306,7 @@ public class CrmCallEventController : BaseController
 
         var result = await _kendoHelper.ToDataSourceResultAsync<CrmCallEvent, CrmCallEventForGridDto>(query, filter.Request);
 
-        return Ok<List<CrmCallEventForGridDto>>(result.Data, (int) result.Total);
+        return Ok<List<CrmCallEventForGridDto>>(result.Data, result.Total);
     }
 
     [HttpDelete]
@@ -737,6 +737,6 @@ public class CrmCallEventController : BaseController
             }
         }
         
-        return Ok<List<CrmCallEventForEntityDto>>(result.Data, (int) result.Total);
+        return Ok<List<CrmCallEventForEntityDto>>(result.Data, result.Total);
     }
 }

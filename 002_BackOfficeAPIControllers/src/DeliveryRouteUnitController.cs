@@ -429,7 +429,7 @@ public class DeliveryRouteUnitController : BaseController {
         // Square is divided by odds row 3 when that row is non-zero, otherwise square is
         // used as is. Example: square 150 and ValueFrom 50 give 3.00. This value is then
         // added to both ride length and ride time.
-        var routeFuelConsumption = producerVehicleCostN3 != 0 ? Math.Round((decimal) square / producerVehicleCostN3, 2) : square;
+        var routeFuelConsumption = producerVehicleCostN3 != 0 ? Math.Round(square / producerVehicleCostN3, 2) : square;
         // Rounded to a whole number with the default banker's rounding. Example: 3.00 * 2
         // + 1 gives 7.
         var producerTotalWorkinghoursN3 = Math.Round(routeFuelConsumption * producerCountwithinNightTariffN5 + producerCountintervalY3);

@@ -263,7 +263,7 @@ public class DeveloperTicketController : TicketCommonController
 
         // The copy is saved as a new ticket owned by the caller; CreatedBy may be null if no
         // current employee is resolved, since it is not checked here.
-        var ticket = copyTask.Clone() as BaseTicket;
+        var ticket = copyTask.Clone();
         ticket!.CreatedBy = await EmployeeService.GetCurrentAsync();
 
         await BaseTicketRepository.SaveAsync(ticket);

@@ -74,7 +74,7 @@ public partial class ExpenseFrcApproveController : BaseController
                         && (x.ApprovedSum > 0 || (x.ApprovedSum <= 0 &&
                                                   (x.OrderExpendMoney.AmountMoney ?? 0) - (x.OrderExpendMoney.Paid ?? 0) > 0)));
 
-        data = ((IFilterHelper<ExpenseFrcApproveItem, ExpenseFrcApproveFilterDto>)_expenseFrcApproveHelper)
+        data = _expenseFrcApproveHelper
             .GetFilteredQuery(data, filters);
         data = _expenseFrcApproveHelper.GetSortedQuery(data, filters.Request);
 

@@ -224,7 +224,7 @@ public class FuelCardController : BaseController
             Items = data.GetData<FuelCardDto>(),
             CardLimitSum = Convert.ToInt32(query.Where(e => e.CardLimit.HasValue).Sum(e => e.CardLimit))
         };
-        return Ok<FuelCardTransportDto>(result, (int)data.Total);
+        return Ok<FuelCardTransportDto>(result, data.Total);
     }
 
     [HttpPut]

@@ -142,14 +142,14 @@ namespace BackOffice.API.Controllers
                 var (hiredTotal, _, _, _) = _hirePlanHoldingPostHelper.GetHiredByData(employees, employeeIdsWithDepartment, traceHistoryTrainee, dto);
                 // A plan without an application gives null here, which is counted as 0 payroll.
                 // Its hires still add to hiredTotal.
-                var factFot = (decimal)hiredTotal * d.ApplicationForRecruitment?.SalaryFromCalvirel;
+                var factFot = hiredTotal * d.ApplicationForRecruitment?.SalaryFromCalvirel;
                 return (acc.Item1 + hiredTotal, acc.Item2 + (factFot ?? 0));
             });
             var (hiredByHrTotal, factFotHr) = modelsListAll.Aggregate((0, 0.0m), (acc, d) =>
             {
                 var dto = d.MapTo<HirePlanHoldingPostDto>(Mapper);
                 var (_, _, hiredByHrTotal, _) = _hirePlanHoldingPostHelper.GetHiredByData(employees, employeeIdsWithDepartment, traceHistoryTrainee, dto);
-                var factFotHr = (decimal)hiredByHrTotal * d.ApplicationForRecruitment?.SalaryFromCalvirel;
+                var factFotHr = hiredByHrTotal * d.ApplicationForRecruitment?.SalaryFromCalvirel;
                 return (acc.Item1 + hiredByHrTotal, acc.Item2 + (factFotHr ?? 0));
             });
             // The ?? 0 applies to the whole product, so a plan without an application adds nothing

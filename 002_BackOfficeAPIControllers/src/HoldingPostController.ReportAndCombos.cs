@@ -36,7 +36,7 @@ namespace BackOffice.API.Controllers
             var query = _holdingPostRepository.Query();
             // The filter is applied before sorting and paging, so the total count reflects only
             // the filtered rows.
-            query = ((IFilterHelper<HoldingPost, HoldingPostFilterDto>)_holdingPostHelper).GetFilteredQuery(query, filters);
+            query = _holdingPostHelper.GetFilteredQuery(query, filters);
             query = _holdingPostHelper.GetSortedQuery(query, filters.Request);
 
             var selectors = _holdingPostHelper.GetSelectorsForMainHoldingPostReport();

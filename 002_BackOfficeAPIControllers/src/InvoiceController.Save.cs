@@ -163,7 +163,7 @@ public partial class InvoiceController : BaseController
             //любой может снять согласование
             var lastHistory = await _auditHistoryRepository.Query()
                 .Where(e => e.EntityField == AuditableEntityField.PaymentAgreed &&
-                            e.EntityId == (int)entity.Id!)
+                            e.EntityId == entity.Id!)
                 .OrderByDescending(e => e.Id)
                 .FirstOrDefaultAsync();
 

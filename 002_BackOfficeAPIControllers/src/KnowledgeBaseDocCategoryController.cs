@@ -104,7 +104,7 @@ public class KnowledgeBaseDocCategoryController(
 
     [HttpGet]
     [Route("GetForComboboxWithParamRoute")]
-    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), (int)StatusCodes.Status200OK)]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), StatusCodes.Status200OK)]
     public async Task<IActionResult> GetForComboboxWithParam([FromHeader] int? id, [FromHeader] bool? withoutChildren,
         CancellationToken cancellationToken)
     {
@@ -171,7 +171,7 @@ public class KnowledgeBaseDocCategoryController(
 
     [HttpGet]
     [Route("GetForComboboxWithHierarchyRoute")]
-    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), (int)StatusCodes.Status200OK)]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), StatusCodes.Status200OK)]
     public async Task<IActionResult> GetForComboboxWithHierarchy(CancellationToken cancellationToken)
     {
         var allCategories = await _knowledgeBaseDocCategoryRepository

@@ -237,7 +237,7 @@ namespace BackOffice.API.Controllers
                     Email = oldLead.Email
                 };
 
-                var client = await _clientRepository.GetByIdAsync((int)dto.Client.Id);
+                var client = await _clientRepository.GetByIdAsync(dto.Client.Id);
                 if (client is null)
                 {
                     return BadRequest("Переданы некорректные данные.");

@@ -334,7 +334,7 @@ namespace BackOffice.API.Controllers
                 .UpdateAsync(
                     _ => new Loan
                         {
-                            LoanType = new LoanType { Id = (int)dto.Type!.Value },
+                            LoanType = new LoanType { Id = dto.Type!.Value },
                             PipelineStatus = new PipelineStatus { Id = (int)dto.PipelineStatus! },
                             LoanPurpose = new LoanPurposeType { Id = (int)dto.Purpose! }
                         }, cancellationToken);

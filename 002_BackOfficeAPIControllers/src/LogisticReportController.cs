@@ -76,7 +76,7 @@ public class LogisticReportController : BaseController
 
         var dealNeedFromStatuses = new List<int>()
         {
-            (int)PipelineStatusId.PassedToLogist
+            PipelineStatusId.PassedToLogist
         };
 
         var logistFailedStatusIds = new List<int>
@@ -129,7 +129,7 @@ public class LogisticReportController : BaseController
         // Neither is limited to the chosen period.
         var orders = (await _orderRepository.GetAll(i => i.OrderType == OrderType.Periodic ||
                                                          (i.OrderType == OrderType.Single &&
-                                                          i.PipelineStatusId != (int)PipelineStatusId.Aborted))).ToList();
+                                                          i.PipelineStatusId != PipelineStatusId.Aborted))).ToList();
         // Profit rows are not filtered by date or employee, so the overall profit figures always
         // cover the whole table.
         var profit = (await _profitRepository.GetAll(i => true)).ToList();
@@ -158,7 +158,7 @@ public class LogisticReportController : BaseController
         // Only the distinct entity ids are kept; these mark which traces count as "timed" when
         // joined below.
         var dealForTimeIds = (await _pipelineTraceRepository.GetAll(i =>
-                i.EntityType == EntityType.Deal && i.PipelineId == (int)PipelineId.ForLogist &&
+                i.EntityType == EntityType.Deal && i.PipelineId == PipelineId.ForLogist &&
                 i.ChangedOn.Date >= dateFrom &&
                 i.ChangedOn.Date < dateTo)
         ).Select(i => i.EntityId).Distinct().ToList();

@@ -265,7 +265,7 @@ public class MarketingReportController(
             CostRerLid = marketingReportForGridList.Sum(c => c.TargetLeadCount) == 0
                 ? 0
                 : (double?)marketingReportForGridList.Sum(c => c.CostsSum) /
-                  (double)marketingReportForGridList.Sum(c => c.TargetLeadCount),
+                  marketingReportForGridList.Sum(c => c.TargetLeadCount),
             RetailDealsCountSum = marketingReportForGridList.Sum(c => c.RetailDealsCount),
             DeliveryDealsCountSum = marketingReportForGridList.Sum(c => c.DeliveryDealsCount),
             DeliveryDealTransportStartedCountSum =
@@ -281,7 +281,7 @@ public class MarketingReportController(
                 0
                     ? 0
                     : (double?)marketingReportForGridList.Sum(c => c.CostsSum) /
-                      (double?)marketingReportForGridList.Sum(c => c.OrdersCount + c.ConstOrderCount),
+                      marketingReportForGridList.Sum(c => c.OrdersCount + c.ConstOrderCount),
             IncomeSum = marketingReportForGridList.Sum(c => c.Income),
             ProfitSum = marketingReportForGridList.Sum(c => c.Profit),
             AverageReceipt = marketingReportForGridList.Any()

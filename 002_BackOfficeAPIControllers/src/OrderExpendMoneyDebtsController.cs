@@ -37,7 +37,7 @@ public class OrderExpendMoneyDebtsController : BaseController
     
 
     [HttpPost]
-    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), (int)StatusCodes.Status200OK)]
+    [ProducesResponseType(typeof(ApiResponse<List<SimpleDto>>), StatusCodes.Status200OK)]
     [Route("Filtered")]
     public async Task<IActionResult> PostAllFiltered(OrderExpendMoneyDebtsFilterDto filter)
     {

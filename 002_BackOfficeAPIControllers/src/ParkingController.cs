@@ -51,7 +51,7 @@ public class ParkingController : BaseDictionaryController<Parking, ParkingDto, P
         // Only the columns requested by the grid are projected.
         var selector = _parkingHelper.CreateSelector(filter.Columns);
         var records = await KendoHelper.ToDataSourceResultAsync<Parking, ParkingDto>(filteredQuery, filter.Request, selector, Array.Empty<KendoSelectorData>(), cancellationToken);
-        return Ok<List<ParkingDto>>(records.Data, (int)records.Total);
+        return Ok<List<ParkingDto>>(records.Data, records.Total);
     }
 
     public override async Task<IActionResult> Put([FromBody] ParkingDto dto, CancellationToken cancellationToken)

@@ -151,7 +151,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
             model.CreatedOn = DateTime.UtcNow;
             model.CreatedBy = await _employeeService.GetCurrentAsync().ConfigureAwait(false);
             model.IsActive = YesNo.Yes;
-            model.DtEnd = ticketDto.DtEnd == default ? DateTime.Today.AddHours(23)  : (DateTime)ticketDto.DtEnd;
+            model.DtEnd = ticketDto.DtEnd == default ? DateTime.Today.AddHours(23)  : ticketDto.DtEnd;
             if ((model.DtEnd).TimeOfDay.TotalMinutes == 0)
                 model.DtEnd = model.DtEnd.AddHours(23);
             await _personalTicketRepository.SaveAsync(model).ConfigureAwait(false);
@@ -235,7 +235,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
 
         dtEnd = dtEnd.AddHours(dtEnd.Hour == 0 ? 23 : 0);
 
-        var newTicket = copiedTicket.Clone(isCopy ? (DateTime?)null : dtEnd, isCopy);
+        var newTicket = copiedTicket.Clone(isCopy ? null : dtEnd, isCopy);
         newTicket.CreatedBy = await _employeeService.GetCurrentAsync().ConfigureAwait(false);
         await _personalTicketRepository.SaveAsync(newTicket).ConfigureAwait(false);
 
@@ -395,7 +395,7 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
             Description = ticket.Description,
             CreatedBy = employee,
             CreatedOn = DateTime.UtcNow,
-            Participants = dto.Participants.ConvertAll(c => new Employee {Id = (int) c}),
+            Participants = dto.Participants.ConvertAll(c => new Employee {Id = c}),
             Status = true,
             ConversationDate = ticket.DtEnd.ToUniversalTime(),
             TicketProjects = ticket.TicketProjects.Select(c => new TicketProject { Id = c.Id }).ToList(),

@@ -77,7 +77,7 @@ namespace BackOffice.API.Controllers
             Pipeline? pipeline = await _pipelineRepository.GetByIdAsync(filter.Pipeline, cancellationToken);
             // Rows come out in SortIndex order unless the grid request sorts them otherwise.
             List<PipelineStatus> statuses = await _pipelineStatusRepository.Query()
-                .Where(i => (int?)i.Pipeline.Id == filter.Pipeline)
+                .Where(i => i.Pipeline.Id == filter.Pipeline)
                 .OrderBy(i => i.SortIndex)
                 .ToListAsync(cancellationToken);
 

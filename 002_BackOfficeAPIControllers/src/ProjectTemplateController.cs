@@ -159,12 +159,12 @@ public class ProjectTemplateController : BaseDictionaryController<ProjectTemplat
         
         if (_projectTemplateUnitRepository.Query().Where(e => e.TicketTemplate.Id == filters.Id).Any())
         {
-            var result = await _projectTemplateRepository.Query().Where(e => !e.IsDeleted).Select(e => new SimpleDto(){Id = (int)e.Id, Name = e.Name}).OrderBy(x => x.Name).ToListAsync();
+            var result = await _projectTemplateRepository.Query().Where(e => !e.IsDeleted).Select(e => new SimpleDto(){Id = e.Id, Name = e.Name}).OrderBy(x => x.Name).ToListAsync();
             return Ok(result);   
         }
         else
         {
-            var result = await _projectTemplateRepository.Query().Where(e => !e.IsDeleted).Select(e => new SimpleDto(){Id = (int)e.Id, Name = e.Name}).OrderBy(x => x.Name).ToListAsync();
+            var result = await _projectTemplateRepository.Query().Where(e => !e.IsDeleted).Select(e => new SimpleDto(){Id = e.Id, Name = e.Name}).OrderBy(x => x.Name).ToListAsync();
             return Ok(result);
         }
     }

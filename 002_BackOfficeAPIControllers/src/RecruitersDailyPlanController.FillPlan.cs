@@ -72,7 +72,7 @@ public partial class RecruitersDailyPlanController :
 		// A hire plan counts if it starts inside the range or spans the whole range, and only
 		// while hired is still below the number to recruit.
 		var arrHirePlanHoldingPosts = await _recruitersDailyPlanRepository.FindAllAsync<HirePlanHoldingPost>(a =>
-		dto.HireIds.Any(b => (int)b == a.ApplicationForRecruitmentId)
+		dto.HireIds.Any(b => b == a.ApplicationForRecruitmentId)
 		&& ((a.DateFrom >= dateFrom && a.DateFrom <= dateTo) || (a.DateFrom <= dateFrom && a.DateTo >= dateTo))
 		&& a.NumberOfRecruitment - a.NumberOfRecruitmentHired > 0, cancellationToken
 		);
@@ -122,7 +122,7 @@ public partial class RecruitersDailyPlanController :
 		// plans are reloaded below to cover the dates of the found hire plans.
 		dateFrom = dateFrom.AddDays(-7);
 		var arrHirePlanHoldingPosts = await _recruitersDailyPlanRepository.FindAllAsync<HirePlanHoldingPost>(a => 
-		dto.HireIds.Any(b=> (int)b == a.ApplicationForRecruitmentId) 
+		dto.HireIds.Any(b=> b == a.ApplicationForRecruitmentId) 
 		&& ( (a.DateFrom >= dateFrom && a.DateFrom <= dateTo) || (a.DateFrom <= dateFrom && a.DateTo >= dateTo)) 
 		&& a.NumberOfRecruitment - a.NumberOfRecruitmentHired > 0, cancellationToken);
 
@@ -134,7 +134,7 @@ public partial class RecruitersDailyPlanController :
 				&& a.PlanDate >= planDateFrom
 				&& a.PlanDate <= planDateTo, cancellationToken);
 
-		var dataRecruitmentTypes = await _recruitersDailyPlanRepository.FindAllAsync<RecruitmentType>(a => dto.RecruitersTypes.Any(b=> (int)b == a.RecruitmentTypeId), cancellationToken);
+		var dataRecruitmentTypes = await _recruitersDailyPlanRepository.FindAllAsync<RecruitmentType>(a => dto.RecruitersTypes.Any(b=> b == a.RecruitmentTypeId), cancellationToken);
 		// Holds at most the one employee whose id is the requested recruiter; if none is found,
 		// the loops below create nothing.
 		var employeeRecruters = await _recruitersDailyPlanRepository.FindAllAsync<Employee>(a => dto.RecruiterId == a.Id, cancellationToken);
@@ -309,7 +309,7 @@ public partial class RecruitersDailyPlanController :
 
 		}
 
-		ret.CurDayPlanDairyExecutionCount = (int)plansDaily.Sum(a => a.PlanDailyValue);
+		ret.CurDayPlanDairyExecutionCount = plansDaily.Sum(a => a.PlanDailyValue);
 
 		// Shown as "rows (percent%)", where percent is rows over the summed daily plan value; 3
 		// rows with a sum of 6 give "3 (50%)".
@@ -348,7 +348,7 @@ public partial class RecruitersDailyPlanController :
 			recruiterIds
 			.ToDictionary(a => responsibles.First(b => b.RecruiterId.Value == a).FullName,
 			a => 
-			(int)plansDailyBeforeWeekTotal.Where(b => b.RecruiterId == a && b.PlanDailyValue < b.PlanValue).Count() * 100 /
+			plansDailyBeforeWeekTotal.Where(b => b.RecruiterId == a && b.PlanDailyValue < b.PlanValue).Count() * 100 /
 				workDaysCurMonth.Count(b => b.EmployeeId == a));
 
 		#region эффективность каждого только для этого месяца, для конкретного ответственного

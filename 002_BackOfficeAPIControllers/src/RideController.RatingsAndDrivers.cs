@@ -155,7 +155,7 @@ public partial class RideController : BaseController
             r.RideReleased = released;
             // The cast gives both branches of the conditional a nullable type, so null can be
             // assigned.
-            r.RideReleasedOn = released ? (DateTime?) DateTime.UtcNow : null;
+            r.RideReleasedOn = released ? DateTime.UtcNow : null;
             r.RideReleasedBy = released ? employee : null;
             await _rideRepository.UpdateAsync(r);
         }

@@ -57,7 +57,7 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(SingleCalculationRequestDto), 200)]
         public async Task<IActionResult> Put(SingleCalculationRequestDto dto)
         {
-            var model = ((object)dto).MapTo<SingleCalculationRequest>(Mapper);
+            var model = dto.MapTo<SingleCalculationRequest>(Mapper);
 
             // An unknown id yields a new, unsaved entity. IsNew from the DTO, not this lookup,
             // decides which branch runs.

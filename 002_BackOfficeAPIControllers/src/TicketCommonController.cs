@@ -219,7 +219,7 @@ public abstract class TicketCommonController : BaseController
             commentDto.ForecastUntilEndTicketCosts != 0)
         {
             comment.Ticket.ForecastUntilEndTicketCosts =
-                TimeSpan.FromMinutes((long)commentDto.ForecastUntilEndTicketCosts!.Value);
+                TimeSpan.FromMinutes(commentDto.ForecastUntilEndTicketCosts!.Value);
             await TicketRepository.SaveAsync(comment.Ticket);
         }
 

@@ -164,7 +164,7 @@ namespace BackOffice.API.Controllers
                         Expression<Func<Trainee, decimal?>> salaryAfterProbationCalvirelSort = i => System.Linq.Enumerable.FirstOrDefault(
                                         System.Linq.Enumerable.Select(
                                             System.Linq.Enumerable.OrderByDescending(i.Candidate.Offers, m => m.Date),
-                                            a => a.Currency.NBRCourse * (decimal?)a.SalaryAfterProbation));
+                                            a => a.Currency.NBRCourse * a.SalaryAfterProbation));
 
                         query = sort.SortDirection == ListSortDirection.Ascending
                             ? query.OrderBy(salaryAfterProbationCalvirelSort)
@@ -175,7 +175,7 @@ namespace BackOffice.API.Controllers
                         Expression<Func<Trainee, decimal?>> salaryOnProbationCalvirelSort = i => System.Linq.Enumerable.FirstOrDefault(
                                         System.Linq.Enumerable.Select(
                                             System.Linq.Enumerable.OrderByDescending(i.Candidate.Offers, m => m.Date),
-                                            a => a.Currency.NBRCourse * (decimal?)a.SalaryOnProbation));
+                                            a => a.Currency.NBRCourse * a.SalaryOnProbation));
 
                         query = sort.SortDirection == ListSortDirection.Ascending
                             ? query.OrderBy(salaryOnProbationCalvirelSort)

@@ -183,7 +183,7 @@ public class TransportReadinessController : BaseController
             {
                 // The mileage is divided by 100 because the rate is given per 100 km. For example,
                 // 250 km at a rate of 8 gives 2.5 × 8 = 20.
-                var mileage = (double?)mileageIndicator.DateMileage / 100;
+                var mileage = mileageIndicator.DateMileage / 100;
                 double? fuel = (double?)fuelConsumption;
                 return mileage * fuel;
             }

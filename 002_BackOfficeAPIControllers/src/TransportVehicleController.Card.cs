@@ -236,7 +236,7 @@ namespace BackOffice.API.Controllers
 			{
 				// For own transport, the driver is stored as null when the DTO carries
 				// AccountHelper.CartrackDriverId.
-				transport.DefaultDriverId = await NHibernateMapping.IdOrNullIfEqual((int?)transportDto.DriverId, AccountHelper.CartrackDriverId);
+				transport.DefaultDriverId = await NHibernateMapping.IdOrNullIfEqual(transportDto.DriverId, AccountHelper.CartrackDriverId);
 			}
 
 			// A null LoadCapacity leaves the stored value unchanged. A value outside the helper's

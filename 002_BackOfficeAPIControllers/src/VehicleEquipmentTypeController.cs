@@ -15,7 +15,7 @@ public class VehicleEquipmentTypeController(IRepository<VehicleEquipmentType> re
     {
         var query = InCategories(filter.VehicleEquipmentCategories);
         var result = await KendoHelper.ToDataSourceResultAsync<VehicleEquipmentType, VehicleEquipmentTypeDto>(query, filter.Request, cancellationToken);
-        var priceSum = await query.SumAsync(t => (int?)t.Price, cancellationToken) ?? 0;
+        var priceSum = await query.SumAsync(t => t.Price, cancellationToken) ?? 0;
         return Ok(new VehicleEquipmentTypeTransportDto { Items = result.GetData<VehicleEquipmentTypeDto>(), PriceSum = priceSum }, result.Total);
     }
 
