@@ -57,7 +57,6 @@ public class HoldingPostHelper(IRepository<HoldingPost> repository, IRepository<
 
     private static SimpleDto Simple(BaseReferenceModel model) => model == null ? null : new SimpleDto { Id = model.Id, Name = model.Name };
 
-    // k8 (session 16)
     public IQueryable<HoldingPost> GetSortedQuery(IQueryable<HoldingPost> query, FiltersRequest request) =>
         request?.Sorts?.Any() == true ? query : query.OrderBy(p => p.Code).ThenBy(p => p.Id);
 
@@ -83,5 +82,4 @@ public class HoldingPostHelper(IRepository<HoldingPost> repository, IRepository<
             Id = p.Id, Competencies = p.Competencies.Select(v => new Competence { Id = v.Id }).ToList()
         }))
     ];
-    // end k8
 }

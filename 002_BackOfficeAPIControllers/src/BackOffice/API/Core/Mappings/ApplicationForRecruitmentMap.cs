@@ -20,7 +20,6 @@ public class ApplicationForRecruitmentMap : BaseMap<ApplicationForRecruitment>
         ManyToOne(x => x.Responsible);
         ReadOnlyProperty(x => x.ResponsibleId);
         Property(x => x.RecruitmentId);
-        // k6
         ManyToOne(x => x.Priority);
         ReadOnlyProperty(x => x.PriorityId);
         Property(x => x.PriorityUpdateDate);

@@ -7,7 +7,6 @@ public class CompetenceMap : BaseMap<Competence>
     public CompetenceMap() : base("competence")
     {
         ManyToOne(x => x.HoldingPost);
-        // k9 (session 16)
         ReadOnlyProperty(x => x.HoldingPostId);
         Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         ManyToOne(x => x.CompetenceType);
@@ -15,6 +14,5 @@ public class CompetenceMap : BaseMap<Competence>
         Property(x => x.HowToTest, m => m.Type(NHibernate.NHibernateUtil.StringClob));
         Property(x => x.CreatedOn);
         ManyToOne(x => x.CreatedBy);
-        // end k9
     }
 }

@@ -20,7 +20,6 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         ReadOnlyProperty(x => x.BoardId);
         Property(x => x.PostIsActive);
         ManyToOne(x => x.FinancialResponsibilityCenter);
-        // k6
         Property(x => x.HiringCompleted);
         ManyToOne(x => x.CreatedBy);
         ManyToOne(x => x.PipelineStatus);
@@ -66,7 +65,6 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
             c.Key(k => k.Column("vacant_holding_post_id"));
             c.Inverse(true);
         }, r => r.OneToMany());
-        // k8 (session 16)
         Bag(x => x.AccountingDirections, c =>
         {
             c.Table("accounting_direction_holding_post");
@@ -77,9 +75,6 @@ public class HoldingPostMap : BaseReferenceMap<HoldingPost>
         Bag(x => x.HoldingPostStatistics, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.ValuableFinalProducts, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
         Bag(x => x.Competencies, c => { c.Key(k => k.Column("holding_post_id")); c.Inverse(true); }, r => r.OneToMany());
-        // end k8
-        // k9 (session 16)
         Property(x => x.StaffUnits);
-        // end k9
     }
 }

@@ -6,10 +6,8 @@ public class IdealViewMap : BaseMap<IdealView>
 {
     public IdealViewMap() : base("ideal_view")
     {
-        ManyToOne(x => x.HoldingPost); // k8
-        // k9 (session 16)
+        ManyToOne(x => x.HoldingPost);
         ReadOnlyProperty(x => x.HoldingPostId);
         Property(x => x.Description, m => m.Type(NHibernate.NHibernateUtil.StringClob));
-        // end k9
     }
 }

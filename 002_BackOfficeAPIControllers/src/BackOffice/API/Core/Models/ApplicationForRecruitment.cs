@@ -67,7 +67,7 @@ public class ApplicationForRecruitment : BaseModel
 
     public override string EntityUrl => $"/EditApplicationForRecruitment/{Id}";
 
-    // k6: what a holding post's copy carries over to its application (HoldingPostController.PutCopy)
+    // What a holding post's copy carries over to its application (HoldingPostController.PutCopy)
     public virtual TicketPriority Priority { get; set; }
 
     /// <summary>
@@ -83,7 +83,7 @@ public class ApplicationForRecruitment : BaseModel
 
     public virtual IList<Candidate> Candidates { get; set; } = new List<Candidate>();
 
-    // i43b: what the card's save, copy and delete (ApplicationForRecruitmentController.cs) read
+    // What the card's save, copy and delete (ApplicationForRecruitmentController.cs) read
     public virtual int? PriorityId { get; set; }
 
     /// <summary>When the priority was last raised to the first.</summary>

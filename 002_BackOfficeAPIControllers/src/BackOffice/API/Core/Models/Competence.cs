@@ -7,7 +7,7 @@ public class Competence : BaseModel
 {
     public virtual HoldingPost HoldingPost { get; set; }
 
-    // k9 (session 16): the post's print (HoldingPostController.4's GetPrintData)
+    // The post's print (HoldingPostController.4's GetPrintData)
     public virtual int? HoldingPostId { get; set; }
 
     public virtual string Description { get; set; }
@@ -24,5 +24,4 @@ public class Competence : BaseModel
     public virtual DateTime CreatedOn { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
-    // end k9
 }

@@ -59,7 +59,7 @@ public class HoldingPost : BaseReferenceModel
     /// </summary>
     public virtual FinancialResponsibilityCenter FinancialResponsibilityCenter { get; set; }
 
-    // k6: the members the holding post's card, save and copy read (HoldingPostController.cs)
+    // The members the holding post's card, save and copy read (HoldingPostController.cs)
     public virtual HiringCompleted? HiringCompleted { get; set; }
 
     public virtual Employee CreatedBy { get; set; }
@@ -170,7 +170,7 @@ public class HoldingPost : BaseReferenceModel
         clone.EducationTypes = new List<HoldingPostEducationType>();
         clone.CompanyOffice = new List<CompanyOffice>();
         clone.ApplicationsForRecruitment = new List<ApplicationForRecruitment>();
-        // k8: the copy shares no collection with its source (NHibernate refuses a shared one); the directions keep their own links.
+        // The copy shares no collection with its source (NHibernate refuses a shared one); the directions keep their own links.
         clone.AccountingDirections = new List<AccountingDirection>();
         clone.IdealViews = new List<IdealView>();
         clone.HoldingPostStatistics = new List<HoldingPostStatistic>();
@@ -179,7 +179,7 @@ public class HoldingPost : BaseReferenceModel
         return clone;
     }
 
-    // k8 (session 16): the accounting directions' posts and the main report (HoldingPostController.3)
+    // The accounting directions' posts and the main report (HoldingPostController.3)
     /// <summary>
     /// Направления учёта the post works in (AccountingDirection.HoldingPosts keeps the link).
     /// </summary>
@@ -195,9 +195,8 @@ public class HoldingPost : BaseReferenceModel
     public virtual IList<ValuableFinalProduct> ValuableFinalProducts { get; set; } = new List<ValuableFinalProduct>();
 
     public virtual IList<Competence> Competencies { get; set; } = new List<Competence>();
-    // end k8
 
-    // k9 (session 16): the staffing table (HoldingPostController.2's GetStafingTable)
+    // The staffing table (HoldingPostController.2's GetStafingTable)
     /// <summary>
     /// Штатные единицы: the staff units planned on the post (HoldingPostDto.StaffUnits).
     /// </summary>
@@ -208,5 +207,4 @@ public class HoldingPost : BaseReferenceModel
     /// </summary>
     public virtual string MainSchedule => MainScheduleStart == null && MainScheduleEnd == null ? string.Empty
         : $"{MainScheduleStart:HH:mm}–{MainScheduleEnd:HH:mm}";
-    // end k9
 }

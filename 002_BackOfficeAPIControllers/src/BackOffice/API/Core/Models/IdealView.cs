@@ -5,14 +5,13 @@ namespace BackOffice.API.Core.Models;
 /// </summary>
 public class IdealView : BaseModel
 {
-    // k8 (session 16): the post it belongs to (IdealViewDto.HoldingPost), counted by the main holding post report
+    // The post it belongs to (IdealViewDto.HoldingPost), counted by the main holding post report
     public virtual HoldingPost HoldingPost { get; set; }
-    // k9 (session 16): the post's print (HoldingPostController.4's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
+    // The post's print (HoldingPostController.4's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
     public virtual int? HoldingPostId { get; set; }
 
     /// <summary>
     /// The text of the идеальная картина, printed one a line.
     /// </summary>
     public virtual string Description { get; set; }
-    // end k9
 }

@@ -12,7 +12,7 @@ public class HoldingPostProfile : Profile
     public HoldingPostProfile()
     {
         CreateMap<HoldingPost, HoldingPostDto>();
-        // k6: the card's save maps the DTO back; its references keep their ids and the save reloads them.
+        // The card's save maps the DTO back; its references keep their ids and the save reloads them.
         CreateMap<HoldingPostDto, HoldingPost>();
         CreateMap<SimpleDto, SlackChannel>();
         CreateMap<SimpleDto, RoleEmployeeModel>();

@@ -12,7 +12,7 @@ public interface IHoldingPostHelper : IFilterHelper<HoldingPost, HoldingPostFilt
     /// </summary>
     Task<IEnumerable<HoldingPostGroupCardDto>> GetPostCardInfo(int id);
 
-    // k8 (session 16): the main holding post report (HoldingPostController.3)
+    // The main holding post report (HoldingPostController.3)
     /// <summary>
     /// The grid's own sorts are applied with the page; without one, by code.
     /// </summary>
@@ -22,5 +22,4 @@ public interface IHoldingPostHelper : IFilterHelper<HoldingPost, HoldingPostFilt
     /// Loads, for the page's posts, the records the report counts: ideal views, statistics, valuable final products, competences.
     /// </summary>
     KendoSelectorData[] GetSelectorsForMainHoldingPostReport();
-    // end k8
 }
