@@ -350,7 +350,7 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
         return query.Where(Expression.Lambda<Func<Client, bool>>(between, count.Parameters));
     }
 
-    // The reports of ClientController.2 (segments, consolidated debts by invoices or acts and by month, the manager desktop)
+    // The reports of ClientController (segments, consolidated debts by invoices or acts and by month, the manager desktop)
 
     public async Task<List<ClientSegmentReportDto>> GetClientSegmentList(ClientSegmentReportFiltertDto filter)
     {

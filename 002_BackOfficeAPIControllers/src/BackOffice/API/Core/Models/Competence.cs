@@ -7,7 +7,7 @@ public class Competence : BaseModel
 {
     public virtual HoldingPost HoldingPost { get; set; }
 
-    // The post's print (HoldingPostController.4's GetPrintData)
+    // The post's print (HoldingPostController's GetPrintData)
     public virtual int? HoldingPostId { get; set; }
 
     public virtual string Description { get; set; }

@@ -179,7 +179,7 @@ public class HoldingPost : BaseReferenceModel
         return clone;
     }
 
-    // The accounting directions' posts and the main report (HoldingPostController.3)
+    // The accounting directions' posts and the main report (HoldingPostController's GetMainHoldingPosts)
     /// <summary>
     /// Направления учёта the post works in (AccountingDirection.HoldingPosts keeps the link).
     /// </summary>
@@ -196,7 +196,7 @@ public class HoldingPost : BaseReferenceModel
 
     public virtual IList<Competence> Competencies { get; set; } = new List<Competence>();
 
-    // The staffing table (HoldingPostController.2's GetStafingTable)
+    // The staffing table (HoldingPostController's GetStafingTable)
     /// <summary>
     /// Штатные единицы: the staff units planned on the post (HoldingPostDto.StaffUnits).
     /// </summary>

@@ -7,7 +7,7 @@ public class IdealView : BaseModel
 {
     // The post it belongs to (IdealViewDto.HoldingPost), counted by the main holding post report
     public virtual HoldingPost HoldingPost { get; set; }
-    // The post's print (HoldingPostController.4's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
+    // The post's print (HoldingPostController's GetPrintData, GET api/HoldingPost/GetForPrintData/{id})
     public virtual int? HoldingPostId { get; set; }
 
     /// <summary>

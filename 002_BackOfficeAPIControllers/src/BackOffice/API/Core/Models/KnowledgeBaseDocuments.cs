@@ -84,7 +84,7 @@ public class KnowledgeBaseDocuments : BaseReferenceModel
 
     public virtual int? CommonTimeToStudy => (TimeToAudio ?? 0) + (TimeToRead ?? 0) + (TimeToVideo ?? 0) + (TimeToTask ?? 0);
 
-    // What KnowledgeBaseDocumentController.2 (courses, hierarchies, delete, mass operation) reads
+    // What KnowledgeBaseDocumentController's courses, hierarchies, delete and mass operation read
     /// <summary>The folder links in which this document is the child.</summary>
     public virtual ICollection<KnowledgeBaseDocumentFolder> Parents { get; set; } = new List<KnowledgeBaseDocumentFolder>();
 

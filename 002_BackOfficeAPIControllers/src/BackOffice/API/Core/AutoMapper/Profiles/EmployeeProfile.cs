@@ -22,7 +22,7 @@ public class EmployeeProfile : Profile
         CreateMap<Employee, EmployeeForGridDto>();
         CreateMap<Employee, EmployeeAsteriskInfoDto>();
         CreateMap<HoldingPost, HoldingPostShortDto>();
-        // The main report's counts per post (HoldingPostController.3)
+        // The main report's counts per post (HoldingPostController's GetMainHoldingPosts)
         CreateMap<HoldingPost, MainHoldingPostDto>()
             .ForMember(d => d.IdealViewsCount, o => o.MapFrom(s => s.IdealViews.Count))
             .ForMember(d => d.HoldingPostStatisticsCount, o => o.MapFrom(s => s.HoldingPostStatistics.Count))

@@ -1,7 +1,7 @@
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
 /// <summary>
-/// Working-day arithmetic over the labour calendar, for the recruiter reports (CandidateController.2.cs).
+/// Working-day arithmetic over the labour calendar, for the recruiter reports of CandidateController.
 /// </summary>
 public interface IDateTimeCalculationHelper
 {

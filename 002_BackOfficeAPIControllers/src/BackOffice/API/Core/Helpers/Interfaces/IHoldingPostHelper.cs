@@ -12,7 +12,7 @@ public interface IHoldingPostHelper : IFilterHelper<HoldingPost, HoldingPostFilt
     /// </summary>
     Task<IEnumerable<HoldingPostGroupCardDto>> GetPostCardInfo(int id);
 
-    // The main holding post report (HoldingPostController.3)
+    // The main holding post report (HoldingPostController's GetMainHoldingPosts)
     /// <summary>
     /// The grid's own sorts are applied with the page; without one, by code.
     /// </summary>

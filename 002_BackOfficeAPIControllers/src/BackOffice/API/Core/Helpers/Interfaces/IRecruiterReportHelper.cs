@@ -6,7 +6,7 @@ using Utils.Kendo;
 namespace BackOffice.API.Core.Helpers.Interfaces;
 
 /// <summary>
-/// The recruiters' reports of EmployeeController.3.cs: time use (per recruiter and day) and load (per application for recruitment).
+/// The recruiters' reports of EmployeeController: time use (per recruiter and day) and load (per application for recruitment).
 /// </summary>
 public interface IRecruiterReportHelper
 {
