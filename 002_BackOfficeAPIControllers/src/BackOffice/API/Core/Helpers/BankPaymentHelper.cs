@@ -87,9 +87,9 @@ public class BankPaymentHelper(IRepository<OtherBankPayment> otherBankPaymentRep
 
         // A transfer between desks (types 8, 9) is split by direction when desks are filtered, as the journal's rows are.
         bool IsExpense(bool? isDebit, int? typeId, int? sourceCashId) =>
-            typeId is 8 or 9 && cashIds.Count > 0 ? sourceCashId.HasValue && cashIds.Contains(sourceCashId.Value) : isDebit == true;
+            typeId is Common.Constants.PaymentType.InternalCashTransfer or Common.Constants.PaymentType.InternalCashTransferIncome && cashIds.Count > 0 ? sourceCashId.HasValue && cashIds.Contains(sourceCashId.Value) : isDebit == true;
         bool IsIncome(bool? isDebit, int? typeId, int? sourceCashId) =>
-            typeId is 8 or 9 && cashIds.Count > 0 ? !IsExpense(isDebit, typeId, sourceCashId) : isDebit == false;
+            typeId is Common.Constants.PaymentType.InternalCashTransfer or Common.Constants.PaymentType.InternalCashTransferIncome && cashIds.Count > 0 ? !IsExpense(isDebit, typeId, sourceCashId) : isDebit == false;
 
         return new BankPaymentTransportDto
         {

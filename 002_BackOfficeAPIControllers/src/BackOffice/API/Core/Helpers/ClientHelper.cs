@@ -77,7 +77,7 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
 
     public async Task<List<Client>> GetClientsByContactData(ICollection<string> data, bool phonesOnly = false) =>
         await session.Query<ClientPostRelation>()
-            .Where(r => r.Client != null && r.Contact.ContactInfos.Any(i => (!phonesOnly || i.ContactInfoType.Id == 1) && data.Contains(i.ContactData)))
+            .Where(r => r.Client != null && r.Contact.ContactInfos.Any(i => (!phonesOnly || i.ContactInfoType.Id == (int)ContactInfoTypeId.Phone) && data.Contains(i.ContactData)))
             .Select(r => r.Client)
             .Distinct()
             .ToListAsync();
@@ -284,7 +284,7 @@ public class ClientHelper(ISession session, IKendoHelper kendoHelper, IMapper ma
         if (filter.HasParking != null) query = query.Where(c => c.Parkings.Any() == filter.HasParking);
         if (filter.DecisionMakerFilled != null) query = query.Where(c => (c.DecisionMaker != null) == filter.DecisionMakerFilled);
         if (filter.DecisionMakerHasPhone != null)
-            query = query.Where(c => c.DecisionMaker.ContactInfos.Any(i => i.ContactInfoType.Id == 1) == filter.DecisionMakerHasPhone);
+            query = query.Where(c => c.DecisionMaker.ContactInfos.Any(i => i.ContactInfoType.Id == (int)ContactInfoTypeId.Phone) == filter.DecisionMakerHasPhone);
         if (filter.ClientNeedsFilled != null) query = query.Where(c => c.ClientNeeds.Any() == filter.ClientNeedsFilled);
         if (filter.MonthlyIncomePotentialFrom != null) query = query.Where(c => c.MonthlyIncomePotential >= filter.MonthlyIncomePotentialFrom);
         if (filter.MonthlyIncomePotentialTo != null) query = query.Where(c => c.MonthlyIncomePotential <= filter.MonthlyIncomePotentialTo);

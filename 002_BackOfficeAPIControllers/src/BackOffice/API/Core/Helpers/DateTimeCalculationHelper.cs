@@ -18,7 +18,7 @@ public class DateTimeCalculationHelper(IIndicatorService indicatorService, IRepo
         // Each step goes back to the previous working day over the calendar's days off (GetLastWorking).
         var today = DateOnly.FromDateTime(date);
         var daysOff = await laborCalendarRepository.Query()
-            .Where(l => l.Date <= today && (l.TypeOfWorkingDayId == 2 || l.TypeOfWorkingDayId == 3))
+            .Where(l => l.Date <= today && (l.TypeOfWorkingDayId == (int)Common.Enums.TypeOfWorkingDayEnum.Exit || l.TypeOfWorkingDayId == (int)Common.Enums.TypeOfWorkingDayEnum.Holiday))
             .ToListAsync(cancellationToken);
         for (var i = 0; i < days; i++)
             date = laborCalendarHelper.GetLastWorking(date, daysOff);

@@ -42,7 +42,7 @@ public partial class EmployeeHelper(
         dto.RemainVacationBalance = (initialBalance?.DaysCount ?? 0)
                                     + shiftDays.Count(d => d.VacationDaysAccrualType == VacationDaysAccrualType.Add) * rate
                                     + shiftDays.Count(d => d.VacationDaysAccrualType == VacationDaysAccrualType.Subtract) * (rate - 1)
-                                    + days.Count(d => d.ShiftId == null && d.TypeOfWorkingDayId != 1) * rate;
+                                    + days.Count(d => d.ShiftId == null && d.TypeOfWorkingDayId != (int)TypeOfWorkingDayEnum.Weekday) * rate;
         return dto;
     }
 

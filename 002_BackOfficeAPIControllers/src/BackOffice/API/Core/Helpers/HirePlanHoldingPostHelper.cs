@@ -112,7 +112,7 @@ public class HirePlanHoldingPostHelper(NHibernate.ISession session, IRepository<
             return [];
         // Days off are the calendar's types 2 and 3, as LaborCalendarHelper reads them.
         var daysOff = (await laborCalendarRepository.Query()
-                .Where(l => l.Date >= dateFrom.Value && l.Date <= dateTo.Value && (l.TypeOfWorkingDayId == 2 || l.TypeOfWorkingDayId == 3))
+                .Where(l => l.Date >= dateFrom.Value && l.Date <= dateTo.Value && (l.TypeOfWorkingDayId == (int)TypeOfWorkingDayEnum.Exit || l.TypeOfWorkingDayId == (int)TypeOfWorkingDayEnum.Holiday))
                 .Select(l => l.Date)
                 .ToListAsync())
             .ToHashSet();

@@ -23,7 +23,7 @@ public class LaborCalendarHelper : IFilterHelper<LaborCalendar, LaborCalendarFil
     public DateTime GetLastWorking(DateTime date, IList<LaborCalendar> labors)
     {
         // Days off are the types 2 and 3, as LaborCalendarController's NotWorkingDays reads them.
-        var daysOff = labors.Where(l => l.TypeOfWorkingDayId is 2 or 3).Select(l => l.Date).ToHashSet();
+        var daysOff = labors.Where(l => l.TypeOfWorkingDayId is (int)Common.Enums.TypeOfWorkingDayEnum.Exit or (int)Common.Enums.TypeOfWorkingDayEnum.Holiday).Select(l => l.Date).ToHashSet();
         var day = date.Date.AddDays(-1);
         while (daysOff.Contains(DateOnly.FromDateTime(day)))
             day = day.AddDays(-1);

@@ -56,7 +56,7 @@ public class WayBillHelper(IRepository<WayBill> wayBillRepository, IRepository<R
             .Where(i => (i.IsConst && i.DtRide.Value.Date == date || !i.IsConst && i.RouteUnit.DtStart.Value.Date == date) &&
                         contactIds.Contains(i.Driver.Id) &&
                         i.Vehicle.Id == vehicleId &&
-                        i.Order.PipelineStatus.Groups.All(g => g.Id != 2));
+                        i.Order.PipelineStatus.Groups.All(g => g.Id != (int)PipelineStatusGroupEnum.ClosedOrders));
     }
 
     public Task<WayBillForPrintDto> GetPrintData(WayBill wayBill) =>

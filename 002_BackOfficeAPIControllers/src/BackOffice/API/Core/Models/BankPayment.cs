@@ -143,9 +143,9 @@ public class BankPayment : BaseModel
     /// <summary>
     /// Cash payments are the payment types 6 and 7 (as BankPaymentDto counts them); transfers between desks 8 and 9.
     /// </summary>
-    public virtual bool IsCash => PaymentType?.Id is 6 or 7;
+    public virtual bool IsCash => PaymentType?.Id is Common.Constants.PaymentType.CashOrder or Common.Constants.PaymentType.CashOutOrder;
 
-    public virtual bool IsInternalCashTransfer => PaymentType?.Id is 8 or 9;
+    public virtual bool IsInternalCashTransfer => PaymentType?.Id is Common.Constants.PaymentType.InternalCashTransfer or Common.Constants.PaymentType.InternalCashTransferIncome;
 
     /// <summary>
     /// The journal's income, expense and saldo columns (not stored).

@@ -87,7 +87,7 @@ public class BaseRouteUnit : BaseModel
     public virtual decimal GetFuelNorm(TransportCategory category = null)
     {
         category ??= Cluster?.TransportCategory;
-        return RideGeographyId == 1
+        return RideGeographyId == Common.Constants.RideGeography.City
             ? category?.AverageCostFuelCity ?? 0
             : category?.AverageCostFuelIntercity ?? 0;
     }

@@ -61,7 +61,7 @@ public class TransportModel : BaseReferenceModel
     public virtual string FullName =>
         ModelName + ClassPart + (TransportManufacturer?.Country?.Name is { Length: > 0 } country ? ", Страна: " + country : string.Empty) + PlacesPart;
 
-    private string ClassPart => TransportTypeId == 3 && CarClassification != null ? ", " + CarClassification.Name : string.Empty;
+    private string ClassPart => TransportTypeId == (int)Common.Enums.TransportTypeEnum.Car && CarClassification != null ? ", " + CarClassification.Name : string.Empty;
 
     private string PlacesPart => NumPlaces.HasValue ? ", Мест: " + NumPlaces.Value : string.Empty;
 

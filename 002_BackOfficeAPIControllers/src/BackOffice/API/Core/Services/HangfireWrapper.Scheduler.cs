@@ -476,10 +476,10 @@ public partial class HangfireWrapper
             var name = await trafficPolice.GetStatus(notification.Link);
             if (!string.IsNullOrEmpty(name) && name != notification.PipelineStatus?.Name)
             {
-                notification.PipelineStatus = await statuses.Query().FirstOrDefaultAsync(s => s.PipelineId == 69 && s.Name == name, cancellationToken)
+                notification.PipelineStatus = await statuses.Query().FirstOrDefaultAsync(s => s.PipelineId == (int)PipelineEnum.TrafficPolice && s.Name == name, cancellationToken)
                     ?? await statuses.AddAsync(new Models.PipelineStatus
                     {
-                        Name = name, Pipeline = session.Load<Pipeline>(69), Color = session.Load<HtmlColor>(1), IsEnd = true
+                        Name = name, Pipeline = session.Load<Pipeline>((int)PipelineEnum.TrafficPolice), Color = session.Load<HtmlColor>(1), IsEnd = true
                     }, cancellationToken);
             }
         }

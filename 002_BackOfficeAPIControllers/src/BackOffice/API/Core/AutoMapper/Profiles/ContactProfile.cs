@@ -36,11 +36,11 @@ public class ContactProfile : Profile
         CreateMap<List<Contact>, ContactForClientTransportDto>()
             .ForMember(d => d.Items, o => o.MapFrom(s => s));
         CreateMap<Contact, ContactShortDto>()
-            .ForMember(d => d.HasPhone, o => o.MapFrom(s => s.ContactInfos.Any(i => i.ContactInfoTypeId == 1)));
+            .ForMember(d => d.HasPhone, o => o.MapFrom(s => s.ContactInfos.Any(i => i.ContactInfoTypeId == (int)ContactInfoTypeId.Phone)));
         CreateMap<Contact, ContactForObvirexDto>();
         // The cabinet's phones for a ride: the order contact's own phone and that of the employee who keeps the contact.
         CreateMap<Contact, ContactForCabinetDto>()
-            .ForMember(d => d.DriverPhone, o => o.MapFrom(s => s.ContactInfos.Where(i => i.ContactInfoTypeId == 1).Select(i => i.ContactData).FirstOrDefault()))
+            .ForMember(d => d.DriverPhone, o => o.MapFrom(s => s.ContactInfos.Where(i => i.ContactInfoTypeId == (int)ContactInfoTypeId.Phone).Select(i => i.ContactData).FirstOrDefault()))
             .ForMember(d => d.ManagerPhone, o => o.MapFrom(s => s.CreatedBy == null ? null : s.CreatedBy.Phone));
     }
 }

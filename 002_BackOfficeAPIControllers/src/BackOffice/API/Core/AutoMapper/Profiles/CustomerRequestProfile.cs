@@ -66,7 +66,7 @@ public class CustomerRequestProfile : Profile
             .ForMember(d => d.ContractorId, o => o.MapFrom(s => s.ResponsibleId))
             .ForMember(d => d.BonusAccrued, o => o.MapFrom(s => s.BonusAccruedOn == null ? "Нет" : "Да"))
             // Accepted: the last move into status 252, as the grid's sort by acceptance reads it.
-            .ForMember(d => d.AcceptionDate, o => o.MapFrom(s => s.TraceHistory.Where(e => e.ToStatusId == 252).Max(h => (DateTime?)h.ChangedOn.Date)))
+            .ForMember(d => d.AcceptionDate, o => o.MapFrom(s => s.TraceHistory.Where(e => e.ToStatusId == (int)PipelineStatusEnum.CustomerTransferRequestClientTransfered).Max(h => (DateTime?)h.ChangedOn.Date)))
             .ForMember(d => d.StatusChangedOn, o => o.MapFrom(s => s.TraceHistory.Max(h => (DateTime?)h.ChangedOn)))
             .ForMember(d => d.LastPlannedClientHandoverDateHistory, o => o.MapFrom(s => s.PlannedClientHandoverDateHistory.Select(i => (DateTime?)i.PlanDueDate).LastOrDefault()));
         CreateMap<CustomerTransferRequest, SimpleDto>()

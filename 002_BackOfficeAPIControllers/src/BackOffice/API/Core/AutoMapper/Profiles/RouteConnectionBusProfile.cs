@@ -41,6 +41,6 @@ public class RouteConnectionBusProfile : Profile
     private static decimal FuelPrice(RouteConnectionBus bus) =>
         bus.Routes.Where(r => r.RouteUnit != null).Sum(r =>
             (decimal)r.RouteUnit.TotalDistance
-            * ((r.RouteUnit.RideGeographyId == 1 ? bus.TransportCategory?.AverageCostFuelCity : bus.TransportCategory?.AverageCostFuelIntercity) ?? 0)
+            * ((r.RouteUnit.RideGeographyId == Common.Constants.RideGeography.City ? bus.TransportCategory?.AverageCostFuelCity : bus.TransportCategory?.AverageCostFuelIntercity) ?? 0)
             / 100 * RouteConnectionDto.AverageFuelPrice);
 }

@@ -60,7 +60,7 @@ public class RouteConnectionProfile : Profile
             {
                 var routeUnit = routeUnits[i];
                 var idle = calculations[i].Distance + calculations[i].ParkingDistance;
-                var consumption = (routeUnit.RideGeographyId == 1
+                var consumption = (routeUnit.RideGeographyId == Common.Constants.RideGeography.City
                     ? bus.TransportCategory?.AverageCostFuelCity
                     : bus.TransportCategory?.AverageCostFuelIntercity) ?? 0;
                 var fuelPerKm = consumption / 100d * RouteConnectionDto.AverageFuelPrice;

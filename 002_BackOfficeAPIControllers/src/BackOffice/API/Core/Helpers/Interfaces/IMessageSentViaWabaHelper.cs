@@ -13,7 +13,7 @@ public interface IMessageSentViaWabaHelper : IFilterHelper<MessageSentViaWaba, M
     /// </summary>
     static string GetWabaPhone(Contact contact) =>
         contact?.ContactInfos.FirstOrDefault(i => i.ContactInfoType?.Id == 11 && !string.IsNullOrEmpty(i.ContactData))?.ContactData
-        ?? contact?.ContactInfos.FirstOrDefault(i => i.ContactInfoType?.Id == 1 && !string.IsNullOrEmpty(i.ContactData))?.ContactData;
+        ?? contact?.ContactInfos.FirstOrDefault(i => i.ContactInfoType?.Id == (int)ContactInfoTypeId.Phone && !string.IsNullOrEmpty(i.ContactData))?.ContactData;
 
     /// <summary>
     /// Sends the contact the text (or, when a template is named, that template with the parameters in its body) over the
