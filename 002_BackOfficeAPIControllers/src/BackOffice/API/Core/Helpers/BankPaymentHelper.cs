@@ -81,7 +81,7 @@ public class BankPaymentHelper(IRepository<OtherBankPayment> otherBankPaymentRep
             PaymentTypeId = (int?)p.PaymentType.Id,
             SourceCashId = (int?)p.SourceCash.Id,
             Linked = p.Links.Sum(l => (decimal?)l.Sum) ?? 0m,
-            Course = (decimal?)p.Contract.Currency.NBRCourse,
+            Course = p.Contract.Currency.NBRCourse,
         }).ToListAsync();
         var cashIds = filter?.Cashes?.Select(c => c.Id).ToList() ?? [];
 

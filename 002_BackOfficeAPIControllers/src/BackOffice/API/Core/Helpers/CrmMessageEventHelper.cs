@@ -44,7 +44,7 @@ public class CrmMessageEventHelper(
         {
             var mailbox = (g.LeavingType == CrmLeavingType.Incoming ? g.ReceiveGmail : g.SenderGmail)?.ToLower();
             var owner = employees.FirstOrDefault(e => e.Email?.ToLower() == mailbox);
-            return (CrmMessageEvent)new CrmMessageEvent
+            return new CrmMessageEvent
             {
                 CreatedOn = g.CreatedOn,
                 AdditionalData = g.AdditionalData,

@@ -75,7 +75,7 @@ public class HirePlanHoldingPostHelper(NHibernate.ISession session, IRepository<
         var employeeIdsWithDepartment = employees.Where(e => e.DepartmentId != null).Select(e => e.Id).ToHashSet();
         var traces = await pipelineTraceRepository.Query()
             .Where(t => t.EntityType == EntityType.Trainee && t.EntityId != null)
-            .Join(traineeRepository.Query(), t => t.EntityId, tr => (int?)tr.Id,
+            .Join(traineeRepository.Query(), t => t.EntityId, tr => tr.Id,
                 (t, tr) => new { TraineeId = tr.Id, tr.Candidate.ApplicationForRecruitmentId, t.ChangedOn })
             .ToListAsync(cancellationToken);
         var traceHistoryTrainee = traces.GroupBy(t => t.TraineeId)

@@ -32,7 +32,7 @@ public class InvoiceHelper(
     public Task<(bool isAllowed, string message)> IsAllowedToCreateInvoice(Client client, int? sourceLegalEntityId) =>
         Task.FromResult(client is { MinimumDataSet: false }
             ? (false, $"У клиента {client.Name} не заполнен минимальный набор данных: счёт ему выставить нельзя")
-            : (true, (string)null));
+            : (true, null));
 
     public async Task<Invoice> CreateInvoiceAndNomenclature(BankPayment bankPayment, Employee creator, Employee responsible, FinNomenclature nomenclature)
     {

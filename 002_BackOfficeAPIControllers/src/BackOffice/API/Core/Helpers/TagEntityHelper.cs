@@ -10,7 +10,7 @@ public class TagEntityHelper(ISession session) : ITagEntityHelper
     /// <summary>
     /// The helper as the deal card makes it, only to build username tags (Generate), which read no rows.
     /// </summary>
-    public TagEntityHelper(IRepository<TagEntity> repository, CancellationToken cancellationToken) : this((ISession)null)
+    public TagEntityHelper(IRepository<TagEntity> repository, CancellationToken cancellationToken) : this(null)
     {
     }
 

@@ -1468,7 +1468,7 @@ public partial class HangfireWrapper
             .ToListAsync(cancellationToken);
         var moves = await services.GetRequiredService<IRepository<PipelineTrace>>().Query()
             .Where(t => t.EntityType == EntityType.Candidate && t.ChangedOn >= yesterday && t.ChangedOn < today && t.ToStatus != null)
-            .Join(candidates.Where(c => c.ApplicationForRecruitment.Responsible != null), t => t.EntityId, c => (int?)c.Id,
+            .Join(candidates.Where(c => c.ApplicationForRecruitment.Responsible != null), t => t.EntityId, c => c.Id,
                 (t, c) => new { c.ApplicationForRecruitment.Responsible.SlackLogin, Status = t.ToStatus.Name })
             .ToListAsync(cancellationToken);
         var slack = services.GetRequiredService<ISlackApiService>();

@@ -10,5 +10,5 @@ public class AccountRequestValidator : BaseValidator<AccountRequest>
     public override Task<(bool isValid, string message)> ValidateAsync(AccountRequest model) =>
         Task.FromResult(model.Initiator == null ? (false, "Не указан ответственный менеджер")
             : model.OperationType == null ? (false, "Не указан тип операции")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -10,5 +10,5 @@ public class ApplicationForRecruitmentValidator : BaseValidator<ApplicationForRe
     public override Task<(bool isValid, string message)> ValidateAsync(ApplicationForRecruitment model) =>
         Task.FromResult(model.SalaryTo > 0 && model.SalaryFrom > model.SalaryTo
             ? (false, "Зарплата \"От\" не может быть больше зарплаты \"До\".")
-            : (true, (string)null));
+            : (true, null));
 }

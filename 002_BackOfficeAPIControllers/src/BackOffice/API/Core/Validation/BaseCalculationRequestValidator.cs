@@ -13,5 +13,5 @@ public class BaseCalculationRequestValidator : BaseValidator<BaseCalculationRequ
             : model.Microregion == null ? (false, "Не указан микрорегион начала поездки")
             : model.City == null ? (false, "Не указан город начала поездки")
             : model.Cluster == null ? (false, "Не указан кластер транспорта")
-            : (true, (string)null));
+            : (true, null));
 }

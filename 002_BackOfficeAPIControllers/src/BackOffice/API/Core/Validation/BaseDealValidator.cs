@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class BaseDealValidator : BaseValidator<BaseDeal>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(BaseDeal model) =>
-        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, null));
 }

@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class BaseRouteUnitValidator : BaseValidator<BaseRouteUnit>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(BaseRouteUnit model) =>
-        Task.FromResult(model.Pack == null ? (false, "Не указан маршрутный пакет.") : (true, (string)null));
+        Task.FromResult(model.Pack == null ? (false, "Не указан маршрутный пакет.") : (true, null));
 }

@@ -11,5 +11,5 @@ public class CallBaseShouldHaveNameAndRegionRule : IValidationRule<CallBase>
     public Task<(bool isValid, string message)> ValidateAsync(CallBase model) =>
         Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название базы")
             : model.Microregion == null || model.Microregion.Id == 0 ? (false, "Выберите регион базы")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -13,5 +13,5 @@ public class CallTaskValidator : BaseValidator<CallTask>
             ? (false, "Не указан сотрудник")
             : string.IsNullOrWhiteSpace(model.Employee.InternalNumber)
                 ? (false, "У сотрудника не указан внутренний номер")
-                : (true, (string)null));
+                : (true, null));
 }

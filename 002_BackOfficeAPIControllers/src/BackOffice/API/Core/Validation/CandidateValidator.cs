@@ -20,7 +20,7 @@ public class CandidateValidator : BaseValidator<Candidate>
             messages.Add("Фамилия должна содержать не менее 2 букв, быть на русском языке, и не должна содержать какие-либо знаки.");
         if (!IsValidName(model.Patronymic))
             messages.Add("Отчество должно содержать не менее 2 букв, быть на русском языке, и не должно содержать какие-либо знаки.");
-        return Task.FromResult(messages.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", messages)));
+        return Task.FromResult(messages.Count == 0 ? (true, null) : (false, string.Join("<br>", messages)));
     }
 
     private static bool IsValidName(string name) => string.IsNullOrEmpty(name) || RussianName.IsMatch(name);

@@ -10,5 +10,5 @@ public class CheckListCallVersionValidator : BaseValidator<CheckListCallVersion>
     public override Task<(bool isValid, string message)> ValidateAsync(CheckListCallVersion model) =>
         Task.FromResult(model.CheckListCall == null
             ? (false, "Не указан чек-лист звонков")
-            : (true, (string)null));
+            : (true, null));
 }

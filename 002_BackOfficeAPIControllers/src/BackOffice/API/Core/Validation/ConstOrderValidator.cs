@@ -10,12 +10,12 @@ namespace BackOffice.API.Core.Validation;
 public class ConstOrderValidator : BaseValidator<ConstOrder>, IValidator<ConstOrder>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(ConstOrder model) =>
-        Task.FromResult(model.Client == null ? (false, "Укажите клиента заказа") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Укажите клиента заказа") : (true, null));
 
     /// <summary>
     /// The card saved must name a saved order, or none for a new one (id 0), and its client.
     /// </summary>
     public Task<(bool isValid, string message)> ValidateOnUpdateAsync(object card) =>
         Task.FromResult(card is not ConstOrderForEditDto dto || dto.Id < 0 ? (false, "Переданы некорректные данные.")
-            : dto.Client == null || dto.Client.Id <= 0 ? (false, "Укажите клиента заказа") : (true, (string)null));
+            : dto.Client == null || dto.Client.Id <= 0 ? (false, "Укажите клиента заказа") : (true, null));
 }

@@ -10,5 +10,5 @@ public class ContractAttachmentValidator : BaseValidator<ContractAttachment>
     public override Task<(bool isValid, string message)> ValidateAsync(ContractAttachment model) =>
         Task.FromResult(model.Contract == null ? (false, "Выберите договор")
             : model.DateFrom == null ? (false, "Введите дату приложения")
-            : (true, (string)null));
+            : (true, null));
 }

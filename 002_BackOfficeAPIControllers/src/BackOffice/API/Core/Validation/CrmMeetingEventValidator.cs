@@ -10,5 +10,5 @@ public class CrmMeetingEventValidator : BaseValidator<CrmMeetingEvent>
     public override Task<(bool isValid, string message)> ValidateAsync(CrmMeetingEvent model) =>
         Task.FromResult(model.Contact == null && model.TransportBoundEntityId == null && model.TransportBoundEntity == null
             ? (false, "Укажите контакт или запись, с которой проходит встреча")
-            : (true, (string)null));
+            : (true, null));
 }

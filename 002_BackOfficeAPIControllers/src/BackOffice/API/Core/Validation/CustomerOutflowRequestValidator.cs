@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class CustomerOutflowRequestValidator : BaseValidator<CustomerOutflowRequest>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(CustomerOutflowRequest model) =>
-        Task.FromResult(model.Client == null ? (false, "Выберите контрагента") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Выберите контрагента") : (true, null));
 }

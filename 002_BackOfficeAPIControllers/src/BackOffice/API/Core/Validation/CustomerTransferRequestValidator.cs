@@ -12,6 +12,6 @@ public class CustomerTransferRequestValidator : BaseValidator<CustomerTransferRe
         var messages = new List<string>();
         if (model.Client == null) messages.Add("Выберите контрагента");
         if (model.Contract == null) messages.Add("Выберите договор");
-        return Task.FromResult(messages.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", messages)));
+        return Task.FromResult(messages.Count == 0 ? (true, null) : (false, string.Join("<br>", messages)));
     }
 }

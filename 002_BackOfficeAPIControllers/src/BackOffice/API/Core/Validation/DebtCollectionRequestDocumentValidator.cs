@@ -14,6 +14,6 @@ public class DebtCollectionRequestDocumentValidator : BaseValidator<DebtCollecti
         if (model.Act == null) messages.Add("Выберите акт");
         else if (model.Request != null && model.Request.Documents.Any(d => d.Id != model.Id && d.Act?.Id == model.Act.Id))
             messages.Add("Этот акт уже есть в заявке");
-        return Task.FromResult(messages.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", messages)));
+        return Task.FromResult(messages.Count == 0 ? (true, null) : (false, string.Join("<br>", messages)));
     }
 }

@@ -11,7 +11,7 @@ public partial class IncorrectEmailLeadRule : IValidationRule<Lead>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
         Task.FromResult(string.IsNullOrWhiteSpace(model.Email) || EmailRegex().IsMatch(model.Email.Trim())
-            ? (true, (string)null)
+            ? (true, null)
             : (false, $"Некорректный email лида: {model.Email}"));
 
     [GeneratedRegex(@"^[a-zA-Z0-9_.+-]+@[a-zA-Z0-9-]+\.[a-zA-Z0-9-.]+$")]

@@ -15,7 +15,7 @@ public class IncorrectPhoneLeadRule : IValidationRule<Lead>
         var digits = model.Phone.Count(char.IsDigit);
         var onlyPhoneChars = model.Phone.All(c => char.IsDigit(c) || "+()- ".Contains(c));
         return Task.FromResult(onlyPhoneChars && digits is >= 10 and <= 15
-            ? (true, (string)null)
+            ? (true, null)
             : (false, $"Некорректный телефон лида: {model.Phone}"));
     }
 }

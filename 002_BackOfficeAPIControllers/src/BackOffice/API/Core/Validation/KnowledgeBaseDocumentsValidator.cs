@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class KnowledgeBaseDocumentsValidator : BaseValidator<KnowledgeBaseDocuments>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(KnowledgeBaseDocuments model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название документа") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название документа") : (true, null));
 }

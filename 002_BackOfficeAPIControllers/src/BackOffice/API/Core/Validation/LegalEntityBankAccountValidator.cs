@@ -15,6 +15,6 @@ public class LegalEntityBankAccountValidator : BaseValidator<LegalEntityBankAcco
         if (model.Bank == null) errors.Add("Укажите банк");
         if (model.Currency == null) errors.Add("Укажите валюту");
         if (model.DtStartUsing == null) errors.Add("Укажите дату начала использования");
-        return Task.FromResult(errors.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", errors)));
+        return Task.FromResult(errors.Count == 0 ? (true, null) : (false, string.Join("<br>", errors)));
     }
 }

@@ -12,5 +12,5 @@ public class MobileNotificationValidator : BaseValidator<MobileNotification>
             ? (false, "Введите текст уведомления")
             : model.Client == null && model.Contact == null
                 ? (false, "Не указан получатель уведомления")
-                : (true, (string)null));
+                : (true, null));
 }

@@ -13,5 +13,5 @@ public class NameMaxLengthClientRule : IValidationRule<Client>
     public Task<(bool isValid, string message)> ValidateAsync(Client model) =>
         Task.FromResult(model.Name?.Length > MaxLength
             ? (false, $"Название контрагента должно быть не длиннее {MaxLength} символов")
-            : (true, (string)null));
+            : (true, null));
 }

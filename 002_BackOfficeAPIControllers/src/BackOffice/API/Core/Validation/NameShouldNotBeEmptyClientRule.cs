@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class NameShouldNotBeEmptyClientRule : IValidationRule<Client>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Client model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название контрагента") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название контрагента") : (true, null));
 }

@@ -11,5 +11,5 @@ public class OfferValidator : BaseValidator<Offer>
         Task.FromResult(model.Deal == null ? (false, "Не указана сделка")
             : model.Price <= 0 ? (false, "Укажите цену")
             : model.Deal.DealType == Common.Enums.DealType.Delivery && model.RouteUnit == null ? (false, "Укажите маршрут")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -13,6 +13,6 @@ public class OrderExpendMoneyValidator : BaseValidator<OrderExpendMoney>
         if (model.AmountMoney is null or <= 0) errors.Add("Не указана сумма");
         if (model.DueDate == null) errors.Add("Не указан План оплаты (По условиям договора)");
 
-        return Task.FromResult(errors.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", errors)));
+        return Task.FromResult(errors.Count == 0 ? (true, null) : (false, string.Join("<br>", errors)));
     }
 }

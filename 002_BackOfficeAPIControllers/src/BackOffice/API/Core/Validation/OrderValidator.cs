@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class OrderValidator(IServiceProvider services) : BaseValidator<Order>(services)
 {
     public override Task<(bool isValid, string message)> ValidateAsync(Order model) =>
-        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, null));
 }

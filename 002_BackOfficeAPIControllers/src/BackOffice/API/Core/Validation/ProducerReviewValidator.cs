@@ -10,5 +10,5 @@ public class ProducerReviewValidator : BaseValidator<ProducerReview>
     public override Task<(bool isValid, string message)> ValidateAsync(ProducerReview model) =>
         Task.FromResult(model.Mark <= 0 ? (false, "Заполните поле Оценка")
             : model.Client == null ? (false, "Укажите клиента")
-            : (true, (string)null));
+            : (true, null));
 }

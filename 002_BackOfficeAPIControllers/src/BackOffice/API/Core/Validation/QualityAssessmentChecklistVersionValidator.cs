@@ -10,5 +10,5 @@ public class QualityAssessmentChecklistVersionValidator : BaseValidator<QualityA
     public override Task<(bool isValid, string message)> ValidateAsync(QualityAssessmentChecklistVersion model) =>
         Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название.")
             : model.QualityEntityType == null ? (false, "Укажите тип оцениваемой сущности.")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -11,5 +11,5 @@ public class ShoulHaveClientLeadRule : IValidationRule<Lead>
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
         Task.FromResult(model.Client == null && model.ClientId == null && string.IsNullOrWhiteSpace(model.CompanyName)
             ? (false, "У лида не указан контрагент")
-            : (true, (string)null));
+            : (true, null));
 }

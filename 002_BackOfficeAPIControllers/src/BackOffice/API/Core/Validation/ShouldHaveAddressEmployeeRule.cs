@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveAddressEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Address) ? (false, "Не указан адрес сотрудника") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Address) ? (false, "Не указан адрес сотрудника") : (true, null));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveBirthday : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.Birth == null ? (false, "Не указана дата рождения сотрудника") : (true, (string)null));
+        Task.FromResult(model.Birth == null ? (false, "Не указана дата рождения сотрудника") : (true, null));
 }

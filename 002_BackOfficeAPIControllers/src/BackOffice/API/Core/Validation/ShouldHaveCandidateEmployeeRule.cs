@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveCandidateEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.CandidateId == null ? (false, "Сотрудник создаётся из кандидата: кандидат не указан") : (true, (string)null));
+        Task.FromResult(model.CandidateId == null ? (false, "Сотрудник создаётся из кандидата: кандидат не указан") : (true, null));
 }

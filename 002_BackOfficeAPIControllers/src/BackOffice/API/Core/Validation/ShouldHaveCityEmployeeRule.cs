@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveCityEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.City == null && model.CityId == null ? (false, "Не указан город сотрудника") : (true, (string)null));
+        Task.FromResult(model.City == null && model.CityId == null ? (false, "Не указан город сотрудника") : (true, null));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveCompanyOfficeEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.CompanyOffice == null && model.CompanyOfficeId == null ? (false, "Не указан офис сотрудника") : (true, (string)null));
+        Task.FromResult(model.CompanyOffice == null && model.CompanyOfficeId == null ? (false, "Не указан офис сотрудника") : (true, null));
 }

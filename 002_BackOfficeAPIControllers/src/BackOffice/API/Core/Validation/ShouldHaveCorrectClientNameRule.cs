@@ -17,6 +17,6 @@ public class ShouldHaveCorrectClientNameRule : IValidationRule<Client>
             return Task.FromResult((false, "Название контрагента должно содержать буквы"));
         return Task.FromResult(name.IndexOfAny(Quotes) >= 0
             ? (false, "Название контрагента не должно содержать кавычек")
-            : (true, (string)null));
+            : (true, null));
     }
 }

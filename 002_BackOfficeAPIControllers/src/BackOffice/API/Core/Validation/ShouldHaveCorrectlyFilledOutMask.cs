@@ -11,6 +11,6 @@ public class ShouldHaveCorrectlyFilledOutMask : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
         Task.FromResult(Regex.IsMatch(model.Client?.Name ?? string.Empty, Common.Constants.RegExpMaskCounterparty)
-            ? (true, (string)null)
+            ? (true, null)
             : (false, "Контрагент сотрудника должен быть заполнен по маске: Фамилия Имя Отчество"));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveEmail : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Email) ? (false, "Не указан e-mail сотрудника") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Email) ? (false, "Не указан e-mail сотрудника") : (true, null));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveEmailForSlackEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.SlackEmail) ? (false, "Не указан e-mail для Slack") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.SlackEmail) ? (false, "Не указан e-mail для Slack") : (true, null));
 }

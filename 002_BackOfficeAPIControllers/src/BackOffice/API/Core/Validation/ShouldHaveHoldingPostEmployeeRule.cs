@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveHoldingPostEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.Post == null && model.PostId == null ? (false, "Не указана должность сотрудника") : (true, (string)null));
+        Task.FromResult(model.Post == null && model.PostId == null ? (false, "Не указана должность сотрудника") : (true, null));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveNotNullOrWhiteSpaceName : IValidationRule<Lead>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите имя лида") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите имя лида") : (true, null));
 }

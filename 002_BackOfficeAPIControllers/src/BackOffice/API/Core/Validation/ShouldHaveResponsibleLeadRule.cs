@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveResponsibleLeadRule : IValidationRule<Lead>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
-        Task.FromResult(model.Responsible == null && model.ResponsibleId == null ? (false, "У лида не выбран ответственный") : (true, (string)null));
+        Task.FromResult(model.Responsible == null && model.ResponsibleId == null ? (false, "У лида не выбран ответственный") : (true, null));
 }

@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveShiftEmployeeRule : IValidationRule<Employee>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Employee model) =>
-        Task.FromResult(model.Shift == null ? (false, "Не указана смена сотрудника") : (true, (string)null));
+        Task.FromResult(model.Shift == null ? (false, "Не указана смена сотрудника") : (true, null));
 }

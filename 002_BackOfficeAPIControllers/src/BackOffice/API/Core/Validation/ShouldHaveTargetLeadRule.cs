@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveTargetLeadRule : IValidationRule<Lead>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
-        Task.FromResult(model.NonTargetedLeadType == null ? (true, (string)null) : (false, "Лид отмечен как нецелевой"));
+        Task.FromResult(model.NonTargetedLeadType == null ? (true, null) : (false, "Лид отмечен как нецелевой"));
 }

@@ -11,5 +11,5 @@ public class ShouldHaveValidInvoiceDateInvoiceRule : IValidationRule<Invoice>
     public Task<(bool isValid, string message)> ValidateAsync(Invoice model) =>
         Task.FromResult(model.InvoiceDate == null || model.InvoiceDate.Value.Year < 2000
             ? (false, "Укажите корректную дату счета")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -14,6 +14,6 @@ public class ShouldHaveValidNameContactRule : IValidationRule<Contact>
             return Task.FromResult((false, "Введите ФИО контакта"));
         return Task.FromResult(model.Name.Length > 255
             ? (false, "ФИО контакта должно быть не длиннее 255 символов")
-            : (true, (string)null));
+            : (true, null));
     }
 }

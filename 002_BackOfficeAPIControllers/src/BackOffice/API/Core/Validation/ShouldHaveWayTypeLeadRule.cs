@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldHaveWayTypeLeadRule : IValidationRule<Lead>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Lead model) =>
-        Task.FromResult(model.WayType == null && model.WayTypeId == null ? (false, "У лида не выбрана категория заказа") : (true, (string)null));
+        Task.FromResult(model.WayType == null && model.WayTypeId == null ? (false, "У лида не выбрана категория заказа") : (true, null));
 }

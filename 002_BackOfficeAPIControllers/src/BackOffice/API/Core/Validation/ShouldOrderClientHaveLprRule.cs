@@ -9,5 +9,5 @@ namespace BackOffice.API.Core.Validation;
 public class ShouldOrderClientHaveLprRule : IValidationRule<Order>
 {
     public Task<(bool isValid, string message)> ValidateAsync(Order model) =>
-        Task.FromResult(model.Client?.DecisionMaker == null ? (false, "У клиента не указано ЛПР.") : (true, (string)null));
+        Task.FromResult(model.Client?.DecisionMaker == null ? (false, "У клиента не указано ЛПР.") : (true, null));
 }

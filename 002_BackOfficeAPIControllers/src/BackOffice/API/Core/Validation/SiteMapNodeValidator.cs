@@ -10,5 +10,5 @@ public class SiteMapNodeValidator : BaseValidator<SiteMapNode>
     public override Task<(bool isValid, string message)> ValidateAsync(SiteMapNode model) =>
         Task.FromResult(string.IsNullOrWhiteSpace(model.Title) ? (false, "Введите название пункта меню.")
             : !model.HasUrl ? (false, "Укажите адрес страницы или контроллер и действие.")
-            : (true, (string)null));
+            : (true, null));
 }

@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class SoftwareVersionValidator : BaseValidator<SoftwareVersion>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(SoftwareVersion model) =>
-        Task.FromResult(model == null ? (false, "Версия не найдена.") : (true, (string)null));
+        Task.FromResult(model == null ? (false, "Версия не найдена.") : (true, null));
 }

@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class SupplierCapabilityForSparePartAndRepairValidator : BaseValidator<SupplierCapabilityForSparePartAndRepair>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(SupplierCapabilityForSparePartAndRepair model) =>
-        Task.FromResult(model.Client == null ? (false, "Выберите поставщика.") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Выберите поставщика.") : (true, null));
 }

@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class TenderValidator : BaseValidator<Tender>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(Tender model) =>
-        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, (string)null));
+        Task.FromResult(model.Client == null ? (false, "Выберите клиента") : (true, null));
 }

@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class TicketProjectTypeValidator : BaseValidator<TicketProjectType>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(TicketProjectType model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Введите название") : (true, null));
 }

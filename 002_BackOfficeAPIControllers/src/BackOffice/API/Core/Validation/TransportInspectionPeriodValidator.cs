@@ -10,6 +10,6 @@ public class TransportInspectionPeriodValidator : BaseValidator<TransportInspect
     public override Task<(bool isValid, string message)> ValidateAsync(TransportInspectionPeriod model)
     {
         if (string.IsNullOrWhiteSpace(model.Name)) return Task.FromResult((false, "Введите название."));
-        return Task.FromResult(model.InspectionPeriod is null or < 1 ? (false, "Укажите периодичность осмотра в днях.") : (true, (string)null));
+        return Task.FromResult(model.InspectionPeriod is null or < 1 ? (false, "Укажите периодичность осмотра в днях.") : (true, null));
     }
 }

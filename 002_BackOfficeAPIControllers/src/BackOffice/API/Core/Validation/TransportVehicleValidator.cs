@@ -10,5 +10,5 @@ public class TransportVehicleValidator(IServiceProvider services) : BaseValidato
     public override Task<(bool isValid, string message)> ValidateAsync(TransportVehicle model) =>
         Task.FromResult(string.IsNullOrWhiteSpace(model.Number)
             ? (false, "Укажите гос. номер ТС")
-            : (true, (string)null));
+            : (true, null));
 }

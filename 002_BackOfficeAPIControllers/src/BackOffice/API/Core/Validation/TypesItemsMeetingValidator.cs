@@ -8,5 +8,5 @@ namespace BackOffice.API.Core.Validation;
 public class TypesItemsMeetingValidator : BaseValidator<TypesItemsMeeting>
 {
     public override Task<(bool isValid, string message)> ValidateAsync(TypesItemsMeeting model) =>
-        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Требуется название") : (true, (string)null));
+        Task.FromResult(string.IsNullOrWhiteSpace(model.Name) ? (false, "Требуется название") : (true, null));
 }

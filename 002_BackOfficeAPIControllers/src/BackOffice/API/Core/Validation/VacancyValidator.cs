@@ -14,6 +14,6 @@ public class VacancyValidator : BaseValidator<Vacancy>
             messages.Add("Укажите заявку на подбор персонала");
         if (model.IncomeLevelFrom > model.IncomeLevelTo)
             messages.Add("Уровень дохода \"от\" больше уровня \"до\"");
-        return Task.FromResult(messages.Count == 0 ? (true, (string)null) : (false, string.Join("<br>", messages)));
+        return Task.FromResult(messages.Count == 0 ? (true, null) : (false, string.Join("<br>", messages)));
     }
 }

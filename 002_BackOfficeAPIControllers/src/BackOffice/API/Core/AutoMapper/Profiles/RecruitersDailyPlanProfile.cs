@@ -14,9 +14,9 @@ public class RecruitersDailyPlanProfile : Profile
         // The plan is saved by its ids (the card sends the references or their ids).
         CreateMap<RecruitersDailyPlanDto, RecruitersDailyPlan>()
             .ForMember(d => d.PlanDate, o => o.MapFrom(s => s.PlanDate.HasValue ? DateOnly.FromDateTime(s.PlanDate.Value) : (DateOnly?)null))
-            .ForMember(d => d.RecruiterId, o => o.MapFrom(s => s.RecruiterId ?? (s.Recruiter == null ? null : (int?)s.Recruiter.Id)))
+            .ForMember(d => d.RecruiterId, o => o.MapFrom(s => s.RecruiterId ?? (s.Recruiter == null ? null : s.Recruiter.Id)))
             .ForMember(d => d.ApplicationForRecruitmentId, o => o.MapFrom(s => s.ApplicationForRecruitmentId
-                ?? (s.ApplicationForRecruitment == null ? null : (int?)s.ApplicationForRecruitment.Id)))
+                ?? (s.ApplicationForRecruitment == null ? null : s.ApplicationForRecruitment.Id)))
             .ForMember(d => d.Recruiter, o => o.Ignore())
             .ForMember(d => d.ApplicationForRecruitment, o => o.Ignore());
     }
