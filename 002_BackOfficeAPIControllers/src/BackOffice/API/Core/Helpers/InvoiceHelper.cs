@@ -169,7 +169,7 @@ public class InvoiceHelper(
             PayType = InvoicePayType.BankTransfer,
             WillBePaid = InvoiceWillBePaid.Yes,
             DebtStatus = new InvoiceDebtStatus { Id = (int)InvoiceDebtStatuses.Current },
-            PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipeline(34)
+            PipelineStatus = await pipelineStatusHelper.GetInitialStatusForPipeline((int)PipelineEnum.InvoiceFromClient)
         };
     }
 

@@ -21,8 +21,8 @@ namespace BackOffice.API.Core.Helpers;
 /// </summary>
 public class LeadHelper(ISession session, ISlackApiService slackApiService, IEmployeeService employeeService, IClientHelper clientHelper) : ILeadHelper
 {
-    private const int PhoneType = 1;
-    private const int EmailType = 2;
+    private const int PhoneType = (int)ContactInfoTypeId.Phone;
+    private const int EmailType = (int)ContactInfoTypeId.Email;
 
     public IQueryable<T> GetFilteredQuery<T>(IQueryable<T> query, LeadFilterDto filter) where T : Lead
     {

@@ -11,7 +11,7 @@ namespace BackOffice.API.Core.Helpers;
 /// </summary>
 public class RegularClientReportHelper : IRegularClientReportHelper
 {
-    private const int FailedOrderStatusId = 7;
+    private const int FailedOrderStatusId = (int)Common.Enums.PipelineStatusEnum.OrderFailed;
 
     public IQueryable<Order> PostOrderFilters(IQueryable<Order> orders, RegularClientFilterDto filters) =>
         orders.Where(i => i.PipelineStatus == null || i.PipelineStatus.Id != FailedOrderStatusId);

@@ -16,7 +16,7 @@ public class RouteScheduleSolver : IRouteScheduleSolver
     /// <summary>
     /// The ride geography of a ride in the city.
     /// </summary>
-    private const int CityGeographyId = 1;
+    private const int CityGeographyId = Common.Constants.RideGeography.City;
 
     private const double EarthRadiusKm = 6371;
 

@@ -18,7 +18,7 @@ public class TransportVehicleHelper(
     /// <summary>
     /// Our own company's card: the client our own vehicles belong to (TransportVehicleController's own client).
     /// </summary>
-    private const int OwnClientId = 280716;
+    private const int OwnClientId = Common.Constants.OurTransportClientId;
 
     public Task<IQueryable<TransportVehicle>> SetFilter(IQueryable<TransportVehicle> query, TransportVehiclesFilterDto filter)
     {

@@ -698,7 +698,7 @@ public partial class HangfireWrapper
     /// <summary>
     /// The file type of a fine's violation photo (the fines grid's «Фото» column).
     /// </summary>
-    private const int FinePhotoFileType = 158;
+    private const int FinePhotoFileType = Common.Constants.PhotoViolationForFineFileType;
 
     /// <summary>
     /// Saves the violation photo PetrolPlus has for each fine with a ruling number that has none yet, as a file of the
@@ -1280,7 +1280,7 @@ public partial class HangfireWrapper
     /// </summary>
     public async Task CreateConstOrderRides(CancellationToken cancellationToken)
     {
-        const int failedOrderStatusId = 7;
+        const int failedOrderStatusId = (int)PipelineStatusEnum.OrderFailed;
         var today = DateTime.UtcNow.Date;
         var orders = await services.GetRequiredService<IRepository<BaseOrder>>().Query()
             .Where(o => o.OrderType == OrderType.Const && o.RoutePack != null
