@@ -10,7 +10,7 @@ using NHibernate.Linq;
 namespace BackOffice.API.Tests;
 
 /// <summary>
-/// The older "needs" batch: the drivers' hour reports (DriverSalary), their pay report and the downtime job.
+/// The drivers' hour reports (DriverSalary), their pay report and the downtime job.
 /// </summary>
 public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFactory>
 {
@@ -187,7 +187,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.False((await client.GetAsync($"api/HeadHunterFilter/{copyId}")).IsSuccessStatusCode);
     }
 
-    // k6: the holding posts (HoldingPostController.cs): save, read, card, copy, and the list filtered by department and board.
+    // The holding posts (HoldingPostController.cs): save, read, card, copy, and the list filtered by department and board.
     [Fact]
     public async Task HoldingPost_SavedReadOnItsCardAndCopiedWithItsApplication()
     {
@@ -263,7 +263,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             await session.Query<Competence>().CountAsync(c => c.HoldingPost.Id == post.Id), await session.Query<MotivationSystem>().CountAsync(m => m.HoldingPost.Id == post.Id)));
     }
 
-    // k8: HoldingPostController.3: the posts of an accounting direction and the main report's counts per post.
+    // HoldingPostController.3: the posts of an accounting direction and the main report's counts per post.
     [Fact]
     public async Task HoldingPost_ForAccountingDirectionGivesItsPostsAndThoseOfNoDirectionByCode()
     {
@@ -299,7 +299,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((0, 0, 0, 1), Counts(bare.Id));
     }
 
-    // k9: HoldingPostController.2: the staffing table (GetStafingTable).
+    // HoldingPostController.2: the staffing table (GetStafingTable).
     [Fact]
     public async Task HoldingPost_StaffingTableCountsEmployeesAndApplicationsPerPostWithTheFootersTotals()
     {
@@ -325,7 +325,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             table["resultCountEmployees"]!.GetValue<int>(), table["fotPlannedCalvirel"]!.GetValue<decimal>(), table["fotActualCalvirel"]!.GetValue<decimal>()));
     }
 
-    // k9: HoldingPostController.4: one post's print (GET api/HoldingPost/GetForPrintData/{id}).
+    // HoldingPostController.4: one post's print (GET api/HoldingPost/GetForPrintData/{id}).
     [Fact]
     public async Task HoldingPost_PrintGivesThePostsProfileWithItsGfdCompetencesByType()
     {

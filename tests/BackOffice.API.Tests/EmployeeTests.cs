@@ -109,7 +109,7 @@ public class EmployeeTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("Петров", clerk["employeeName"]!.GetValue<string>());
     }
 
-    // k5: the posts' rights (PermissionController), as 003's PermissionBuilder calls them.
+    // The posts' rights (PermissionController), as 003's PermissionBuilder calls them.
     private static readonly object Grid = new { page = 1, pageSize = 20, sorts = Array.Empty<object>() };
 
     private async Task<(int post, int[] rights)> SeedPostWithRights(params (PermissionObjectType type, PermissionTypes[] types)[] rights)

@@ -547,7 +547,7 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(screening.Id, session.Get<Candidate>(candidate.Id).PipelineStatus.Id);
     }
 
-    // k7: the hire plans of the applications (journal, save, mass operations).
+    // The hire plans of the applications (journal, save, mass operations).
     [Fact]
     public async Task HirePlanJournal_CountsTheHiresOnThePostPlacedInADepartmentAndTheTraineesOverThePeriod_WithPayrollsAndTotals()
     {

@@ -863,7 +863,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
             Raised().Order());
     }
 
-    // j2 (session 16): the metric entries (EnteringMetric) and the job that opens a month's entries.
+    // The metric entries (EnteringMetric) and the job that opens a month's entries.
     [Fact]
     public async Task EnteringMetric_SavedWithADayOfItsMonthEach_ThenValuedGraphedAndDeletedWithItsDays()
     {
@@ -909,7 +909,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([(worker.Id, calls.Id, days), (worker.Id, orders.Id, days)], Entries().Order());
     }
 
-    // j4: the Slack reminder resends and the daily cleaning.
+    // The Slack reminder resends and the daily cleaning.
     [Fact]
     public async Task SendSlackMessagesJob_ResendsTodaysUnansweredReminderAfterItsInterval_NotAnAnsweredOrSpentOneOrOneNotDueYet()
     {
@@ -931,7 +931,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.True(Read(s => s.Get<ReminderLog>(logs[0].Id).LastSuccessDate) >= now);
     }
 
-    // j5: the employee's last success and the described pages' statuses.
+    // The employee's last success and the described pages' statuses.
     [Fact]
     public async Task UpdateEmployeeLastSuccessJob_KeepsTheDateOfTheLatestSuccessfulOrder_AndClearsAStaleOne()
     {
@@ -977,7 +977,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(1, Read(s => s.Query<PipelineTrace>().Count(t => t.EntityType == EntityType.KnowledgeBaseDocuments && t.EntityId == outdated.Id)));
     }
 
-    // j1: the pipeline business rules dictionary and the ApplyPipelineBusinessRules job.
+    // The pipeline business rules dictionary and the ApplyPipelineBusinessRules job.
     [Fact]
     public async Task PipelineBussinessRule_SavesThroughTheApiAndListsWithItsStatusAndPropertyTexts_AndItsPropertiesAreLookedUp()
     {
@@ -1082,7 +1082,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([true, false, false], Sent());
     }
 
-    // j3 (session 16): the driver bonus and invoice ticket jobs.
+    // The driver bonus and invoice ticket jobs.
     private async Task RunAgain(Func<HangfireWrapper, Task> job)
     {
         using var scope = factory.Services.CreateScope();
@@ -1147,7 +1147,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([((int?)unpaid.Id, (int?)manager.Id)], Made());
     }
 
-    // k4: the card payment links', vehicles' and clients' minimum data set jobs
+    // The card payment links', vehicles' and clients' minimum data set jobs
     [Fact]
     public async Task CheckYookassaPaymentsStateJob_CancelsAPendingLinkOnceItExpired_KeepsAValidOnePending()
     {
@@ -1201,7 +1201,7 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal([true, false], Marks());
     }
 
-    // k1 (session 16): the Slack channel and review spreadsheet jobs. SyncLeadsWithoutChannelWithRoistat has no test: the
+    // The Slack channel and review spreadsheet jobs. SyncLeadsWithoutChannelWithRoistat has no test: the
     // Roistat stand-in knows no visit, so the job leaves every lead as it is.
     [Fact]
     public async Task SyncSlackChannelsJob_RecordsANewChannelWithItsPurposeAndMembers_AndRenamesTheRecordOfAKnownOne()
