@@ -277,8 +277,8 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
 
         var list = (await ApiFactory.Data(await client.GetAsync($"api/HoldingPost/GetForAccountingDirection/{direction.Id}"))).AsArray();
         // A post of no direction is offered for every direction; one of another direction is not. The text is "code. name", by code.
-        var k8 = list.Where(i => i!["name"]!.GetValue<string>().StartsWith("K8A-")).Select(i => (i!["id"]!.GetValue<int>(), i["name"]!.GetValue<string>()));
-        Assert.Equal(new[] { (free.Id, "K8A-1. Кассир k8"), (own.Id, "K8A-2. Бухгалтер k8") }, k8);
+        var offered = list.Where(i => i!["name"]!.GetValue<string>().StartsWith("K8A-")).Select(i => (i!["id"]!.GetValue<int>(), i["name"]!.GetValue<string>()));
+        Assert.Equal(new[] { (free.Id, "K8A-1. Кассир k8"), (own.Id, "K8A-2. Бухгалтер k8") }, offered);
     }
 
     [Fact]
