@@ -33,21 +33,19 @@ namespace Calvirel.Messenger.Client.Clients
 
         public async Task<Response> AuthenticateAsync()
         {
-            var result = await _telegramClient.AuthenticateAsync(new TelegramClientConfiguration
+            return await _telegramClient.AuthenticateAsync(new TelegramClientConfiguration
             {
                 Phone = _options.Phone,
                 AppId = _options.AppId,
                 ApiHash = _options.ApiHash
             });
-
-            return result;
         }
 
         public async Task<Response> AuthenticateWithCodeAsync(string code)
         {
             // Every call resends the full phone, AppId and ApiHash; the client holds no session of
             // its own between the phone, code and password steps.
-            var result = await _telegramClient.AuthenticateWithCodeAsync(new TgCode
+            return await _telegramClient.AuthenticateWithCodeAsync(new TgCode
             {
                 Code = code,
                 Configuration = new TelegramClientConfiguration
@@ -57,13 +55,11 @@ namespace Calvirel.Messenger.Client.Clients
                     ApiHash = _options.ApiHash
                 }
             });
-
-            return result;
         }
 
         public async Task<Response> AuthenticateWithPasswordAsync(string password)
         {
-            var result = await _telegramClient.AuthenticateWithPasswordAsync(new TgPassword()
+            return await _telegramClient.AuthenticateWithPasswordAsync(new TgPassword()
             {
                 Password = password,
                 Configuration = new TelegramClientConfiguration
@@ -73,8 +69,6 @@ namespace Calvirel.Messenger.Client.Clients
                     ApiHash = _options.ApiHash
                 }
             });
-
-            return result;
         }
 
         public async Task StartListenChannelEvents()

@@ -41,7 +41,7 @@ public class WabaGrpcClient : IWabaGrpcClient
     
     public async Task<GetTemplates.Types.Response> GetTemplates(string apiKey, Guid guid, bool onlyApproved = true)
     {
-        var response = await _wabaClient.GetTemplatesAsync(
+        return await _wabaClient.GetTemplatesAsync(
             new GetTemplates.Types.Request()
             {
                 OnlyApproved = onlyApproved,
@@ -54,7 +54,6 @@ public class WabaGrpcClient : IWabaGrpcClient
                     ApiKey = apiKey
                 }
             });
-        return response;
     }
 
     public async Task<PutTemplate.Types.Response> PutTemplates(string apiKey, Guid guid,
@@ -71,7 +70,7 @@ public class WabaGrpcClient : IWabaGrpcClient
         // member silently becomes a text component.
         putTemplateInfo.Components.Add(messageInfo.Components.Select(e =>
         {
-            var tsf = new Grpc.PutTemplate.Types.TemplateComponentInfo()
+            return new Grpc.PutTemplate.Types.TemplateComponentInfo()
             {
                 Format = e.Format switch
                 {
@@ -93,7 +92,6 @@ public class WabaGrpcClient : IWabaGrpcClient
                     Type = i.Type
                 }) ?? Enumerable.Empty<PutTemplate.Types.TemplateButtonInfo>()}
             };
-            return tsf;
         }));
         
         // Configuration is set after the components are built; its placement does not change the
@@ -107,14 +105,13 @@ public class WabaGrpcClient : IWabaGrpcClient
                     ApiKey = apiKey
                 };
         
-        var response = await _wabaClient.PutTemplateAsync(
+        return await _wabaClient.PutTemplateAsync(
             putTemplateInfo);
-        return response;
     }
 
     public async Task<DeleteTemplate.Types.Response> DeleteTemplate(string apiKey, Guid guid, string templateName)
     {
-        var response = await _wabaClient.DeleteTemplateAsync(
+        return await _wabaClient.DeleteTemplateAsync(
             new DeleteTemplate.Types.Request()
             {
                 Name = templateName,
@@ -127,12 +124,11 @@ public class WabaGrpcClient : IWabaGrpcClient
                     ApiKey = apiKey
                 }
             });
-        return response;
     }
 
     public async Task<Send.Types.Response> SendMessage(string apiKey, Guid guid, WabaMessage message)
     {
-        var response = await _wabaClient.SendAsync(
+        return await _wabaClient.SendAsync(
             new Send.Types.Request()
             {
                 Phone = message.Phone,
@@ -146,7 +142,6 @@ public class WabaGrpcClient : IWabaGrpcClient
                     ApiKey = apiKey
                 }
             });
-        return response;
     }
     
     /// <summary>
@@ -200,8 +195,7 @@ public class WabaGrpcClient : IWabaGrpcClient
             }
         }
         
-        var response = await _wabaClient.SendByTemplateAsync(sendByTemplate);
-        return response;
+        return await _wabaClient.SendByTemplateAsync(sendByTemplate);
     }
 
     /// <summary>
