@@ -22,14 +22,12 @@ public static class FiltersExtension
 
         // Each grid sort direction maps to the matching internal direction; anything other than
         // ascending becomes descending.
-        var filter = new Common.DTO.Code.FiltersRequest
+        return new Common.DTO.Code.FiltersRequest
         {
             Page = request.Page,
             PageSize = request.PageSize,
             Sorts = request.Sorts?.Select(s => new Sort(s.Member, s.SortDirection == global::Kendo.Mvc.ListSortDirection.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending)).ToList() ?? [],
         };
-
-        return filter;
     }
 
     public static DataSourceRequest ToKendo(this Common.DTO.Code.FiltersRequest request)
@@ -39,14 +37,12 @@ public static class FiltersExtension
         if (request == null)
             throw new ArgumentNullException(nameof(request), "request can't be null");
 
-        var kendoRequest = new DataSourceRequest
+        return new DataSourceRequest
         {
             Page = request.Page,
             PageSize = request.PageSize,
             Sorts = request.Sorts.ConvertAll(s => new global::Kendo.Mvc.SortDescriptor(s.Member, s.SortDirection == ListSortDirection.Ascending ? global::Kendo.Mvc.ListSortDirection.Ascending : global::Kendo.Mvc.ListSortDirection.Descending))
         };
-
-        return kendoRequest;
     }
 
     /// <summary>
