@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DevExpress.XtraPrinting;
+using Common;
 using Common.DTO;
 using Common.Enums;
 using Common.Helpers;
@@ -97,7 +98,7 @@ public class ContractAttachmentExportHelper
 
         // For the two listed source entity ids the fixed default signer name is kept; for any
         // other id a non-empty contact person replaces it.
-        if (attachment.Contract?.SourceLegalEntity?.Id is not (1062 or 6953))
+        if (attachment.Contract?.SourceLegalEntity?.Id is not (Constants.LegalZaoAvangardId or Constants.LeagalOooBusinessPartnerId))
         {
             var contactPerson = attachment.ContractSourceLegalEntityContactPerson;
 

@@ -1,4 +1,5 @@
 using BackOffice.API.Client.Abstractions;
+using Common;
 using Common.DTO;
 using Common.Enums;
 using Common.Extensions;
@@ -553,11 +554,11 @@ public class ContractExportHelper
 
         if (contract.Type?.Id == (int)ContractType.WithProducer)
         {
-            if (contract.ClientLegalEntity?.Id == 51801)
+            if (contract.ClientLegalEntity?.Id == Constants.LegalOooMagistralId)
             {
                 return $"manager@partner-one.example, {contract.ResponsibleManager?.Login}@partner-one.example";
             }
-            else if (contract.ClientLegalEntity?.Id == 52948)
+            else if (contract.ClientLegalEntity?.Id == Constants.LegalOooMegapolisId)
             {
                 return $"{contract.ResponsibleManager?.Login}@partner-two.example";
             }
@@ -567,14 +568,14 @@ public class ContractExportHelper
             }
         }
 
-        if (contract.ClientLegalEntity?.Id == 52948 || contract.SourceLegalEntity?.Id == 52948)
+        if (contract.ClientLegalEntity?.Id == Constants.LegalOooMegapolisId || contract.SourceLegalEntity?.Id == Constants.LegalOooMegapolisId)
         {
             return $"manager@partner-two.example, {contract.ResponsibleManager?.Login}@partner-two.example";
         }
 
         if (contract.Type?.Id == (int)ContractType.WithClient)
         {
-            if (contract.SourceLegalEntity?.Id == 51801)
+            if (contract.SourceLegalEntity?.Id == Constants.LegalOooMagistralId)
             {
                 return $"{contract.ResponsibleManager?.Login}@partner-one.example";
             }

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using BackOffice.API.Client.Abstractions;
+using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -128,7 +129,7 @@ public class DocumentHelper
         };
         XtraReport report;
         // The VAT layout is chosen when any item carries a VAT rate other than id 2.
-        if (invoice.Items.Any(i => i.NDSRate is not null && i.NDSRate?.Id != 2))
+        if (invoice.Items.Any(i => i.NDSRate is not null && i.NDSRate?.Id != Constants.NDSRate.WithoutNDS))
         {
             report = new InvoiceNDSReport { DataSource = detailedOrderForDocs };
         }
@@ -182,7 +183,7 @@ public class DocumentHelper
         XtraReport report;
         // The VAT layout is used as soon as any item has a VAT rate with id other than 2. Items
         // with no rate, or with rate 2, keep the plain layout.
-        if (act.NomenclatureItems.Any(i => i.NDSRate is not null && i.NDSRate?.Id != 2))
+        if (act.NomenclatureItems.Any(i => i.NDSRate is not null && i.NDSRate?.Id != Constants.NDSRate.WithoutNDS))
         {
             report = new ActNDSReport { DataSource = detailedOrderForDocs };
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Common;
 using Common.DTO;
 using DevExpress.XtraReports.UI;
 using Utils.Docs.Models;
@@ -56,7 +57,7 @@ public static class ReportHelper
         var stamp = Array.Empty<byte>();
         switch (inv.ClientSourceId)
         {
-            case 6954:
+            case Constants.LegalOooitMarketingId:
             {
                 // Invoices dated before 7 Sep 2015 take stamp 2 for this company, later ones stamp
                 // 1; the comparison includes the time of day.
@@ -69,12 +70,12 @@ public static class ReportHelper
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
             }
-            case 1062:
+            case Constants.LegalZaoAvangardId:
             {
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
             }
-            case 6950:
+            case Constants.LegalOooAvangardId:
             {
                 if (inv.DtInvoice < new DateTime(2015, 9, 7))
                 {
@@ -91,13 +92,13 @@ public static class ReportHelper
 
                 break;
             }
-            case 7195:
+            case Constants.LegalOooAvroraId:
                 stamp = LoadImageStamp(inv.ClientSourceId, 1, inv.Attorney);
                 break;
-            case 6951:
-            case 6952:
-            case 22122:
-            case 104937:
+            case Constants.LegalIpSyvarexId:
+            case Constants.LegalIpDrareviaId:
+            case Constants.LegalAlgorhythmId:
+            case Constants.LegalByteId:
             {
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
@@ -125,7 +126,7 @@ public static class ReportHelper
         var stamp = Array.Empty<byte>();
         switch (inv.ClientSourceId)
         {
-            case 6954:
+            case Constants.LegalOooitMarketingId:
             {
                 if (inv.DtInvoice < new DateTime(2015, 9, 7))
                 {
@@ -136,12 +137,12 @@ public static class ReportHelper
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
             }
-            case 1062:
+            case Constants.LegalZaoAvangardId:
             {
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
             }
-            case 6950:
+            case Constants.LegalOooAvangardId:
             {
                 if (inv.DtInvoice < new DateTime(2015, 9, 7))
                 {
@@ -156,14 +157,14 @@ public static class ReportHelper
 
                 break;
             }
-            case 7195:
+            case Constants.LegalOooAvroraId:
                 stamp = LoadImageStamp(inv.ClientSourceId, 1, inv.Attorney);
                 break;
-            case 6951:
-            case 6952:
-            case 22122:
-            case 104937:
-            case 81368:
+            case Constants.LegalIpSyvarexId:
+            case Constants.LegalIpDrareviaId:
+            case Constants.LegalAlgorhythmId:
+            case Constants.LegalByteId:
+            case Constants.LegalOooTransportTechnologiesId:
             {
                 stamp = LoadImageStamp(inv.ClientSourceId, 1);
                 break;
@@ -225,7 +226,7 @@ public static class ReportHelper
         var sign = Array.Empty<byte>();
         switch (inv.ClientSourceId)
         {
-            case 6954:
+            case Constants.LegalOooitMarketingId:
             {
                 if (inv.DtInvoice < new DateTime(2015, 9, 7))
                 {
@@ -236,7 +237,7 @@ public static class ReportHelper
                 sign = LoadImageSign(12);
                 break;
             }
-            case 1062:
+            case Constants.LegalZaoAvangardId:
             {
                 // This company switches at 1 Feb 2015, not at the 7 Sep 2015 date used by the
                 // others.
@@ -253,7 +254,7 @@ public static class ReportHelper
 
                 break;
             }
-            case 6950:
+            case Constants.LegalOooAvangardId:
             {
                 if (inv.DtInvoice < new DateTime(2015, 9, 7))
                 {
@@ -268,17 +269,17 @@ public static class ReportHelper
 
                 break;
             }
-            case 104937:
+            case Constants.LegalByteId:
             {
                 sign = LoadImageSign(29);
                 break;
             }
-            case 7195:
+            case Constants.LegalOooAvroraId:
             {
                 sign = LoadImageSign(25);
                 break;
             }
-            case 6951:
+            case Constants.LegalIpSyvarexId:
             {
                 // Here the later date range takes sign 12, and only invoices before 2010 fall back
                 // to the IsOur check.
@@ -295,17 +296,17 @@ public static class ReportHelper
 
                 break;
             }
-            case 51801:
+            case Constants.LegalOooMagistralId:
             {
                 sign = LoadImageSign(26);
                 break;
             }
-            case 52948:
+            case Constants.LegalOooMegapolisId:
             {
                 sign = LoadImageSign(27);
                 break;
             }
-            case 81368:
+            case Constants.LegalOooTransportTechnologiesId:
             {
                 sign = LoadImageSign(28);
                 break;

@@ -1,3 +1,4 @@
+using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -49,7 +50,7 @@ namespace Utils.Docs.Models
 			ProducerShortName = string.Empty;
 			// These two source legal-entity ids always print a fixed signer name, whatever contact
 			// person they have.
-			if (Contract?.SourceLegalEntity?.Id is 1062 or 6953)
+			if (Contract?.SourceLegalEntity?.Id is Constants.LegalZaoAvangardId or Constants.LeagalOooBusinessPartnerId)
 			{
 				ProducerShortName = "Петров П. П. ";
 			}
@@ -100,19 +101,19 @@ namespace Utils.Docs.Models
 			CurrentYear = $"{(DateTime.Now.Month == 12 ? DateTime.Now.Year + 1 : DateTime.Now.Year)}";
 			// Contract type 2 uses the legal entity's mail modifier when it has one. Only then
 			// does it fall to the type 2 branch below.
-			if (Contract?.Type?.Id == 2 && Contract?.SourceLegalEntity?.EmployeeMailModifier != null)
+			if (Contract?.Type?.Id == (int)ContractType.WithClient && Contract?.SourceLegalEntity?.EmployeeMailModifier != null)
 			{
 				OurEmails = Contract?.ResponsibleManager?.Login + Contract?.SourceLegalEntity?.EmployeeMailModifier?.MailModifier;
 			}
-			else if (Contract?.Type?.Id == 1)
+			else if (Contract?.Type?.Id == (int)ContractType.WithProducer)
 			{
 				// The client legal entity with id 51801 gets a different address set than all
 				// other clients.
-				OurEmails = Contract?.ClientLegalEntity?.Id == 51801 ? $"{"manager@carrier.example"}, {Contract?.ResponsibleManager?.Login}@carrier.example" : $"{"manager@group.example"}, {"manager@transfer.example"}, {Contract?.ResponsibleManager?.Login}@transfer.example";
+				OurEmails = Contract?.ClientLegalEntity?.Id == Constants.LegalOooMagistralId ? $"{"manager@carrier.example"}, {Contract?.ResponsibleManager?.Login}@carrier.example" : $"{"manager@group.example"}, {"manager@transfer.example"}, {Contract?.ResponsibleManager?.Login}@transfer.example";
 			}
-			else if (Contract?.Type?.Id == 2)
+			else if (Contract?.Type?.Id == (int)ContractType.WithClient)
 			{
-				OurEmails = Contract?.SourceLegalEntity?.Id == 51801 ? $"{Contract?.ResponsibleManager?.Login}@carrier.example" : Contract?.ResponsibleManager != null ? $"{Contract?.ResponsibleManager?.Login}{"@transfer.example"}" : string.Empty;
+				OurEmails = Contract?.SourceLegalEntity?.Id == Constants.LegalOooMagistralId ? $"{Contract?.ResponsibleManager?.Login}@carrier.example" : Contract?.ResponsibleManager != null ? $"{Contract?.ResponsibleManager?.Login}{"@transfer.example"}" : string.Empty;
 			}
 			else
 			{
@@ -128,7 +129,7 @@ namespace Utils.Docs.Models
 					$"\t1. {SumWithText} оплачивается за три банковских дня до даты начала оказания услуг.\r\n" +
 					$"\t2. Оставшаяся сумма, после возможной корректировки, оплачивается в течение пяти банковских дней после подписания Сторонами акта оказанных услуг.\r\n";
 			}
-			else if (Contract?.ClientLegalEntity?.OrganisationType?.Id == 4 || Contract?.SourceLegalEntity?.OrganisationType?.Id == 4)
+			else if (Contract?.ClientLegalEntity?.OrganisationType?.Id == (int)OrntType.IP || Contract?.SourceLegalEntity?.OrganisationType?.Id == (int)OrntType.IP)
 			{
 				Description = $"Оплата оказываемых по настоящему Договору услуг осуществляется в следующем порядке: предоплата 100% суммы планируемых к оказанию услуг не менее, чем за 3 (три) рабочих дня до даты начала оказания услуг.{"\r\n"}" +
 					$"\tСтороны согласовали, что обязательство Заказчика по предоплате за услуги, планируемые к оказанию, является встречным по отношению к обязанности Исполнителя по оказанию услуг, предусмотренных настоящим Договором";

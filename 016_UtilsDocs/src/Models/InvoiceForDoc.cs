@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Common;
 using Common.Code;
 using Common.DTO;
 using Common.Enums;
@@ -170,18 +171,18 @@ public class InvoiceForDoc : BaseDocForPrint
             string name;
             if(!string.IsNullOrEmpty(ClientSource?.ContactPerson))
                 name = ClientSource.ContactPerson;
-            else if (ClientSourceId == 6950 && DtInvoice < new DateTime(2015, 9, 7))
+            else if (ClientSourceId == Constants.LegalOooAvangardId && DtInvoice < new DateTime(2015, 9, 7))
                 name = "Петров П.П.";
-            else if (ClientSourceId == 6954 && DtInvoice < new DateTime(2015, 9, 7))
+            else if (ClientSourceId == Constants.LegalOooitMarketingId && DtInvoice < new DateTime(2015, 9, 7))
                 name = "Иванов И.И.";
             else
                 name = ClientSource?.Client?.IsOur == false
                     ? ClientSource?.ContactPersonForActs ?? string.Empty
                     : ClientSourceId switch
                     {
-                        6954 => "Петров П.П.",
-                        81368 => "Сидоров С.С.",
-                        7195 => "Смирнов Е.Е.",
+                        Constants.LegalOooitMarketingId => "Петров П.П.",
+                        Constants.LegalOooTransportTechnologiesId => "Сидоров С.С.",
+                        Constants.LegalOooAvroraId => "Смирнов Е.Е.",
                         _ => "Иванов И.И."
                     };
 
@@ -205,7 +206,7 @@ public class InvoiceForDoc : BaseDocForPrint
 
             // The VAT breakdown appears only if some item has a rate whose Id is not 2; otherwise
             // the text states that no VAT applies.
-            var isSelectNds = Items.Any(i => i.NDSRate != null && i.NDSRate?.Id != 2);
+            var isSelectNds = Items.Any(i => i.NDSRate != null && i.NDSRate?.Id != Constants.NDSRate.WithoutNDS);
             return  isSelectNds 
                 ? "Сумма прописью: " + RusCurrency.Str(sum, "RUR", false) + ", в том числе " + groupNds 
                 : "Сумма прописью: " + RusCurrency.Str(sum, "RUR", false) + ". НДС не предусмотрен.";
