@@ -124,7 +124,7 @@ public class ContractAttachmentExportHelper
 
         // The barcode payload is a kind prefix (11 when the contract is for the client, otherwise
         // 9) followed by the converted attachment id.
-        var aztecToEncode = AztecCodeHelper.PrefixConvert(attachment.ContractForClient ? 11 : 9) +
+        var aztecToEncode = AztecCodeHelper.PrefixConvert(attachment.ContractForClient ? FileType.AttachmentClient : FileType.AttachmentProducer) +
                             AztecCodeHelper.ConvertId(attachment.Id);
         var aztecBytes = AztecCodeHelper.Encode(aztecToEncode);
         attachment.Aztec = aztecBytes;

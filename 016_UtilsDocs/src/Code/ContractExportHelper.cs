@@ -69,7 +69,7 @@ public class ContractExportHelper
     {
         // The barcode prefix depends on whether the client is a producer. A missing client counts
         // as not a producer.
-        var companyId = contract.Client?.IsProducer ?? false ? 10 : 8;
+        var companyId = contract.Client?.IsProducer ?? false ? (int)DocumentsForAztec.ContractFromProducer : (int)DocumentsForAztec.ContractFromClient;
         var aztec = AztecCodeHelper.Encode($"{AztecCodeHelper.PrefixConvert(companyId)}{AztecCodeHelper.ConvertId(contract.Id)}");
         var attorney = contract.Attorney;
 

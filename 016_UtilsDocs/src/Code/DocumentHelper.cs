@@ -545,7 +545,7 @@ public class DocumentHelper
             SimpleRecipientName = recipient?.NameForInvoice.Trim('"') ?? "",
             StartSaldo = await StartSaldo(source, recipient, dateFrom, Convert.ToInt32(contracts)),
             FillData = fillData,
-            Qrcode = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(source?.Client?.IsProducer ?? default ? 13 : 12) + AztecCodeHelper.ConvertId(id))
+            Qrcode = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(source?.Client?.IsProducer ?? default ? (int)DocumentsForAztec.ReconcilationActForProducer : (int)DocumentsForAztec.ReconcilationActForClient) + AztecCodeHelper.ConvertId(id))
         };
         actRevise.DirectorShortName = CommonHelper.ShortInitial(actRevise.DirectorName);
         actRevise.RecipientDirectorShortName = CommonHelper.ShortInitial(actRevise.RecipientDirectorName);

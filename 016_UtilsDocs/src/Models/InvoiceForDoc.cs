@@ -38,7 +38,7 @@ public class InvoiceForDoc : BaseDocForPrint
             GovContractId = !string.IsNullOrEmpty(invoice.GovContract) ? invoice.GovContract : "--";
             // The barcode prefix marks the document kind: 1 or 2 for invoices by whether the
             // seller is ours, 3 to 5 for acts by type, 6 or 7 for invoice facts.
-            Aztec = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(ClientSource?.IsOur == true ? 1 : 2) + AztecCodeHelper.ConvertId(invoice.Id));
+            Aztec = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(ClientSource?.IsOur == true ? (int)DocumentsForAztec.InvoiceForClient : (int)DocumentsForAztec.InvoiceFromProdcer) + AztecCodeHelper.ConvertId(invoice.Id));
             ClientSourceBankAccount = invoice.ClientBankAccount ?? ClientSource?.MainBankAccount;
             Attorney = invoice.Attorney;
             // These helpers receive the partly built object; HideImages and Invoice are assigned
@@ -102,7 +102,7 @@ public class InvoiceForDoc : BaseDocForPrint
         Nds = invoiceFact.Nds;
         Name = invoiceFact.Number;
 
-        Aztec = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(ClientSource?.IsOur == true ? 6 : 7) + AztecCodeHelper.ConvertId(invoiceFact.Id));
+        Aztec = AztecCodeHelper.Encode(AztecCodeHelper.PrefixConvert(ClientSource?.IsOur == true ? (int)DocumentsForAztec.InvoicesFact : (int)DocumentsForAztec.InvoicesReceived) + AztecCodeHelper.ConvertId(invoiceFact.Id));
 
         Stamp = ReportHelper.LoadStamp(this);
         Sign = ReportHelper.LoadSign(this);
