@@ -69,8 +69,8 @@ public class ContractExportHelper
     {
         // The barcode prefix depends on whether the client is a producer. A missing client counts
         // as not a producer.
-        var companyId = contract.Client?.IsProducer ?? false ? (int)DocumentsForAztec.ContractFromProducer : (int)DocumentsForAztec.ContractFromClient;
-        var aztec = AztecCodeHelper.Encode($"{AztecCodeHelper.PrefixConvert(companyId)}{AztecCodeHelper.ConvertId(contract.Id)}");
+        var documentKind = contract.Client?.IsProducer ?? false ? (int)DocumentsForAztec.ContractFromProducer : (int)DocumentsForAztec.ContractFromClient;
+        var aztec = AztecCodeHelper.Encode($"{AztecCodeHelper.PrefixConvert(documentKind)}{AztecCodeHelper.ConvertId(contract.Id)}");
         var attorney = contract.Attorney;
 
         // Stamps are loaded for our own legal entity. When the source is not ours, the client
