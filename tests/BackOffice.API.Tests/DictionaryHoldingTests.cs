@@ -263,7 +263,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             await session.Query<Competence>().CountAsync(c => c.HoldingPost.Id == post.Id), await session.Query<MotivationSystem>().CountAsync(m => m.HoldingPost.Id == post.Id)));
     }
 
-    // HoldingPostController.3: the posts of an accounting direction and the main report's counts per post.
+    // HoldingPostController.ReportAndCombos: the posts of an accounting direction and the main report's counts per post.
     [Fact]
     public async Task HoldingPost_ForAccountingDirectionGivesItsPostsAndThoseOfNoDirectionByCode()
     {
@@ -299,7 +299,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
         Assert.Equal((0, 0, 0, 1), Counts(bare.Id));
     }
 
-    // HoldingPostController.2: the staffing table (GetStafingTable).
+    // HoldingPostController.StaffingTable: the staffing table (GetStafingTable).
     [Fact]
     public async Task HoldingPost_StaffingTableCountsEmployeesAndApplicationsPerPostWithTheFootersTotals()
     {
@@ -325,7 +325,7 @@ public class DictionaryHoldingTests(ApiFactory factory) : IClassFixture<ApiFacto
             table["resultCountEmployees"]!.GetValue<int>(), table["fotPlannedCalvirel"]!.GetValue<decimal>(), table["fotActualCalvirel"]!.GetValue<decimal>()));
     }
 
-    // HoldingPostController.4: one post's print (GET api/HoldingPost/GetForPrintData/{id}).
+    // HoldingPostController.PrintData: one post's print (GET api/HoldingPost/GetForPrintData/{id}).
     [Fact]
     public async Task HoldingPost_PrintGivesThePostsProfileWithItsGfdCompetencesByType()
     {
