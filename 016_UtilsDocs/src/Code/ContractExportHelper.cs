@@ -267,15 +267,15 @@ public class ContractExportHelper
         /* РАСШИРЕННЫЙ АДРЕС */
         // обычный адрес
         var sourceZipCode = PrepareStringSpace(contract.SourceLegalEntity?.GetChangingRequisiteZipCodeLegalAddressStr(contract.DateFrom));
-        var sourceCity2 = PrepareStringSpace(contract.SourceLegalEntity?.City?.Name ?? "");
+        var sourceLegalEntityCity = PrepareStringSpace(contract.SourceLegalEntity?.City?.Name ?? "");
         var sourceAddress = PrepareStringSpace(contract.SourceLegalEntity?.GetChangingRequisiteLegalAddressStr(contract.DateFrom));
-        contract.SourceLegalEntityAddress = $"{sourceZipCode} г. {sourceCity2} {sourceAddress}";
+        contract.SourceLegalEntityAddress = $"{sourceZipCode} г. {sourceLegalEntityCity} {sourceAddress}";
 
-        var clientZipCode2 = PrepareStringSpace(contract.ClientLegalEntity?.ZipCodeLegalAddress ?? "");
+        var clientZipCode = PrepareStringSpace(contract.ClientLegalEntity?.ZipCodeLegalAddress ?? "");
         var clientCity = PrepareStringSpace(contract.ClientLegalEntity?.City?.Name ?? "");
         var clientAddress = PrepareStringSpace(contract.ClientLegalEntity?.LegalAddress ?? "");
         var clientFactAddress = PrepareStringSpace(contract.Client?.Address ?? "");
-        contract.ClientLegalEntityAddress = $"{clientZipCode2} г. {clientCity} {clientAddress} {clientFactAddress}";
+        contract.ClientLegalEntityAddress = $"{clientZipCode} г. {clientCity} {clientAddress} {clientFactAddress}";
 
         contract.SourcePostName = sourcePostName ?? string.Empty;
         contract.SourcePostPersonName = sourcePostPersonName;
