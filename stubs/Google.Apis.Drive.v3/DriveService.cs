@@ -1,4 +1,5 @@
-// Stand-in for the Google.Apis.Drive.v3 package (not served by NuGet) and the Google Drive server it calls:
+// Stand-in for the Google.Apis.Drive.v3 package and the Google Drive server it calls (NuGet serves the package, but it
+// sends every call to that server, which is not reached here, and takes no file: URI):
 // only the members Utils.Tables calls; files and their permissions are kept in this process's memory, a made
 // file also in the folder that the initializer's BaseUri names as a file: URI (see FilesResource).
 using Google.Apis.Services;
