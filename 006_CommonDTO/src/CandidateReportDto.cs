@@ -45,7 +45,7 @@ public class CandidateReportDto : BaseDto, IContextSerializable
 	public int CandidatesWithoutTrainee { get; set; }
 
 	/// <summary>
-	/// The recruiter reports (the API's CandidateController.2) set the two counts above under these names: one value each.
+	/// The recruiter reports (the API's CandidateController.RecruiterReports) set the two counts above under these names: one value each.
 	/// </summary>
 	[JsonIgnore]
 	public int WithoutTickets { get => CandidatesWithoutTickets; set => CandidatesWithoutTickets = value; }

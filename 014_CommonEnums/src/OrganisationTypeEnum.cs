@@ -6,7 +6,7 @@ namespace Common.Enums;
 public enum OrganisationTypeEnum
 {
     /// <summary>
-    /// Физическое лицо / ИП: 5, the type InvoiceController.14 tells a non-individual supplier by (OrganisationTypeId != 5).
+    /// Физическое лицо / ИП: 5, the type InvoiceController.AttachNewToOrder tells a non-individual supplier by (OrganisationTypeId != 5).
     /// </summary>
     Individual = 5
 }
