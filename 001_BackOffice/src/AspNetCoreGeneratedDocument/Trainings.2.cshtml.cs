@@ -134,6 +134,7 @@ namespace AspNetCoreGeneratedDocument
         #pragma warning disable 1998
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
+            employee = await UserCache.GetCurrentEmployee();
             BeginContext(158, 3, true);
             WriteLiteral("\n\n");
             EndContext();
