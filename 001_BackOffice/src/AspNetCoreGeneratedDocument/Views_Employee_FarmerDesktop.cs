@@ -391,7 +391,7 @@ using CALVIREL.Common.Extensions.Enums;
                     // The label shows the shifted work day, so near the shift boundary it can show
                     // a different date from the system clock. The filter string injected into
                     // onClickBtn1 is built from the same shift.
-                    Write(Html.Kendo().Button().Name("btnToday").HtmlAttributes(new { @class = "k-button k-button-solid k-button-solid-flat inactive-button" }).Content($"сегодня {DateTime.Now.ShiftWorkDay().ToShortDateString()}"));
+                    Write(Html.Kendo().Button().Name("btnToday").HtmlAttributes(new { @class = "k-button k-button-solid k-button-solid-flat inactive-button" }).Content($"сегодня {DateTime.Now.ShiftWorkDay().ToShortDateString()}").Events(e => e.Click("onClickBtn1")));
 
 #line default
 #line hidden
@@ -402,7 +402,7 @@ using CALVIREL.Common.Extensions.Enums;
 #line (127, 37)-(130, 33) "/Views/Employee/FarmerDesktop.cshtml"
                     // The label adds one day to the shifted work day, the same as the tomorrow
                     // filter passed to onClickBtn2.
-                    Write(Html.Kendo().Button().Name("btnTomorrow").HtmlAttributes(new { @class = "k-button k-button-solid k-button-solid-flat inactive-button" }).Content($"завтра {DateTime.Now.ShiftWorkDay().AddDays(1).ToShortDateString()}"));
+                    Write(Html.Kendo().Button().Name("btnTomorrow").HtmlAttributes(new { @class = "k-button k-button-solid k-button-solid-flat inactive-button" }).Content($"завтра {DateTime.Now.ShiftWorkDay().AddDays(1).ToShortDateString()}").Events(e => e.Click("onClickBtn2")));
 
 #line default
 #line hidden
