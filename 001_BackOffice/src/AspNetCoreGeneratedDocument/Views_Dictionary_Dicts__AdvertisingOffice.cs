@@ -99,7 +99,7 @@ Write(
 
 Html.Kendo().Grid<AdvertisingOfficeDto>()
     .DictsGrid(
-        aggregates: y => { y.Add(f => f.PaymentsForPeriod).Sum(); y.Add(c => c.ClientName).Count(); y.Add(n => n.OurLegalEntityName).Count(); y.Add(n => n.OurLegalEntityClientName).Count(); y.Add(z => z.OurLegalEntityName).Count(); y.Add(n => n.LeadAcquisitionChannelName).Count(); y.Add(n => n.IndustryString).Count(); y.Add(n => n.ResponsibleName).Count(); y.Add(c => c.PhoneNumberNumberPhone).Count(); y.Add(c => c.CityName).Count(); y.Add(m => m.MicroregionName).Count(); y.Add(m => m.MacroregionNameRus).Count(); y.Add(c => c.ContractName).Count(); y.Add(c => c.CreatedByClientName).Count(); y.Add(cb => cb.CreatedOn).Count(); }, editableWidth: 800)
+        aggregates: y => { y.Add(f => f.PaymentsForPeriod).Sum().Count(); y.Add(c => c.ClientName).Count(); y.Add(n => n.OurLegalEntityName).Count(); y.Add(n => n.OurLegalEntityClientName).Count(); y.Add(z => z.ClientLegalEntities).Count(); y.Add(w => w.WorkTableLink).Count(); y.Add(e => e.EnterData).Count(); y.Add(n => n.LeadAcquisitionChannelName).Count(); y.Add(n => n.IndustryString).Count(); y.Add(n => n.ResponsibleName).Count(); y.Add(c => c.PhoneNumberNumberPhone).Count(); y.Add(c => c.CityName).Count(); y.Add(m => m.MicroregionName).Count(); y.Add(m => m.MacroregionNameRus).Count(); y.Add(c => c.ContractName).Count(); y.Add(c => c.CreatedByClientName).Count(); y.Add(cb => cb.CreatedOn).Count(); }, editableWidth: 800)
     .AutoBind(false)
     .Scrollable()
     .Columns(columns =>
