@@ -174,14 +174,14 @@ namespace AspNetCoreGeneratedDocument
                                            $"Всего: #= count #")
                 .ClientTemplate(($"#if ({{value}} && {{value}} !== \' \' && {{value}} !== \'X\' && {{value}} !== 0) {{# " +
                                 $"<a href=\'{{href}}\' target=\'_blank\'>#= {{value}} #</a> #}} else{{# &\\#10060; #}}#").FormatNamed(
-                    nameof(DealForGridDto.ResponsibleCardUrlLink)))
+                    nameof(DealForGridDto.ResponsibleCardUrlLink), $"#={nameof(DealForGridDto.ResponsibleCardUrlLink)}#"))
                 .Encoded(false);
             columns.Bound(i => i.CreatedByCardUrlLink)
                 .ClientGroupHeaderTemplate($"#if (typeof value !== 'undefined' && value !== null) {{# #= value # # }} # " +
                                            $"Всего: #= count #")
                 .ClientTemplate(($"#if ({{value}} && {{value}} !== \' \' && {{value}} !== \'X\' && {{value}} !== 0) {{# " +
                                 $"<a href=\'{{href}}\' target=\'_blank\'>#= {{value}} #</a> #}} else{{# &\\#10060; #}}#").FormatNamed(
-                    nameof(DealForGridDto.CreatedByCardUrlLink)))
+                    nameof(DealForGridDto.CreatedByCardUrlLink), $"#={nameof(DealForGridDto.CreatedByCardUrlLink)}#"))
                 .Encoded(false);
             columns.Bound(i => i.CreatedOn).ClientGroupHeaderTemplate($"#if (value) {{# #= kendo.toString(value, 'dd.MM.yyyy') # #}} else {{# " +
                                                                       $"<span>&\\#10060;</span> #}} # Всего: #= count #")
