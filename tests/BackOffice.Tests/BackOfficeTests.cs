@@ -142,6 +142,25 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task HistoryWithBeginningDateDelete_DeletesOnlyByPost()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["HistoryWithBeginningDate/delete"] = """{"Code":200,"Data":true}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+        int Deletes() { lock (app.Api.Paths) return app.Api.Paths.Count(p => p.Contains("HistoryWithBeginningDate/delete")); }
+        var before = Deletes();
+
+        using var link = await client.GetAsync("/HistoryWithBeginningDate/Delete/4");
+        Assert.Equal(before, Deletes());
+
+        using var post = await client.PostAsync("/HistoryWithBeginningDate/Delete/4", null);
+        Assert.Equal("true", await post.Content.ReadAsStringAsync());
+        Assert.Equal(before + 1, Deletes());
+    }
+
+    [Fact]
     public async Task ManagementBalanceArticleCombobox_WithNoChooseOnAnEmptyList_ListsNoChoose()
     {
         app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";

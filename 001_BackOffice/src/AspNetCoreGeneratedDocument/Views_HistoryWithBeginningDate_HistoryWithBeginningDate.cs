@@ -237,7 +237,7 @@ Write(Html.Kendo().ContextMenu()
             // Deleting calls the Delete action directly with the id as a path segment, for example
             // …/Delete/42, instead of going through the grid's destroy transport. The callback
             // then rebinds the grid.
-            WriteLiteral("':\r\n                ajaxGet(`");
+            WriteLiteral("':\r\n                ajaxPost(`");
 #nullable restore
 #line 153 "/Views/HistoryWithBeginningDate/HistoryWithBeginningDate.cshtml"
                     Write(Url.Action("Delete", "HistoryWithBeginningDate"));

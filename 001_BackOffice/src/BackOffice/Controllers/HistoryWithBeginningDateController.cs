@@ -45,6 +45,7 @@ public class HistoryWithBeginningDateController(API.Client.Abstractions.IApiServ
     /// <summary>
     /// Only the success flag is returned, so the caller cannot see why a delete failed.
     /// </summary>
+    [HttpPost]
     public async Task<bool> Delete(int id, CancellationToken cancellationToken)
     {
         var deleted = await ApiService.HistoryWithBeginningDate().Delete(id, cancellationToken);
