@@ -625,7 +625,7 @@ Write(Html.Kendo().Grid<BankPaymentShortDto>(Model)
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral("\r\n        };\r\n\r\n        window.baseGeographyFilter(filter);\r\n        return filter;\r\n    }\r\n\r\n    function onGridDoubleClick() {\r\n        const selectedRows = grPayments.select();\r\n        if (selectedRows.length > 1)\r\n            return;\r\n        const selectedItem = grPayments.dataItems()[selectedRows[0].rowIndex];\r\n        window.open(`");
+            WriteLiteral("\r\n        };\r\n\r\n        window.baseGeographyFilter(filter);\r\n        return filter;\r\n    }\r\n\r\n    function onGridDoubleClick() {\r\n        const selectedRows = grPayments.select();\r\n        if (selectedRows.length > 1)\r\n            return;\r\n        const selectedItem = grPayments.dataItem(selectedRows[0]);\r\n        window.open(`");
 #nullable restore
 #line 460 "/Views/BankPayment/BankPayments.cshtml"
                 Write(Url.Action("EditBankPayment", "BankPayment"));
