@@ -281,13 +281,13 @@ Write(nameof(Model.IsSaved));
    // values.
    WriteLiteral(@");
                         rebindDataSource(grCheckListUnitResume);
+                        resolve();
                     }
-                    resolve();
                 },
                 () => window.swal.fire('Внимание!', '");
 Write("Серверная ошибка. Возможно, изменения не сохранились. Попробуйте еще раз.");
-   // Save-and-leave navigates only once the promise resolves. It also resolves after a server
-   // Message, so a warning does not stop the exit.
+   // Save-and-leave navigates only once the promise resolves. A server Message leaves it
+   // unresolved, so the last callback rejects it and the page stays with the warning.
    WriteLiteral(@"', 'warning'),
                 () => {
                     reject();
