@@ -141,7 +141,7 @@ Write(Html.Kendo().Grid<Common.DTO.HistoryWithBeginningDateDto>()
 #nullable restore
 #line 69 "/Views/HistoryWithBeginningDate/HistoryWithBeginningDate.cshtml"
 Write(Html.Kendo().ContextMenu()
-    .Name("cmHistory")
+    .Name($"cmHistory_{suffix}")
     .Target($"#grHistoryWithBeginningDate_{suffix}")
     .Events(e =>
     {
