@@ -214,9 +214,8 @@ public partial class InvoiceController : BaseController
             await _contractRepositoryHelper.ChangeContract(entity);
         }
 
-        // Without EditInvoiceResponsible the responsible can still change here, after
-        // ServerValidation ran with isResponsibleChanged false.
-        if (entity.Responsible?.Id != dto.Responsible?.Id)
+        // Only a change allowed by EditInvoiceResponsible above is applied.
+        if (isResponsibleChanged && entity.Responsible?.Id != dto.Responsible?.Id)
             entity.Responsible = dto.Responsible is null ? null : new Employee() { Id = dto.Responsible.Id };
 
         if ((dto.ClientBankAccount?.Id > 0) && dto.ClientBankAccount?.Id != entity.ClientBankAccount?.Id)

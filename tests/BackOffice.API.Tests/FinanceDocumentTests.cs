@@ -294,6 +294,21 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     [Fact]
+    public async Task Invoice_SaveWithoutTheRightToEditTheResponsibleKeepsIt()
+    {
+        var client = await factory.SignedInClient();
+        var (invoice, dto) = await SeedInvoice("106");
+        var other = new Employee { Login = "other106", Name = "Другой Пётр" };
+        await factory.Seed(other);
+
+        var withResponsible = JsonNode.Parse(System.Text.Json.JsonSerializer.Serialize(dto))!.AsObject();
+        withResponsible["responsible"] = new JsonObject { ["id"] = other.Id };
+        Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync("api/Invoice", withResponsible)).StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Null(session.Get<Invoice>(invoice.Id).Responsible);
+    }
+
+    [Fact]
     public async Task Invoice_SpreadsToOrdersWithinItsSumAndPrintsItsLines()
     {
         var client = await factory.SignedInClient();
