@@ -478,10 +478,7 @@ public partial class OrderExpendMoneyController : BaseController
             {
                 Id = dto.OrderExpendMoney.Id
             },
-            CreatedBy = new Employee
-            {
-                Id = dto.CreatedBy.Id,
-            },
+            CreatedBy = await _employeeService.GetCurrentAsync(),
             PlanDueDate = dto.PlanDueDate
         };
 

@@ -392,6 +392,20 @@ public class OrderFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task OrderExpendMoney_PlanDateHistoryIsWrittenByTheCurrentEmployee()
+    {
+        var oem = new OrderExpendMoney { AmountMoney = 5, DueDate = new DateTime(2026, 3, 20) };
+        await factory.Seed(oem);
+        var http = await factory.SignedInClient();
+
+        var moved = await http.PostAsJsonAsync("api/OrderExpendMoney/UpdatePlanDueDate",
+            new { orderExpendMoney = new { id = oem.Id }, planDueDate = DateTime.Today.AddDays(7), comment = "Ждём акт" });
+        Assert.True((await ApiFactory.Data(moved)).GetValue<bool>());
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(factory.AdminId, session.Query<OrderExpendMoneyPlanDueDateHistory>().Single(h => h.OrderExpendMoney.Id == oem.Id).CreatedBy.Id);
+    }
+
+    [Fact]
     public async Task NotSignDocuments_GroupsTheReceivedInvoiceFactsNotSignedByManager_SumsTheirActs()
     {
         var manager = new Employee { Login = "notsign", Name = "Петров Пётр Петрович" };
