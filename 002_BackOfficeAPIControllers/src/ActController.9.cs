@@ -108,8 +108,9 @@ namespace BackOffice.API.Controllers
                 BillStatus = invoice.BillStatus
             };
 
-            // The invoice-act link is saved before the transaction below begins, so it is not part
-            // of that transaction's commit.
+            // The invoice-act link is saved in the same transaction as the lines below, so a
+            // failure leaves no link behind.
+            using var transaction = _sessionHelper.Session.BeginTransaction();
             await _invoiceActRepository.Save(invoiceAct, cancellationToken);
 
             var invoiceItems = new List<InvoiceItem>();
@@ -144,7 +145,6 @@ namespace BackOffice.API.Controllers
                 }
             }
 
-            using var transaction = _sessionHelper.Session.BeginTransaction();
             await _invoiceItemRepository.Save(invoiceItems, cancellationToken);
             foreach (var nomenclatureItem in act.NomenclatureItems)
             {
