@@ -80,9 +80,9 @@ namespace BackOffice.API.Controllers
             // The range is cut at today, so future days are never shown as not received.
             dateTo = dateTo.Date > DateTime.Today ? DateTime.Today.EndOfTheDay() : dateTo;
 
-            //предустановленные даты для рабочих дней в этот год
-            dateFromStartOfTheYearOnly = new DateOnly(dateFrom.Year, 1, 1);
-            dateToEndOfTheYearOnly = new DateOnly(dateFrom.Year, 12, 31);
+            //предустановленные даты для рабочих дней за все годы периода, с месяцем по краям для ближайшего рабочего дня
+            dateFromStartOfTheYearOnly = new DateOnly(dateFrom.Year, 1, 1).AddMonths(-1);
+            dateToEndOfTheYearOnly = new DateOnly(dateTo.Year, 12, 31).AddMonths(1);
             
             //выбранные рабочие дни
             var workingDays = await _laborCalendarRepository.Query()
@@ -303,21 +303,20 @@ namespace BackOffice.API.Controllers
                                         if (reminder.Schedule.EveryMonthWorkingDay && !workingDays.Any(d => d.Date == DateOnly.FromDateTime(date)))
                                         {
                                             var needMonthDate = DateOnly.FromDateTime(date);
-                                            // First() throws if no working day in the loaded
-                                            // calendar lies before or after the target date. Only
-                                            // the calendar year of dateFrom is loaded, so targets
-                                            // near that year's edges, or in any later year of the
-                                            // range, have no candidates.
+                                            // The calendar covers every year of the range and a
+                                            // month either side. If it holds no working day before
+                                            // or after the target date, the date stays unset and
+                                            // the reminder is not reported that month.
                                             date = reminder.Schedule.EveryMonthFromEndOfMonth ? workingDays
                                                 .Where(t => t.Date < needMonthDate)
                                                 .OrderByDescending(t => t.Date)
                                                 .Select(t => t.Date.ToDateTime(TimeOnly.MinValue))
-                                                .First() 
+                                                .FirstOrDefault() 
                                                 : workingDays
                                                 .Where(t => t.Date > needMonthDate)
                                                 .OrderBy(t => t.Date)
                                                 .Select(t => t.Date.ToDateTime(TimeOnly.MinValue))
-                                                .First();
+                                                .FirstOrDefault();
                                         }
                                         if (startDate.Date != date.Date)
                                             break;

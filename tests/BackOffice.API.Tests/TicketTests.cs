@@ -241,6 +241,30 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task AnswerFromReminder_MonthlyOnAWorkingDayIsReportedAcrossTheYear()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        foreach (var sql in new[] { "insert into country (id, name) values (185, 'Россия')", "insert into type_of_working_day (id, name) values (1, 'Рабочий')",
+                     "insert into labor_calendar (date, country_id, type_of_working_day_id) values ('2025-12-01', 185, 1), ('2026-01-12', 185, 1)" })
+            await session.CreateSQLQuery(sql).ExecuteUpdateAsync();
+        var reminder = new Reminder
+        {
+            Name = "Первый рабочий день", CreatedOn = new DateTime(2025, 11, 1), Employees = { new Employee { Login = "monthly", IsActive = true } },
+            RemindTime = new DateTime(1970, 1, 1, 9, 0, 0), ReSending = new DateTime(1970, 1, 1, 0, 15, 0), NumberSended = 2,
+            Schedule = new Schedule { ScheduleType = Common.Enums.ScheduleType.Month, EveryMonthInterval = 1, EveryMonthWorkingDay = true }
+        };
+        session.Save(reminder.Schedule);
+        session.Save(reminder.Employees.Single());
+        session.Save(reminder);
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var filter = new { dateFrom = "2025-12-01", dateTo = "2026-01-31", request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var report = (await (await client.PostAsJsonAsync("api/AnswerFromReminder/AnswerFromReminderReport", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        Assert.Equal([new DateTime(2025, 12, 1), new DateTime(2026, 1, 12)], report["items"]!.AsArray().Select(r => r!["date"]!.GetValue<DateTime>()).Order());
+    }
+
+    [Fact]
     public async Task QuickTicket_IsListedWithTheRecordItIsBoundTo()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
