@@ -339,9 +339,9 @@ public partial class BankPaymentController : BaseController
                 }
 
                 // Before and after balances are both per row, income minus expense; a side that
-                // was never set stays null, so the result is null too.
-                payment.SaldoBefore = payment.IncomeSum - payment.ExpenseSum;
-                payment.SaldoAfter = payment.IncomeSum - payment.ExpenseSum;
+                // was never set counts as zero, as in the overall balance.
+                payment.SaldoBefore = (payment.IncomeSum ?? 0) - (payment.ExpenseSum ?? 0);
+                payment.SaldoAfter = (payment.IncomeSum ?? 0) - (payment.ExpenseSum ?? 0);
             });
         }
 

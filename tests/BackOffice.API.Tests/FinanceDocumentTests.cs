@@ -182,6 +182,26 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
     }
 
     [Fact]
+    public async Task BankPayment_JournalRowsCountAMissingSideAsZeroInTheirSaldo()
+    {
+        var client = await factory.SignedInClient();
+        var incoming = new PaymentType { Name = "Приход", IsDebit = false };
+        var outgoing = new PaymentType { Name = "Расход", IsDebit = true };
+        await factory.Seed(incoming, outgoing);
+        var day = new DateTime(2026, 7, 1);
+        var income = new BankPayment { DateOperation = day, RublesSurface = 400, PaymentType = incoming, CreatedOn = day };
+        var expense = new BankPayment { DateOperation = day, RublesSurface = 150, PaymentType = outgoing, CreatedOn = day };
+        await factory.Seed(income, expense);
+
+        var items = (await Body(await client.PostAsJsonAsync("api/BankPayment/Filtered", new
+        {
+            request = new { page = 1, pageSize = 100, sorts = Array.Empty<object>() }, columns = new[] { "IncomeSum", "ExpenseSum", "SaldoAfter" }
+        })))["data"]!["items"]!.AsArray();
+        decimal? Saldo(BankPayment p) => items.Single(i => i!["id"]!.GetValue<int>() == p.Id)!["saldoAfter"]?.GetValue<decimal>();
+        Assert.Equal(new decimal?[] { 400m, -150m }, new[] { Saldo(income), Saldo(expense) });
+    }
+
+    [Fact]
     public async Task LegalEntityCash_RegisterReportRunsTheSaldoFromTheBalanceBeforeThePeriod()
     {
         var client = await factory.SignedInClient();
