@@ -49,7 +49,7 @@ public class OtherBankPaymentController : BaseController
             list.ForEach(payment =>
             {
                 // Debit rows set only the expense, and other typed rows set only the income. A row
-                // with no payment type gets neither.
+                // with no payment type gets neither. A side left unset counts as zero in the balance.
                 if (payment.PaymentType?.IsDebit == true)
                 {
                     payment.ExpenseSum = payment.RublesSurface;
@@ -60,8 +60,8 @@ public class OtherBankPaymentController : BaseController
                     payment.IncomeSum = payment.RublesSurface;
                 }
 
-                payment.SaldoBefore = payment.IncomeSum - payment.ExpenseSum;
-                payment.SaldoAfter = payment.IncomeSum - payment.ExpenseSum;
+                payment.SaldoBefore = (payment.IncomeSum ?? 0) - (payment.ExpenseSum ?? 0);
+                payment.SaldoAfter = (payment.IncomeSum ?? 0) - (payment.ExpenseSum ?? 0);
             });
         }
 

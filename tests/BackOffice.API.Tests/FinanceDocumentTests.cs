@@ -179,6 +179,7 @@ public class FinanceDocumentTests(ApiFactory factory) : IClassFixture<ApiFactory
         Assert.Equal(900m, items[1]!["incomeSum"]!.GetValue<decimal>());
         Assert.All(items.Take(2), i => Assert.Equal("Покупатель", i!["otherClientName"]!.GetValue<string>()));
         Assert.Equal("Списание", items[0]!["paymentType"]!.GetValue<string>());
+        Assert.Equal(new[] { -250m, 900m }, items.Take(2).Select(i => i!["saldoAfter"]!.GetValue<decimal>()));
     }
 
     [Fact]
