@@ -174,7 +174,7 @@ public partial class BaseDealController<T, TDto> : BaseController
         datasourceFilter = datasourceFilter.Where(x => contactIds.Contains(x.Client!.Id));
 #endif
 
-        datasource = DealHelper.SortDatasource(datasource, filter.Columns);
+        datasourceFilter = DealHelper.SortDatasource(datasourceFilter, filter.Columns);
         var list = await datasourceFilter
             .Select(DealHelper.CreateDealSelector(filter.Columns, true))
             .ToListAsync(cancellationToken);

@@ -214,6 +214,23 @@ public class DealFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task DealJournal_ListsTheNewestDealFirst()
+    {
+        var (_, start, _, _) = await SeedDealPipelines();
+        var manager = new Employee { Login = "newest", Name = "Менеджер по датам" };
+        await factory.Seed(manager);
+        var older = new RetailDeal { Responsible = manager, PipelineStatus = start, CreatedOn = DateTime.UtcNow.AddDays(-2) };
+        var newer = new RetailDeal { Responsible = manager, PipelineStatus = start, CreatedOn = DateTime.UtcNow.AddDays(-1) };
+        await factory.Seed(older, newer);
+        var http = await factory.SignedInClient();
+        var filter = Page();
+        filter["responsible"] = new JsonArray(manager.Id);
+
+        var rows = (await ApiFactory.Data(await http.PostAsJsonAsync("api/RetailDeal/Filtered", filter))).AsArray();
+        Assert.Equal(new[] { newer.Id, older.Id }, rows.Select(r => r!["id"]!.GetValue<int>()));
+    }
+
+    [Fact]
     public async Task DealJournal_KeepsTheDealsEachMemberOfItsFilterNames()
     {
         var (department, board) = (new Department { Name = "Продажи" }, new Board { Name = "Коммерческий" });
