@@ -290,6 +290,9 @@ namespace BackOffice.API.Controllers
             // Each listed variable holds a template id whose ticket is created on each call; an
             // unsupported product is rejected before anything is created.
             var variable = new List<VariableName>();
+            // The messenger's tickets go to the employee this variable names instead of the
+            // template's contractors.
+            VariableName? receiverVariable = null;
             switch (project)
             {
                 case ProjectForChangelog.BackOffice:
@@ -302,8 +305,8 @@ namespace BackOffice.API.Controllers
                     variable.AddRange(new List<VariableName>
                     {
                         VariableName.ProducerCrmChangelogTemplateId,
-                        VariableName.CalvirelMessengerChangelogReceivingEmployeeId,
                     });
+                    receiverVariable = VariableName.CalvirelMessengerChangelogReceivingEmployeeId;
                     break;
                 default:
                     return BadRequest("Переданы некорректные данные.");
@@ -317,6 +320,9 @@ namespace BackOffice.API.Controllers
                 await _employeeRepository.GetByIdAsync(initiatorId);
             if (initiator == null)
                 return BadRequest("Переданы некорректные данные.");
+
+            var receiver = receiverVariable == null ? null
+                : await _employeeRepository.GetByIdAsync(await _variableService.GetVariable<int>(receiverVariable.Value));
 
             foreach (var variableName in variable)
             {
@@ -339,7 +345,8 @@ namespace BackOffice.API.Controllers
                         .FirstOrDefaultAsync(i => i.Id == templateId);
                 // Only the first created ticket is saved; any others returned by the helper are
                 // discarded.
-                var tickets = await _ticketHelper.CreateTicketsByTemplate(template, DateTime.Now, initiator);
+                var tickets = await _ticketHelper.CreateTicketsByTemplate(template, DateTime.Now, initiator,
+                    receiver == null ? null : new List<Employee> { receiver });
                 var ticket = tickets.FirstOrDefault();
                 if (ticket == null)
                     return BadRequest("Переданы некорректные данные.");

@@ -221,6 +221,24 @@ public class MiscTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task ChangelogTicket_OfProducerCrmGoesToItsReceivingEmployee()
+    {
+        var (contractor, receiver) = (new Employee { Login = "template-contractor", Name = "Исполнитель шаблона" }, new Employee { Login = "changelog", Name = "Получатель изменилки" });
+        await factory.Seed(contractor, receiver);
+        var template = new TicketTemplate { Name = "Изменилка", Contractors = { contractor } };
+        await factory.Seed(template);
+        await factory.Seed(new Variable { Id = (int)VariableName.ChangelogCreatorId, Value = factory.AdminId.ToString() },
+            new Variable { Id = (int)VariableName.ProducerCrmChangelogTemplateId, Value = template.Id.ToString() },
+            new Variable { Id = (int)VariableName.CalvirelMessengerChangelogReceivingEmployeeId, Value = receiver.Id.ToString() });
+        var client = await factory.SignedInClient();
+
+        var response = await client.GetAsync("api/TicketTemplate/CreateTicketForChangeLog/ProduerCrm");
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        Assert.Equal(receiver.Id, session.Query<Ticket>().Single(t => t.Template.Id == template.Id).Responsible.Id);
+    }
+
+    [Fact]
     public async Task KnowledgeBaseDocument_TakesItsCategorysCycleAndHangsUnderItsFolder()
     {
         var cycle = new UpdateCycle { Name = "Раз в год" };
