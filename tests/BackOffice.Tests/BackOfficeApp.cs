@@ -34,6 +34,7 @@ public sealed class BackOfficeApp : IAsyncLifetime
             {
                 ["BackOffice.API:ApiUrl"] = Api.Url,
                 ["ObmenoCloudConfig:ObmenoCloudStorage"] = Path.Combine(Path.GetTempPath(), "backoffice-tests"),
+                ["Audio:RecordsFolder"] = Path.Combine(Path.GetTempPath(), "backoffice-tests", "records"),
             }))
             .ConfigureWebHostDefaults(web => web.UseStartup<Startup>().UseUrls("http://127.0.0.1:0"))
             .Build();

@@ -190,6 +190,24 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Equal(300, grid.RootElement.GetProperty("AggregateResults")[0].GetProperty("Value").GetInt32());
     }
 
+    [Fact]
+    public async Task PlayFile_PlaysARecordOfTheRecordsFolderOnly()
+    {
+        var storage = Path.Combine(Path.GetTempPath(), "backoffice-tests");
+        Directory.CreateDirectory(Path.Combine(storage, "records", "2026", "12", "16"));
+        var record = Path.Combine(storage, "records", "2026", "12", "16", "1700000000.1.mp3");
+        var other = Path.Combine(storage, "1700000000.1.mp3");
+        await File.WriteAllTextAsync(record, "record");
+        await File.WriteAllTextAsync(other, "other");
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        Assert.Equal("record", await client.GetStringAsync("/Audio/PlayFile?filePath=" + Uri.EscapeDataString(record)));
+        Assert.Equal("", await client.GetStringAsync("/Audio/PlayFile?filePath=" + Uri.EscapeDataString(other)));
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 

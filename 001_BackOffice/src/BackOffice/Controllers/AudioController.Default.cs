@@ -12,7 +12,10 @@ public partial class AudioController : BaseController
     public FileResult PlayFile(string filePath)
     {
         var fileArr = Array.Empty<byte>();
-        if (!System.IO.File.Exists(filePath))
+        // Only files inside the ATS's records folder play: the setting "Audio:RecordsFolder", by default Asterisk's.
+        var folder = Path.GetFullPath(HttpContext.RequestServices.GetRequiredService<IConfiguration>()["Audio:RecordsFolder"] ?? "/var/spool/asterisk/monitor");
+        filePath = Path.GetFullPath(Path.Combine(folder, filePath ?? string.Empty));
+        if (!filePath.StartsWith(Path.TrimEndingDirectorySeparator(folder) + Path.DirectorySeparatorChar) || !System.IO.File.Exists(filePath))
         {
             return new FileContentResult(fileArr, AudioContentType);
         }
