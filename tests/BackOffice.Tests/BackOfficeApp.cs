@@ -56,8 +56,8 @@ public sealed class BackOfficeApp : IAsyncLifetime
 }
 
 /// <summary>
-/// Stands where the BackOffice API will be: answers each request whose path contains a key with that key's JSON
-/// envelope, and 404 otherwise; records the paths asked.
+/// Stands where the BackOffice API will be: answers each request whose path contains a key with the longest such key's
+/// JSON envelope, and 404 otherwise; records the paths asked.
 /// </summary>
 public sealed class FakeApi : IDisposable
 {
@@ -99,7 +99,7 @@ public sealed class FakeApi : IDisposable
             var sent = await new StreamReader(context.Request.InputStream).ReadToEndAsync();
             lock (Bodies) Bodies.Add(sent);
             if (path.EndsWith("Authentication/Login")) LoginHeaders = context.Request.Headers;
-            var answer = Answers.FirstOrDefault(a => path.Contains(a.Key, StringComparison.OrdinalIgnoreCase)).Value;
+            var answer = Answers.Where(a => path.Contains(a.Key, StringComparison.OrdinalIgnoreCase)).OrderByDescending(a => a.Key.Length).FirstOrDefault().Value;
             context.Response.StatusCode = answer is null ? 404 : 200;
             context.Response.ContentType = "application/json";
             var body = Encoding.UTF8.GetBytes(answer ?? """{"Code":404,"Message":"not found"}""");

@@ -208,6 +208,31 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
         Assert.Equal("", await client.GetStringAsync("/Audio/PlayFile?filePath=" + Uri.EscapeDataString(other)));
     }
 
+    [Fact]
+    public async Task LogInAnotherEmployee_RefusesAnEmployeeWithoutAdminRights()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["RecordEmployeeLoginLog"] = """{"Code":200,"Data":true}""";
+        // from another address than the server's own, which CheckRoles lets through
+        using var client = new HttpClient(new SocketsHttpHandler
+        {
+            AllowAutoRedirect = false, CookieContainer = new CookieContainer(), ConnectCallback = async (context, token) =>
+            {
+                var socket = new System.Net.Sockets.Socket(System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+                socket.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
+                await socket.ConnectAsync(context.DnsEndPoint, token);
+                return new System.Net.Sockets.NetworkStream(socket, true);
+            }
+        }) { BaseAddress = app.Client.BaseAddress };
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var response = await client.GetAsync("/Main/LogInAnotherEmployee?employeeId=9");
+
+        Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+        Assert.Contains("/Main/NoPermission", response.Headers.Location!.OriginalString);
+    }
+
     private HttpClient NewClient() =>
         new(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = app.Client.BaseAddress };
 

@@ -146,6 +146,7 @@ public partial class MainController(IApiService apiService) : BaseController(api
         return View(new ErrorViewModel { RequestId = Activity.Current?.Id ?? HttpContext.TraceIdentifier });
     }
     
+    [TypeFilter(typeof(CheckRoles), Arguments = new object[] { Role.Administrators })]
     public async Task<IActionResult> LogInAnotherEmployee([FromQuery]int employeeId)
     {
         var employee = (await ApiService.Employee().GetById(employeeId)).Data;
