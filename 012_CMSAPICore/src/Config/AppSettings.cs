@@ -25,6 +25,7 @@ public class DatabaseConfig
 {
     public bool ShowSQL { get; set; }
     public bool UseProfiler { get; set; }
+    public string ProfilerPassword { get; set; } = string.Empty;
     /// <summary>
     /// This connection string is used both by the session factory and by the migration runner.
     /// </summary>

@@ -102,7 +102,7 @@ namespace CMS.API.Core.DAL;
              if (_config.UseProfiler)
              {
                  if (_remoteProfiling)
-                     NHibernateProfiler.InitializeForProduction(1456, "PROFILER_PASSWORD");
+                     NHibernateProfiler.InitializeForProduction(1456, _config.ProfilerPassword);
                  else
                      NHibernateProfiler.Initialize();
              }
