@@ -106,35 +106,36 @@ namespace BackOffice.API.Controllers
                 }
 
                 budget.Number = dto.Number;
-                budget.DueDate = dto.DueDate;
-                budget.FinancialResponsibilityCenter = dto.FinancialResponsibilityCenter is null ? null : new FinancialResponsibilityCenter { Id = dto.FinancialResponsibilityCenter.Id };
-                budget.PlanningArea = dto.PlanningArea is null ? null : new BudgetPlanningArea { Id = dto.PlanningArea.Id };
+            }
 
-                if (!budget.IsAgreed && dto.IsAgreed)
-                {
-                    budget.IsAgreed = dto.IsAgreed;
-                    budget.AgreedDateTime = DateTime.UtcNow;
-                    budget.AgreedBy = currentEmployee;
-                }
-                else if (budget.IsAgreed && !dto.IsAgreed)
-                {
-                    budget.IsAgreed = dto.IsAgreed;
-                    budget.AgreedDateTime = null;
-                    budget.AgreedBy = null;
-                }
-                
-                if (!budget.IsApproved && dto.IsApproved)
-                {
-                    budget.IsApproved = dto.IsApproved;
-                    budget.ApprovedDateTime = DateTime.UtcNow;
-                    budget.ApprovedBy = currentEmployee;
-                }
-                else if (budget.IsApproved && !dto.IsApproved)
-                {
-                    budget.IsApproved = dto.IsApproved;
-                    budget.ApprovedDateTime = null;
-                    budget.ApprovedBy = null;
-                }
+            budget.DueDate = dto.DueDate;
+            budget.FinancialResponsibilityCenter = dto.FinancialResponsibilityCenter is null ? null : new FinancialResponsibilityCenter { Id = dto.FinancialResponsibilityCenter.Id };
+            budget.PlanningArea = dto.PlanningArea is null ? null : new BudgetPlanningArea { Id = dto.PlanningArea.Id };
+
+            if (!budget.IsAgreed && dto.IsAgreed)
+            {
+                budget.IsAgreed = dto.IsAgreed;
+                budget.AgreedDateTime = DateTime.UtcNow;
+                budget.AgreedBy = currentEmployee;
+            }
+            else if (budget.IsAgreed && !dto.IsAgreed)
+            {
+                budget.IsAgreed = dto.IsAgreed;
+                budget.AgreedDateTime = null;
+                budget.AgreedBy = null;
+            }
+            
+            if (!budget.IsApproved && dto.IsApproved)
+            {
+                budget.IsApproved = dto.IsApproved;
+                budget.ApprovedDateTime = DateTime.UtcNow;
+                budget.ApprovedBy = currentEmployee;
+            }
+            else if (budget.IsApproved && !dto.IsApproved)
+            {
+                budget.IsApproved = dto.IsApproved;
+                budget.ApprovedDateTime = null;
+                budget.ApprovedBy = null;
             }
 
             await _incomeAndExpenseBudgetRepository.SaveOrUpdateAsync(budget);

@@ -101,6 +101,19 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task IncomeAndExpenseBudget_KeepsItsFieldsOnCreation()
+    {
+        var ids = await factory.Seed(new FinancialResponsibilityCenter { Name = "ЦФО Бюджет" }, new BudgetPlanningArea { Name = "Направление" });
+        var client = await factory.SignedInClient();
+
+        var made = (await Put(client, "api/IncomeAndExpenseBudget", new { isNew = true, dueDate = new DateTime(2026, 3, 1), financialResponsibilityCenter = new { id = ids[0] }, planningArea = new { id = ids[1] }, isAgreed = true }))["data"]!;
+        var saved = (await client.GetFromJsonAsync<JsonNode>($"api/IncomeAndExpenseBudget/{made["id"]}"))!["data"]!;
+        Assert.Equal(new DateTime(2026, 3, 1), saved["dueDate"]!.GetValue<DateTime>());
+        Assert.Equal((ids[0], ids[1]), (saved["financialResponsibilityCenter"]!["id"]!.GetValue<int>(), saved["planningArea"]!["id"]!.GetValue<int>()));
+        Assert.True(saved["isAgreed"]!.GetValue<bool>());
+    }
+
+    [Fact]
     public async Task FinEventSettings_OnlyAChiefInspectorChangesTheRecipients()
     {
         var client = await factory.SignedInClient();
