@@ -93,10 +93,11 @@ public partial class OrderController : BaseController
 
             // Changing the order date invalidates accounting periods tied to this order's acts, so
             // every period reachable through invoice links, invoice acts and acts is deleted in
-            // bulk; invoices or acts that are null are skipped.
+            // bulk once the update passes validation; invoices or acts that are null are skipped.
+            IEnumerable<int> periods = null;
             if (order.DtOrder?.Date != dto.DtOrder.Date)
             {
-                IEnumerable<int> periods = order
+                periods = order
                     .InvoiceLinks
                     .Where(i => i.Invoice != null)
                     .Select(i => i.Invoice)
@@ -104,7 +105,6 @@ public partial class OrderController : BaseController
                     .Where(i => i.Act != null)
                     .SelectMany(i => i.Act.AccountingPeriods)
                     .Select(i => i.Id);
-                await _managementAccountingPeriodRepository.Query().Where(i => periods.Contains(i.Id)).DeleteAsync();
             }
             
             // Cost is the sum of ProducerPrice over the order's rides, or 0 when the order has no
@@ -124,6 +124,9 @@ public partial class OrderController : BaseController
                 await _orderRepository.EvictAsync(order);
                 return BadRequest(errorMessage);
             }
+
+            if (periods != null)
+                await _managementAccountingPeriodRepository.Query().Where(i => periods.Contains(i.Id)).DeleteAsync();
             
             if (contract != null)
                 await _contractHelper.UpdateStatusAfterOrderCreation(contract);
