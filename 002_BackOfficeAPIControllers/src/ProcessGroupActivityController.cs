@@ -44,12 +44,6 @@ namespace BackOffice.API.Controllers
         [ProducesResponseType(typeof(bool), StatusCodes.Status200OK)]
         public virtual async Task<IActionResult> Delete(int id, [FromHeader] int processGroupId, [FromHeader] EntityType entityType, CancellationToken cancellationToken)
         {
-            var validation = await DeleteValidation<ProcessGroupActivity>(id);
-            if (!validation.isValid)
-            {
-                return BadRequest(validation.message);
-            }
-
             // The lookup matches on entity type, group and the linked entity's id. The id from the
             // route is the entity's id, not the activity record's id.
             var model = await _processGroupActivityRepository.Query().FirstOrDefaultAsync(c =>
@@ -62,6 +56,12 @@ namespace BackOffice.API.Controllers
             {
                 // No matching link is reported as 400, not 404.
                 return BadRequest("Сущность не найдена");
+            }
+
+            var validation = await DeleteValidation<ProcessGroupActivity>(model.Id);
+            if (!validation.isValid)
+            {
+                return BadRequest(validation.message);
             }
 
             await _processGroupActivityRepository.DeleteAsync(model, cancellationToken);
