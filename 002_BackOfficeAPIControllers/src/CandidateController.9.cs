@@ -83,10 +83,10 @@ public partial class CandidateController : BaseController
             MessagesCount = i.MessagesCount
         }).ToListAsync(cancellationToken);
 
-        // Groups are ordered by client name, so every responsible employee must have a client.
-        return Ok(queryResult.GroupBy(t => t.Responsible).OrderBy(r => r.Key.Client.Name).Select(r => new CandidateReportDto
+        // Groups are ordered by client name; an employee without a client has no name and comes first.
+        return Ok(queryResult.GroupBy(t => t.Responsible).OrderBy(r => r.Key.Client?.Name).Select(r => new CandidateReportDto
         {
-            Client = r.Key.Client.Name,
+            Client = r.Key.Client?.Name,
             Orders = r.Count(),
             Messages = r.Sum(t => t.MessagesCount),
             HasAllCompleted = r.Where(t => t.DtEnd != default).All(t => t.DtEnd < next),
