@@ -84,9 +84,9 @@ public partial class CandidateController : BaseController
         }).ToListAsync(cancellationToken);
 
         // Groups are ordered by client name; an employee without a client has no name and comes first.
-        return Ok(queryResult.GroupBy(t => t.Responsible).OrderBy(r => r.Key.Client?.Name).Select(r => new CandidateReportDto
+        return Ok(queryResult.GroupBy(t => t.Responsible.Id).OrderBy(r => r.First().Responsible.Client?.Name).Select(r => new CandidateReportDto
         {
-            Client = r.Key.Client?.Name,
+            Client = r.First().Responsible.Client?.Name,
             Orders = r.Count(),
             Messages = r.Sum(t => t.MessagesCount),
             HasAllCompleted = r.Where(t => t.DtEnd != default).All(t => t.DtEnd < next),
