@@ -187,10 +187,11 @@ namespace BackOffice.API.Controllers
             });
 
             var itemsDto = Mapper.Map<IList<ExpenseFrcApproveItem>, List<ExpenseFrcApproveItemDto>>(items);
+            var itemIds = items.Select(i => i.Id).ToList();
 
             var filesFromPaymentOrders = await _paymentOrderRepository
                 .Query()
-                .Where(p => p.ExpenseFrcApproveItem != null && efaIds.Contains(p.ExpenseFrcApproveItem.Id))
+                .Where(p => p.ExpenseFrcApproveItem != null && itemIds.Contains(p.ExpenseFrcApproveItem.Id))
                 .Select(i => new
                 {
                     i.ExpenseFrcApproveItem.Id,
@@ -198,7 +199,7 @@ namespace BackOffice.API.Controllers
                 }).ToArrayAsync();
 
             var filesFromControlPayments = await _kendoHelper.OrderExpendMoneyQueryWithFilter()
-                .Where(x => x.ExpenseFrcApproveItem != null && efaIds.Contains(x.ExpenseFrcApproveItem.Id))
+                .Where(x => x.ExpenseFrcApproveItem != null && itemIds.Contains(x.ExpenseFrcApproveItem.Id))
                 .Select(i => new
                 {
                     i.ExpenseFrcApproveItem.Id,
