@@ -103,14 +103,14 @@ public partial class FileEntityController : BaseController
             return BadRequest("Переданы некорректные данные.");
         }
 
-        // One Attachment and one stream are shared by every message in the loop below.
-        var excelAttachment = new Attachment(
-            new MemoryStream(file.FileEntityDownload.FileContent),
-            file.FileEntityDownload.FileName
-        );
-
         foreach (var reviewer in responsibles)
         {
+            // Each message gets its own Attachment and stream, as the sends run at the same time.
+            var excelAttachment = new Attachment(
+                new MemoryStream(file.FileEntityDownload.FileContent),
+                file.FileEntityDownload.FileName
+            );
+
             // Sends are not awaited, so "Отправлено" is returned before delivery and send failures
             // never reach the caller. Employees without an address are passed an empty string.
             _emailService
