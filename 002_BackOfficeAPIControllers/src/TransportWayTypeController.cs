@@ -51,19 +51,17 @@ namespace BackOffice.API.Controllers
         {
             var transportWayType = dto.MapTo<TransportWayType>(Mapper);
             // Creator and creation time are set only for new records; on edit they come from the
-            // incoming data as mapped, and only edits go through the validator.
+            // incoming data as mapped. New records and edits both go through the validator.
             if (dto.IsNew)
             {
                 transportWayType.CreatedBy = await _employeeService.GetCurrentAsync(cancellationToken);
                 transportWayType.CreatedOn = DateTime.UtcNow;
             }
-            else
+
+            var (valid, message) = await _transportWayTypeValidator.ValidateAsync(transportWayType);
+            if (!valid)
             {
-                var (valid, message) = await _transportWayTypeValidator.ValidateAsync(transportWayType);
-                if (!valid)
-                {
-                    return BadRequest(message);
-                }
+                return BadRequest(message);
             }
 
             await _transportWayTypeRepository.SaveOrUpdateAsync(transportWayType, cancellationToken);

@@ -34,6 +34,16 @@ public class LeadFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task TransportWayType_NewKindWithoutAName_IsRefused()
+    {
+        var client = await factory.SignedInClient();
+
+        var response = await client.PutAsJsonAsync("api/TransportWayType", new { name = " ", orderType = 13, isVisible = true });
+
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+    }
+
+    [Fact]
     public async Task Calculation_CopyGoesToTheFirstLegWithoutACalculation()
     {
         await Insert("insert into client (id, name) values (9001, 'Перевозчик')",
