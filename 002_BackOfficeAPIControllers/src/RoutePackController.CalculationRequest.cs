@@ -275,10 +275,10 @@ namespace BackOffice.API.Controllers
 
             // Picks the sign applied to routeUnitId when matching connected units. A negative
             // routeUnitId is matched as given. A positive one is negated when routePackId is
-            // negative. Otherwise sign is 0. For example, routeUnitId -5 matches connection id -5,
-            // routeUnitId 5 with routePackId -3 matches -5, and routeUnitId 5 with routePackId 3
-            // matches id 0.
-            var sign = routeUnitId < 0 ? 1 : (routePackId < 0 ? -1 : 0);
+            // negative, and matched as given otherwise. For example, routeUnitId -5 matches
+            // connection id -5, routeUnitId 5 with routePackId -3 matches -5, and routeUnitId 5
+            // with routePackId 3 matches 5.
+            var sign = routeUnitId < 0 ? 1 : (routePackId < 0 ? -1 : 1);
 
             // Returns the units in the given pack that list the signed id among their connections.
             // Their calculations are loaded eagerly.

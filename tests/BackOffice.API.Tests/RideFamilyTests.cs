@@ -829,6 +829,19 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task ConnectedRoutes_ListThePacksRoutesThatNameTheRoute()
+    {
+        var pack = new RoutePack();
+        var route = new DeliveryRouteUnit { Pack = pack, Name = "Основной" };
+        var linked = new DeliveryRouteUnit { Pack = pack, Name = "Связанный", ConnectedRouteUnits = { route } };
+        await factory.Seed(pack, route, linked);
+        var client = await factory.SignedInClient();
+
+        var connected = (await ApiFactory.Data(await client.GetAsync($"api/RoutePack/GetForConnectedRouteUnits/{pack.Id}/{route.Id}"))).AsArray();
+        Assert.Equal("Связанный", Assert.Single(connected)!["name"]!.GetValue<string>());
+    }
+
+    [Fact]
     public async Task RouteGrid_PagesThePacksRoutesByTheirCalculations_AndSumsTheFooterOverAllOfThem()
     {
         var (pack, other) = (new RoutePack(), new RoutePack());
