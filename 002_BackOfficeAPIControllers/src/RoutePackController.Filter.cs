@@ -50,26 +50,13 @@ namespace BackOffice.API.Controllers
                 // bad entry fails the whole request.
                 var dates = filter.DatesStart.Select(Convert.ToDateTime).ToList();
 
-                var minutes = dates.ConvertAll(e => e.Minute);
+                // Each entry's year, month, day, hour and minute are read as one number, so seconds
+                // are ignored and a start matches only when all its parts come from one entry. For
+                // example, 10:15 on 1 Jan and 11:30 on 2 Feb together do not match 10:30 on 2 Jan.
+                var starts = dates.ConvertAll(e => (((e.Year * 100L + e.Month) * 100 + e.Day) * 100 + e.Hour) * 100 + e.Minute);
 
-                var hours = dates.ConvertAll(e => e.Hour);
-
-                var days = dates.ConvertAll(e => e.Day);
-
-                var months = dates.ConvertAll(e => e.Month);
-
-                var years = dates.ConvertAll(e => e.Year);
-
-                // Each part is matched against the list separately, so seconds are ignored and
-                // parts may come from different entries. For example, 10:15 on 1 Jan and 11:30 on
-                // 2 Feb together also match 10:30 on 2 Jan.
-                query = query.Where(i =>
-                    minutes.Contains(i.DtStart.Value.Minute) &&
-                    hours.Contains(i.DtStart.Value.Hour) &&
-                    days.Contains(i.DtStart.Value.Day) &&
-                    months.Contains(i.DtStart.Value.Month) &&
-                    years.Contains(i.DtStart.Value.Year)
-                );
+                query = query.Where(i => starts.Contains(
+                    (((i.DtStart.Value.Year * 100L + i.DtStart.Value.Month) * 100 + i.DtStart.Value.Day) * 100 + i.DtStart.Value.Hour) * 100 + i.DtStart.Value.Minute));
             }
 
             return query;

@@ -868,6 +868,21 @@ public class RideFamilyTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(unpriced.Id, named.AsArray().Single()!["id"]!.GetValue<int>());
     }
 
+    [Fact]
+    public async Task RouteGrid_FiltersByStartDates_OnlyTheRoutesStartingAtOneOfThem()
+    {
+        var pack = new RoutePack();
+        DeliveryRouteUnit Route(DateTime start) => new() { Pack = pack, Name = $"{start:dd.MM HH:mm}", DtStart = start };
+        var (first, second) = (Route(new DateTime(2026, 6, 1, 8, 0, 0)), Route(new DateTime(2026, 6, 2, 10, 30, 0)));
+        // The first's day with the second's time matches neither chosen start.
+        await factory.Seed(pack, first, second, Route(new DateTime(2026, 6, 1, 10, 30, 0)));
+        var client = await factory.SignedInClient();
+
+        var grid = new { id = pack.Id, datesStart = new[] { "2026-06-01 08:00", "2026-06-02 10:30" }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/RoutePack/PostRouteUnits", grid)))["items"]!.AsArray();
+        Assert.Equal(new[] { first.Id, second.Id }, rows.Select(r => r!["id"]!.GetValue<int>()).Order());
+    }
+
     private NHibernate.ISession Session() =>
         factory.Services.GetRequiredService<BackOffice.API.Core.DAL.IAppSessionFactory>().OpenSession();
 
