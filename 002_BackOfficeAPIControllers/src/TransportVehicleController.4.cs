@@ -68,7 +68,7 @@ namespace BackOffice.API.Controllers
             // An empty models list matches no vehicle, and vehicles with no model are excluded.
             var transportVehicles = await _transportVehicleRepository.Query()
                     .Where(t => t.TransportModel != null && models.Contains(t.TransportModel.Id))
-                    .Where(t => t.PossibleClients.Any(p => p.PossibleClient.Id == -10000))
+                    .Where(t => t.PossibleClients.Any(p => p.PossibleClient.Id == 280716))
                     .Select(i => new TransportVehicle
                     {
                         Id = i.Id,
