@@ -29,6 +29,11 @@ public partial class RideController : BaseController
     public async Task<IActionResult> SaveInfo(OrderRideDto dto)
     {
         var blocks = new List<IBlock>();
+        // Each change of driver, producer or vehicle goes into the chat message as its own block.
+        void AddBlock(string title, string oldValue, string newValue) => blocks.Add(new SectionBlock
+        {
+            text = new Text { type = "mrkdwn", text = $"*{title}*: {oldValue} → {newValue}" }
+        });
         var employee = await _employeeService.GetCurrentAsync();
         // When the id is unknown a new ride starts in InWork, so the vehicle check further down
         // can move it straight to WaitForAcceptByTaxi during this same call.
