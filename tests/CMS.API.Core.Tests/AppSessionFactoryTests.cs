@@ -1,8 +1,11 @@
 using CMS.API.Core.DAL;
+using CMS.API.Core.Helpers;
 using CMS.API.Core.Helpers.Interfaces;
 using CMS.API.Core.Models;
 using CMS.API.Core.Repository.Interfaces;
 using CMS.Common.Enums;
+using CMS.DTO;
+using TypeOfRounding = Common.Enums.TypeOfRounding;
 using Microsoft.Extensions.DependencyInjection;
 using MySql.Data.MySqlClient;
 using NHibernate;
@@ -59,5 +62,27 @@ public class AppSessionFactoryTests(CmsDatabaseFixture fixture) : IClassFixture<
         var helper = scope.ServiceProvider.GetRequiredService<ISiteHelper>();
 
         Assert.Null(await helper.GetById(int.MaxValue));
+    }
+
+    [Fact]
+    public async Task Tariff_price_that_is_a_whole_step_stays_when_the_network_rounds_up()
+    {
+        using var scope = fixture.Services.CreateScope();
+        var helper = ActivatorUtilities.CreateInstance<TransportModelHelper>(scope.ServiceProvider);
+        using (var connection = new MySqlConnection(fixture.Configuration["Database:MySqlServer"]))
+        {
+            connection.Open();
+            using var command = connection.CreateCommand();
+            command.CommandText = $"SET FOREIGN_KEY_CHECKS = 0; INSERT INTO {fixture.BackOffice}.city (id, region_id) VALUES (5, 3); " +
+                                  $"INSERT INTO {fixture.BackOffice}.clastertransportvehicle (id) VALUES (4); INSERT INTO {fixture.BackOffice}.transport_model (id, cluster_id) VALUES (6, 4); " +
+                                  $"INSERT INTO {fixture.BackOffice}.tariff (id, region_id, cluster_id, price_per_hour) VALUES (8, 3, 4, 1000); " +
+                                  $"INSERT INTO {fixture.BackOffice}.sitenetwork (id, network_margin, type_of_rounding) VALUES (9, 10, {(int)TypeOfRounding.InLargeDirection}); " +
+                                  $"INSERT INTO {fixture.Cms}.site (id, Url, Town_id) VALUES (50, 'tariff.example', 5)";
+            command.ExecuteNonQuery();
+        }
+
+        var model = Assert.Single(await helper.BackToFrontTransportModelConverter([new TransportModelDto { BackTransportModelId = 6 }], 50, 9));
+
+        Assert.Equal(1100, model.PricePerHour);
     }
 }

@@ -370,13 +370,14 @@ public partial class TransportModelHelper : ITransportModelHelper
         // price stays the same.
         price = originalPrice * ((marginPercent ?? HundredPercent) / HundredPercent);
         // Rounding works in steps of 50. For example, price 1000 with margin 12 gives 1120 and a
-        // remainder of 20. Rounding Up gives 1150; any other rounding type gives 1100.
+        // remainder of 20. Rounding Up gives 1150; any other rounding type gives 1100. A price
+        // already on a step has no remainder and stays as it is.
         var remainder = price % 50;
         // Prices of 50 or less are not stepped, so a small price such as 40 stays 40 rather than
         // dropping to 0. A price of exactly 50 is also left as is.
         if (price > 50)
         {
-            price = siteNetwork is { TypeOfRounding: TypeOfRounding.InLargeDirection }
+            price = siteNetwork is { TypeOfRounding: TypeOfRounding.InLargeDirection } && remainder != 0
                 ? price + (50 - remainder)
                 : price - remainder;
         }
