@@ -111,6 +111,16 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task New_client_is_saved()
+    {
+        var saved = await Api.Client().UpdateAsync(new ClientDto { Name = "Acme", ShowOnSite = true });
+
+        Assert.True(saved.Success, saved.Message);
+        var client = (await Api.Client().GetAsync(saved.Data.Id)).Data;
+        Assert.Equal(("Acme", true), (client.Name, client.ShowOnSite));
+    }
+
+    [Fact]
     public async Task Site_gets_its_own_copies_of_its_network_pages_once()
     {
         const int network = 90;

@@ -102,8 +102,9 @@ public class ClientHelper : IClientHelper, IFilterHelper<Client, ClientFilterDto
     
     public async Task<Client?> SaveOrUpdate(ClientDto client, Employee employee)
     {
-        // Only an existing client is updated; an unknown id returns null and nothing is saved.
-        var clientBase = await _clientRepository.GetByIdAsync(client.Id);
+        // A client marked new is created; for any other id an unknown one returns null and
+        // nothing is saved.
+        var clientBase = client.IsNew ? new Client() : await _clientRepository.GetByIdAsync(client.Id);
         
         if (clientBase == null)
         {
