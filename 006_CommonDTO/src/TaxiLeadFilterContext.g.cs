@@ -70,6 +70,11 @@ namespace Common.DTO
         private static readonly global::System.Text.Json.JsonEncodedText PropName_Request = global::System.Text.Json.JsonEncodedText.Encode(@"Request");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_Columns = global::System.Text.Json.JsonEncodedText.Encode(@"Columns");
 
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
+        {
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
+        };
+
         /// <summary>
         /// The default <see cref="global::System.Text.Json.Serialization.JsonSerializerContext"/> associated with a default <see cref="global::System.Text.Json.JsonSerializerOptions"/> instance.
         /// </summary>
@@ -79,11 +84,6 @@ namespace Common.DTO
         /// The source-generated options associated with this context.
         /// </summary>
         protected override global::System.Text.Json.JsonSerializerOptions GeneratedSerializerOptions { get; } = s_defaultOptions;
-
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
-        {
-            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
-        };
 
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
