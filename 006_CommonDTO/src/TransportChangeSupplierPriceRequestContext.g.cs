@@ -7,6 +7,11 @@ namespace Common.DTO
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Common.DTO.TransportChangeSupplierPriceRequestDto))]
     internal sealed partial class TransportChangeSupplierPriceRequestContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
+        {
+            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
+        };
+
         /// <summary>
         /// The default associated <see cref="global::System.Text.Json.Serialization.JsonSerializerContext"/> instance.
         /// </summary>
@@ -16,11 +21,6 @@ namespace Common.DTO
         /// The source-generated options associated with this context.
         /// </summary>
         protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
-
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
-        {
-            DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
-        };
 
         /// <summary>
         /// Initializes a new instance of <see cref="global::Common.DTO.TransportChangeSupplierPriceRequestContext"/>.
