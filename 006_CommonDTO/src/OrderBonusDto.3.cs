@@ -36,7 +36,7 @@ public class OrderBonusDto : AbstractEntityDto
 	public decimal Percent { get; set; }
 	public decimal PercentManual { get; set; }
 	public decimal Bonus { get; set; }
-	public decimal AutoEqualsManualBonus { get; set; }
+	public string AutoEqualsManualBonus { get; set; }
 	public ClientOrderType ? ClientOrderType { get; set; }
 	public string ClientOrderTypeToString { get; set; }
 	public OrderOperation? OrderOperation { get; set; }
