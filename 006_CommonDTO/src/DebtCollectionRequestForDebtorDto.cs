@@ -35,7 +35,7 @@ namespace Common.DTO
         /// <summary>
         /// суммарная сумма задолженности по договорам передающихся на ДВ
         /// </summary>
-        public int DocumentsSum { get; set; }
+        public decimal DocumentsSum { get; set; }
 
         /// <summary>
         /// Returns the context's shared Default instance, so every caller reuses one context

@@ -181,7 +181,7 @@ public class FinanceTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal(1300m, documents["actSum"]!.GetValue<decimal>());
         var forDebtor = (await client.GetFromJsonAsync<JsonNode>($"api/DebtCollectionRequest/GetForDebtor/{id}"))!["data"]!;
         Assert.Equal(200m, forDebtor["paymentSum"]!.GetValue<decimal>());
-        Assert.Equal(1200, forDebtor["documentsSum"]!.GetValue<int>());
+        Assert.Equal(1200m, forDebtor["documentsSum"]!.GetValue<decimal>());
     }
 
     [Fact]

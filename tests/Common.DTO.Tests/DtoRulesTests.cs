@@ -42,6 +42,14 @@ public class DtoRulesTests
         Assert.DoesNotContain("PotentialMonthlyDealRevenue", json);
     }
 
+    [Fact]
+    public void DebtCollectionRequestForDebtor_KeepsTheKopecksOfTheDebt()
+    {
+        var dto = (DebtCollectionRequestForDebtorDto)JsonSerializer.Deserialize("{\"DocumentsSum\":1200.50}", typeof(DebtCollectionRequestForDebtorDto), DebtCollectionRequestForDebtorDto.GetContext())!;
+
+        Assert.Equal(1200.50m, dto.DocumentsSum);
+    }
+
     [Theory]
     [InlineData(90, 3, 50)]   // minutes against a plan in hours
     [InlineData(100, 3, 55)]  // truncated, not rounded

@@ -48,7 +48,7 @@ public class DebtCollectionRequestProfile : Profile
                 + $", {s.Documents.Sum(e => e.Sum ?? 0):n2}"));
         CreateMap<DebtCollectionRequest, DebtCollectionRequestForDebtorDto>()
             .ForMember(d => d.ClientOfficeManagerId, o => o.MapFrom(s => s.Client == null ? null : s.Client.OfficeManagerId))
-            .ForMember(d => d.DocumentsSum, o => o.MapFrom(s => (int)s.Documents.Sum(e => e.Sum ?? 0)))
+            .ForMember(d => d.DocumentsSum, o => o.MapFrom(s => s.Documents.Sum(e => e.Sum ?? 0)))
             .ForMember(d => d.PaymentSum, o => o.Ignore())
             .ForMember(d => d.PaymentDateOperation, o => o.Ignore());
 
