@@ -76,8 +76,9 @@ public class AppSessionFactoryTests(CmsDatabaseFixture fixture) : IClassFixture<
             command.CommandText = $"SET FOREIGN_KEY_CHECKS = 0; INSERT INTO {fixture.BackOffice}.city (id, region_id) VALUES (5, 3); " +
                                   $"INSERT INTO {fixture.BackOffice}.clastertransportvehicle (id) VALUES (4); INSERT INTO {fixture.BackOffice}.transport_model (id, cluster_id) VALUES (6, 4); " +
                                   $"INSERT INTO {fixture.BackOffice}.tariff (id, region_id, cluster_id, price_per_hour) VALUES (8, 3, 4, 1000); " +
-                                  $"INSERT INTO {fixture.BackOffice}.sitenetwork (id, network_margin, type_of_rounding) VALUES (9, 10, {(int)TypeOfRounding.InLargeDirection}); " +
+                                  $"INSERT INTO {fixture.BackOffice}.sitenetwork (id, network_margin, type_of_rounding) VALUES (9, 10, @rounding); " +
                                   $"INSERT INTO {fixture.Cms}.site (id, Url, Town_id) VALUES (50, 'tariff.example', 5)";
+            command.Parameters.AddWithValue("@rounding", (int)TypeOfRounding.InLargeDirection);
             command.ExecuteNonQuery();
         }
 
