@@ -104,7 +104,8 @@ public partial class OrderController : BaseController
                     .SelectMany(i => i.InvoiceActs)
                     .Where(i => i.Act != null)
                     .SelectMany(i => i.Act.AccountingPeriods)
-                    .Select(i => i.Id);
+                    .Select(i => i.Id)
+                    .ToList();
             }
             
             // Cost is the sum of ProducerPrice over the order's rides, or 0 when the order has no
