@@ -162,7 +162,11 @@ Write(Html.Kendo().ContextMenu()
 #nullable disable
             WriteLiteral("\r\n\r\n<script>\r\n    var grHistoryWithBeginningDate_");
             Write(suffix);
-            WriteLiteral(";\r\n\r\n    function grHistoryWithBeginningDate_onRequestEnd_");
+            WriteLiteral(";\r\n\r\n    $(() => {\r\n        grHistoryWithBeginningDate_");
+            Write(suffix);
+            WriteLiteral(" = $(\"#grHistoryWithBeginningDate_");
+            Write(suffix);
+            WriteLiteral("\").getKendoGrid();\r\n    });\r\n\r\n    function grHistoryWithBeginningDate_onRequestEnd_");
             Write(suffix);
             // Rebinds only after a create or update whose response has no Errors. The shared
             // request-end handler runs in every case.
