@@ -616,7 +616,7 @@ Write(Html.Kendo().Window().BackWindow().Pinned(true).Name("onMapPopupWindow")
                   Write(isRetailRouteUnit.ToJsBool());
             WriteLiteral(")\r\n                    e.model.");
                        Write(nameof(RetailRouteUnitDto.TotalDownTime));
-            WriteLiteral(" = points.reduce((sum, current) => current.");
+            WriteLiteral(" = points.reduce((sum, current) => sum + current.");
                                                                                                    Write(nameof(RouteUnitPointForGridDto.WaitTime));
             WriteLiteral(", 0);\r\n\r\n                saveChange();\r\n            });\r\n        });\r\n    }\r\n\r\n    function isDefined(control) {\r\n        return typeof control !== \'undefined\';\r\n    }\r\n\r\n    function GetRoutePackFilter() {\r\n        if (routeUnits_customFilterFunc)\r\n            return routeUnits_customFilterFunc();\r\n\r\n        return {\r\n            \'");
            Write(nameof(BaseRouteUnitForGridDto.Columns));
