@@ -191,6 +191,21 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task TimeUseByRecruiterReport_FooterSumsTheCallTime()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["Employee/TimeUseByRecruiterRoute"] = """{"Code":200,"Data":{"Items":[],"CallCountSum":3,"TalkTimeSum":540},"DataCount":0}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var report = JsonDocument.Parse(await client.GetStringAsync("/Employee/GetReportOnTheTimeUseByRecruiter"));
+
+        var callsTime = report.RootElement.GetProperty("AggregateResults").EnumerateArray().Single(a => a.GetProperty("Field").GetString() == "CallsTime");
+        Assert.Equal(540, callsTime.GetProperty("Value").GetInt32());
+    }
+
+    [Fact]
     public async Task PlayFile_PlaysARecordOfTheRecordsFolderOnly()
     {
         var storage = Path.Combine(Path.GetTempPath(), "backoffice-tests");

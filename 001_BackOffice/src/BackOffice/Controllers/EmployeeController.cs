@@ -547,7 +547,7 @@ namespace BackOffice.Controllers
             var aggregateResult = new List<Kendo.Mvc.Infrastructure.AggregateResult>
             {
                 AggregateHelper.Sum("CallsCount", result.Data?.CallCountSum),
-                AggregateHelper.Sum("CallsTime", result.Data?.CallCountSum),
+                AggregateHelper.Sum("CallsTime", result.Data?.TalkTimeSum),
                 AggregateHelper.Sum("QuickTicketCreated", result.Data?.QuickTicketCreatedSum),
                 AggregateHelper.Sum("QuickTicketCompleted", result.Data?.QuickTicketCompletedSum),
                 AggregateHelper.Sum("QuickTicketTime", result.Data?.QuickTicketTimeSum),
