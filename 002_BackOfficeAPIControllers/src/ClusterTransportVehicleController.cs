@@ -122,6 +122,21 @@ public class ClusterTransportVehicleController(
         var query = _clusterTransportVehicleRepository.Query();
         query = _clusterTransportHelper.GetFilteredQuery(query, filter);
         query = _clusterTransportHelper.GetSortedQuery(query, filter);
+        // The vehicle number limits count each cluster's vehicles in the query, before paging, so
+        // they filter every page and the total.
+        var vehicles = _transportVehicleRepository.Query();
+        if (filter.TransportVehicleNumberMax.HasValue)
+        {
+            query = query.Where(c =>
+                vehicles.Count(v => v.TransportModel.ClusterTransportId == c.Id) <= filter.TransportVehicleNumberMax);
+        }
+
+        if (filter.TransportVehicleNumberMin.HasValue)
+        {
+            query = query.Where(c =>
+                vehicles.Count(v => v.TransportModel.ClusterTransportId == c.Id) >= filter.TransportVehicleNumberMin);
+        }
+
         // When an Id is given, the helper looks for that entry in the filtered and sorted query
         // before paging.
         if (filter.Id != 0) await KendoHelper.FindIdInList(query, filter, cancellationToken);
@@ -145,8 +160,7 @@ public class ClusterTransportVehicleController(
             transport.TransportVehicleNumber = count ?? 0;
         }
 
-        // The vehicle number limits run after paging, so they filter only the current page and the
-        // total still reflects the query before those limits.
+        // The vehicle number limits ran in the query too, so on the page they keep every row.
         var transportVehicle = model.Data.OfType<ClusterTransportVehicleDto>();
         if (filter.TransportVehicleNumberMax.HasValue)
         {
@@ -166,8 +180,7 @@ public class ClusterTransportVehicleController(
             transportVehicle,
             new FiltersRequest { PageSize = filter.Request.PageSize, Sorts = filter.Request.Sorts }, cancellationToken);
 
-        // The total comes from the first result, so it can exceed the number of rows returned
-        // here.
+        // The total comes from the first result, which the limits narrowed before paging.
         return Ok<List<ClusterTransportVehicleDto>>(data.Data, model.Total);
     }
 }

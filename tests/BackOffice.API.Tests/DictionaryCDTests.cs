@@ -92,4 +92,21 @@ public class DictionaryCDTests(ApiFactory factory) : IClassFixture<ApiFactory>
 
         Assert.Equal(count, (await page.Content.ReadFromJsonAsync<JsonNode>())!["dataCount"]!.GetValue<int>());
     }
+
+    [Fact]
+    public async Task ClusterTransportVehicle_Grid_MinimumVehicleCountFiltersBeforePaging()
+    {
+        var empty = new ClusterTransportVehicle { SequenceNumber = 1 };
+        var used = new ClusterTransportVehicle { SequenceNumber = 2 };
+        var model = new TransportModel { Name = "ПАЗ", ClusterTransport = used };
+        await factory.Seed(empty, used, model, new TransportVehicle { TransportModel = model });
+        var client = await factory.SignedInClient();
+
+        var page = await client.PostAsJsonAsync("api/ClusterTransportVehicle/Filtered",
+            new { transportVehicleNumberMin = 1, request = new { page = 1, pageSize = 1, sorts = Array.Empty<object>() } });
+
+        var data = (await page.Content.ReadFromJsonAsync<JsonNode>())!;
+        Assert.Equal(used.Id, Assert.Single(data["data"]!.AsArray())!["id"]!.GetValue<int>());
+        Assert.Equal(1, data["dataCount"]!.GetValue<int>());
+    }
 }
