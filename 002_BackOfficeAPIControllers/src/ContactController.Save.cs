@@ -150,9 +150,6 @@ namespace BackOffice.API.Controllers
                 if (contactFromDb == null)
                     return BadRequest("Переданы некорректные данные.");
 
-                // Update passport
-                contactFromDb.Passport = await _contactHelper.SaveOrUpdatePassport(dto, contactFromDb.PassportId);
-
                 // Name parts are stripped of stray spaces and tabs, matching the create path.
                 contactFromDb.Surname = dto.Surname.RemoveSpacesAndTab();
                 contactFromDb.Patronymic = dto.Patronymic.RemoveSpacesAndTab();
@@ -170,8 +167,11 @@ namespace BackOffice.API.Controllers
                     return BadRequest(message);
                 }
 
-                // The update only happens after validation passes. The stored entity is then
-                // returned, not the mapped DTO.
+                // Update passport
+                contactFromDb.Passport = await _contactHelper.SaveOrUpdatePassport(dto, contactFromDb.PassportId);
+
+                // The passport and the update only happen after validation passes. The stored entity
+                // is then returned, not the mapped DTO.
                 await _contactRepository.UpdateAsync(contactFromDb, cancellationToken);
                 contact = contactFromDb;
             }

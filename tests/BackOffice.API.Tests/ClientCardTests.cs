@@ -106,6 +106,19 @@ public class ClientCardTests(MessengerApiFactory factory) : IClassFixture<Messen
     }
 
     [Fact]
+    public async Task Contact_EditRefusedByValidation_KeepsTheStoredPassport()
+    {
+        var api = await factory.SignedInClient();
+        var id = (await ApiFactory.Data(await api.PutAsJsonAsync("api/Contact", new { name = "Смирнов Сергей" })))["id"]!.GetValue<int>();
+        Assert.Equal(HttpStatusCode.OK, (await api.PutAsJsonAsync("api/Contact", new { id, name = "Смирнов Сергей", passportSeries = "4510" })).StatusCode);
+
+        var refused = await api.PutAsJsonAsync("api/Contact", new { id, name = "123", passportSeries = "9999" });
+
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal("4510", (await ApiFactory.Data(await api.GetAsync($"api/Contact/{id}")))["passportSeries"]!.GetValue<string>());
+    }
+
+    [Fact]
     public async Task Contact_DuplicatePhone_IsFoundByCheckIfContactExist_AndByText()
     {
         var api = await factory.SignedInClient();
