@@ -235,7 +235,7 @@ namespace BackOffice.API.Controllers
                         ContactEntityLink = s.EntityLink,
                         ContactInitials = s.Initials,
                         AverageValue = employee != null && drivers.Any(i => i.EmployeeId == employee.Id)
-                            ? drivers.Where(i => i.EmployeeId == employee.Id).Average(i => i.Id) 
+                            ? drivers.Where(i => i.EmployeeId == employee.Id).Average(i => i.Value)
                             : null,
                         DriverCompetencePassengerCar = employee?
                             .DriverCompetences
