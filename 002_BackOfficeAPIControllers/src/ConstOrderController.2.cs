@@ -251,6 +251,7 @@ public partial class ConstOrderController : BaseController
         Decimal.TryParse(_mapper.Map<NotTransferDSClientGridFilterDto>(args).ActualProfit, out decimal parsed);
         // Делаем получение СОВ в памяти. По скорости будет медленнее,
         // но GetForGridNotTransferDS на шаг выше (закешировано) и делать по идее ограничение по кол-ву
+        var kept = new List<NotTransferDSClientForGridDto>();
         foreach (var item in ret.Orders)
         {
             if (args.Responsibles is not null && args.Responsibles.Any())
@@ -294,7 +295,11 @@ public partial class ConstOrderController : BaseController
                 minutes = (int)item.RecommendedProductionMaw.RecommendedProductionMaw - (hours * 60);
                 item.RecommendedProductionMaw.StringRecommendedProductionMaw = hours.ToString().PadLeft(2, '0') + ":" + minutes.ToString().PadLeft(2, '0');
             }
+
+            kept.Add(item);
         }
+
+        ret.Orders = kept;
 
         // для кэширования
         using (HibernateContext.Init(_dapperService))
