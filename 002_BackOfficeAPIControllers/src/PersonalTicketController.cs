@@ -257,7 +257,8 @@ public class PersonalTicketController(IMapper mapper, IKendoHelper kendoHelper, 
         {
             foreach (var personalTicket in personalTickets)
             {
-                await Delete(personalTicket.Id);
+                var deleted = await Delete(personalTicket.Id);
+                if (deleted is BadRequestObjectResult) return deleted;
             }
 
             return Ok(true);
