@@ -199,6 +199,7 @@ public partial class ClientController : BaseController
         if (dto.Id > 0)
         {
             var isExists = await _clientRepository.Query().AnyAsync(c =>
+                c.Id == dto.Id &&
                 c.City.Id == dto.City.Id &&
                 c.Name == dto.Name &&
                 c.Email == dto.Email &&
