@@ -260,7 +260,7 @@ namespace Common
         public struct ClientSegment
         {
             /// <summary>
-            /// Template with a {clientSegmentId} placeholder, filled by GetUpdateCyclesForCombobox.
+            /// Template with a {clientSegmentId} placeholder, filled by ForCombobox and GetUpdateCyclesForCombobox.
             /// </summary>
             public const string GetUpdateCycles = "GetForComboboxUpdateCycles/{clientSegmentId}";
             /// <summary>
@@ -275,11 +275,11 @@ namespace Common
                 $"{ApiPrefix}/{Controllers.ClientSegment}/{ForComboboxFiltered.FormatNamed(orderType)}";
 
             /// <summary>
-            /// Built from ForComboboxFiltered with clientSegmentId, so its address has the same
-            /// shape as GetForComboboxFiltered's.
+            /// Built from GetUpdateCycles with clientSegmentId, so its address is the same as
+            /// GetUpdateCyclesForCombobox's.
             /// </summary>
             public static string ForCombobox(int clientSegmentId) =>
-                $"{ApiPrefix}/{Controllers.ClientSegment}/{ForComboboxFiltered.FormatNamed(clientSegmentId)}";
+                $"{ApiPrefix}/{Controllers.ClientSegment}/{GetUpdateCycles.FormatNamed(clientSegmentId)}";
 
             public static string GetUpdateCyclesForCombobox(int clientSegmentId) =>
                 $"{ApiPrefix}/{Controllers.ClientSegment}/{GetUpdateCycles.FormatNamed(clientSegmentId)}";
