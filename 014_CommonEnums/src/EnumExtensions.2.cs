@@ -7,9 +7,8 @@ namespace Common.Enums;
 #nullable enable
 
 /// <summary>
-/// Under [Flags], NotMoving (3) equals TimeDeviation | RouteDeviation, so HasFlag(TimeDeviation) is
-/// true for a parked vehicle. Ok is zero, so HasFlag(Ok) is always true; compare Ok with equality
-/// instead.
+/// Under [Flags], each deviation is its own bit, so a parked vehicle has no other flag set. Ok is
+/// zero, so HasFlag(Ok) is always true; compare Ok with equality instead.
 /// </summary>
 [Flags]
 [EnumExtensions]
@@ -30,7 +29,7 @@ public enum VehicleTrackingStatus
     /// <summary>
     /// Стоянка
     /// </summary>
-    NotMoving = 3,
+    NotMoving = 4,
 }
 
 /// <summary>
