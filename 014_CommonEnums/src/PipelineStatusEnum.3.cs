@@ -322,7 +322,7 @@ public enum PipelineStatusEnum
     InterviewHappenedConnect = 2314,
     EmployeeNew = 2317,
     ClientNeedNew = 2318,
-    HrScriptAgreedWithHrd = 2314,
+    HrScriptAgreedWithHrd = 2319,
     ApprovedHrScript = 2315,
     HrScriptCanceled = 2316,
     QuestionCandidateAgreedWithHrd = 2322,
