@@ -102,6 +102,18 @@ public class CmsApiTests(CmsApiFixture fixture) : IClassFixture<CmsApiFixture>
     }
 
     [Fact]
+    public async Task Deleting_a_transport_model_deletes_its_photos()
+    {
+        var site = (await Api.Site().UpdateSiteContentAsync(new SiteContentDto { Url = "photo.example", ProjectNameForSite = "Photo" })).Data;
+        await Api.TransportModel().UpdateTransportAsync(new TransportModelEditDto { Name = "Iveco", Url = "iveco", CurrentSiteId = site.Id, ModelIsVisibleInCurrentSite = true });
+        var model = Assert.Single((await Api.TransportModel().GetTransportModelsAsync(site.Id)).Data);
+        fixture.Sql($"INSERT INTO {fixture.Cms}.transport_model_photo (TransportModel_id, PhotoLink, created_on) SELECT id, 'iveco.jpg', utc_timestamp() FROM {fixture.Cms}.transport_model WHERE UrlName = 'iveco'");
+
+        Assert.True((await Api.TransportModel().DeleteAsync(model.Id)).Data);
+        Assert.Equal(HttpStatusCode.NotFound, (await Api.TransportModel().GetAsync(model.Id)).Code);
+    }
+
+    [Fact]
     public async Task Site_network_saved_without_a_priority_is_saved()
     {
         var saved = await Api.SiteNetwork().UpdateAsync(new SiteNetworkDto { Name = "Vans" });

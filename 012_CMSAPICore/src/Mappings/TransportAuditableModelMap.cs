@@ -55,12 +55,12 @@ namespace CMS.API.Core.Mappings
             // Yields 0 when back_transport_model_id is null or points at no row, otherwise 1,
             // because id is matched once.
             Property(i=>i.IsBackExist, i => i.Formula("(select count(*) from gb_pelterix.transport_model as tv where tv.id = back_transport_model_id)"));
-            // Inverse: each photo row sets Transport_id itself, and saving or deleting a model
+            // Inverse: each photo row sets TransportModel_id itself, and saving or deleting a model
             // cascades to its photos.
             Set(i => i.Photos, c =>
             {
                 c.Table("transport_model_photo");
-                c.Key(k => k.Column("Transport_id"));
+                c.Key(k => k.Column("TransportModel_id"));
                 c.Cascade(Cascade.All);
                 c.Inverse(true);
             }, i => i.OneToMany());
