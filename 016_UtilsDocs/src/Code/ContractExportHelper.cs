@@ -424,7 +424,7 @@ public class ContractExportHelper
                         var attachmentId = new Parameter
                         {
                             Name = "AttachmentId",
-                            MultiValue = true,
+                            MultiValue = false,
                             Type = typeof(int),
                             Description = "AttachmentId: ",
                             Visible = true
@@ -434,8 +434,7 @@ public class ContractExportHelper
                         // even though the parameter is marked visible.
                         report2.RequestParameters = false;
                         report2.FilterString = "[AttachmentId] = ?AttachmentId";
-                        var binding = new XRBinding(attachmentId, "Text", "{0}");
-                        report.DataBindings.Add(binding);
+                        xrSubReport2.ParameterBindings.Add(new ParameterBinding(attachmentId.Name, null, "AttachmentId"));
                     }
                 }
             }
