@@ -208,9 +208,9 @@ namespace BackOffice.API.Controllers
                 .ToArrayAsync();
 
             var mergedFiles = filesFromPaymentOrders
-                .ToDictionary(i => i.Id, i => i.FileName)
+                .GroupBy(i => i.Id).ToDictionary(g => g.Key, g => g.First().FileName)
                 .Merge(filesFromControlPayments
-                    .ToDictionary(i => i.Id, i => i.BaseDocumentFileName),
+                    .GroupBy(i => i.Id).ToDictionary(g => g.Key, g => g.First().BaseDocumentFileName),
                     (fileNameFromPaymentOrder, fileNameFromControlPayment)
                         => fileNameFromControlPayment ?? fileNameFromPaymentOrder)
                 .ToDictionary(i => i.Key, i => i.Value);
