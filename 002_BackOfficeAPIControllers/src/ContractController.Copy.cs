@@ -33,10 +33,10 @@ namespace BackOffice.API.Controllers
             // Both header dates are converted to UTC before filtering, so DateFrom is compared
             // against UTC bounds; a value with Unspecified kind is treated as local time.
             dtStart = dtStart.ToUniversalTime();
-            dtEnd = dtEnd.ToUniversalTime();
-            // The upper bound is widened with EndOfTheDay so contracts dated on dtEnd itself are
-            // included when dtEnd carries a midnight time.
-            var contracts = await _contractRepository.Query().Where(c => c.DateFrom >= dtStart && c.DateFrom <= dtEnd.EndOfTheDay() && c.Source.Id == producerId)
+            // The upper bound is widened with EndOfTheDay before its conversion, so contracts dated
+            // on dtEnd itself are included when dtEnd carries a midnight time.
+            dtEnd = dtEnd.EndOfTheDay().ToUniversalTime();
+            var contracts = await _contractRepository.Query().Where(c => c.DateFrom >= dtStart && c.DateFrom <= dtEnd && c.Source.Id == producerId)
                                                              .Fetch(i=> i.SourceLegalEntity)
                                                              .Fetch(i => i.ClientLegalEntity)
                                                              .OrderBy(c => c.Id).ToListAsync();
