@@ -178,9 +178,9 @@ public class FuelCardIssueRequestController : BaseController
     [ProducesResponseType(typeof(ApiResponse<bool>), 200)]
     public async Task<IActionResult> GetCardsFromHolder(int requestId)
     {
-        await _fuelCardForRequestRepository.Query().Where(i => i.Request.Id == requestId).DeleteAsync();
         var request = await _fuelCardIssueRequestRepository.GetByIdAsync(requestId);
         if (request.Holder == null) return BadRequest("Укажите получателя ТК");
+        await _fuelCardForRequestRepository.Query().Where(i => i.Request.Id == requestId).DeleteAsync();
         var list = await _fuelCardRepository.Query().Where(i => i.Holder.Id == request.Holder.Id).ToListAsync();
         foreach (var card in list)
         {

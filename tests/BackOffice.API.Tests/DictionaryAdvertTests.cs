@@ -68,6 +68,19 @@ public class DictionaryAdvertTests(ApiFactory factory) : IClassFixture<ApiFactor
     }
 
     [Fact]
+    public async Task FuelCardIssueRequest_LoadFromHolderRefusedWithoutRecipientKeepsTheRequestsCards()
+    {
+        var id = (await factory.Seed(new FuelCardIssueRequest()))[0];
+        var client = await factory.SignedInClient();
+        Assert.True((await Body(await client.GetAsync($"api/FuelCardIssueRequest/CreateCards/{id}/2")))["data"]!.GetValue<bool>());
+
+        var noHolder = await client.GetAsync($"api/FuelCardIssueRequest/GetCardsFromHolder/{id}");
+
+        Assert.Equal(HttpStatusCode.BadRequest, noHolder.StatusCode);
+        Assert.Equal(2, (await Body(await client.GetAsync($"api/FuelCardIssueRequest/GetCards/{id}")))["data"]!.AsArray().Count);
+    }
+
+    [Fact]
     public async Task CarDepotAdvertisment_StartsInThePipelineAndTheRecommendationPicksItsListings()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
