@@ -77,8 +77,8 @@ public class GlonassVehicleMileageController : BaseController
         }
 
         // The Kendo request first sorts and pages the raw readings. Grouping by vehicle then
-        // happens in memory on that page only, so the first reading of a vehicle on a page has no
-        // earlier neighbour even when older readings exist.
+        // happens in memory on that page only; each reading's earlier neighbour is read from all
+        // of the vehicle's readings, whatever the page and its sort.
         var pagedResult = await _kendoHelper.ToDataSourceResultAsync<GlonassVehicleMileage, GlonassVehicleMileage>(query, filter.Request, cancellationToken: cancellationToken);
         var items = pagedResult.GetData<GlonassVehicleMileage>().GroupBy(i => i.TransportVehicle?.Id)
             .Select(group =>
@@ -96,10 +96,13 @@ public class GlonassVehicleMileageController : BaseController
                 for (var i = 0; i < list.Count; i++)
                 {
                     var itemCurrent = list[i];
-                    // The first reading in a group is compared with an empty entity. Its mileage
+                    // Each reading is compared with the vehicle's latest reading taken before it.
+                    // The vehicle's first reading is compared with an empty entity. Its mileage
                     // is the type's default, so with a numeric default of zero the difference
                     // equals the reading itself: 1500 gives 1500 - 0 = 1500.
-                    var itemPrevious = i > 0 ? list[i - 1] : new GlonassVehicleMileage();
+                    var itemPrevious = _glonassVehicleMileageRepository.Query()
+                        .Where(p => p.TransportVehicle.Id == group.Key && p.MileageActualCreatedOn < itemCurrent.MileageActualCreatedOn)
+                        .OrderByDescending(p => p.MileageActualCreatedOn).FirstOrDefault() ?? new GlonassVehicleMileage();
                     
 
                     var item = new GlonassVehicleMileageDto

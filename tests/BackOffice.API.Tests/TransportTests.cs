@@ -506,4 +506,25 @@ public class TransportTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Contains("Лизинг-Банк", encumbrances.Single()!["encumbranceClientEntityLink"]!.GetValue<string>());
         Assert.Empty(await Rows("api/TransportVehicleEncumbrance/GetTransportVehicleEncumbrances", van.Id));
     }
+
+    [Fact]
+    public async Task GlonassMileage_EachReadingIsMeasuredFromTheVehiclesEarlierReading_WhateverThePageAndSort()
+    {
+        var vehicle = new TransportVehicle { Number = "Г789ЛН", NumberCity = "77", GlonassId = 777 };
+        await factory.Seed(vehicle,
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 1000, MileageActualCreatedOn = new DateTime(2026, 4, 1), CreatedOn = new DateTime(2026, 4, 1) },
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 1200, MileageActualCreatedOn = new DateTime(2026, 4, 2), CreatedOn = new DateTime(2026, 4, 2) },
+            new GlonassVehicleMileage { TransportVehicle = vehicle, Mileage = 1500, MileageActualCreatedOn = new DateTime(2026, 4, 3), CreatedOn = new DateTime(2026, 4, 3) });
+        var client = await factory.SignedInClient();
+
+        // The latest readings first, two to a page.
+        var rows = (await ApiFactory.Data(await client.PostAsJsonAsync("api/GlonassVehicleMileage/Filtered", new
+        {
+            transportVehicle = new[] { vehicle.Id },
+            request = new { page = 1, pageSize = 2, sorts = new[] { new { member = "MileageActualCreatedOn", sortDirection = 1 } } }
+        }))).AsArray();
+
+        Assert.Equal([(1200d, 1500d, 300d), (1000d, 1200d, 200d)],
+            rows.Select(r => (r!["mileageFrom"]!.GetValue<double>(), r["mileageTo"]!.GetValue<double>(), r["mileageDifference"]!.GetValue<double>())));
+    }
 }
