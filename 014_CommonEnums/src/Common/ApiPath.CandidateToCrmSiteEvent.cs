@@ -260,7 +260,7 @@ namespace Common
         public struct ClientSegment
         {
             /// <summary>
-            /// Template with a {clientSegmentId} placeholder, filled by ForCombobox and GetUpdateCyclesForCombobox.
+            /// Template with a {clientSegmentId} placeholder, filled by GetUpdateCyclesForCombobox.
             /// </summary>
             public const string GetUpdateCycles = "GetForComboboxUpdateCycles/{clientSegmentId}";
             /// <summary>
@@ -275,11 +275,9 @@ namespace Common
                 $"{ApiPrefix}/{Controllers.ClientSegment}/{ForComboboxFiltered.FormatNamed(orderType)}";
 
             /// <summary>
-            /// Built from GetUpdateCycles with clientSegmentId, so its address is the same as
-            /// GetUpdateCyclesForCombobox's.
+            /// The segment's address, the same as GetUpdateCyclesForCombobox's.
             /// </summary>
-            public static string ForCombobox(int clientSegmentId) =>
-                $"{ApiPrefix}/{Controllers.ClientSegment}/{GetUpdateCycles.FormatNamed(clientSegmentId)}";
+            public static string ForCombobox(int clientSegmentId) => GetUpdateCyclesForCombobox(clientSegmentId);
 
             public static string GetUpdateCyclesForCombobox(int clientSegmentId) =>
                 $"{ApiPrefix}/{Controllers.ClientSegment}/{GetUpdateCycles.FormatNamed(clientSegmentId)}";
