@@ -23,8 +23,12 @@ public class CityTransportEntityFrameworkMapper
 	{
 		// The type initializer runs once and thread-safely, so one mapper is shared by all calls.
 		// If configuration throws, every later Map fails with TypeInitializationException.
-		var mapperConfiguration = new MapperConfiguration(mapperConfigurationExpression 
-			=> mapperConfigurationExpression.AddProfile<CityTransportEntityFrameworkProfile>());
+		// Items are mapped element by element through the City to CityDto profile, so both profiles are registered.
+		var mapperConfiguration = new MapperConfiguration(mapperConfigurationExpression =>
+		{
+			mapperConfigurationExpression.AddProfile<CityEntityFrameworkProfile>();
+			mapperConfigurationExpression.AddProfile<CityTransportEntityFrameworkProfile>();
+		});
 
 		_mapper = new Mapper(mapperConfiguration);
 	}
