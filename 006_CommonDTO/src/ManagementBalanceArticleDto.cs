@@ -231,10 +231,10 @@ namespace Common.DTO
         [Display(Name = "Когда был изменен статус документа реализации")]
         public string DocumentPipelineStatusChangedOnString
         {
-            // Private setter, so this string is never filled from client JSON. It is not derived
-            // from DocumentPipelineStatusChangedOn and has to be assigned inside the class.
-            get; private set;
-        } = null;
+            // Read-only view of DocumentPipelineStatusChangedOn as dd.MM.yyyy, e.g. "05.03.2024";
+            // null while no date is set.
+            get => DocumentPipelineStatusChangedOn?.ToString("dd.MM.yyyy");
+        }
 
         #endregion
     }
