@@ -496,12 +496,12 @@ namespace BackOffice.API.Controllers
                 attendanceReport.Add(employeeData);
             }
             
-            // Only the presence of ExistsWorkingDays matters here, not its value. Employees with
-            // no AttendanceReports are removed and subtracted from total.
+            // ExistsWorkingDays true keeps employees with AttendanceReports, false keeps those with
+            // none; the others are removed and subtracted from total.
             if (filter.ExistsWorkingDays != null)
             {
-                total -= attendanceReport.Count(i => i.AttendanceReports.Count == 0);
-                attendanceReport = attendanceReport.Where(i => i.AttendanceReports.Count != 0).ToList();
+                total -= attendanceReport.Count(i => (i.AttendanceReports.Count != 0) != filter.ExistsWorkingDays);
+                attendanceReport = attendanceReport.Where(i => (i.AttendanceReports.Count != 0) == filter.ExistsWorkingDays).ToList();
             }
 
             // This is the real paging and any remaining sort, done in memory over the filtered
