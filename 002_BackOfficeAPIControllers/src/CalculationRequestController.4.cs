@@ -186,6 +186,11 @@ public partial class CalculationRequestController : BaseController
             Dictionary<int, BaseCalculation[]> calculations = calculationsGroupedByRouteUnit
                 .GroupBy(i => i.RouteUnitId.Value)
                 .ToDictionary(i => i.Key, i => i.ToArray());
+            // The projected units carry no calculations, so each gets its group here for the price sums below.
+            foreach (var routeUnit in data)
+            {
+                routeUnit.Calculations = calculations.GetValueOrDefault(routeUnit.Id, []);
+            }
             result.MinMonthPrice = data.Sum(routeUnit => routeUnit.MinPrice ?? 0);
             result.AverageMonthPrice = data.Sum(routeUnit => routeUnit.AveragePrice ?? 0);
             result.AverageCalculationPrice = data.Sum(routeUnit => routeUnit.AverageCalculationPrice ?? 0);
