@@ -230,7 +230,7 @@ namespace AspNetCoreGeneratedDocument
             var column = this.options.columnName;
 
             if (value && value.length)
-                grid.dataSource.filter({ field: column, operator: function (item) { return multiselect.dataSource.filter()(new Object({ text: item + """", value: item + """" })); } });
+                grid.dataSource.filter({ field: column, operator: function (item) { return value.some(function (v) { return v + """" === item + """"; }); } });
             else {
                 removeFilter(grid.dataSource, column);
                 grid.load();
@@ -451,7 +451,7 @@ namespace AspNetCoreGeneratedDocument
             var column = this.options.columnName;
 
             if (value && value.length)
-                grid.dataSource.filter({ field: column, operator: function (item) { return multiselect.dataSource.filter()(new Object({ text: item + """", value: item + """" })); } });
+                grid.dataSource.filter({ field: column, operator: function (item) { return value.some(function (v) { return v + """" === item + """"; }); } });
             else {
       ");
                 WriteLiteral(@"          removeFilter(grid.dataSource, column);
