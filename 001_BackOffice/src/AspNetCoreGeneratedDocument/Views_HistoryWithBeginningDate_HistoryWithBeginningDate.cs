@@ -166,7 +166,10 @@ Write(Html.Kendo().ContextMenu()
             Write(suffix);
             WriteLiteral(" = $(\"#grHistoryWithBeginningDate_");
             Write(suffix);
-            WriteLiteral("\").getKendoGrid();\r\n    });\r\n\r\n    function grHistoryWithBeginningDate_onRequestEnd_");
+            // A right click on a row selects it, so the context menu acts on that row.
+            WriteLiteral("\").getKendoGrid();\r\n        grHistoryWithBeginningDate_");
+            Write(suffix);
+            WriteLiteral(".element.on(\"mousedown\", \"tr[role='row']\", gridRowRightClick);\r\n    });\r\n\r\n    function grHistoryWithBeginningDate_onRequestEnd_");
             Write(suffix);
             // Rebinds only after a create or update whose response has no Errors. The shared
             // request-end handler runs in every case.
