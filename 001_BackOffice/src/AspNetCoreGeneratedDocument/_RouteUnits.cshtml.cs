@@ -606,7 +606,7 @@ Write(Html.Kendo().Window().BackWindow().Pinned(true).Name("onMapPopupWindow")
                              Write(nameof(BaseRouteUnitDto.TotalDistance));
             WriteLiteral(";\r\n            const promise = (window.isAnyPointChanged || (!totalDistance && ");
                                                                      Write(isConstRouteUnit.ToJsBool());
-            WriteLiteral("))\r\n            ? buildRoute()\r\n            : Promise.resolve();\r\n\r\n            promise.catch(() => {\r\n                saveChange();\r\n            }).then(() => {\r\n                if (window.totalDuration > 0) {\r\n                    if (");
+            WriteLiteral("))\r\n            ? buildRoute()\r\n            : Promise.resolve();\r\n\r\n            promise.then(() => {\r\n                if (window.totalDuration > 0) {\r\n                    if (");
                       Write(isRetailRouteUnit.ToJsBool());
             WriteLiteral("){\r\n                        const time = (points[points.length - 1].");
                                          Write(nameof(RouteUnitPointForGridDto.DtArrival));
@@ -618,7 +618,7 @@ Write(Html.Kendo().Window().BackWindow().Pinned(true).Name("onMapPopupWindow")
                        Write(nameof(RetailRouteUnitDto.TotalDownTime));
             WriteLiteral(" = points.reduce((sum, current) => sum + current.");
                                                                                                    Write(nameof(RouteUnitPointForGridDto.WaitTime));
-            WriteLiteral(", 0);\r\n\r\n                saveChange();\r\n            });\r\n        });\r\n    }\r\n\r\n    function isDefined(control) {\r\n        return typeof control !== \'undefined\';\r\n    }\r\n\r\n    function GetRoutePackFilter() {\r\n        if (routeUnits_customFilterFunc)\r\n            return routeUnits_customFilterFunc();\r\n\r\n        return {\r\n            \'");
+            WriteLiteral(", 0);\r\n\r\n                saveChange();\r\n            }, () => {\r\n                saveChange();\r\n            });\r\n        });\r\n    }\r\n\r\n    function isDefined(control) {\r\n        return typeof control !== \'undefined\';\r\n    }\r\n\r\n    function GetRoutePackFilter() {\r\n        if (routeUnits_customFilterFunc)\r\n            return routeUnits_customFilterFunc();\r\n\r\n        return {\r\n            \'");
            Write(nameof(BaseRouteUnitForGridDto.Columns));
             WriteLiteral("\': getVisibleColumns(grRoutePack),\r\n            \'");
            Write(nameof(BaseRouteUnitForGridDto.Id));
