@@ -67,10 +67,9 @@ namespace BackOffice.API.Controllers
           && c.PipelineStatus!.Name != "Проект" && c.PipelineStatus!.Name != "На согласовании" && c.IsEmployeeCourse)
         .ToListAsync();
 
-      var emptyCoursesPerAll = GetOnlyEmployeeCourseChilds(courses);
+      var emptyCoursesPerAll = courses.Except(GetOnlyEmployeeCourseChilds(courses)).ToList();
 
-      // A document listed twice is removed once per listing. List.Remove of an absent item does
-      // nothing.
+      // Removes the documents that are neither an employee course nor filed under one.
       foreach (var emptyCourse in emptyCoursesPerAll)
       {
         emptyCourse.Parents.Clear();

@@ -39,6 +39,25 @@ public class KnowledgeBaseTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task Lms_ListsTheEmployeeCoursesInAShownStatus()
+    {
+        var author = new Employee { Login = "lms", IsActive = true };
+        var (shown, draft) = (new PipelineStatus { Name = "Актуален" }, new PipelineStatus { Name = "Проект" });
+        KnowledgeBaseDocuments Course(string name, PipelineStatus status) => new()
+        {
+            Name = name, IsEmployeeCourse = true, PipelineStatus = status, CreatedOn = DateTime.UtcNow, CreatedBy = author, LastChangedBy = author, Responsible = author
+        };
+        var ids = await factory.Seed(author, shown, draft, Course("Вводный курс", shown), Course("Черновик курса", draft),
+            new KnowledgeBaseDocuments { Name = "Памятка", PipelineStatus = shown });
+        var client = await factory.SignedInClient();
+
+        var list = (await ApiFactory.Data(await client.PostAsJsonAsync("api/KnowledgeBaseDocument/PostForLms", new { }))).AsArray();
+        var course = Assert.Single(list)!;
+        Assert.Equal((ids[3], "Вводный курс", $"/EditLms/{ids[3]}"),
+            (course["id"]!.GetValue<int>(), course["name"]!.GetValue<string>(), course["link"]!.GetValue<string>()));
+    }
+
+    [Fact]
     public async Task Hierarchy_NestsTheShownDocumentsUnderTheirFirstLevelParents()
     {
         var root = new KnowledgeBaseDocuments { Name = "Курс", IsFolder = true, IsShowFilter = true };
