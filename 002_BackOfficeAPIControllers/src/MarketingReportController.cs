@@ -274,7 +274,7 @@ public class MarketingReportController(
             ConstOrdersCountSum = marketingReportForGridList.Sum(c => c.ConstOrderCount),
             OrdersConversion = marketingReportForGridList.Sum(c => c.TargetLeadCount) == 0
                 ? 0
-                : marketingReportForGridList.Sum(c => c.OrdersCount) /
+                : marketingReportForGridList.Sum(c => c.OrdersCount + c.ConstOrderCount) /
                   (double)marketingReportForGridList.Sum(c => c.TargetLeadCount) * 100,
             CostPerOrder =
                 marketingReportForGridList.Sum(c => c.OrdersCount + c.ConstOrderCount) ==

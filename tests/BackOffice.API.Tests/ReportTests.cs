@@ -146,6 +146,25 @@ public class ReportTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task MarketingReport_TotalConversionCountsTheConstOrdersItsRowsCount()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        await session.CreateSQLQuery("INSERT INTO pipeline_status (id, name) VALUES (512, 'Целевой') ON CONFLICT DO NOTHING").ExecuteUpdateAsync();
+        await session.Commit();
+        var now = DateTime.UtcNow;
+        var site = new Site { Name = "https://const.ru", City = new City { Name = "Уфа" } };
+        var lead = new Lead { Site = site, CreatedOn = now, PipelineStatus = new PipelineStatus { Id = 512 } };
+        var deal = new RetailDeal { Lead = lead, CreatedOn = now };
+        await factory.Seed(site.City, site, lead, deal, new Order { Deal = deal, OrderType = OrderType.ConstOrder, CreatedOn = now });
+
+        var report = await Post(await factory.SignedInClient(), "api/MarketingReport/Filtered",
+            new { dateFrom = now.AddDays(-7), dateTo = now, sites = new[] { site.Id }, request = Page });
+
+        Assert.Equal(100d, report["items"]![0]!["ordersConversion"]!.GetValue<double>());
+        Assert.Equal(100d, report["ordersConversion"]!.GetValue<double>());
+    }
+
+    [Fact]
     public async Task TelemarketingReport_CountsEachTelemarketersCallsLeadsAndDeals()
     {
         var department = new Department { Name = "Телемаркетинг" };
