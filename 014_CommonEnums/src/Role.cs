@@ -14,255 +14,255 @@ public enum Role
     
     /// Роль по умолчанию для всех сотрудников организации
     [Display(Name = "Роль по умолчанию для всех сотрудников организации")]
-    Managers = 2, 
+    Managers = 3, 
     
     /// Администратор управленческого учета
     [Display(Name = "Администратор управленческого учета")]
-    FinAccountingAdministrator = 3, 
+    FinAccountingAdministrator = 5, 
     
     /// Руководитель направления
     [Display(Name = "Руководитель направления")]
-    HeadOfDepartment = 4, 
+    HeadOfDepartment = 6, 
     
     /// Может после 10 с разрешения
     [Display(Name = "Может после 10 с разрешения")]
-    CanAfterTen = 5, 
+    CanAfterTen = 8, 
     
     /// Мобильный администратор
     [Display(Name = "Мобильный администратор")]
-    MobileAdministrators = 6, 
+    MobileAdministrators = 14, 
     
     /// Кассир
     [Display(Name = "Кассир")]
-    PayMaster = 7, 
+    PayMaster = 17, 
     
     /// Только для задач
     [Display(Name = "Только для задач")]
-    TicketsOnly = 8, 
+    TicketsOnly = 19, 
     
     /// Правка юр. собственников транспорта
     [Display(Name = "Правка юр. собственников транспорта")]
-    ChangeTransportOwnership = 9, 
+    ChangeTransportOwnership = 26, 
     
     /// Распределение клиентов по менеджерам
     [Display(Name = "Распределение клиентов по менеджерам")]
-    ChangeClientOwnership = 10, 
+    ChangeClientOwnership = 27, 
     
     /// Получен оригинал Акта
     [Display(Name = "Получен оригинал Акта")]
-    ChangeActOriginalRecieved = 11, 
+    ChangeActOriginalRecieved = 29, 
     
     /// Передан в фин. отдел
     [Display(Name = "Передан в фин. отдел")]
-    TransferedToFinDep = 12, 
+    TransferedToFinDep = 33, 
     
     /// Администратор фин. части
     [Display(Name = "Администратор фин. части")]
-    FinAdministrators = 13, 
+    FinAdministrators = 36, 
     
     /// Поставщик вернул наличку
     [Display(Name = "Поставщик вернул наличку")]
-    CashFromProducer = 14, 
+    CashFromProducer = 38, 
     
     /// Редактор Заявок на РДС
     [Display(Name = "Редактор Заявок на РДС")]
-    ChangeOrderExpendMoney = 15, 
+    ChangeOrderExpendMoney = 39, 
     
     /// Юрист
     [Display(Name = "Юрист")]
-    Lawyer = 16, 
+    Lawyer = 40, 
     
     /// Разрешает создавать счета на и от ЗАО Бизнес Партнёр
     [Display(Name = "Разрешает создавать счета на и от ЗАО Бизнес Партнёр")]
-    IXVERIO = 17, 
+    IXVERIO = 42, 
     
     /// Добавление/изменение наличных платежей
     [Display(Name = "Добавление/изменение наличных платежей")]
-    ChangeCashPayment = 18, 
+    ChangeCashPayment = 48, 
     
     /// Установка лимита расхода ДС по ЦФО
     [Display(Name = "Установка лимита расхода ДС по ЦФО")]
-    ChangeExpenseFrcLimit = 19, 
+    ChangeExpenseFrcLimit = 50, 
     
     /// Одобрение расходов ДС
     [Display(Name = "Одобрение расходов ДС")]
-    ApproveExpenseFrc = 20, 
+    ApproveExpenseFrc = 51, 
     
     /// Может подавать требования на платежи вне лимитов
     [Display(Name = "Может подавать требования на платежи вне лимитов")]
-    RequestExpenseFrcOverLimit = 21, 
+    RequestExpenseFrcOverLimit = 53, 
     
     /// Таскер. Участвует в контроле поездок
     [Display(Name = "Таскер. Участвует в контроле поездок")]
-    ObvirexRaceControl = 22, 
+    ObvirexRaceControl = 54, 
     
     /// Таскер. Администратор телефонии
     [Display(Name = "Таскер. Администратор телефонии")]
-    ObvirexTelephonyAdministrator = 23, 
+    ObvirexTelephonyAdministrator = 55, 
     
     /// Таскер. Обработка заказов по доставке
     [Display(Name = "Таскер. Обработка заказов по доставке")]
-    ObvirexIncomingCallDelivery = 24, 
+    ObvirexIncomingCallDelivery = 59, 
     
     /// Таскер. Поддерживающие подразделения
     [Display(Name = "Таскер. Поддерживающие подразделения")]
-    ObvirexIncomingCallOther = 25, 
+    ObvirexIncomingCallOther = 60, 
     
     /// Таскер. Обработчик звонков
     [Display(Name = "Таскер. Обработчик звонков")]
-    ObvirexIncomingCallHandler = 26, 
+    ObvirexIncomingCallHandler = 61, 
     
     /// Изменение полей учета оплаты и собираемости документов
     [Display(Name = "Изменение полей учета оплаты и собираемости документов")]
-    ChangeFieldsOfPaymentsAndCollectingDocuments = 27,
+    ChangeFieldsOfPaymentsAndCollectingDocuments = 62,
     
     /// Редактирование Счета-фактуры полученного
     [Display(Name = "Редактирование Счета-фактуры полученного")]
-    InvoiceFactFields = 28,
+    InvoiceFactFields = 63,
     
     /// Разрешено изменять фин. документы для клиентов на ОСН после 10-го числа
     [Display(Name = "Разрешено изменять фин. документы для клиентов на ОСН после 10-го числа")]
-    ChangeUnloadedDocuments = 29,
+    ChangeUnloadedDocuments = 64,
     
     /// Разрешено выставлять счета на клиентов от ООО АВАНГАРД
     [Display(Name = "Разрешено выставлять счета на клиентов от ООО АВАНГАРД")]
-    CreateInvoicesFromLorlevel = 30,
+    CreateInvoicesFromLorlevel = 65,
     
     /// Разрешает изменять периодические реквизиты наших юр. лиц
     [Display(Name = "Разрешает изменять периодические реквизиты наших юр. лиц")]
-    EditLegalEntityRequisites = 31,
+    EditLegalEntityRequisites = 67,
     
     /// Управление условиями работы и отношениями с клиентами отдела ДС
     [Display(Name = "Управление условиями работы и отношениями с клиентами отдела ДС")]
-    DsDepartmentManagement = 32,
+    DsDepartmentManagement = 68,
     
     /// Контроль планируемой даты оплаты в счетах
     [Display(Name = "Контроль планируемой даты оплаты в счетах")]
-    InvoicePlannedPaymentDateControl = 33,
+    InvoicePlannedPaymentDateControl = 69,
     
     /// Разрешает создавать счета от поставщиков на ООО АВАНГАРД и ООО Алгоритм
     [Display(Name = "Разрешает создавать счета от поставщиков на ООО АВАНГАРД и ООО Алгоритм")]
-    CreateInvoicesToLorlevel = 34,
+    CreateInvoicesToLorlevel = 70,
     
     /// Разрешено проведение наличных платежей
     [Display(Name = "Разрешено проведение наличных платежей")]
-    PassCashPayment = 35,
+    PassCashPayment = 71,
     
     /// Согласование актов сверки расчетов
     [Display(Name = "Согласование актов сверки расчетов")]
-    CoordinationOfReconciliationStatements = 36,
+    CoordinationOfReconciliationStatements = 72,
     
     /// Разрешено добавлять файлы к актам оказанных и полученных услуг после 10 числа
     [Display(Name = "Разрешено добавлять файлы к актам оказанных и полученных услуг после 10 числа")]
-    AddFileToActAfter10 = 37,
+    AddFileToActAfter10 = 73,
     
     /// Разрешает редактировать справочники орг. структуры
     [Display(Name = "Разрешает редактировать справочники орг. структуры")]
-    AllowsEditOrgStructures = 38,
+    AllowsEditOrgStructures = 78,
     
     /// Таскер. Телемаркетолог
     [Display(Name = "Таскер. Телемаркетолог")]
-    ObvirexTelemarketing = 39,
+    ObvirexTelemarketing = 79,
     
     /// Разрешает редактировать справочники инцидентов
     [Display(Name = "Разрешает редактировать справочники инцидентов")]
-    AllowsEditIncidents = 40,
+    AllowsEditIncidents = 80,
     
     /// Разрешает ставить дату приема на ведение постоянных заказов
     [Display(Name = "Разрешает ставить дату приема на ведение постоянных заказов")]
-    AllowEditDateOfReceipt = 41,
+    AllowEditDateOfReceipt = 81,
     
     /// Разрешает изменять поле Ведущий КАМ
     [Display(Name = "Разрешает изменять поле Ведущий КАМ")]
-    AllowEditLeadCAM = 42,
+    AllowEditLeadCAM = 82,
     
     /// Можно выставлять счета/заказы/договора дебиторам-должникам
     [Display(Name = "Можно выставлять счета/заказы/договора дебиторам-должникам")]
-    AllowCreateInvoiceDebitor = 43,
+    AllowCreateInvoiceDebitor = 84,
     
     /// Разрешает редактирование плана продаж
     [Display(Name = "Разрешает редактирование плана продаж")]
-    SalesPlanAdministrator = 44,
+    SalesPlanAdministrator = 85,
     
     /// Уведомлять при получении новой заявки в бухгалтерию
     [Display(Name = "Уведомлять при получении новой заявки в бухгалтерию")]
-    NotifyOnNewAccountRequest = 45,
+    NotifyOnNewAccountRequest = 86,
     
     /// Разрешает изменение Список описаний страниц бэка
     [Display(Name = "Разрешает изменение Список описаний страниц бэка")]
-    AllowsEditDescriptions = 46,
+    AllowsEditDescriptions = 88,
     
     /// Разрешает выставление поля Бонус начислен в заказе
     [Display(Name = "Разрешает выставление поля Бонус начислен в заказе")]
-    CanAccrueOrderBonus = 47,
+    CanAccrueOrderBonus = 90,
     
     /// Разрешает изменение проведенных в 1С документов
     [Display(Name = "Разрешает изменение проведенных в 1С документов")]
-    AllowToChangeProcessed1CDocuments = 48,
+    AllowToChangeProcessed1CDocuments = 91,
     
     /// Доступ к постоянным заказам
     [Display(Name = "Доступ к постоянным заказам")]
-    AccessToConstOrders = 49,
+    AccessToConstOrders = 94,
     
     /// Администратор справочников
     [Display(Name = "Администратор справочников")]
-    DictionariesAdministrator = 50,
+    DictionariesAdministrator = 95,
     
     /// Учредитель
     [Display(Name = "Учредитель")]
-    Founder = 51,
+    Founder = 97,
     
     /// Сотрудник отдела ДС
     [Display(Name = "Сотрудник отдела ДС")]
-    DeliveryManager = 52,
+    DeliveryManager = 103,
     
     /// Разработчик
     [Display(Name = "Разработчик")]
-    Developer = 53,
+    Developer = 104,
     
     /// Помощник генерального директора
     [Display(Name = "Помощник генерального директора")]
-    GeneralManagerAssistant = 54,
+    GeneralManagerAssistant = 106,
     
     /// Маркетолог
     [Display(Name = "Маркетолог")]
-    Marketer = 55,
+    Marketer = 107,
     
     /// Разрешает редактировать меню
     [Display(Name = "Разрешает редактировать меню")]
-    AllowEditMenu = 56,
+    AllowEditMenu = 110,
     
     /// Разрешает редактирование инцидента CRM
     [Display(Name = "Разрешает редактирование инцидента CRM")]
-    AllowEditIncidentCRM = 57,
+    AllowEditIncidentCRM = 111,
     
     /// Разрешает редактирование справочника Черного списка Email
     [Display(Name = "Разрешает редактирование справочника Черного списка Email")]
-    AllowEditBlackEmailList = 58,
+    AllowEditBlackEmailList = 114,
     
     /// Разрешает добавлять\\править поездки в постоянных заказах
     [Display(Name = "Разрешает добавлять\\править поездки в постоянных заказах")]
-    AllowEditRidesInConstOrder = 59,
+    AllowEditRidesInConstOrder = 115,
     
     /// Разрешает выставлять счета без НДС от ТК после 25 марта
     [Display(Name = "Разрешает выставлять счета без НДС от ТК после 25 марта")]
-    InvoiceFromTKWithoutVAT = 60,
+    InvoiceFromTKWithoutVAT = 144,
     
     /// Может устанавливать лимиты постоплаты
     [Display(Name = "Может устанавливать лимиты постоплаты")]
-    CanSetLimitMoney = 61,
+    CanSetLimitMoney = 146,
     
     /// Может изменять значение "Заказ сверен"
     [Display(Name = "Может изменять значение \"Заказ сверен\"")]
-    OrderController = 62,
+    OrderController = 148,
     
     /// Разрешает создавать личные задачи
     [Display(Name = "Разрешает создавать личные задачи")]
-    AllowCreateNewPersonalTicket = 63,
+    AllowCreateNewPersonalTicket = 150,
     
     /// Разрешает изменение назначений метрик
     [Display(Name = "Разрешает изменение назначений метрик")]
-    AllowEditPurposeOfMetric = 64
+    AllowEditPurposeOfMetric = 151
 
 
 }
