@@ -229,10 +229,10 @@ namespace BackOffice.API.Client.Builders
                 cancellationToken: cancellationToken);
         }
 
-        public Task<ApiResponse<InvoiceCommentDto>> AddComment(InvoiceCommentDto comment,
+        public Task<ApiResponse<bool>> AddComment(InvoiceCommentDto comment,
             CancellationToken cancellationToken = default)
         {
-            return ApiQuery.ExecuteAsync<InvoiceCommentDto, InvoiceCommentDto>(ApiPath.Invoice.Comment(),
+            return ApiQuery.ExecuteAsync<bool, PrimitiveContextContainer, InvoiceCommentDto>(ApiPath.Invoice.Comment(),
                 HttpMethod.Put, comment,
                 cancellationToken: cancellationToken);
         }

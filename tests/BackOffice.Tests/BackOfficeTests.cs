@@ -142,6 +142,36 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task InvoiceAddComment_RefusedByTheApi_IsNotReportedAsSaved()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var answer = JsonDocument.Parse(await client.GetStringAsync("/Invoice/AddComment?invoiceId=4&text=Оплачен"));
+
+        Assert.False(answer.RootElement.ValueKind == JsonValueKind.True || answer.RootElement.GetProperty("Success").GetBoolean());
+    }
+
+    [Fact]
+    public async Task InvoiceAddComment_SavedByTheApi_IsReportedAsSaved()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        app.Api.Answers["Invoice/PutComment"] = """{"Code":200,"Data":true}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var answer = await client.GetAsync("/Invoice/AddComment?invoiceId=5&text=Оплачен");
+        app.Api.Answers.Remove("Invoice/PutComment");
+
+        Assert.Equal(HttpStatusCode.OK, answer.StatusCode);
+        using var json = JsonDocument.Parse(await answer.Content.ReadAsStringAsync());
+        Assert.True(json.RootElement.GetProperty("Success").GetBoolean());
+    }
+
+    [Fact]
     public async Task HistoryWithBeginningDateDelete_DeletesOnlyByPost()
     {
         app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";

@@ -270,8 +270,7 @@ public class InvoiceController : BaseController
 
 
     /// <summary>
-    /// The result of the API call is ignored, and true is returned even if the comment was not
-    /// saved.
+    /// Returns the API's answer, so the client learns whether the comment was saved.
     /// </summary>
     public async Task<IActionResult> AddComment(int invoiceId, string text)
     {
@@ -280,9 +279,9 @@ public class InvoiceController : BaseController
             Text = text,
             InvoiceId = invoiceId
         };
-        await ApiService.Invoice().AddComment(model);
+        var result = await ApiService.Invoice().AddComment(model);
 
-        return Json(true);
+        return Json(result);
     }
 
     /// <summary>
