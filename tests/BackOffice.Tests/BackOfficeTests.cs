@@ -172,6 +172,20 @@ public class BackOfficeTests(BackOfficeApp app) : IClassFixture<BackOfficeApp>
     }
 
     [Fact]
+    public async Task SmsNew_RefusedByTheApi_IsNotReportedAsSent()
+    {
+        app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";
+        app.Api.Answers["Employee"] = """{"Code":200,"Data":{"Id":7,"Login":"petrov"}}""";
+        using var client = NewClient();
+        using var login = await PostLogin(client, "petrov", "secret");
+
+        using var sent = await client.PostAsync("/Sms/New", new StringContent("""{"Text":"Машина подана"}""", System.Text.Encoding.UTF8, "application/json"));
+        using var answer = JsonDocument.Parse(await sent.Content.ReadAsStringAsync());
+
+        Assert.False(answer.RootElement.ValueKind == JsonValueKind.True || answer.RootElement.GetProperty("Success").GetBoolean());
+    }
+
+    [Fact]
     public async Task HistoryWithBeginningDateDelete_DeletesOnlyByPost()
     {
         app.Api.Answers["Authentication"] = """{"Code":200,"Data":true}""";

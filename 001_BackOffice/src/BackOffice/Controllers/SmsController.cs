@@ -39,9 +39,9 @@ public class SmsController(IApiService apiService)
 
     public async Task<IActionResult> New([FromBody] SmsDto sms)
     {
-        await ApiService.Sms().Put(sms);
-        // Answers true once Put completes; nothing from the API result is forwarded.
-        return Json(true);
+        var response = await ApiService.Sms().Put(sms);
+        // Returns the API's answer, so the client learns whether the message was saved.
+        return Json(response);
     }
     
     public async Task<IActionResult> GetTextByType([FromBody] SmsTextFilterDto model)
