@@ -203,9 +203,10 @@ public partial class OrderController : BaseController
                 return BadRequest("Не установлена конечная дата заказа.");
             }
             
-            // The card-payment email is scheduled only when the contact has a non-blank email that
-            // matches EmailRegex. Otherwise nothing is scheduled or logged.
-            if (order.Contact?.GetEmail() is {} email && !string.IsNullOrWhiteSpace(email) && EmailRegex().IsMatch(email))
+            // The card-payment email is scheduled only when the order moves into status 6 (its
+            // PipelineStatusId still holds the status it was read with) and the contact has a
+            // non-blank email that matches EmailRegex. Otherwise nothing is scheduled or logged.
+            if (order.PipelineStatusId != 6 && order.Contact?.GetEmail() is {} email && !string.IsNullOrWhiteSpace(email) && EmailRegex().IsMatch(email))
             {
                 // The bank payment state is reset and a new Guid issued in one bulk update on the
                 // database row.
