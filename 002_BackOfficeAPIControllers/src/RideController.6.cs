@@ -336,10 +336,11 @@ public partial class RideController : BaseController
         {
             // Rides with a null driver and a null vehicle would match each other, but the null
             // check above already drops rides that have neither. A ride with only a vehicle still
-            // matches other rides whose driver is also null.
+            // matches other rides whose driver is also null. The driver-only and vehicle-only
+            // checks need the id set, so rides without a driver or vehicle share none.
             FillPossibleConflictList(ride, possibleConflicts.Where(i => i.DriverId == ride.DriverId && i.VehicleId == ride.VehicleId).ToList(), RideConflictType.BusyDriverOrTruck, repairPossibleConflicts);
-            FillPossibleConflictList(ride, possibleConflicts.Where(i => i.DriverId == ride.DriverId).ToList(), RideConflictType.BusyDriver);
-            FillPossibleConflictList(ride, possibleConflicts.Where(i => i.VehicleId == ride.VehicleId).ToList(), RideConflictType.BusyTruck);
+            FillPossibleConflictList(ride, possibleConflicts.Where(i => i.DriverId != null && i.DriverId == ride.DriverId).ToList(), RideConflictType.BusyDriver);
+            FillPossibleConflictList(ride, possibleConflicts.Where(i => i.VehicleId != null && i.VehicleId == ride.VehicleId).ToList(), RideConflictType.BusyTruck);
         }
 
         return Ok(dtos);
