@@ -335,19 +335,20 @@ public partial class RecruitersDailyPlanController :
 
 		// Keys are responsibles' full names, so every recruiter needs a WorkPlace row and two
 		// recruiters with the same name collide in the dictionary. Integer division truncates the
-		// percentage, and a recruiter with no work days in the window makes it divide by zero.
+		// percentage, and a recruiter with no work days in the window gets 0.
 		ret.LaggingBehindBeforeWeek =
 			recruiterIds
 			.ToDictionary(a => responsibles.First(b => b.RecruiterId.Value == a).FullName,
-			a => plansDailyBeforeWeek.Where(b => b.RecruiterId == a && b.PlanDailyValue < b.PlanValue).Count() * 100 /
+			a => workDaysCurWeekBefore.Count(b => b.EmployeeId == a) == 0 ? 0 :
+				plansDailyBeforeWeek.Where(b => b.RecruiterId == a && b.PlanDailyValue < b.PlanValue).Count() * 100 /
 				workDaysCurWeekBefore.Count(b => b.EmployeeId == a));
 
 		// Same rule over the whole month to date: days below plan times 100 over work days this
-		// month, e.g. 2 lagging days out of 8 work days give 25.
+		// month, e.g. 2 lagging days out of 8 work days give 25, and no work days give 0.
 		ret.LaggingBehindBeforeMonth =
 			recruiterIds
 			.ToDictionary(a => responsibles.First(b => b.RecruiterId.Value == a).FullName,
-			a => 
+			a => workDaysCurMonth.Count(b => b.EmployeeId == a) == 0 ? 0 :
 			plansDailyBeforeWeekTotal.Where(b => b.RecruiterId == a && b.PlanDailyValue < b.PlanValue).Count() * 100 /
 				workDaysCurMonth.Count(b => b.EmployeeId == a));
 

@@ -237,6 +237,21 @@ public class RecruitmentTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task RecruitersDailyPlan_InformLineGivesARecruiterWithoutWorkDaysNoLaggingDays()
+    {
+        var today = DateOnly.FromDateTime(DateTime.Now);
+        var recruiter = new Employee { Login = "noworkdays", IsActive = true };
+        await factory.Seed(recruiter);
+        await factory.Seed(new WorkPlace { Recruiter = recruiter, FullName = "Место без дней" },
+            new RecruitersDailyPlan { RecruiterId = recruiter.Id, PlanDate = today, PlanValue = 5, PlanDailyValue = 4 });
+        var client = await factory.SignedInClient();
+
+        var line = (await Body(await client.PostAsJsonAsync("api/RecruitersDailyPlan/GetInformLineForWorkPlaceRoute", new[] { recruiter.Id })))["data"]!;
+
+        Assert.Equal((0, 0), (line["laggingBehindBeforeWeek"]!["Место без дней"]!.GetValue<int>(), line["laggingBehindBeforeMonth"]!["Место без дней"]!.GetValue<int>()));
+    }
+
+    [Fact]
     public async Task Estimation_ScoresTheMetPointsAndMovesAStartingCandidateByThePassMark_UnitsComeFromThePostsChecklist()
     {
         // A failing score gives the candidate the refusal reason with the fixed id 15.
