@@ -274,14 +274,14 @@ namespace BackOffice.API.Controllers
                     TicketProject = e.StateMachine.TicketProject.EntityLink
                 }));
                 // When a ProjectTemplate or ProjectAdditional entry was requested, this narrows
-                // the whole accumulated result, not only project rows. The entry must have no ids,
-                // or ids that overlap the loaded templates.
+                // the project rows; rows of other types are kept. The entry must have no ids, or
+                // ids that overlap the loaded templates.
                 if (entityIdsByEntityTypeList.Any(e => (e.EntityType is EntityType.ProjectAdditional &&
                         (!e.EntityIds.Any() || projectTemplateList.Select(x => x.Id).Intersect(e.EntityIds).Any())) ||
                     (e.EntityType is EntityType.ProjectTemplate &&
                         (!e.EntityIds.Any() || projectTemplateList.Select(x => x.Id).Intersect(e.EntityIds).Any()))))
                 result = result
-                    .Where(a => a.EntityType == (a.Id == null ?
+                    .Where(a => a.EntityType is not (EntityType.ProjectTemplate or EntityType.ProjectAdditional) || a.EntityType == (a.Id == null ?
                         result.FirstOrDefault(x => x.EntityLink == a.TicketProject).EntityType :
                         projectTemplateList.FirstOrDefault(x => x.Id == a.Id).Meaning !=
                             StateMachineMeaning.Main ? EntityType.ProjectAdditional : EntityType.ProjectTemplate))
