@@ -449,11 +449,10 @@ namespace BackOffice.API.Controllers
                         : AnswerFromReminderStatus.AfterAnswer
                     : AnswerFromReminderStatus.AdvanceAnswer;
 
-            // Drops the row when a status filter is set and this status is not in it. The second
-            // half of the condition requires difference to have no value and also compares it with
-            // the range. A comparison with a null int? is always false, so in practice only the
-            // status filter removes rows here.
-            if (filter.Statuses.NeedFiltering() && (!filter.Statuses.NeedFiltering() || !filter.Statuses.Contains(status)) || !difference.HasValue && (difference < filter.DifferenceRange[0] || difference > filter.DifferenceRange[1]) && (status != AnswerFromReminderStatus.NoReply || filter.DifferenceRange[0] != 0))
+            // Drops the row when a status filter is set and this status is not in it, or when a
+            // delay range is set (anything but the unset 0 to 0) and the row's difference, 0 when
+            // there is none, lies outside it.
+            if (filter.Statuses.NeedFiltering() && (!filter.Statuses.NeedFiltering() || !filter.Statuses.Contains(status)) || filter.DifferenceRange.Any(d => d != 0) && ((difference ?? 0) < filter.DifferenceRange[0] || (difference ?? 0) > filter.DifferenceRange[1]) && (status != AnswerFromReminderStatus.NoReply || filter.DifferenceRange[0] != 0))
                 return;
 
             list.Add(new AnswerFromReminderForReportDto

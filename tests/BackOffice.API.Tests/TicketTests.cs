@@ -241,6 +241,30 @@ public class TicketTests(ApiFactory factory) : IClassFixture<ApiFactory>
     }
 
     [Fact]
+    public async Task AnswerFromReminder_TheDelayRangeDropsAnswersLaterThanIt()
+    {
+        var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
+        var employee = new Employee { Login = "svodka", IsActive = true };
+        var today = DateTime.Today;
+        var reminder = new Reminder
+        {
+            Name = "Сводка", CreatedOn = today.AddDays(-20), Employees = { employee }, RemindTime = new DateTime(1970, 1, 1, 9, 0, 0),
+            ReSending = new DateTime(1970, 1, 1, 0, 15, 0), NumberSended = 2, Schedule = new Schedule { ScheduleType = Common.Enums.ScheduleType.Day, EveryDayInterval = 5 }
+        };
+        session.Save(reminder.Schedule);
+        session.Save(employee);
+        session.Save(reminder);
+        session.Save(new AnswerFromReminder { Reminder = reminder, AnswerBy = employee, Answer = "Поздно", CreatedOn = today.AddDays(-5).AddHours(9).AddMinutes(40) });
+        await session.Commit();
+        var client = await factory.SignedInClient();
+
+        var filter = new { dateFrom = today.AddDays(-5).ToString("yyyy-MM-dd"), dateTo = today.AddDays(-4).ToString("yyyy-MM-dd"), differenceRange = new[] { 0, 30 }, request = new { page = 1, pageSize = 10, sorts = Array.Empty<object>() } };
+        var report = (await (await client.PostAsJsonAsync("api/AnswerFromReminder/AnswerFromReminderReport", filter)).Content.ReadFromJsonAsync<JsonNode>())!["data"]!;
+        // The reminder runs every fifth day, so only the day of the answer 40 minutes late is in the period.
+        Assert.Empty(report["items"]!.AsArray());
+    }
+
+    [Fact]
     public async Task AnswerFromReminder_MonthlyOnAWorkingDayIsReportedAcrossTheYear()
     {
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
