@@ -56,7 +56,7 @@ public class CabinetLoginController : BaseDictionaryController<CabinetLogin, Cab
     {
         var contact = await _contactRepository
             .Query()
-            .FirstOrDefaultAsync(c => c.ContactInfos.Any(f => f.ContactData!.Equals(phone) && f.ContactInfoTypeId == 2) &&
+            .FirstOrDefaultAsync(c => c.ContactInfos.Any(f => f.ContactData!.Equals(phone) && f.ContactInfoTypeId == 1) &&
             c.ClientPostRelations.Any(g => g.ClientId == 329804), cancellationToken);
 
         if (contact == null)

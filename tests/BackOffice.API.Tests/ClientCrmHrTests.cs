@@ -418,13 +418,13 @@ public class ClientCrmHrTests(ApiFactory factory) : IClassFixture<ApiFactory>
     [Fact]
     public async Task CabinetLogin_SendsACodeByPhoneAndConfirmsOnlyThatCode()
     {
-        await Insert("insert into contact_info_type (id) values (2) on conflict do nothing",
+        await Insert("insert into contact_info_type (id) values (1) on conflict do nothing",
             "insert into client (id, name, is_our, created_on, is_producer, site_can_find, client_type, users_hired_transport_for_deliveries, transport_company, allow_sms, refused) " +
             "values (329804, 'Такси', false, now(), false, false, 0, 0, false, false, false) on conflict do nothing");
         var session = factory.Services.GetRequiredService<IAppSessionFactory>().OpenSession();
         var contact = new Contact { Name = "Пассажир" };
         session.Save(contact);
-        session.Save(new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 2 }, ContactData = "79006665544" });
+        session.Save(new ContactInfo { ContactEntity = contact, ContactInfoType = new ContactInfoType { Id = 1 }, ContactData = "79006665544" });
         session.Save(new ClientPostRelation { Client = session.Load<Client>(329804), Contact = contact });
         await session.Commit();
         var client = await factory.SignedInClient();
