@@ -132,7 +132,7 @@ namespace Common.DTO
         /// Название и ссылка пользователя, который создал документ БО
         /// </summary>
         [Display(Name = "Кем создан", Description = "Название и ссылка пользователя, который создал документ"), DataType(DataType.Html)]
-        public string CreatedByEntityLink { get; private set; } = null;
+        public string CreatedByEntityLink => CreatedBy?.EntityLink;
         /// <summary>
         /// Дата создания документа БО из которого создана статья БО
         /// </summary>
@@ -184,11 +184,10 @@ namespace Common.DTO
         [Display(Name = "Поступления и выбытия")]
         public string IncomeAndExpenseItemIdsText
         {
-            // Private setter: System.Text.Json does not bind non-public setters without
-            // JsonInclude, so a value sent by a client is dropped on deserialization. The same
-            // applies to CreatedByEntityLink.
-            get; private set;
-        } = null;
+            // Read-only view of the IncomeAndExpenseItems' ids joined with commas, e.g. "3,7"; null
+            // while the list is null. CreatedByEntityLink is likewise read from CreatedBy.
+            get => IncomeAndExpenseItems == null ? null : String.Join(",", IncomeAndExpenseItems.Select(ii => ii.Id));
+        }
 
         /// <summary>
         /// Документ реализации (ссылка на документ)
